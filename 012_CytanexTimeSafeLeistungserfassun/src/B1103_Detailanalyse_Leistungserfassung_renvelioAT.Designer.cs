@@ -1,0 +1,202 @@
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+{
+    public partial class B1103_Detailanalyse_Leistungserfassung_renvelioAT
+    {
+        #region ActiveReport Designer generated code
+        
+
+
+
+
+
+        #region Active Reports Designer generated code
+
+        private GrapeCity.ActiveReports.SectionReportModel.Detail Detail = null;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportHeader BerichtKopf = null;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportFooter BerichtFuss = null;
+        private GrapeCity.ActiveReports.SectionReportModel.PageHeader SeitenKopf = null;
+        private GrapeCity.ActiveReports.SectionReportModel.PageFooter SeitenFuss = null;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo mReportInfoFuss2 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfTitel = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line mLinieSeitenKopfUnten = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxMitarbeiter = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxZeitraum = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line mLinieSeitenKopfOben = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Picture mKundenLogo = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelFirma = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxDatumBericht = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussTitel = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfLeistungenGruppiertNachoZeitArt = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussLeistungenGruppiertNachZeitart = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfLeistungenGruppiertNachProjekttyp = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussLeistungenGruppiertNachProjekttyp = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox1 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelProjektTypbBezeichnung = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelTätigkeitBezeichnung = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelZeitart = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox7 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox8 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfMitarbeiter = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussMitarbeiter = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelMitarbeiter = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelJan = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox12 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox13 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox6 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox15 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox16 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelLEVerrechnet = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelTotalNichtVerrechnet = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox19 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox20 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox21 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox22 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox23 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox24 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelTotalStunden = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line mLineTotalMitarbeiter = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox28 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox26 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox27 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelFeb = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelMärz = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelApr = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelMai = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelJun = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelJul = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelAug = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelSep = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelNov = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelOkt = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelDez = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelTot = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelProzent = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelCHFTot = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox9 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox41 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line2 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line4 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line3 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line5 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox2 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox43 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox44 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox45 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox46 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox47 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox48 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox49 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox50 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox51 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox52 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox64 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox65 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox66 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox67 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox68 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox69 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox70 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox71 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox72 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox73 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox74 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox53 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox54 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox55 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox56 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox57 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox58 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox59 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox60 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox61 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox62 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox63 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox75 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox76 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox77 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox78 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox79 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox80 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox81 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox82 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox83 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox84 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox85 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox86 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox87 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox88 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox89 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox90 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox91 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox92 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox93 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox94 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox95 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox96 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox97 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox98 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox99 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox100 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox101 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox102 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox103 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox104 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox105 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox106 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox107 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfZeiterfassungsDaten = null;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussZeiterfassungsDaten = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox150 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox151 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox152 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelZeSoll = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelZeIst = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelZeDifferenz = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox156 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox157 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox158 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox159 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox160 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox161 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox162 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox163 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox164 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox165 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox166 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox167 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox168 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox169 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox170 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox171 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox172 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox173 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox174 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox175 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox176 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox177 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox178 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox179 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox180 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox181 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox182 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox183 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox184 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox185 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox186 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox187 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox188 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox189 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox190 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox191 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxBezeichnungAbsenzTätigkeit = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line1 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line6 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line7 = null;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line8 = null;
+
+        #endregion
+
+
+        #endregion
+    }
+}

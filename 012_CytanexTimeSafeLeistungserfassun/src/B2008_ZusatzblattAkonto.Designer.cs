@@ -1,0 +1,240 @@
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+{
+    partial class B2008_ZusatzblattAkonto
+    {
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(B2008_ZusatzblattAkonto));
+            this.mSubReportAkonto = new GrapeCity.ActiveReports.SectionReportModel.SubReport();
+            this.mLabelReportTitel = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.mLabelKunde = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.mLabelProjekt = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.mTextBoxProjekt = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.mTextBoxKunde = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.mLineBerichtKopf = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.mLabelWährung = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.mTextBoxWährung = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.mLabelFuss = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.mReportInfoFuss = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.mLineSeitenFuss = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.Detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+            this.BerichtKopf = new GrapeCity.ActiveReports.SectionReportModel.ReportHeader();
+            this.BerichtFuss = new GrapeCity.ActiveReports.SectionReportModel.ReportFooter();
+            this.SeitenKopf = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+            this.SeitenFuss = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelReportTitel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelKunde)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelProjekt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxProjekt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxKunde)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelWährung)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxWährung)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelFuss)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mReportInfoFuss)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // mSubReportAkonto
+            // 
+            this.mSubReportAkonto.CloseBorder = false;
+            resources.ApplyResources(this.mSubReportAkonto, "mSubReportAkonto");
+            this.mSubReportAkonto.Name = "mSubReportAkonto";
+            this.mSubReportAkonto.Report = null;
+            // 
+            // mLabelReportTitel
+            // 
+            resources.ApplyResources(this.mLabelReportTitel, "mLabelReportTitel");
+            this.mLabelReportTitel.Name = "mLabelReportTitel";
+            // 
+            // mLabelKunde
+            // 
+            resources.ApplyResources(this.mLabelKunde, "mLabelKunde");
+            this.mLabelKunde.DataField = "LabelKunde";
+            this.mLabelKunde.Name = "mLabelKunde";
+            // 
+            // mLabelProjekt
+            // 
+            resources.ApplyResources(this.mLabelProjekt, "mLabelProjekt");
+            this.mLabelProjekt.DataField = "ProjektLabel";
+            this.mLabelProjekt.Name = "mLabelProjekt";
+            // 
+            // mTextBoxProjekt
+            // 
+            resources.ApplyResources(this.mTextBoxProjekt, "mTextBoxProjekt");
+            this.mTextBoxProjekt.DataField = "Projekt";
+            this.mTextBoxProjekt.Name = "mTextBoxProjekt";
+            // 
+            // mTextBoxKunde
+            // 
+            resources.ApplyResources(this.mTextBoxKunde, "mTextBoxKunde");
+            this.mTextBoxKunde.DataField = "Kunde";
+            this.mTextBoxKunde.Name = "mTextBoxKunde";
+            // 
+            // mLineBerichtKopf
+            // 
+            resources.ApplyResources(this.mLineBerichtKopf, "mLineBerichtKopf");
+            this.mLineBerichtKopf.LineWeight = 1F;
+            this.mLineBerichtKopf.Name = "mLineBerichtKopf";
+            this.mLineBerichtKopf.X1 = 0F;
+            this.mLineBerichtKopf.X2 = 6.596851F;
+            this.mLineBerichtKopf.Y1 = 1.016535F;
+            this.mLineBerichtKopf.Y2 = 1.016535F;
+            // 
+            // mLabelWährung
+            // 
+            resources.ApplyResources(this.mLabelWährung, "mLabelWährung");
+            this.mLabelWährung.DataField = "LabelWährung";
+            this.mLabelWährung.Name = "mLabelWährung";
+            // 
+            // mTextBoxWährung
+            // 
+            resources.ApplyResources(this.mTextBoxWährung, "mTextBoxWährung");
+            this.mTextBoxWährung.Name = "mTextBoxWährung";
+            // 
+            // mLabelFuss
+            // 
+            resources.ApplyResources(this.mLabelFuss, "mLabelFuss");
+            this.mLabelFuss.Name = "mLabelFuss";
+            this.mLabelFuss.Visible = false;
+            // 
+            // mReportInfoFuss
+            // 
+            this.mReportInfoFuss.FormatString = "Seite {PageNumber} von {PageCount}";
+            resources.ApplyResources(this.mReportInfoFuss, "mReportInfoFuss");
+            this.mReportInfoFuss.Name = "mReportInfoFuss";
+            // 
+            // mLineSeitenFuss
+            // 
+            resources.ApplyResources(this.mLineSeitenFuss, "mLineSeitenFuss");
+            this.mLineSeitenFuss.LineWeight = 1F;
+            this.mLineSeitenFuss.Name = "mLineSeitenFuss";
+            this.mLineSeitenFuss.X1 = 0F;
+            this.mLineSeitenFuss.X2 = 6.59685F;
+            this.mLineSeitenFuss.Y1 = 0.06259843F;
+            this.mLineSeitenFuss.Y2 = 0.06259842F;
+            // 
+            // Detail
+            // 
+            this.Detail.CanShrink = true;
+            this.Detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.mSubReportAkonto});
+            this.Detail.Height = 0.3937008F;
+            this.Detail.Name = "Detail";
+            // 
+            // BerichtKopf
+            // 
+            this.BerichtKopf.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.mLabelReportTitel,
+            this.mLabelKunde,
+            this.mLabelProjekt,
+            this.mTextBoxProjekt,
+            this.mTextBoxKunde,
+            this.mLineBerichtKopf,
+            this.mLabelWährung,
+            this.mTextBoxWährung});
+            this.BerichtKopf.Height = 1.181102F;
+            this.BerichtKopf.Name = "BerichtKopf";
+            // 
+            // BerichtFuss
+            // 
+            this.BerichtFuss.CanShrink = true;
+            this.BerichtFuss.Height = 0F;
+            this.BerichtFuss.Name = "BerichtFuss";
+            this.BerichtFuss.Visible = false;
+            // 
+            // SeitenKopf
+            // 
+            this.SeitenKopf.CanShrink = true;
+            this.SeitenKopf.Height = 0F;
+            this.SeitenKopf.Name = "SeitenKopf";
+            this.SeitenKopf.Visible = false;
+            // 
+            // SeitenFuss
+            // 
+            this.SeitenFuss.CanShrink = true;
+            this.SeitenFuss.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.mLabelFuss,
+            this.mReportInfoFuss,
+            this.mLineSeitenFuss});
+            this.SeitenFuss.Height = 0.3893701F;
+            this.SeitenFuss.Name = "SeitenFuss";
+            // 
+            // B2008_ZusatzblattAkonto
+            // 
+            this.MasterReport = false;
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
+            this.PageSettings.PaperHeight = 11.69291F;
+            this.PageSettings.PaperKind = GrapeCity.ActiveReports.Printing.PaperKind.A4;
+            this.PageSettings.PaperWidth = 8.267716F;
+            this.PrintWidth = 6.698622F;
+            this.Script = resources.GetString("$this.Script");
+            this.Sections.Add(this.BerichtKopf);
+            this.Sections.Add(this.SeitenKopf);
+            this.Sections.Add(this.Detail);
+            this.Sections.Add(this.SeitenFuss);
+            this.Sections.Add(this.BerichtFuss);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; font-family: " +
+                        "\"Calibri\"; color: Black; font-size: 10pt; ddo-char-set: 186", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; font-weight: bold; ddo-char-set: 186", "Spaltenüberschrift", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; font-family: " +
+                        "\"Calibri\"; color: Black; font-size: 10pt; ddo-char-set: 186", "SeitenFuss", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; font-weight: bold; ddo-char-set: 186", "GruppenKopf1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; font-weight: bold; ddo-char-set: 186", "GruppenKopf2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; font-weight: bold; ddo-char-set: 186", "GruppenFuss1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; font-weight: bold; ddo-char-set: 186", "GruppenFuss2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 12pt; font-weight: bold; ddo-char-set: 186", "Titel", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-weight: normal; font-family: " +
+                        "\"Calibri\"; color: Black; font-size: 10pt; ddo-char-set: 186", "FilterkriteriumBezeichner", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; ddo-char-set: 186; font-weight: bold", "FilterkriteriumWert", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; ddo-char-set: 186; font-weight: bold", "DynamischerWert", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-style: normal; text-decoration: none; font-family: \"Calibri\"; color: Blac" +
+                        "k; font-size: 10pt; ddo-char-set: 186; font-weight: normal", "DynamischerWertBezeichner", "Normal"));
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelReportTitel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelKunde)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelProjekt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxProjekt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxKunde)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelWährung)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mTextBoxWährung)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mLabelFuss)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mReportInfoFuss)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        private GrapeCity.ActiveReports.SectionReportModel.Detail Detail;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportHeader BerichtKopf;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelReportTitel;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportFooter BerichtFuss;
+        private GrapeCity.ActiveReports.SectionReportModel.PageHeader SeitenKopf;
+        private GrapeCity.ActiveReports.SectionReportModel.PageFooter SeitenFuss;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelFuss;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo mReportInfoFuss;
+        private GrapeCity.ActiveReports.SectionReportModel.Line mLineSeitenFuss;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelKunde;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelProjekt;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxProjekt;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxKunde;
+        private GrapeCity.ActiveReports.SectionReportModel.Line mLineBerichtKopf;
+        private GrapeCity.ActiveReports.SectionReportModel.SubReport mSubReportAkonto;
+        private GrapeCity.ActiveReports.SectionReportModel.Label mLabelWährung;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxWährung;
+
+        void Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBericht.Run()
+        {
+            base.Run();
+        }
+
+        void Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBericht.Run(bool syncDocument)
+        {
+            base.Run(syncDocument);
+        }
+    }
+}

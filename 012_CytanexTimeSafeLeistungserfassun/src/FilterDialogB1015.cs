@@ -1,0 +1,18 @@
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using System.Windows.Forms;
+using Cytanex.DatenAccess;
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+{
+  public partial class FilterDialogB1015 : FilterDialogBasis
+  {
+    /// <summary>
+    /// Builds the designer controls; both dates are optional here, and the organisational unit of
+    /// the employee is read-only.
+    /// </summary>
+    public FilterDialogB1015()
+    {
+      InitializeComponent();
+    }
+  }
+}

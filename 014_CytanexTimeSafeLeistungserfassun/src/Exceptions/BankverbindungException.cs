@@ -1,0 +1,79 @@
+using System;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
+{
+    public class BankverbindungException : ExceptionBasis<BankverbindungException.ExDetail>
+    {
+        public BankverbindungException(BankverbindungException.ExDetail pDetail, string pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
+        {
+        }
+
+        /// <summary>
+        /// Use this constructor when the standard resource text for the detail value is enough.
+        /// </summary>
+        public BankverbindungException(BankverbindungException.ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
+        {
+        }
+
+        /// <summary>
+        /// Liefert die Fehlermeldung für den jeweiligen Detail-Wert.
+        /// </summary>
+        private static string MeldungAusDetail(ExDetail pDetail, Exception pInner)
+        {
+            switch (pDetail)
+            {
+                case ExDetail.KeineBezeichnung:
+                    return string.Format(Strings.ExBankverbindungBezeichnung);
+                case ExDetail.WirdVerwendet:
+                    return string.Format(Strings.ExBankverbindungWirdVerwendet);
+                case ExDetail.LetzteBankverbindungDarfNichtGelöschtWerden:
+                    return string.Format(Strings.ExBankverbindungLetzteNichtLöschen);
+                case ExDetail.BerechtigungNeu:
+                    return string.Format(Strings.ExBerechtigungNeu);
+                case ExDetail.BerechtigungLöschen:
+                    return string.Format(Strings.ExBerechtigungLöschen);
+                case ExDetail.RegelnPrüfen:
+                    return string.Format(Strings.ExRegelnPrüfen);
+                case ExDetail.ESRKundenidentifikationBankkontoNrUngültig:
+                    // Uses the same resource text as
+                    // ZahlungKundenidentifikationBankkontoNrUngültig in
+                    // ERechnungsdefinitionException.
+                    return string.Format(Strings.ExERechnungKonfigurationMailVorlageESRReferenzUngültigeBankidentifikation);
+                default:
+                    // The fallback uses the name ProjekttypException, not this class, so the text
+                    // for an undeclared value names a different class.
+                    return nameof(ProjekttypException) + " " + pDetail.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Titel dieser Exception-Klasse.
+        /// </summary>
+        public override string Titel
+        {
+            get
+            {
+                return Strings.ExBankverbindungTitel;
+            }
+        }
+
+        /// <summary>
+        /// Detail zur BankverbindungException.
+        /// </summary>
+        public enum ExDetail
+        {
+            KeineBezeichnung,
+            WirdVerwendet,
+            BerechtigungNeu,
+            BerechtigungLöschen,
+            RegelnPrüfen,
+            /// <summary>
+            /// The switch also handles this value by name, so its position in the enum does not
+            /// affect the message.
+            /// </summary>
+            LetzteBankverbindungDarfNichtGelöschtWerden,
+            ESRKundenidentifikationBankkontoNrUngültig,
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
+{
+    public class FeiertagskalenderException : ExceptionBasis<FeiertagskalenderException.ExDetail>
+    {
+        public FeiertagskalenderException(FeiertagskalenderException.ExDetail pDetail, string pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
+        {
+        }
+
+        /// <summary>
+        /// The message is picked by detail value; for an undeclared value the text names
+        /// ProjekttypException.
+        /// </summary>
+        public FeiertagskalenderException(FeiertagskalenderException.ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
+        {
+        }
+
+        /// <summary>
+        /// Liefert die Fehlermeldung für den jeweiligen Detail-Wert.
+        /// </summary>
+        private static string MeldungAusDetail(ExDetail pDetail, Exception pInner)
+        {
+            switch (pDetail)
+            {
+                case ExDetail.KeineBezeichnung:
+                    return string.Format(Strings.ExFeiertagskalenderKeineBezeichnung);
+                case ExDetail.WirdVerwendet:
+                    return string.Format(Strings.ExFeiertagskalenderWirdVerwendet);
+                case ExDetail.LetzterKalenderDarfNichtGelöschtWerden:
+                    return string.Format(Strings.ExFeiertagskalenderLetzterKalenderDarfNichtGelöschtWerden);
+                case ExDetail.BerechtigungNeu:
+                    return string.Format(Strings.ExBerechtigungNeu);
+                case ExDetail.BerechtigungLöschen:
+                    return string.Format(Strings.ExBerechtigungLöschen);
+                case ExDetail.RegelnPrüfen:
+                    return string.Format(Strings.ExRegelnPrüfen);
+                default:
+                    // This fallback names ProjekttypException in the text, not
+                    // FeiertagskalenderException.
+                    return nameof(ProjekttypException) + " " + pDetail.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Titel dieser Exception-Klasse.
+        /// </summary>
+        public override string Titel
+        {
+            get
+            {
+                return Strings.ExFeiertagskalenderTitel;
+            }
+        }
+
+        /// <summary>
+        /// Detail zur FeiertagskalenderException.
+        /// </summary>
+        public enum ExDetail
+        {
+            KeineBezeichnung,
+            WirdVerwendet,
+            BerechtigungNeu,
+            BerechtigungLöschen,
+            RegelnPrüfen,
+            /// <summary>
+            /// Has its own resource text, so deleting the last remaining calendar gives a specific
+            /// message rather than the generic fallback.
+            /// </summary>
+            LetzterKalenderDarfNichtGelöschtWerden,
+        }
+    }
+}

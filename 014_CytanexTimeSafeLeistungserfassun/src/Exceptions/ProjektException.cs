@@ -1,0 +1,205 @@
+using System;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
+{
+    /// <summary>
+    /// Error for projects and their parts: activities, project groups, flat fees, fee orders,
+    /// advance payment entries, invoices, accounting settings and document folders.
+    /// </summary>
+    public class ProjektException : ExceptionBasis<ProjektException.ExDetail>
+    {
+        /// <summary>
+        /// The members have implicit numbers that follow their order. Add new members only at the
+        /// end, or every later numeric value shifts. Spellings such as LöschenAktontoeintrag,
+        /// GutschriftOhneBelasung, KeineZahungskondition and KeineErstelldatum are the actual
+        /// identifiers and must be used exactly as written.
+        /// </summary>
+        public enum ExDetail
+        {
+            KeineBezeichnung,
+            KeineNummer,
+            KeineErstelldatum,
+            KeinStatus,
+            KeinKontakt,
+            RegelnPrüfen,
+            FinanzControllingBerechnen,
+            ZeitControllingBerechnen,
+            ProjektGelöscht,
+            KeinZugriff,
+            LöschenAufgaben,
+            LöschenPauschale,
+            LöschenHonorarauftrag,
+            LöschenHonorar,
+            LöschenAktontoeintrag,
+            LöschenFakturen,
+            LöschenTätigkeit,
+            LöschenProjektZeiteinträge,
+            LöschenProjektSpeseneinträge,
+            LöschenProjektMaterialeinträge,
+            LöschenProjektPauschalen,
+            LöschenProjektHonoraraufträge,
+            LöschenProjektAkontoeinträge,
+            LöschenProjektRechnungen,
+            LöschenProjektgruppeZeiteinträge,
+            LöschenProjektgruppeSpeseneinträge,
+            LöschenProjektgruppeMaterialeinträge,
+            BerechtigungNeu,
+            BerechtigungÄndern,
+            BerechtigungLöschen,
+            AktivFlagSetzen,
+            ProduktivFlagSetzen,
+            KopiereObjekt,
+            ErzeugeObjekt,
+            GutschriftOhneBelasung,
+            KeinText,
+            HonorarauftragIntervallNichtGrösser0,
+            KeinMwStSchlüssel,
+            KeineWährung,
+            KeinErtragskonto,
+            VerrechnungsartFlagSetzen,
+            ErtragskontoSetzen,
+            MWStSchlüsselSetzen,
+            TätigkeitsstundensatzÄndern,
+            MitarbeiterInProjektStundensatzÄndern,
+            ProjektStundensatzÄndern,
+            ProjektOrdnerDokumentKeinProjekt,
+            LieferePfadFürOrderOderDokument,
+            KeineBezeichnungTätigkeit,
+            KeineBezeichnungProjektgruppe,
+            KeinErtragskontoTätigkeit,
+            FerientätigkeitNichtZuInternemProjekt,
+            VaterStruktureintragNichtInDemselbenProjekt,
+            RundungsartÄndern,
+            KeineHonorarauftrag,
+            NummerNichtEindeutig,
+            LiefereSymbolFürOrderOderDokument,
+            AkontoBelastungGutschriftIdentischeRechnung,
+            AkontoNegativ,
+            KeineZahungskondition,
+            KeineRechnungsdruckdefinition,
+            KeineRundungsart,
+            LöschenProjektAktivitäten,
+            KeineSprache,
+            KeineBankverbindung
+        }
+
+        /// <summary>
+        /// Use this overload when the caller builds its own message. For example, the flag, copy
+        /// and controlling details have no case below and would otherwise only get a generic text.
+        /// </summary>
+        public ProjektException(ProjektException.ExDetail pDetail, string pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
+        {
+        }
+
+        /// <summary>
+        /// The message is derived statically from the detail before the base constructor runs.
+        /// </summary>
+        public ProjektException(ProjektException.ExDetail pDetail, Exception pInner)
+            : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
+        {
+        }
+
+        /// <summary>
+        /// Maps each detail to a localized resource. string.Format with no arguments still parses
+        /// braces. A resource containing a lone '{' or '}' throws FormatException during
+        /// construction.
+        /// </summary>
+        private static string MeldungAusDetail(ProjektException.ExDetail pDetail, Exception pInner)
+        {
+            switch (pDetail)
+            {
+                case ProjektException.ExDetail.ProjektGelöscht:
+                    return string.Format(Properties.Strings.ExProjektGelöschtMeldung);
+                case ProjektException.ExDetail.KeineBezeichnung:
+                    return string.Format(Properties.Strings.ExProjektKeineBezeichnung);
+                case ProjektException.ExDetail.KeineBezeichnungTätigkeit:
+                    return string.Format(Properties.Strings.ExProjektKeineBezeichnungTätigkeit);
+                case ProjektException.ExDetail.KeineBezeichnungProjektgruppe:
+                    return string.Format(Properties.Strings.ExProjektKeineBezeichnungProjektgruppe);
+                case ProjektException.ExDetail.KeinErtragskontoTätigkeit:
+                    return string.Format(Properties.Strings.ExProjektTätigkeitKeinErtragskonto);
+                case ProjektException.ExDetail.VaterStruktureintragNichtInDemselbenProjekt:
+                    return string.Format(Properties.Strings.ExProjektVaterStruktureintragNichtInDemselbenProjekt);
+                case ProjektException.ExDetail.FerientätigkeitNichtZuInternemProjekt:
+                    return string.Format(Properties.Strings.ExProjektFerientätigkeitNichtZuInternemProjekt);
+                case ProjektException.ExDetail.KeineNummer:
+                    return string.Format(Properties.Strings.ExProjektKeineNummer);
+                case ProjektException.ExDetail.NummerNichtEindeutig:
+                    return string.Format(Properties.Strings.ExProjektNummerNichtEindeutig);
+                case ProjektException.ExDetail.KeinKontakt:
+                    return string.Format(Properties.Strings.ExProjektKeinKontakt);
+                case ProjektException.ExDetail.KeinZugriff:
+                    return string.Format(Properties.Strings.ExKeinZugriff);
+                // KeinText and KeinErtragskonto use the ExProjektLeistung... resources.
+                // KeinErtragskontoTätigkeit uses the activity-specific one. Keep this in mind when
+                // editing resource texts.
+                case ProjektException.ExDetail.KeinText:
+                    return string.Format(Properties.Strings.ExProjektLeistungKeinText);
+                // This is the only text here without the ExProjekt prefix.
+                case ProjektException.ExDetail.HonorarauftragIntervallNichtGrösser0:
+                    return string.Format(Properties.Strings.ExHonorarauftragIntervallNichtGrösser0);
+                case ProjektException.ExDetail.KeineWährung:
+                    return string.Format(Properties.Strings.ExProjektKeineWährung);
+                case ProjektException.ExDetail.KeinErtragskonto:
+                    return string.Format(Properties.Strings.ExProjektLeistungKeinErtragskonto);
+                case ProjektException.ExDetail.KeineZahungskondition:
+                    return string.Format(Properties.Strings.ExProjektKeineZahungskondition);
+                case ProjektException.ExDetail.KeineSprache:
+                    return string.Format(Properties.Strings.ExProjektKeineSprache);
+                case ProjektException.ExDetail.KeineRechnungsdruckdefinition:
+                    return string.Format(Properties.Strings.ExProjektKeineRechnungsdruckdefinition);
+                case ProjektException.ExDetail.KeineBankverbindung:
+                    return string.Format(Properties.Strings.ExProjektKeineBankverbindung);
+                case ProjektException.ExDetail.KeineRundungsart:
+                    return string.Format(Properties.Strings.ExProjektKeineRundungsart);
+                case ProjektException.ExDetail.LöschenHonorarauftrag:
+                    return string.Format(Properties.Strings.ExProjektLöschenHonorarauftrag);
+                case ProjektException.ExDetail.LöschenHonorar:
+                    return string.Format(Properties.Strings.ExProjektLöschenHonorar);
+                case ProjektException.ExDetail.LöschenPauschale:
+                    return string.Format(Properties.Strings.ExProjektLöschenPauschale);
+                case ProjektException.ExDetail.LöschenAktontoeintrag:
+                    return string.Format(Properties.Strings.ExProjektLöschenAktontoeintrag);
+                case ProjektException.ExDetail.LöschenTätigkeit:
+                    return string.Format(Properties.Strings.ExProjektLöschenTätigkeit);
+                // The LöschenProjekt... details block deleting a whole project and have their own
+                // texts. The single-item details above (LöschenPauschale, LöschenHonorar and so
+                // on) are separate members.
+                case ProjektException.ExDetail.LöschenProjektZeiteinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektZeiteinträge);
+                case ProjektException.ExDetail.LöschenProjektSpeseneinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektSpeseneinträge);
+                case ProjektException.ExDetail.LöschenProjektMaterialeinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektMaterialeinträge);
+                case ProjektException.ExDetail.LöschenProjektPauschalen:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektPauschalen);
+                case ProjektException.ExDetail.LöschenProjektHonoraraufträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektHonoraraufträge);
+                case ProjektException.ExDetail.LöschenProjektAkontoeinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektAkontoeinträge);
+                case ProjektException.ExDetail.LöschenProjektRechnungen:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektRechnungen);
+                // This resource name lacks the Projekt infix that the neighbouring ones have.
+                case ProjektException.ExDetail.LöschenProjektAktivitäten:
+                    return string.Format(Properties.Strings.ExLöschenProjektAktivitäten);
+                case ProjektException.ExDetail.LöschenProjektgruppeZeiteinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeZeiteinträge);
+                case ProjektException.ExDetail.LöschenProjektgruppeSpeseneinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeSpeseneinträge);
+                case ProjektException.ExDetail.LöschenProjektgruppeMaterialeinträge:
+                    return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeMaterialeinträge);
+                // Many members have no case and end up here. Examples are KeineErstelldatum,
+                // KeinStatus, RegelnPrüfen, the Berechtigung and flag details, KopiereObjekt and
+                // the Akonto details. They get "ProjektException" plus the member name, which is
+                // not localized.
+                default:
+                    return typeof(ProjektException).Name + " " + pDetail.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Heading for every project error, whatever the detail.
+        /// </summary>
+        public override string Titel => Properties.Strings.ExProjektTitel;
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
+  public class VerbindungstypException : ExceptionBasis<VerbindungstypException.ExDetail> {
+    public enum ExDetail {
+      /// <summary>
+      /// Programmierfehler
+      /// </summary>
+      KeineBezeichnung,
+
+      /// <summary>
+      /// Programmierfehler
+      /// </summary>
+      WirdVerwendet,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      BerechtigungNeu,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      BerechtigungLöschen,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      RegelnPrüfen
+    }
+
+    public VerbindungstypException(ExDetail pDetail, string pMeldung, Exception pInner)
+      : base(pDetail, pMeldung, pInner) {
+    }
+
+    public VerbindungstypException(ExDetail pDetail, Exception pInner)
+      : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner) {
+    }
+
+    private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
+      switch (pDetail) {
+        case ExDetail.KeineBezeichnung:
+          return string.Format(Properties.Strings.ExVerbindungstypKeineBezeichnung);
+
+        case ExDetail.WirdVerwendet:
+          return string.Format(Properties.Strings.ExVerbindungstypWirdVerwendet);
+
+        case ExDetail.BerechtigungNeu:
+          return string.Format(Properties.Strings.ExBerechtigungNeu);
+
+        case ExDetail.BerechtigungLöschen:
+          return string.Format(Properties.Strings.ExBerechtigungLöschen);
+
+        case ExDetail.RegelnPrüfen:
+          return string.Format(Properties.Strings.ExRegelnPrüfen);
+
+        default:
+          return typeof(VerbindungstypException).Name + " " + pDetail.ToString();
+      }
+    }
+
+    public override string Titel => Properties.Strings.ExVerbindungstypTitel;
+  }
+}

@@ -1,0 +1,79 @@
+using System;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
+{
+    /// <summary>
+    /// Error type for the currency master data. It maps each ExDetail code to a localized message
+    /// and carries a currency-specific title.
+    /// </summary>
+    public class WährungException : ExceptionBasis<WährungException.ExDetail>
+    {
+        /// <summary>
+        /// Members are numbered by position, so new codes belong at the end. Each new code also
+        /// needs a case below, or it falls through to the technical default text.
+        /// </summary>
+        public enum ExDetail { KeineBezeichnung, BezeichnungNichtEindeutig, UngültigerWechselkurs, UngültigesDatum, LöschenStammwährung
+                               , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, BerechtigungÄndern, RegelnPrüfen}
+
+        /// <summary>
+        /// Explicit message overload. The detail code is kept, but no resource lookup takes place.
+        /// </summary>
+        public WährungException(ExDetail pDetail, string pMeldung, Exception pInner)
+            : base(pDetail, pMeldung, pInner)
+        {
+        }
+
+        /// <summary>
+        /// The message is derived from pDetail through a static helper, because instance members
+        /// are not available before the base constructor call.
+        /// </summary>
+        public WährungException(ExDetail pDetail, Exception pInner)
+            : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
+        {
+        }
+
+        /// <summary>
+        /// Every branch passes a resource string to string.Format without arguments. A brace inside
+        /// a translated text would make this constructor throw.
+        /// </summary>
+        private static string MeldungAusDetail(ExDetail pDetail, Exception pInner)
+        {
+            switch (pDetail)
+            {
+                case ExDetail.KeineBezeichnung:
+                    return string.Format(Strings.ExWährungBezeichnung);
+                case ExDetail.UngültigerWechselkurs:
+                    return string.Format(Strings.ExWährungWechselkurs);
+                case ExDetail.UngültigesDatum:
+                    return string.Format(Strings.ExWährungDatum);
+                case ExDetail.LöschenStammwährung:
+                    return string.Format(Strings.ExWährungStammwährungLöschen);
+                case ExDetail.WirdVerwendet:
+                    return string.Format(Strings.ExWährungWirdVerwendet);
+                case ExDetail.BerechtigungNeu:
+                    return string.Format(Strings.ExBerechtigungNeu);
+                case ExDetail.BerechtigungLöschen:
+                    return string.Format(Strings.ExBerechtigungLöschen);
+                case ExDetail.RegelnPrüfen:
+                    return string.Format(Strings.ExRegelnPrüfen);
+                case ExDetail.BerechtigungÄndern:
+                    return string.Format(Strings.ExBerechtigungÄndern);
+                case ExDetail.BezeichnungNichtEindeutig:
+                    return string.Format(Strings.ExWährungBezeichnungEindeutig);
+                // Fallback text: the type name, a space and the enum member name. This keeps an
+                // unmapped code identifiable.
+                default:
+                    return typeof(WährungException).Name + " " + pDetail.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Title is fixed per exception type and does not depend on the detail code.
+        /// </summary>
+        public override string Titel
+        {
+            get { return Strings.ExWährungTitel; }
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
+  public class ZuAbschlagVorlageException : ExceptionBasis<ZuAbschlagVorlageException.ExDetail> {
+    public enum ExDetail {
+      /// <summary>
+      /// Programmierfehler
+      /// </summary>
+      KeineBezeichnung,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      BezeichnungZuLange,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      KeineLeistungsart,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      ProzentsatzNull,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      KeinErtragskonto,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      KeinExternerText,
+
+      /// <summary>
+      /// Eingabe-Validierungsfehler
+      /// </summary>
+      RegelnPrüfen,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      BerechtigungLöschen,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      BerechtigungNeu,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      BerechtigungÄndern,
+
+      /// <summary>
+      /// Interaktionsbenutzerfehler
+      /// </summary>
+      WirdVerwendet
+    }
+
+    public ZuAbschlagVorlageException(ExDetail pDetail, string pMeldung, Exception pInner)
+      : base(pDetail, pMeldung, pInner) {
+    }
+
+    public ZuAbschlagVorlageException(ExDetail pDetail, Exception pInner)
+      : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner) {
+    }
+
+    private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
+      switch (pDetail) {
+        case ExDetail.KeineBezeichnung:
+          return string.Format(Properties.Strings.ExZuAbschlagVorlageKeineBezeichnung);
+
+        case ExDetail.BezeichnungZuLange:
+          return string.Format(Properties.Strings.ExZuAbschlagVorlageBezeichnungZuLange, 250);
+
+        case  ExDetail.KeineLeistungsart:
+          return string.Format(Properties.Strings.ExZuAbschlagKeineLeistungsartSelektiert);
+
+        case ExDetail.ProzentsatzNull:
+          return string.Format(Properties.Strings.ExZuAbschlagProzentsatz0);
+
+        case ExDetail.KeinExternerText:
+          return string.Format(Properties.Strings.ExZuAbschlagKeinExternerText);
+
+        case ExDetail.KeinErtragskonto:
+          return string.Format(Properties.Strings.ExZuAbschlagKeinErtragskonto);
+
+        case ExDetail.RegelnPrüfen:
+          return string.Format(Properties.Strings.ExZuAbschlagRegelnPrüfen);
+
+        case ExDetail.WirdVerwendet:
+          return string.Format(Properties.Strings.ExZuAbschlagLöschenNichtMöglichInVerwendung);
+
+        case ExDetail.BerechtigungLöschen:
+          return string.Format(Properties.Strings.ExBerechtigungLöschen);
+
+        case ExDetail.BerechtigungNeu:
+          return string.Format(Properties.Strings.ExBerechtigungNeu);
+
+        case ExDetail.BerechtigungÄndern: 
+          return string.Format(Properties.Strings.ExBerechtigungÄndern);
+
+        default:
+          return typeof(ZuAbschlagVorlageException).Name + " " + pDetail.ToString();
+      }
+    }
+
+    public override string Titel => Properties.Strings.ExTextvorlageTitel;
+  }
+}

@@ -1,0 +1,11 @@
+namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Fassaden
+{
+    /// <summary>
+    /// Facade for accounting; it has no members.
+    /// </summary>
+    public class FacRechnungswesen
+    {
+
+    }
+
+}
