@@ -64,11 +64,11 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer
         /// </summary>
         private FacDatenzugriff()
         {
-            mLogger.Log(EAP.Common.Logging.Level.Verbose, "Facade Datenzugriff wird instanziert!");
+            mLogger.Log(EAP.Common.Logging.Level.Debug, "Facade Datenzugriff wird instanziert!");
             string strVerbindungsstring = GlobaleDaten.Einstellungen.
                 _Datenbankverbindung;
             mSqlVerbindung = new System.Data.SqlClient.SqlConnection(strVerbindungsstring);
-            mLogger.Log(EAP.Common.Logging.Level.Verbose, "Facade Datenzugriff komplett instanziert!");
+            mLogger.Log(EAP.Common.Logging.Level.Debug, "Facade Datenzugriff komplett instanziert!");
         }
         #endregion
 

@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
         /// </summary>
         protected virtual DsLeistungen HoleLeistungseinträge(List<int> pFakturaIDs)
         {
-            TimeSafeFIBUBcBasis.mLogger.Log(Level.All, MethodBase.GetCurrentMethod().Name + " Start");
+            TimeSafeFIBUBcBasis.mLogger.Log(Level.Debug, MethodBase.GetCurrentMethod().Name + " Start");
             ReqLeistungen leistungRequest = new ReqLeistungen();
             leistungRequest.FakturaIDs = pFakturaIDs;
             DsLeistungen leistungDataSet = new DsLeistungen();
@@ -110,7 +110,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
 
                 Cytanex.EAP.Common.DataSets.DataSetHelper.ErzeugeStrengeBeziehungen(leistungDataSet);
                 zugriff.Bestätigen();
-                TimeSafeFIBUBcBasis.mLogger.Log(Level.All, MethodBase.GetCurrentMethod().Name + "Ende");
+                TimeSafeFIBUBcBasis.mLogger.Log(Level.Debug, MethodBase.GetCurrentMethod().Name + "Ende");
                 return leistungDataSet;
             }
             catch (System.Exception ex)

@@ -291,7 +291,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
         {
             try
             {
-                mLogger.Log(Level.DEBUG, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
+                mLogger.Log(Level.Debug, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
 
                 switch (e.Row.Band.Index)
                 {
@@ -321,7 +321,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
                         }
                         break;
                     default:
-                        mLogger.Log(Level.Warning, "Unbekanntes Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
+                        mLogger.Log(Level.Warnung, "Unbekanntes Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
                         break;
                 }
             }
@@ -339,7 +339,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
         {
             try
             {
-                mLogger.Log(Level.DEBUG, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
+                mLogger.Log(Level.Debug, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
 
                 switch (e.Row.Band.Index)
                 {
@@ -355,7 +355,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
                         e.Row.Cells["strWährung"].Value = drZahlung.tInvoicesRow.tMasterCurrenciesRow.strCurrency;
                         break;
                     default:
-                        mLogger.Log(Level.Warning, "Unbekanntes Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
+                        mLogger.Log(Level.Warnung, "Unbekanntes Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
                         break;
                 }
 
@@ -666,7 +666,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
         {
             try
             {
-                mLogger.Log(Level.DEBUG, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
+                mLogger.Log(Level.Debug, "Band in mGridFakturen_InitializeRow:{0}", e.Row.Band.Key);
 
                 DsFakturenZahlungen.tBuchungssätzeRow drBuchungssätze = UmwandelnIn<DsFakturenZahlungen.tBuchungssätzeRow>.Von(e.Row);
                 // Every posting record refers to an invoice row, so the invoice number can be

@@ -52,7 +52,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             // The login short code is the only filter passed to the read.
             ReqMitarbeiter reqMitarbeiter = new ReqMitarbeiter();
             reqMitarbeiter.LoginKurzzeichen = pLogin;
-            mLogger.Log(Level.All, MethodInfo.GetCurrentMethod().Name + " Start");
+            mLogger.Log(Level.Debug, MethodInfo.GetCurrentMethod().Name + " Start");
             FacDatenzugriff zugriff = FacDatenzugriff.NeuMitTransaktionen;
             try
             {
@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
                 lBc.Lesen(reqMitarbeiter, pDsMitarbeiter);
                 Cytanex.EAP.Common.DataSets.DataSetHelper.ErzeugeStrengeBeziehungen(pDsMitarbeiter);
                 zugriff.Bestätigen();
-                mLogger.Log(Level.All, MethodInfo.GetCurrentMethod().Name + "Ende");
+                mLogger.Log(Level.Debug, MethodInfo.GetCurrentMethod().Name + "Ende");
             }
             catch (Exception Ex)
             {
