@@ -1,6 +1,6 @@
 using System.Reflection;
 using Cytanex.TimeSafe.FIBU.Common;
-using Cytanex.TimeSafe.FIBU.Common.DalSchnittstellen;
+using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.EAP.Common.Interfaces;
 using Cytanex.EAP.Common.RequestObjects;
 
@@ -72,9 +72,206 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer
         }
         #endregion
 
+        #region Adapter
+
+        /// <summary>
+        /// Liefert eine Kopie des Adapters aus TSTabellen, deren Kommandos die Verbindung und die
+        /// laufende Transaktion dieser Instanz verwenden.
+        /// </summary>
+        private System.Data.Common.DbDataAdapter LiefereAdapter(System.Data.Common.DbDataAdapter pAdapter)
+        {
+            return SetzeConnectionDesAdapters(pAdapter, mSqlVerbindung, ref mSqlTransaktion);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tAccPayments.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tAccPayments()
+        {
+            return LiefereAdapter(mTSTabellen.tAccPayments);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tContacts.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tContacts()
+        {
+            return LiefereAdapter(mTSTabellen.tContacts);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tCostUnit.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tCostUnit()
+        {
+            return LiefereAdapter(mTSTabellen.tCostUnit);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tEmployees.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tEmployees()
+        {
+            return LiefereAdapter(mTSTabellen.tEmployees);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tExpenseServices.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tExpenseServices()
+        {
+            return LiefereAdapter(mTSTabellen.tExpenseServices);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tFeeTasks.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tFeeTasks()
+        {
+            return LiefereAdapter(mTSTabellen.tFeeTasks);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tFees.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tFees()
+        {
+            return LiefereAdapter(mTSTabellen.tFees);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tInvCurFactors.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tInvCurFactors()
+        {
+            return LiefereAdapter(mTSTabellen.tInvCurFactors);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tInvoiceRptDefinition.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tInvoiceRptDefinition()
+        {
+            return LiefereAdapter(mTSTabellen.tInvoiceRptDefinition);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tInvoiceRptFile.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tInvoiceRptFile()
+        {
+            return LiefereAdapter(mTSTabellen.tInvoiceRptFile);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tInvoices.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tInvoices()
+        {
+            return LiefereAdapter(mTSTabellen.tInvoices);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tLumpSums.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tLumpSums()
+        {
+            return LiefereAdapter(mTSTabellen.tLumpSums);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tMasterAccounts.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tMasterAccounts()
+        {
+            return LiefereAdapter(mTSTabellen.tMasterAccounts);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tMasterCurrencies.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tMasterCurrencies()
+        {
+            return LiefereAdapter(mTSTabellen.tMasterCurrencies);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tMasterInvoiceState.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tMasterInvoiceState()
+        {
+            return LiefereAdapter(mTSTabellen.tMasterInvoiceState);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tMasterTaxKeys.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tMasterTaxKeys()
+        {
+            return LiefereAdapter(mTSTabellen.tMasterTaxKeys);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tMaterialServices.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tMaterialServices()
+        {
+            return LiefereAdapter(mTSTabellen.tMaterialServices);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tOrganizations.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tOrganizations()
+        {
+            return LiefereAdapter(mTSTabellen.tOrganizations);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tPayments.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tPayments()
+        {
+            return LiefereAdapter(mTSTabellen.tPayments);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tProjects.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tProjects()
+        {
+            return LiefereAdapter(mTSTabellen.tProjects);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tSettings.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tSettings()
+        {
+            return LiefereAdapter(mTSTabellen.tSettings);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tStructures.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tStructures()
+        {
+            return LiefereAdapter(mTSTabellen.tStructures);
+        }
+
+        /// <summary>
+        /// Adapter der Tabelle tTimeServices.
+        /// </summary>
+        public System.Data.Common.DbDataAdapter tTimeServices()
+        {
+            return LiefereAdapter(mTSTabellen.tTimeServices);
+        }
+
+        #endregion
+
         #region ITransaktion Members
 
-        void ITransaktion.Starten()
+        public void Starten()
         {
             try
             {
@@ -96,7 +293,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer
         /// Commits, then closes and disposes the connection. After this call the instance has no
         /// connection left.
         /// </summary>
-        void ITransaktion.Bestätigen()
+        public void Bestätigen()
         {
             try
             {
@@ -125,7 +322,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer
         /// Rolls back and closes the connection. The connection object is kept, and only the
         /// transaction reference is cleared.
         /// </summary>
-        void ITransaktion.Verwerfen()
+        public void Verwerfen()
         {
             try
             {

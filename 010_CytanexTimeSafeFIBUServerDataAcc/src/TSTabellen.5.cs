@@ -1,15 +1,5 @@
-using Cytanex.TimeSafe.FIBU.Common.Services;
 using System.Data.SqlClient;
-using Cytanex.EAP.DataAccessLayer.Common;
-using Cytanex.EAP.DataAccessLayer.SqlClient;
-using Cytanex.EAP.DataAccessLayer.Interfaces;
-using Cytanex.TimeSafe.FIBU.Common.Services.Objects;
-using Cytanex.TimeSafe.FIBU.Common.Services.Enums;
-using Cytanex.EAP.Common.Services.Objects;
-using Cytanex.EAP.Common.Services.Enums;
-using Cytanex.TimeSafe.FIBU.Common.Services.Modules;
 
-using Cytanex.EAP.Common.Services;
 using Cytanex;
 using System.ComponentModel;
 

@@ -118,7 +118,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
                 // The read is rolled back and any failure is reported as a connection error, with
                 // the cause kept as inner exception.
                 zugriff.Verwerfen();
-                throw new BcException(BcException.ExceptionDetail.VerbindungFehlerhaft, string.Empty, ex);
+                throw new BcException(BcException.ExceptionDetail.LeistungenZuRechnungenHolen, string.Empty, ex);
             }
         }
 

@@ -57,7 +57,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents {
                     // postings use it; the first currency without one stops the export.
                     if (lCurrency.IsstrDebtorAccountNoNull())
                     {
-                        throw new RegelException(RegelException.ExceptionDetail.ExportierenKeinFIBUKontoVorhanden, lCurrency.strCurrency);
+                        throw new RegelException(RegelException.ExceptionDetail.DebitorenKontiNichtVollständig, lCurrency.strCurrency);
                     }
                 }
         }

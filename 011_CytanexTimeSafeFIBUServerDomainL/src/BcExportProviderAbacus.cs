@@ -1,5 +1,5 @@
 using System;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
 using Cytanex.TimeSafe.FIBU.Common;
@@ -68,7 +68,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
 
             // The system currency is looked up from the settings. A missing setting or currency
             // row throws NullReferenceException before anything is written.
-            int systemWährung = pStammdaten.tSettings.FindBylSettingID((int)Settings.Currency).lValue;
+            int systemWährung = pStammdaten.tSettings.FindBylSettingID((int)EinstellungsIDs.StammWährungsID).lValue;
             string GL_Currency = pStammdaten.tMasterCurrencies.FindBylMasterCurrencyID(systemWährung).strCurrency;
 
             foreach (DsFakturenZahlungen.tBuchungssätzeRow row in pBuchungssätze.tBuchungssätze)

@@ -7,7 +7,6 @@ using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Exceptions;
 using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades;
-using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Helpers;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
 
 namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
 using Cytanex.TimeSafe.FIBU.Common;

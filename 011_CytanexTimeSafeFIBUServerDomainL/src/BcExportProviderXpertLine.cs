@@ -56,14 +56,31 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
             mKonfiguration = ExportKonfigurationXpertLine.Lesen();
 
             // COM Server zur Erstellung der PDF Dateien instantiieren.
-            mRptZ2CReportsTyp = Type.GetTypeFromProgID("RptZ2.CReports");
+            mRptZ2CReportsTyp = LiefereComTyp("RptZ2.CReports");
             // Both report COM objects are created eagerly, even when ErstelleArchivDateien is
             // false, so a missing registration makes the constructor throw before any export
             // starts.
             mRptZ2CReportsObjekt = Activator.CreateInstance(mRptZ2CReportsTyp);
-            mRptZ2CInvoicingTyp = Type.GetTypeFromProgID("RptZ2.CInvoicing");
+            mRptZ2CInvoicingTyp = LiefereComTyp("RptZ2.CInvoicing");
             mRptZ2CInvoicingObjekt = Activator.CreateInstance(mRptZ2CInvoicingTyp);
 
+        }
+
+        /// <summary>
+        /// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
+        /// gilt die verwaltete Klasse gleichen Namens aus der Assembly RptZ2.
+        /// </summary>
+        private static Type LiefereComTyp(string pProgID)
+        {
+            Type lTyp = null;
+            try
+            {
+                lTyp = Type.GetTypeFromProgID(pProgID);
+            }
+            catch (NotImplementedException)
+            {
+            }
+            return lTyp ?? Type.GetType(pProgID + ", RptZ2");
         }
         #endregion Konstruktoren
         // -----------------------------------------------------------------------

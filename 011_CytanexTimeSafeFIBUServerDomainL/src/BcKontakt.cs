@@ -1,5 +1,4 @@
 using System.Data;
-using Cytanex.TimeSafe.FIBU.Server.DomainLayer.ServerExceptions;
 using System.Data.Common;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
 

@@ -1,7 +1,7 @@
 using System.Data;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
 using Cytanex.TimeSafe.FIBU.Common;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Exceptions;
 
@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
         {
             // The table name "tOrganizations" must match the DataSet table. The adapter method
             // name is used exactly as the data access layer defines it.
-            base.VerbindeAdapterMitTabelle("tOrganizations", mDatenzugriff.tOrganizsations());
+            base.VerbindeAdapterMitTabelle("tOrganizations", mDatenzugriff.tOrganizations());
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System.Data;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
 using Cytanex.TimeSafe.FIBU.Common;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Exceptions;
 

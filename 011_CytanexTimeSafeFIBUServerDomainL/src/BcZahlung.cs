@@ -3,7 +3,6 @@ using Cytanex.EAP.Common;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Exceptions;
-using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Helpers;
 
 namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
 {

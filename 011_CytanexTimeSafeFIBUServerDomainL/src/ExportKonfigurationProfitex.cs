@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Cytanex.EAP.Common;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
-using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Helpers;
 using System.IO;
 
 namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents

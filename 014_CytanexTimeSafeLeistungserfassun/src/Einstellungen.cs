@@ -1,7 +1,7 @@
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using System;
 using System.ComponentModel;
-using IF4 = Cytanex4.Common;
+using IF4 = Cytanex.EAP.Common;
 using System.IO;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Common

@@ -1,6 +1,5 @@
 using System;
 using System.Data.OleDb;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Common

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex4.Common.Utilities;
+using Cytanex.EAP.Common.Utilities;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Common
 {

@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Meldungen;
 using System;
 using System.Diagnostics;
 using System.DirectoryServices.AccountManagement;

@@ -67,7 +67,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static List<TAccPayment> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+        public static List<TAccPayment> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             // Works only with a SpeicherEF6x store. With any other store ef is null and the query
             // call fails.

@@ -107,7 +107,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			if (pAktivität.TOrganization != null)
 			{
 				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, pAktivität.TOrganization.ID);
-				var lAktivitätenOrganisation = Liefere(pKontext, lFilterkriterien, IncludeTabelle.Kategorie | IncludeTabelle.AkivitätStatus | IncludeTabelle.Ersteller | IncludeTabelle.Zuständig | IncludeTabelle.Priorität | IncludeTabelle.Akontoeintrag | IncludeTabelle.Lohnkosten);
+				var lAktivitätenOrganisation = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.Mitarbeiter | IncludeTabelle.Mitarbeiter | IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.KEINE);
 				pOffeneAufgabenOrganisationKontakt = lAktivitätenOrganisation.Where(x => x.IstAufgabe && !x.IstErledigt).Count();
 				lAktivitäten.AddRange(lAktivitätenOrganisation);
 			}
@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				lFilterkriterien.Entferne(FilterkriteriumArt.Organisation);
 				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, pAktivität.TContact.ID);
-				var lAktivitätenKontakt = Liefere(pKontext, lFilterkriterien, IncludeTabelle.Kategorie | IncludeTabelle.AkivitätStatus | IncludeTabelle.Ersteller | IncludeTabelle.Zuständig | IncludeTabelle.Priorität | IncludeTabelle.Akontoeintrag | IncludeTabelle.Lohnkosten);
+				var lAktivitätenKontakt = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.Mitarbeiter | IncludeTabelle.Mitarbeiter | IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.KEINE);
 				pOffeneAufgabenOrganisationKontakt = lAktivitätenKontakt.Where(x => x.IstAufgabe && !x.IstErledigt).Count();
 				lAktivitäten.AddRange(lAktivitätenKontakt);
 			}
@@ -126,7 +126,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lFilterkriterien.Entferne(FilterkriteriumArt.Organisation);
 				lFilterkriterien.Entferne(FilterkriteriumArt.Kontakt);
 				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pAktivität.TProject.ID);
-				var lAktivitätenProjekt = Liefere(pKontext, lFilterkriterien, IncludeTabelle.Kategorie | IncludeTabelle.AkivitätStatus | IncludeTabelle.Ersteller | IncludeTabelle.Zuständig | IncludeTabelle.Priorität | IncludeTabelle.Akontoeintrag | IncludeTabelle.Lohnkosten);
+				var lAktivitätenProjekt = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.Mitarbeiter | IncludeTabelle.Mitarbeiter | IncludeTabelle.KEINE | IncludeTabelle.KEINE | IncludeTabelle.KEINE);
 				pOffeneAufgabenProjekt = lAktivitätenProjekt.Where(x => x.IstAufgabe && !x.IstErledigt).Count();
 				lAktivitäten.AddRange(lAktivitätenProjekt);
 			}
@@ -334,7 +334,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pFilterkriterien">Filterkriterien.</param>
 		/// <param name="pIncludeTabellen">Include-Parameter</param>
 		/// <returns>Aktivitäten anhand der Filterkriterien.</returns>
-		public static List<TTask> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pIncludeTabellen = IncludeTabelle.Kategorie | IncludeTabelle.Kunde)
+		public static List<TTask> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pIncludeTabellen = IncludeTabelle.KEINE | IncludeTabelle.Kunde)
 		{
 			// The same precondition on the SpeicherEF6x type applies here.
 			List<TTask> lAufgaben = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheAktivitäten(pFilterkriterien, pIncludeTabellen);
@@ -361,7 +361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookEntryID, pOutlookEntryID);
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookStoreID, pOutlookStoreID);
-			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keine).FirstOrDefault();
+			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).FirstOrDefault();
 		}
 
 		private static TTask Erzeuge(IKontext pKontext, TEmployee pZuständig, Aktivitaetstyp pAktivitaetstyp, TProject pProjekt, IKunde pOrganisationOderKontakt)
@@ -557,14 +557,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
 			// This first pass covers activities found by the employee criterion. The second pass
 			// uses the access-right criterion with the same ID.
-			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keine))
+			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE))
 			{
 				Lösche(pKontext, lAktivität);
 			}
 
 			lFilterkriterien.Entferne(FilterkriteriumArt.Mitarbeiter);
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.NachZugriffsrecht, pMitarbeiter.ID);
-			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keine))
+			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE))
 			{
 				Lösche(pKontext, lAktivität);
 			}
@@ -580,7 +580,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
-			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keine))
+			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE))
 			{
 				Lösche(pKontext, lAktivität);
 			}
@@ -684,7 +684,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					throw new NotImplementedException(string.Format("Die Aktivitätsklassifizierung '{0}' wurde nicht behandelt!", pAktivität.AktivitätstypKlassifizierung.Wert));
 			}
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AttributAktivitätID, pAktivität.ID);
-			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keine).Any();
+			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Any();
 		}
 
 		/// <summary>

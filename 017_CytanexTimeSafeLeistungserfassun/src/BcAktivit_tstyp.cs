@@ -6,12 +6,10 @@ using System.Linq;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 #endregion
 
@@ -246,7 +244,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // A single activity that references this type is enough to block the delete with
             // ExDetail.Referenzen.
-            bool lExistiertUnterAktivität = BcAktivität.Liefere(mKontext, lFilter, IncludeTabelle.Keine).Any();
+            bool lExistiertUnterAktivität = BcAktivität.Liefere(mKontext, lFilter, IncludeTabelle.KEINE).Any();
             if (lExistiertUnterAktivität)
             {
                 throw new AktivitätstypException(AktivitätstypException.ExDetail.Referenzen);
@@ -354,7 +352,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lFilter.FügeHinzu(FilterkriteriumArt.Aktivitätstyp, pAktivitätstyp.AktivitaetstypID);
                 // Loads every activity of this type, without related tables, so the visibility
                 // change can be applied to each of them.
-                List<TTask> lAktivitäten = BcAktivität.Liefere(pKontext, lFilter, IncludeTabelle.Keine);
+                List<TTask> lAktivitäten = BcAktivität.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
 
                 if (pSynchronisieren)
                 {

@@ -6,7 +6,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Ressourcen;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

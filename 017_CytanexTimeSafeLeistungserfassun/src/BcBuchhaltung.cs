@@ -69,7 +69,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.InvoiceExportManuellErlauben, true);
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurFIBUStammdatenOhneAuszahlung, true);
 
-                List<TInvoice> lRechnungen = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle);
+                List<TInvoice> lRechnungen = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE);
 
                 // Adds zero-amount invoices that have revenue-relevant bookings. This call changes
                 // pFilterkriterien, so it must come after the first query.
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             IWährungsrechner lWährungsrechner = null;
 
-            List<TInvoice> lRechnungenMit0Betrag = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle);
+            List<TInvoice> lRechnungenMit0Betrag = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE);
 
             List<TInvoice> lFinaleListe = new List<TInvoice>();
 
@@ -215,7 +215,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurFIBUStammdatenMitReportOhneBetragWennNotwendig, true);
 
-                    List<TInvoice> lRechnungenMit0Betrag = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle);
+                    List<TInvoice> lRechnungenMit0Betrag = BcRechnung.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE);
 
                     // The debtor accounts are loaded only when at least one zero-amount invoice
                     // exists.

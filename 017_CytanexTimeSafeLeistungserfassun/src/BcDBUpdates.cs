@@ -3,7 +3,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+    using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
     using System;
@@ -250,7 +250,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static bool WurdeUpdateVon3_80Auf4_00Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon3_80Auf4_00Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             return pSystemEinstellungen.ExistiertEintrag(Systemeinstellung.DateOfLastStatisticUpdate);
         }
@@ -277,59 +277,59 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static bool WurdeUpdateVon4_10Auf4_20Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_10Auf4_20Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             return pSystemEinstellungen.ExistiertEintrag(Systemeinstellung.DateOfLastIndexStatisticUpdate);
         }
 
-        public static bool WurdeUpdateVon4_20Auf4_21Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_20Auf4_21Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             return pSystemEinstellungen.AktuelleDbVersionAb2012.HasValue;
         }
 
-        public static bool WurdeUpdateVon4_21Auf4_22Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_21Auf4_22Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V422;
         }
 
-        public static bool WurdeUpdateVon4_22Auf4_30Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_22Auf4_30Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V430;
         }
 
-        public static bool WurdeUpdateVon4_30Auf4_31Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_30Auf4_31Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V431;
         }
 
-        public static bool WurdeUpdateVon4_31Auf4_32Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_31Auf4_32Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V432;
         }
 
-        public static bool WurdeUpdateVon4_32Auf4_33Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_32Auf4_33Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V433;
         }
 
-        public static bool WurdeUpdateVon4_33Auf14_00Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon4_33Auf14_00Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1400;
         }
 
-        public static bool WurdeUpdateVon14_00Auf14_01Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon14_00Auf14_01Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1401;
         }
 
-        public static bool WurdeUpdateVon14_01Auf14_10Durchgeführt(Common.SystemEinstellungen pSystemEinstellungen)
+        public static bool WurdeUpdateVon14_01Auf14_10Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
             return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1500;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
@@ -13,7 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// <summary>
     /// Geschäftslogik für Ferienansprüche
     /// </summary>
-    public class BcFerienanspruch : Common.Interfaces.IBcKomponente
+    public class BcFerienanspruch : Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBcKomponente
     {
         private IKontext mKontext;
 

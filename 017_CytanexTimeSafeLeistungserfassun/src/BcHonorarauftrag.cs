@@ -204,7 +204,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         #region Liefere
 
-        public static List<TFeeTask> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.Keine)
+        public static List<TFeeTask> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.KEINE)
         {
             try
             {

@@ -3,21 +3,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Akontologik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Bankverbindungslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogiken;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.MaterialartLogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.MaterialpreislisteLogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Pauschalenlogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.ProjektLogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Projektstammdaten;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Rechnungslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.SpesenartLogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Spesenpreislisteeintraglogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.TätigkeitStammdatenLogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Wertschriftenbuchungslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Zahlungslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Zeiterfassung;
 using System;
 using System.Collections.Generic;
 
@@ -64,7 +49,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pInklusiveKonto">InklusiveKonto</param>
 		public static List<TMasterAccount> Liefere(IKontext pKontext, Kontotyp.Konstanten pKontoTyp, bool pNurAktive, TMasterAccount pInklusiveKonto)
 		{
-			Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+			Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_Typ, (int)pKontoTyp);
 			if (pNurAktive)
 			{
@@ -95,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pNummer">Kontonummer</param>
 		private static List<TMasterAccount> Liefere(IKontext pKontext, string pNummer)
 		{
-			Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+			Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_Nummer, pNummer);
 			return BcKonto.Liefere(pKontext, lFilterkriterien);
 		}
@@ -112,7 +97,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		///	Sucht Konten anhand von Filterkriterien
 		/// </summary>
 		/// <param name="pFilterkriterien">Die Filterkriterien anhand derer gesucht werden soll</param>
-		public static List<TMasterAccount> Liefere(IKontext pKontext, Common.Filterkriterien pFilterkriterien)
+		public static List<TMasterAccount> Liefere(IKontext pKontext, Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien)
 		{
 			try
 			{

@@ -7,7 +7,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 	using System.Linq;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+	using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 	/// <summary>
 	/// Enthält die gesamte Geschäftslogik für Kostenstellen

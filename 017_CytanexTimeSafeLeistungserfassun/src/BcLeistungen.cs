@@ -1,13 +1,8 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Common;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Common.Interfaces;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.ProjektDaten;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Common.Logging;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Common.MultiMandant;
 
 using System;
 using System.Collections.Generic;
@@ -115,42 +110,42 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //! Zeitbuchungen
             if (pLeistungsarten.Contains(Leistungsart.Zeit) == true)
             {
-                BcZeiteintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcZeiteintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             //! Speseneinträge
             if (pLeistungsarten.Contains(Leistungsart.Spesen) == true)
             {
-                BcSpeseneintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcSpeseneintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             //! Materialeinträge
             if (pLeistungsarten.Contains(Leistungsart.Material) == true)
             {
-                BcMaterialeintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcMaterialeintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             //! Pauschalen
             if (pLeistungsarten.Contains(Leistungsart.Pauschale) == true)
             {
-                BcPauschale.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcPauschale.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             //! Honorarauftraege
             if (pLeistungsarten.Contains(Leistungsart.Honorarauftrag) == true)
             {
-                BcHonorarauftrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcHonorarauftrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             //! Honorar
             if (pLeistungsarten.Contains(Leistungsart.Honorar) == true)
             {
-                BcHonorar.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcHonorar.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
             //! Akontoeinträge
             if (pLeistungsarten.Contains(Leistungsart.Akontozahlung) == true)
             {
-                BcAkontoeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Alle).ForEach(x => lResultat.Add(new VMLeistung(x)));
+                BcAkontoeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
 
             return lResultat;

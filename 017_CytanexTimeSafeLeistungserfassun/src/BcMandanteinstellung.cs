@@ -209,7 +209,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // included because only existence is checked.
             tFilterKriterien.Add(FilterkriteriumArt.ProjektMandantEinstellungsID, new Filterkriterium(tEinstellung.MandantEinstellungID));
 
-            if (BcProjekt.Liefere(mKontext, tFilterKriterien, Daten.Interfaces.IncludeTabelle.Keine).Any())
+            if (BcProjekt.Liefere(mKontext, tFilterKriterien, Daten.Interfaces.IncludeTabelle.KEINE).Any())
             {
                 throw new MandanteinstellungException(MandanteinstellungException.ExDetail.Mandanteneinstellung_Löschen_Unzulässig_Weil_Verwendet_Von_Projekten, null);
             }

@@ -5,7 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 
@@ -188,7 +188,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// <param name="pFilterkriterien">Filterkriterien.</param>
     /// <param name="pInclude">Include-Dafinition für die Suche.</param>
     /// <returns>Gefundene Materialeinträge.</returns>
-    public static List<TMaterialService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+    public static List<TMaterialService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
     {
       try
       {
@@ -214,7 +214,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         // Structures are loaded for the distinct project IDs of the result only when the caller
         // asked for the project structure include and something was found.
         if (lMaterialeinträge.Any()
-            && (pInclude & IncludeTabelle.Projektstruktur) == IncludeTabelle.Projektstruktur)
+            && (pInclude & IncludeTabelle.Struktur) == IncludeTabelle.Struktur)
         {
           List<int> lProjektIDs;
 

@@ -85,7 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         /// </summary>
         /// <param name="pInclude">Definiert, welche Associationen, von der DB in einem Rutsch geladen werden.</param>
         public static List<TLumpSum> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien,
-                                             IncludeTabelle pInclude = IncludeTabelle.Keine) {
+                                             IncludeTabelle pInclude = IncludeTabelle.KEINE) {
             try {
                 List<TLumpSum> pauschalen = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SuchePauschalen(pFilterkriterien, pInclude);
 

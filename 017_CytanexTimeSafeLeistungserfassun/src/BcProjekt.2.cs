@@ -4,20 +4,10 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Constants;
 using System.Linq;
 using System.Text;
-using Cytanex.TimeSafeLeistungserfassung.Daten.EntityFramework;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Statusberechnung;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Texte;
-using Cytanex.TimeSafeLeistungserfassung.Common.Attributes;
 using System.Data.Entity;
-using Cytanex.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extension.Dialog;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extension;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Attributes;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -685,7 +675,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		}
 
 		public static List<TProject> Liefere(IKontext pKontext, IBenutzer pBenutzer, IKunde pKunde = null,
-									IncludeTabelle pInclude = IncludeTabelle.Keine)
+									IncludeTabelle pInclude = IncludeTabelle.KEINE)
 		{
 			Filterkriterien tFilterkriterien = Filterkriterien.LeereListe;
 			ProjektStatus.Konstanten projektStatus = LiefereProjektStatusLeistungserfassung(pKontext.SystemEinstellungen);

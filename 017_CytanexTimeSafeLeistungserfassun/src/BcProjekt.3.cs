@@ -3,8 +3,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
-using Cytanex4.Text.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -68,7 +66,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturProjekt, pProjekt.ID);
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturAktiv, true);
             // Only active structure entries directly below the project are returned.
-            List<TStructure> lErgebnis = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.StrukturenAlsTätigkeit);
+            List<TStructure> lErgebnis = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.Struktur);
 
             // The extra entry is added only once, even when it is inactive and so not part of the
             // query result.
@@ -93,7 +91,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturGruppeAktiv, true);
             // Returns only active groups directly below the project, without loading any related
             // tables.
-            return (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.NichtsWeiteres);
+            return (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.KEINE);
         }
 
         public static void Lösche(IKontext pKontext, IStructure pProjektelement)
@@ -367,7 +365,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lFilter.FügeHinzu(FilterkriteriumArt.ProjektIdOhneProjekt, pProjekt.ID); // Wenn das Projekt bereits abgespeichert ist, wird es von dieser Prüfung ausgenommen, ansonsten denkt die Applikation immer es gäbe eine Doublette.
             }
             // The project number is unique when no other project with the same number is found.
-            return Liefere(pKontext, lFilter, IncludeTabelle.NichtsWeiteres).Count == 0;
+            return Liefere(pKontext, lFilter, IncludeTabelle.KEINE).Count == 0;
         }
 
 

@@ -5,9 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.ReportObjekte;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex4.Nummern;
 using Konstanten = Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik

@@ -5,9 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Server.SharedLogik;
-using Cytanex.TimeSafeLeistungserfassung.Common.Logging;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {

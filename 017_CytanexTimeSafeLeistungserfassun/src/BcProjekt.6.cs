@@ -1,15 +1,9 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Common.Lizenzierung;
-using Cytanex.TimeSafeLeistungserfassung.DomainLayer.Fakturaberechnung;
-using Cytanex.TimeSafeLeistungserfassung.DomainLayer.ZugriffsController;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.DrittAnwendungen.AB;
-using Cytanex.TimeSafeLeistungserfassung.DrittAnwendungen.AB.Faktura;
-using Cytanex.TimeSafeLeistungserfassung.RessCreator;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -247,7 +241,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 Filterkriterien lFilter = BildeFilterkriterien(pProjektOderGruppe, pVon, pBis, pVerrechnungsstatus);
                 // Entries count whether or not a price was recorded for them.
                 lFilter.FügeHinzu(FilterkriteriumArt.LeistungMitPreisOderOhneErfasst, true);
-                List<TTimeService> Zeiten = BcZeiteintrag.Liefere(pKontext, lFilter, IncludeTabelle.Standard);
+                List<TTimeService> Zeiten = BcZeiteintrag.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
                 // Net revenue is summed and converted into the target currency.
                 lErtrag = BcLeistungen.BildeSummeNettoErtrag(pKontext, Zeiten.Select((z) => (ILeistung)z).ToList(), pZielwährung, pVerrechnungsstatus);
             }
@@ -282,7 +276,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 Filterkriterien lFilter = BildeFilterkriterien(pProjektOderGruppe, pVon, pBis, pVerrechnungsstatus);
                 lFilter.FügeHinzu(FilterkriteriumArt.LeistungMitPreisOderOhneErfasst, true);
-                List<TExpenseService> Spesen = BcSpeseneintrag.Liefere(pKontext, lFilter, IncludeTabelle.Spesen);
+                List<TExpenseService> Spesen = BcSpeseneintrag.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
                 lErtrag = BcLeistungen.BildeSummeNettoErtrag(pKontext, Spesen.Select((z) => (ILeistung)z).ToList(), pZielwährung, pVerrechnungsstatus);
             }
             else
@@ -313,7 +307,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 Filterkriterien lFilter = BildeFilterkriterien(pProjektOderGruppe, pVon, pBis, pVerrechnungsstatus);
                 lFilter.FügeHinzu(FilterkriteriumArt.LeistungMitPreisOderOhneErfasst, true);
-                List<TMaterialService> Materialien = BcMaterialeintrag.Liefere(pKontext, lFilter, IncludeTabelle.Spesen);
+                List<TMaterialService> Materialien = BcMaterialeintrag.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
                 lErtrag = BcLeistungen.BildeSummeNettoErtrag(pKontext, Materialien.Select((z) => (ILeistung)z).ToList(), pZielwährung, pVerrechnungsstatus);
             }
             else
@@ -343,7 +337,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Lump sums are counted only at the project root; a group always yields zero.
             if (!pProjektOderGruppe._Struktur().IstProjekt) return decimal.Zero;
             Filterkriterien lFilter = BildeFilterkriterien(pProjektOderGruppe, pVon, pBis, pVerrechnungsstatus);
-            List<TLumpSum> Pauschalen = BcPauschale.Liefere(pKontext, lFilter, IncludeTabelle.Spesen);
+            List<TLumpSum> Pauschalen = BcPauschale.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
             decimal lErtrag = BcLeistungen.BildeSummeNettoErtrag(pKontext, Pauschalen.Select((z) => (ILeistung)z).ToList(), pZielwährung, pVerrechnungsstatus);
             return lErtrag;
         }

@@ -1,7 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konfiguration;
-using Cytanex.TimeSafeLeistungserfassung.Common.Logging;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System;
@@ -384,7 +382,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 Filterkriterien filterkriterien = BildeFilterkriterien(pProjektOderGruppe, pVon, pBis, pVerrechnungsstatus);
                 // Time entries are loaded with AlleTabellen, unlike the other types, which load
                 // only Währung.
-                List<TTimeService> zeiteinträge = BcZeiteintrag.Liefere(pKontext, filterkriterien, IncludeTabelle.AlleTabellen);
+                List<TTimeService> zeiteinträge = BcZeiteintrag.Liefere(pKontext, filterkriterien, IncludeTabelle.ALLE);
                 return BcLeistungen.BildeSummeAufwand(pKontext, new List<ILeistung>(zeiteinträge), pStammwährung, pZielwährung, pVerrechnungsstatus);
             }
             // For a group, costs are taken per activity and then added from each subgroup in turn.

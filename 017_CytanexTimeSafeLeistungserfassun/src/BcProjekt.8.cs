@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.DomainLayer.Server;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
@@ -13,13 +12,8 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
-using SpeicherEF6x = Cytanex.TimeSafeLeistungserfassung.DomainLayer.Server.SpeicherEF6x;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Localization;
-using Cytanex.TimeSafeLeistungserfassung.Common.Werkzeuge;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Common.Objektsuche;
 using Cytanex.TimeSafeLeistungserfassung.Interfaces;
 
 #endregion

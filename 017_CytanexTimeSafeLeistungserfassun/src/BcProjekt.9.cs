@@ -4,10 +4,8 @@ using System.Collections;
 using System.DirectoryServices;
 using System.Windows;
 using System.Collections.Generic;
-using Cytanex.Utility;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Common.Berechtigungen;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Interfaces;
 

@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
@@ -264,7 +264,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if ((long)pIncludeTabellen == 0x7fffff) return pIncludeTabellen;    // Bereits alles drin.
 
             // On a read-only store, Keine is raised to Projekt.
-            if ((pIncludeTabellen == IncludeTabelle.Keine) && pSpeicher.NurLesezugriff)
+            if ((pIncludeTabellen == IncludeTabelle.KEINE) && pSpeicher.NurLesezugriff)
             {
                 return IncludeTabelle.Projekt;
             }

@@ -582,7 +582,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // Only entries whose StrukturID equals this group's structure ID are kept. Entries the query
       // returns for other structures do not count toward the revenue.
       List<ILeistung> lLeistungen = new List<ILeistung>(
-        BcSpeseneintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.TStructure | IncludeTabelle.TActivity).ToList<TExpenseService>()
+        BcSpeseneintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Struktur | IncludeTabelle.Tätigkeit).ToList<TExpenseService>()
         .Where(x => x.StrukturID == pProjektGruppe.Struktur().ID).ToList<TExpenseService>());
 
       // Net revenue is converted into the target currency. An empty list goes to the summing step
@@ -620,7 +620,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
 
       List<ILeistung> lLeistungen = new List<ILeistung>(
-        BcSpeseneintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.TStructure | IncludeTabelle.TActivity));
+        BcSpeseneintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Struktur | IncludeTabelle.Tätigkeit));
 
       // Cost needs both the base and the target currency, whereas revenue needs only the target.
       return BcLeistungen.BildeSummeAufwand(pKontext, lLeistungen, pStammwährung, pZielwährung, pVerrechnungsstatus);
@@ -657,7 +657,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // As with expenses, only entries booked directly on this group's structure enter the
       // material revenue.
       List<ILeistung> lLeistungen = new List<ILeistung>(
-             BcMaterialeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.TStructure | IncludeTabelle.TActivity).ToList<TMaterialService>()
+             BcMaterialeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Struktur | IncludeTabelle.Tätigkeit).ToList<TMaterialService>()
               .Where(x => x.StrukturID == pProjektGruppe.Struktur().ID).ToList<TMaterialService>()
               );
 
@@ -695,7 +695,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
       List<ILeistung> lLeistungen = new List<ILeistung>(
-              BcMaterialeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.TStructure | IncludeTabelle.TActivity));
+              BcMaterialeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Struktur | IncludeTabelle.Tätigkeit));
 
       return BcLeistungen.BildeSummeAufwand(pKontext, lLeistungen, pStammwährung, pZielwährung, pVerrechnungsstatus);
     }

@@ -4,7 +4,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.SwissQRCode;
 using System;
 using System.Collections.Generic;

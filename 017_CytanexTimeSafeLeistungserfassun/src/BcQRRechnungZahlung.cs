@@ -3,7 +3,6 @@ using System.Text;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.SwissQRCode;
-using static Cytanex.TimeSafeLeistungserfassung.Hilfsklassen.IBAN;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {

@@ -8,12 +8,8 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Beans;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.BcBeanProvider;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.SwissQRCode;
-using Cytanex.TimeSafeLeistungserfassung.Common.Programm;
 using AllgemeineException = Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.AllgemeineException;
 using SectionReport = GrapeCity.ActiveReports.SectionReport;
 
@@ -84,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurVerbuchteRechnungen, true);
             // Only booked invoices in the same currency at the next level are searched. The oldest
             // one by creation time supplies the fee.
-            List<TInvoice> lGleicheMahnstufeListe = lSpeicher.Suchabfragen.SucheRechnungen(lFilterkriterien, IncludeTabelle.None);
+            List<TInvoice> lGleicheMahnstufeListe = lSpeicher.Suchabfragen.SucheRechnungen(lFilterkriterien, IncludeTabelle.KEINE);
             lGleicheMahnstufeListe = lGleicheMahnstufeListe.OrderBy(lRechnung => lRechnung.ErstelltAm).ToList();
             if (lGleicheMahnstufeListe.Any())
             {
@@ -94,7 +90,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // If no invoice at that level exists, the level filter is removed. The oldest booked
             // invoice in the same currency then supplies the fee, whatever its level.
             lFilterkriterien.Entferne(FilterkriteriumArt.Mahnstufe);
-            List<TInvoice> lKleinereMahnstufeListe = lSpeicher.Suchabfragen.SucheRechnungen(lFilterkriterien, IncludeTabelle.None);
+            List<TInvoice> lKleinereMahnstufeListe = lSpeicher.Suchabfragen.SucheRechnungen(lFilterkriterien, IncludeTabelle.KEINE);
             lKleinereMahnstufeListe = lKleinereMahnstufeListe.OrderBy(lRechnung => lRechnung.ErstelltAm).ToList();
             if (lKleinereMahnstufeListe.Any())
             {
@@ -901,7 +897,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     {
                         Filterkriterien lFilterKriterien = Filterkriterien.LeereListe;
                         lFilterKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNrIDAnsatz, lRechnungsansatz.Value);
-                        List<TInvoice> lRechnungen = Liefere(pKontext, lFilterKriterien, IncludeTabelle.None);
+                        List<TInvoice> lRechnungen = Liefere(pKontext, lFilterKriterien, IncludeTabelle.KEINE);
                         lRechnungen.Sort((lRechnung1, lRechnung2) => lRechnung1.LInvoiceNo.CompareTo(lRechnung2.LInvoiceNo));
 
                         // Counts up from the start value through the sorted numbers and stops at
@@ -986,7 +982,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         {
                             Filterkriterien lFilterKriterien = Filterkriterien.LeereListe;
                             lFilterKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNrIDAnsatz, lRechnungsansatz.Value);
-                            List<TInvoice> lRechnungen = Liefere(lKontext, lFilterKriterien, IncludeTabelle.None);
+                            List<TInvoice> lRechnungen = Liefere(lKontext, lFilterKriterien, IncludeTabelle.KEINE);
                             lRechnungen.Sort((lRechnung1, lRechnung2) => lRechnung1.LInvoiceNo.CompareTo(lRechnung2.LInvoiceNo));
 
                             // Same gap search as in the overload with a context. Example: start 50
@@ -1067,7 +1063,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext">Der Kontext</param>
         /// <param name="pFilterkriterien">Die Filterkriterien</param>
         /// <param name="pInclude">Im Filterergebnis, inkludierte Objekte (siehe <see cref="IncludeTabelle"/>)</param>
-        public static List<TInvoice> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.All)
+        public static List<TInvoice> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.ALLE)
         {
             // Spezialverhalten beim Suchkriterium von Suchkunden (siehe #863 via #835)
             IKunde lKunde = pFilterkriterien.LiefereWert<IKunde>(FilterkriteriumArt.KundenObjektOderNr);

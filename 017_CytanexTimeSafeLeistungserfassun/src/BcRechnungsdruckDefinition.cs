@@ -7,18 +7,14 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 
-using Cytanex.TimeSafeLeistungserfassung.Common.Helfer;
 
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Common.SelectEtiketten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions.Linq;
 
-using Cytanex.TimeSafeLeistungserfassung.Resources.HilfeFunktionen;
 
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 

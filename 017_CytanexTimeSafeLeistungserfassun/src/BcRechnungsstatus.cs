@@ -6,9 +6,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     using Daten;
     using Daten.Interfaces;
 
-    using Common;
-    using Common.Interfaces;
-    using Common.Exceptions;
+    using Cytanex.TimeSafeLeistungserfassung.Common;
+    using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+    using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 
     public class BcRechnungsStatus : IBcKomponente
     {

@@ -6,16 +6,10 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using System.Diagnostics;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
 using System.Data;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen.ESRDaten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System.IO;
-using ESR;
-using Interhome.ESR;
-using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen.SwissQRCode;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen; 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik

@@ -1,12 +1,8 @@
 using System.Transactions;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Benutzereinstellungen;
-using Cytanex.TimeSafeLeistungserfassung.Common.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Microsoft;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Report;
 using GrapeCity.ActiveReports.Document.Section;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik

@@ -8,7 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 
 
@@ -292,7 +292,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// </param>
     /// <param name="pInclude">Die Daten, welche bereits geholt werden sollen.</param>
     /// <returns>Die gewünschten entsprechenden <see cref="TExpenseService">Speseneinträgen</see>.</returns>
-    public static List<TExpenseService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.nichts)
+    public static List<TExpenseService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
     {
       try
       {
@@ -312,10 +312,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         List<TExpenseService> liSpeseneinträge = lSpeicher.Suchabfragen.SucheSpeseneinträge(pFilterkriterien, pInclude);
         // Loads the structures of the found projects only when requested by the include flag and
         // when at least one entry was found.
-        if (liSpeseneinträge.Any() && (long)(pInclude & IncludeTabelle.Strukturen) == (long)IncludeTabelle.Strukturen)
+        if (liSpeseneinträge.Any() && (long)(pInclude & IncludeTabelle.Struktur) == (long)IncludeTabelle.Struktur)
         {
           List<int> liIDs = liSpeseneinträge.Select(x => x.ProjektID).Distinct().ToList();
-          lSpeicher.Suchabfragen.SucheStrukturen(pFilterkriterien, liIDs, IncludeTabelle.nichts);
+          lSpeicher.Suchabfragen.SucheStrukturen(pFilterkriterien, liIDs, IncludeTabelle.KEINE);
         }
 
         // Narrowing to entries below the group happens in memory. The list is cleared and
@@ -386,11 +386,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       lKriterien.FügeHinzu(FilterkriteriumArt.Id_Mitarbeiter, pSpeseneintrag.TEmployee.ID);
       lKriterien.FügeHinzu(FilterkriteriumArt.Id_Spesenart, pSpeseneintrag.TMasterExpense.ID);
 
-      List<TExpenseService> lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.nichts);
+      List<TExpenseService> lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.KEINE);
       if (lListe.Count == 0)
       {
         lKriterien.Entferne(FilterkriteriumArt.Id_Mitarbeiter);
-        lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.nichts);
+        lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.KEINE);
       }
 
       if (lListe.Count == 0)

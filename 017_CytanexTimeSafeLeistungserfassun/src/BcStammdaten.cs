@@ -1,5 +1,4 @@
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enums;
 
 using I4 = Cytanex.TimeSafeLeistungserfassung.Daten;
 

@@ -6,15 +6,10 @@ using System.IO;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Validierung;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Seiteneffekte;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Exceptions.Orientierung;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Hilfsmittel.Einstellung;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {

@@ -8,10 +8,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-    using Cytanex.TimeSafeLeistungserfassung.Resources;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Präsentationsmodell;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
-    using Cytanex.TimeSafeLeistungserfassung.Daten.CustomAttributes;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
     using Cytanex.TimeSafeLeistungserfassung.Interfaces;

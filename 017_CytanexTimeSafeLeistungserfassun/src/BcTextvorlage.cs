@@ -7,8 +7,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {

@@ -4,16 +4,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
    using System.Collections.Generic;
    using System.Linq;
 
-   using Common;
-   using Common.Prüfe;
-   using Common.Exceptions;
+   using Cytanex.TimeSafeLeistungserfassung.Common;
+   using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 
-   using Common.Interfaces;
+   using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
    using Daten.Interfaces;
 
    using Daten;
-   using Common.Konstanten;
+   using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
    /// <summary>
    /// Implementiert die Geschäftslogik beim Zugriff auf Verbindungstypen.

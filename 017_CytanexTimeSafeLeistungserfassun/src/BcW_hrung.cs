@@ -7,12 +7,11 @@ using System.Linq;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
-    using Common;
+    using Cytanex.TimeSafeLeistungserfassung.Common;
     using Daten;
     using Daten.Interfaces;
-    using DomainLayer.Loader;
-    using Common.Exceptions;
-    using Common.Interfaces;
+    using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
+    using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
     public class BcWährung : IBcKomponente
     {

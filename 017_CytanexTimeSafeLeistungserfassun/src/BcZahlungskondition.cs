@@ -12,12 +12,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 	/// <summary>
 	/// Geschäftslogik für Zahlungskonditionen.
 	/// </summary>
-	public class BcZahlungskondition : Interfaces.IBcKomponente
+	public class BcZahlungskondition : Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBcKomponente
 	{
 
 		#region < Felder > 
 
-		private Interfaces.IKontext mKontext;
+		private Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext mKontext;
 
 		#endregion
 
@@ -27,7 +27,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// Konstruktor
 		/// </summary>
 		/// <param name="pKontext">Kontext.</param>
-		public BcZahlungskondition(Interfaces.IKontext pKontext)
+		public BcZahlungskondition(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext)
 		{
 			mKontext = pKontext;
 		}
@@ -42,7 +42,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Datenkontext</param>
 		/// <param name="pID">Id der Zahlungskondition.</param>
 		/// <returns>Die Zahlungskondition oder null wenn nicht vorhanden.</returns>
-		public static Daten.TMasterInvCondition Liefere(Interfaces.IKontext pKontext, int pID)
+		public static Daten.TMasterInvCondition Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, int pID)
 		{
 			// The entity is reloaded after lookup so that stale values held by the store are
 			// replaced by the database state.
@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// </summary>
 		/// <param name="pKontext">Datenkontext.</param>
 		/// <returns>Eine Liste von Zahlungskonditionen.</returns>
-		public static List<Daten.TMasterInvCondition> Liefere(Interfaces.IKontext pKontext)
+		public static List<Daten.TMasterInvCondition> Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext)
 		{
 			return Liefere(pKontext, _Common.Filterkriterien.LeereListe);
 		}
@@ -68,7 +68,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Datenkontext.</param>
 		/// <param name="pInklusiveZahlungskondition">Eine Zahlungskondition die in der Ergebnisliste enthalten sein muss, falls null wird ignoriert.</param>
 		/// <returns>Eine Liste von Zahlungskonditionen.</returns>
-		public static List<Daten.TMasterInvCondition> Liefere(Interfaces.IKontext pKontext,
+		public static List<Daten.TMasterInvCondition> Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext,
 		                                                Daten.TMasterInvCondition pInklusiveZahlungskondition)
 		{
 			List<Daten.TMasterInvCondition> lZahlungskondition = Liefere(pKontext);
@@ -91,8 +91,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pFilterkriterien">Die Filterkriterien.</param>
 		/// <returns>Die Zahlungskonditionen</returns>
 		/// <exception cref="Common.Exceptions.DatenbankException">WirftEine DatenbankException wenn die Abfrage nicht funktioniert.</exception>
-		public static List<Daten.TMasterInvCondition> Liefere(Interfaces.IKontext pKontext,
-		                                                Common.Filterkriterien pFilterkriterien)
+		public static List<Daten.TMasterInvCondition> Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext,
+		                                                Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien)
 		{
 			try
 			{
@@ -116,7 +116,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pBezeichnung">Die Bezeichnung (bzw. die Konvention für die Zahlungskondition).</param>
 		/// <param name="pSprache">Sprache der Zahlungsfrist.</param>
 		/// <returns>Die Zahlungskondition.</returns>
-		public static Daten.TMasterInvCondition Liefere(Interfaces.IKontext pKontext,
+		public static Daten.TMasterInvCondition Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext,
 		                                                int pAnzahlTage,
 		                                                string pBezeichnung,
 		                                                Daten.TLanguage.SprachenDB pSprache)
@@ -255,7 +255,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 		#endregion
 
-		#region < Interfaces.IBcKomponente > 
+		#region < Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBcKomponente > 
 
 		/// <summary>
 		/// Wird gerufen, unmittelbar bevor das übergebene Objekt in der Datenbank gespeichert wird.
@@ -328,7 +328,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 		#region < Hilfsmethoden > 
 
-		private static bool IstInVerwendung(Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
+		private static bool IstInVerwendung(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
 		{
 			if (pZahlungskondition == null) return false;
 
@@ -340,7 +340,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// Projects are filtered by this condition's ID; a single hit is enough to block
 			// deletion.
 			lFilterkriterien.FügeHinzu(_Common.FilterkriteriumArt.IDZahlungskondition, pZahlungskondition.ID);
-            if (BcProjekt.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.FeldwertZfInvCondition).Count > 0) return true;
+            if (BcProjekt.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).Count > 0) return true;
 			return false;
 		}
 
@@ -350,7 +350,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Der Kontext.</param>
 		/// <param name="pZahlungskondition">Die zu prüfende Zahlungskondition.</param>
 		/// <returns>True wenn die Zahlungskondition die Standard-Zahlungskondition ist, ansonsten false.</returns>
-		private static bool IstStandardZahlungskondition(Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
+		private static bool IstStandardZahlungskondition(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
 		{
 			if (pZahlungskondition == null) return false;
 
@@ -371,7 +371,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Datenkontext.</param>
 		/// <returns>Die Zahlungskondition.</returns>
 		/// <exception cref="Exc.DatenbankException">Wirft eine DatenbankException wenn die Abfrage nicht funktioniert.</exception>
-		public static Daten.TMasterInvCondition Erzeuge(Interfaces.IKontext pKontext)
+		public static Daten.TMasterInvCondition Erzeuge(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext)
 		{
 			try
 			{
@@ -396,7 +396,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Datenkontext.</param>
 		/// <param name="pZahlungskondition">Die Zahlungskondition.</param>
 		/// <exception cref="Exc.ZahlungskonditionException">Zahlungskondition.</exception>
-		public static void Lösche(Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
+		public static void Lösche(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, Daten.TMasterInvCondition pZahlungskondition)
 		{
 			try
 			{

@@ -5,14 +5,11 @@ using System.Data.Entity;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
-using Cytanex.TimeSafeLeistungserfassung.Daten.SpeicherAbfragen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.BerechtigungsAdapter;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Resources.BerechtigungsVerwaltung;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.BuildingBlocks;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -603,7 +600,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                         // This is counted through Liefere, so the in-memory group and
                         // billing-status filtering there also applies to this count.
-                        return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KeineIncludes).Count;
+                        return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Count;
                     #endregion
                     #region Hauptprojekt
                     case TStructure.ArtDerStrukturWert.Hauptprojekt:
@@ -770,7 +767,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Liefert die zu den Filterkriterien <paramref name="pFilterkriterien"/> gehörigen Zeiteinträge.
         /// </summary>
-        public static List<TTimeService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KeineIncludes)
+        public static List<TTimeService> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             try
             {
@@ -816,7 +813,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 #endregion
 
-                if (lZeiteinträge.Count > 0 && ((pInclude & IncludeTabelle.Benutzer) == IncludeTabelle.Benutzer) && !pFilterkriterien.ContainsKey(FilterkriteriumArt.FilterMitarbeiterID))
+                if (lZeiteinträge.Count > 0 && ((pInclude & IncludeTabelle.Mitarbeiter) == IncludeTabelle.Mitarbeiter) && !pFilterkriterien.ContainsKey(FilterkriteriumArt.FilterMitarbeiterID))
                 {
                     #region <Mitarbeiter nachladen, wenn nicht nach Mitarbeiter gefiltert wurde>
                     // Without an employee filter, all employees are loaded.
@@ -894,7 +891,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumBis, pDatumBis);
             #endregion
 
-            List<TTimeService> lZeiteinträge = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KeineIncludes);
+            List<TTimeService> lZeiteinträge = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE);
 
             #region Wenn es 0 gibt, return
             if (lZeiteinträge.Count == 0)
@@ -993,7 +990,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // The period filter only narrows the candidates; the exact interval test follows
             // below.
-            List<TTimeService> lZeiteinträge = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KeineIncludes);
+            List<TTimeService> lZeiteinträge = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE);
             #endregion
 
             #region Vergleich alle Zeiteinträge, ob sie wirklich überschneidend sind

@@ -3,7 +3,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex4.Common.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -271,7 +270,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektZuAbschlagVorlage, pZuAbschlagVorlage.GuidID);
-            List<TProject> lProjektPositionen = BcProjekt.Liefere(pKontext, lFilterkriterien, IncludeTabelle.orrProject);
+            List<TProject> lProjektPositionen = BcProjekt.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Projekt);
             return lProjektPositionen.Any();
         }
 

@@ -1,6 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex4.Common;
+using Cytanex.EAP.Common;
 using System;
 using System.ComponentModel;
 using System.IO;

@@ -1,5 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex4.Common.Utilities;
+using Cytanex.EAP.Common.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

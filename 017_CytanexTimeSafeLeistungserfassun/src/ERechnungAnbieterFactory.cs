@@ -14,7 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// Convenience overload that wraps the constants in their data objects so the Bezeichnung
         /// is available for the exception text.
         /// </summary>
-        public static IERechnungAnbieter Liefere(Common.Interfaces.IKontext pKontext, ERechnungEinlieferformat.Konstanten pEinlieferformat, ERechnungKommunikationskanal.Konstanten pKommunikationskanal,  string pXMLKonfiguration)
+        public static IERechnungAnbieter Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, ERechnungEinlieferformat.Konstanten pEinlieferformat, ERechnungKommunikationskanal.Konstanten pKommunikationskanal,  string pXMLKonfiguration)
         {
             return Liefere(pKontext, new ERechnungEinlieferformat(pEinlieferformat), new ERechnungKommunikationskanal(pKommunikationskanal), pXMLKonfiguration);
         }
@@ -23,7 +23,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// Any combination not listed below throws NotImplementedException instead of returning
         /// null, so callers always get a usable provider or an exception.
         /// </summary>
-        public static IERechnungAnbieter Liefere(Common.Interfaces.IKontext pKontext, ERechnungEinlieferformat pEinlieferformat, ERechnungKommunikationskanal pKommunikationskanal, string pXMLKonfiguration)
+        public static IERechnungAnbieter Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, ERechnungEinlieferformat pEinlieferformat, ERechnungKommunikationskanal pKommunikationskanal, string pXMLKonfiguration)
         {
             switch (pKommunikationskanal.ID)
             {

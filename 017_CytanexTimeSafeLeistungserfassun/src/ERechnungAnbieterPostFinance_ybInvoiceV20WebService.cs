@@ -21,12 +21,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         private ERechnungKonfigurationPostFinance_ybInvoiceV20WebService mKonfiguration;
         private ERechnungsdefinition mERechnungsdefinition;
-        private Common.Interfaces.IKontext mKontext;
+        private Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext mKontext;
 
         /// <summary>
         /// Übernimmt das Initialisieren der Web Service Konfiguration
         /// </summary>
-        public ERechnungAnbieterPostFinance_ybInvoiceV20WebService(Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
+        public ERechnungAnbieterPostFinance_ybInvoiceV20WebService(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
         {
             mKontext = pKontext;
             mKonfiguration = ERechnungKonfigurationPostFinance_ybInvoiceV20WebService.Lesen(pXMLKonfiguration);

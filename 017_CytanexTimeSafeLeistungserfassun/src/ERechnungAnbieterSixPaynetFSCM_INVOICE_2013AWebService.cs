@@ -23,7 +23,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         private ERechnungKonfigurationSixPaynetFSCM_INVOICE_2013AWebService mKonfiguration;
         private ERechnungsdefinition mERechnungsdefinition;
-        private Common.Interfaces.IKontext mKontext;
+        private Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext mKontext;
 
         #endregion
 
@@ -32,7 +32,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Übernimmt das Initialisieren der Web Service Konfiguration
         /// </summary>
-        public ERechnungAnbieterSixPaynetFSCM_INVOICE_2013AWebService(Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
+        public ERechnungAnbieterSixPaynetFSCM_INVOICE_2013AWebService(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
         {
             mKontext = pKontext;
             mKonfiguration = ERechnungKonfigurationSixPaynetFSCM_INVOICE_2013AWebService.Lesen(pXMLKonfiguration);

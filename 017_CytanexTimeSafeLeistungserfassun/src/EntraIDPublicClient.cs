@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Cytanex.TimeSafeLeistungserfassung.Microsoft_Entra_ID;
 using Microsoft.Identity.Client;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik

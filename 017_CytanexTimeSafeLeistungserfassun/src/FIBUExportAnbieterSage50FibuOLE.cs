@@ -10,7 +10,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// order is Initialisiere, PrüfeRegeln, then Verbuche, then BeendeExport. RäumeAuf closes the
     /// company file and swallows any errors.
     /// </summary>
-    class FIBUExportAnbieterSage50FibuOLE : Common.Interfaces.IFIBUExportAnbieter, Common.Interfaces.IVerbuchung, Common.Interfaces.IFIBUKontoBrowser
+    class FIBUExportAnbieterSage50FibuOLE : Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFIBUExportAnbieter, Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IVerbuchung, Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFIBUKontoBrowser
     {
         /// <summary>
         /// Set only at the end of a PrüfeRegeln run that found no errors. Verbuche refuses to run
@@ -18,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         private bool mRegelnErfolgreichGeprüft;
         private FIBUExportKonfigurationSage50FibuOLE mKonfiguration;
-        private Common.Interfaces.IKontext mKontext;
+        private Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext mKontext;
         private Hilfsklassen.FIBUVerbuchungProtokoll mVerbuchungsProtokoll;
         /// <summary>
         /// Null until Initialisiere or ZeigeKontoAuswahl creates it. PrüfeRegeln, Verbuche and
@@ -31,8 +31,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         #region Konstruktoren
 
 
-        #region public FIBUExportAnbieterSage50FibuOLE(Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
-        public FIBUExportAnbieterSage50FibuOLE(Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
+        #region public FIBUExportAnbieterSage50FibuOLE(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
+        public FIBUExportAnbieterSage50FibuOLE(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext, string pXMLKonfiguration)
         {
             mKontext = pKontext;
             mVerbuchungsProtokoll = new Hilfsklassen.FIBUVerbuchungProtokoll();
@@ -74,7 +74,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
         #region public IFIBUExportKonfiguration Konfiguration
-        public Common.Interfaces.IFIBUExportKonfiguration Konfiguration
+        public Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFIBUExportKonfiguration Konfiguration
         {
             get { return mKonfiguration; }
             // The cast throws InvalidCastException if the value is any configuration type other

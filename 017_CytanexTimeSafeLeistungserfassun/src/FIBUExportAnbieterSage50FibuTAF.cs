@@ -5,7 +5,6 @@ using System.Text;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using System.IO;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Datenkomponenten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
-    public abstract class FIBUExportKonfiguration : Common.Interfaces.IFIBUExportKonfiguration
+    public abstract class FIBUExportKonfiguration : Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFIBUExportKonfiguration
     {
         /// <summary>
         /// Agreed VAT is the default; BcBuchungssatzHersteller.Erzeuge picks the booking builder

@@ -5,7 +5,7 @@ using System.Windows.Forms.Design;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
-    public class FIBUExportKonfigurationSage50FibuOLE : FIBUExportKonfiguration, Common.Interfaces.IFIBUExportKonfiguration
+    public class FIBUExportKonfigurationSage50FibuOLE : FIBUExportKonfiguration, Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFIBUExportKonfiguration
     {
         #region Felder
         private string mPfadMandant = string.Empty;
@@ -33,8 +33,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         #region Properties
         #region public bool MWSTAbrechnungNachSaldosteuersatz
-        [Common.LokalisiertesDescription("DescriptionAttributeSaldosteuersätze", "Erfolgt die MWST Abrechnung nach Pauschal-/Saldosteuersätzen?")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributeSaldosteuersätze", "P03 MWST Abrechnung nach Pauschal/-Saldosteuersätzen")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributeSaldosteuersätze", "Erfolgt die MWST Abrechnung nach Pauschal-/Saldosteuersätzen?")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributeSaldosteuersätze", "P03 MWST Abrechnung nach Pauschal/-Saldosteuersätzen")]
         public bool MWSTAbrechnungNachSaldosteuersatz
         {
             get { return mMWSTAbrechnungNachSaldosteuersatz; }
@@ -49,8 +49,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// Texteingabemöglichkeit.
         /// </remarks>
         [Editor(typeof(FolderNameEditor), typeof(UITypeEditor))]
-        [Common.LokalisiertesDescription("DescriptionAttributePfadSage50Mandant", "Pfad des Sage 50 Mandanten")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributePfadSage50Mandant", "P04 Pfad Sage 50 Mandant")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributePfadSage50Mandant", "Pfad des Sage 50 Mandanten")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributePfadSage50Mandant", "P04 Pfad Sage 50 Mandant")]
         public string PfadMandant
         {
             get { return mPfadMandant; }
@@ -60,8 +60,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
         #region public string PasswortMandant
-        [Common.LokalisiertesDescription("DescriptionAttributePasswortSage50Mandant", "Passwort des Sage 50 Mandanten. ACHTUNG: Nur Grossbuchstaben verwenden!")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributePasswortSage50Mandant", "P05 Passwort Sage 50 Mandant")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributePasswortSage50Mandant", "Passwort des Sage 50 Mandanten. ACHTUNG: Nur Grossbuchstaben verwenden!")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributePasswortSage50Mandant", "P05 Passwort Sage 50 Mandant")]
         [Category("Security")]
         [System.ComponentModel.PasswordPropertyText(true)]
         public string PasswortMandant
@@ -73,8 +73,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
         #region public int NächsteFreieBelegNrRechnung
-        [Common.LokalisiertesDescription("DescriptionAttributeNächsteFreieBelegNrRechnungen", "In Sage 50 wird ab dieser Zahl die nächste freie Belgenummer für Rechnungen gesucht")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributeNächsteFreieBelegNrRechnungen", "P06 Nächste freie Belegnummer Rechnungen")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributeNächsteFreieBelegNrRechnungen", "In Sage 50 wird ab dieser Zahl die nächste freie Belgenummer für Rechnungen gesucht")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributeNächsteFreieBelegNrRechnungen", "P06 Nächste freie Belegnummer Rechnungen")]
         public int NächsteFreieBelegNrRechnung
         {
             get { return mNächsteFreieBelegNrRechnung; }
@@ -84,8 +84,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
         #region public int NächsteFreieBelegNrZahlung
-        [Common.LokalisiertesDescription("DescriptionAttributeNächsteFreieBelegNrZahlungen", "In Sage 50 wird ab dieser Zahl die nächste freie Belgenummer für Zahlungen gesucht")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributeNächsteFreieBelegNrZahlungen", "P07 Nächste freie Belegnummer Zahlungen")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributeNächsteFreieBelegNrZahlungen", "In Sage 50 wird ab dieser Zahl die nächste freie Belgenummer für Zahlungen gesucht")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributeNächsteFreieBelegNrZahlungen", "P07 Nächste freie Belegnummer Zahlungen")]
         public int NächsteFreieBelegNrZahlung
         {
             get { return mNächsteFreieBelegNrZahlung; }
@@ -94,8 +94,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         #endregion
 
         #region public bool KostenträgerBuchung
-        [Common.LokalisiertesDescription("DescriptionAttributeKostenträgerBuchung", "Soll eine Kostenträger Buchung mit dem Kostenträger der Projekte gemacht werden?")]
-        [Common.LokalisiertesDisplayName("DisplayNameAttributeKostenträgerBuchung07", "P07 Kostenträger Buchung")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDescription("DescriptionAttributeKostenträgerBuchung", "Soll eine Kostenträger Buchung mit dem Kostenträger der Projekte gemacht werden?")]
+        [Cytanex.TimeSafeLeistungserfassung.Common.LokalisiertesDisplayName("DisplayNameAttributeKostenträgerBuchung07", "P07 Kostenträger Buchung")]
         public bool KostenträgerBuchung
         {
             get { return mKostenträgerBuchung; }

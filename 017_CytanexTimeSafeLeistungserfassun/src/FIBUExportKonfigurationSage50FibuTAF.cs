@@ -4,7 +4,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using System.IO;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using System.ComponentModel;
-using Cytanex.TimeSafeLeistungserfassung.Common.Datenkomponenten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {

@@ -1,7 +1,7 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex4.Common.Logging;
+using Cytanex.EAP.Common.Logging;
 using System;
 using System.Collections.Generic;
 using System.Reflection;

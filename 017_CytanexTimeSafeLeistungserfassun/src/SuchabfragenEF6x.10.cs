@@ -1,13 +1,6 @@
-using Cytanex.Common.Linq;
-using Cytanex.Kompression.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Dokumente;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.QueryFutures;
-using Cytanex.TimeSafeLeistungserfassung.DomainService;
-using Cytanex.TimeSafeLeistungserfassung.DomainService.AbrechnungsLogik;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -25,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// query with a further Where, so all given criteria combine with AND. Criteria that are
         /// absent (null) add no restriction at all.
         /// </summary>
-        public IQueryable<TTask> LiefereAbfrageAktivitäten(Filterkriterien pFilterkriterien, IncludeTabelle pIncludes = IncludeTabelle.Keine)
+        public IQueryable<TTask> LiefereAbfrageAktivitäten(Filterkriterien pFilterkriterien, IncludeTabelle pIncludes = IncludeTabelle.KEINE)
         {
             IQueryable<TTask> lQuery = mTSLDB.tTasks.AsQueryable();
 
@@ -35,11 +28,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Include("Aktivitätsschritte");
             if ((pIncludes & IncludeTabelle.Dokumente) == IncludeTabelle.Dokumente)
                 lQuery = lQuery.Include(x => x.Aktivitätsschritte.Select(y => y.Dokumente));
-            if ((pIncludes & IncludeTabelle.TProject) == IncludeTabelle.TProject)
+            if ((pIncludes & IncludeTabelle.Projekt) == IncludeTabelle.Projekt)
                 lQuery = lQuery.Include("TProject");
-            if ((pIncludes & IncludeTabelle.TOrganization) == IncludeTabelle.TOrganization)
+            if ((pIncludes & IncludeTabelle.Organisation) == IncludeTabelle.Organisation)
                 lQuery = lQuery.Include("TOrganization");
-            if ((pIncludes & IncludeTabelle.TContact) == IncludeTabelle.TContact)
+            if ((pIncludes & IncludeTabelle.Kontakt) == IncludeTabelle.Kontakt)
             {
                 // The contact's organisation is loaded as well, so that it is available after the
                 // query has run.
@@ -238,7 +231,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Only the projected columns are read from the database. AsEnumerable then switches to
             // memory, where the null-conditional on TProject is allowed. Tasks without a project
             // give null as the third value.
-            var lList = LiefereAbfrageAktivitäten(pFilterkriterien, IncludeTabelle.Keine)
+            var lList = LiefereAbfrageAktivitäten(pFilterkriterien, IncludeTabelle.KEINE)
                       .Select(lAktivität => new
                       {
                           LContactID = lAktivität.LContactID,
@@ -252,7 +245,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         }
 
 
-        public List<TTask> SucheAktivitäten(Filterkriterien pFilterkriterien, IncludeTabelle pIncludes = IncludeTabelle.Keine)
+        public List<TTask> SucheAktivitäten(Filterkriterien pFilterkriterien, IncludeTabelle pIncludes = IncludeTabelle.KEINE)
         {
             // The result is loaded with read-only access, so the entities in it are not meant for
             // saving changes.

@@ -8,7 +8,7 @@ using Common = Cytanex.TimeSafeLeistungserfassung.Common;
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik  {
     public partial class SuchabfragenEF6x  {
 
-        public List<Daten.TSetting> SucheSystemeinstellungen(Common.Filterkriterien pFilterkriterien) {
+        public List<Daten.TSetting> SucheSystemeinstellungen(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien) {
             IQueryable<Daten.TSetting> lAbfrage = mTSLDB.tSettings.AsQueryable();
             int? lID = pFilterkriterien.LiefereWert<int?>(Common.FilterkriteriumArt.ID);
 
@@ -21,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         }
 
     
-        public List<Daten.TInvCurFactor> SucheUmrechnungsfaktoren(Common.Filterkriterien pFilterkriterien) {
+        public List<Daten.TInvCurFactor> SucheUmrechnungsfaktoren(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien) {
             IQueryable<Daten.TInvCurFactor> lAbfrage = mTSLDB.tInvCurFactors.AsQueryable();
             int? lID = pFilterkriterien.LiefereWert<int?>(Common.FilterkriteriumArt.Umrechnungsfaktor_ID);
 
@@ -44,7 +44,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         }
 
 
-        public List<Daten.TPayment> SucheZahlungen(Common.Filterkriterien pFilterkriterien) {
+        public List<Daten.TPayment> SucheZahlungen(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien) {
             IQueryable<Daten.TPayment> lAbfrage = mTSLDB.tPayments.AsQueryable();
             int? lID = pFilterkriterien.LiefereWert<int?>(Common.FilterkriteriumArt.Zahlung_ID);
 
@@ -142,7 +142,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         }
 
     
-        public List<Daten.Attribut> SucheZusätzlicheAttribute(Common.Filterkriterien pFilterkriterien, List<Daten.AttributKlasse.Entität> pEntitäten = null) {
+        public List<Daten.Attribut> SucheZusätzlicheAttribute(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, List<Daten.AttributKlasse.Entität> pEntitäten = null) {
             IQueryable<Daten.Attribut> lAbfrage = mTSLDB.Attribut.AsQueryable();
             // Selection list items are loaded eagerly with the attributes. Without change tracking
             // they could not be loaded lazily afterwards.
@@ -198,7 +198,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         /// Unlike SucheZusätzlicheAttribute, this also loads the attribute values. Whether tracking
         /// is used depends on the instance setting mSpeicher instead of the static one.
         /// </summary>
-        public List<Daten.Attribut> LiefereAttribute(Common.Filterkriterien pFilterkriterien, List<Daten.AttributKlasse.Entität> pEntitäten) {
+        public List<Daten.Attribut> LiefereAttribute(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, List<Daten.AttributKlasse.Entität> pEntitäten) {
             IQueryable<Daten.Attribut> lAbfrage = mTSLDB.Attribut;
             lAbfrage = lAbfrage.Include(lAttribut => lAttribut.AttributAuswahlListeElemente);
             lAbfrage = lAbfrage.Include(lAttribut => lAttribut.AttributWerte);
@@ -242,12 +242,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         /// Liefert eine Liste der Projektstruktur-Einträge. Die Abfragebedingungen werden über die Filterkriterien gesteuert. Ist in den
         /// Filterkriterien keine Projekt-ID gesetzt, kann die Liste stattdessen über eine Liste von Projekt-IDs eingeschränkt werden.
         /// </summary>
-        public List<Daten.TStructure> SucheStrukturen(Common.Filterkriterien pFilterkriterien, List<int> pProjektIDs = null, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.Nichts) {
+        public List<Daten.TStructure> SucheStrukturen(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, List<int> pProjektIDs = null, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.KEINE) {
             IQueryable<Daten.TStructure> lAbfrage = mTSLDB.tStructures.AsQueryable();
 
             // Tests a flag of a bit combination, so other include flags can be set along with
             // Aktivität.
-            if ((pInclude & Daten.Interfaces.IncludeTabelle.Aktivität) == Daten.Interfaces.IncludeTabelle.Aktivität) {
+            if ((pInclude & Daten.Interfaces.IncludeTabelle.Aktivitäten) == Daten.Interfaces.IncludeTabelle.Aktivitäten) {
                 lAbfrage = lAbfrage.Include("TActivity");
                 lAbfrage = lAbfrage.Include(x => x.TActivity.ProjektstrukturEintraege);
             }

@@ -7,7 +7,7 @@ using System.Data.Entity;
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik {
   public partial class SuchabfragenEF6x {
 
-    public List<TTimeService> SucheZeiteinträge(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TTimeService> SucheZeiteinträge(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         // Without project IDs there is nothing to bill, so an empty list is returned and the
@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       return ErzeugeListe(lQuery, Speicher.NurLesezugriff);
     }
 
-    public List<TExpenseService> SucheSpeseneinträge(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TExpenseService> SucheSpeseneinträge(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         return new List<TExpenseService>(); 
@@ -69,7 +69,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       return ErzeugeListe(lQuery, Speicher.NurLesezugriff);
     }
 
-    public List<TMaterialService> SucheMaterialeinträge(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TMaterialService> SucheMaterialeinträge(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         return new List<TMaterialService>(); 
@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       return ErzeugeListe(lQuery, Speicher.NurLesezugriff);
     }
 
-    public List<TLumpSum> SuchePauschalen(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TLumpSum> SuchePauschalen(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         return new List<TLumpSum>(); 
@@ -116,7 +116,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       return ErzeugeListe(lQuery, Speicher.NurLesezugriff);
     }
 
-    public List<TFee> SucheHonorare(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TFee> SucheHonorare(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         return new List<TFee>(); 
@@ -141,7 +141,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       return ErzeugeListe(lQuery, Speicher.NurLesezugriff);
     }
 
-    public List<TAccPayment> SucheAkontoeinträge(Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
+    public List<TAccPayment> SucheAkontoeinträge(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien, int[] pProjektIDs) {
     //Liefert ein Rechnungsvorschlag
       if(pProjektIDs == null || pProjektIDs.Length == 0) {
         return new List<TAccPayment>(); 

@@ -8,12 +8,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 	using System.Linq;
 
 	using Cytanex.TimeSafeLeistungserfassung.Common;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Enum;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-	using Cytanex.TimeSafeLeistungserfassung.Daten.Projektstruktur;
-	using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Verteilung.Exceptions;
-	using Cytanex4.Common.Extensions;
 
     /// <summary>Funktionalität für die Suche in der Datenbank</summary>
     public partial class SuchabfragenEF6x
@@ -28,12 +24,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // database until the list is built at the end.
             IQueryable<TProject> lProjekts = mTSLDB.tProjects.AsQueryable();
 
-            if (IstEnhalten(IncludeTabelle.TProjectstrucElem, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Struktur, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.Strukturen);
             }
 
-            if (IstEnhalten(IncludeTabelle.TActivity, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Tätigkeit, pIncludes))
             {
                 // The second Include also loads each activity's own structure entries, which the
                 // first path alone does not bring in.
@@ -41,22 +37,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lProjekts = lProjekts.Include(x => x.Strukturen.Select(y => y.TActivity.ProjektstrukturEintraege));
             }
 
-            if (IstEnhalten(IncludeTabelle.TProjectDocument, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Projektdokumente, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.OrdnerUndDokumente);
             }
 
-            if (IstEnhalten(IncludeTabelle.TCostUnit, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Kostenträger, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.TCostUnit);
             }
 
-            if (IstEnhalten(IncludeTabelle.TProjectType, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Projekttyp, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.TProjectType);
             }
 
-            if (IstEnhalten(IncludeTabelle.TProjectTeam, pIncludes))
+            if (IstEnhalten(IncludeTabelle.ProjektTeam, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.ProjektTeam);
             }
@@ -64,9 +60,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Any of the three related-data requests loads contact, contact organisation and
             // customer organisation together, so callers get the full customer picture whichever
             // flag they set.
-            if (IstEnhalten(IncludeTabelle.TOrganization, pIncludes) ||
-                IstEnhalten(IncludeTabelle.TContact, pIncludes) ||
-                IstEnhalten(IncludeTabelle.TContactOrganization, pIncludes))
+            if (IstEnhalten(IncludeTabelle.Organisation, pIncludes) ||
+                IstEnhalten(IncludeTabelle.Kontakt, pIncludes) ||
+                IstEnhalten(IncludeTabelle.Organisation, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.TContactDB);
                 lProjekts = lProjekts.Include(c => c.TContactDB.TOrganization);

@@ -265,15 +265,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         /// <param name="pFilterkriterien"></param>
         /// <returns></returns>
-        public List<TEmployee> SucheMitarbeiter(Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.KeineNavigationseigenschaften)
+        public List<TEmployee> SucheMitarbeiter(Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.KEINE)
         {
             IQueryable<TEmployee> lSQL = mTSLDB.tEmployees.AsQueryable();
             // Zusätzliche Tabellen einbinden
-            if ((pInclude & Daten.Interfaces.IncludeTabelle.TDepartment) == Daten.Interfaces.IncludeTabelle.TDepartment)
+            if ((pInclude & Daten.Interfaces.IncludeTabelle.Organisationseinheit) == Daten.Interfaces.IncludeTabelle.Organisationseinheit)
             {
                 lSQL = lSQL.Include(nameof(TEmployee.TDepartment)); // EF6-Syntax
             }
-            if ((pInclude & Daten.Interfaces.IncludeTabelle.TCostCenter) == Daten.Interfaces.IncludeTabelle.TCostCenter)
+            if ((pInclude & Daten.Interfaces.IncludeTabelle.Kostenstelle) == Daten.Interfaces.IncludeTabelle.Kostenstelle)
             {
                 lSQL = lSQL.Include(nameof(TEmployee.TCostCenter)); // EF6-Syntax
             }

@@ -4,7 +4,6 @@ using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;

@@ -1,8 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Hilfsbibliothek;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Hilfsbibliothek.Aktualisierung;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,8 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Modul;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
-using Cytanex4.Common.Interfaces;
 using System;
 using System.Data.Entity;
 using System.Data.SqlClient;

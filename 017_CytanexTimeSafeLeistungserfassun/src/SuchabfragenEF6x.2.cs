@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// FilterkriteriumArt.KontaktID: Filterkriterium für die Kontakt-ID (Projektleistung, Projekt), ausschließlich
         /// für Kontaktprojekte
         /// </remarks>
-        public List<TFee> SucheHonorare(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+        public List<TFee> SucheHonorare(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             // The fee order and its project are always loaded because many filters below navigate
             // through them; the optional tables are added only when the include flags request
@@ -51,14 +51,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TFee> lHonorarPositionen = mTSLDB.tFees.AsQueryable();
             lHonorarPositionen = lHonorarPositionen.Include(c => c.Honorarauftrag);
             lHonorarPositionen = lHonorarPositionen.Include(c => c.Honorarauftrag.ProjektDB);
-            if ((pInclude & IncludeTabelle.Organisationen) == IncludeTabelle.Organisationen)
+            if ((pInclude & IncludeTabelle.Organisation) == IncludeTabelle.Organisation)
             {
                 lHonorarPositionen = lHonorarPositionen.Include(c => c.Honorarauftrag.ProjektDB.TContactDB);
                 lHonorarPositionen = lHonorarPositionen.Include(c => c.Honorarauftrag.ProjektDB.TContactDB.TOrganization);
                 lHonorarPositionen = lHonorarPositionen.Include(c => c.Honorarauftrag.ProjektDB.OrganisationKundeDB);
             }
 
-            if ((pInclude & IncludeTabelle.RechnungDB) == IncludeTabelle.RechnungDB)
+            if ((pInclude & IncludeTabelle.Rechnung) == IncludeTabelle.Rechnung)
             {
                 lHonorarPositionen = lHonorarPositionen.Include(c => c.TInvoice);
             }

@@ -1,6 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Verrechnungsstatus;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Verrechnungsstatus;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;

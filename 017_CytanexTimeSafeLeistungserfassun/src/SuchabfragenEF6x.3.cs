@@ -20,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// <summary>
     /// Sucht Honoraraufträge
     /// </summary>
-    public List<TFeeTask> SucheHonoraraufträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+    public List<TFeeTask> SucheHonoraraufträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
     {
       IQueryable<TFeeTask> lAbfrage;
       lAbfrage = mTSLDB.tFeeTasks.AsQueryable<TFeeTask>();

@@ -16,7 +16,7 @@ public partial class SuchabfragenEF6x
         /// condition, and runs it once at the end. Criteria that are absent or null add no
         /// condition, so an empty filter returns every material entry.
         /// </summary>
-        public List<TMaterialService> SucheMaterialeinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Leer)
+        public List<TMaterialService> SucheMaterialeinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             var lMaterialservices = mTSLDB.tMaterialServices.AsQueryable();
 
@@ -28,7 +28,7 @@ public partial class SuchabfragenEF6x
             {
                 lMaterialservices = lMaterialservices.Include(nameof(TMaterialService.TInvoice));
             }
-            if ((pInclude & IncludeTabelle.MaterialartStammdaten) == IncludeTabelle.MaterialartStammdaten)
+            if ((pInclude & IncludeTabelle.Materialart) == IncludeTabelle.Materialart)
             {
                 lMaterialservices = lMaterialservices.Include(nameof(TMaterialService.MaterialartStammdaten));
             }

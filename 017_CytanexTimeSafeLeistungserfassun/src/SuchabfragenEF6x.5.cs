@@ -9,7 +9,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using IncludeTabelle = Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle;
 
-using TimeSafe.ProjektTypen;
 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
@@ -25,7 +24,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pFilterkriterien">Filterkriterien, um die Anzahl der Pauschalen einzuschränken</param>
         /// <param name="pInclude">zusätzliche Datenbankobjekte, die eingebunden werden sollen</param>
         /// <returns>Liste von Pauschalen</returns>
-        public List<TLumpSum> SuchePauschalen(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Nichts)
+        public List<TLumpSum> SuchePauschalen(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             // The project is always loaded because most filters below navigate through it. The
             // flags in pInclude only add further tables.

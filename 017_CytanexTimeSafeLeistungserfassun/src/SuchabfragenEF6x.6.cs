@@ -8,12 +8,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.EF6x;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Sortierung;
-using Cytanex.TimeSafeLeistungserfassung.Resourcen;
-using static Cytanex.TimeSafeLeistungserfassung.Common.WcfServiceConstants;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.ILoggingDienst;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -25,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// end. Every criterion that is set narrows the result (AND); a criterion that is not set
         /// adds no condition. Related tables are loaded only when their flag is set in pInclude.
         /// </summary>
-        public List<TExpenseService> SucheSpeseneinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+        public List<TExpenseService> SucheSpeseneinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             IQueryable<TExpenseService> lTExpenseServices = this.mTSLDB.tExpenseServices.AsQueryable();
 
@@ -39,7 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 lTExpenseServices = lTExpenseServices.Include(nameof(TExpenseService.TInvoice));
             }
-            if ((pInclude & IncludeTabelle.SpesenartStammdaten) == IncludeTabelle.SpesenartStammdaten)
+            if ((pInclude & IncludeTabelle.Spesenart) == IncludeTabelle.Spesenart)
             {
                 lTExpenseServices = lTExpenseServices.Include(nameof(TExpenseService.SpesenartStammdaten));
             }

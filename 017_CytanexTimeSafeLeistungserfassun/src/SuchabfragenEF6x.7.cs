@@ -19,7 +19,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     public List<Tuple<int, int, DateTime>> LiefereZeitIDMitProjektID(Common.Filterkriterien pFilterkriterien)
     {
       // No includes are needed, because only scalar columns are projected.
-      var lZeiteinträge = LiefereAbfrageZeiteinträge(pFilterkriterien, Daten.Interfaces.IncludeTabelle.keine);
+      var lZeiteinträge = LiefereAbfrageZeiteinträge(pFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
       // Only the first project structure entry of the activity supplies the project ID. The
       // anonymous projection runs in SQL. AsEnumerable then switches to memory, because LINQ to
       // Entities cannot build a Tuple through its constructor.
@@ -294,14 +294,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// Loads time entries by filter. The include flags are limited to Stammdaten unless alle is
     /// requested.
     /// </summary>
-    public List<TTimeService> SucheZeiteinträge(Common.Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.keine)
+    public List<TTimeService> SucheZeiteinträge(Common.Filterkriterien pFilterkriterien, Daten.Interfaces.IncludeTabelle pInclude = Daten.Interfaces.IncludeTabelle.KEINE)
     {
       // Unless every table is requested, only the Stammdaten flag survives the bitwise AND.
       // Example: Stammdaten combined with another flag leaves just Stammdaten. A value without
       // Stammdaten becomes keine.
-      if (pInclude != Daten.Interfaces.IncludeTabelle.alle)
+      if (pInclude != Daten.Interfaces.IncludeTabelle.ALLE)
       {
-        pInclude = pInclude & Daten.Interfaces.IncludeTabelle.Stammdaten;
+        pInclude = pInclude & Daten.Interfaces.IncludeTabelle.KEINE;
       }
 
       var lAbfrage = LiefereAbfrageZeiteinträge(pFilterkriterien, pInclude);

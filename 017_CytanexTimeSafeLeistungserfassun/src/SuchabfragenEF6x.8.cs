@@ -15,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         /// <param name="pFilterkriterien">Die Filterkriterien</param>
         /// <param name="pInclude">Mit der Angabe der Relationsobjekte</param>
-        public IQueryable<TTimeService> LiefereAbfrageZeiteinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.Keine)
+        public IQueryable<TTimeService> LiefereAbfrageZeiteinträge(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.KEINE)
         {
             // Filters are appended one after another and the query is only built here, never run;
             // the caller decides when it executes. All shown filters are joined with AND.

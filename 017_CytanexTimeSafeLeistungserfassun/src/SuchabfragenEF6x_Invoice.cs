@@ -13,7 +13,6 @@ using System.Data.Entity;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -27,7 +26,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pFilterkriterien">Filterkriterien</param>
         /// <param name="pInclude">Welche Eigenschaften sollen geladen werden</param>
         /// <returns></returns>
-        public List<TInvoice> SucheRechnungen(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle._Alle)
+        public List<TInvoice> SucheRechnungen(Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.ALLE)
         {
             #region Suchabfragen
 
@@ -35,12 +34,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         
             // Each flag in pInclude eager-loads its navigation path. The default _Alle passes
             // every check that its bits cover. The TAdress flag loads TProject.
-            if ((pInclude & IncludeTabelle.TAdress) == IncludeTabelle.TAdress)
+            if ((pInclude & IncludeTabelle.Projekt) == IncludeTabelle.Projekt)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.TProject));
             }
 
-            if ((pInclude & IncludeTabelle.TContact) == IncludeTabelle.TContact)
+            if ((pInclude & IncludeTabelle.Kontakt) == IncludeTabelle.Kontakt)
             {
                 // The contact, its organisation and the customer organisation are loaded together
                 // under a single TContact flag.
@@ -49,32 +48,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Include(nameof(TInvoice.TProject) + "." + nameof(TProject.OrganisationKundeDB));                                       
             }     
             
-            if ((pInclude & IncludeTabelle.TPayment) == IncludeTabelle.TPayment)
+            if ((pInclude & IncludeTabelle.Zahlungen) == IncludeTabelle.Zahlungen)
             {
                 lQuery = lQuery.Include(x => x.tPayments);
             }
 
-            if ((pInclude & IncludeTabelle.Documents) == IncludeTabelle.Documents)
+            if ((pInclude & IncludeTabelle.Dokumente) == IncludeTabelle.Dokumente)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.Dokumente));
             }
 
-            if ((pInclude & IncludeTabelle.TEmployee) == IncludeTabelle.TEmployee)
+            if ((pInclude & IncludeTabelle.Mitarbeiter) == IncludeTabelle.Mitarbeiter)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.TEmployee));
             }
 
-            if ((pInclude & IncludeTabelle.TLanguage) == IncludeTabelle.TLanguage)
+            if ((pInclude & IncludeTabelle.Sprache) == IncludeTabelle.Sprache)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.TLanguage));
             }
 
-            if ((pInclude & IncludeTabelle.TMasterCurrency) == IncludeTabelle.TMasterCurrency)
+            if ((pInclude & IncludeTabelle.Währung) == IncludeTabelle.Währung)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.TMasterCurrency));
             }
 
-            if ((pInclude & IncludeTabelle.TMasterInvoiceState) == IncludeTabelle.TMasterInvoiceState)
+            if ((pInclude & IncludeTabelle.Rechnungsstatus) == IncludeTabelle.Rechnungsstatus)
             {
                 lQuery = lQuery.Include(nameof(TInvoice.TMasterInvoiceState));
             }

@@ -6,7 +6,7 @@ using Codecrete.SwissQRBill.Windows;
 using Codecrete.SwissQRBill.Generator;
 using Cytanex.TimeSafeLeistungserfassung.SwissQRCode;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {

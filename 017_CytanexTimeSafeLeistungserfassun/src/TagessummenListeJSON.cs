@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Daten.TSZ;
-using Cytanex4.Common.Utilities.JSON;
 using Newtonsoft.Json.Serialization;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik

@@ -314,7 +314,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
          var lMitarbeiter = BcMitarbeiter.Liefere(pKontext, pFilterkriterien[FilterkriteriumArt.TEmployee].Zahl);
          // Time entries are loaded with the same filter criteria and sorted by date, so presence
          // times are computed from chronologically ordered entries.
-         List<TTimeService> lTTimeServiceListe = BcZeiteintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.Keine);
+         List<TTimeService> lTTimeServiceListe = BcZeiteintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.KEINE);
          lTTimeServiceListe = lTTimeServiceListe.OrderBy(x => x.DatumOhneZeit).ToList();
 
 

@@ -22,7 +22,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Kontakte) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Kontakte) });
             }
             else
             {
@@ -48,7 +48,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Kontakte) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Kontakte) });
             }
             else
             {
@@ -87,7 +87,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Kontakte) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Kontakte) });
             }
             else
             {
@@ -141,7 +141,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Kontakte) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Kontakte) });
             }
             using (Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(Request?.LogonUserIdentity))
@@ -170,7 +170,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Organisationen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Organisationen) });
             }
             else
             {
@@ -195,7 +195,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Organisationen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Organisationen) });
             }
             else
             {
@@ -224,7 +224,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Adressen", pZielAktion = nameof(Organisationen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Adressen", pAction = nameof(Organisationen) });
             }
             using (Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(Request?.LogonUserIdentity))

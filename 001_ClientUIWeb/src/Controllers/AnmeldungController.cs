@@ -2,7 +2,7 @@ using System.Security.Claims;
 using System.Security.Principal;
 using System.Text;
 using Client.UI.Web.Models;
-using Client.UI.Web.Models.OAuth2;
+using static Client.UI.Web.Models.OAuth2;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Microsoft.Identity.Client;
@@ -211,7 +211,6 @@ namespace Client.UI.Web.Controllers
                     {
                         HttpOnly = true,
                         Secure = true,
-                        SameSite = SameSiteMode.None,
                         Path = "/"
                     });
 
@@ -323,7 +322,7 @@ namespace Client.UI.Web.Controllers
 
                     lVM.MeldeMitarbeiterAb();
 
-                    return this.RedirectToAction("Anmelden", "Anmeldung", new { pAutomatischAnmelden = false });
+                    return this.RedirectToAction("Anmelden", "Anmeldung", new { pAutoAnmelden = false });
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Aufgaben", pZielAktion = nameof(Offen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Aufgaben", pAction = nameof(Offen) });
             }
             else
             {
@@ -37,7 +37,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Aufgaben", pZielAktion = nameof(Erledigt) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Aufgaben", pAction = nameof(Erledigt) });
             }
             else
             {
@@ -51,7 +51,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Aufgaben", pZielAktion = nameof(Notizen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Aufgaben", pAction = nameof(Notizen) });
             }
             else
             {
@@ -66,7 +66,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Aufgaben", pZielAktion = nameof(Offen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Aufgaben", pAction = nameof(Offen) });
             }
             else
             {
@@ -87,7 +87,7 @@ namespace Client.UI.Web.Controllers
         {
             if (!IstBenutzerAngemeldet)
             {
-                return RedirectToAction("Anmelden", "Anmeldung", new { pZielController = "Aufgaben", pZielAktion = nameof(Offen) });
+                return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Aufgaben", pAction = nameof(Offen) });
             }
             using (Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(Request?.LogonUserIdentity))
@@ -135,7 +135,7 @@ namespace Client.UI.Web.Controllers
                                 return RedirectToAction("Offen");
                             }
                         case AktivitätstypKlassifizierung.Entität.Termin:
-                            return RedirectToAction("Termin");
+                            return RedirectToAction("Offen");
                         case AktivitätstypKlassifizierung.Entität.Warnung:
                             return RedirectToAction("Notizen");
                         default:

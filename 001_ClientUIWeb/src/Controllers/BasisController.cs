@@ -78,7 +78,7 @@ namespace Client.UI.Web.Controllers
 
         protected ActionResult RufeAnmeldungAuf(string pController, string pAktion)
         {
-            return RedirectToAction("Anmelden", "Anmeldung", new { pController, pAktion });
+            return RedirectToAction("Anmelden", "Anmeldung", new { pController, pAction = pAktion });
         }
     }
 }

@@ -1,5 +1,5 @@
 using Client.UI.Web.Models;
-using Client.UI.Web.Models.SessionDaten;
+using static Client.UI.Web.Models.SessionDaten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;

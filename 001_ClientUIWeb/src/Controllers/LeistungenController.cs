@@ -18,7 +18,7 @@ public class LeistungenController : BasisController
   public ActionResult Zeit()
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     var lVM = new Client.UI.Web.Models.VMLeistungen("Zeit") {
         Leistungsart                = VMLeistungen.LeistungsartWert.Zeit
@@ -29,7 +29,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitDetail(int? pID = null, int? pTaetigkeitID = null)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -71,7 +71,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitDetail(VMZeiteintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -106,7 +106,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitLoeschen(int? pID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -126,7 +126,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitLoeschen(VMZeiteintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -142,7 +142,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitFortsetzen(int pID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     Client.UI.Web.Models.SessionDaten.MeineSession.LeistungenDatum              = System.DateTime.Today;
 
@@ -176,7 +176,7 @@ public class LeistungenController : BasisController
   public ActionResult ZuFavoritenHinzufuegen(int pTaetigkeitID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -192,7 +192,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitUmbuchen(int pID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -229,7 +229,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitMehrfachDetail(int? pTaetigkeitID = null)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -252,7 +252,7 @@ public class LeistungenController : BasisController
   public ActionResult ZeitMehrfachDetail(VMZeiteintragMehrfach pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -288,7 +288,7 @@ public class LeistungenController : BasisController
     };
 
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Spesen" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Spesen" });
 
     return Leistungen(lVM);
     }
@@ -309,7 +309,7 @@ public class LeistungenController : BasisController
   public ActionResult SpesenDetail(int? pID = null, int? pSpesenartID = null)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Spesen" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Spesen" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -341,7 +341,7 @@ public class LeistungenController : BasisController
   public ActionResult SpesenDetail(VMSpeseneintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Spesen" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Spesen" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -376,7 +376,7 @@ public class LeistungenController : BasisController
   public ActionResult SpesenLoeschen(int? pID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Spesen" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Spesen" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -396,7 +396,7 @@ public class LeistungenController : BasisController
   public ActionResult SpesenLoeschen(VMSpeseneintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Spesen" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Spesen" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -416,7 +416,7 @@ public class LeistungenController : BasisController
     };
 
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Material" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Material" });
 
     return Leistungen(lVM);
     }
@@ -437,7 +437,7 @@ public class LeistungenController : BasisController
   public ActionResult MaterialDetail(int? pID = null, int? pMaterialartID = null)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Material" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Material" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -468,7 +468,7 @@ public class LeistungenController : BasisController
   public ActionResult MaterialDetail(VMMaterialeintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Material" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Material" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -503,7 +503,7 @@ public class LeistungenController : BasisController
   public ActionResult MaterialLoeschen(int? pID)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Material" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Material" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -523,7 +523,7 @@ public class LeistungenController : BasisController
   public ActionResult MaterialLoeschen(VMMaterialeintrag pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Material" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Material" });
 
     using (Request?.LogonUserIdentity?.Impersonate())
       {
@@ -539,7 +539,7 @@ public class LeistungenController : BasisController
   public ActionResult Index()
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     return Leistungen(new VMLeistungen());
     }
@@ -547,7 +547,7 @@ public class LeistungenController : BasisController
   public ActionResult NeuerEintrag()
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Index" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Index" });
 
     var lVM                               = new VMLeistungen {
         Befehl              = VMLeistungen.LeistungenBefehleWert.VonIDGesteuert,
@@ -616,7 +616,7 @@ public class LeistungenController : BasisController
   public ActionResult NeuerMehrfacherEintrag()
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Index" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Index" });
 
     var lVM                               = new VMLeistungen() {
         Befehl                = VMLeistungen.LeistungenBefehleWert.NeuerMehrfacherEintrag
@@ -652,7 +652,7 @@ public class LeistungenController : BasisController
   private ActionResult Leistungen(VMLeistungen pVM)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Zeit" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Zeit" });
 
     switch (pVM.Leistungsart)
       {
@@ -890,7 +890,7 @@ public class LeistungenController : BasisController
   public ActionResult Datum()
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Datum" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Datum" });
 
     var lVM                                 = new VMDatumswahl(Ress.DatumWählen);
     return View(lVM);
@@ -930,7 +930,7 @@ public class LeistungenController : BasisController
   private ActionResult SetzeDatum(DateTime pDatum)
     {
     if (!LeistungenController.IstBenutzerAngemeldet)
-      return RedirectToAction("Anmelden", "Anmeldung", new { pReferer_Controller = "Leistungen", pReferer_Action = "Datum" });
+      return RedirectToAction("Anmelden", "Anmeldung", new { pController = "Leistungen", pAction = "Datum" });
 
     VMLeistungen lVM = new VMLeistungen();
     lVM.Datum = pDatum;

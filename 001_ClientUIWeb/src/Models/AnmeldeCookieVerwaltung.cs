@@ -60,7 +60,6 @@ namespace Client.UI.Web.Models
                 Expires = DateTime.Now.AddMinutes(loggedSeconds),
                 HttpOnly = true,    //das kann das JavaScript nicht lesen, verhindert also XSS
                 Secure = true,      //der Cookie wird nur via SSL (HTTPS) übertragen 
-                SameSite = SameSiteMode.Lax //Cookie wird nur hergesendet, wenn die Domain der URL zu der gewechselt wird, von der Cookie kommt
             };
             pResponse.Cookies.Add(lCookie);
         }
@@ -78,7 +77,6 @@ namespace Client.UI.Web.Models
                 Expires = DateTime.Now.AddMinutes(0),
                 HttpOnly = true,
                 Secure = true,      //der Cookie wird nur via SSL (HTTPS) übertragen 
-                SameSite = SameSiteMode.Lax
             };
             pResponse.Cookies.Add(lCookie);
         }

@@ -135,7 +135,7 @@ namespace Client.UI.Web.Models
       }
     }
 
-    public static void Speichern(IKontext pKontext, bool pÄnderungenMarkieren)
+    public static void Speichern(IKontext pKontext, bool pÄnderungenMarkieren = true)
     {
       pKontext.Speicher.Speichere(pÄnderungenMarkieren);
     }

@@ -46,12 +46,12 @@ namespace Client.UI.Web.Models
       {
         // Only these six values are passed as route values, so dates and billing state are not
         // carried along when this dictionary builds a link.
-        var lParameterListe = new RouteValueDictionary(new { BerichtID
-                                                           , ProjektID
-                                                           , MitarbeiterAuswahlArt
-                                                           , KundenID
-                                                           , MitarbeiterID
-                                                           , AlleMitarbeiterAnzeigen});
+        var lParameterListe = new RouteValueDictionary(new { pBerichtID = BerichtID
+                                                           , pProjektID = ProjektID
+                                                           , pMitarbeiterAuswahlArt = MitarbeiterAuswahlArt
+                                                           , pKundenID = KundenID
+                                                           , pMitarbeiterID = MitarbeiterID
+                                                           , pAlleMitarbeiterAnzeigen = AlleMitarbeiterAnzeigen});
         return lParameterListe;        
       }
     }

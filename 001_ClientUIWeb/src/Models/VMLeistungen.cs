@@ -13,7 +13,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.DomainServices;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using WebUI.RequestParameter;
 
 namespace Client.UI.Web.Models
 {

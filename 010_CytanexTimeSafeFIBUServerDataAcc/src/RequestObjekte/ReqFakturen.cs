@@ -1,6 +1,6 @@
 using System;
 using Cytanex.EAP.Common.RequestObjects;
-using Cytanex.TimeSafe.FIBU.Common.DalSchnittstellen;
+using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.EAP.Common.Exceptions;
 using Cytanex.EAP.Common.Logging;
  
@@ -37,17 +37,17 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
             string sqlKeyName = BestimmeSchlüsselfeld(pTabellenName);
             string sqlWhere = SqlWhereBedingungenErzeugen();
             //Sicherstellen, dass keine Rechnungen mit Wert 0 zurückgeliefert werden:
-            WhereKriteriumHinzufügen(ref sqlWhere, String.Format( " {0} <> 0", TabInvoices.DecAmount));
+            WhereKriteriumHinzufügen(ref sqlWhere, String.Format( " {0} <> 0", Tabellen.tInvoices.t_decAmount));
             // Master data tables are queried without the key subquery, so invoice criteria do not
             // restrict them.
             switch (pTabellenName)
             {
                 //Direkt auf den aktuellen Datensatzinhalt zugreifende Abfragen
-                case TabMasterCurrencies.DbName:
-                case TabMasterAccounts.DbName:
-                case TabCostUnit.DbName:
-                case TabInvoiceRptDefinition.DbName:
-                case TabInvoiceRptFile.DbName:
+                case Tabellen.tMasterCurrencies.Name:
+                case Tabellen.tMasterAccounts.Name:
+                case Tabellen.tCostUnit.Name:
+                case Tabellen.tInvoiceRptDefinition.Name:
+                case Tabellen.tInvoiceRptFile.Name:
                     break;
                 default:
                     // DISTINCT is applied to the keys inside the subquery instead. This avoids the

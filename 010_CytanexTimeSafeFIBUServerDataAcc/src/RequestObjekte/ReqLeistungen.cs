@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Cytanex.EAP.Common.RequestObjects;
-using Cytanex.TimeSafe.FIBU.Common.DalSchnittstellen;
+using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.EAP.Common.Exceptions;
 using System.Text;
 using Cytanex.EAP.Common.Logging;
@@ -64,55 +64,55 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
             // Maps the requested table to its key column. An unknown table raises an EAPException.
             switch (pTabellenName)
             {
-                case TabInvoices.DbName:
+                case Tabellen.tInvoices.Name:
                     {
                         sqlKeyName = "tInvoices.lInvoiceID";
                     }
                     break;
-                case TabInvCurFactors.DbName:
+                case Tabellen.tInvCurFactors.Name:
                     {
                         sqlKeyName = "tInvCurFactors.lInvCurFactorID";
                     }
                     break;
-                case TabTimeServices.DbName:
+                case Tabellen.tTimeServices.Name:
                     {
                         sqlKeyName = "tTimeServices.lTimeServiceID";
                     }
                     break;
-                case TabExpenseServices.DbName:
+                case Tabellen.tExpenseServices.Name:
                     {
                         sqlKeyName = "tExpenseServices.lExpenseServiceID";
                     }
                     break;
-                case TabMaterialServices.DbName:
+                case Tabellen.tMaterialServices.Name:
                     {
                         sqlKeyName = "tMaterialServices.lMaterialServiceID";
                     }
                     break;
-                case TabLumpSums.DbName:
+                case Tabellen.tLumpSums.Name:
                     {
                         sqlKeyName = "tLumpSums.lLumpSumID";
                     }
                     break;
-                case TabFees.DbName:
+                case Tabellen.tFees.Name:
                     {
                         sqlKeyName = "tFees.lFeeID";
                     }
                     break;
-                case TabFeeTasks.DbName:
+                case Tabellen.tFeeTasks.Name:
                     {
                         sqlKeyName = "tFeeTasks.lFeeTaskID";
                     }
                     break;
-                case TabAccPayments.DbName:
+                case Tabellen.tAccPayments.Name:
                     {
                         sqlKeyName = "tAccPayments.lAccPaymentID";
                     }
               
                     break;
-                case TabMasterCurrencies.DbName:
-                case TabMasterTaxKeys.DbName:
-                case TabMasterAccounts.DbName:
+                case Tabellen.tMasterCurrencies.Name:
+                case Tabellen.tMasterTaxKeys.Name:
+                case Tabellen.tMasterAccounts.Name:
                 {
                     // The empty key is never used, because the second switch skips the key join
                     // for master data tables.
@@ -155,9 +155,9 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
             switch (pTabellenName)
             {
                 //Direkt auf den aktuellen Datensatzinhalt zugreifende Abfragen
-                case TabMasterCurrencies.DbName:
-                case TabMasterTaxKeys.DbName:
-                case TabMasterAccounts.DbName:
+                case Tabellen.tMasterCurrencies.Name:
+                case Tabellen.tMasterTaxKeys.Name:
+                case Tabellen.tMasterAccounts.Name:
                     break;
                 default:
                     sqlKeys = string.Format("SELECT distinct {0} as ____Key", sqlKeyName);

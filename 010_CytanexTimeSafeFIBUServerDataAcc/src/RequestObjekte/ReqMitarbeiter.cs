@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Cytanex.EAP.Common.RequestObjects;
 using Cytanex.EAP.Common.Exceptions;
-using Cytanex.TimeSafe.FIBU.Common.DalSchnittstellen;
+using Cytanex.TimeSafe.FIBU.Common;
  
 namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
 {
@@ -44,7 +44,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
             // Only the employee table is supported. Any other table name raises an EAPException.
             switch (pTabellenName)
             {
-                case TabEmployees.DbName:
+                case Tabellen.tEmployees.Name:
                     {
                         sqlKeyName = "tEmployees.lEmployeeID";
                     }
@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DataAccessLayer.RequestObjekte
                 // as a parameter, not inserted into the SQL text.
                 string parameter = ErzeugeNeuenParameter("strLogin", DbType.String, mLoginKurzzeichen.ToUpper());
                 WhereKriteriumHinzufügen(ref sqlWhere, String.Format(" UPPER({0})={1}",
-                                                                 TabEmployees.StrLogin, parameter));
+                                                                 Tabellen.tEmployees.t_strLogin, parameter));
             }
 
             // Uses the same key subquery as the other request objects, so the outer query gets

@@ -20,7 +20,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces
         EinzelSelektion,
         CheckboxSelektion,
         MitgliedNichtMitglied,
-        Anzeigen   
+        Anzeigen,
+        Listenauswahl,
+        Textauswahl,
+        Textersetzung
     }
     /// <summary>
     /// Every view both raises action requests and observes others; as IWin32Window it can also

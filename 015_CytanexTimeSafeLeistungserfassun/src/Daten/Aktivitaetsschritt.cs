@@ -13,7 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [Table("Aktivitaetsschritt")]
     [DebuggerDisplay("Aktivitaetsschritt: {Beschreibung} ")]
-    public class Aktivitaetsschritt : IDatenObjektMitGuidID, IBaumknoten, IObjektMitDokument, IObjektMitDokumenten
+    public class Aktivitaetsschritt : IDatenObjektMitGuidID, IListenObjekt, IBaumknoten, IObjektMitDokument, IObjektMitDokumenten
     {
         #region Fields
 

@@ -15,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [Table("Aktivitaetstyp")]
     [DebuggerDisplay("Aktivitaetstyp: {Bezeichnung} ")]
-    public class Aktivitaetstyp : IDatenObjektMitGuidID
+    public class Aktivitaetstyp : IDatenObjektMitGuidID, IListenObjekt
     {
         #region Fields
 

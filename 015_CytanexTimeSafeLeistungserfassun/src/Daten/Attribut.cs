@@ -14,7 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
 	[DebuggerDisplay("Attribut: {Bezeichnung} ")]
     [Table("Attribut")]
-    public class Attribut : IDatenObjektMitGuidID, IÄnderungsverfolgung
+    public class Attribut : IDatenObjektMitGuidID, IListenObjekt, IÄnderungsverfolgung
     {
 
         #region Constructors

@@ -18,7 +18,7 @@ using Strings = Cytanex.TimeSafeLeistungserfassung.Properties.Strings;
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
 {
     [Table("AttributWert")]    
-    public class AttributWert : IDatenObjektMitGuidID
+    public class AttributWert : IDatenObjektMitGuidID, IListenObjekt
     {
         #region Felder
 

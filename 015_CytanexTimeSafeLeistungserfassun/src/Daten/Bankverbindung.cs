@@ -18,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten;
 [DebuggerDisplay("Bankverbindung: {Bezeichnung} ")]
 [Table("ESRDefinition")]
 public class Bankverbindung :
-    IDatenObjektMitGuidID
+    IDatenObjektMitGuidID, IListenObjekt
 {
 
     private bool mAlsGelöschtMarkiert;

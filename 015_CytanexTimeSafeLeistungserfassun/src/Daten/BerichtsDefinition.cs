@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using TLanguage;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
 {

@@ -13,7 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [DebuggerDisplay("Datensicht: {Bezeichnung} ")]
     [System.ComponentModel.DataAnnotations.Schema.Table("Datensicht")]
-    public class Datensicht : IDatenObjektMitGuidID
+    public class Datensicht : IDatenObjektMitGuidID, IListenObjekt
         {
         #region Interne Variablen.
 

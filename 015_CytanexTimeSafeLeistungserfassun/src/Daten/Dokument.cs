@@ -15,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [DebuggerDisplay("Dokument: {Dateiname} ")]
     [System.ComponentModel.DataAnnotations.Schema.Table("Dokument")]
-    public class Dokument : IDatenObjektMitGuidID, IBaumknoten, IÄnderungsverfolgung
+    public class Dokument : IDatenObjektMitGuidID, IListenObjekt, IBaumknoten, IÄnderungsverfolgung
         {
         #region Konstruktor
 

@@ -16,7 +16,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten;
 [DebuggerDisplay("E-Rechnungsdefinition: {Bezeichnung} ")]
 [Table("ERechnungsdefinition")]
 public class ERechnungsdefinition :
-    IDatenObjektMitGuidID
+    IDatenObjektMitGuidID, IListenObjekt
 {
 
     private bool mAlsGelöschtMarkiert;

@@ -17,7 +17,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [DebuggerDisplay("FIBUSchnittstelle: {Bezeichnung} ")]
     [Table("FIBUSchnittstelle")]
-    public class FIBUSchnittstelle : IDatenObjektMitGuidID, IÄnderungsverfolgung
+    public class FIBUSchnittstelle : IDatenObjektMitGuidID, IListenObjekt, IÄnderungsverfolgung
     {
         #region Felder
 

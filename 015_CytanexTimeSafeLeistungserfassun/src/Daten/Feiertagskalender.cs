@@ -1,4 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Daten.Ausbildung;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [DebuggerDisplay("Feiertagskalender: {Bezeichnung} ")]
     [Table("Feiertagskalender")]
-    public class Feiertagskalender : IDatenObjektMitGuidID, IÄnderungsverfolgung
+    public class Feiertagskalender : IDatenObjektMitGuidID, IListenObjekt, IÄnderungsverfolgung
     {
         #region Felder
 

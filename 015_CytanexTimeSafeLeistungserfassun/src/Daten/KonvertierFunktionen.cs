@@ -183,20 +183,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             return 0;
         }
 
-        public static string SekundenToString(int? pSekunden)
+        public static string SekundenToString(this int? pSekunden)
         {
             return SekundenToString(pSekunden, false);
         }
-        public static string SekundenToString(int? pSekunden, bool pMitFührenderNull)
+        public static string SekundenToString(this int? pSekunden, bool pMitFührenderNull)
         {
             return SekundenToString(pSekunden.HasValue ? (long?)pSekunden.GetValueOrDefault() : null, pMitFührenderNull);
         }
-        public static string SekundenToString(long? pSekunden)
+        public static string SekundenToString(this int pSekunden)
+        {
+            return SekundenToString((long?)pSekunden, false);
+        }
+        public static string SekundenToString(this int pSekunden, bool pMitFührenderNull)
+        {
+            return SekundenToString((long?)pSekunden, pMitFührenderNull);
+        }
+        public static string SekundenToString(this long? pSekunden)
         {
             return SekundenToString(pSekunden, false);
         }
 
-        public static string SekundenToString(long? pSekunden, bool pMitFührenderNull)
+        public static string SekundenToString(this long? pSekunden, bool pMitFührenderNull)
         {
             long lSekunden = 0;
             if (pSekunden.HasValue)
@@ -239,11 +247,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                                  minute.ToString("00"));
         }
 
-        public static string MinutenVonDatumToString(DateTime? pDatum)
+        public static string MinutenVonDatumToString(this DateTime pDatum)
+        {
+            return MinutenVonDatumToString((DateTime?)pDatum, false);
+        }
+        public static string MinutenVonDatumToString(this DateTime pDatum, bool pMitFührenderNull)
+        {
+            return MinutenVonDatumToString((DateTime?)pDatum, pMitFührenderNull);
+        }
+        public static string MinutenVonDatumToString(this DateTime? pDatum)
         {
             return MinutenVonDatumToString(pDatum, false);
         }
-        public static string MinutenVonDatumToString(DateTime? pDatum, bool pMitFührenderNull)
+        public static string MinutenVonDatumToString(this DateTime? pDatum, bool pMitFührenderNull)
         {
             if (pDatum.HasValue)
             {
@@ -398,7 +414,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             return result;
         }
 
-        public static long SekundenFromString(string pZeitFormatiert, bool pDarfGrösser1TagSein, bool pDarfNegativSein)
+        public static long SekundenFromString(this string pZeitFormatiert, bool pDarfGrösser1TagSein = false, bool pDarfNegativSein = false)
         {
             long? dauer = NullableSekundenFromString(pZeitFormatiert);
             if (!dauer.HasValue)

@@ -12,7 +12,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     using InterfacePerformance = Interfaces.ILeistung;
     using InterfaceExtendedData = Interfaces.IErweiterteDaten;
     using InterfaceChangingAudit = Interfaces.IÄnderungsverfolgung;
-    using TMiriviaLDL2DB;
     using System.ComponentModel.DataAnnotations;
     using System.Drawing;
 

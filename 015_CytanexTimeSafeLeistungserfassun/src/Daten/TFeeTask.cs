@@ -14,7 +14,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     using InterfacePerformance=Interfaces.ILeistung;
     using InterfaceExtendedData=Interfaces.IErweiterteDaten;
     using System.ComponentModel.DataAnnotations;
-    using TMiriviaLDL2DB;
     using System.Drawing;
 
     /// <summary>

@@ -3,9 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Drawing;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Collections;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
 {

@@ -1,4 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Daten.Ausbildung;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

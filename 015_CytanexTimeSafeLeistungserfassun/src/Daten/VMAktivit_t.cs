@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System.Drawing;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Contract;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
 {

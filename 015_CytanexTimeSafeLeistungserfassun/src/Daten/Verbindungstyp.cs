@@ -14,7 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     /// </summary>
     [DebuggerDisplay("Verbindungstyp: {Bezeichnung} ")]
     [System.ComponentModel.DataAnnotations.Schema.Table("Verbindungstyp")]
-    public class Verbindungstyp : IDatenObjektMitGuidID, IÄnderungsverfolgung
+    public class Verbindungstyp : IDatenObjektMitGuidID, IListenObjekt, IÄnderungsverfolgung
         {
         #region Konstruktor
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Daten;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using System.Drawing;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Komplexantworten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 {

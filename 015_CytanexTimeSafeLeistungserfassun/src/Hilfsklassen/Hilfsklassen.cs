@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Komplexantworten;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using System;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.Common.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.TopalRESTSchnittstelle.Daten;
 

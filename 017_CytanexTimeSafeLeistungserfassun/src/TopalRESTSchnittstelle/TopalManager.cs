@@ -2,7 +2,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.TopalRESTSchnittstelle.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Zugriff.DAO;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -6,14 +6,11 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using DDDataDefLib.FieldDefs;
-using DDCharSets;
 using DDCssLib;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Exceptions;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Geschäftslogik
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Cytanex.EAP.Client;
-using Cytanex.EAP.Common.CommonEAP;
-using Cytanex.EAP.Common.IO;
 using Cytanex.EAP.Common.Logging;
-using Cytanex.EAP.Common.Permanenz;
 using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
-using Cytanex.TimeSafe.FIBU.Common.Einstellungen;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades;
 
 namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows

@@ -221,14 +221,14 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
                 //--------------------------------------------------------------
                 groupBoxZahlungen.Visible = true;
 
-                // When VAT is settled on invoice and payment, only the payments are listed and
-                // they fill the whole area. In every other mode invoices sit on top and payments
+                // When VAT is settled on collection (vereinnahmt), only payments are loaded, so
+                // only the payments are listed and they fill the whole area. In every other mode invoices sit on top and payments
                 // are docked at the bottom.
                 switch (GlobaleDaten.Einstellungen.Mehrwertsteuerverrechnung)
                 {
                     #region Mehrwertsteuer Timing
 
-                    case Konstanten.Mehrwertsteuerverrechnung.FakturaUndZahlung:
+                    case Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt:
                         groupBoxFakturen.Visible = false;
                         groupBoxZahlungen.Dock = DockStyle.Fill;
                         break;
@@ -312,12 +312,12 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
                         // with a document number, start deselected.
                         if (drZahlung.IslDocumentNoNull())
                         {
-                            e.Row.Cells["Selektion"].Value = true;
+                            e.Row.Cells["_bExport"].Value = true;
                         }
                         else
                         {
                             // Wenn eine Zahlung exportiert ist, darf man sie nicht mehr verändern
-                            e.Row.Cells["Selektion"].Value = false;
+                            e.Row.Cells["_bExport"].Value = false;
                         }
                         break;
                     default:

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Cytanex.TimeSafe.FIBU.Common.Konstanten;
+using static Cytanex.TimeSafe.FIBU.Common.Konstanten;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
 using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.TimeSafe.FIBU.Common.Interfaces;
@@ -34,15 +34,15 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
                 // file again, so configuration changes take effect on the next call.
                 switch (pProvider)
                 {
-                    case (ExportProvider.Abacus):
+                    case (ExportProvider.Abacus_XML_5531):
                         return new BcExportProviderAbacus();
-                    case (ExportProvider.SesamFibu):
+                    case (ExportProvider.Sesam_Fibu_TAF):
                         return new BcExportProviderSesamFibu();
                     case (ExportProvider.XpertLine):
                         return new BcExportProviderXpertLine();
                     case (ExportProvider.TimeSafe):
                         return new BcExportProviderTimeSafe();
-                    case (ExportProvider.Profitex):
+                    case (ExportProvider.Profitex_CSV):
                         return new BcExportProviderProfitex();
                     default:
                         // Enum values without a case end up here. Add a case when a new provider
@@ -52,7 +52,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             }
             catch (Exception ex)
             {
-                throw new FacException(FacException.ExceptionDetail.FacGeneric, "", ex);
+                throw new FacException(FacException.ExceptionDetail.ExportProviderLiefern, "", ex);
             }
         }
 
@@ -154,7 +154,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             {
                 // Errors from writing, stamping or saving are all wrapped with
                 // FacFehlerBeimExportieren. If saving failed, BelegNr has not been advanced.
-                throw new FacException(FacException.ExceptionDetail.FacFehlerBeimExportieren, "", ex);
+                throw new FacException(FacException.ExceptionDetail.BuchungssätzeExportieren, "", ex);
             }
         }
 
@@ -216,7 +216,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
                 ((ITransaktion)datenzugriff).Verwerfen();
                 // The DataSet is passed along with the exception so the caller has the rows that
                 // failed.
-                throw new FacException(FacException.ExceptionDetail.FacFehlerBeimSpeichern, "", ex, pDsFakturenZahlungen);
+                throw new FacException(FacException.ExceptionDetail.BelegNrInDatenbankSpeichern, "", ex, pDsFakturenZahlungen);
             }
         }
 

@@ -70,7 +70,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
                 // Rolls back, then wraps the cause together with the partly filled dataset in a
                 // FacException.
                 zugriff.Verwerfen();
-                throw new FacException(FacException.ExceptionDetail.BusinesslayerFehler, string.Empty, Ex, pDsMitarbeiter);
+                throw new FacException(FacException.ExceptionDetail.MitarbeiterDatenLesen, string.Empty, Ex, pDsMitarbeiter);
             }
         }
 

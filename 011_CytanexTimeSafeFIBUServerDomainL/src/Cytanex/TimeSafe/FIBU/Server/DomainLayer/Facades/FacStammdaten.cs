@@ -4,7 +4,6 @@ using Cytanex.TimeSafe.FIBU.Common.DataSets;
 using Cytanex.TimeSafe.FIBU.Common.Exceptions;
 using Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents;
 using Cytanex.TimeSafe.FIBU.Server.DataAccessLayer;
-using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Helpers;
 
 namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
 {
@@ -52,7 +51,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             {
                 // Any failure is wrapped as a business-logic FacException that carries the partly
                 // filled DataSet.
-                throw new FacException(FacException.ExceptionDetail.FachlicheLogik, "", lException, pDsStammdaten);
+                throw new FacException(FacException.ExceptionDetail.StammdatenLesen, "", lException, pDsStammdaten);
             }
         }
         /// <summary>
@@ -77,7 +76,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             {
                 // Roll back before rethrowing so the transaction is never left open.
                 lDatenzugriff.Verwerfen();
-                throw new FacException(FacException.ExceptionDetail.DatenpersistenzLogik, "", lException, pDsStammdaten);
+                throw new FacException(FacException.ExceptionDetail.StammdatenSpeichern, "", lException, pDsStammdaten);
             }
         }
         #endregion

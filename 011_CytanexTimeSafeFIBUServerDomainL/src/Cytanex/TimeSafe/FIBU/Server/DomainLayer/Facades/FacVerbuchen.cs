@@ -46,7 +46,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             {
                 // Any failure is wrapped with the data set attached, so callers see one exception
                 // type.
-                throw new FacException(FacException.ExceptionDetail.Export, string.Empty, ex, pDsFakturenZahlungen);
+                throw new FacException(FacException.ExceptionDetail.VerbuchenBuchungssätzeBilden, string.Empty, ex, pDsFakturenZahlungen);
             }
             finally
             {
@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             catch (Exception ex)
             {
                 lFacDatenzugriff.Verwerfen();
-                throw new FacException(FacException.ExceptionDetail.LeistungenHolen, string.Empty, ex, lDsLeistungen);
+                throw new FacException(FacException.ExceptionDetail.VerbuchenLeistungenLesen, string.Empty, ex, lDsLeistungen);
             }
         }
 
@@ -195,7 +195,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades
             catch (Exception ex)
             {
                 lFacDatenzugriff.Verwerfen();
-                throw new FacException(FacException.ExceptionDetail.FakturenUndZahlungenHolen, string.Empty, ex, pDsFakturenZahlungen);
+                throw new FacException(FacException.ExceptionDetail.VerbuchenFakturenUndZahlungenLesen, string.Empty, ex, pDsFakturenZahlungen);
             }
         }
         #endregion

@@ -1,0 +1,1 @@
+// Läuft vor jQuery Mobile; die einfachen Seiten brauchen keine Einstellungen.

@@ -1,0 +1,1 @@
+// Seitenskript für Listenfunktionen: die einfache Seite kommt ohne aus.

@@ -1,0 +1,1 @@
+// Seitenskript für MaterialDetail: die einfache Seite kommt ohne aus.

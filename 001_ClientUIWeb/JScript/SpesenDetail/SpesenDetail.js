@@ -1,0 +1,1 @@
+// Seitenskript für SpesenDetail: die einfache Seite kommt ohne aus.

@@ -1,0 +1,1 @@
+// Seitenskript für ZeitDetail: die einfache Seite kommt ohne aus.

@@ -1,0 +1,1 @@
+// Seitenskript für ZeitMehrfachDetail: die einfache Seite kommt ohne aus.

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Daten
+{
+    /// <summary>
+    /// Status einer Aufgabe (Aktivität).
+    /// </summary>
+    public partial class AufgabenStatus : Nachschlagewert<AufgabenStatus.Konstanten>
+    {
+        /// <summary>
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// </summary>
+        public enum Konstanten
+        {
+            NichtBegonnen = 1,
+            InBearbeitung = 2,
+            Erledigt = 3,
+            WartetAufJemandAnderen = 4,
+            Zurückgestellt = 5,
+            Offen = 6,
+            Alle = 7,
+            NichtDefiniert = 8,
+            Abgeschlossen = 9,
+            Wartend = 10,
+        }
+
+        public AufgabenStatus(Konstanten pWert) : base(pWert) { }
+
+        public AufgabenStatus(int pID) : base(pID) { }
+
+        public AufgabenStatus(string pBezeichnung, int pID) : base(pBezeichnung, pID) { }
+
+        /// <summary>
+        /// Liefert alle Einträge gemäss <see cref="Konstanten"/>.
+        /// </summary>
+        public static List<AufgabenStatus> LiefereAlleEinträge()
+        {
+            return new List<AufgabenStatus>(AufgabenStatusListe.Instanz);
+        }
+    }
+
+    /// <summary>
+    /// Alle Werte von <see cref="AufgabenStatus"/>, je Konstante ein Objekt.
+    /// </summary>
+    public partial class AufgabenStatusListe : Nachschlageliste<AufgabenStatus, AufgabenStatus.Konstanten>
+    {
+        public static readonly AufgabenStatusListe Instanz = new AufgabenStatusListe();
+
+        private AufgabenStatusListe() : base(pWert => new AufgabenStatus(pWert)) { }
+    }
+}

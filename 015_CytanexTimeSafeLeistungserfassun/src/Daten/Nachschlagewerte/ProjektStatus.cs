@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Daten
+{
+    /// <summary>
+    /// Status eines Projekts; die ID steht in TProject.TinState.
+    /// </summary>
+    public partial class ProjektStatus : Nachschlagewert<ProjektStatus.Konstanten>
+    {
+        /// <summary>
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// </summary>
+        public enum Konstanten
+        {
+            Offeriert = 1,
+            Aktiv = 2,
+            Intern = 3,
+            Abgeschlossen = 4,
+            Archiviert = 5,
+            Vorlage = 6,
+            OfferiertAktivODERIntern = 7,
+            AktivODERIntern = 8,
+            Gebilligt = 9,
+            NichtBeurteilt = 10,
+            InArbeit = 11,
+            Reserviert = 12,
+            Offen = 13,
+            InBearbeitung = 14,
+            isOngoing = 15,
+            inBearbeitung = 16,
+            offen = 17,
+            abgeschlossen = 18,
+            Administrativ = 19,
+            Interni = 20,
+            Schulungsauftrag = 21,
+            Testprojekt = 22,
+            Verkauft = 23,
+            Projekt_Geöffnet = 24,
+            nichtMehrAktiv = 25,
+            vollstaendigerstattet = 26,
+            Intern_mit_Zeiterfassung = 27,
+            Absenzen = 28,
+            Alle = 29,
+            AktivOffeneZeiten = 30,
+            Angebot = 31,
+            Projektvorlage = 32,
+            Open = 33,
+            Accounted = 34,
+            Bestätigt = 35,
+            Erfasst = 36,
+            NichtVerrechenbar = 37,
+            Erfassung = 38,
+            Schlussphase = 39,
+            Gesperrt = 40,
+            Aktion = 41,
+            Besondere = 42,
+            Abgerechnet = 43,
+            Teilweise_abgerechnet = 44,
+            ReadOnly = 45,
+            AbgeschlossenUndArchiviert = 46,
+            Guthaben = 47,
+            Akonto = 48,
+            Abschluss = 49,
+            NichtPlanbar = 50,
+            LaufendeProjektfälligkeit = 51,
+            FälligeProjekte = 52,
+            AbgerechneteProjekte = 53,
+            NichtAbgeschlosseneProjekte = 54,
+            Pendent = 55,
+            Pendent_bearbeitbar = 56,
+            Pendent_nicht_bearbeitbar = 57,
+            Projektstop = 58,
+            Laufend = 59,
+            Pausiert = 60,
+            LaufendUndPausiert = 61,
+            Freigegeben = 62,
+            Bearbeitet = 63,
+            AlleAktiv = 64,
+            Gelöscht = 65,
+            Realisierung = 66,
+            InAusarbeitung = 67,
+            SollStundenErreicht = 68,
+            AngebotAbgelaufen = 69,
+            Budget = 70,
+            NichtGestartet = 71,
+            Gestartet = 72,
+        }
+
+        public ProjektStatus(Konstanten pWert) : base(pWert) { }
+
+        public ProjektStatus(int pID) : base(pID) { }
+
+        public ProjektStatus(string pBezeichnung, int pID) : base(pBezeichnung, pID) { }
+
+        /// <summary>
+        /// Liefert alle Einträge gemäss <see cref="Konstanten"/>.
+        /// </summary>
+        public static List<ProjektStatus> LiefereAlleEinträge()
+        {
+            return new List<ProjektStatus>(ProjektStatusListe.Instanz);
+        }
+    }
+
+    /// <summary>
+    /// Alle Werte von <see cref="ProjektStatus"/>, je Konstante ein Objekt.
+    /// </summary>
+    public partial class ProjektStatusListe : Nachschlageliste<ProjektStatus, ProjektStatus.Konstanten>
+    {
+        public static readonly ProjektStatusListe Instanz = new ProjektStatusListe();
+
+        private ProjektStatusListe() : base(pWert => new ProjektStatus(pWert)) { }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Daten
+{
+    /// <summary>
+    /// Verrechnungsstatus einer Leistung (nicht verrechnet, verrechnet, ...).
+    /// </summary>
+    public partial class Verrechnungsstatus : Nachschlagewert<Verrechnungsstatus.Konstanten>
+    {
+        /// <summary>
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// </summary>
+        public enum Konstanten
+        {
+            NichtVerrechnet = 1,
+            Verrechnet = 2,
+            VerrechnetUnbezahlt = 3,
+            VerrechnetBezahlt = 4,
+            Alle = 5,
+            InRechnungGestellt = 6,
+            AlleOhneErstellte = 7,
+            Unverrechnet = 8,
+            NICHT_VERRECHENBAR = 9,
+            Reserviert = 10,
+            Offen = 11,
+            NichtVerrechenbar = 12,
+            Ohne = 13,
+            Keiner = 14,
+            Abgerechnet = 15,
+            AbrechnungAusstehend = 16,
+            BeliebigerVerrechnungsstatus = 17,
+            Schlusssatz = 18,
+            Verrechenbar = 19,
+            NichtSelektiert = 20,
+            Bezahlt = 21,
+            NichtVerrechnetUndNichtInVorbereitung = 22,
+            InVorbereitung = 23,
+            AlleVerrechnungsstati = 24,
+            Angebucht = 25,
+            Gebucht = 26,
+            VerrechnetUndOffen = 27,
+            VerrechnetUndBezahlt = 28,
+            Egal = 29,
+            VerrechenbareEinträge = 30,
+            NichtVerrechenbareEinträge = 31,
+            VerrechnetVormalsInVorbereitung = 32,
+            Verrechnungsbereit = 33,
+            Vorverrechnet = 34,
+            Irrelevant = 35,
+            KeinenVerrechnungsstatusSetzen = 36,
+            Nicht_verrechnet = 37,
+            Unbekannt = 38,
+            Unabhängig = 39,
+            NochNichtVerrechnet = 40,
+            Unbeachtlich = 41,
+            Undefiniert = 42,
+            InRechnung = 43,
+            InRechnungserstellung = 44,
+            InAPW = 45,
+        }
+
+        public Verrechnungsstatus(Konstanten pWert) : base(pWert) { }
+
+        public Verrechnungsstatus(int pID) : base(pID) { }
+
+        public Verrechnungsstatus(string pBezeichnung, int pID) : base(pBezeichnung, pID) { }
+
+        /// <summary>
+        /// Liefert alle Einträge gemäss <see cref="Konstanten"/>.
+        /// </summary>
+        public static List<Verrechnungsstatus> LiefereAlleEinträge()
+        {
+            return new List<Verrechnungsstatus>(VerrechnungsstatusListe.Instanz);
+        }
+    }
+
+    /// <summary>
+    /// Alle Werte von <see cref="Verrechnungsstatus"/>, je Konstante ein Objekt.
+    /// </summary>
+    public partial class VerrechnungsstatusListe : Nachschlageliste<Verrechnungsstatus, Verrechnungsstatus.Konstanten>
+    {
+        public static readonly VerrechnungsstatusListe Instanz = new VerrechnungsstatusListe();
+
+        private VerrechnungsstatusListe() : base(pWert => new Verrechnungsstatus(pWert)) { }
+    }
+}

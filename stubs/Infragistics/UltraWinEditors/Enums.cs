@@ -1,0 +1,20 @@
+// Stand-in for the Infragistics control library (Infragistics.Win.UltraWinEditors): the enumerations the callers use.
+namespace Infragistics.Win.UltraWinEditors
+{
+    public enum NumericType
+    {
+        Integer,
+        Currency,
+        Decimal,
+        Double
+    }
+
+    public enum SpinWrapBehavior
+    {
+        AutoSelectedField,
+        Months,
+        Segment,
+        WrapAll
+    }
+
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Infragistics control library (Infragistics.Win.UltraWinExplorerBar): the enumerations the callers use.
+namespace Infragistics.Win.UltraWinExplorerBar
+{
+    public enum GroupStyle
+    {
+        ControlContainer
+    }
+
+}

@@ -1,0 +1,451 @@
+// Stand-in for Microsoft SQL Server: the databases (one SQLite file each, created from the schema
+// file when missing) and one client session that runs translated statements on its database.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    /// <summary>
+    /// Knows the data folder and the schema file; opens (and on first use creates) a database's SQLite file.
+    /// </summary>
+    public class DatenbankVerwaltung
+    {
+        private readonly string mOrdner;
+        private readonly string mSchemaDatei;
+        private readonly object mSperre = new object();
+        private readonly Dictionary<string, Dictionary<string, Spalte>> mKataloge = new Dictionary<string, Dictionary<string, Spalte>>(StringComparer.OrdinalIgnoreCase);
+
+        public DatenbankVerwaltung(string pOrdner, string pSchemaDatei)
+        {
+            mOrdner = pOrdner;
+            mSchemaDatei = pSchemaDatei;
+        }
+
+        public SqliteConnection Öffne(string pDatenbank)
+        {
+            string lName = new string(pDatenbank.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
+            string lDatei = Path.Combine(mOrdner, lName + ".sqlite");
+            lock (mSperre)
+            {
+                bool lNeu = !File.Exists(lDatei);
+                var lVerbindung = new SqliteConnection("Data Source=" + lDatei + ";Version=3;");
+                lVerbindung.Open();
+                Ausführen(lVerbindung, "PRAGMA journal_mode=WAL");
+                Ausführen(lVerbindung, "PRAGMA busy_timeout=15000");
+                if (lNeu && mSchemaDatei != null && !pDatenbank.Equals("master", StringComparison.OrdinalIgnoreCase))
+                {
+                    try
+                    {
+                        LadeSchema(lVerbindung);
+                    }
+                    catch
+                    {
+                        lVerbindung.Dispose();
+                        File.Delete(lDatei);
+                        throw;
+                    }
+                }
+                return lVerbindung;
+            }
+        }
+
+        private static void Ausführen(SqliteConnection pVerbindung, string pSql)
+        {
+            using (var c = pVerbindung.CreateCommand())
+            {
+                c.CommandText = pSql;
+                c.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Runs the schema file (batches separated by GO lines) through the translator into the new database.
+        /// </summary>
+        private void LadeSchema(SqliteConnection pVerbindung)
+        {
+            string lText = File.ReadAllText(mSchemaDatei);
+            var lÜbersetzer = new TSqlÜbersetzer(n => null);
+            Ausführen(pVerbindung, "BEGIN");
+            foreach (string lBatch in Regex.Split(lText, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+            {
+                var lKatalog = LeseKatalog(pVerbindung);
+                lÜbersetzer = new TSqlÜbersetzer(n => { Spalte s; return lKatalog.TryGetValue(n, out s) ? s : null; });
+                foreach (Anweisung a in lÜbersetzer.Übersetze(lBatch))
+                {
+                    if (a.Überspringen || a.Sql.Length == 0) continue;
+                    try
+                    {
+                        Ausführen(pVerbindung, a.Sql);
+                    }
+                    catch (Exception ex)
+                    {
+                        Ausführen(pVerbindung, "ROLLBACK");
+                        throw new Exception("schema file: " + ex.Message + " in: " + a.Sql, ex);
+                    }
+                }
+            }
+            Ausführen(pVerbindung, "COMMIT");
+        }
+
+        /// <summary>
+        /// Column name -> declared type over all tables (first table wins), for typing computed columns.
+        /// </summary>
+        public static Dictionary<string, Spalte> LeseKatalog(SqliteConnection pVerbindung)
+        {
+            var lKatalog = new Dictionary<string, Spalte>(StringComparer.OrdinalIgnoreCase);
+            var lTabellen = new List<string>();
+            using (var c = pVerbindung.CreateCommand())
+            {
+                c.CommandText = "SELECT name FROM sqlite_master WHERE type = 'table'";
+                using (var r = c.ExecuteReader()) while (r.Read()) lTabellen.Add(r.GetString(0));
+            }
+            foreach (string lTabelle in lTabellen)
+            {
+                using (var c = pVerbindung.CreateCommand())
+                {
+                    c.CommandText = "PRAGMA table_info([" + lTabelle.Replace("]", "]]") + "])";
+                    using (var r = c.ExecuteReader())
+                    {
+                        while (r.Read())
+                        {
+                            string lName = Convert.ToString(r["name"]);
+                            Spalte s = Spalte.AusTypName(lName, Convert.ToString(r["type"]));
+                            if (s != null && !lKatalog.ContainsKey(lName)) lKatalog[lName] = s;
+                        }
+                    }
+                }
+            }
+            return lKatalog;
+        }
+    }
+
+    /// <summary>
+    /// One client session: its SQLite connection, its transaction and the T-SQL it runs.
+    /// </summary>
+    public class Sitzung : IDisposable
+    {
+        private readonly SqliteConnection mVerbindung;
+        private Dictionary<string, Spalte> mKatalog;
+        private readonly TSqlÜbersetzer mÜbersetzer;
+        private static long mTransaktionsZähler;
+        private readonly Dictionary<string, object> mVariablen = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Descriptor of the open transaction (8 bytes), null without one.</summary>
+        public byte[] Transaktion { get; private set; }
+
+        public Sitzung(DatenbankVerwaltung pVerwaltung, string pDatenbank)
+        {
+            mVerbindung = pVerwaltung.Öffne(pDatenbank);
+            mKatalog = DatenbankVerwaltung.LeseKatalog(mVerbindung);
+            mÜbersetzer = new TSqlÜbersetzer(n => { Spalte s; return mKatalog.TryGetValue(n, out s) ? s : null; });
+        }
+
+        public void Dispose()
+        {
+            try { if (Transaktion != null) Verwerfe(); } catch { }
+            mVerbindung.Dispose();
+        }
+
+        public void Zurücksetzen()
+        {
+            if (Transaktion != null) { try { Verwerfe(); } catch { } }
+            mVariablen.Clear();
+        }
+
+        private void Befehl(string pSql)
+        {
+            using (var c = mVerbindung.CreateCommand())
+            {
+                c.CommandText = pSql;
+                c.ExecuteNonQuery();
+            }
+        }
+
+        public byte[] BeginneTransaktion()
+        {
+            if (Transaktion == null) Befehl("BEGIN IMMEDIATE");
+            Transaktion = BitConverter.GetBytes(System.Threading.Interlocked.Increment(ref mTransaktionsZähler));
+            return Transaktion;
+        }
+
+        public void Bestätige()
+        {
+            if (Transaktion != null) Befehl("COMMIT");
+            Transaktion = null;
+        }
+
+        public void Verwerfe()
+        {
+            if (Transaktion != null) Befehl("ROLLBACK");
+            Transaktion = null;
+        }
+
+        public void SetzeSicherungspunkt(string pName) => Befehl("SAVEPOINT [" + pName.Replace("]", "]]") + "]");
+
+        public void ZurückZuSicherungspunkt(string pName) => Befehl("ROLLBACK TO [" + pName.Replace("]", "]]") + "]");
+
+        /// <summary>
+        /// Runs a batch (or the statement of sp_executesql) and writes its results, row counts and errors.
+        /// </summary>
+        public void FühreAus(string pSql, Dictionary<string, object> pParameter, TokenSchreiber pAntwort, bool pRpc)
+        {
+            byte lDoneToken = pRpc ? TokenSchreiber.TokenDoneInProc : TokenSchreiber.TokenDone;
+            List<Anweisung> lAnweisungen;
+            try
+            {
+                lAnweisungen = mÜbersetzer.Übersetze(pSql);
+            }
+            catch (Exception ex)
+            {
+                Melde(pAntwort, ex, pSql, pRpc);
+                return;
+            }
+
+            var lWerte = new Dictionary<string, object>(pParameter, StringComparer.OrdinalIgnoreCase);
+            foreach (var v in mVariablen) if (!lWerte.ContainsKey(v.Key)) lWerte[v.Key] = v.Value;
+
+            bool lÜberspringeNächste = false;
+            int lBlockTiefe = 0;
+            bool lLetzteBedingung = true;
+            for (int i = 0; i < lAnweisungen.Count; i++)
+            {
+                Anweisung a = lAnweisungen[i];
+                Programm.Logge("T-SQL : " + a.Original + Environment.NewLine + "SQLite: " + a.Sql + (lWerte.Count > 0 ? Environment.NewLine + "params: " + string.Join(", ", lWerte.Select(p => p.Key + "=" + Kurz(p.Value))) : ""));
+                bool lBlockAnfang = a.Befehl == "BEGIN" && !IstTransaktionsBefehl(a);
+                if (lÜberspringeNächste)
+                {
+                    // the statement or BEGIN...END block that an IF/ELSE does not take
+                    lÜberspringeNächste = false;
+                    if (lBlockAnfang) lBlockTiefe = 1;
+                    continue;
+                }
+                if (lBlockTiefe > 0)
+                {
+                    if (lBlockAnfang) lBlockTiefe++;
+                    else if (a.Befehl == "END") lBlockTiefe--;
+                    continue;
+                }
+                if (a.Überspringen) continue;
+                try
+                {
+                    if (a.Befehl == "IF")
+                    {
+                        lLetzteBedingung = PrüfeBedingung(a, lWerte);
+                        lÜberspringeNächste = !lLetzteBedingung;
+                        continue;
+                    }
+                    if (a.Befehl == "ELSE")
+                    {
+                        lÜberspringeNächste = lLetzteBedingung;
+                        continue;
+                    }
+                    if (a.Befehl == "END" || lBlockAnfang || a.Befehl == "RETURN") continue;
+                    if (IstTransaktionsBefehl(a) || a.Befehl == "COMMIT" || a.Befehl == "ROLLBACK" || a.Befehl == "SAVE")
+                    {
+                        FühreTransaktionsBefehlAus(a);
+                        pAntwort.Done(lDoneToken, 0x0001, 0, 0);
+                        continue;
+                    }
+                    if (a.Befehl == "DECLARE") { Deklariere(a, lWerte); continue; }
+                    if (a.Befehl == "SET") { Zuweisen(a, lWerte); continue; }
+                    if (a.Befehl == "EXEC" || a.Befehl == "EXECUTE")
+                    {
+                        throw new SqliteException("Could not find stored procedure '" + a.Original + "'.");
+                    }
+
+                    FühreAnweisungAus(a, lWerte, pAntwort, lDoneToken);
+                    if (a.Befehl == "CREATE" || a.Befehl == "ALTER" || a.Befehl == "DROP") mKatalog = DatenbankVerwaltung.LeseKatalog(mVerbindung);
+                }
+                catch (Exception ex)
+                {
+                    Melde(pAntwort, ex, a.Original + Environment.NewLine + "  as: " + a.Sql, pRpc);
+                    return;
+                }
+            }
+
+            if (pRpc)
+            {
+                pAntwort.ReturnStatus(0);
+                pAntwort.Done(TokenSchreiber.TokenDoneProc, 0, 0, 0);
+            }
+            else
+            {
+                pAntwort.Done(TokenSchreiber.TokenDone, 0, 0, 0);
+            }
+        }
+
+        private static string Kurz(object v)
+        {
+            string s = Convert.ToString(v);
+            return s.Length > 60 ? s.Substring(0, 60) + "..." : s;
+        }
+
+        private static bool IstTransaktionsBefehl(Anweisung a)
+        {
+            if (a.Befehl != "BEGIN") return false;
+            return Regex.IsMatch(a.Original, @"^\s*BEGIN\s+(TRAN|TRANSACTION|DISTRIBUTED)\b", RegexOptions.IgnoreCase);
+        }
+
+        private void FühreTransaktionsBefehlAus(Anweisung a)
+        {
+            string s = a.Original.ToUpperInvariant();
+            if (a.Befehl == "BEGIN") { if (Transaktion == null) BeginneTransaktion(); }
+            else if (a.Befehl == "COMMIT") Bestätige();
+            else if (a.Befehl == "ROLLBACK")
+            {
+                var m = Regex.Match(a.Original, @"ROLLBACK\s+TRAN(SACTION)?\s+(\w+)", RegexOptions.IgnoreCase);
+                if (m.Success && Transaktion != null) { try { ZurückZuSicherungspunkt(m.Groups[2].Value); return; } catch { } }
+                Verwerfe();
+            }
+            else if (a.Befehl == "SAVE")
+            {
+                var m = Regex.Match(a.Original, @"SAVE\s+TRAN(SACTION)?\s+(\w+)", RegexOptions.IgnoreCase);
+                if (m.Success) SetzeSicherungspunkt(m.Groups[2].Value);
+            }
+        }
+
+        private bool PrüfeBedingung(Anweisung a, Dictionary<string, object> pWerte)
+        {
+            string lBedingung = Regex.Replace(a.Sql, @"^\s*IF\b", "", RegexOptions.IgnoreCase);
+            object v = Skalar("SELECT CASE WHEN " + lBedingung + " THEN 1 ELSE 0 END", pWerte);
+            return Convert.ToInt64(v) == 1;
+        }
+
+        /// <summary>DECLARE @x type [= value]: the variable lives for the batch.</summary>
+        private void Deklariere(Anweisung a, Dictionary<string, object> pWerte)
+        {
+            foreach (Match m in Regex.Matches(a.Sql, @"(@\w+)\s+[\w\(\), ]+?(\s*=\s*(?<wert>[^,]+))?(,|$)"))
+            {
+                string lName = m.Groups[1].Value;
+                object lWert = DBNull.Value;
+                if (m.Groups["wert"].Success) lWert = Skalar("SELECT " + m.Groups["wert"].Value, pWerte);
+                pWerte[lName] = lWert;
+            }
+        }
+
+        /// <summary>SET @x = expression.</summary>
+        private void Zuweisen(Anweisung a, Dictionary<string, object> pWerte)
+        {
+            var m = Regex.Match(a.Sql, @"^\s*SET\s+(@\w+)\s*=\s*(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success) return;
+            pWerte[m.Groups[1].Value] = Skalar("SELECT " + m.Groups[2].Value, pWerte);
+        }
+
+        private object Skalar(string pSql, Dictionary<string, object> pWerte)
+        {
+            using (var c = ErzeugeBefehl(pSql, pWerte))
+            {
+                object v = c.ExecuteScalar();
+                return v ?? DBNull.Value;
+            }
+        }
+
+        private SqliteCommand ErzeugeBefehl(string pSql, Dictionary<string, object> pWerte)
+        {
+            var c = mVerbindung.CreateCommand();
+            c.CommandText = pSql;
+            foreach (Match m in Regex.Matches(pSql, @"@[\w@#$]+"))
+            {
+                string lName = m.Value;
+                if (c.Parameters.Contains(lName)) continue;
+                object lWert;
+                if (!pWerte.TryGetValue(lName, out lWert)) continue;
+                c.Parameters.Add(new SqliteParameter(lName, Werte.FürSqlite(lWert)));
+            }
+            return c;
+        }
+
+        private void FühreAnweisungAus(Anweisung a, Dictionary<string, object> pWerte, TokenSchreiber pAntwort, byte pDoneToken)
+        {
+            using (SqliteCommand c = ErzeugeBefehl(a.Sql, pWerte))
+            using (SqliteDataReader r = c.ExecuteReader())
+            {
+                if (r.FieldCount > 0 && (a.Befehl == "SELECT" || a.Befehl == "WITH" || a.Sql.IndexOf("RETURNING", StringComparison.OrdinalIgnoreCase) >= 0 || a.Befehl == "PRAGMA"))
+                {
+                    var lZeilen = new List<object[]>();
+                    while (r.Read())
+                    {
+                        var lZeile = new object[r.FieldCount];
+                        for (int i = 0; i < r.FieldCount; i++) lZeile[i] = LeseWert(r, i);
+                        lZeilen.Add(lZeile);
+                    }
+                    var lSpalten = new List<Spalte>();
+                    for (int i = 0; i < r.FieldCount; i++)
+                    {
+                        string lName = r.GetName(i);
+                        Spalte s = Spalte.AusTypName(lName, r.GetDataTypeName(i));
+                        string lAliasTyp;
+                        if (s == null && a.AliasTypen.TryGetValue(lName, out lAliasTyp)) s = Spalte.AusTypName(lName, lAliasTyp);
+                        if (s == null) s = Spalte.AusWerten(lName, lZeilen, i);
+                        if (s.Art == SpaltenArt.NVarChar && s.Länge > 0)
+                        {
+                            int lLängste = lZeilen.Select(z => z[i] == null || z[i] is DBNull ? 0 : Werte.AlsText(z[i]).Length).DefaultIfEmpty(0).Max();
+                            if (lLängste > s.Länge) s.Länge = lLängste > 4000 ? -1 : 4000;
+                        }
+                        lSpalten.Add(s);
+                    }
+                    pAntwort.Spalten(lSpalten);
+                    foreach (object[] lZeile in lZeilen) pAntwort.Zeile(lSpalten, lZeile);
+                    r.Close();
+                    pAntwort.Done(pDoneToken, 0x0011, 0xC1, lZeilen.Count);
+                }
+                else
+                {
+                    while (r.Read()) { }
+                    r.Close();
+                    int lAnzahl = Math.Max(0, r.RecordsAffected);
+                    bool lZählt = a.TdsBefehl != 0;
+                    pAntwort.Done(pDoneToken, (ushort)(lZählt ? 0x0011 : 0x0001), a.TdsBefehl, lZählt ? lAnzahl : 0);
+                }
+            }
+        }
+
+        private static object LeseWert(SqliteDataReader r, int i)
+        {
+            if (r.IsDBNull(i)) return null;
+            try
+            {
+                return r.GetValue(i);
+            }
+            catch
+            {
+                try { return r.GetString(i); } catch { return null; }
+            }
+        }
+
+        /// <summary>
+        /// Writes an SQLite error as an SQL Server error, with the number SQL Server would use where known.
+        /// </summary>
+        private void Melde(TokenSchreiber pAntwort, Exception ex, string pSql, bool pRpc)
+        {
+            string lText = ex.Message;
+            int lNummer = 50000;
+            string k = lText.ToLowerInvariant();
+            if (k.Contains("unique constraint") || k.Contains("primary key")) lNummer = k.Contains("primary key") ? 2627 : 2601;
+            else if (k.Contains("not null constraint")) lNummer = 515;
+            else if (k.Contains("no such table")) lNummer = 208;
+            else if (k.Contains("no such column")) lNummer = 207;
+            else if (k.Contains("syntax error")) lNummer = 102;
+            else if (k.Contains("foreign key")) lNummer = 547;
+            else if (k.Contains("stored procedure")) lNummer = 2812;
+            Console.Error.WriteLine("SQL error " + lNummer + ": " + lText.Replace(Environment.NewLine, " ") + Environment.NewLine + "  in: " + pSql);
+            pAntwort.Fehler(lNummer, 16, lText.Replace(Environment.NewLine, " "));
+            if (pRpc)
+            {
+                pAntwort.Done(TokenSchreiber.TokenDoneInProc, 0x0002, 0, 0);
+                pAntwort.ReturnStatus(-6);
+                pAntwort.Done(TokenSchreiber.TokenDoneProc, 0x0002, 0, 0);
+            }
+            else
+            {
+                pAntwort.Done(TokenSchreiber.TokenDone, 0x0002, 0, 0);
+            }
+        }
+    }
+}

@@ -1,0 +1,867 @@
+// Stand-in for Microsoft SQL Server: rewrites the T-SQL that the project's own SQL and EF6's
+// SQL Server provider send into SQLite SQL, statement by statement.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+namespace SqlServerStandIn
+{
+    public enum TokenArt { Leer, Wort, Name, Text, Zahl, Variable, Zeichen }
+
+    public class Token
+    {
+        public TokenArt Art;
+        public string Wert;
+
+        public Token(TokenArt pArt, string pWert) { Art = pArt; Wert = pWert; }
+
+        public bool Ist(string pWort) =>
+            (Art == TokenArt.Wort && string.Equals(Wert, pWort, StringComparison.OrdinalIgnoreCase)) ||
+            (Art == TokenArt.Zeichen && Wert == pWort);
+
+        /// <summary>Identifier text without brackets or quotes.</summary>
+        public string Bezeichner =>
+            Art == TokenArt.Name ? Wert.Substring(1, Wert.Length - 2).Replace("]]", "]") : Wert;
+
+        public override string ToString() => Wert;
+    }
+
+    /// <summary>
+    /// One statement after translation: the SQLite text, what kind of command it is, and the
+    /// declared types the translation found for computed columns (CAST ... AS alias).
+    /// </summary>
+    public class Anweisung
+    {
+        public string Sql;
+        public string Original;
+        public string Befehl = "";
+        public bool Überspringen;
+        public readonly Dictionary<string, string> AliasTypen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public List<Token> Tokens;
+
+        public ushort TdsBefehl
+        {
+            get
+            {
+                switch (Befehl)
+                {
+                    case "SELECT": return 0xC1;
+                    case "INSERT": return 0xC3;
+                    case "DELETE": return 0xC4;
+                    case "UPDATE": return 0xC5;
+                    default: return 0;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Token-level rewrite of T-SQL; the column types of the database help to tell string '+' from numeric '+'.
+    /// </summary>
+    public class TSqlÜbersetzer
+    {
+        private readonly Func<string, Spalte> mSpaltenTyp;
+
+        private static readonly HashSet<string> Anfangswörter = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "CREATE", "DROP", "ALTER", "EXEC", "EXECUTE",
+            "PRINT", "TRUNCATE", "BEGIN", "END", "COMMIT", "ROLLBACK", "SAVE", "USE", "GRANT", "RETURN"
+        };
+
+        private static readonly Dictionary<string, string> Funktionsnamen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "GETDATE", "tsql_getdate" }, { "SYSDATETIME", "tsql_getdate" }, { "GETUTCDATE", "tsql_getutcdate" },
+            { "SYSUTCDATETIME", "tsql_getutcdate" }, { "SYSDATETIMEOFFSET", "tsql_getdate" }, { "LEN", "tsql_len" },
+            { "DATALENGTH", "tsql_datalength" }, { "ISNULL", "ifnull" }, { "CHARINDEX", "tsql_charindex" },
+            { "LEFT", "tsql_left" }, { "RIGHT", "tsql_right" }, { "SUBSTRING", "substr" }, { "NEWID", "tsql_newid" },
+            { "SCOPE_IDENTITY", "last_insert_rowid" }, { "CEILING", "tsql_ceiling" }, { "FLOOR", "tsql_floor" },
+            { "POWER", "tsql_power" }, { "REVERSE", "tsql_reverse" }, { "REPLICATE", "tsql_replicate" }, { "SPACE", "tsql_space" },
+            { "CONCAT", "tsql_concat" }, { "COUNT_BIG", "count" }, { "YEAR", "tsql_year" }, { "MONTH", "tsql_month" },
+            { "DAY", "tsql_day" }, { "STR", "tsql_str" }, { "SQUARE", "tsql_square" }, { "SIGN", "tsql_sign" },
+            { "ROUND", "tsql_round" }, { "DATEFROMPARTS", "tsql_datefromparts" }, { "EOMONTH", "tsql_eomonth" },
+            { "ASCII", "unicode" },
+            { "UNICODE", "unicode" }, { "NCHAR", "char" }, { "CHAR", "char" }, { "TRIM", "trim" }
+        };
+
+        public TSqlÜbersetzer(Func<string, Spalte> pSpaltenTyp)
+        {
+            mSpaltenTyp = pSpaltenTyp;
+        }
+
+        // ---------------------------------------------------------------- tokens
+
+        public static List<Token> Zerlege(string pSql)
+        {
+            var t = new List<Token>();
+            int i = 0, n = pSql.Length;
+            while (i < n)
+            {
+                char c = pSql[i];
+                int s = i;
+                if (char.IsWhiteSpace(c))
+                {
+                    while (i < n && char.IsWhiteSpace(pSql[i])) i++;
+                    t.Add(new Token(TokenArt.Leer, pSql.Substring(s, i - s)));
+                }
+                else if (c == '-' && i + 1 < n && pSql[i + 1] == '-')
+                {
+                    while (i < n && pSql[i] != '\n') i++;
+                    t.Add(new Token(TokenArt.Leer, " "));
+                }
+                else if (c == '/' && i + 1 < n && pSql[i + 1] == '*')
+                {
+                    int e = pSql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = e < 0 ? n : e + 2;
+                    t.Add(new Token(TokenArt.Leer, " "));
+                }
+                else if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && pSql[i + 1] == '\''))
+                {
+                    if (c != '\'') i++;
+                    int a = i;
+                    i++;
+                    while (i < n)
+                    {
+                        if (pSql[i] == '\'')
+                        {
+                            if (i + 1 < n && pSql[i + 1] == '\'') { i += 2; continue; }
+                            break;
+                        }
+                        i++;
+                    }
+                    i = Math.Min(i + 1, n);
+                    t.Add(new Token(TokenArt.Text, pSql.Substring(a, i - a)));
+                }
+                else if (c == '[')
+                {
+                    i++;
+                    while (i < n)
+                    {
+                        if (pSql[i] == ']')
+                        {
+                            if (i + 1 < n && pSql[i + 1] == ']') { i += 2; continue; }
+                            break;
+                        }
+                        i++;
+                    }
+                    i = Math.Min(i + 1, n);
+                    t.Add(new Token(TokenArt.Name, pSql.Substring(s, i - s)));
+                }
+                else if (c == '"')
+                {
+                    i++;
+                    while (i < n && pSql[i] != '"') i++;
+                    i = Math.Min(i + 1, n);
+                    string lName = pSql.Substring(s + 1, Math.Max(0, i - s - 2));
+                    t.Add(new Token(TokenArt.Name, "[" + lName.Replace("]", "]]") + "]"));
+                }
+                else if (c == '0' && i + 1 < n && (pSql[i + 1] == 'x' || pSql[i + 1] == 'X'))
+                {
+                    i += 2;
+                    while (i < n && Uri.IsHexDigit(pSql[i])) i++;
+                    string lHex = pSql.Substring(s + 2, i - s - 2);
+                    if (lHex.Length % 2 == 1) lHex = "0" + lHex;
+                    t.Add(new Token(TokenArt.Zahl, "x'" + lHex + "'"));
+                }
+                else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(pSql[i + 1])))
+                {
+                    while (i < n && (char.IsDigit(pSql[i]) || pSql[i] == '.')) i++;
+                    if (i < n && (pSql[i] == 'e' || pSql[i] == 'E') && i + 1 < n && (char.IsDigit(pSql[i + 1]) || pSql[i + 1] == '-' || pSql[i + 1] == '+'))
+                    {
+                        i += 2;
+                        while (i < n && char.IsDigit(pSql[i])) i++;
+                    }
+                    t.Add(new Token(TokenArt.Zahl, pSql.Substring(s, i - s)));
+                }
+                else if (c == '@')
+                {
+                    i++;
+                    if (i < n && pSql[i] == '@') i++;
+                    while (i < n && IstNamenZeichen(pSql[i])) i++;
+                    t.Add(new Token(TokenArt.Variable, pSql.Substring(s, i - s)));
+                }
+                else if (char.IsLetter(c) || c == '_' || c == '#')
+                {
+                    while (i < n && IstNamenZeichen(pSql[i])) i++;
+                    t.Add(new Token(TokenArt.Wort, pSql.Substring(s, i - s)));
+                }
+                else
+                {
+                    string lZwei = i + 1 < n ? pSql.Substring(i, 2) : "";
+                    if (lZwei == "<=" || lZwei == ">=" || lZwei == "<>" || lZwei == "!=" || lZwei == "||" || lZwei == "!<" || lZwei == "!>")
+                    {
+                        i += 2;
+                        t.Add(new Token(TokenArt.Zeichen, lZwei == "!<" ? ">=" : lZwei == "!>" ? "<=" : lZwei));
+                    }
+                    else
+                    {
+                        i++;
+                        t.Add(new Token(TokenArt.Zeichen, c.ToString()));
+                    }
+                }
+            }
+            return t;
+        }
+
+        private static bool IstNamenZeichen(char c) => char.IsLetterOrDigit(c) || c == '_' || c == '#' || c == '$' || c == '@';
+
+        private static string Verbinde(IEnumerable<Token> pTokens)
+        {
+            var sb = new StringBuilder();
+            foreach (Token t in pTokens) sb.Append(t.Wert);
+            return sb.ToString();
+        }
+
+        private static int NächstesSignifikantes(List<Token> t, int i)
+        {
+            i++;
+            while (i < t.Count && t[i].Art == TokenArt.Leer) i++;
+            return i;
+        }
+
+        private static int VorigesSignifikantes(List<Token> t, int i)
+        {
+            i--;
+            while (i >= 0 && t[i].Art == TokenArt.Leer) i--;
+            return i;
+        }
+
+        /// <summary>Index of the ')' that closes the '(' at pÖffnend.</summary>
+        private static int Schliessende(List<Token> t, int pÖffnend)
+        {
+            int lTiefe = 0;
+            for (int i = pÖffnend; i < t.Count; i++)
+            {
+                if (t[i].Ist("(")) lTiefe++;
+                else if (t[i].Ist(")")) { lTiefe--; if (lTiefe == 0) return i; }
+            }
+            return t.Count - 1;
+        }
+
+        // ---------------------------------------------------------------- statements
+
+        /// <summary>
+        /// Splits a batch into statements (T-SQL needs no ';' between them) and translates each.
+        /// </summary>
+        public List<Anweisung> Übersetze(string pSql)
+        {
+            var lErgebnis = new List<Anweisung>();
+            foreach (List<Token> lTeil in Teile(Zerlege(pSql)))
+            {
+                lErgebnis.Add(ÜbersetzeAnweisung(lTeil));
+            }
+            return lErgebnis;
+        }
+
+        private static List<List<Token>> Teile(List<Token> t)
+        {
+            var lTeile = new List<List<Token>>();
+            var lAktuell = new List<Token>();
+            int lTiefe = 0, lCase = 0;
+            string lErstes = null;
+            bool lValuesGesehen = false, lSetGesehen = false;
+            Token lVoriges = null;
+
+            Action lAbschliessen = () =>
+            {
+                if (lAktuell.Any(x => x.Art != TokenArt.Leer)) lTeile.Add(lAktuell);
+                lAktuell = new List<Token>();
+                lErstes = null;
+                lValuesGesehen = lSetGesehen = false;
+                lVoriges = null;
+            };
+
+            foreach (Token k in t)
+            {
+                if (k.Art == TokenArt.Leer) { lAktuell.Add(k); continue; }
+                if (k.Ist("(")) lTiefe++;
+                if (k.Ist(")")) lTiefe--;
+                if (k.Ist(";") && lTiefe == 0) { lAbschliessen(); continue; }
+                bool lCaseTeil = false;
+                if (k.Ist("CASE")) lCase++;
+                else if (k.Ist("END") && lCase > 0) { lCase--; lCaseTeil = true; }
+                else if (k.Ist("ELSE") && lCase > 0) lCaseTeil = true;
+
+                if (lTiefe == 0 && !lCaseTeil && k.Art == TokenArt.Wort && lErstes != null && Anfangswörter.Contains(k.Wert))
+                {
+                    string w = k.Wert.ToUpperInvariant();
+                    string v = lVoriges?.Wert.ToUpperInvariant() ?? "";
+                    bool lNeu = true;
+                    if (w == "SELECT" && (v == "UNION" || v == "ALL" || v == "EXCEPT" || v == "INTERSECT" || v == "AS" || v == "FOR" ||
+                        (lErstes == "INSERT" && !lValuesGesehen) || lErstes == "WITH")) lNeu = false;
+                    else if ((w == "INSERT" || w == "UPDATE" || w == "DELETE") && (v == "ON" || v == "FOR" || v == "AFTER" || v == "OF" || v == ",")) lNeu = false;
+                    else if (w == "SET" && ((lErstes == "UPDATE" && !lSetGesehen) || v == "DELETE" || v == "UPDATE" || lErstes == "ALTER")) lNeu = false;
+                    if (lNeu) lAbschliessen();
+                }
+                if (lErstes == null) lErstes = k.Art == TokenArt.Wort ? k.Wert.ToUpperInvariant() : "";
+                if (k.Ist("VALUES")) lValuesGesehen = true;
+                if (k.Ist("SET")) lSetGesehen = true;
+                lAktuell.Add(k);
+                lVoriges = k;
+                // BEGIN (of a block), END and ELSE stand alone.
+                if (lTiefe == 0 && !lCaseTeil && (lErstes == "ELSE" || lErstes == "END")) lAbschliessen();
+            }
+            lAbschliessen();
+            return lTeile;
+        }
+
+        private Anweisung ÜbersetzeAnweisung(List<Token> t)
+        {
+            var a = new Anweisung { Original = Verbinde(t).Trim() };
+            int lErstes = NächstesSignifikantes(t, -1);
+            string w = lErstes < t.Count ? t[lErstes].Wert.ToUpperInvariant() : "";
+            a.Befehl = w;
+
+            if (w == "SET")
+            {
+                // SET NOCOUNT / XACT_ABORT / TRANSACTION ISOLATION LEVEL / DATEFORMAT ...: session options.
+                int lZweites = NächstesSignifikantes(t, lErstes);
+                if (lZweites < t.Count && t[lZweites].Art != TokenArt.Variable) { a.Überspringen = true; a.Sql = ""; return a; }
+            }
+            if (w == "USE" || w == "PRINT" || w == "GRANT" || w == "GO")
+            {
+                a.Überspringen = true;
+                a.Sql = "";
+                return a;
+            }
+            if (w == "BEGIN" || w == "COMMIT" || w == "ROLLBACK" || w == "SAVE")
+            {
+                a.Tokens = t;
+                a.Sql = Verbinde(t).Trim();
+                return a;
+            }
+
+            t = new List<Token>(t);
+            if (w == "CREATE" && t.Skip(lErstes + 1).FirstOrDefault(x => x.Art != TokenArt.Leer)?.Ist("TABLE") == true)
+            {
+                t = ÜbersetzeCreateTable(t);
+            }
+            EntferneSchema(t);
+            ÜbersetzeFunktionen(t, a);
+            ÜbersetzeTop(t);
+            ÜbersetzeOffsetFetch(t);
+            ÜbersetzeVerkettung(t);
+            ÜbersetzeHinweise(t);
+            ÜbersetzeTempTabellen(t);
+            ÜbersetzeOutput(t);
+            SammleAliasTypen(t, a);
+            a.Tokens = t;
+            a.Sql = Verbinde(t).Trim();
+            return a;
+        }
+
+        /// <summary>[dbo].[x], dbo.x and Database.dbo.x become x.</summary>
+        private static void EntferneSchema(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if ((t[i].Art == TokenArt.Name || t[i].Art == TokenArt.Wort) &&
+                    (t[i].Bezeichner.Equals("dbo", StringComparison.OrdinalIgnoreCase) || t[i].Bezeichner.Equals("sys", StringComparison.OrdinalIgnoreCase) && false) &&
+                    i + 2 < t.Count && t[i + 1].Ist(".") && (t[i + 2].Art == TokenArt.Name || t[i + 2].Art == TokenArt.Wort))
+                {
+                    int lStart = i;
+                    // Database.dbo.x
+                    if (i >= 2 && t[i - 1].Ist(".") && (t[i - 2].Art == TokenArt.Name || t[i - 2].Art == TokenArt.Wort)) lStart = i - 2;
+                    t.RemoveRange(lStart, i + 2 - lStart);
+                    i = lStart;
+                }
+            }
+        }
+
+        /// <summary>Word after '(' as a string literal: DATEADD(day, ...) becomes tsql_dateadd('day', ...).</summary>
+        private static void ErstesArgumentAlsText(List<Token> t, int pKlammer)
+        {
+            int lArg = NächstesSignifikantes(t, pKlammer);
+            if (lArg < t.Count && (t[lArg].Art == TokenArt.Wort || t[lArg].Art == TokenArt.Name))
+            {
+                t[lArg] = new Token(TokenArt.Text, "'" + t[lArg].Bezeichner.ToLowerInvariant() + "'");
+            }
+        }
+
+        private void ÜbersetzeFunktionen(List<Token> t, Anweisung a)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                Token k = t[i];
+                if (k.Art == TokenArt.Variable)
+                {
+                    if (k.Wert.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenArt.Wort, "changes()");
+                    else if (k.Wert.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenArt.Wort, "last_insert_rowid()");
+                    else if (k.Wert.Equals("@@TRANCOUNT", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenArt.Wort, "0");
+                    else if (k.Wert.Equals("@@VERSION", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenArt.Text, "'Microsoft SQL Server 2012 (stand-in over SQLite)'");
+                    else if (k.Wert.Equals("@@SPID", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenArt.Zahl, "51");
+                    continue;
+                }
+                if (k.Art != TokenArt.Wort) continue;
+                if (k.Ist("CURRENT_TIMESTAMP")) { t[i] = new Token(TokenArt.Wort, "tsql_getdate()"); continue; }
+                int lKlammer = NächstesSignifikantes(t, i);
+                if (lKlammer >= t.Count || !t[lKlammer].Ist("(")) continue;
+                int lVor = VorigesSignifikantes(t, i);
+                if (lVor >= 0 && t[lVor].Ist(".")) continue;
+                string lName = k.Wert.ToUpperInvariant();
+
+                if (lName == "DATEADD" || lName == "DATEDIFF" || lName == "DATEPART" || lName == "DATENAME" || lName == "DATEDIFF_BIG")
+                {
+                    t[i] = new Token(TokenArt.Wort, "tsql_" + (lName == "DATEDIFF_BIG" ? "datediff" : lName.ToLowerInvariant()));
+                    ErstesArgumentAlsText(t, lKlammer);
+                }
+                else if (lName == "CONVERT" || lName == "TRY_CONVERT")
+                {
+                    // CONVERT(type, expr [, style]) -> tsql_convert('type', expr [, style])
+                    int lKomma = lKlammer + 1, lTiefe = 0;
+                    for (; lKomma < t.Count; lKomma++)
+                    {
+                        if (t[lKomma].Ist("(")) lTiefe++;
+                        else if (t[lKomma].Ist(")")) lTiefe--;
+                        else if (t[lKomma].Ist(",") && lTiefe == 0) break;
+                    }
+                    string lTyp = Verbinde(t.GetRange(lKlammer + 1, lKomma - lKlammer - 1)).Trim();
+                    t.RemoveRange(lKlammer + 1, lKomma - lKlammer - 1);
+                    t.Insert(lKlammer + 1, new Token(TokenArt.Text, "'" + lTyp.Replace("'", "''") + "'"));
+                    t[i] = new Token(TokenArt.Wort, "tsql_convert");
+                }
+                else if (lName == "CAST" || lName == "TRY_CAST")
+                {
+                    // CAST(expr AS type) -> tsql_convert('type', expr)
+                    int lEnde = Schliessende(t, lKlammer);
+                    int lAs = -1, lTiefe = 0;
+                    for (int j = lKlammer + 1; j < lEnde; j++)
+                    {
+                        if (t[j].Ist("(")) lTiefe++;
+                        else if (t[j].Ist(")")) lTiefe--;
+                        else if (lTiefe == 0 && t[j].Ist("AS")) lAs = j;
+                    }
+                    if (lAs < 0) continue;
+                    string lTyp = Verbinde(t.GetRange(lAs + 1, lEnde - lAs - 1)).Trim();
+                    t.RemoveRange(lAs, lEnde - lAs);
+                    t.Insert(lAs, new Token(TokenArt.Text, "'" + lTyp.Replace("'", "''") + "'"));
+                    t.Insert(lAs, new Token(TokenArt.Zeichen, ","));
+                    // Move the type in front: tsql_cast(expr, 'type') keeps the argument order simple.
+                    t[i] = new Token(TokenArt.Wort, "tsql_cast");
+                }
+                else if (lName == "IIF")
+                {
+                    t[i] = new Token(TokenArt.Wort, "iif");
+                }
+                else if (Funktionsnamen.TryGetValue(lName, out string lNeu))
+                {
+                    if ((lName == "LEFT" || lName == "RIGHT") && lVor >= 0 && t[lVor].Ist("JOIN")) continue;
+                    t[i] = new Token(TokenArt.Wort, lNeu);
+                }
+            }
+        }
+
+        /// <summary>
+        /// SELECT [DISTINCT] TOP (n) ... becomes SELECT [DISTINCT] ... LIMIT n at the end of that SELECT.
+        /// </summary>
+        private static void ÜbersetzeTop(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("TOP")) continue;
+                int lVor = VorigesSignifikantes(t, i);
+                if (lVor < 0) continue;
+                if (!(t[lVor].Ist("SELECT") || t[lVor].Ist("DISTINCT") || t[lVor].Ist("ALL"))) continue;
+                int lAnfang = t[lVor].Ist("SELECT") ? lVor : VorigesSignifikantes(t, lVor);
+
+                int j = NächstesSignifikantes(t, i);
+                List<Token> lAnzahl;
+                int lNach;
+                if (t[j].Ist("("))
+                {
+                    int lEnde = Schliessende(t, j);
+                    lAnzahl = t.GetRange(j, lEnde - j + 1);
+                    lNach = lEnde + 1;
+                }
+                else
+                {
+                    lAnzahl = new List<Token> { t[j] };
+                    lNach = j + 1;
+                }
+                int lWeiter = NächstesSignifikantes(t, lNach - 1);
+                bool lProzent = false;
+                if (lWeiter < t.Count && t[lWeiter].Ist("PERCENT")) { lProzent = true; lNach = lWeiter + 1; lWeiter = NächstesSignifikantes(t, lWeiter); }
+                if (lWeiter < t.Count && t[lWeiter].Ist("WITH") && NächstesSignifikantes(t, lWeiter) < t.Count && t[NächstesSignifikantes(t, lWeiter)].Ist("TIES"))
+                {
+                    lNach = NächstesSignifikantes(t, lWeiter) + 1;
+                }
+
+                // End of this SELECT: the ')' closing its scope or the end of the statement.
+                int lTiefe = 0, lEndePos = t.Count;
+                for (int k = lNach; k < t.Count; k++)
+                {
+                    if (t[k].Ist("(")) lTiefe++;
+                    else if (t[k].Ist(")")) { if (lTiefe == 0) { lEndePos = k; break; } lTiefe--; }
+                    else if (lTiefe == 0 && (t[k].Ist("UNION") || t[k].Ist("EXCEPT") || t[k].Ist("INTERSECT"))) { lEndePos = k; break; }
+                }
+                var lLimit = new List<Token> { new Token(TokenArt.Leer, " "), new Token(TokenArt.Wort, "LIMIT"), new Token(TokenArt.Leer, " ") };
+                if (lProzent) lLimit.Add(new Token(TokenArt.Zahl, "-1"));
+                else lLimit.AddRange(lAnzahl);
+                lLimit.Add(new Token(TokenArt.Leer, " "));
+                t.InsertRange(lEndePos, lLimit);
+                t.RemoveRange(i, lNach - i);
+                i = lAnfang;
+            }
+        }
+
+        /// <summary>ORDER BY ... OFFSET n ROWS FETCH NEXT m ROWS ONLY becomes LIMIT m OFFSET n.</summary>
+        private static void ÜbersetzeOffsetFetch(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("OFFSET")) continue;
+                int j = NächstesSignifikantes(t, i);
+                if (j >= t.Count) continue;
+                int lAnzahlEnde = t[j].Ist("(") ? Schliessende(t, j) : j;
+                int lRows = NächstesSignifikantes(t, lAnzahlEnde);
+                if (lRows >= t.Count || !(t[lRows].Ist("ROWS") || t[lRows].Ist("ROW"))) continue;
+                var lOffset = t.GetRange(j, lAnzahlEnde - j + 1);
+                int lEnde = lRows + 1;
+                List<Token> lFetch = new List<Token> { new Token(TokenArt.Zahl, "-1") };
+                int f = NächstesSignifikantes(t, lRows);
+                if (f < t.Count && t[f].Ist("FETCH"))
+                {
+                    int lNext = NächstesSignifikantes(t, f);
+                    int m = NächstesSignifikantes(t, lNext);
+                    int mEnde = t[m].Ist("(") ? Schliessende(t, m) : m;
+                    lFetch = t.GetRange(m, mEnde - m + 1);
+                    int r = NächstesSignifikantes(t, mEnde);
+                    int o = NächstesSignifikantes(t, r);
+                    lEnde = o + 1;
+                }
+                var lNeu = new List<Token> { new Token(TokenArt.Wort, "LIMIT"), new Token(TokenArt.Leer, " ") };
+                lNeu.AddRange(lFetch);
+                lNeu.Add(new Token(TokenArt.Leer, " "));
+                lNeu.Add(new Token(TokenArt.Wort, "OFFSET"));
+                lNeu.Add(new Token(TokenArt.Leer, " "));
+                lNeu.AddRange(lOffset);
+                t.RemoveRange(i, lEnde - i);
+                t.InsertRange(i, lNeu);
+            }
+        }
+
+        /// <summary>
+        /// '+' between strings becomes '||': decided by a string literal or a text column on either side.
+        /// </summary>
+        private void ÜbersetzeVerkettung(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("+")) continue;
+                int lVor = VorigesSignifikantes(t, i);
+                int lNach = NächstesSignifikantes(t, i);
+                if (IstTextSeite(t, lVor, true) || IstTextSeite(t, lNach, false))
+                {
+                    t[i] = new Token(TokenArt.Zeichen, "||");
+                }
+            }
+        }
+
+        private bool IstTextSeite(List<Token> t, int i, bool pLinks)
+        {
+            if (i < 0 || i >= t.Count) return false;
+            Token k = t[i];
+            if (k.Art == TokenArt.Text) return true;
+            if (k.Ist("||")) return true;
+            if (k.Art == TokenArt.Name || (k.Art == TokenArt.Wort && !Anfangswörter.Contains(k.Wert)))
+            {
+                // For the right side the column name is the last part of a.b
+                int j = i;
+                if (!pLinks)
+                {
+                    while (j + 2 < t.Count && t[j + 1].Ist(".") && (t[j + 2].Art == TokenArt.Name || t[j + 2].Art == TokenArt.Wort)) j += 2;
+                    int n = NächstesSignifikantes(t, j);
+                    if (n < t.Count && t[n].Ist("(")) return false;
+                }
+                Spalte s = mSpaltenTyp(t[j].Bezeichner);
+                return s != null && s.Art == SpaltenArt.NVarChar;
+            }
+            if (pLinks && k.Ist(")"))
+            {
+                // ... tsql_cast(x, 'nvarchar(10)') + or a string function call
+                int lTiefe = 0;
+                for (int j = i; j >= 0; j--)
+                {
+                    if (t[j].Ist(")")) lTiefe++;
+                    else if (t[j].Ist("(")) { lTiefe--; if (lTiefe == 0) { int f = VorigesSignifikantes(t, j); return f >= 0 && IstTextFunktion(t, f, j, i); } }
+                }
+            }
+            if (!pLinks && k.Art == TokenArt.Wort)
+            {
+                int n = NächstesSignifikantes(t, i);
+                if (n < t.Count && t[n].Ist("(")) return IstTextFunktion(t, i, n, Schliessende(t, n));
+            }
+            return false;
+        }
+
+        private static readonly HashSet<string> Textfunktionen = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "tsql_left", "tsql_right", "substr", "upper", "lower", "ltrim", "rtrim", "trim", "replace", "tsql_replicate", "tsql_space",
+            "tsql_str", "tsql_reverse", "tsql_concat", "tsql_datename", "char"
+        };
+
+        private static bool IstTextFunktion(List<Token> t, int f, int pAuf, int pZu)
+        {
+            string n = t[f].Wert;
+            if (Textfunktionen.Contains(n)) return true;
+            if (n == "tsql_cast" || n == "tsql_convert")
+            {
+                string lInhalt = Verbinde(t.GetRange(pAuf, pZu - pAuf + 1)).ToLowerInvariant();
+                return lInhalt.Contains("char'") || lInhalt.Contains("char(") || lInhalt.Contains("'nvarchar") || lInhalt.Contains("'varchar") || lInhalt.Contains("'nchar") || lInhalt.Contains("'char");
+            }
+            return false;
+        }
+
+        /// <summary>WITH (NOLOCK) and other table hints are dropped.</summary>
+        private static void ÜbersetzeHinweise(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("WITH")) continue;
+                int j = NächstesSignifikantes(t, i);
+                if (j >= t.Count || !t[j].Ist("(")) continue;
+                int k = NächstesSignifikantes(t, j);
+                if (k < t.Count && (t[k].Ist("NOLOCK") || t[k].Ist("ROWLOCK") || t[k].Ist("UPDLOCK") || t[k].Ist("READPAST") || t[k].Ist("HOLDLOCK") || t[k].Ist("TABLOCK") || t[k].Ist("TABLOCKX") || t[k].Ist("PAD_INDEX") || t[k].Ist("READUNCOMMITTED")))
+                {
+                    int e = Schliessende(t, j);
+                    t.RemoveRange(i, e - i + 1);
+                    i--;
+                }
+            }
+        }
+
+        /// <summary>#temp tables become SQLite temp tables.</summary>
+        private static void ÜbersetzeTempTabellen(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Art == TokenArt.Wort && t[i].Wert.StartsWith("#"))
+                {
+                    t[i] = new Token(TokenArt.Name, "[" + t[i].Wert + "]");
+                    int v = VorigesSignifikantes(t, i);
+                    int vv = VorigesSignifikantes(t, v);
+                    if (v >= 0 && t[v].Ist("TABLE") && vv >= 0 && t[vv].Ist("CREATE")) t.Insert(v, new Token(TokenArt.Wort, "TEMP "));
+                }
+            }
+        }
+
+        /// <summary>INSERT ... OUTPUT inserted.a, inserted.b VALUES ... becomes INSERT ... VALUES ... RETURNING a, b.</summary>
+        private static void ÜbersetzeOutput(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("OUTPUT")) continue;
+                int lEnde = i + 1, lTiefe = 0;
+                for (; lEnde < t.Count; lEnde++)
+                {
+                    if (t[lEnde].Ist("(")) lTiefe++;
+                    else if (t[lEnde].Ist(")")) lTiefe--;
+                    else if (lTiefe == 0 && (t[lEnde].Ist("VALUES") || t[lEnde].Ist("SELECT") || t[lEnde].Ist("WHERE") || t[lEnde].Ist("FROM") || t[lEnde].Ist("DEFAULT") || t[lEnde].Ist("INTO"))) break;
+                }
+                if (lEnde < t.Count && t[lEnde].Ist("INTO")) return;
+                var lSpalten = t.GetRange(i + 1, lEnde - i - 1).Where(x => !(x.Ist("inserted") || x.Ist("deleted"))).ToList();
+                for (int k = 0; k < lSpalten.Count - 1; k++)
+                {
+                    if (lSpalten[k].Ist(".") ) { lSpalten.RemoveAt(k); k--; }
+                }
+                lSpalten.RemoveAll(x => x.Ist("."));
+                t.RemoveRange(i, lEnde - i);
+                t.Add(new Token(TokenArt.Leer, " "));
+                t.Add(new Token(TokenArt.Wort, "RETURNING"));
+                t.AddRange(lSpalten);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// For each select item "expr AS alias" that holds a CAST/CONVERT, COUNT or an aggregate over a
+        /// column, the declared type of the result column.
+        /// </summary>
+        private void SammleAliasTypen(List<Token> t, Anweisung a)
+        {
+            a.AliasTypen.Clear();
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Ist("AS")) continue;
+                int lAlias = NächstesSignifikantes(t, i);
+                if (lAlias >= t.Count || (t[lAlias].Art != TokenArt.Name && t[lAlias].Art != TokenArt.Wort)) continue;
+                int lVor = VorigesSignifikantes(t, i);
+                if (lVor < 0 || !t[lVor].Ist(")") && !t[lVor].Ist("END")) continue;
+                // Start of the item: back to the ',' / SELECT / '(' at the same depth.
+                int lTiefe = 0, lAnfang = lVor;
+                for (; lAnfang >= 0; lAnfang--)
+                {
+                    if (t[lAnfang].Ist(")")) lTiefe++;
+                    else if (t[lAnfang].Ist("(")) { if (lTiefe == 0) break; lTiefe--; }
+                    else if (lTiefe == 0 && (t[lAnfang].Ist(",") || t[lAnfang].Ist("SELECT") || t[lAnfang].Ist("DISTINCT"))) break;
+                }
+                string lTyp = null;
+                for (int j = lAnfang + 1; j <= lVor && lTyp == null; j++)
+                {
+                    Token k = t[j];
+                    if (k.Art != TokenArt.Wort) continue;
+                    int lK = NächstesSignifikantes(t, j);
+                    if (lK > lVor || !t[lK].Ist("(")) continue;
+                    int lZu = Schliessende(t, lK);
+                    if (k.Wert == "tsql_cast")
+                    {
+                        for (int m = lZu - 1; m > lK; m--) if (t[m].Art == TokenArt.Text) { lTyp = t[m].Wert.Trim('\'').Replace("''", "'"); break; }
+                    }
+                    else if (k.Wert == "tsql_convert")
+                    {
+                        int m = NächstesSignifikantes(t, lK);
+                        if (t[m].Art == TokenArt.Text) lTyp = t[m].Wert.Trim('\'');
+                    }
+                    else if (k.Ist("COUNT")) lTyp = "int";
+                    else if (k.Ist("tsql_getdate") || k.Ist("tsql_getutcdate") || k.Ist("tsql_dateadd")) lTyp = "datetime";
+                    else if (k.Ist("tsql_len") || k.Ist("tsql_charindex") || k.Ist("tsql_datediff") || k.Ist("tsql_datepart") || k.Ist("tsql_year") || k.Ist("tsql_month") || k.Ist("tsql_day")) lTyp = "int";
+                    else if (k.Ist("SUM") || k.Ist("MIN") || k.Ist("MAX") || k.Ist("AVG") || k.Ist("ifnull") || k.Ist("COALESCE") || k.Ist("ABS") || k.Ist("tsql_round"))
+                    {
+                        for (int m = lK + 1; m < lZu; m++)
+                        {
+                            if (t[m].Art == TokenArt.Name || (t[m].Art == TokenArt.Wort && !(m + 1 < t.Count && t[m + 1].Ist("(")) && !(m + 1 < t.Count && t[m + 1].Ist("."))))
+                            {
+                                if (m + 1 < t.Count && t[m + 1].Ist(".")) continue;
+                                Spalte s = mSpaltenTyp(t[m].Bezeichner);
+                                if (s != null)
+                                {
+                                    lTyp = s.Art == SpaltenArt.Decimal ? "decimal(" + s.Präzision + "," + s.Skala + ")" :
+                                           s.Art == SpaltenArt.Int ? "int" : s.Art == SpaltenArt.BigInt ? "bigint" : s.Art == SpaltenArt.Float ? "float" :
+                                           s.Art == SpaltenArt.DateTime ? "datetime" : s.Art == SpaltenArt.Bit && !k.Ist("SUM") ? "bit" :
+                                           s.Art == SpaltenArt.Guid ? "uniqueidentifier" : s.Art == SpaltenArt.NVarChar ? "nvarchar(4000)" : null;
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                }
+                if (lTyp != null) a.AliasTypen[t[lAlias].Bezeichner] = lTyp;
+            }
+        }
+
+        // ---------------------------------------------------------------- CREATE TABLE
+
+        /// <summary>
+        /// CREATE TABLE for SQLite: the declared SQL Server types stay as written (they come back as the
+        /// column's declared type), (max) is dropped, an int IDENTITY key becomes INTEGER PRIMARY KEY
+        /// AUTOINCREMENT, text columns compare case-insensitively as in SQL Server's default collation.
+        /// </summary>
+        private static List<Token> ÜbersetzeCreateTable(List<Token> t)
+        {
+            int lAuf = t.FindIndex(x => x.Ist("("));
+            if (lAuf < 0) return t;
+            int lZu = Schliessende(t, lAuf);
+            // Split the definitions at the commas of depth 1.
+            var lDefinitionen = new List<List<Token>>();
+            var lAktuell = new List<Token>();
+            int lTiefe = 0;
+            for (int i = lAuf + 1; i < lZu; i++)
+            {
+                if (t[i].Ist("(")) lTiefe++;
+                if (t[i].Ist(")")) lTiefe--;
+                if (lTiefe == 0 && t[i].Ist(",")) { lDefinitionen.Add(lAktuell); lAktuell = new List<Token>(); continue; }
+                lAktuell.Add(t[i]);
+            }
+            lDefinitionen.Add(lAktuell);
+
+            string lIdentitätsSpalte = null;
+            foreach (var d in lDefinitionen)
+            {
+                if (d.Any(x => x.Ist("IDENTITY"))) lIdentitätsSpalte = d.First(x => x.Art != TokenArt.Leer).Bezeichner;
+            }
+            // A table-level PRIMARY KEY of just the identity column moves into the column.
+            bool lIdentitätIstSchlüssel = false;
+            if (lIdentitätsSpalte != null)
+            {
+                foreach (var d in lDefinitionen.ToList())
+                {
+                    int p = d.FindIndex(x => x.Ist("PRIMARY"));
+                    if (p < 0) continue;
+                    var lNamen = d.Where(x => x.Art == TokenArt.Name || (x.Art == TokenArt.Wort && !x.Ist("PRIMARY") && !x.Ist("KEY") && !x.Ist("CONSTRAINT") && !x.Ist("CLUSTERED") && !x.Ist("NONCLUSTERED") && !x.Ist("ASC") && !x.Ist("DESC")))
+                                  .Select(x => x.Bezeichner).ToList();
+                    bool lSpaltenDefinition = d.First(x => x.Art != TokenArt.Leer).Bezeichner == lIdentitätsSpalte;
+                    if (lSpaltenDefinition) { lIdentitätIstSchlüssel = true; continue; }
+                    int lKlammer = d.FindIndex(x => x.Ist("("));
+                    if (lKlammer < 0 || lKlammer < p) continue;
+                    var lSchlüssel = d.Skip(lKlammer).Where(x => x.Art == TokenArt.Name || (x.Art == TokenArt.Wort && !x.Ist("ASC") && !x.Ist("DESC"))).Select(x => x.Bezeichner).ToList();
+                    if (lSchlüssel.Count == 1 && lSchlüssel[0] == lIdentitätsSpalte)
+                    {
+                        lDefinitionen.Remove(d);
+                        lIdentitätIstSchlüssel = true;
+                    }
+                }
+            }
+
+            var lNeu = new List<Token>(t.GetRange(0, lAuf + 1));
+            bool lErste = true;
+            foreach (var d0 in lDefinitionen)
+            {
+                var d = d0.Where(x => !x.Ist("CLUSTERED") && !x.Ist("NONCLUSTERED")).ToList();
+                int lErstesIdx = d.FindIndex(x => x.Art != TokenArt.Leer);
+                if (lErstesIdx < 0) continue;
+                if (!lErste) lNeu.Add(new Token(TokenArt.Zeichen, ","));
+                lErste = false;
+                Token lKopf = d[lErstesIdx];
+                bool lConstraint = lKopf.Ist("CONSTRAINT") || lKopf.Ist("PRIMARY") || lKopf.Ist("UNIQUE") || lKopf.Ist("FOREIGN") || lKopf.Ist("CHECK");
+                if (lConstraint) { lNeu.AddRange(d); continue; }
+
+                // column: name type [(n[,m]|max)] rest
+                int lTypIdx = d.FindIndex(lErstesIdx + 1, x => x.Art != TokenArt.Leer);
+                string lTyp = d[lTypIdx].Bezeichner.ToLowerInvariant();
+                int lRest = lTypIdx + 1;
+                string lArgumente = "";
+                int lAufTyp = NächstesSignifikantes(d, lTypIdx);
+                if (lAufTyp < d.Count && d[lAufTyp].Ist("("))
+                {
+                    int lZuTyp = Schliessende(d, lAufTyp);
+                    lArgumente = Verbinde(d.GetRange(lAufTyp, lZuTyp - lAufTyp + 1)).Replace(" ", "");
+                    lRest = lZuTyp + 1;
+                }
+                string lDeklariert = lTyp + lArgumente;
+                if (lArgumente.Equals("(max)", StringComparison.OrdinalIgnoreCase))
+                {
+                    lDeklariert = lTyp == "nvarchar" ? "ntext" : lTyp == "varchar" ? "text" : "image";
+                }
+                var lÜbrige = d.Skip(lRest).ToList();
+                bool lIdentität = lÜbrige.Any(x => x.Ist("IDENTITY"));
+                // drop IDENTITY(1,1), COLLATE x, ROWGUIDCOL
+                for (int i = 0; i < lÜbrige.Count; i++)
+                {
+                    if (lÜbrige[i].Ist("IDENTITY"))
+                    {
+                        int e = i;
+                        int n = NächstesSignifikantes(lÜbrige, i);
+                        if (n < lÜbrige.Count && lÜbrige[n].Ist("(")) e = Schliessende(lÜbrige, n);
+                        lÜbrige.RemoveRange(i, e - i + 1);
+                        i--;
+                    }
+                    else if (lÜbrige[i].Ist("COLLATE") || lÜbrige[i].Ist("ROWGUIDCOL"))
+                    {
+                        int n = lÜbrige[i].Ist("COLLATE") ? NächstesSignifikantes(lÜbrige, i) : i;
+                        lÜbrige.RemoveRange(i, n - i + 1);
+                        i--;
+                    }
+                }
+                lNeu.Add(new Token(TokenArt.Leer, " "));
+                lNeu.Add(d[lErstesIdx]);
+                lNeu.Add(new Token(TokenArt.Leer, " "));
+                if (lIdentität && lIdentitätIstSchlüssel)
+                {
+                    lÜbrige.RemoveAll(x => x.Ist("PRIMARY") || x.Ist("KEY"));
+                    lNeu.Add(new Token(TokenArt.Wort, "INTEGER PRIMARY KEY AUTOINCREMENT"));
+                }
+                else
+                {
+                    lNeu.Add(new Token(TokenArt.Wort, lDeklariert));
+                }
+                lNeu.AddRange(lÜbrige);
+                Spalte s = Spalte.AusTypName("", lDeklariert);
+                if (s != null && (s.Art == SpaltenArt.NVarChar || s.Art == SpaltenArt.Guid)) lNeu.Add(new Token(TokenArt.Wort, " COLLATE NOCASE"));
+            }
+            lNeu.Add(new Token(TokenArt.Zeichen, ")"));
+            // table options after ')' (ON [PRIMARY], TEXTIMAGE_ON ...) are dropped.
+            return lNeu;
+        }
+    }
+}
