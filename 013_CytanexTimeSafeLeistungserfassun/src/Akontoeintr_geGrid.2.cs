@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.ControlHelper;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WinUI.KontextDaten;
 using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
@@ -35,7 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       base.Aktivieren(pKontext, pBesitzer);
       // The amount field the user last typed into gets tab index 0; the other amount moves to 7,
       // after the two texts.
-      SetzeTabReihenfolge(BenutzerabhängigeEinstellungen.AkontoNettobetrag);
+      SetzeTabReihenfolge(WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AkontoNettobetrag);
     }
 
     /// <summary>
@@ -203,7 +202,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     public override void SetzeFokus()
     {
       // The first field to get focus is the amount the user last typed into.
-      if (BenutzerabhängigeEinstellungen.AkontoNettobetrag)
+      if (WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AkontoNettobetrag)
         UIHilfsfunktionen.FokussiereControl(mNettobetrag);
       else
         UIHilfsfunktionen.FokussiereControl(mBruttobetrag);
@@ -258,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         case ProjektException.ExDetail.BruttoNettoEingabeInkorrekt:
           // A gross/net error puts the focus on the amount field the user enters into and sets no
           // error icon.
-          if (BenutzerabhängigeEinstellungen.AkontoNettobetrag)
+          if (WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AkontoNettobetrag)
           {
             UIHilfsfunktionen.FokussiereControl(mNettobetrag);
           }
@@ -357,13 +356,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       // The preference switches only while this field has focus. Changes that come from rebinding
       // after the other amount was edited do not count as a user choice.
       if (ActiveControl == mBruttobetrag)
-        BenutzerabhängigeEinstellungen.AkontoNettobetrag = false;
+        WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AkontoNettobetrag = false;
     }
 
     private void mNettobetrag_ValueChanged(object sender, EventArgs e)
     {
       if (ActiveControl == mNettobetrag)
-        BenutzerabhängigeEinstellungen.AkontoNettobetrag = true;
+        WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AkontoNettobetrag = true;
     }
 
     #endregion Ereignisbehandler

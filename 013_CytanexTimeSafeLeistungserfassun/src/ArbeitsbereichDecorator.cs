@@ -10,10 +10,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Properties;
 	using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+	using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 	using geschäftslogik=Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 	using Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels;
-	using Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+	using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
 	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
@@ -259,9 +259,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 								// A Suchtext criterion is always passed on, empty if absent, so a
 								// search text from the previous view is overwritten rather than
 								// kept.
-								if (!lFilterkriterien.ContainsKey(FilterkriteriumArt.Suchtext))
+								if (!lFilterkriterien.ContainsKey(FilterkriteriumArt.Suchbegriff))
 								{
-									lFilterkriterien.Add(FilterkriteriumArt.Suchtext, new Filterkriterium(string.Empty));
+									lFilterkriterien.Add(FilterkriteriumArt.Suchbegriff, new Filterkriterium(string.Empty));
 								}
 								foreach (KeyValuePair<FilterkriteriumArt, Filterkriterium> lKriterium in lFilterkriterien)
 								{
@@ -305,16 +305,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						{
 							Filterkriterien lFilterkriterien = (mQuelle as IFilterView).LiefereFilterKriterien();
 							string lSuchtext = string.Empty;
-							if (lFilterkriterien.ContainsKey(FilterkriteriumArt.Suchtext))
+							if (lFilterkriterien.ContainsKey(FilterkriteriumArt.Suchbegriff))
 							{
-								lSuchtext = lFilterkriterien[FilterkriteriumArt.Suchtext].Text;
+								lSuchtext = lFilterkriterien[FilterkriteriumArt.Suchbegriff].Text;
 							}
 							Suchbereich lSuchbereich = Suchbereich.AlleEintraege;
-							if (lFilterkriterien.ContainsKey(FilterkriteriumArt.SuchbereichSuchdialog))
+							if (lFilterkriterien.ContainsKey(FilterkriteriumArt.SucheBereich))
 							{
 								// The stored number is cast to Suchbereich without a range check;
 								// a missing entry means all entries.
-								lSuchbereich = (Suchbereich)lFilterkriterien[FilterkriteriumArt.SuchbereichSuchdialog].Zahl;
+								lSuchbereich = (Suchbereich)lFilterkriterien[FilterkriteriumArt.SucheBereich].Zahl;
 							}
 							// Empty or whitespace search text starts no search and leaves the
 							// cursor unchanged.

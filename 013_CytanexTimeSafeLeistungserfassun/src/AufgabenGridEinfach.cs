@@ -11,7 +11,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
     using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+    using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
     using Properties;
     using System.Collections.Generic;
     using Server.DomainLayer.Geschäftslogik;

@@ -9,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;

@@ -77,6 +77,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             get { return mBesitzer; }
         }
 
+        /// <summary>
+        /// Das Objekt, wie es vor der Bearbeitung war (Views, die Änderungen vergleichen, setzen es).
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual IDatenObjekt OriginalObjekt { get; set; }
+
+        /// <summary>
+        /// Wurden die Bilder des Controls schon auf die Bildschirmauflösung skaliert?
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool WurdeSkaliert { get; set; }
+
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual IView AktiveDetailView
         {

@@ -40,6 +40,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
 
             public UltraGridColumn ReferenzKolonne { get; private set; }
+
+            public string Key
+            {
+                get { return ReferenzKolonne.Key; }
+            }
         }
 
         /// <summary>
@@ -186,9 +191,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             get { return 1; }
         }
-
-        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual IDatenObjekt OriginalObjekt { get; set; }
 
         #endregion
 

@@ -34,9 +34,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Fordert die Aktion bei der View des Menus an (wie eine Aktion aus der View selbst).
         /// </summary>
-        protected void FordereAktionAn(ViewAktionAngefordertEventArgs.AktionWert pAktion)
+        protected void FordereAktionAn(ViewAktionAngefordertEventArgs.AktionWert pAktion, IDatenObjekt pObjekt = null)
         {
-            ViewAktionAngefordertEventArgs lArgumente = new ViewAktionAngefordertEventArgs(mView, pAktion);
+            ViewAktionAngefordertEventArgs lArgumente = new ViewAktionAngefordertEventArgs(mView, pAktion, pObjekt);
             if (mView is BasisControl lControl)
             {
                 lControl.OnAktionAngefordert(mView, lArgumente);
@@ -240,7 +240,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Vom Kontextmenu gesetzt: fordert eine Aktion bei dessen View an.
         /// </summary>
-        internal Action<ViewAktionAngefordertEventArgs.AktionWert> Aktionsanforderung { get; set; }
+        internal Action<ViewAktionAngefordertEventArgs.AktionWert, IDatenObjekt> Aktionsanforderung { get; set; }
+
+        /// <summary>
+        /// Ein beim Öffnen erzeugter Eintrag fordert beim Klicken die Aktion des Untermenus an; sein Tag ist das
+        /// Objekt der Aktion (z. B. der Aktivitätstyp einer neuen Aktivität).
+        /// </summary>
+        public void FügeMenueintragHinzu(ToolStripItem pMenueintrag)
+        {
+            pMenueintrag.Click += (s, e) => Aktionsanforderung?.Invoke(Aktion, pMenueintrag.Tag as IDatenObjekt);
+        }
 
         void MenuItem_DropDownOpening(object sender, EventArgs e)
         {

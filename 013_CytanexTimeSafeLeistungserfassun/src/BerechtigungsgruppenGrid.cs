@@ -5,9 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.UltraGridHelfer;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Abfragen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Berechtigungssystem.Interfaces;
 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

@@ -1,8 +1,6 @@
 #region
 
-using Cytanex.TimeSafeLeistungserfassung.Client.WinUI.Resources.Messages;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 #endregion
 

@@ -11,12 +11,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// Auswahlliste über einer Liste von Objekten (<see cref="_Daten"/>): liefert und setzt das gewählte Objekt selbst
-    /// (<see cref="_SelektierteInstanz"/>) oder dessen ID. In Filtern zeigt sie mit <see cref="AktiviereFilter"/> an,
+    /// (<see cref="_SelektierteInstanz"/>) oder dessen ID. In Filtern zeigt sie mit AktiviereFilter (<see cref="FilterControlErweiterungen"/>) an,
     /// dass ihre Auswahl die Liste einschränkt.
     /// </summary>
     public class ComboBoxListenObjekt : ComboBoxDynamischeDropDownBreite
     {
-        static readonly Color FarbeFilterAktiv = Color.LightYellow;
         object mDaten;
 
         /// <summary>
@@ -105,21 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         [DefaultValue(false)]
         public bool AlwaysInEditMode { get; set; }
 
-        /// <summary>
-        /// Markiert die Liste als aktiven Filter.
-        /// </summary>
-        public void AktiviereFilter()
-        {
-            BackColor = FarbeFilterAktiv;
-        }
 
-        /// <summary>
-        /// Hebt die Markierung als aktiver Filter auf.
-        /// </summary>
-        public void DeAktiviereFilter()
-        {
-            BackColor = SystemColors.Window;
-        }
     }
 
     /// <summary>

@@ -21,7 +21,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
         public delegate void AfterCloseUpMarkierungGeändertEventHandler(object pSender, EventArgs pArgs);
 
-        static readonly Color FarbeFilterAktiv = Color.LightYellow;
         List<object> mMarkierungBeimÖffnen = new List<object>();
 
         public DropDownMehrfachAuswahl()
@@ -87,15 +86,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             _MarkierteEinträge = lMarkiert;
         }
 
-        public void AktiviereFilter()
-        {
-            BackColor = FarbeFilterAktiv;
-        }
 
-        public void DeAktiviereFilter()
-        {
-            BackColor = SystemColors.Window;
-        }
 
         protected override void OnEnter(EventArgs e)
         {

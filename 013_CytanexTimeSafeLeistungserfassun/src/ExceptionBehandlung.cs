@@ -1,14 +1,13 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Networking;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
-using Cytanex4.Common.Logging;
-using Cytanex4.Common.Utilities;
 using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytanex.EAP.Common.Logging;
+using Cytanex.EAP.Common.Utilities;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -7,13 +7,11 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Helpers;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -11,13 +11,9 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using static Cytanex.TimeSafeLeistungserfassung.Common.Classes.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Classes;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Regeln;
 using static Cytanex4.Common.Exceptions.ExceptionBasis;
 using static Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.ViewAktionAngefordertEventArgs;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.Lookups;
 using static Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.ProjektException;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

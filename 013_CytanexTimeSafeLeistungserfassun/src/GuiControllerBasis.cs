@@ -45,7 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Verbindet den Controller mit Liste und Filter: er beobachtet beide, die Liste wird für die Verwendung
         /// initialisiert und meldet Tasten und geänderte Zeilen an den Controller.
         /// </summary>
-        protected GuiControllerBasis(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung, bool pZeigeDetailsInBestehendemKontext)
+        protected GuiControllerBasis(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung, bool pZeigeDetailsInBestehendemKontext = false)
         {
             mKontext = pKontext;
             mFilterView = pFilterView;
@@ -220,7 +220,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         protected virtual FilterkriteriumArt LiefereFilterkriteriumArtVerwaltetesObjekt()
         {
-            return FilterkriteriumArt.Keine;
+            return FilterkriteriumArt.Undefiniert;
         }
 
         /// <summary>

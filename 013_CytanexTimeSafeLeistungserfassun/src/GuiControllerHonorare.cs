@@ -47,7 +47,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 		protected override FilterkriteriumArt LiefereFilterkriteriumArtVerwaltetesObjekt()
 		{
-			return FilterkriteriumArt.Honorare;
+			return FilterkriteriumArt.Honorar;
 		}
 
 		public override void AktualisiereListe()
@@ -78,9 +78,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			Filterkriterien lKriterien = FilterView.LiefereFilterKriterien();
 			string lSuchtext = string.Empty;
-			if(lKriterien.ContainsKey(FilterkriteriumArt.VarText))
+			if(lKriterien.ContainsKey(FilterkriteriumArt.Suchbegriff))
 			{
-				lSuchtext = lKriterien[FilterkriteriumArt.VarText].Text;
+				lSuchtext = lKriterien[FilterkriteriumArt.Suchbegriff].Text;
 				// Case-insensitive substring match on the external text, or on the internal text
 				// when it is present. An entry with null internal text is kept only if its
 				// external text matches; external text is read without a null check.

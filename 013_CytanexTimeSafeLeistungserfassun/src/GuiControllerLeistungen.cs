@@ -215,7 +215,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         switch (lLeistung.ArtDerLeistung)
         {
-          case Leistungsart.Zeiteinsatz:
+          case Leistungsart.Zeit:
             // Each kind is checked by its own business class, using the underlying entity cast to
             // the type that class expects.
             new BcZeiteintrag(mKontext).PrüfeRegelnLöschen(lLeistung.LiefereLeistung() as TTimeService);
@@ -237,7 +237,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             new BcHonorarauftrag(mKontext).PrüfeRegelnLöschen(lLeistung.LiefereLeistung() as TFeeTask);
             break;
 
-          case Leistungsart.Honorare:
+          case Leistungsart.Honorar:
             new BcHonorar(mKontext).PrüfeRegelnLöschen(lLeistung.LiefereLeistung() as TFee);
             break;
 
@@ -539,7 +539,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       pQuelle.Mauszeiger = Cursors.WaitCursor;
 
       //Nach Zeiteinträgen aufteilen
-      List<ILeistung> lLeistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Zeiteinsatz).Select(lLeistung => lLeistung.LiefereLeistung()).ToList();
+      List<ILeistung> lLeistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Zeit).Select(lLeistung => lLeistung.LiefereLeistung()).ToList();
       if (lLeistungen.Count > 0)
       {
         using (GuiControllerZeiteinträge lGc = new GuiControllerZeiteinträge(this.mKontext))
@@ -584,7 +584,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       }
 
       //Nach Honorare aufteilen
-      lLeistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Honorare).Select(lLeistung => lLeistung.LiefereLeistung()).ToList();
+      lLeistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Honorar).Select(lLeistung => lLeistung.LiefereLeistung()).ToList();
       foreach (ILeistung lLeistung in lLeistungen)
       {
         // A fee's controller is bound to its fee order, which is read from the entity through the
@@ -681,7 +681,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
       switch (pLeistung.ArtDerLeistung)
       {
-        case Leistungsart.Zeiteinsatz:
+        case Leistungsart.Zeit:
           return new GuiControllerZeiteinträge(pKontext);
 
         case Leistungsart.Spesen:
@@ -700,7 +700,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           lProjekt = BcProjekt.Liefere(pKontext, pLeistung.ProjektInstanz.ID);
           return new GuiControllerHonoraraufträge(pKontext, lProjekt);
 
-        case Leistungsart.Honorare:
+        case Leistungsart.Honorar:
           // The fee's own fee-order ID is used, because fees are bound to a fee order and not to
           // the project.
           TFeeTask lHonorarauftrag = BcHonorarauftrag.Liefere(pKontext, (pLeistung.LiefereLeistung() as TFee).LFeeTaskID);

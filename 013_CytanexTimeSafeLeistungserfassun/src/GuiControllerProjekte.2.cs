@@ -11,14 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Lib;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Datenzugriff.Mandanten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
-using Cytanex.TimeSafeLeistungserfassung.Common.Classes;
-using Cytanex.TimeSafeLeistungserfassung.Common.Utils;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.TouchOptimiert;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Datenzugriff.Daten;
 
 using Cytanex4.Common;
 #endregion

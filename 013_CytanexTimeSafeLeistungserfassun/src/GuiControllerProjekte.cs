@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using BasisForms = Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 
-using Loc = Cytanex.TimeSafeLeistungserfassung.Resources.Localization;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
@@ -16,10 +15,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Objektverwendung;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Abfragen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Export;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
@@ -112,7 +108,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if (lDatenobjekt == null)
             {
-                return FilterkriteriumArt.Keine;
+                return FilterkriteriumArt.Undefiniert;
             }
 
             if (lDatenobjekt is IKunde)
@@ -122,10 +118,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if (lDatenobjekt is TTask)
             {
-                return FilterkriteriumArt.AktivitätID;
+                return FilterkriteriumArt.Aktivität;
             }
 
-            return FilterkriteriumArt.Keine;
+            return FilterkriteriumArt.Undefiniert;
         }
 
         public override void AktualisiereListe()
@@ -416,7 +412,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 Filterkriterien criteria = Filterkriterien.LeereListe;
                 // The filter combines the contact ID with 'tasks without project', so tasks
                 // already assigned elsewhere are never moved.
-                criteria.FügeHinzu(FilterkriteriumArt.KontaktID, mKontaktFürNeuesProjekt.ID);
+                criteria.FügeHinzu(FilterkriteriumArt.Kontakt, mKontaktFürNeuesProjekt.ID);
                 criteria.FügeHinzu(FilterkriteriumArt.AktivitätenOhneProjekt, true);
 
                 List<TTask> lTasks = BcAktivität.Liefere(mKontext, criteria, IncludeTabelle.Keine);
@@ -471,7 +467,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             Filterkriterien criteria = Filterkriterien.LeereListe;
             // Templates are projects whose status is Projektvorlage; the filter loads only those.
-            criteria.FügeHinzu(FilterkriteriumArt.ProjektStatusID, (int)ProjektStatus.Konstanten.Projektvorlage);
+            criteria.FügeHinzu(FilterkriteriumArt.ProjektStatus, (int)ProjektStatus.Konstanten.Projektvorlage);
 
             List<TProject> lVorlagen = BcProjekt.Liefere(mKontext, criteria, IncludeTabelle.TasksCount);
 

@@ -6,7 +6,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 	using Cytanex.TimeSafeLeistungserfassung.Common;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Nachrichten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Properties;

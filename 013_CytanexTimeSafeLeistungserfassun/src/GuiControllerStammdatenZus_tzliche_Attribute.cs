@@ -16,7 +16,6 @@ using Cytanex.TimeSafeLeistungserfassung.Properties;
 
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
-using Meldungen = Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Hilfslogiken.Meldungen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

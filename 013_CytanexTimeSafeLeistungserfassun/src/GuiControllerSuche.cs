@@ -98,7 +98,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (suchresultat == null)
             {
                 // With nothing selected no filter criterion applies.
-                return FilterkriteriumArt.Keine;
+                return FilterkriteriumArt.Undefiniert;
             }
             else
             {
@@ -153,12 +153,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     filterAktuellesObjekt = pFilterkriterien[FilterkriteriumArt.AktuellesObjekt].Text;
                 }
-                if (pFilterkriterien.ContainsKey(FilterkriteriumArt.Suchbereich))
+                if (pFilterkriterien.ContainsKey(FilterkriteriumArt.SucheBereich))
                 {
                     // The filter stores the search range as a number; it is cast straight to
                     // Suchbereich, so the numeric values of the enum and of the filter must stay
                     // in step.
-                    suchbereich = (Suchbereich)pFilterkriterien[FilterkriteriumArt.Suchbereich].Zahl;
+                    suchbereich = (Suchbereich)pFilterkriterien[FilterkriteriumArt.SucheBereich].Zahl;
                 }
                 entitaeten = BcSuche.Suche(mKontext, filterAktuellesObjekt, suchbereich);
             }
@@ -283,7 +283,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // with no preset.
             if (pSuchresultat is IKunde)
             {
-                pGuiController.FilterView.SetzeFilterkriterium(FilterkriteriumArt.Projektkunde, new Filterkriterium(pSuchresultat as IKunde));
+                pGuiController.FilterView.SetzeFilterkriterium(FilterkriteriumArt.Kunde, new Filterkriterium(pSuchresultat as IKunde));
             }
 
             return pGuiController.ErzeugeEintrag();

@@ -108,8 +108,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				{
 					var lFilterkriterien = new Filterkriterien();
 					lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, lZeiteintragMehrfach.TEmployee.ID);
-					lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZeitraumVon, lZeiteintragMehrfach.DatumVon);
-					lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZeitraumBis, lZeiteintragMehrfach.DatumBis);
+					lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, lZeiteintragMehrfach.DatumVon);
+					lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, lZeiteintragMehrfach.DatumBis);
 					// The lookup for existing entries of the employee in the period runs only when
 					// Sollarbeitszeit is set. Otherwise overlapping entries are created without a
 					// prompt.

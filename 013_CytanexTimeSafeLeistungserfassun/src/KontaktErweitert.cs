@@ -14,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 using Infragistics;
 

@@ -5,18 +5,15 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Funktionen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.BEST;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex4.Common.Exceptions;
 using Infragistics.Win.UltraWinGrid;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Data;
 using Appearance = Infragistics.Win.Appearance;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

@@ -2,17 +2,10 @@
 
 using System.Windows.Forms;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Statics;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Base;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Statics;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Views;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Mappers;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Statics;
 
 using Infragistics.Win.UltraWinGrid;
 

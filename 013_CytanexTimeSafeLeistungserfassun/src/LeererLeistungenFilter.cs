@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Client.Controller;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources.ResMitarbeiter;
-using Cytanex.TimeSafeLeistungserfassung.Resources.ResOrganisationseinheiten;
-using Cytanex.TimeSafeLeistungserfassung.Resources.ResSuchframe;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -45,7 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mSucheTextBox._InitialText = Strings.ZeiteinträgeDurchsuchen;
                     break;
 
-                case Leistungsart.Spese:
+                case Leistungsart.Spesen:
                     mSucheTextBox._InitialText = Strings.SpeseneinträgeDurchsuchen;
                     break;
 
@@ -609,7 +609,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // the activity itself.
             if ((mProjektelement != null) && mProjektelement.IstTätigkeit)
             {
-                if ((mLeistungsart == Leistungsart.Spese) || (mLeistungsart == Leistungsart.Material))
+                if ((mLeistungsart == Leistungsart.Spesen) || (mLeistungsart == Leistungsart.Material))
                 {
                     mProjektelement = mProjektelement.TStructureParent;
                 }
@@ -623,11 +623,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             switch (pFilterkriteriumArt)
             {
-                case FilterkriteriumArt.VonDatum:
+                case FilterkriteriumArt.DatumVon:
                     mDateTimePickerTagVon.DateTime = pFilterkriterium.Datum;
                     break;
 
-                case FilterkriteriumArt.BisDatum:
+                case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.DateTime = pFilterkriterium.Datum;
                     break;
 
@@ -683,11 +683,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             switch (pFilterkriteriumArt)
             {
-                case FilterkriteriumArt.VonDatum:
+                case FilterkriteriumArt.DatumVon:
                     mDateTimePickerTagVon.Value = null;
                     break;
 
-                case FilterkriteriumArt.BisDatum:
+                case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.Value = null;
                     break;
 
@@ -755,7 +755,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             else
             {
-                lFilterKriterien.Add(FilterkriteriumArt.VonDatum, new Filterkriterium(mDateTimePickerTagVon.DateTime));
+                lFilterKriterien.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(mDateTimePickerTagVon.DateTime));
 
                 if (mDateTimePickerTagVon.DateTime == DateTime.Today)
                 {
@@ -777,7 +777,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             else
             {
-                lFilterKriterien.Add(FilterkriteriumArt.BisDatum, new Filterkriterium(mDateTimePickerTagBis.DateTime));
+                lFilterKriterien.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(mDateTimePickerTagBis.DateTime));
                 if (mDateTimePickerTagBis.DateTime == DateTime.Today)
                 {
                     mDateTimePickerTagBis.DeAktiviereFilter();

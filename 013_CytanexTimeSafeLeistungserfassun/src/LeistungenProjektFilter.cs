@@ -209,7 +209,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             switch (pFilterkriteriumArt)
             {
-                case FilterkriteriumArt.TagVon:
+                case FilterkriteriumArt.DatumVon:
                     mDateTimePickerTagVon.DateTime = pFilterkriterium.Datum;
                     if (pIstStandardFilter)
                     {
@@ -217,7 +217,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
 
                     return;
-                case FilterkriteriumArt.TagBis:
+                case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.DateTime = pFilterkriterium.Datum;
                     if (pIstStandardFilter)
                     {
@@ -225,7 +225,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
 
                     return;
-                case FilterkriteriumArt.OrganisationseinheitID:
+                case FilterkriteriumArt.Organisationseinheit:
                     // Suppress events so that selecting the department does not run the
                     // SelectedIndexChanged handler. That handler would refill the employees and
                     // request a filter on its own. The refill happens explicitly below.
@@ -292,7 +292,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                     return;
 
-                case FilterkriteriumArt.ProjektElement:
+                case FilterkriteriumArt.Projektelement:
                     mProjektStrukturelement = pFilterkriterium.Projektelement;
                     // A project itself shows no text. Only a narrower structure element shows its
                     // name with its groups. The element is still sent as a criterion in both
@@ -307,7 +307,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
                     return;
 
-                case FilterkriteriumArt.RechnungID:
+                case FilterkriteriumArt.Rechnung:
                     // No control shows this value. It is only passed on through
                     // LiefereFilterKriterien.
                     mFilterRechnungID = pFilterkriterium.Zahl;
@@ -323,15 +323,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             switch (pFilterkriteriumArt)
             {
-                case FilterkriteriumArt.TagVon:
+                case FilterkriteriumArt.DatumVon:
                     mDateTimePickerTagVon.ReadOnly = true;
                     mDateTimePickerTagVon.TabStop = false;
                     return;
-                case FilterkriteriumArt.TagBis:
+                case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.ReadOnly = true;
                     mDateTimePickerTagBis.TabStop = false;
                     return;
-                case FilterkriteriumArt.OrganisationseinheitID:
+                case FilterkriteriumArt.Organisationseinheit:
                     mComboBoxOrganisationseinheit.ReadOnly = true;
                     mComboBoxOrganisationseinheit.TabStop = false;
                     return;
@@ -344,10 +344,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mComboBoxVerrechnungsstatus.TabStop = false;
                     return;
 
-                case FilterkriteriumArt.ProjektElement:
+                case FilterkriteriumArt.Projektelement:
                 // Project element and invoice ID have no editable control, so there is nothing to
                 // lock.
-                case FilterkriteriumArt.RechnungID:
+                case FilterkriteriumArt.Rechnung:
                     return;
 
                 default:
@@ -427,7 +427,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             else
             {
-                lKriterien.Add(FilterkriteriumArt.TagVon, new Filterkriterium(mDateTimePickerTagVon.DateTime));
+                lKriterien.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(mDateTimePickerTagVon.DateTime));
 
                 // A date equal to its default is sent but not marked. Any other date is marked.
                 if (mStandardFilterVon != null && mStandardFilterVon.Value == mDateTimePickerTagVon.DateTime)
@@ -453,7 +453,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             else
             {
-                lKriterien.Add(FilterkriteriumArt.TagBis, new Filterkriterium(mDateTimePickerTagBis.DateTime));
+                lKriterien.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(mDateTimePickerTagBis.DateTime));
 
                 if (mStandardFilterBis != null && mStandardFilterBis.Value == mDateTimePickerTagBis.DateTime)
                 {
@@ -482,7 +482,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
                 else
                 {
-                    lKriterien.Add(FilterkriteriumArt.OrganisationseinheitID, new Filterkriterium(mComboBoxOrganisationseinheit._SelektierteID.Value));
+                    lKriterien.Add(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(mComboBoxOrganisationseinheit._SelektierteID.Value));
 
                     if (mStandardFilterOrganisationseinheit == null)
                     {
@@ -503,7 +503,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // No resolvable selection, for example text typed into the DropDown-style combo.
                 // The criterion is still added with Int32.MinValue instead of being omitted, so
                 // this case is not treated like "All". It is always marked.
-                lKriterien.Add(FilterkriteriumArt.OrganisationseinheitID, new Filterkriterium(Int32.MinValue));
+                lKriterien.Add(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(Int32.MinValue));
                 mComboBoxOrganisationseinheit.AktiviereFilter();
             }
 
@@ -571,12 +571,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // SetzeFilterkriterium.
             if (mProjektStrukturelement != null)
             {
-                lKriterien.Add(FilterkriteriumArt.ProjektElement, new Filterkriterium(mProjektStrukturelement));
+                lKriterien.Add(FilterkriteriumArt.Projektelement, new Filterkriterium(mProjektStrukturelement));
             }
 
             if (mFilterRechnungID != null)
             {
-                lKriterien.Add(FilterkriteriumArt.RechnungID, new Filterkriterium(mFilterRechnungID.Value));
+                lKriterien.Add(FilterkriteriumArt.Rechnung, new Filterkriterium(mFilterRechnungID.Value));
             }
 
             // The service type is always included, so the receiver can tell which kind of records

@@ -82,19 +82,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if (mDateTimePickerTagVon.Value != null)
             {
-                lFilter.Add(FilterkriteriumArt.TagVon, new Filterkriterium(mDateTimePickerTagVon.DateTime));
+                lFilter.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(mDateTimePickerTagVon.DateTime));
             }
 
             if (mDateTimePickerTagBis.Value != null)
             {
-                lFilter.Add(FilterkriteriumArt.TagBis, new Filterkriterium(mDateTimePickerTagBis.DateTime));
+                lFilter.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(mDateTimePickerTagBis.DateTime));
             }
 
             if (mComboBoxProjektleiter._SelektierteID != null)
             {
                 if (mComboBoxProjektleiter._SelektierteID != Konstanten.AlleID)
                 {
-                    lFilter.Add(FilterkriteriumArt.ProjektleiterID, new Filterkriterium(mComboBoxProjektleiter._SelektierteID.Value));
+                    lFilter.Add(FilterkriteriumArt.Projektleiter, new Filterkriterium(mComboBoxProjektleiter._SelektierteID.Value));
                 }
             }
             else
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // With no project lead selected, int.MinValue is sent as the lead ID, so the
                 // filter matches no lead rather than all of them; only the "all" entry
                 // (Konstanten.AlleID) leaves the criterion out.
-                lFilter.Add(FilterkriteriumArt.ProjektleiterID, new Filterkriterium(int.MinValue));
+                lFilter.Add(FilterkriteriumArt.Projektleiter, new Filterkriterium(int.MinValue));
             }
 
             return lFilter;

@@ -4,14 +4,11 @@ using System.Data;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Entities;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Entities.ExeService;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Verrechnungsstatus;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -19,7 +16,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 
 #if (!CHARDONNAY_MASTER)
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Exe;
 #endif
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

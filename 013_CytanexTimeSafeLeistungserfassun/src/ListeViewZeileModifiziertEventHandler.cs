@@ -1,6 +1,5 @@
 using Infragistics.Win.UltraWinGrid;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Presenter;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -6,7 +6,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
   using Infragistics.Win.UltraMessageBox;
 
   using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-  using Cytanex.TimeSafeLeistungserfassung.Common.BusVerträge;
   using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
   using Cytanex.TimeSafeLeistungserfassung.Properties;
 

@@ -70,38 +70,38 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // MitarbeiterStatus may overload; a status with ID 0 adds no criterion, so 0 acts as
             // "no status filter".
             if ((object)mStatus != null && mStatus.ID != 0)
-                filterkriterien.Add(FilterkriteriumArt.MitarbeiterNachStatus, new Filterkriterium(mStatus.ID));
+                filterkriterien.Add(FilterkriteriumArt.MitarbeiterStatus, new Filterkriterium(mStatus.ID));
 
             // Each ID field is null until SetzeFilterkriterium assigns it; only assigned fields
             // become criteria, and a set value is never cleared back to null in this class.
             if (mOrganisationseinheitID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstMitgliedVonOrganisationseinheitOderKindvon, new Filterkriterium(mOrganisationseinheitID.Value));
+                filterkriterien.Add(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(mOrganisationseinheitID.Value));
 
             if (mNichtMitgliedVonOrganisationseinheitID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonOrganisationseinheitOderKindvon, new Filterkriterium(mNichtMitgliedVonOrganisationseinheitID.Value));
+                filterkriterien.Add(FilterkriteriumArt.NichtMitgliedVonOrganisationseinheit, new Filterkriterium(mNichtMitgliedVonOrganisationseinheitID.Value));
 
             if (mProjektID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstMitgliedVonProjektOderKindvon, new Filterkriterium(mProjektID.Value));
+                filterkriterien.Add(FilterkriteriumArt.Projekt, new Filterkriterium(mProjektID.Value));
 
             if (mNichtMitgliedVonProjektID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonProjektOderKindvon, new Filterkriterium(mNichtMitgliedVonProjektID.Value));
+                filterkriterien.Add(FilterkriteriumArt.NichtMitgliedVonProjekt, new Filterkriterium(mNichtMitgliedVonProjektID.Value));
 
             if (mBerechtigungsgruppeID != null)
-                filterkriterien.Add(FilterkriteriumArt.NachBerechtigung, new Filterkriterium(mBerechtigungsgruppeID.Value));
+                filterkriterien.Add(FilterkriteriumArt.Berechtigungsgruppe, new Filterkriterium(mBerechtigungsgruppeID.Value));
 
             if (mNichtMitgliedVonBerechtigungsgruppeID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonBerechtigungsgruppe, new Filterkriterium(mNichtMitgliedVonBerechtigungsgruppeID.Value));
+                filterkriterien.Add(FilterkriteriumArt.NichtMitgliedVonBerechtigungsgruppe, new Filterkriterium(mNichtMitgliedVonBerechtigungsgruppeID.Value));
 
             if (mFunktionsstufeID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_EinstufungNachFunktionsstufe, new Filterkriterium(mFunktionsstufeID.Value));
+                filterkriterien.Add(FilterkriteriumArt.Funktionsstufe, new Filterkriterium(mFunktionsstufeID.Value));
 
             if (mNichtMitgliedVonFunktionsstufeID != null)
-                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonFunktionsstufe, new Filterkriterium(mNichtMitgliedVonFunktionsstufeID.Value));
+                filterkriterien.Add(FilterkriteriumArt.NichtMitgliedVonFunktionsstufe, new Filterkriterium(mNichtMitgliedVonFunktionsstufeID.Value));
 
             // Leaves out exactly one person by ID, for example so a list of possible colleagues
             // does not offer the employee being edited.
             if (mOhneDiesenMitarbeiterID != null)
-                filterkriterien.Add(FilterkriteriumArt.IDNichtVorhanden, new Filterkriterium(mOhneDiesenMitarbeiterID.Value));
+                filterkriterien.Add(FilterkriteriumArt.OhneDiesenMitarbeiterID, new Filterkriterium(mOhneDiesenMitarbeiterID.Value));
 
             return filterkriterien;
         }
@@ -119,12 +119,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // the last value wins.
             switch (pFilterkriteriumArt)
             {
-                case FilterkriteriumArt.MitarbeiterNachStatus:
+                case FilterkriteriumArt.MitarbeiterStatus:
                     // The stored number is cast straight to MitarbeiterStatus.Konstanten; any
                     // integer is accepted here, and 0 later produces no status criterion.
                     mStatus = new MitarbeiterStatus((MitarbeiterStatus.Konstanten)pFilterkriterium.Zahl);
                     return;
-                case FilterkriteriumArt.Suche:
+                case FilterkriteriumArt.Suchbegriff:
                     // Events stay suppressed while the search box takes its stored text, so
                     // restoring criteria does not count as a user edit; the flag is reset right
                     // after, and if the call throws it stays set.
@@ -132,32 +132,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mTextBoxSuche.SetzeFilterkriterium(pFilterkriteriumArt, pFilterkriterium);
                     mEreignisseUnterdrücken = false;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstMitgliedVonOrganisationseinheitOderKindvon:
+                case FilterkriteriumArt.Organisationseinheit:
                     mOrganisationseinheitID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonOrganisationseinheitOderKindvon:
+                case FilterkriteriumArt.NichtMitgliedVonOrganisationseinheit:
                     mNichtMitgliedVonOrganisationseinheitID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstMitgliedVonProjektOderKindvon:
+                case FilterkriteriumArt.Projekt:
                     mProjektID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonProjektOderKindvon:
+                case FilterkriteriumArt.NichtMitgliedVonProjekt:
                     mNichtMitgliedVonProjektID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.NachBerechtigung:
+                case FilterkriteriumArt.Berechtigungsgruppe:
                     mBerechtigungsgruppeID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonBerechtigungsgruppe:
+                case FilterkriteriumArt.NichtMitgliedVonBerechtigungsgruppe:
                     mNichtMitgliedVonBerechtigungsgruppeID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_EinstufungNachFunktionsstufe:
+                case FilterkriteriumArt.Funktionsstufe:
                     mFunktionsstufeID = pFilterkriterium.Zahl;
                     return;
-                case FilterkriteriumArt.Mitarbeiter_RelationIstKeinMitgliedVonFunktionsstufe:
+                case FilterkriteriumArt.NichtMitgliedVonFunktionsstufe:
                     mNichtMitgliedVonFunktionsstufeID = pFilterkriterium.Zahl;
                     return;
                 // Only one person can be excluded; a second IDNichtVorhanden replaces the first.
-                case FilterkriteriumArt.IDNichtVorhanden:
+                case FilterkriteriumArt.OhneDiesenMitarbeiterID:
                     mOhneDiesenMitarbeiterID = pFilterkriterium.Zahl;
                     return;
                 default:

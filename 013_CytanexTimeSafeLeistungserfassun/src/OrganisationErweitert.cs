@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.DataSetHelper;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using System.Collections.Generic;
 

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Vorlagen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Vorlagen.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

@@ -154,20 +154,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
       if (mBaum.Nodes[mKeyZeigeBudgetierungsdaten].CheckedState == CheckState.Checked)
       {
-        ColFilterkriterien.Add(FilterkriteriumArt.ZeigeBudgetierungsdaten, new Filterkriterium(true));
-        ColFilterkriterien.Add(FilterkriteriumArt.NurBudgetierte, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurBudgetierte].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.MitGewinn, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyMitGewinn].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.MitVerlust, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyMitVerlust].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.NurMitBudgetüberschreitungErtrag, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurMitBudgetüberschreitungErtrag].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.NurMitBudgetüberschreitungAufwand, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurMitBudgetüberschreitungAufwand].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteZeigeBudgetierungsdaten, new Filterkriterium(true));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteNurBudgetierte, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurBudgetierte].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteMitGewinn, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyMitGewinn].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteMitVerlust, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyMitVerlust].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteNurMitBudgetüberschreitungErtrag, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurMitBudgetüberschreitungErtrag].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteNurMitBudgetüberschreitungAufwand, new Filterkriterium(mBaum.Nodes[mKeyZeigeBudgetierungsdaten].Nodes[mKeyNurMitBudgetüberschreitungAufwand].CheckedState == CheckState.Checked));
       }
 
       if (mBaum.Nodes[mKeyZeigeZeitkontrolledaten].CheckedState == CheckState.Checked)
       {
-        ColFilterkriterien.Add(FilterkriteriumArt.ZeigeZeitkontrolledaten, new Filterkriterium(true));
-        ColFilterkriterien.Add(FilterkriteriumArt.NurMitZeitvorgabe, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyNurMitZeitvorgabe].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.MitZeitüberschreitung, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyMitZeitüberschreitung].CheckedState == CheckState.Checked));
-        ColFilterkriterien.Add(FilterkriteriumArt.OhneZeitüberschreitung, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyOhneZeitüberschreitung].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteZeigeZeitkontrolledaten, new Filterkriterium(true));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteNurMitZeitvorgabe, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyNurMitZeitvorgabe].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteMitZeitüberschreitung, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyMitZeitüberschreitung].CheckedState == CheckState.Checked));
+        ColFilterkriterien.Add(FilterkriteriumArt.ProjekteOhneZeitüberschreitung, new Filterkriterium(mBaum.Nodes[mKeyZeigeZeitkontrolledaten].Nodes[mKeyOhneZeitüberschreitung].CheckedState == CheckState.Checked));
       }
 
       return ColFilterkriterien;

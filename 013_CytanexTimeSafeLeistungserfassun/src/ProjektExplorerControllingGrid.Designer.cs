@@ -8,10 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Client.Fenster;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.ParameterDefinitionen;
-using Cytanex.SprachResourceVerwaltung;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -19,9 +16,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinExplorerBar;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.ProjektVerwaltung.ControllingVerwaltung;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen.Util;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.Util;
 

@@ -16,7 +16,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex4.Common.Common;
 using Cytanex4.Common.Exceptions;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

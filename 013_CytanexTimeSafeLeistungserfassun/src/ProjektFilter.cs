@@ -262,7 +262,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           break;
 
         // Keine is ignored. Every other unknown kind goes to the base class.
-        case FilterkriteriumArt.Keine:
+        case FilterkriteriumArt.Undefiniert:
           break;
 
         default:

@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Common.LoggingUndExceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Values;
-using Cytanex.TimeSafeLeistungserfassung.CustomControls.Controls.Grids;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Infragistics.Documents.Excel;
 using Infragistics.Shared;
 using Infragistics.Win;

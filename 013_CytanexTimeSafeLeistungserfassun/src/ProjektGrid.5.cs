@@ -1,10 +1,8 @@
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Security;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Properties;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;

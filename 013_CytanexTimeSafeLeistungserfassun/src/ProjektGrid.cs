@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Daten.ExtensionMethods;
-using Cytanex.TimeSafeLeistungserfassung.Common.ExtensionMethods;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

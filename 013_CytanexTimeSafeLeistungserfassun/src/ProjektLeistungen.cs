@@ -150,15 +150,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
       switch (pLeistungsart)
       {
-        case Leistungsart.Zeiteintrag:
+        case Leistungsart.Zeit:
           // "n0" formats the count with group separators and no decimals, e.g. 12345 becomes
           // "12,345" in an English culture.
           mUltraExplorerBar.Groups[mGroupKeyZeitleistungen].Text = $"{ Strings.Zeiteinträge } ({ pAnzahlLeistungen.ToString("n0") })";
           break;
-        case Leistungsart.Speseneintrag:
+        case Leistungsart.Spesen:
           mUltraExplorerBar.Groups[mGroupKeySpesenleistungen].Text = $"{ Strings.Speseneinträge } ({ pAnzahlLeistungen.ToString("n0") })";
           break;
-        case Leistungsart.Materialeintrag:
+        case Leistungsart.Material:
           mUltraExplorerBar.Groups[mGroupKeyMaterialleistungen].Text = $"{ Strings.Materialeinträge } ({ pAnzahlLeistungen.ToString("n0") })";
           break;
         case Leistungsart.Pauschale:
@@ -167,7 +167,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         case Leistungsart.Honorarauftrag:
           mUltraExplorerBar.Groups[mGroupKeyHonoraraufträge].Text = $"{ Strings.Honoraraufträge } ({ pAnzahlLeistungen.ToString("n0") })";
           break;
-        case Leistungsart.Akontoeintrag:
+        case Leistungsart.Akonto:
           mUltraExplorerBar.Groups[mGroupKeyAkontoeinträge].Text = $"{ Strings.Akontoeinträge } ({ pAnzahlLeistungen.ToString("n0") })";
           break;
       }
@@ -195,26 +195,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           }
           if (pQuelle is AkontoeinträgeGrid || pQuelle is AkontoeintragDetailDialog)
           {
-            int lAnzahlAkontoeinträge = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Akontoeintrag);
-            AktualisiereAnzeige(Leistungsart.Akontoeintrag, lAnzahlAkontoeinträge);
+            int lAnzahlAkontoeinträge = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Akonto);
+            AktualisiereAnzeige(Leistungsart.Akonto, lAnzahlAkontoeinträge);
           }
           base.ViewHatAktionAngefordert(pQuelle, pParameter);
           break;
         case ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert:
           if (pQuelle is ZeiteinträgeGrid)
           {
-            int lAnzahlZeiten = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Zeiteintrag);
-            AktualisiereAnzeige(Leistungsart.Zeiteintrag, lAnzahlZeiten);
+            int lAnzahlZeiten = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Zeit);
+            AktualisiereAnzeige(Leistungsart.Zeit, lAnzahlZeiten);
           }
           if (pQuelle is SpeseneinträgeGrid)
           {
-            int lAnzahlSpesen = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Speseneintrag);
-            AktualisiereAnzeige(Leistungsart.Speseneintrag, lAnzahlSpesen);
+            int lAnzahlSpesen = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Spesen);
+            AktualisiereAnzeige(Leistungsart.Spesen, lAnzahlSpesen);
           }
           if (pQuelle is MaterialeinträgeGrid)
           {
-            int lAnzahlMaterialien = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Materialeintrag);
-            AktualisiereAnzeige(Leistungsart.Materialeintrag, lAnzahlMaterialien);
+            int lAnzahlMaterialien = BcProjekt.LiefereAnzahlLeistungen(mKontext, lProject, Leistungsart.Material);
+            AktualisiereAnzeige(Leistungsart.Material, lAnzahlMaterialien);
           }
           base.ViewHatAktionAngefordert(pQuelle, pParameter);
           break;
@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           lNeuePauschaleView.FühreAktionAus(pAktion, pObjektFürAktion);
           break;
         case ViewAktionAngefordertEventArgs.AktionWert.VerteileZeiteinträgeLinear:
-          var lFilterkriterienZeit = LiefereStandardFilterkriterien(Leistungsart.Zeiteintrag);
+          var lFilterkriterienZeit = LiefereStandardFilterkriterien(Leistungsart.Zeit);
           IView lZeitenView = mDetailViewFactory.ErzeugeView<ZeiteinträgeGridMitFilter>(this, lFilterkriterienZeit);
           ÄndereDetailView(lZeitenView);
           lZeitenView.FühreAktionAus(pAktion, pObjektFürAktion);
@@ -265,7 +265,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           lNeuerHonorarauftragView.FühreAktionAus(pAktion, pObjektFürAktion);
           break;
         case ViewAktionAngefordertEventArgs.AktionWert.NeuerAkontoeintrag:
-          var lFilterkriterienAkonto = LiefereStandardFilterkriterien(Leistungsart.Akontoeintrag);
+          var lFilterkriterienAkonto = LiefereStandardFilterkriterien(Leistungsart.Akonto);
           IView lNeuerAkontoeintragView = mDetailViewFactory.ErzeugeView<AkontoeinträgeGridMitFilter>(this, lFilterkriterienAkonto);
           ÄndereDetailView(lNeuerAkontoeintragView);
           lNeuerAkontoeintragView.FühreAktionAus(pAktion, pObjektFürAktion);
@@ -285,13 +285,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       IView lDetailView = null;
       switch (lLeistungsart)
       {
-        case Leistungsart.Zeiteintrag:
+        case Leistungsart.Zeit:
           lDetailView = mDetailViewFactory.ErzeugeView<ZeiteinträgeGridMitFilter>(this, lFilterkriterien);
           break;
-        case Leistungsart.Speseneintrag:
+        case Leistungsart.Spesen:
           lDetailView = mDetailViewFactory.ErzeugeView<SpeseneinträgeGridMitFilter>(this, lFilterkriterien);
           break;
-        case Leistungsart.Materialeintrag:
+        case Leistungsart.Material:
           lDetailView = mDetailViewFactory.ErzeugeView<MaterialeinträgeGridMitFilter>(this, lFilterkriterien);
           break;
         case Leistungsart.Pauschale:
@@ -303,7 +303,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         case Leistungsart.Honorarauftrag:
           lDetailView = mDetailViewFactory.ErzeugeView<HonoraraufträgeGridMitFilter>(this, lFilterkriterien);
           break;
-        case Leistungsart.Akontoeintrag:
+        case Leistungsart.Akonto:
           lDetailView = mDetailViewFactory.ErzeugeView<AkontoeinträgeGridMitFilter>(this, lFilterkriterien);
           break;
       }
@@ -321,17 +321,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       switch (pExplorerBarKey)
       {
         case mGroupKeyZeitleistungen:
-          return Leistungsart.Zeiteintrag;
+          return Leistungsart.Zeit;
         case mGroupKeySpesenleistungen:
-          return Leistungsart.Speseneintrag;
+          return Leistungsart.Spesen;
         case mGroupKeyMaterialleistungen:
-          return Leistungsart.Materialeintrag;
+          return Leistungsart.Material;
         case mGroupKeyPauschalen:
           return Leistungsart.Pauschale;
         case mGroupKeyHonoraraufträge:
           return Leistungsart.Honorarauftrag;
         case mGroupKeyAkontoeinträge:
-          return Leistungsart.Akontoeintrag;
+          return Leistungsart.Akonto;
       }
 
       throw new NotSupportedException($"Der ExplorerBar-Key '{ pExplorerBarKey }' wird nicht unterstützt!");

@@ -95,10 +95,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // without a null check.
                 TContact lKontakt = pVaterDialog.LiefereSelektiertenEintrag<TContact>();
                 if (lKontakt.TOrganization == null)
-                    mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.ProjektKunde, new Filterkriterium(lKontakt));
+                    mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.Kunde, new Filterkriterium(lKontakt));
                 else
                 {
-                    mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.ProjektKunde, new Filterkriterium(lKontakt.TOrganization));
+                    mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.Kunde, new Filterkriterium(lKontakt.TOrganization));
                     mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.FilterKontaktMitarbeiter, new Filterkriterium(lKontakt.ID));
                 }
             }
@@ -107,7 +107,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // both sets of criteria.
             if (pVaterDialog is OrganisationDetailDialog)
             {
-                mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.ProjektKunde, new Filterkriterium(pVaterDialog.LiefereSelektiertenEintrag<IKunde>()));
+                mHeader.TextFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.Kunde, new Filterkriterium(pVaterDialog.LiefereSelektiertenEintrag<IKunde>()));
             }
         }
 

@@ -229,7 +229,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				List<TProject> lGeladenesProjekte;
 				if (lParameter.NurAbsenzenProjekte)
 				{
-					var lFilterkriterienAktiv = new Filterkriterien(FilterkriteriumArt.TProjectProjektStatusID, 4);
+					var lFilterkriterienAktiv = new Filterkriterien(FilterkriteriumArt.ProjektStatus, 4);
 					var lAlleAktiveProjekte = BcProjekt.Liefere(lKontext, lFilterkriterienAktiv, IncludeTabelle.Kunde);
 					var lFerientätigkeitID = lKontext.SystemEinstellungen.FerientätigkeitID;
 
@@ -261,12 +261,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					}
 
 					// The access criterion is always added, with true or false.
-					lFilterkriterien.FügeHinzu(FilterkriteriumArt.TProjectNurProjekteMitZugriff, new Filterkriterium(lParameter.NurProjekteMitZugriff));
+					lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjekteAlleMitZugriff, new Filterkriterium(lParameter.NurProjekteMitZugriff));
 					// An empty status set adds no status criterion, so all statuses are loaded. A
 					// null set would throw here.
 					if (lParameter.ProjektStatus.Any())
 					{
-						lFilterkriterien.FügeHinzu(FilterkriteriumArt.TProjectProjektStatusID, Filterkriterium.Erzeuge(lParameter.ProjektStatus.Select(x => x.ID)));
+						lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStatus, Filterkriterium.Erzeuge(lParameter.ProjektStatus.Select(x => x.ID)));
 					}
 					lGeladenesProjekte = BcProjekt.Liefere(lKontext, lFilterkriterien, IncludeTabelle.Kunde);
 				}

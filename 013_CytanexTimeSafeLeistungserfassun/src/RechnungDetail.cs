@@ -19,7 +19,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
   public partial class RechnungDetail : BasisControl
   {
-    private System.ComponentModel.IContainer components;
     private Infragistics.Win.Misc.UltraGroupBox mUltraGroupBox;
     private System.Windows.Forms.ToolTip mToolTipButton;
     private System.Windows.Forms.ErrorProvider mErrorProvider;

@@ -1,4 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Services;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

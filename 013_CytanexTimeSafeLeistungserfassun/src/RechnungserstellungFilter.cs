@@ -10,7 +10,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using static Cytanex.TimeSafeLeistungserfassung.Common.Navigation;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
@@ -170,7 +169,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             // This criterion is added on every call, whatever the controls show, so it cannot be
             // changed from this panel.
-            lKriterien.Add(FilterkriteriumArt.RechnungsStatus, new Filterkriterium(1));
+            lKriterien.Add(FilterkriteriumArt.RechnungenStatus, new Filterkriterium(1));
             // The client box compares against AlleUniqueidentifier rather than an int ID. With no
             // selection, Guid.Empty is sent as the value.
             if (mComboBoxMandant.SelectedValue != null)
@@ -328,7 +327,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mEreignisseUnterdrücken = false;
                     break;
                 // Keine is ignored on purpose, so it never reaches the base class.
-                case FilterkriteriumArt.Keine:
+                case FilterkriteriumArt.Undefiniert:
                     break;
                 default:
                     base.SetzeFilterkriterium(pFilterkriteriumArt, pFilterkriterium, pIstStandardFilter);

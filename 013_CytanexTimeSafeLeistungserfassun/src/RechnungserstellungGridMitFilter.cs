@@ -1,5 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Formulare;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.GuiController;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

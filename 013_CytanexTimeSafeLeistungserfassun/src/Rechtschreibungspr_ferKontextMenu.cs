@@ -4,7 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.IGControls;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSpellChecker;
-using Cytanex.Common.ClassExtension;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using System;
 using System.Drawing;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Tools;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Konstanten = Cytanex.TimeSafeLeistungserfassung.Daten.MitarbeiterStatus.Konstanten;
@@ -163,7 +162,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case FilterkriteriumArt.SpesenabrechnungDatumBis:
                     mDateTimePickerTagBis.DateTime = pFilterkriterium.Datum;
                     break;
-                case FilterkriteriumArt.OrganisationseinheitsID:
+                case FilterkriteriumArt.Organisationseinheit:
                     if (pFilterkriterium.Zahl == Common.Konstanten.AlleID)
                     {
                         // "All" is picked by position. This relies on the "all" entry being first
@@ -189,7 +188,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
 
                     break;
-                case FilterkriteriumArt.MitarbeiterID:
+                case FilterkriteriumArt.Mitarbeiter:
                     if (pFilterkriterium.Zahl == Common.Konstanten.AlleID)
                     {
                         mComboBoxMitarbeiter.SelectedIndex = 0;
@@ -211,7 +210,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
 
                     break;
-                case FilterkriteriumArt.SpesenabrechnungAbrechnungsstatus:
+                case FilterkriteriumArt.SpesenAbrechnungsStatus:
                     // For the status, index 0 is the first entry that LiefereAlleEinträge returns,
                     // not an inserted "all" entry.
                     if (pFilterkriterium.Zahl == Common.Konstanten.AlleID)
@@ -261,13 +260,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case FilterkriteriumArt.SpesenabrechnungDatumBis:
                     mDateTimePickerTagBis.ReadOnly = true;
                     break;
-                case FilterkriteriumArt.OrganisationseinheitsID:
+                case FilterkriteriumArt.Organisationseinheit:
                     mComboBoxOrganisationseinheit.ReadOnly = true;
                     break;
-                case FilterkriteriumArt.MitarbeiterID:
+                case FilterkriteriumArt.Mitarbeiter:
                     mComboBoxMitarbeiter.ReadOnly = true;
                     break;
-                case FilterkriteriumArt.SpesenabrechnungAbrechnungsstatus:
+                case FilterkriteriumArt.SpesenAbrechnungsStatus:
                     mComboBoxAbrechnungsstatus.ReadOnly = true;
                     break;
                 // Accepted but ignored: this filter has no control for it, and it must not fall
@@ -361,7 +360,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
                 else
                 {
-                    filterkriterien.Add(FilterkriteriumArt.OrganisationseinheitsID, new Filterkriterium(mComboBoxOrganisationseinheit._SelektierteID.Value));
+                    filterkriterien.Add(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(mComboBoxOrganisationseinheit._SelektierteID.Value));
                     mComboBoxOrganisationseinheit.AktiviereFilter();
                 }
             }
@@ -369,7 +368,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 // With no selection at all, int.MinValue is sent instead of leaving the criterion
                 // out. The "all" entry, by contrast, adds nothing.
-                filterkriterien.Add(FilterkriteriumArt.OrganisationseinheitsID, new Filterkriterium(int.MinValue));
+                filterkriterien.Add(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(int.MinValue));
                 mComboBoxOrganisationseinheit.DeAktiviereFilter();
             }
 
@@ -381,7 +380,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
                 else
                 {
-                    filterkriterien.Add(FilterkriteriumArt.MitarbeiterID, new Filterkriterium(mComboBoxMitarbeiter._SelektierteID.Value));
+                    filterkriterien.Add(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(mComboBoxMitarbeiter._SelektierteID.Value));
                     mComboBoxMitarbeiter.AktiviereFilter();
                 }
             }
@@ -389,7 +388,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 // Same rule as for the organisational unit: no selection sends int.MinValue, while
                 // "all" sends nothing.
-                filterkriterien.Add(FilterkriteriumArt.MitarbeiterID, new Filterkriterium(int.MinValue));
+                filterkriterien.Add(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(int.MinValue));
                 mComboBoxMitarbeiter.DeAktiviereFilter();
             }
 
@@ -400,7 +399,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // missing selection is handled the same way.
                 if (mComboBoxAbrechnungsstatus._SelektierteID.Value != 0)
                 {
-                    filterkriterien.Add(FilterkriteriumArt.SpesenabrechnungAbrechnungsstatus, new Filterkriterium(mComboBoxAbrechnungsstatus._SelektierteID.Value));
+                    filterkriterien.Add(FilterkriteriumArt.SpesenAbrechnungsStatus, new Filterkriterium(mComboBoxAbrechnungsstatus._SelektierteID.Value));
                     // Status 2 is the value Aktivieren and SetzeStandardFilter preselect, so it is
                     // still sent as a criterion but is not highlighted. Changing the default ID
                     // means changing it in all three places, or the default will show as a set

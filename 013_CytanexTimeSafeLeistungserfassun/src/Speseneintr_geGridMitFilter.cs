@@ -123,7 +123,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lBestehendeRechnung.IstBestehendeRechnung)
                 {
                     mGrid.ZeigeVerrechnenSpalte = false;
-                    mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.Rechnungsnummer, new Filterkriterium(lBestehendeRechnung.Rechnung.ID));
+                    mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.RechnungsNr, new Filterkriterium(lBestehendeRechnung.Rechnung.ID));
                 }
                 else
                 {

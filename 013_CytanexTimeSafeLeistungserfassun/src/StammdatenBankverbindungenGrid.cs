@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 	using Cytanex.TimeSafeLeistungserfassung.Common;
 	using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-	using Cytanex.TimeSafeLeistungserfassung.Resources;
 	#region using Infragistics
 
 	using Infragistics.Win;

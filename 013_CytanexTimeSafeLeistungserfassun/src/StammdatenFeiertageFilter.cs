@@ -33,13 +33,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			var feiertagskalender = mComboFeiertagskalender.SelectedItem as Feiertagskalender;
 			if (feiertagskalender != null)
 			{
-				filterkriterien.Add(FilterkriteriumArt.FiltereNachFeiertagskalender, new Filterkriterium(feiertagskalender.FeiertagskalenderID));
+				filterkriterien.Add(FilterkriteriumArt.Feiertagskalender, new Filterkriterium(feiertagskalender.FeiertagskalenderID));
 			}
 
 			var jahr = SelektiertesJahr;
 			if (jahr != null)
 			{
-				filterkriterien.Add(FilterkriteriumArt.FiltereNachJahr, new Filterkriterium((int)jahr));
+				filterkriterien.Add(FilterkriteriumArt.Jahr, new Filterkriterium((int)jahr));
 				// The year box is highlighted only when a year other than today's is filtered; no
 				// year at all also highlights it.
 				if (jahr == DateTime.Today.Year)
@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		/// <param name="pIstStandardFilter"></param>
 		public override void SetzeFilterkriterium(FilterkriteriumArt pFilterkriteriumArt, Filterkriterium pFilterkriterium, bool pIstStandardFilter)
 		{
-			if (pFilterkriteriumArt == FilterkriteriumArt.FiltereNachJahr)
+			if (pFilterkriteriumArt == FilterkriteriumArt.Jahr)
 			{
 				// The flag stops the SelectedIndexChanged handler from asking the owner to reload
 				// while a criterion is applied from outside; it is reset right after so user

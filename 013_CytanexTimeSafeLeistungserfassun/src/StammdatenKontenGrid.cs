@@ -4,7 +4,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
 using Cytanex4.Common.Exceptions;

@@ -1,9 +1,7 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.ProjektExplorer;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Ergebnisse.Suche;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex4.Common.Exceptions;
 using Infragistics.Win.UltraWinGrid;

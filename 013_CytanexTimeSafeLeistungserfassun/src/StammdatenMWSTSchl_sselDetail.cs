@@ -1,7 +1,5 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.BusinessRules;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Message;
 using DE = Cytanex.TimeSafeLeistungserfassung.Daten;
 using ME = Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 
@@ -11,7 +9,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
 using static Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.ViewAktionAngefordertEventArgs;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex4.Common.Exceptions;

@@ -3,10 +3,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cytanex.TimeSafeLeistungserfassung.Common.Infrastructure;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Enummerationen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using IFormatProvider = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IFormatProvider;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -9,21 +9,8 @@ using Infragistics.Win;
 
 //--- Eigene
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Infrastructure;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Entities;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Steuerelemente;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Steuerelemente.Ansicht;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.WinUIAnwendung;
-using Cytanex.TimeSafeLeistungserfassung.Client.Programmstart;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.DatenKontext;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.InformationArea;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.BasisInterfaces;
-using Cytanex.TimeSafeLeistungserfassung.DTO;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 

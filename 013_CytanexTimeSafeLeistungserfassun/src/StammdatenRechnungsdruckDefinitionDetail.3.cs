@@ -6,21 +6,9 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.CustomAttributes;
-using Cytanex.TimeSafeLeistungserfassung.Daten.StammdatenClasses;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Param;
-using Cytanex.TimeSafeLeistungserfassung.Client.Basic;
-using Cytanex.TimeSafeLeistungserfassung.Client.Startup;
 using Infragistics.Win.UltraWinGrid;
-using Cytanex.TimeSafeLeistungserfassung.Client.Subs;
 using Cytanex4.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.CommunicationClasses;
-using Cytanex.TimeSafeLeistungserfassung.Client.Utility.MessageHandling;
-using Cytanex.TimeSafeLeistungserfassung.Client.UserForms;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Enums;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Param.ClientServer;
-using Cytanex.TimeSafeLeistungserfassung.Client.UserForms.Subforms;
 using System.ComponentModel;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls

@@ -1,17 +1,9 @@
 using GrapeCity.ActiveReports.Design;
 using GrapeCity.ActiveReports.Viewer.Win;
 using GrapeCity.ActiveReports.Viewer.Win.Internal;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.AdHocReport;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Util;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Daten.KontextInfo;
-using Cytanex.TimeSafeLeistungserfassung.Server.DownloadService;
-using Cytanex.TimeSafeLeistungserfassung.Server.GeneratorCommon;
-using Cytanex.TimeSafeLeistungserfassung.Server.RechnungService;
-using Cytanex.TimeSafeLeistungserfassung.Server.ReportService;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Resourcen;
 using Cytanex4.Common;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinSpellChecker;
@@ -19,14 +11,9 @@ using System;
 using System.Windows.Forms;
 using Win32 = Microsoft.Win32;
 using Infragistics.Win.UltraWinTree;
-using static Cytanex.TimeSafeLeistungserfassung.Server.GeneratorCommon.GeneratorConstants;
 using BerichtTyp = Cytanex.TimeSafeLeistungserfassung.Daten.BerichtTyp;
-using DokumentDefinitionTyp = Cytanex.TimeSafeLeistungserfassung.Daten.DokumentDefinitionTyp;
 using Infragistics.Win.UltraWinToolbars;
-using Cytanex.TimeSafeLeistungserfassung.Server.UnterlagenService;
 using System.Diagnostics.CodeAnalysis;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Code;
-using static Cytanex.TimeSafeLeistungserfassung.Client.UI.Code.FrameworkObjekt.KundenstammLibrary;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

@@ -155,137 +155,137 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextProjekt);
             // The German fields always check against Deutsch, even when the tab shows the mandate
             // variant.
-            mTextProjekt.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextProjekt.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Projekt Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextProjekt_en);
             // Each field gets the checker of its own tab language. A field that moves to another
             // tab needs its checker changed to match.
-            mTextProjekt_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextProjekt_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Projekt Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextProjekt_fr);
-            mTextProjekt_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextProjekt_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Zeitleitstungen Deutsch
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZeitleistungen);
-            mTextZeitleistungen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextZeitleistungen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Zeitleitstungen Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZeitleistungen_en);
-            mTextZeitleistungen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextZeitleistungen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Zeitleitstungen Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZeitleistungen_fr);
-            mTextZeitleistungen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextZeitleistungen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Spesen D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextSpesen);
-            mTextSpesen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextSpesen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Spesen Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextSpesen_en);
-            mTextSpesen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextSpesen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Spesen Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextSpesen_fr);
-            mTextSpesen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextSpesen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Material D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMaterial);
-            mTextMaterial.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextMaterial.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Material Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMaterial_en);
-            mTextMaterial_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextMaterial_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Material Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMaterial_fr);
-            mTextMaterial_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextMaterial_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Pauschalen D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextPauschalen);
-            mTextPauschalen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextPauschalen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Pauschalen Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextPauschalen_en);
-            mTextPauschalen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextPauschalen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Pauschalen Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextPauschalen_fr);
-            mTextPauschalen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextPauschalen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Honorare D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextHonorare);
-            mTextHonorare.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextHonorare.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Honorare Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextHonorare_en);
-            mTextHonorare_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextHonorare_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Honorare Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextHonorare_fr);
-            mTextHonorare_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextHonorare_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Akonto D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextAkonto);
-            mTextAkonto.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextAkonto.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Akonto Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextAkonto_en);
-            mTextAkonto_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextAkonto_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Akonto Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextAkonto_fr);
-            mTextAkonto_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextAkonto_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Zuschläge/Abzüge D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZuAbschläge);
-            mTextZuAbschläge.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextZuAbschläge.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Zuschläge/Abzüge Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZuAbschläge_en);
-            mTextZuAbschläge_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextZuAbschläge_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Zuschläge/Abzüge Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextZuAbschläge_fr);
-            mTextZuAbschläge_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextZuAbschläge_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //MWST D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMWST);
-            mTextMWST.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextMWST.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //MWST Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMWST_en);
-            mTextMWST_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextMWST_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //MWST Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextMWST_fr);
-            mTextMWST_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextMWST_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Rechnungstext D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextRechnungstext);
-            mTextRechnungstext.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextRechnungstext.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Rechnungstext Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextRechnungstext_en);
-            mTextRechnungstext_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextRechnungstext_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Rechnungstext Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextRechnungstext_fr);
-            mTextRechnungstext_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextRechnungstext_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 
             //Bemerkungen D
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextBemerkungen);
-            mTextBemerkungen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
+            mTextBemerkungen.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
 
             //Bemerkungen Engl
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextBemerkungen_en);
-            mTextBemerkungen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
+            mTextBemerkungen_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
 
             //Bemerkungen Fran
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextBemerkungen_fr);
-            mTextBemerkungen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+            mTextBemerkungen_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
         }
 
 
@@ -347,7 +347,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return TLanguage.SprachenDB.DeutschMandat;
             }
             {
-                return TLanguage.SprachenDB.Deutsch;
+                return TLanguage.SprachenDB.DeutschProjekt;
             }
         }
 
@@ -404,8 +404,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Three adapters are created on each call, one per tab language. The German one
             // follows the passed variant.
             KulturAdapter kultur = new KulturAdapter(pDeutscheSprache);
-            KulturAdapter kultur_en = new KulturAdapter(TLanguage.SprachenDB.Englisch);
-            KulturAdapter kultur_fr = new KulturAdapter(TLanguage.SprachenDB.Französisch);
+            KulturAdapter kultur_en = new KulturAdapter(TLanguage.SprachenDB.English);
+            KulturAdapter kultur_fr = new KulturAdapter(TLanguage.SprachenDB.Francais);
             string identifikation;
 
             // Projekt

@@ -1,6 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.Dekorierer;
-using Cytanex.TimeSafeLeistungserfassung.Client.Programmlogik;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;

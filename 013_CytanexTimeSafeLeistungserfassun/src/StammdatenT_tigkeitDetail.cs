@@ -1,11 +1,7 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.Common.Meldungen;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Datenbindung;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Argumente;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Modellstrukturen;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex4.Common.Exceptions;
@@ -19,8 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

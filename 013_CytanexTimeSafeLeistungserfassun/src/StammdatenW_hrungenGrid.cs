@@ -9,7 +9,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using DaTaListItems = Cytanex.TimeSafeLeistungserfassung.Common.DataListItem;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 

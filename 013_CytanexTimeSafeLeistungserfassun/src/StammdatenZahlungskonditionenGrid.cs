@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Hilfsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
@@ -11,7 +10,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex4.Common.Exceptions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BindingSource = Cytanex.TimeSafeLeistungserfassung.Client.UI.Hilfsfunktionen.BindingSource;
 
 #endregion
 

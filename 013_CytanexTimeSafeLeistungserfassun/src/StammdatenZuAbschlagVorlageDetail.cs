@@ -54,9 +54,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// The internal note is checked in the logged-in user's language, while each external
 			// text always uses the checker for its own tab language.
 			TLanguage.SprachenDB spracheBenutzer = (TLanguage.SprachenDB)mKontext.AngemeldeterBenutzer.Sprache.ID;
-			mTextBoxTextExtern_de.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Deutsch];
-			mTextBoxTextExtern_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Englisch];
-			mTextBoxTextExtern_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Französisch];
+			mTextBoxTextExtern_de.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.DeutschProjekt];
+			mTextBoxTextExtern_en.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.English];
+			mTextBoxTextExtern_fr.SpellChecker = Rechtschreibungsprüfer.Instanz[TLanguage.SprachenDB.Francais];
 			mTextBoxTextIntern.SpellChecker = Rechtschreibungsprüfer.Instanz[spracheBenutzer];
 
 			// The entity grid is not bound through the binding source, so its flags are copied in

@@ -8,17 +8,10 @@ Ziel-Datei von der Code-Generierung nicht überschrieben wird.
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     using Cytanex.TimeSafeLeistungserfassung.Common;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Helferlein;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Drucken;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Client.Helferlein;
-    using Cytanex.TimeSafeLeistungserfassung.Client.Main.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Client.UI.Dialogs;
-    using Cytanex.TimeSafeLeistungserfassung.Client.UI.Dialogs.AngepassteDataGrids;
     using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Workflow;
     using System;
     using System.Collections.Generic;
     

@@ -10,7 +10,6 @@ using Cytanex4.Common.Exceptions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Appearance = Infragistics.Win.Appearance;
-using DragDropEffects = Infragistics.Win.DragDropEffects;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

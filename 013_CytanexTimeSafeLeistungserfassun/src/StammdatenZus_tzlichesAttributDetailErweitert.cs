@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Abstracts;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controller;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Modules;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Infragistics.Win.UltraWinGrid;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.AdapterControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.AdapterControls.Custom;
 using System.Collections.Generic;
 using System.Drawing;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.DigitalSignature;
 using Cytanex4.Common.Exceptions;
 
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
@@ -437,13 +437,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if (IstSuchbegriffDefiniert)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TextsuchBegriff, mUltraTextEditorSuche.Text);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Suchbegriff, mUltraTextEditorSuche.Text);
             }
 
             // The default scope is left out of the criteria, so only a deviating scope is sent.
             if (mSucheIn != Suchbereich.NurImAktuellenProjekt)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Suchbereich, (int)mSucheIn);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.SucheBereich, (int)mSucheIn);
             }
 
             if (mFilterProjekt != null)
@@ -482,7 +482,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mFilterKunde = pFilterkriterium.Kunde;
                     break;
 
-                case FilterkriteriumArt.TextsuchBegriff:
+                case FilterkriteriumArt.Suchbegriff:
                     mUltraTextEditorSuche.Text = pFilterkriterium.Text;
                     break;
 
@@ -510,7 +510,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public override void SetzeStandardFilter()
         {
             // Resetting to default only empties the text; SucheIn is kept.
-            SetzeFilterkriterium(FilterkriteriumArt.TextsuchBegriff, new Filterkriterium(string.Empty));
+            SetzeFilterkriterium(FilterkriteriumArt.Suchbegriff, new Filterkriterium(string.Empty));
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using static Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.ViewAktionAngefordertEventArgs;
-using Cytanex.TimeSafeLeistungserfassung.Common.PersönlicheEinstellungen;
 using Infragistics.Win.Misc;
+using static Cytanex.TimeSafeLeistungserfassung.Common.PersönlicheEinstellungen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {

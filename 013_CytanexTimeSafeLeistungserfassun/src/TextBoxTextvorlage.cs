@@ -68,8 +68,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
                     {
                         Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.KürzelOderStichworte, kürzel);
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.EntitaetsCode, (int)mEntitätsCode);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlageKürzel, kürzel);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlagenArt, (int)mEntitätsCode);
 
                         List<TMasterTextTemplate> templates = BcTextvorlage.Liefere(lKontext, lFilterkriterien);
 
@@ -160,8 +160,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
             {
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.KürzelOderStichworte, pTextvorlageKürzel);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.EntitaetsCode, (int)mEntitätsCode);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlageKürzel, pTextvorlageKürzel);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlagenArt, (int)mEntitätsCode);
 
                 List<TMasterTextTemplate> templates = BcTextvorlage.Liefere(lKontext, lFilterkriterien);
 

@@ -39,7 +39,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// sie: Textfelder werden schreibgeschützt, Grids lassen keine Änderung zu, die übrigen Eingaben werden
         /// deaktiviert. Behälter und Beschriftungen bleiben aktiv, damit der Inhalt lesbar und scrollbar bleibt.
         /// </summary>
-        public static void AktivierenDeaktivieren(Control pControl, bool pAktiv, bool pRekursiv)
+        public static void AktivierenDeaktivieren(this Control pControl, bool pAktiv, bool pRekursiv)
         {
             foreach (Control lControl in pControl.Controls)
             {
@@ -65,7 +65,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Setzt den Fokus auf das Control, sobald es ihn annehmen kann.
         /// </summary>
-        public static void FokussiereControl(Control pControl)
+        public static void FokussiereControl(this Control pControl)
         {
             if (pControl == null)
             {
@@ -166,7 +166,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
-        public static void SetzeSchriftfarbe(UltraGridCell pZelle, Color pFarbe)
+        public static void SetzeSchriftfarbe(this UltraGridCell pZelle, Color pFarbe)
         {
             pZelle.Appearance.ForeColor = pFarbe;
         }

@@ -65,6 +65,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
             }
 
+            /// <summary>
+            /// Übernimmt gespeicherte Einstellungen (nach dem Bearbeiten im PersönlicheEinstellungenDialog).
+            /// </summary>
+            internal void ÜbernehmeBenutzerabhängigeEinstellungen(PersönlicheEinstellungen pEinstellungen)
+            {
+                mBenutzerabhängigeEinstellungen = pEinstellungen;
+            }
+
             public int AnzahlAktiveSpesenarten { get; private set; }
 
             public int AnzahlAktiveMaterialarten { get; private set; }

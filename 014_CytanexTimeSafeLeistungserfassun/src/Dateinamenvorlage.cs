@@ -146,7 +146,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             /// <summary>
             /// Zur Verwendung für die generische Bildung von Dateinamen von E-Rechnungen-Anhängen.  
             /// </summary>
-            ERechnungAnhang
+            ERechnungAnhang,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Rechnung,
         }
 
         public enum PlatzhalterWert

@@ -325,6 +325,47 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
 
       #region liefere Wert
 
+      /// <summary>
+      /// Liefert den Wert des Filterkriteriums im verlangten Typ (z.B. LiefereWert&lt;int?&gt;) oder
+      /// default(T), falls das Kriterium fehlt. Der Wert stammt aus demselben Feld des
+      /// Filterkriteriums wie bei den Überladungen mit Standardwert.
+      /// </summary>
+      public T LiefereWert<T>(FilterkriteriumArt pFilterkriteriumArt)
+      {
+         if (!ContainsKey(pFilterkriteriumArt))
+            return default(T);
+
+         Filterkriterium lKriterium = this[pFilterkriteriumArt];
+         Type lTyp = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+         object lWert;
+
+         if (lTyp == typeof(bool)) lWert = lKriterium.JaNein;
+         else if (lTyp == typeof(int)) lWert = lKriterium.Zahl;
+         else if (lTyp == typeof(Guid)) lWert = lKriterium.UniqueIdentifier;
+         else if (lTyp == typeof(DateTime)) lWert = lKriterium.Datum;
+         else if (lTyp == typeof(string)) lWert = lKriterium.Text;
+         else if (typeof(T).IsAssignableFrom(typeof(TProject)) && lKriterium.Projekt != null) lWert = lKriterium.Projekt;
+         else if (typeof(T).IsAssignableFrom(typeof(TStructure)) && lKriterium.Projektelement != null) lWert = lKriterium.Projektelement;
+         else if (typeof(T).IsAssignableFrom(typeof(TMasterInvoiceState)) && lKriterium.RechnungsStatus != null) lWert = lKriterium.RechnungsStatus;
+         else if (typeof(T) == typeof(IKunde)) lWert = lKriterium.Kunde;
+         else if (typeof(T) == typeof(IBenutzer)) lWert = lKriterium.Benutzer;
+         else lWert = lKriterium.ListenObjekt;
+
+         return lWert is T ? (T)lWert : default(T);
+      }
+
+      /// <summary>
+      /// Wie LiefereWert&lt;T&gt;(pFilterkriteriumArt), aber mit pWertFallsNichtVorhanden, falls das
+      /// Kriterium fehlt (Parameter defaultWert).
+      /// </summary>
+      public T LiefereWert<T>(FilterkriteriumArt pFilterkriteriumArt, T defaultWert)
+      {
+         if (!ContainsKey(pFilterkriteriumArt))
+            return defaultWert;
+
+         return LiefereWert<T>(pFilterkriteriumArt);
+      }
+
       #region Boolean
 
       public bool LiefereWert(FilterkriteriumArt pFilterkriteriumArt, bool pWertFallsNichtVorhanden)

@@ -108,7 +108,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             AuthProviderEntraIDAnwendungsID = 104,
             AuthProviderEntraIDVerzeichnisID = 105,
             AuthProviderEntraGeheimnis = 106,
-            AuthProviderEntraZertifikatFingerabdruck = 107
+            AuthProviderEntraZertifikatFingerabdruck = 107,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Ausfuehrungspasswort,
+            DateOfLastIndexStatisticUpdate,
+            DateOfLastStatisticUpdate,
         }
 
         public static int AlleID
@@ -205,7 +209,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         public enum Arbeitsmodus
         {
             VonBis = 1,
-            Dauer = 2
+            Dauer = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Arbeitstag,
+            Erweitert,
+            NormalArbeiten,
+            ZeiterfassungMitProjektzeit,
         }
 
         public enum LineareVerteilungDerZeitAufgrund
@@ -231,28 +240,43 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             OK = 0,
             ZeitleistungenNachDatum = 1,
             SpesenleistungenNachDatum = 2,
-            MaterialleistungenNachDatum = 3
+            MaterialleistungenNachDatum = 3,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            WürdeMaterialeinträgeLöschen,
+            WürdeSpeseneinträgeLöschen,
+            WürdeZeiteinträgeLöschen,
         }
 
         public enum ResultatMahnungVersand
         {
             OK = 0,
             RechnungenOhneMahnung = 1,
-            KeineBerichtsDefinitionMahnung = 2
+            KeineBerichtsDefinitionMahnung = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Erfolgreich,
+            MahnstufeNichtErfolgt,
+            MahnungSVorlageNichtVorhanden,
         }
 
         public enum RechnungadresseQuelle
         {
             Kunde = 0,
             AndereAdresse = 1,
-            ManuelleDefinition = 2
+            ManuelleDefinition = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            AndereProjektadresse,
+            DirektProjekt,
+            ManuellProjekt,
+            Organisation,
         }
 
         public enum Stempelfunktion
         {
             Undefiniert = 0,
             Starten = 1,
-            Fortsetzen = 2
+            Fortsetzen = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            KommtGeht,
         }
 
         public enum OrganisationsWechselMöglich
@@ -261,7 +285,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             JaNeuenKontaktSelektieren = 1,
             NeinKeineNeueOrganisation = 2,
             NeinKeinKontaktFürProjektÜbergabe = 3,
-            NeinHatProjekte = 4
+            NeinHatProjekte = 4,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            NeinIdentischeOrganisation,
         }
 
         public enum BerichteKompatibilitätsmodus
@@ -275,12 +301,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         {
             Alle = 0,
             NextGeneration = 1,
-            Version380 = 2
+            Version380 = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BerichtsdefinitionVeraltet,
+            KompletteLiterung,
+            VerwaisteBlätter,
+            Vor1400,
         }
 
         public enum DbVersion
         {
             Ungültig = 0,
+            v13 = 13,
             v100 = 100,
             v101 = 101,
             v102 = 102,
@@ -486,7 +518,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         {
             Alle = 0,
             Rechnung = 1,
-            Gutschrift = 2
+            Gutschrift = 2,
+            AkontoTotal = 3,
+            AkontoNetto = 4,
+            AkontoBrutto = 5,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Abdecken,
+            Akontorechnung,
+            Fakturaabzug,
+            Teilerlösrechnung,
+            Unbekannt,
+            Vorausgezahlt,
         }
 
         public enum BerichtLogoAusrichtung
@@ -500,7 +542,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             Neu = 0,
             Lesen = 1,
             Ändern = 2,
-            Löschen = 3
+            Löschen = 3,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Kopieren,
         }
 
         public enum ResultatDruckerDefinitionPrüfung
@@ -508,7 +552,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             OK = 0,
             InkompatibleDefinitionen = 1,
             UndefinierteDrucker = 2,
-            NichtVerfügbareDrucker = 3
+            NichtVerfügbareDrucker = 3,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BerichtsdefinitionVeraltet,
+            DruckerNichtMitBerichtKompatibel,
         }
 
         public enum FormelValidierung
@@ -517,14 +564,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             UngültigSyntaxOderWiederholungen = 1,
             UngültigReihenfolge = 2,
             UngültigZahl = 3,
-            OK = 4
+            OK = 4,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            EnthältNurEinenText,
+            InvaliderFormeltext,
+            InvaliderPlatzhalter,
+            InvaliderText,
+            Valide,
         }
 
         public enum MwStVerwendung
         {
             StammdatenSchlüssel = 0,
             KeineMehrwertsteuer = 1,
-            SelektierterSchlüssel = 2
+            SelektierterSchlüssel = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            MwSt_Inklusiv,
+            Nein,
+            NichtAnwendbar,
         }
         public enum Suchbereich
         {
@@ -533,7 +590,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             Projekte = 3,
             Rechnungen = 4,
             Mitarbeiter = 5,
-            SearchCH = 6
+            SearchCH = 6,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Kontakte,
+            MA_GP,
         }
         public static string FilterelementAlleBMP = "*.bmp";
         public static string FilterelementAlleGIF = "*.gif";
@@ -547,7 +607,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         public enum Mehrwertsteuerverrechnung
         {
             Vereinbart = 1,
-            Vereinnahmt = 2
+            Vereinnahmt = 2,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Bruttoverbuchung,
+            KeineEigeneBuchung,
+            Keine_gem,
+            Nettoverrechnung,
+            Verbuchung_auf_MWST_Konto_im_Gegenkonto,
+            ÜberBuchung,
+            Verbucht,
+            Verbucht_DecimalUSCulture,
         }
 
         public enum PdfVersion
@@ -567,7 +636,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             PDFA3b = 16,
             PDFA3u = 17,
             PDFA3a = 18,
-            PDFUA1 = 19
+            PDFUA1 = 19,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            V11,
+            V12,
+            V13,
+            V14,
+            V15,
+            V16,
+            V17,
         }
     }
 }

@@ -685,6 +685,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap akontobelastung_16 {
+            get {
+                object obj = ResourceManager.GetObject("akontobelastung_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap akontobelastung_32 {
+            get {
+                object obj = ResourceManager.GetObject("akontobelastung_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap akontogutschrift_16 {
+            get {
+                object obj = ResourceManager.GetObject("akontogutschrift_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap akontogutschrift_32 {
+            get {
+                object obj = ResourceManager.GetObject("akontogutschrift_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap aktivität_notiz_16 {
             get {
                 object obj = ResourceManager.GetObject("aktivität_notiz_16", resourceCulture);
@@ -741,6 +769,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap aufgabe_32 {
+            get {
+                object obj = ResourceManager.GetObject("aufgabe_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap aufgabe_als_erledigt_markieren_16 {
             get {
                 object obj = ResourceManager.GetObject("aufgabe_als_erledigt_markieren_16", resourceCulture);
@@ -751,6 +786,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap aufgabe_als_erledigt_markieren_und_neu_16 {
             get {
                 object obj = ResourceManager.GetObject("aufgabe_als_erledigt_markieren_und_neu_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap aufgabe_erledigt_16 {
+            get {
+                object obj = ResourceManager.GetObject("aufgabe_erledigt_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap aufgabe_erledigt_32 {
+            get {
+                object obj = ResourceManager.GetObject("aufgabe_erledigt_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap aufgabe_serie_16 {
+            get {
+                object obj = ResourceManager.GetObject("aufgabe_serie_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap aufgabe_serie_32 {
+            get {
+                object obj = ResourceManager.GetObject("aufgabe_serie_32", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -898,6 +961,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap datensicht_privat_32 {
             get {
                 object obj = ResourceManager.GetObject("datensicht_privat_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap dokument_16 {
+            get {
+                object obj = ResourceManager.GetObject("dokument_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1077,6 +1147,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap frei_def_feld_down_dis_16 {
+            get {
+                object obj = ResourceManager.GetObject("frei_def_feld_down_dis_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap frei_def_feld_edit_16 {
             get {
                 object obj = ResourceManager.GetObject("frei_def_feld_edit_16", resourceCulture);
@@ -1087,6 +1164,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap frei_def_feld_up_16 {
             get {
                 object obj = ResourceManager.GetObject("frei_def_feld_up_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap frei_def_feld_up_dis_16 {
+            get {
+                object obj = ResourceManager.GetObject("frei_def_feld_up_dis_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1108,6 +1192,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap homepage_16 {
             get {
                 object obj = ResourceManager.GetObject("homepage_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap honorar_16 {
+            get {
+                object obj = ResourceManager.GetObject("honorar_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap honorar_32 {
+            get {
+                object obj = ResourceManager.GetObject("honorar_32", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1147,6 +1245,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap icon_word_16 {
+            get {
+                object obj = ResourceManager.GetObject("icon_word_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap icon_xls_16 {
+            get {
+                object obj = ResourceManager.GetObject("icon_xls_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap icon_xls_32 {
             get {
                 object obj = ResourceManager.GetObject("icon_xls_32", resourceCulture);
@@ -1178,6 +1290,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap kontakt_32 {
             get {
                 object obj = ResourceManager.GetObject("kontakt_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap kontakt_inaktiv_16 {
+            get {
+                object obj = ResourceManager.GetObject("kontakt_inaktiv_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1329,6 +1448,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap mehrfacher_zeiteintrag_16 {
+            get {
+                object obj = ResourceManager.GetObject("mehrfacher_zeiteintrag_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap mehrwertsteuer_16 {
             get {
                 object obj = ResourceManager.GetObject("mehrwertsteuer_16", resourceCulture);
@@ -1392,6 +1518,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap mitarbeiter_inaktiv_16 {
+            get {
+                object obj = ResourceManager.GetObject("mitarbeiter_inaktiv_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap mitarbeiterselektion_16 {
             get {
                 object obj = ResourceManager.GetObject("mitarbeiterselektion_16", resourceCulture);
@@ -1437,6 +1570,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap organisation_32 {
             get {
                 object obj = ResourceManager.GetObject("organisation_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap organisation_inaktiv_16 {
+            get {
+                object obj = ResourceManager.GetObject("organisation_inaktiv_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1490,6 +1630,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap pers_ansicht_umbenennen__32 {
+            get {
+                object obj = ResourceManager.GetObject("pers_ansicht_umbenennen__32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap phone_16 {
             get {
                 object obj = ResourceManager.GetObject("phone_16", resourceCulture);
@@ -1507,6 +1654,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap plugins_32 {
             get {
                 object obj = ResourceManager.GetObject("plugins_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap priorität_hoch_16 {
+            get {
+                object obj = ResourceManager.GetObject("priorität_hoch_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap priorität_niedrig_16 {
+            get {
+                object obj = ResourceManager.GetObject("priorität_niedrig_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1570,6 +1731,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap projektgruppe_16 {
             get {
                 object obj = ResourceManager.GetObject("projektgruppe_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap projektgruppe_inaktiv_16 {
+            get {
+                object obj = ResourceManager.GetObject("projektgruppe_inaktiv_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1721,6 +1889,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap speseninternabrechnen_16 {
+            get {
+                object obj = ResourceManager.GetObject("speseninternabrechnen_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap speseninternabrechnen_reset_16 {
+            get {
+                object obj = ResourceManager.GetObject("speseninternabrechnen_reset_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap stammdaten_16 {
             get {
                 object obj = ResourceManager.GetObject("stammdaten_16", resourceCulture);
@@ -1815,6 +1997,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
         public static System.Drawing.Bitmap umbenennen_16 {
             get {
                 object obj = ResourceManager.GetObject("umbenennen_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap umbuchen_16 {
+            get {
+                object obj = ResourceManager.GetObject("umbuchen_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1930,6 +2119,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap zeiteintrag_mehrfach_16 {
+            get {
+                object obj = ResourceManager.GetObject("zeiteintrag_mehrfach_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap zeiteintrag_mehrfach_32 {
+            get {
+                object obj = ResourceManager.GetObject("zeiteintrag_mehrfach_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap zu_abschlag_16 {
             get {
                 object obj = ResourceManager.GetObject("zu_abschlag_16", resourceCulture);
@@ -1937,9 +2140,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap zu_abschlag_32 {
+            get {
+                object obj = ResourceManager.GetObject("zu_abschlag_32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap zu_abschlag_neu_16 {
             get {
                 object obj = ResourceManager.GetObject("zu_abschlag_neu_16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        public static System.Drawing.Bitmap zurückstellen_16 {
+            get {
+                object obj = ResourceManager.GetObject("zurückstellen_16", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

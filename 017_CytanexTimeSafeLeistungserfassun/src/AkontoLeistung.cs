@@ -101,7 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The symbol is looked up lazily on first read and kept; a null assignment makes
                 // the next read load the default symbol again.
                 if (mDatenObjektBild == null)
-                    mDatenObjektBild = LeistungSymbole.Instanz[LeistungSymbol.Art.VerrechneterAkonto].BildKlein;
+                    mDatenObjektBild = LeistungSymbole.Instanz[LeistungSymbol.Art.Akonto].BildKlein;
 
                 return mDatenObjektBild;
             }

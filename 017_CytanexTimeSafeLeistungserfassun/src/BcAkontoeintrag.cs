@@ -78,7 +78,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 result = ef.Suchabfragen.SucheAkontoeinträge(pFilterkriterien, pInclude);
 
-                Verrechnungsstatus.Konstanten verrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus);
+                Verrechnungsstatus.Konstanten verrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus);
                 // Keiner means no billing-status filter. Any other status is applied in memory
                 // after the database query.
                 if (verrechnungsstatus != Verrechnungsstatus.Konstanten.Keiner)
@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (Exception ex)
             {
                 // Any failure other than a DatenbankException is wrapped as KeineDatenGeladen.
-                throw new DatenbankException(DatenbankException.ExDetail.KeineDatenGeladen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
 
             return result;
@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             else
             {
                 Filterkriterien krit = Filterkriterien.LeereListe;
-                krit.FügeHinzu(FilterkriteriumArt.ProjektID, pProjekt.ID);
+                krit.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
                 return BcAkontoeintrag.LiefereAnzahl(pKontext, krit);
             }
         }
@@ -213,7 +213,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Aktualisieren, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
 
             return result;
@@ -243,7 +243,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Löschen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -300,11 +300,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
             if (akontoeintrag.TMasterCurrency == null)
             {
-                throw new ProjektException(ProjektException.ExDetail.KeineWährungAngegeben);
+                throw new ProjektException(ProjektException.ExDetail.KeineWährung);
             }
             if (akontoeintrag.TMasterAccount == null)
             {
-                throw new ProjektException(ProjektException.ExDetail.KeinErtragskontoAngegeben);
+                throw new ProjektException(ProjektException.ExDetail.KeinErtragskonto);
             }
             // A credit invoice is only allowed after a debit invoice, and the two must be
             // different invoices.

@@ -359,8 +359,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public static TTask LiefereAktivität(IKontext pKontext, string pOutlookEntryID, string pOutlookStoreID)
 		{
 			Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookEntryID, pOutlookEntryID);
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookStoreID, pOutlookStoreID);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookEntry, pOutlookEntryID);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.OutlookStore, pOutlookStoreID);
 			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).FirstOrDefault();
 		}
 
@@ -683,7 +683,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				default:
 					throw new NotImplementedException(string.Format("Die Aktivitätsklassifizierung '{0}' wurde nicht behandelt!", pAktivität.AktivitätstypKlassifizierung.Wert));
 			}
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AttributAktivitätID, pAktivität.ID);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Aktivität, pAktivität.ID);
 			return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Any();
 		}
 

@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.SpeichernFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -126,7 +126,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 

@@ -61,7 +61,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // Any failure, including a missing logged-in user, is reported as a
                 // DatenbankException with ExDetail.Erzeugen.
-                throw new DatenbankException(DatenbankException.ExDetail.Erzeugen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
             }
         }
 
@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Löschen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -294,7 +294,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // pArt is nullable, but .Value is read directly, so passing null throws
             // InvalidOperationException. That exception is not wrapped, because this overload has
             // no try/catch.
-            lFilter.FügeHinzu(FilterkriteriumArt.AktivitätstypArt, (Int32)pArt.Value);
+            lFilter.FügeHinzu(FilterkriteriumArt.Aktivitätstyp, (Int32)pArt.Value);
             lFilter.FügeHinzu(FilterkriteriumArt.Aktiv, (Int32)pStatus);
 
             return BcAktivitätstyp.Liefere(pKontext, lFilter);

@@ -100,7 +100,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception lException)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.AKTUALISIEREN, lException);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, lException);
             }
         }
 
@@ -191,7 +191,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception lException)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LÖSCHEN, lException);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, lException);
             }
         }
 
@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // are shown in lists.
                     if (pFlagAnzeigeInListe.HasValue)
                     {
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributZeigeInListe, pFlagAnzeigeInListe.Value);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributFlagAnzeigeInListe, pFlagAnzeigeInListe.Value);
                     }
 
                     // Loads every attribute that matches the list flag across all classes, then
@@ -317,24 +317,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             List<string> lRückgabe = new List<string>();
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
                 // Arbeitstabelle uses the German group names, the same as Deutsch.
-                case TLanguage.SprachenDB.Arbeitstabelle:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     // These lists are distinct but not trimmed, so null or blank group names can
                     // appear in the result.
                     lRückgabe = lAttribute.Select(lAttribut => lAttribut.Gruppe_de).Distinct().ToList();
                     break;
 
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     lRückgabe = lAttribute.Select(lAttribut => lAttribut.Gruppe_en).Distinct().ToList();
                     break;
 
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     lRückgabe = lAttribute.Select(lAttribut => lAttribut.Gruppe_fr).Distinct().ToList();
                     break;
 
                 // Italian always throws; any SprachenDB value not listed leaves the list empty.
-                case TLanguage.SprachenDB.Italienisch:
+                case TLanguage.SprachenDB.Italiano:
                     throw new NotImplementedException();
             }
 
@@ -349,12 +349,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             List<string> lRückgabe = new List<string>();
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Deutsch:
-                case TLanguage.SprachenDB.Arbeitstabelle:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     lRückgabe = pZusätzlicheAttribute.Select(lAttribut => lAttribut.Gruppe_de).Distinct().ToList();
                     break;
 
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     // English and French fall back to the German group when their own group is
                     // blank. For example, "Kosten" with an empty Gruppe_en yields "Kosten".
                     // Duplicates are dropped before the final sort.
@@ -378,7 +378,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                     break;
 
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     foreach (Attribut lAttribut in pZusätzlicheAttribute)
                     {
                         if (string.IsNullOrWhiteSpace(lAttribut.Gruppe_fr))
@@ -397,7 +397,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     }
                     break;
 
-                case TLanguage.SprachenDB.Italienisch:
+                case TLanguage.SprachenDB.Italiano:
                     throw new NotImplementedException();
             }
 
@@ -567,12 +567,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             // KlasseAdapter is used without a null check, so a non-empty name needs a class set.
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributEntität, (int)pAttribut.KlasseAdapter.Wert);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributBezeichnung, pAttribut.Bezeichnung_de);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätlichesAttributBezeichnung_de, pAttribut.Bezeichnung_de);
 
             // Falls das Attribut schon in der DB vorhanden ist, dann das eigene Attribut beim Suchen ausschließen.
             if (!pKontext.Speicher.IstNeu(pAttribut))
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributGuid, pAttribut.AttributID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttribut, pAttribut.AttributID);
             }
 
             // Suche die Gegenstücke mit der gleichen Attributklasse und der gleichen Bezeichnung

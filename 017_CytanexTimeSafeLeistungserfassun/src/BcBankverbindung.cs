@@ -124,14 +124,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // deliberately returns null.
       switch (pSprache)
       {
-        case TLanguage.SprachenDB.de:
-        case TLanguage.SprachenDB.de_ch:
+        case TLanguage.SprachenDB.DeutschProjekt:
+        case TLanguage.SprachenDB.DeutschProjekt:
           return pBankverbindung.AusgabeAufBericht_de;
-        case TLanguage.SprachenDB.en:
+        case TLanguage.SprachenDB.English:
           return pBankverbindung.AusgabeAufBericht_en;
-        case TLanguage.SprachenDB.fr:
+        case TLanguage.SprachenDB.Francais:
           return pBankverbindung.AusgabeAufBericht_fr;
-        case TLanguage.SprachenDB.it:
+        case TLanguage.SprachenDB.Italiano:
           return null;
         default:
           return pBankverbindung.AusgabeAufBericht_de;
@@ -224,7 +224,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       if (!String.IsNullOrWhiteSpace(lBankverbindung.KundenidentifikationBankkontoNr))
       {
-        if (!ESRDaten.IstGültigeKundenidentifikationBankkontoNr(lBankverbindung.KundenidentifikationBankkontoNr)) { throw new BankverbindungException(BankverbindungException.ExDetail.KundenidentifikationBankkontoNrUngültig, null); }
+        if (!ESRDaten.IstGültigeKundenidentifikationBankkontoNr(lBankverbindung.KundenidentifikationBankkontoNr)) { throw new BankverbindungException(BankverbindungException.ExDetail.ESRKundenidentifikationBankkontoNrUngültig, null); }
       }
     }
 

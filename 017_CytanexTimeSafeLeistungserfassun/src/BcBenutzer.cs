@@ -293,7 +293,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             get
             {
                 var vSprache = Sprache;
-                return vSprache == null ? Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Deutsch : (TLanguage.SprachenDB)vSprache.ID;
+                return vSprache == null ? Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.DeutschProjekt : (TLanguage.SprachenDB)vSprache.ID;
             }
         }
 
@@ -355,7 +355,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (pDatensicht == null) return false;
 
             //Registry-Layouts dürfen immer geändert werden
-            if (pDatensicht.Ablage == Datensicht.Speichermedium.BenutzerRegistry) return true;
+            if (pDatensicht.Ablage == Datensicht.Speichermedium.Dateisystem) return true;
 
             //Benutzer darf seine eigenen Layouts ändern
             if (pDatensicht.Mitarbeiter.ID == this.ID) return true;
@@ -975,8 +975,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             switch (pStrukturelement.Struktur().ArtDerStruktur)
             {
-                case TStructure.ArtDerStrukturWert.Aktivität: return LiefereZugriffsController(pStrukturelement.Struktur().TActivity);
-                case TStructure.ArtDerStrukturWert.Projektgruppe: return LiefereZugriffsController(pStrukturelement.Struktur());
+                case TStructure.ArtDerStrukturWert.Tätigkeit: return LiefereZugriffsController(pStrukturelement.Struktur().TActivity);
+                case TStructure.ArtDerStrukturWert.Gruppe: return LiefereZugriffsController(pStrukturelement.Struktur());
                 case TStructure.ArtDerStrukturWert.Projekt: return LiefereZugriffsController(pStrukturelement.Struktur().TProject);
             }
 
@@ -999,8 +999,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             mMitarbeiter = Aktualisiere(mMitarbeiter); 
 
             return pRechnungViewModel.IstBestehendeRechnung 
-                ? (Common.Interfaces.IZugriffsController)new BcRechnung(this.mKontext, pRechnungViewModel.Rechnung) 
-                : (Common.Interfaces.IZugriffsController)new BcRechnungswesen(this.mKontext, pRechnungViewModel.Projekt); 
+                ? (Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IZugriffsController)new BcRechnung(this.mKontext, pRechnungViewModel.Rechnung) 
+                : (Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IZugriffsController)new BcRechnungswesen(this.mKontext, pRechnungViewModel.Projekt); 
         }
 
         private IZugriffsControllerProjekte LiefereZugriffsController(TActivity pTätigkeit)
@@ -1028,10 +1028,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             switch (pProjektElement.ArtDerStruktur)
             {
-                case TStructure.ArtDerStrukturWert.Aktivität: 
+                case TStructure.ArtDerStrukturWert.Tätigkeit: 
                     return LiefereZugriffsController(pProjektElement.TActivity);
 
-                case TStructure.ArtDerStrukturWert.Projektgruppe: 
+                case TStructure.ArtDerStrukturWert.Gruppe: 
                     return new BcProjektgruppe(mKontext, pProjektElement);
 
                 case TStructure.ArtDerStrukturWert.Projekt: 
@@ -1149,7 +1149,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 case KundenTyp.Organisation: return LiefereZugriffsController(pKunde as TOrganization);
                 case KundenTyp.Kontakt: return LiefereZugriffsController(pKunde as TContact);
-                case KundenTyp.Sonstige: return new BcKundeNullobjekt();
+                case KundenTyp.Undefiniert: return new BcKundeNullobjekt();
                 default : throw new NotSupportedException(string.Format("Der Kundentyp '{0}' wird nicht unterstützt!", pKunde.KundenTyp));
             }
         }
@@ -1184,7 +1184,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 case KundenTyp.Organisation: return LiefereZugriffsController(pAdresse.LiefereAdresseAlsOrganisation());
                 case KundenTyp.Kontakt: return LiefereZugriffsController(pAdresse.LiefereAdresseAlsKontakt());
-                case KundenTyp.Sonstige: return new BcKundeNullobjekt();
+                case KundenTyp.Undefiniert: return new BcKundeNullobjekt();
                 default: throw new NotSupportedException(string.Format("Der Adresstyp '{0}' wird nicht unterstützt!", pAdresse.AdressTyp));
             }
         }
@@ -1198,13 +1198,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             mMitarbeiter = Aktualisiere(mMitarbeiter);
             switch (pLeistung.ArtDerLeistung)
             {
-                case Leistungsart.Zeitleistung:     return new BcZeiteintrag(this.mKontext, pLeistung.LiefereLeistung() as TTimeService);
-                case Leistungsart.Spesenleistung:   return new BcSpeseneintrag(this.mKontext, pLeistung.LiefereLeistung() as TExpenseService);
-                case Leistungsart.Materialleistung: return new BcMaterialeintrag(this.mKontext, pLeistung.LiefereLeistung() as TMaterialService);
-                case Leistungsart.Pauschalleistung: return new BcPauschale(this.mKontext, pLeistung.LiefereLeistung() as TLumpSum);
+                case Leistungsart.Zeit:     return new BcZeiteintrag(this.mKontext, pLeistung.LiefereLeistung() as TTimeService);
+                case Leistungsart.Spesen:   return new BcSpeseneintrag(this.mKontext, pLeistung.LiefereLeistung() as TExpenseService);
+                case Leistungsart.Material: return new BcMaterialeintrag(this.mKontext, pLeistung.LiefereLeistung() as TMaterialService);
+                case Leistungsart.Pauschale: return new BcPauschale(this.mKontext, pLeistung.LiefereLeistung() as TLumpSum);
                 case Leistungsart.Honorarauftrag:   return new BcHonorarauftrag(this.mKontext, pLeistung.LiefereLeistung() as TFeeTask);
-                case Leistungsart.Honorarleistung:  return new BcHonorar(this.mKontext, pLeistung.LiefereLeistung() as TFee);
-                case Leistungsart.Akontoleistung:   return new BcAkontoeintrag(this.mKontext, pLeistung.LiefereLeistung() as TAccPayment);
+                case Leistungsart.Honorar:  return new BcHonorar(this.mKontext, pLeistung.LiefereLeistung() as TFee);
+                case Leistungsart.Akonto:   return new BcAkontoeintrag(this.mKontext, pLeistung.LiefereLeistung() as TAccPayment);
                 default:                            throw new NotSupportedException(string.Format("Der Leistungsart '{0}' wird nicht unterstützt!", pLeistung.ArtDerLeistung));
             }
         }

@@ -163,7 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Only reports marked for display and of the given type are asked for in the query.
             Filterkriterien filterkriterien = Filterkriterien.LeereListe;
             filterkriterien.FügeHinzu(FilterkriteriumArt.IstAnzuzeigen, true);
-            filterkriterien.FügeHinzu(FilterkriteriumArt.BerichtTypID, (int)pBerichtTyp);
+            filterkriterien.FügeHinzu(FilterkriteriumArt.BerichtTyp, (int)pBerichtTyp);
             return Liefere(pKontext
                           ,filterkriterien);
         }
@@ -181,7 +181,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 List<BerichtsDefinition> berichtsdefinitionen = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheBerichtsdefinitionen(pFilterkriterien);
                 // With no type filter, GetValueOrDefault returns the plugin's own type, so the
                 // type check below always passes.
-                int? berichtTyp = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtTypID);
+                int? berichtTyp = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtTyp);
                 List<IBericht> resultliste = new List<IBericht>();
 
                 foreach (BerichtsDefinition berichtsdefinition in berichtsdefinitionen)

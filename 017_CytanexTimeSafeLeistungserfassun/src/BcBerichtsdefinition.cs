@@ -30,8 +30,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static BerichtsDefinition Liefere (IKontext pKontext, string pReferenz)
         {
-            Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionReferenz, pReferenz);
+            Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsdefinitionReferenz, pReferenz);
             
             // Returns the first match, or null if no definition has this reference.
             return Liefere(pKontext, lFilterkriterien).FirstOrDefault();
@@ -53,11 +53,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // user's language. Any language not listed falls back to the German column.
                     switch ((TLanguage.SprachenDB)pKontext.AngemeldeterBenutzer.Sprache.ID)
                     {
-                        case TLanguage.SprachenDB.German: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_DE, lMenügruppe); break;
-                        case TLanguage.SprachenDB.Italian: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_IT, lMenügruppe); break;
-                        case TLanguage.SprachenDB.French: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_FR, lMenügruppe); break;
+                        case TLanguage.SprachenDB.DeutschProjekt: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_DE, lMenügruppe); break;
+                        case TLanguage.SprachenDB.Italiano: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_IT, lMenügruppe); break;
+                        case TLanguage.SprachenDB.Francais: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_FR, lMenügruppe); break;
                         case TLanguage.SprachenDB.English: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_EN, lMenügruppe); break;
-                        case TLanguage.SprachenDB.CustomerGerman: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_DE_Mandat, lMenügruppe); break;
+                        case TLanguage.SprachenDB.DeutschProjekt: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtMenügruppe_de_Mandat, lMenügruppe); break;
                         default: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_DE, lMenügruppe); break;
                     }
                 }
@@ -139,7 +139,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.SELECT, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -163,7 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.SELECT, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -188,7 +188,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.INSERT, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
             }
         }
 
@@ -224,7 +224,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DELETE, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
           
         }
@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DELETE, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         
         }
@@ -262,8 +262,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if(pBerichtsdefinition == null || string.IsNullOrWhiteSpace(pBerichtsdefinition.Referenz))
                 return true;
 
-            Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionReferenz, pBerichtsdefinition.Referenz);
+            Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsdefinitionReferenz, pBerichtsdefinition.Referenz);
             // A saved definition is excluded by its own ID, so it does not clash with itself. A
             // new one is not yet stored and has nothing to exclude.
             if (!pKontext.Speicher.IstNeu(pBerichtsdefinition))
@@ -332,14 +332,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
            Aktualisiere(mKontext,lBerichtsdefinition);
  
-            Common.Filterkriterien lFilterkriterien = Common.Filterkriterien.LeereListe;
+            Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien.LeereListe;
             // Any invoice sheet that refers to this definition blocks deletion.
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.RechnungsBlattEntität, lBerichtsdefinition.ID);
             var lRechnungsBlätter =  ( ((SpeicherEF6x)mKontext.Speicher).Suchabfragen).SucheRechnungsBlätter(lFilterkriterien);
 
             if(lRechnungsBlätter.Count > 0)
             {
-                throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.BerichtWirdVerwendet, null); 
+                throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.WirdVerwendet, null); 
             }
         }
 
@@ -395,7 +395,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <returns></returns>
         public static Daten.BerichtsDefinition LiefereAktuellsteBerichtsDefinition(IKontext pKontext, Daten.BerichtTyp.Konstanten pBerichtTyp)
         {
-            Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+            Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsdefinitionIstHauptbericht, true);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionHauptbericht, (int)pBerichtTyp);
 

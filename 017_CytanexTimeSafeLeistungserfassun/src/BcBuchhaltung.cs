@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // the call.
                 if (pFIBUExportKonfiguration.NurDatenOhneBelegNr)
                 {
-                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurFIBUStammdatenOhneBelegNr, true);
+                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurDatenOhneBeleg, true);
                 }
 
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.InvoiceExportManuellErlauben, true);
@@ -201,7 +201,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 if (pFIBUExportAnbieter.Konfiguration.NurDatenOhneBelegNr)
                 {
-                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurFIBUStammdatenOhneBelegNr, true);
+                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurDatenOhneBeleg, true);
                 }
 
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.InvoiceExportManuellErlauben, true);
@@ -221,7 +221,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // exists.
                     if (lRechnungenMit0Betrag.Count > 0)
                     {
-                        List<TMasterAccount> lAllesDebitoren = BcKonto.Liefere(pKontext, Daten.Kontotyp.Konstanten.AlleDebitoren, false, null);
+                        List<TMasterAccount> lAllesDebitoren = BcKonto.Liefere(pKontext, Daten.Kontotyp.Konstanten.Aktiv, false, null);
 
                         foreach (TInvoice lRechnungMit0Betrag in lRechnungenMit0Betrag)
                         {
@@ -293,7 +293,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurFIBUStammdatenOhneBelegNr, true);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurDatenOhneBeleg, true);
 
                     List<TInvoice> lRechnungMitAufGedrucktem0Betrag = BcBuchhaltung.LiefereRechnungenMitBetrag0(pKontext, lFilterkriterien, RechnungErtragswirksamkeit.NurOhneErtragswirksamenBuchungen);
 
@@ -480,7 +480,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // A debtor interface accepts no records whose customer is a department.
             if (mFIBUExportAnbieter.IstDebitorenschnittstelle)
             {
-                if (pBuchungssätze.Any(x => x.Projekt.Kunde.KundenTyp == KundenTyp.Abteilung))
+                if (pBuchungssätze.Any(x => x.Projekt.Kunde.KundenTyp == KundenTyp.Organisation))
                 {
                     throw new BuchhaltungException(BuchhaltungException.ExDetail.DebitorenschnittstelleMitKunden);
                 }

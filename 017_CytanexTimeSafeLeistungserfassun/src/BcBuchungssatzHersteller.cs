@@ -18,10 +18,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // own builder here.
             switch (pFIBUExportAnbieter.Konfiguration.Mehrwertsteuerverrechnung)
             {
-                case Common.Konstanten.Mehrwertsteuerverrechnung.Vereinbart:
+                case Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Mehrwertsteuerverrechnung.Vereinbart:
                     return new BcBuchungssatzHerstellerVereinbart(pKontext, pFIBUExportAnbieter);
 
-                case Common.Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt:
+                case Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt:
                     return new BcBuchungssatzHerstellerVereinnahmt(pKontext, pFIBUExportAnbieter);
 
                 default:

@@ -18,12 +18,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Die minimal mögliche Datenbankversion (für Direkt-Upgrade) (TS3.8)
         /// </summary>
-        private const DbVersion mMinimalMöglicheVersion = DbVersion.V380;
+        private const DbVersion mMinimalMöglicheVersion = DbVersion.v380;
 
         /// <summary>
         /// Die maximale Datenbankversion damit das Updateskript gefunden wird.
         /// </summary>
-        private const DbVersion mGeforderteDbVersion = DbVersion.V2610;
+        private const DbVersion mGeforderteDbVersion = DbVersion.v2610;
 
         /// <summary>
         /// Liefert ob ein Update von der übergebenen Version aus möglich ist.
@@ -42,7 +42,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pAktuelleVersion">Aktuelle Version der Datebank</param>
         public static bool IstDirektesUpdateVonDieserVersionMöglich(DbVersion pAktuelleVersion)
         {
-            return pAktuelleVersion >= DbVersion.V1400;
+            return pAktuelleVersion >= DbVersion.v1400;
         }
 
         /// <summary>
@@ -54,99 +54,99 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pAktuelleVersion)
             {
-                case DbVersion.V13:
-                case DbVersion.V100:
-                case DbVersion.V101:
-                case DbVersion.V102:
-                case DbVersion.V103:
-                case DbVersion.V104:
-                case DbVersion.V105:
-                case DbVersion.V110:
-                case DbVersion.V200:
-                case DbVersion.V210:
-                case DbVersion.V211:
-                case DbVersion.V220:
-                case DbVersion.V300:
-                case DbVersion.V301:
-                case DbVersion.V302:
-                case DbVersion.V310:
-                case DbVersion.V320:
-                case DbVersion.V321:
-                case DbVersion.V330:
-                case DbVersion.V340:
-                case DbVersion.V350:
-                case DbVersion.V360:
-                case DbVersion.V370:
-                case DbVersion.V380:
-                    return DbVersion.V1834;
+                case DbVersion.v13:
+                case DbVersion.v100:
+                case DbVersion.v101:
+                case DbVersion.v102:
+                case DbVersion.v103:
+                case DbVersion.v104:
+                case DbVersion.v105:
+                case DbVersion.v110:
+                case DbVersion.v200:
+                case DbVersion.v210:
+                case DbVersion.v211:
+                case DbVersion.v220:
+                case DbVersion.v300:
+                case DbVersion.v301:
+                case DbVersion.v302:
+                case DbVersion.v310:
+                case DbVersion.v320:
+                case DbVersion.v321:
+                case DbVersion.v330:
+                case DbVersion.v340:
+                case DbVersion.v350:
+                case DbVersion.v360:
+                case DbVersion.v370:
+                case DbVersion.v380:
+                    return DbVersion.v1834;
 
-                case DbVersion.V1400:
-                case DbVersion.V1401:
-                case DbVersion.V1500:
-                case DbVersion.V1510:
-                case DbVersion.V1511:
-                case DbVersion.V1600:
-                case DbVersion.V1610:
-                case DbVersion.V1611:
-                case DbVersion.V1620:
-                case DbVersion.V1621:
-                case DbVersion.V1622:
-                case DbVersion.V1630:
-                case DbVersion.V1700:
-                case DbVersion.V1701:
-                case DbVersion.V1702:
-                case DbVersion.V1800:
-                case DbVersion.V1801:
-                case DbVersion.V1810:
-                case DbVersion.V1820:
-                case DbVersion.V1821:
-                case DbVersion.V1822:
-                case DbVersion.V1830:
-                case DbVersion.V1831:
-                case DbVersion.V1832:
-                case DbVersion.V1833:
-                case DbVersion.V1834:
-                case DbVersion.V1900:
-                case DbVersion.V1901:
-                case DbVersion.V1902:
-                case DbVersion.V1903:
-                case DbVersion.V2000:
-                case DbVersion.V2001:
-                case DbVersion.V2002:
-                case DbVersion.V2003:
-                case DbVersion.V2004:
-                case DbVersion.V2005:
-                case DbVersion.V2006:
-                case DbVersion.V2007:
-                case DbVersion.V2008:
-                case DbVersion.V2009:
-                case DbVersion.V2100:
-                case DbVersion.V2101:
-                case DbVersion.V2102:
-                case DbVersion.V2103:
-                case DbVersion.V2104:
-                case DbVersion.V2110:
-                case DbVersion.V2120:
-                case DbVersion.V2130:
-                case DbVersion.V2200:
-                case DbVersion.V2201:
-                case DbVersion.V2202:
-                case DbVersion.V2203:
-                case DbVersion.V2210:
-                case DbVersion.V2211:
-                case DbVersion.V2300:
-                case DbVersion.V2301:
-                case DbVersion.V2310:
-                case DbVersion.V2400:
-                case DbVersion.V2401:
-                case DbVersion.V2402:
-                case DbVersion.V2403:
-                case DbVersion.V2500:
-                case DbVersion.V2501:
-                case DbVersion.V2600:
-                case DbVersion.V2601:
-                case DbVersion.V2602:
-                case DbVersion.V2610:
+                case DbVersion.v1400:
+                case DbVersion.v1401:
+                case DbVersion.v1500:
+                case DbVersion.v1510:
+                case DbVersion.v1511:
+                case DbVersion.v1600:
+                case DbVersion.v1610:
+                case DbVersion.v1611:
+                case DbVersion.v1620:
+                case DbVersion.v1621:
+                case DbVersion.v1622:
+                case DbVersion.v1630:
+                case DbVersion.v1700:
+                case DbVersion.v1701:
+                case DbVersion.v1702:
+                case DbVersion.v1800:
+                case DbVersion.v1801:
+                case DbVersion.v1810:
+                case DbVersion.v1820:
+                case DbVersion.v1821:
+                case DbVersion.v1822:
+                case DbVersion.v1830:
+                case DbVersion.v1831:
+                case DbVersion.v1832:
+                case DbVersion.v1833:
+                case DbVersion.v1834:
+                case DbVersion.v1900:
+                case DbVersion.v1901:
+                case DbVersion.v1902:
+                case DbVersion.v1903:
+                case DbVersion.v2000:
+                case DbVersion.v2001:
+                case DbVersion.v2002:
+                case DbVersion.v2003:
+                case DbVersion.v2004:
+                case DbVersion.v2005:
+                case DbVersion.v2006:
+                case DbVersion.v2007:
+                case DbVersion.v2008:
+                case DbVersion.v2009:
+                case DbVersion.v2100:
+                case DbVersion.v2101:
+                case DbVersion.v2102:
+                case DbVersion.v2103:
+                case DbVersion.v2104:
+                case DbVersion.v2110:
+                case DbVersion.v2120:
+                case DbVersion.v2130:
+                case DbVersion.v2200:
+                case DbVersion.v2201:
+                case DbVersion.v2202:
+                case DbVersion.v2203:
+                case DbVersion.v2210:
+                case DbVersion.v2211:
+                case DbVersion.v2300:
+                case DbVersion.v2301:
+                case DbVersion.v2310:
+                case DbVersion.v2400:
+                case DbVersion.v2401:
+                case DbVersion.v2402:
+                case DbVersion.v2403:
+                case DbVersion.v2500:
+                case DbVersion.v2501:
+                case DbVersion.v2600:
+                case DbVersion.v2601:
+                case DbVersion.v2602:
+                case DbVersion.v2610:
                 default:
                     throw new NotSupportedException(string.Format("Zu der Version {0} gibt es kein Update in mehreren Schritten!", pAktuelleVersion));
             }
@@ -158,7 +158,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pAktuelleVersion">Aktuelle Version der Datebank</param>
         public static bool IstUpdateAufVersionVor1900Notwendig(DbVersion pAktuelleVersion)
         {
-            if (pAktuelleVersion < DbVersion.V1400)
+            if (pAktuelleVersion < DbVersion.v1400)
             {
                 return true;
             }
@@ -203,34 +203,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             try
             {
-                if (pKontext.SystemEinstellungen.AktuelleDbVersion == DbVersion.V13)
+                if (pKontext.SystemEinstellungen.AktuelleDbVersion == DbVersion.v13)
                 {
                     // Update von V1.3 sollte durch Service-Pack-Installer gemacht worden sein.
-                    var lEx = new Exception(string.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ExUngueltigeDatenbankVersion, pKontext.SystemEinstellungen.AktuelleDbVersion, DbVersion.V380));
+                    var lEx = new Exception(string.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ExUngueltigeDatenbankVersion, pKontext.SystemEinstellungen.AktuelleDbVersion, DbVersion.v380));
                     throw new DatenbankException(DatenbankException.ExDetail.UngueltigeDatenbankVersion, lEx);
                 }
 
                 // v38 nur bei Versionen vor v4.00 (Datenbank- Compatibillity)
-                if (DbVersion.V2610 > pKontext.SystemEinstellungen.AktuelleDbVersion)
+                if (DbVersion.v2610 > pKontext.SystemEinstellungen.AktuelleDbVersion)
                 {
                     return true;
                 }
-                else if (pKontext.SystemEinstellungen.AktuelleDbVersion == DbVersion.V380)
+                else if (pKontext.SystemEinstellungen.AktuelleDbVersion == DbVersion.v380)
                 {
                     var lVersion = LiefereInstallierteVersionV38Kompatibel(pKontext);
 
                     switch (lVersion)
                     {
-                        case DbVersionv38Kompatibel.V38:
-                        case DbVersionv38Kompatibel.V400:
-                        case DbVersionv38Kompatibel.V410:
-                        case DbVersionv38Kompatibel.V420:
-                        case DbVersionv38Kompatibel.V421:
-                        case DbVersionv38Kompatibel.V422:
-                        case DbVersionv38Kompatibel.V430:
-                        case DbVersionv38Kompatibel.V431:
-                        case DbVersionv38Kompatibel.V432:
-                        case DbVersionv38Kompatibel.V433:
+                        case DbVersionv38Kompatibel.v380:
+                        case DbVersionv38Kompatibel.v400:
+                        case DbVersionv38Kompatibel.v410:
+                        case DbVersionv38Kompatibel.v420:
+                        case DbVersionv38Kompatibel.v421:
+                        case DbVersionv38Kompatibel.v422:
+                        case DbVersionv38Kompatibel.v430:
+                        case DbVersionv38Kompatibel.v431:
+                        case DbVersionv38Kompatibel.v432:
+                        case DbVersionv38Kompatibel.v433:
                             return true;
 
                         default:
@@ -290,49 +290,49 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static bool WurdeUpdateVon4_21Auf4_22Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V422;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.v422;
         }
 
         public static bool WurdeUpdateVon4_22Auf4_30Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V430;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.v430;
         }
 
         public static bool WurdeUpdateVon4_30Auf4_31Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V431;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.v431;
         }
 
         public static bool WurdeUpdateVon4_31Auf4_32Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V432;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.v432;
         }
 
         public static bool WurdeUpdateVon4_32Auf4_33Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.V433;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersionv38Kompatibel.v433;
         }
 
         public static bool WurdeUpdateVon4_33Auf14_00Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1400;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.v1400;
         }
 
         public static bool WurdeUpdateVon14_00Auf14_01Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1401;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.v1401;
         }
 
         public static bool WurdeUpdateVon14_01Auf14_10Durchgeführt(Cytanex.TimeSafeLeistungserfassung.Common.SystemEinstellungen pSystemEinstellungen)
         {
             var lDbVersion = pSystemEinstellungen.AktuelleDbVersionAb2012;
-            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.V1500;
+            return lDbVersion.HasValue && lDbVersion.Value >= (int)DbVersion.v1500;
         }
 
         public static void PasseStammdatenAn(IKontext pKontext)
@@ -440,29 +440,29 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 switch (pKontext.SystemEinstellungen.AktuelleDbVersion)
                 {
-                    case DbVersion.V100:
-                    case DbVersion.V101:
-                    case DbVersion.V102:
-                    case DbVersion.V103:
-                    case DbVersion.V104:
-                    case DbVersion.V105:
-                    case DbVersion.V110:
-                    case DbVersion.V200:
-                    case DbVersion.V210:
-                    case DbVersion.V211:
-                    case DbVersion.V220:
-                    case DbVersion.V300:
-                    case DbVersion.V301:
-                    case DbVersion.V302:
-                    case DbVersion.V310:
-                    case DbVersion.V320:
-                    case DbVersion.V321:
-                    case DbVersion.V330:
-                    case DbVersion.V340:
-                    case DbVersion.V350:
-                    case DbVersion.V360:
-                    case DbVersion.V370:
-                    case DbVersion.V380:
+                    case DbVersion.v100:
+                    case DbVersion.v101:
+                    case DbVersion.v102:
+                    case DbVersion.v103:
+                    case DbVersion.v104:
+                    case DbVersion.v105:
+                    case DbVersion.v110:
+                    case DbVersion.v200:
+                    case DbVersion.v210:
+                    case DbVersion.v211:
+                    case DbVersion.v220:
+                    case DbVersion.v300:
+                    case DbVersion.v301:
+                    case DbVersion.v302:
+                    case DbVersion.v310:
+                    case DbVersion.v320:
+                    case DbVersion.v321:
+                    case DbVersion.v330:
+                    case DbVersion.v340:
+                    case DbVersion.v350:
+                    case DbVersion.v360:
+                    case DbVersion.v370:
+                    case DbVersion.v380:
                         {
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_4_22_nach_4_30_Mitarbeiter);
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_4_33_nach_14_00_0_Mitarbeiter);
@@ -474,9 +474,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                             return true;
                         }
 
-                    case DbVersion.V1400:
-                    case DbVersion.V1401:
-                    case DbVersion.V1500:
+                    case DbVersion.v1400:
+                    case DbVersion.v1401:
+                    case DbVersion.v1500:
                         {
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_15_00_nach_15_10_0_Mitarbeiter);
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_16_30_nach_17_00_0_Mitarbeiter);
@@ -486,85 +486,85 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                             return true;
                         }
 
-                    case DbVersion.V1510:
-                    case DbVersion.V1511:
-                    case DbVersion.V1600:
-                    case DbVersion.V1610:
-                    case DbVersion.V1611:
-                    case DbVersion.V1620:
-                    case DbVersion.V1621:
-                    case DbVersion.V1622:
-                    case DbVersion.V1630:
+                    case DbVersion.v1510:
+                    case DbVersion.v1511:
+                    case DbVersion.v1600:
+                    case DbVersion.v1610:
+                    case DbVersion.v1611:
+                    case DbVersion.v1620:
+                    case DbVersion.v1621:
+                    case DbVersion.v1622:
+                    case DbVersion.v1630:
                         {
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_16_30_nach_17_00_0_Mitarbeiter);
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_30_nach_22_00_0_Mitarbeiter);
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_22_11_nach_23_00_Mitarbeiter);
                             return true;
                         }
-                    case DbVersion.V1700:
-                    case DbVersion.V1701:
-                    case DbVersion.V1702:
-                    case DbVersion.V1800:
-                    case DbVersion.V1801:
-                    case DbVersion.V1810:
-                    case DbVersion.V1820:
-                    case DbVersion.V1821:
-                    case DbVersion.V1822:
-                    case DbVersion.V1830:
-                    case DbVersion.V1831:
-                    case DbVersion.V1832:
-                    case DbVersion.V1833:
-                    case DbVersion.V1834:
-                    case DbVersion.V1900:
-                    case DbVersion.V1901:
-                    case DbVersion.V1902:
-                    case DbVersion.V1903:
-                    case DbVersion.V2000:
-                    case DbVersion.V2001:
-                    case DbVersion.V2002:
-                    case DbVersion.V2003:
-                    case DbVersion.V2004:
-                    case DbVersion.V2005:
-                    case DbVersion.V2006:
-                    case DbVersion.V2007:
-                    case DbVersion.V2008:
-                    case DbVersion.V2009:
-                    case DbVersion.V2100:
-                    case DbVersion.V2101:
-                    case DbVersion.V2102:
-                    case DbVersion.V2103:
-                    case DbVersion.V2104:
-                    case DbVersion.V2110:
-                    case DbVersion.V2120:
-                    case DbVersion.V2130:
+                    case DbVersion.v1700:
+                    case DbVersion.v1701:
+                    case DbVersion.v1702:
+                    case DbVersion.v1800:
+                    case DbVersion.v1801:
+                    case DbVersion.v1810:
+                    case DbVersion.v1820:
+                    case DbVersion.v1821:
+                    case DbVersion.v1822:
+                    case DbVersion.v1830:
+                    case DbVersion.v1831:
+                    case DbVersion.v1832:
+                    case DbVersion.v1833:
+                    case DbVersion.v1834:
+                    case DbVersion.v1900:
+                    case DbVersion.v1901:
+                    case DbVersion.v1902:
+                    case DbVersion.v1903:
+                    case DbVersion.v2000:
+                    case DbVersion.v2001:
+                    case DbVersion.v2002:
+                    case DbVersion.v2003:
+                    case DbVersion.v2004:
+                    case DbVersion.v2005:
+                    case DbVersion.v2006:
+                    case DbVersion.v2007:
+                    case DbVersion.v2008:
+                    case DbVersion.v2009:
+                    case DbVersion.v2100:
+                    case DbVersion.v2101:
+                    case DbVersion.v2102:
+                    case DbVersion.v2103:
+                    case DbVersion.v2104:
+                    case DbVersion.v2110:
+                    case DbVersion.v2120:
+                    case DbVersion.v2130:
                         {
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_30_nach_22_00_0_Mitarbeiter);
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_22_11_nach_23_00_Mitarbeiter);
                             return true;
                         }
-                    case DbVersion.V2200:
-                    case DbVersion.V2201:
-                    case DbVersion.V2202:
-                    case DbVersion.V2203:
-                    case DbVersion.V2210:
-                    case DbVersion.V2211:
-                    case DbVersion.V2300:
+                    case DbVersion.v2200:
+                    case DbVersion.v2201:
+                    case DbVersion.v2202:
+                    case DbVersion.v2203:
+                    case DbVersion.v2210:
+                    case DbVersion.v2211:
+                    case DbVersion.v2300:
                         {
                             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_22_11_nach_23_00_Mitarbeiter);
                             return true;
                         }
-                    case DbVersion.V2301:
-                    case DbVersion.V2310:
-                    case DbVersion.V2400:
-                    case DbVersion.V2401:
-                    case DbVersion.V2402:
-                    case DbVersion.V2403:
-                    case DbVersion.V2500:
-                    case DbVersion.V2501:
-                    case DbVersion.V2600:
-                    case DbVersion.V2601:
-                    case DbVersion.V2602:
-                    case DbVersion.V2610:
+                    case DbVersion.v2301:
+                    case DbVersion.v2310:
+                    case DbVersion.v2400:
+                    case DbVersion.v2401:
+                    case DbVersion.v2402:
+                    case DbVersion.v2403:
+                    case DbVersion.v2500:
+                    case DbVersion.v2501:
+                    case DbVersion.v2600:
+                    case DbVersion.v2601:
+                    case DbVersion.v2602:
+                    case DbVersion.v2610:
                         {
                             return false;
                         }
@@ -601,13 +601,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         lUpdateScriptV_16_21_nach_16_22_1Ausgeführt = true;
                     }
 
-                    if (!lUpdateScriptV_21_04_nach_21_10_1Ausgeführt && (Int32)pKontext.SystemEinstellungen.AktuelleDbVersion >= (Int32)DbVersionv38Kompatibel.V400 && pKontext.SystemEinstellungen.AktuelleDbVersion <= DbVersion.V2110)
+                    if (!lUpdateScriptV_21_04_nach_21_10_1Ausgeführt && (Int32)pKontext.SystemEinstellungen.AktuelleDbVersion >= (Int32)DbVersionv38Kompatibel.v400 && pKontext.SystemEinstellungen.AktuelleDbVersion <= DbVersion.v2110)
                     {
                         pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_04_nach_21_10_1);
                         lUpdateScriptV_21_04_nach_21_10_1Ausgeführt = true;
                     }
 
-                    if (!lUpdateScriptV_21_10_nach_21_20_1Ausgeführt && pKontext.SystemEinstellungen.AktuelleDbVersion >= DbVersion.V1400 && pKontext.SystemEinstellungen.AktuelleDbVersion <= DbVersion.V2120)
+                    if (!lUpdateScriptV_21_10_nach_21_20_1Ausgeführt && pKontext.SystemEinstellungen.AktuelleDbVersion >= DbVersion.v1400 && pKontext.SystemEinstellungen.AktuelleDbVersion <= DbVersion.v2120)
                     {
                         pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_10_nach_21_20_1);
                         lUpdateScriptV_21_10_nach_21_20_1Ausgeführt = true;
@@ -615,38 +615,38 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                     switch (pKontext.SystemEinstellungen.AktuelleDbVersion)
                     {
-                        case DbVersion.V380:
+                        case DbVersion.v380:
                             {
                                 switch (LiefereInstallierteVersionV38Kompatibel(pKontext))
                                 {
-                                    case DbVersionv38Kompatibel.V38:
+                                    case DbVersionv38Kompatibel.v380:
                                         UpdateVon3_80Auf4_00(pKontext, pDatenbankWurdeNeuErzeugt);
                                         break;
-                                    case DbVersionv38Kompatibel.V400:
+                                    case DbVersionv38Kompatibel.v400:
                                         UpdateVon4_00Auf4_10(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V410:
+                                    case DbVersionv38Kompatibel.v410:
                                         UpdateVon4_10Auf4_20(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V420:
+                                    case DbVersionv38Kompatibel.v420:
                                         UpdateVon4_20Auf4_21(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V421:
+                                    case DbVersionv38Kompatibel.v421:
                                         UpdateVon4_21Auf4_22(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V422:
+                                    case DbVersionv38Kompatibel.v422:
                                         UpdateVon4_22Auf4_30(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V430:
+                                    case DbVersionv38Kompatibel.v430:
                                         UpdateVon4_30Auf4_31(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V431:
+                                    case DbVersionv38Kompatibel.v431:
                                         UpdateVon4_31Auf4_32(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V432:
+                                    case DbVersionv38Kompatibel.v432:
                                         UpdateVon4_32Auf4_33(pKontext);
                                         break;
-                                    case DbVersionv38Kompatibel.V433:
+                                    case DbVersionv38Kompatibel.v433:
                                         {
                                             UpdateVon4_33Auf14_00(pKontext, pDatenbankWurdeNeuErzeugt);
                                             lUpdateScriptV_14_01_nach_15_00_1Ausgeführt = true;
@@ -659,293 +659,293 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                 break;
                             }
 
-                        case DbVersion.V1400:
+                        case DbVersion.v1400:
                             UpdateVon14_00Auf14_01(pKontext);
                             break;
 
-                        case DbVersion.V1401:
+                        case DbVersion.v1401:
                             UpdateVon14_01Auf15_00(pKontext, lUpdateScriptV_14_01_nach_15_00_1Ausgeführt);
                             break;
 
-                        case DbVersion.V1500:
+                        case DbVersion.v1500:
                             UpdateVon15_00Auf15_10(pKontext);
                             break;
 
-                        case DbVersion.V1510:
+                        case DbVersion.v1510:
                             UpdateVon15_10Auf15_11(pKontext);
                             break;
 
-                        case DbVersion.V1511:
+                        case DbVersion.v1511:
                             UpdateVon15_11Auf16_00(pKontext, lUpdateScriptV_15_11_nach_16_00_1Ausgeführt);
                             break;
 
-                        case DbVersion.V1600:
+                        case DbVersion.v1600:
                             UpdateVon16_00Auf16_10(pKontext);
                             break;
 
-                        case DbVersion.V1610:
+                        case DbVersion.v1610:
                             UpdateVon16_10Auf16_11(pKontext);
                             break;
 
-                        case DbVersion.V1611:
+                        case DbVersion.v1611:
                             UpdateVon16_11Auf16_20(pKontext, lUpdateScriptV_16_11_nach_16_20_1Ausgeführt);
                             break;
 
-                        case DbVersion.V1620:
+                        case DbVersion.v1620:
                             UpdateVon16_20Auf16_21(pKontext);
                             break;
 
-                        case DbVersion.V1621:
+                        case DbVersion.v1621:
                             UpdateVon16_21Auf16_22(pKontext, lUpdateScriptV_16_21_nach_16_22_1Ausgeführt);
                             break;
 
-                        case DbVersion.V1622:
+                        case DbVersion.v1622:
                             UpdateVon16_22Auf16_30(pKontext);
                             break;
 
-                        case DbVersion.V1630:
+                        case DbVersion.v1630:
                             UpdateVon16_30Auf17_00(pKontext);
                             break;
 
-                        case DbVersion.V1700:
+                        case DbVersion.v1700:
                             UpdateVon17_00Auf17_01(pKontext);
                             break;
 
-                        case DbVersion.V1701:
+                        case DbVersion.v1701:
                             UpdateVon17_01Auf17_02(pKontext);
                             break;
 
-                        case DbVersion.V1702:
+                        case DbVersion.v1702:
                             UpdateVon17_02Auf18_00(pKontext);
                             break;
 
-                        case DbVersion.V1800:
+                        case DbVersion.v1800:
                             UpdateVon18_00Auf18_01(pKontext);
                             break;
 
-                        case DbVersion.V1801:
+                        case DbVersion.v1801:
                             UpdateVon18_01Auf18_10(pKontext);
                             break;
 
-                        case DbVersion.V1810:
+                        case DbVersion.v1810:
                             UpdateVon18_10Auf18_20(pKontext);
                             break;
 
-                        case DbVersion.V1820:
+                        case DbVersion.v1820:
                             UpdateVon18_20Auf18_21(pKontext);
                             break;
 
-                        case DbVersion.V1821:
+                        case DbVersion.v1821:
                             UpdateVon18_21Auf18_22(pKontext);
                             break;
 
-                        case DbVersion.V1822:
+                        case DbVersion.v1822:
                             UpdateVon18_22Auf18_30(pKontext);
                             break;
 
-                        case DbVersion.V1830:
+                        case DbVersion.v1830:
                             UpdateVon18_30Auf18_31(pKontext);
                             break;
 
-                        case DbVersion.V1831:
+                        case DbVersion.v1831:
                             UpdateVon18_31Auf18_32(pKontext);
                             break;
 
-                        case DbVersion.V1832:
+                        case DbVersion.v1832:
                             UpdateVon18_32Auf18_33(pKontext);
                             break;
 
-                        case DbVersion.V1833:
+                        case DbVersion.v1833:
                             UpdateVon18_33Auf18_34(pKontext);
                             break;
 
-                        case DbVersion.V1834:
+                        case DbVersion.v1834:
                             UpdateVon18_34Auf19_00(pKontext);
                             break;
 
-                        case DbVersion.V1900:
+                        case DbVersion.v1900:
                             UpdateVon19_00Auf19_01(pKontext);
                             break;
 
-                        case DbVersion.V1901:
+                        case DbVersion.v1901:
                             UpdateVon19_01Auf19_02(pKontext);
                             break;
 
-                        case DbVersion.V1902:
+                        case DbVersion.v1902:
                             UpdateVon19_02Auf19_03(pKontext);
                             break;
 
-                        case DbVersion.V1903:
+                        case DbVersion.v1903:
                             UpdateVon19_03Auf20_00(pKontext, pDatenbankWurdeNeuErzeugt);
                             break;
 
-                        case DbVersion.V2000:
+                        case DbVersion.v2000:
                             UpdateVon20_00Auf20_01(pKontext);
                             break;
 
-                        case DbVersion.V2001:
+                        case DbVersion.v2001:
                             UpdateVon20_01Auf20_02(pKontext);
                             break;
 
-                        case DbVersion.V2002:
+                        case DbVersion.v2002:
                             UpdateVon20_02Auf20_03(pKontext);
                             break;
 
-                        case DbVersion.V2003:
+                        case DbVersion.v2003:
                             UpdateVon20_03Auf20_04(pKontext);
                             break;
 
-                        case DbVersion.V2004:
+                        case DbVersion.v2004:
                             UpdateVon20_04Auf20_05(pKontext);
                             break;
 
-                        case DbVersion.V2005:
+                        case DbVersion.v2005:
                             UpdateVon20_05Auf20_06(pKontext);
                             break;
 
-                        case DbVersion.V2006:
+                        case DbVersion.v2006:
                             UpdateVon20_06Auf20_07(pKontext);
                             break;
 
-                        case DbVersion.V2007:
+                        case DbVersion.v2007:
                             UpdateVon20_07Auf20_08(pKontext);
                             break;
 
-                        case DbVersion.V2008:
+                        case DbVersion.v2008:
                             UpdateVon20_08Auf20_09(pKontext);
                             break;
 
-                        case DbVersion.V2009:
+                        case DbVersion.v2009:
                             UpdateVon20_09Auf21_00(pKontext);
                             break;
 
-                        case DbVersion.V2100:
+                        case DbVersion.v2100:
                             UpdateVon21_00Auf21_01(pKontext);
                             break;
 
-                        case DbVersion.V2101:
+                        case DbVersion.v2101:
                             UpdateVon21_01Auf21_02(pKontext);
                             break;
 
-                        case DbVersion.V2102:
+                        case DbVersion.v2102:
                             UpdateVon21_02Auf21_03(pKontext);
                             break;
 
-                        case DbVersion.V2103:
+                        case DbVersion.v2103:
                             UpdateVon21_03Auf21_04(pKontext);
                             break;
 
-                        case DbVersion.V2104:
+                        case DbVersion.v2104:
                             UpdateVon21_04Auf21_10(pKontext);
                             break;
 
-                        case DbVersion.V2110:
+                        case DbVersion.v2110:
                             UpdateVon21_10Auf21_20(pKontext);
                             break;
 
-                        case DbVersion.V2120:
+                        case DbVersion.v2120:
                             UpdateVon21_20Auf21_30(pKontext);
                             break;
 
-                        case DbVersion.V2130:
+                        case DbVersion.v2130:
                             UpdateVon21_30Auf22_00(pKontext);
                             break;
 
-                        case DbVersion.V2200:
+                        case DbVersion.v2200:
                             UpdateVon22_00Auf22_01(pKontext);
                             break;
 
-                        case DbVersion.V2201:
+                        case DbVersion.v2201:
                             UpdateVon22_01Auf22_02(pKontext);
                             break;
 
-                        case DbVersion.V2202:
+                        case DbVersion.v2202:
                             UpdateVon22_02Auf22_03(pKontext);
                             break;
 
-                        case DbVersion.V2203:
+                        case DbVersion.v2203:
                             UpdateVon22_03Auf22_10(pKontext);
                             break;
 
-                        case DbVersion.V2210:
+                        case DbVersion.v2210:
                             UpdateVon22_10Auf22_11(pKontext);
                             break;
 
-                        case DbVersion.V2211:
+                        case DbVersion.v2211:
                             UpdateVon22_11Auf23_00(pKontext);
                             break;
 
-                        case DbVersion.V2300:
+                        case DbVersion.v2300:
                             UpdateVon23_00Auf23_01(pKontext);
                             break;
 
-                        case DbVersion.V2301:
+                        case DbVersion.v2301:
                             UpdateVon23_01Auf23_10(pKontext);
                             break;
 
-                        case DbVersion.V2310:
+                        case DbVersion.v2310:
                             UpdateVon23_10Auf24_00(pKontext);
                             break;
 
-                        case DbVersion.V2400:
+                        case DbVersion.v2400:
                             UpdateVon24_00Auf24_01(pKontext);
                             break;
 
-                        case DbVersion.V2401:
+                        case DbVersion.v2401:
                             UpdateVon24_01Auf24_02(pKontext);
                             break;
 
-                        case DbVersion.V2402:
+                        case DbVersion.v2402:
                             UpdateVon24_02Auf24_03(pKontext);
                             break;
 
-                        case DbVersion.V2403:
+                        case DbVersion.v2403:
                             UpdateVon24_03Auf25_00(pKontext);
                             break;
 
-                        case DbVersion.V2500:
+                        case DbVersion.v2500:
                             UpdateVon25_00Auf25_01(pKontext);
                             break;
 
-                        case DbVersion.V2501:
+                        case DbVersion.v2501:
                             UpdateVon25_01Auf26_00(pKontext);
                             break;
 
-                        case DbVersion.V2600:
+                        case DbVersion.v2600:
                             UpdateVon26_00Auf26_01(pKontext);
                             break;
 
-                        case DbVersion.V2601:
+                        case DbVersion.v2601:
                             UpdateVon26_01Auf26_02(pKontext);
                             break;
 
-                        case DbVersion.V2602:
+                        case DbVersion.v2602:
                             UpdateVon26_02Auf26_10(pKontext);
                             break;
 
-                        case DbVersion.V100:
-                        case DbVersion.V101:
-                        case DbVersion.V102:
-                        case DbVersion.V103:
-                        case DbVersion.V104:
-                        case DbVersion.V105:
-                        case DbVersion.V110:
-                        case DbVersion.V200:
-                        case DbVersion.V210:
-                        case DbVersion.V211:
-                        case DbVersion.V220:
-                        case DbVersion.V300:
-                        case DbVersion.V301:
-                        case DbVersion.V302:
-                        case DbVersion.V310:
-                        case DbVersion.V320:
-                        case DbVersion.V321:
-                        case DbVersion.V330:
-                        case DbVersion.V340:
-                        case DbVersion.V350:
-                        case DbVersion.V360:
-                        case DbVersion.V370:
-                        case DbVersion.V2610:
+                        case DbVersion.v100:
+                        case DbVersion.v101:
+                        case DbVersion.v102:
+                        case DbVersion.v103:
+                        case DbVersion.v104:
+                        case DbVersion.v105:
+                        case DbVersion.v110:
+                        case DbVersion.v200:
+                        case DbVersion.v210:
+                        case DbVersion.v211:
+                        case DbVersion.v220:
+                        case DbVersion.v300:
+                        case DbVersion.v301:
+                        case DbVersion.v302:
+                        case DbVersion.v310:
+                        case DbVersion.v320:
+                        case DbVersion.v321:
+                        case DbVersion.v330:
+                        case DbVersion.v340:
+                        case DbVersion.v350:
+                        case DbVersion.v360:
+                        case DbVersion.v370:
+                        case DbVersion.v2610:
                             break;
 
                         default:
@@ -974,7 +974,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (WurdeUpdateVon3_80Auf4_00Durchgeführt(pKontext.SystemEinstellungen) == false)
             {
-                return DbVersionv38Kompatibel.V38;
+                return DbVersionv38Kompatibel.v380;
             }
             else
             {
@@ -1000,47 +1000,47 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                                 }
                                                 else
                                                 {
-                                                    return DbVersionv38Kompatibel.V433;
+                                                    return DbVersionv38Kompatibel.v433;
                                                 }
                                             }
                                             else
                                             {
-                                                return DbVersionv38Kompatibel.V432;
+                                                return DbVersionv38Kompatibel.v432;
                                             }
                                         }
                                         else
                                         {
-                                            return DbVersionv38Kompatibel.V431;
+                                            return DbVersionv38Kompatibel.v431;
                                         }
                                     }
                                     else
                                     {
-                                        return DbVersionv38Kompatibel.V430;
+                                        return DbVersionv38Kompatibel.v430;
                                     }
                                 }
                                 else
                                 {
-                                    return DbVersionv38Kompatibel.V422;
+                                    return DbVersionv38Kompatibel.v422;
                                 }
                             }
                             else
                             {
-                                return DbVersionv38Kompatibel.V421;
+                                return DbVersionv38Kompatibel.v421;
                             }
                         }
                         else
                         {
-                            return DbVersionv38Kompatibel.V420;
+                            return DbVersionv38Kompatibel.v420;
                         }
                     }
                     else
                     {
-                        return DbVersionv38Kompatibel.V410;
+                        return DbVersionv38Kompatibel.v410;
                     }
                 }
                 else
                 {
-                    return DbVersionv38Kompatibel.V400;
+                    return DbVersionv38Kompatibel.v400;
                 }
             }
         }
@@ -1062,7 +1062,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1076,7 +1076,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1091,7 +1091,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1115,7 +1115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1135,8 +1135,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.V422;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.v422;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1150,8 +1150,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.V430;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.v430;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1161,8 +1161,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon4_30Auf4_31(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.V431;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.v431;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1172,8 +1172,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon4_31Auf4_32(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.V432;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.v432;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1183,8 +1183,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon4_32Auf4_33(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V380;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.V433;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v380;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (int)DbVersionv38Kompatibel.v433;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1618,8 +1618,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1400;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1400;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1400;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1400;
 
             string lSQLSuperUserPasswort = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.SQLSuperUserPasswort, true).StrValue;
             SHA256Managed lTransformer = new SHA256Managed();
@@ -1660,99 +1660,99 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pKontext.SystemEinstellungen.AktuelleDbVersion)
             {
-                case DbVersion.V13:
-                case DbVersion.V100:
-                case DbVersion.V101:
-                case DbVersion.V102:
-                case DbVersion.V103:
-                case DbVersion.V104:
-                case DbVersion.V105:
-                case DbVersion.V110:
-                case DbVersion.V200:
-                case DbVersion.V210:
-                case DbVersion.V211:
-                case DbVersion.V220:
-                case DbVersion.V300:
-                case DbVersion.V301:
-                case DbVersion.V302:
-                case DbVersion.V310:
-                case DbVersion.V320:
-                case DbVersion.V321:
-                case DbVersion.V330:
-                case DbVersion.V340:
-                case DbVersion.V350:
-                case DbVersion.V360:
-                case DbVersion.V370:
-                case DbVersion.V380:
-                case DbVersion.V1400:
-                case DbVersion.V1401:
-                case DbVersion.V1500:
-                case DbVersion.V1510:
-                case DbVersion.V1511:
-                case DbVersion.V1600:
-                case DbVersion.V1610:
-                case DbVersion.V1611:
-                case DbVersion.V1620:
-                case DbVersion.V1621:
-                case DbVersion.V1622:
-                case DbVersion.V1630:
-                case DbVersion.V1700:
-                case DbVersion.V1701:
-                case DbVersion.V1702:
-                case DbVersion.V1800:
-                case DbVersion.V1801:
-                case DbVersion.V1810:
-                case DbVersion.V1820:
-                case DbVersion.V1821:
-                case DbVersion.V1822:
-                case DbVersion.V1830:
-                case DbVersion.V1831:
-                case DbVersion.V1832:
-                case DbVersion.V1833:
-                case DbVersion.V1834:
-                case DbVersion.V1900:
-                case DbVersion.V1901:
-                case DbVersion.V1902:
-                case DbVersion.V1903:
-                case DbVersion.V2000:
-                case DbVersion.V2001:
-                case DbVersion.V2002:
-                case DbVersion.V2003:
-                case DbVersion.V2004:
-                case DbVersion.V2005:
-                case DbVersion.V2006:
-                case DbVersion.V2007:
-                case DbVersion.V2008:
-                case DbVersion.V2009:
-                case DbVersion.V2100:
-                case DbVersion.V2101:
-                case DbVersion.V2102:
-                case DbVersion.V2103:
-                case DbVersion.V2104:
-                case DbVersion.V2110:
-                case DbVersion.V2120:
-                case DbVersion.V2130:
-                case DbVersion.V2200:
-                case DbVersion.V2201:
-                case DbVersion.V2202:
-                case DbVersion.V2203:
-                case DbVersion.V2210:
+                case DbVersion.v13:
+                case DbVersion.v100:
+                case DbVersion.v101:
+                case DbVersion.v102:
+                case DbVersion.v103:
+                case DbVersion.v104:
+                case DbVersion.v105:
+                case DbVersion.v110:
+                case DbVersion.v200:
+                case DbVersion.v210:
+                case DbVersion.v211:
+                case DbVersion.v220:
+                case DbVersion.v300:
+                case DbVersion.v301:
+                case DbVersion.v302:
+                case DbVersion.v310:
+                case DbVersion.v320:
+                case DbVersion.v321:
+                case DbVersion.v330:
+                case DbVersion.v340:
+                case DbVersion.v350:
+                case DbVersion.v360:
+                case DbVersion.v370:
+                case DbVersion.v380:
+                case DbVersion.v1400:
+                case DbVersion.v1401:
+                case DbVersion.v1500:
+                case DbVersion.v1510:
+                case DbVersion.v1511:
+                case DbVersion.v1600:
+                case DbVersion.v1610:
+                case DbVersion.v1611:
+                case DbVersion.v1620:
+                case DbVersion.v1621:
+                case DbVersion.v1622:
+                case DbVersion.v1630:
+                case DbVersion.v1700:
+                case DbVersion.v1701:
+                case DbVersion.v1702:
+                case DbVersion.v1800:
+                case DbVersion.v1801:
+                case DbVersion.v1810:
+                case DbVersion.v1820:
+                case DbVersion.v1821:
+                case DbVersion.v1822:
+                case DbVersion.v1830:
+                case DbVersion.v1831:
+                case DbVersion.v1832:
+                case DbVersion.v1833:
+                case DbVersion.v1834:
+                case DbVersion.v1900:
+                case DbVersion.v1901:
+                case DbVersion.v1902:
+                case DbVersion.v1903:
+                case DbVersion.v2000:
+                case DbVersion.v2001:
+                case DbVersion.v2002:
+                case DbVersion.v2003:
+                case DbVersion.v2004:
+                case DbVersion.v2005:
+                case DbVersion.v2006:
+                case DbVersion.v2007:
+                case DbVersion.v2008:
+                case DbVersion.v2009:
+                case DbVersion.v2100:
+                case DbVersion.v2101:
+                case DbVersion.v2102:
+                case DbVersion.v2103:
+                case DbVersion.v2104:
+                case DbVersion.v2110:
+                case DbVersion.v2120:
+                case DbVersion.v2130:
+                case DbVersion.v2200:
+                case DbVersion.v2201:
+                case DbVersion.v2202:
+                case DbVersion.v2203:
+                case DbVersion.v2210:
                     return DBUpdatePrüfresultat.OK;
-                case DbVersion.V2211:
+                case DbVersion.v2211:
                     return IstUpdateVon22_11Auf23_00Möglich(pKontext);
-                case DbVersion.V2300:
-                case DbVersion.V2301:
-                case DbVersion.V2310:
-                case DbVersion.V2400:
-                case DbVersion.V2401:
-                case DbVersion.V2402:
-                case DbVersion.V2403:
-                case DbVersion.V2500:
-                case DbVersion.V2501:
-                case DbVersion.V2600:
-                case DbVersion.V2601:
-                case DbVersion.V2602:
-                case DbVersion.V2610:
+                case DbVersion.v2300:
+                case DbVersion.v2301:
+                case DbVersion.v2310:
+                case DbVersion.v2400:
+                case DbVersion.v2401:
+                case DbVersion.v2402:
+                case DbVersion.v2403:
+                case DbVersion.v2500:
+                case DbVersion.v2501:
+                case DbVersion.v2600:
+                case DbVersion.v2601:
+                case DbVersion.v2602:
+                case DbVersion.v2610:
                 default:
                     return DBUpdatePrüfresultat.OK;
             }
@@ -1788,8 +1788,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon14_00Auf14_01(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1401;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1401;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1401;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1401;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1810,7 +1810,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Standard E-Rechnung-Definitionen 
             String lRechnungsstellerName = null;
-            if (pKontext.Lizenz.KaufVariante != TKaufVariante.BusinessLine)
+            if (pKontext.Lizenz.KaufVariante != TKaufVariante.Vertriebspartner)
             {
                 lRechnungsstellerName = pKontext.Lizenz.KundenName;
             }
@@ -1864,8 +1864,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1500;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1500;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1500;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1500;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1883,8 +1883,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1510;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1510;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1510;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1510;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1894,8 +1894,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon15_10Auf15_11(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1511;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1511;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1511;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1511;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1914,8 +1914,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1600;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1600;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1600;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1600;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1929,8 +1929,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1610;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1610;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1610;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1610;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1940,8 +1940,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         private static void UpdateVon16_10Auf16_11(IKontext pKontext)
         {
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1611;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1611;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1611;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1611;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1961,8 +1961,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1620;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1620;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1620;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1620;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1976,8 +1976,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1621;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1621;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1621;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1621;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -1998,8 +1998,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1622;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1622;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1622;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1622;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2013,8 +2013,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1630;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1630;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1630;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1630;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2030,8 +2030,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1700;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1700;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1700;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1700;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2045,8 +2045,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1701;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1701;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1701;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1701;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2060,8 +2060,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.SystemEinstellungen.SearchCH_API_Schlüssel_Url = "https://tel.search.ch/api/getkey";
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1702;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1702;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1702;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1702;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2073,8 +2073,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1800;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1800;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1800;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1800;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2086,8 +2086,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1801;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1801;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1801;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1801;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2104,8 +2104,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1810;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1810;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1810;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1810;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2117,8 +2117,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1820;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1820;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1820;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1820;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2130,8 +2130,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1821;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1821;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1821;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1821;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2143,8 +2143,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1822;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1822;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1822;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1822;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2160,8 +2160,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1830;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1830;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1830;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1830;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2173,8 +2173,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1831;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1831;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1831;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1831;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2186,8 +2186,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1832;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1832;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1832;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1832;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2199,8 +2199,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1833;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1833;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1833;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1833;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2212,8 +2212,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1834;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1834;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1834;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1834;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2231,8 +2231,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1900;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1900;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1900;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1900;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2246,8 +2246,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1901;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1901;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1901;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1901;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2259,8 +2259,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1902;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1902;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1902;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1902;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2272,8 +2272,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V1903;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V1903;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v1903;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v1903;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2297,8 +2297,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V2000;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V2000;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v2000;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v2000;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2308,7 +2308,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_00Auf20_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2001);
+            AktualisiereVersion(pKontext, DbVersion.v2001);
         }
 
 
@@ -2317,7 +2317,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_01Auf20_02(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2002);
+            AktualisiereVersion(pKontext, DbVersion.v2002);
         }
 
 
@@ -2330,8 +2330,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V2003;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V2003;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v2003;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v2003;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2341,7 +2341,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_03Auf20_04(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2004);
+            AktualisiereVersion(pKontext, DbVersion.v2004);
         }
 
 
@@ -2350,7 +2350,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_04Auf20_05(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2005);
+            AktualisiereVersion(pKontext, DbVersion.v2005);
         }
 
 
@@ -2359,7 +2359,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_05Auf20_06(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2006);
+            AktualisiereVersion(pKontext, DbVersion.v2006);
         }
 
 
@@ -2368,7 +2368,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_06Auf20_07(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2007);
+            AktualisiereVersion(pKontext, DbVersion.v2007);
         }
 
 
@@ -2377,7 +2377,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon20_07Auf20_08(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2008);
+            AktualisiereVersion(pKontext, DbVersion.v2008);
         }
 
 
@@ -2392,8 +2392,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V2009;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V2009;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v2009;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v2009;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2408,8 +2408,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.V2100;
-            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.V2100;
+            pKontext.SystemEinstellungen.AktuelleDbVersion = DbVersion.v2100;
+            pKontext.SystemEinstellungen.AktuelleDbVersionAb2012 = (Int32)DbVersion.v2100;
             pKontext.Speicher.Speichere(false);
         }
 
@@ -2419,7 +2419,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon21_00Auf21_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2101);
+            AktualisiereVersion(pKontext, DbVersion.v2101);
         }
 
 
@@ -2428,7 +2428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon21_01Auf21_02(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2102);
+            AktualisiereVersion(pKontext, DbVersion.v2102);
         }
 
 
@@ -2437,7 +2437,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon21_02Auf21_03(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2103);
+            AktualisiereVersion(pKontext, DbVersion.v2103);
         }
 
 
@@ -2446,7 +2446,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon21_03Auf21_04(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2104);
+            AktualisiereVersion(pKontext, DbVersion.v2104);
         }
 
 
@@ -2456,7 +2456,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static void UpdateVon21_04Auf21_10(IKontext pKontext)
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_04_nach_21_10_1);
-            AktualisiereVersion(pKontext, DbVersion.V2110);
+            AktualisiereVersion(pKontext, DbVersion.v2110);
         }
 
 
@@ -2466,7 +2466,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static void UpdateVon21_10Auf21_20(IKontext pKontext)
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_10_nach_21_20_1);
-            AktualisiereVersion(pKontext, DbVersion.V2120);
+            AktualisiereVersion(pKontext, DbVersion.v2120);
         }
 
         /// <summary>
@@ -2474,7 +2474,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon21_20Auf21_30(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2130);
+            AktualisiereVersion(pKontext, DbVersion.v2130);
         }
 
 
@@ -2486,7 +2486,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_16_30_nach_17_00_0_Mitarbeiter);
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_21_30_nach_22_00_1);
 
-            AktualisiereVersion(pKontext, DbVersion.V2200);
+            AktualisiereVersion(pKontext, DbVersion.v2200);
         }
 
 
@@ -2495,7 +2495,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon22_00Auf22_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2201);
+            AktualisiereVersion(pKontext, DbVersion.v2201);
         }
 
 
@@ -2506,7 +2506,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_22_01_nach_22_02_1);
 
-            AktualisiereVersion(pKontext, DbVersion.V2202);
+            AktualisiereVersion(pKontext, DbVersion.v2202);
         }
 
 
@@ -2515,7 +2515,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon22_02Auf22_03(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2203);
+            AktualisiereVersion(pKontext, DbVersion.v2203);
         }
 
 
@@ -2524,7 +2524,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon22_03Auf22_10(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2210);
+            AktualisiereVersion(pKontext, DbVersion.v2210);
         }
 
 
@@ -2533,7 +2533,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon22_10Auf22_11(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2211);
+            AktualisiereVersion(pKontext, DbVersion.v2211);
         }
 
 
@@ -2572,14 +2572,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             pKontext.Aktualisiere();
 
-            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätBetreffErledigt = OutlookMailvorlage.LiefereStandardVorlageErledigung(OutlookMailvorlage.Verwendung.Betreff);
-            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätTextErledigt = OutlookMailvorlage.LiefereStandardVorlageErledigung(OutlookMailvorlage.Verwendung.Text);
-            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätBetreffÄnderungZuständigkeit = OutlookMailvorlage.LiefereStandardVorlageÄnderungZuständigkeit(OutlookMailvorlage.Verwendung.Betreff);
-            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätTextÄnderungZuständigkeit = OutlookMailvorlage.LiefereStandardVorlageÄnderungZuständigkeit(OutlookMailvorlage.Verwendung.Text);
+            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätBetreffErledigt = OutlookMailvorlage.LiefereStandardVorlageErledigung(OutlookMailvorlage.Verwendung.AktivitätBetreff);
+            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätTextErledigt = OutlookMailvorlage.LiefereStandardVorlageErledigung(OutlookMailvorlage.Verwendung.AktivitätText);
+            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätBetreffÄnderungZuständigkeit = OutlookMailvorlage.LiefereStandardVorlageÄnderungZuständigkeit(OutlookMailvorlage.Verwendung.AktivitätBetreff);
+            pKontext.SystemEinstellungen.OutlookMailvorlageAktivitätTextÄnderungZuständigkeit = OutlookMailvorlage.LiefereStandardVorlageÄnderungZuständigkeit(OutlookMailvorlage.Verwendung.AktivitätText);
 
             pKontext.Speicher.Speichere(false);
 
-            AktualisiereVersion(pKontext, DbVersion.V2300);
+            AktualisiereVersion(pKontext, DbVersion.v2300);
         }
 
 
@@ -2588,7 +2588,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon23_00Auf23_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2301);
+            AktualisiereVersion(pKontext, DbVersion.v2301);
         }
 
 
@@ -2597,7 +2597,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon23_01Auf23_10(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2310);
+            AktualisiereVersion(pKontext, DbVersion.v2310);
         }
 
 
@@ -2608,7 +2608,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_23_10_nach_24_00_1);
 
-            AktualisiereVersion(pKontext, DbVersion.V2400);
+            AktualisiereVersion(pKontext, DbVersion.v2400);
         }
 
 
@@ -2617,7 +2617,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon24_00Auf24_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2401);
+            AktualisiereVersion(pKontext, DbVersion.v2401);
         }
 
 
@@ -2628,7 +2628,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_24_01_nach_24_00_2);
 
-            AktualisiereVersion(pKontext, DbVersion.V2402);
+            AktualisiereVersion(pKontext, DbVersion.v2402);
         }
 
 
@@ -2637,7 +2637,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon24_02Auf24_03(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2403);
+            AktualisiereVersion(pKontext, DbVersion.v2403);
         }
 
 
@@ -2648,7 +2648,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             pKontext.Speicher.FühreBefehlAus(Properties.Resources.Datenbank_24_03_nach_25_00_1);
 
-            AktualisiereVersion(pKontext, DbVersion.V2500);
+            AktualisiereVersion(pKontext, DbVersion.v2500);
         }
 
 
@@ -2657,7 +2657,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon25_00Auf25_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2501);
+            AktualisiereVersion(pKontext, DbVersion.v2501);
         }
 
 
@@ -2671,7 +2671,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             ErzeugeERechnungsdefinitionEMailViaOAuth20(pKontext);
 
-            AktualisiereVersion(pKontext, DbVersion.V2600);
+            AktualisiereVersion(pKontext, DbVersion.v2600);
         }
 
 
@@ -2680,7 +2680,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon26_00Auf26_01(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2601);
+            AktualisiereVersion(pKontext, DbVersion.v2601);
         }
 
 
@@ -2689,7 +2689,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon26_01Auf26_02(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2602);
+            AktualisiereVersion(pKontext, DbVersion.v2602);
         }
 
 
@@ -2698,7 +2698,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static void UpdateVon26_02Auf26_10(IKontext pKontext)
         {
-            AktualisiereVersion(pKontext, DbVersion.V2610);
+            AktualisiereVersion(pKontext, DbVersion.v2610);
         }
 
 

@@ -5,7 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using Entität = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse.Entität;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
@@ -241,7 +241,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 				// Only views stored in the database can be deleted, and only by their owner or an
 				// administrator. Without a view, deletion is refused.
-				if (mDatensicht.Ablage == Datensicht.Speichermedium.Datenbasis)
+				if (mDatensicht.Ablage == Datensicht.Speichermedium.Datenbank)
 				{
 					if (mDatensicht.Mitarbeiter.ID == mKontext.AngemeldeterBenutzer.ID || mKontext.AngemeldeterBenutzer.IstAdministrator)
 					{

@@ -74,7 +74,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // Everything except database exceptions, including a failed Outlook parse, is
                 // reported as a failed save.
-                throw new DatenbankException(DatenbankException.ExDetail.SpeichernFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -307,7 +307,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -331,7 +331,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
         #region IBcKomponente Members

@@ -154,14 +154,14 @@ public class BcERechnung
                                 pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                 continue;
 
-                            case ERechnungValidierung.Status.Exception:
+                            case ERechnungValidierung.Status.Fehler:
                                 pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Fehler), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                 continue;
 
                             default:
                                 if (BcRechnung.ExistiertPdfArchivdatei(pKontext, lRechnung))
                                 {
-                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungBestehendeArchivdateiVerwenden, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungPdfDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.Rechnung));
+                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungBestehendeArchivdateiVerwenden, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungPdfDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.RechnungsAnhang));
                                 }
                                 else
                                 {
@@ -172,12 +172,12 @@ public class BcERechnung
                                     // test run. The archive file therefore persists whether or not
                                     // the invoice is submitted.
                                     pKontext.Speicher.Speichere(false);
-                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungPdfDateiErfolgreichErzeugt, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungPdfDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.Rechnung));
+                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungPdfDateiErfolgreichErzeugt, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungPdfDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.RechnungsAnhang));
                                 }
 
                                 if (lRechnung.DokumentERechnungAnhang != null)
                                 {
-                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungZusätzlicheDateiAngefügt, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.ZusätzlichesDokument));
+                                    pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungZusätzlicheDateiAngefügt, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(Strings.ERechnungDateiAnzeigen, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.Datei));
                                 }
 
                                 pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + Strings.ERechnungErzeugen, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
@@ -220,7 +220,7 @@ public class BcERechnung
                                         pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                         continue;
 
-                                    case ERechnungValidierung.Status.Exception:
+                                    case ERechnungValidierung.Status.Fehler:
                                         pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Fehler), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                         continue;
 
@@ -270,7 +270,7 @@ public class BcERechnung
                                             }
                                             else
                                             {
-                                                pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + string.Format(Strings.ERechungErfolgreichEingereicht, lRechnung.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(lZusatzInfo, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.ZusatzInfo));
+                                                pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu("\t" + string.Format(Strings.ERechungErfolgreichEingereicht, lRechnung.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information, new(lZusatzInfo, lRechnung.ID.ToString(), FIBUVerbuchungProtokoll.EintragZusatz.Typ.Text));
                                             }
                                         }
                                         else

@@ -215,7 +215,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
       // One filter on the definition ID is used for both the organisation query and the contact
       // query. A match in either one blocks deletion.
-      lFilterkriterien.Add(FilterkriteriumArt.ERechnungsdefinitionID, new Filterkriterium(lERechnungsdefinition.ERechnungsdefinitionID));
+      lFilterkriterien.Add(FilterkriteriumArt.ERechnungsdefinition, new Filterkriterium(lERechnungsdefinition.ERechnungsdefinitionID));
 
       List<TOrganization> lOrganizations = BcOrganisation.Liefere(mKontext, lFilterkriterien);
       if (lOrganizations.Any()) { throw new ERechnungsdefinitionException(ERechnungsdefinitionException.ExDetail.VerwendungInObjekten, new Exception("(Verwendet in Organisationen)")); }

@@ -59,18 +59,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // NotSupportedException, so callers must pass an entity that represents a service.
             switch (pEntitätsCode)
             {
-                case EntitätsCode.AbsenzEntität:
-                    return Leistungsart.Absenz;
-                case EntitätsCode.AusgabeEntität:
-                    return Leistungsart.Ausgabe;
-                case EntitätsCode.BetriebsdatenerfassungEntität:
-                    return Leistungsart.Betriebsdatenerfassung;
-                case EntitätsCode.ProjEntität:
-                    return Leistungsart.ProjektAuftrag;
-                case EntitätsCode.ProjektproblemEntität:
-                    return Leistungsart.Projektproblem;
-                case EntitätsCode.VerrechnungssatzÄnderungEntität:
-                    return Leistungsart.VerrechnungssatzÄnderung;
+                case EntitätsCode.Zeitleistung:
+                    return Leistungsart.Zeit;
+                case EntitätsCode.Spesen:
+                    return Leistungsart.Spesen;
+                case EntitätsCode.Material:
+                    return Leistungsart.Material;
+                case EntitätsCode.Pauschale:
+                    return Leistungsart.Pauschale;
+                case EntitätsCode.Honorare:
+                    return Leistungsart.Honorar;
+                case EntitätsCode.Akonto:
+                    return Leistungsart.Akonto;
                 default:
                     throw new NotSupportedException(string.Format("Zum Entitätscode '{0}' gibt es keine Leistungsart!", pEntitätsCode));
             }

@@ -91,7 +91,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The customer-invoice filter runs in memory after the query, because the kind of
                 // interface is known only from the export provider built from format and
                 // configuration.
-                if (pFilterkriterien.LiefereWert(FilterkriteriumArt.DebitorenschnittstellenFiltern, false))
+                if (pFilterkriterien.LiefereWert(FilterkriteriumArt.NurDebitorenschnittstellen, false))
                 {
                     // Lässt nur die Debitorenschnittstelle hetausfiltern.
                     lSchnittstellen = lSchnittstellen.Where(lFIBUSchnittstelle => IstDebitorenschnittstelle(pKontext, lFIBUSchnittstelle)).ToList();

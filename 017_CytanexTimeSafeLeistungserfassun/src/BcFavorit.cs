@@ -40,7 +40,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
             Filterkriterien lFilter = Filterkriterien.LeereListe;
             // Restricts the result to the given user's favourites, and to active ones when
             // pNurAktiveTätigkeiten is true.
-            lFilter.FügeHinzu(FilterkriteriumArt.TMitarbeiterID, pBenutzer.ID);
+            lFilter.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pBenutzer.ID);
             lFilter.FügeHinzu(FilterkriteriumArt.NurAktiveFavoriten, pNurAktiveTätigkeiten);
 
             return Liefere(pKontext, lFilter);

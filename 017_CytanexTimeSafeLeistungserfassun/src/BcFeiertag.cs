@@ -257,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 Filterkriterien lFK = Filterkriterien.LeereListe;
 
-                lFK.FügeHinzu(FilterkriteriumArt.VonDatum, lErsterTagInFolgejahr);
+                lFK.FügeHinzu(FilterkriteriumArt.DatumVon, lErsterTagInFolgejahr);
 
                 // The filter holds only the start date, so any entitlement from that year onward
                 // counts.

@@ -173,7 +173,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // the count covers all calendars, not just this one.
             if (Liefere(mKontext).Count == 1)
             {
-                throw new FeiertagskalenderException(FeiertagskalenderException.ExDetail.DerLetzteFeiertagskalenderKannNichtGelöschtWerden);
+                throw new FeiertagskalenderException(FeiertagskalenderException.ExDetail.LetzterKalenderDarfNichtGelöschtWerden);
             }
             // A calendar still referenced by any employment relationship cannot be deleted.
             if (lFeiertagskalender.Anstellungsverhältnisse.Any())

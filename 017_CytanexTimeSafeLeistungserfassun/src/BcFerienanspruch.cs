@@ -256,7 +256,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             List<TCreditBalanceCorrection> lResult = new List<TCreditBalanceCorrection>();
             switch (pOperation)
             {
-                case Operation.Hinzufügen:
+                case Operation.Neu:
                     // For a new employment, entitlements after the year of its start date are
                     // dropped.
                     DateTime lDatumVonAnstellungsverhältnis = BcAnstellungsverhältnis.LiefereDatumFürNeuesAnstellungverhältnis(pMitarbeiter);
@@ -366,7 +366,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception lEx)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.EntfernenFehlgeschlagen, lEx);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, lEx);
             }
         }
 

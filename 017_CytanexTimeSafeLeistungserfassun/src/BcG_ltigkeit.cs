@@ -77,7 +77,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // Any failure during creation, including a null key, surfaces as a
                 // DatenbankException.
-                throw new DatenbankException(DatenbankException.ExDetail.DATENSATZ_ANLEGEN, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DATENSATZ_ENTFERNEN, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 

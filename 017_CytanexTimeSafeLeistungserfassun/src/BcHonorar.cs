@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LesenDerDaten, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -124,7 +124,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static int LiefereAnzahl(IKontext pKontext, TProject pProjekt)
         {
             Filterkriterien filterkriterien = Filterkriterien.LeereListe;
-            filterkriterien.FügeHinzu(FilterkriteriumArt.DF_ProjektID, pProjekt.ID);
+            filterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
 
             return LiefereAnzahl(pKontext, filterkriterien);
         }
@@ -272,7 +272,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case TFee honorar:
                     if (honorar.TFeeTask == null)
                     {
-                        throw new ProjektException(ProjektException.ExDetail.FehlerhaftePositionsdaten);
+                        throw new ProjektException(ProjektException.ExDetail.KeineErstelldatum);
                     }
 
                     if (honorar.TMasterCurrency == null)

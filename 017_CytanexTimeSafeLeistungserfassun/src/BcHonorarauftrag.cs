@@ -241,7 +241,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return pProjekt.Honoraraufträge.Count;
             }
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.TProject, pProjekt.ID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
             return LiefereAnzahl(pKontext, lFilterkriterien);
         }
 
@@ -444,18 +444,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Always narrows the search to projects with status Aktiv. Any project status given by
             // the caller is overwritten.
             ProjektStatus.Konstanten lStatusInaktiv = ProjektStatus.Konstanten.Aktiv;
-            if (lLokaleFilterkriterien.ContainsKey(FilterkriteriumArt.TProjektstatus))
+            if (lLokaleFilterkriterien.ContainsKey(FilterkriteriumArt.ProjektStatus))
             {
-                lLokaleFilterkriterien.Ändere(FilterkriteriumArt.TProjektstatus, (int)lStatusInaktiv);
+                lLokaleFilterkriterien.Ändere(FilterkriteriumArt.ProjektStatus, (int)lStatusInaktiv);
             }
             else
             {
-                lLokaleFilterkriterien.FügeHinzu(FilterkriteriumArt.TProjektstatus, (int)lStatusInaktiv);
+                lLokaleFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStatus, (int)lStatusInaktiv);
             }
 
             // Von and Stichtag are dropped from the order search. The Von limit is applied
             // afterwards to the planned fees in EntferneHonorare.
-            lLokaleFilterkriterien.Entferne(FilterkriteriumArt.Zeitraum_Von);
+            lLokaleFilterkriterien.Entferne(FilterkriteriumArt.DatumVon);
             lLokaleFilterkriterien.Entferne(FilterkriteriumArt.Zeitraum_Stichtag);
 
             return lLokaleFilterkriterien;
@@ -529,14 +529,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return true;
             }
 
-            if (pFilterkriterien.ContainsKey(FilterkriteriumArt.TVerrechnungsstatus) == false)
+            if (pFilterkriterien.ContainsKey(FilterkriteriumArt.LeistungenVerrechnungsstatus) == false)
             {
                 return true;
             }
 
             // Planned fees are not billed. Filters for billed, pre-booked or booked fees therefore
             // get none, and unknown status values still get them.
-            Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien[FilterkriteriumArt.TVerrechnungsstatus].Zahl;
+            Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien[FilterkriteriumArt.LeistungenVerrechnungsstatus].Zahl;
             switch (lVerrechnungsstatus)
             {
                 case Verrechnungsstatus.Konstanten.AlleVerrechnungsstati:
@@ -561,8 +561,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // A missing Von means no lower limit. A missing Bis plans fees up to today.
-            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.Zeitraum_Von, (DateTime?)null);
-            DateTime lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.Zeitraum_Bis, DateTime.Today);
+            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?)null);
+            DateTime lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.Today);
             Filterkriterien lLocalFilterkriterien = PasseFilterkriterienFürGeplanteHonorareAn(pFilterkriterien);
             List<TFeeTask> lHonoraraufträge = Liefere(pKontext, lLocalFilterkriterien);
             List<TFee> lErgebnis = new List<TFee>();

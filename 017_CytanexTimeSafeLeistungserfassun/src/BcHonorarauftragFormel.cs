@@ -373,7 +373,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (lFormeln.Count == 0)
                 {
                     // Prüfung ist sinnlos.
-                    return FormelValidierung.KeineFormel;
+                    return FormelValidierung.KeineFormelVorhanden;
                 }
 
                 FormelValidierung lValidierungsResultat = FormelValidierung.Valide;

@@ -329,7 +329,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // delete rules.
             if (pKontakt.LiefereProjekte().Count > 0)
             {
-                return OrganisationsWechselMöglich.NeinVerknüpfteProjekte;
+                return OrganisationsWechselMöglich.NeinHatProjekte;
             }
 
             return OrganisationsWechselMöglich.Ja;
@@ -356,7 +356,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (pKontakt.LiefereProjekte().Count > 0)
             {
-                return OrganisationsWechselMöglich.NeinVerknüpfteProjekte;
+                return OrganisationsWechselMöglich.NeinHatProjekte;
             }
 
             return OrganisationsWechselMöglich.Ja;
@@ -375,7 +375,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (pKontakt.TMasterTaxKey == null)
             {
-                return pKontakt.BNoTax ? MwStVerwendung.MwStFrei : MwStVerwendung.Nein;
+                return pKontakt.BNoTax ? MwStVerwendung.KeineMehrwertsteuer : MwStVerwendung.Nein;
             }
 
             return MwStVerwendung.NichtAnwendbar;
@@ -394,7 +394,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     pKontakt.TMasterTaxKey = null;
                     break;
 
-                case MwStVerwendung.MwStFrei:
+                case MwStVerwendung.KeineMehrwertsteuer:
                     pKontakt.BNoTax = true;
                     pKontakt.TMasterTaxKey = null;
                     break;

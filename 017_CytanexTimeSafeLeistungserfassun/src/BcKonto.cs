@@ -50,7 +50,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public static List<TMasterAccount> Liefere(IKontext pKontext, Kontotyp.Konstanten pKontoTyp, bool pNurAktive, TMasterAccount pInklusiveKonto)
 		{
 			Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_Typ, (int)pKontoTyp);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.KontoTyp, (int)pKontoTyp);
 			if (pNurAktive)
 			{
 				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_Aktiv, true);
@@ -215,7 +215,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// For an account that is already stored, its ID is added to the number filter.
 			if (!pKontext.Speicher.IstNeu(pKonto))
 			{
-				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_ID, pKonto.ID);
+				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Konto, pKonto.ID);
 			}
 			var lKonten = BcKonto.Liefere(pKontext, lFilterkriterien);
 			// The number is unique only if the filtered query returns no account.
@@ -284,7 +284,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				// unless it is removed.
 				neuesKonto = pKontext.Speicher.FügeHinzu<TMasterAccount>();
 				// New accounts start as active credit accounts.
-				neuesKonto.TinType = (byte)Kontotyp.Konstanten.Kreditkonto;
+				neuesKonto.TinType = (byte)Kontotyp.Konstanten.Passiv;
 				neuesKonto.Aktiv = true;
 				return neuesKonto;
 			}

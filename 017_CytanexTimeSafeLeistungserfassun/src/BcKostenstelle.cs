@@ -233,7 +233,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			catch (System.Exception ex)
 			{
-				throw new DatenbankException(DatenbankException.ExDetail.DatensatzNichtGelöscht, ex);
+				throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
 			}
 		}
 		#endregion
@@ -275,12 +275,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				if (string.IsNullOrWhiteSpace(kostenstelle.StrDesignation))
 				{
 					// Ohne Bezeichnung / Name geht es nicht
-					throw new KostenstelleException(KostenstelleException.ExDetail.BezeichnungNichtEingegeben);
+					throw new KostenstelleException(KostenstelleException.ExDetail.BezeichnungNichtEindeutig);
 				}
 				if (string.IsNullOrWhiteSpace(kostenstelle.StrCostCenterNo))
 				{
 					// Ohne Kostenstellennummer geht es nicht
-					throw new KostenstelleException(KostenstelleException.ExDetail.NummerNichtEingegeben);
+					throw new KostenstelleException(KostenstelleException.ExDetail.NummerNichtEindeutig);
 				}
 				if (!BcKostenstelle.IstNummerEindeutig(this.mKontext, kostenstelle))
 				{

@@ -101,7 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Datenbankfehler, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             } // try / catch
         } // Liefere
         /// <summary>
@@ -234,7 +234,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             } // catch
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöscheDatenzeile, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             } // try / catch
         } // Lösche
         #endregion // Statische Methoden
@@ -322,7 +322,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // checked by its number alone.
             if (pKontext.Speicher.IstNeu(pKostenträger) == false)
             {
-                kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterKostenträger_ID, pKostenträger.LCostUnitID);
+                kriterien.FügeHinzu(FilterkriteriumArt.Kostenträger, pKostenträger.LCostUnitID);
             }
 
             List<TCostUnit> kostenträger = BcKostenträger.Liefere(pKontext, kriterien);

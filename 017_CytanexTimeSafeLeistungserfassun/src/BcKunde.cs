@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using Entität = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse.Entität;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 

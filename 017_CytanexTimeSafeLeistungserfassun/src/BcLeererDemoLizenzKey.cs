@@ -9,17 +9,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// Stands in for a missing key: valid, unlimited and with every module on, limited instead
 		/// by MaximaleAnzahlLeistungen.
 		/// </summary>
-		public TLizenzStatus LizenzStatus { get { return TLizenzStatus.Gueltig; } }
+		public TLizenzStatus LizenzStatus { get { return TLizenzStatus.Gültig; } }
 		public string KundenName { get { return "DEMOVERSION"; } }
 		/// <summary>
 		/// Uses the variant value as product number, unlike BcLizenzKey, which returns the raw
 		/// decoder number.
 		/// </summary>
-		public int ProdukteNr { get { return (int)TProduktVariante.OfflineMitAktivitaeten; } }
+		public int ProdukteNr { get { return (int)TProduktVariante.TimeSafeLeistungserfassungProfessional; } }
 		public bool UnlimitiertGültig { get { return true; } }
 		public DateTime GültigBis { get { return DateTime.MaxValue; } }
 		public int AnzahlUser { get { return 5; } }
-		public TProduktVariante ProduktVariante { get { return TProduktVariante.OfflineMitAktivitaeten; } }
+		public TProduktVariante ProduktVariante { get { return TProduktVariante.TimeSafeLeistungserfassungProfessional; } }
 		public TKaufVariante KaufVariante { get { return TKaufVariante.Demoversion; } }
 		public bool ModulOfflineClient { get { return true; } }
 		public bool ModulWebClient { get { return true; } }

@@ -76,7 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             return pLeistung.Rechnung.TLanguage;
         }
 
-        public static List<VMLeistung> LiefereLeistungen(IKontext pKontext, Filterkriterien pFilterkriterien, List<TimeSafeLeistungserfassung.Daten.Interfaces.Leistungsart> pLeistungsarten)
+        public static List<VMLeistung> LiefereLeistungen(IKontext pKontext, Filterkriterien pFilterkriterien, List<Daten.Interfaces.Leistungsart> pLeistungsarten)
         {
             // The copy is taken before the sign-off date below is applied, so flat-rate,
             // fee-order, fee and payment-on-account queries run with the caller's original date
@@ -95,13 +95,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 if (lMitarbeiterVisierungsdatum.HasValue == true)
                 {
-                    if (pFilterkriterien.ContainsKey(FilterkriteriumArt.Datum) == true)
+                    if (pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumVon) == true)
                     {
-                        if (lMitarbeiterVisierungsdatum.Value.Date.AddDays(1) > pFilterkriterien[FilterkriteriumArt.Datum].Datum)
-                            pFilterkriterien.Ändere(FilterkriteriumArt.Datum, lMitarbeiterVisierungsdatum.Value.Date.AddDays(1));
+                        if (lMitarbeiterVisierungsdatum.Value.Date.AddDays(1) > pFilterkriterien[FilterkriteriumArt.DatumVon].Datum)
+                            pFilterkriterien.Ändere(FilterkriteriumArt.DatumVon, lMitarbeiterVisierungsdatum.Value.Date.AddDays(1));
                     }
                     else
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Datum, lMitarbeiterVisierungsdatum.Value.Date.AddDays(1));
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, lMitarbeiterVisierungsdatum.Value.Date.AddDays(1));
                 }
             }
 
@@ -143,7 +143,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 BcHonorar.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
             //! Akontoeinträge
-            if (pLeistungsarten.Contains(Leistungsart.Akontozahlung) == true)
+            if (pLeistungsarten.Contains(Leistungsart.Akonto) == true)
             {
                 BcAkontoeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new VMLeistung(x)));
             }
@@ -220,7 +220,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case Leistungsart.Pauschale:
                 case Leistungsart.Honorarauftrag:
                 case Leistungsart.Honorar:
-                case Leistungsart.Akontozahlung:
+                case Leistungsart.Akonto:
                     {
                         return null;
                     }
@@ -248,7 +248,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -288,7 +288,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     case Leistungsart.Pauschale:
                     case Leistungsart.Honorarauftrag:
                     case Leistungsart.Honorar:
-                    case Leistungsart.Akontozahlung:
+                    case Leistungsart.Akonto:
                         {
                             // For all other kinds the cost is quantity times internal cost. It is
                             // null when InterneKosten is null.
@@ -302,7 +302,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
 
             return lAufwand;
@@ -366,7 +366,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -388,7 +388,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case Leistungsart.Pauschale:
                 case Leistungsart.Honorarauftrag:
                 case Leistungsart.Honorar:
-                case Leistungsart.Akontozahlung:
+                case Leistungsart.Akonto:
                 default:
                     //! =null wird noch nie verwendet, ausser wenn z.B. ein Materialeintrag zwar existiert, aber weder vorfakturiert noch fakturiert ist.
                     return pLeistung.Währung;
@@ -428,7 +428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -456,7 +456,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -533,13 +533,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         throw new NotSupportedException(String.Format("Eine Leistung vom Typ '{0}' kann nicht umgebucht werden!", ((ILeistung)pDatenObjektQuelle).ArtDerLeistung));
                 }
             }
-            catch (TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException)
+            catch (Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException)
             {
                 throw;
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, null, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, null, ex);
             }
         }
 
@@ -587,7 +587,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -605,7 +605,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Payments on account are skipped here and handled after the rate groups are
                 // rounded, because their VAT comes from gross minus net and is not recomputed from
                 // the rate.
-                if (lLeistung.ArtDerLeistung == Leistungsart.Akontozahlung)
+                if (lLeistung.ArtDerLeistung == Leistungsart.Akonto)
                     //! Akontoeinträge werden zuletzt einzeln behandelt!
                     continue;
 
@@ -662,7 +662,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
             //! Nun kümmern wir uns um die Akontoeinträge
-            foreach (ILeistung lLeistung in pLeistungen.FindAll(x => x.ArtDerLeistung == Leistungsart.Akontozahlung))
+            foreach (ILeistung lLeistung in pLeistungen.FindAll(x => x.ArtDerLeistung == Leistungsart.Akonto))
             {
                 //! Akontoeinträge sind nichts anderes als Pauschalen, nur gerechnet auf Monatsebene.
                 //! Ein Akontoeintrag hat auch einen Ertragskonto und kann MWST behaftet sein.
@@ -739,7 +739,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // is.
             if (pRundungsartLeistung.Art == Rundungsart.Konstanten.RundungsartÜberschreibung)
             {
-                return Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch];
+                return Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_05];
             }
 
             return pRundungsartLeistung;
@@ -755,7 +755,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -771,7 +771,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -783,7 +783,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -797,7 +797,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -828,7 +828,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException.ExDetail.Unbekannt, ex);
             }
         }
 
@@ -872,7 +872,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKontext"></param>
         /// <param name="pUmzubuchendeLeistung"></param>
         /// <param name="pZielDatenObjekt"></param>
-        /// <exception cref="TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException">
+        /// <exception cref="Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException">
         /// Gesperrt
         /// </exception>
         public static void PrüfeRegelnUmbuchen(IKontext pKontext, IUmbuchbaresDatenObjekt pUmzubuchendeLeistung, IDatenObjekt pZielDatenObjekt)
@@ -882,7 +882,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (pUmzubuchendeLeistung == null)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.DatenUnvollständigUmbuchen, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.DatenUnvollständigUmbuchen, null);
                 //! Entweder ist gar nichts selektiert oder der Typ wird in der BL nicht behandelt
             }
 
@@ -891,17 +891,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // below rely on.
             if (IstBuchungMöglich(pZielDatenObjekt, ((ILeistung)pUmzubuchendeLeistung).ArtDerLeistung) == false)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Leistung kann nicht auf diesen Typ des Ziels umgebucht werden!");
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Leistung kann nicht auf diesen Typ des Ziels umgebucht werden!");
             }
 
             if (((ILeistung)pUmzubuchendeLeistung).IstVerrechnet == true)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.VerrechneteLeistung, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.VerrechneteLeistung, null);
             }
 
             if (BcMitarbeiterVisierung.IstGesperrt(pKontext, pUmzubuchendeLeistung, true))
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.LeistungIstGesperrt, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.LeistungIstGesperrt, null);
             }
 
             if (((ILeistung)pUmzubuchendeLeistung).ArtDerLeistung == Leistungsart.Zeit)
@@ -910,8 +910,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     // This relies on the system setting holding a date whenever the journalising
                     // lock check reports a lock.
-                    vException = new Exception(String.Format(TimeSafeLeistungserfassung.Properties.Strings.ExUmbuchenNichtMöglichJournalisierungsdatum, pKontext.SystemEinstellungen.JournalisierungsDatumUmbuchen.Value.ToShortDateString()));
-                    throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.JournalisierungUmbuchenUnzulässigesDatum, vException);
+                    vException = new Exception(String.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ExUmbuchenNichtMöglichJournalisierungsdatum, pKontext.SystemEinstellungen.JournalisierungsDatumUmbuchen.Value.ToShortDateString()));
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.JournalisierungUmbuchenUnzulässigesDatum, vException);
                 }
 
                 TActivity lActivity = pZielDatenObjekt as TActivity;
@@ -925,7 +925,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Moving time onto a holiday activity from a normal one is not rejected here.
                 if (BcProjekt.IstFerientätigkeit(pKontext, ((TTimeService)pUmzubuchendeLeistung).TActivity) && (!BcProjekt.IstFerientätigkeit(pKontext, lActivity)))
                 {
-                    throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.ErlaubteÄnderungFerienUnzulässigesZiel, null);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.ErlaubteÄnderungFerienUnzulässigesZiel, null);
                 }
             }
 
@@ -937,19 +937,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (!lDispo.Ändern)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.KeineBerechtigungDaten, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.KeineBerechtigungDaten, null);
             }
 
             if (BcProjekt.IstInStatus(((ILeistung)pUmzubuchendeLeistung).Projekt, ProjektStatus.Konstanten.Archiviert) == true)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Das Projekt der umzubuchenden Leistung wurde bereits archiviert. Deshalb ist dieser Vorgang nicht möglich!");
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Das Projekt der umzubuchenden Leistung wurde bereits archiviert. Deshalb ist dieser Vorgang nicht möglich!");
             }
 
             // The target project is found by kind: through the activity for time entries, and
             // through IProjektGruppe for all other kinds.
             if (BcProjekt.IstInStatus(LiefereProjekt(pZielDatenObjekt, ((ILeistung)pUmzubuchendeLeistung).ArtDerLeistung), ProjektStatus.Konstanten.Archiviert) == true)
             {
-                throw new TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Das Ziel-Projekt wurde bereits archiviert. Deshalb ist dieser Vorgang nicht möglich!");
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.Unbekannt, "Das Ziel-Projekt wurde bereits archiviert. Deshalb ist dieser Vorgang nicht möglich!");
             }
 
             #endregion Prüfungen und Exceptions wegen BL und Zeiteintrag, Leistung muss markiert werden
@@ -1006,7 +1006,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 case Leistungsart.Pauschale:
                 case Leistungsart.Honorar:
-                case Leistungsart.Akontozahlung:
+                case Leistungsart.Akonto:
                     return (lDatenObjekt as TProject != null);
 
                 default:

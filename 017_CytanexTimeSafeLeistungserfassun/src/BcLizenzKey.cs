@@ -22,7 +22,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// Default used when the product number cannot be split; the key is then reported invalid
 		/// by the decoder check or left at this variant.
 		/// </summary>
-		private int mProdukteNrOhneFlagZusatzTools = (int)TProduktVariante.Zentrale;
+		private int mProdukteNrOhneFlagZusatzTools = (int)TProduktVariante.TimeSafeLeistungserfassungStandard;
 
 		/// <summary>
 		/// Konstruktor
@@ -66,7 +66,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			catch (Exception e)
 			{
-				throw new DatenbankException(DatenbankException.ExDetail.LeseError, e);
+				throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, e);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			catch (Exception e)
 			{
-				throw new DatenbankException(DatenbankException.ExDetail.LeseError, e);
+				throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, e);
 			}
 		}
 
@@ -199,24 +199,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				if (mDecoder == null || mLizenzFehler != null)
 				{
-					return TLizenzStatus.Ungueltig;
+					return TLizenzStatus.UngültigFehlerhaft;
 				}
 				else if (!mDecoder.UnlimitiertGültig && mDecoder.GültigBis < DateTime.Today)
 				{
-					return TLizenzStatus.Abgelaufen;
+					return TLizenzStatus.UngültigAbgelaufen;
 				}
 						
 				// Only these variants are valid; any other stripped number reports Ungueltig even
 				// for a decodable key.
 				switch ((TProduktVariante)mProdukteNrOhneFlagZusatzTools)
 				{
-					case TProduktVariante.OfflineMitAktivitaeten:
-					case TProduktVariante.OfflineOhneAktivitäten:
-					case TProduktVariante.Zentrale:
-					case TProduktVariante.ClientV3:
-						return TLizenzStatus.Gueltig;
+					case TProduktVariante.TimeSafeLeistungserfassungProfessional:
+					case TProduktVariante.TimeSafeLeistungserfassungLight:
+					case TProduktVariante.TimeSafeLeistungserfassungStandard:
+					case TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner:
+						return TLizenzStatus.Gültig;
 					default:
-						return TLizenzStatus.Ungueltig;
+						return TLizenzStatus.UngültigFehlerhaft;
 				}
 			}
 		}
@@ -232,10 +232,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 				// The order matters: unlimited wins over client licences, and the customer name is
 				// checked last.
-				if (mDecoder.UnlimitiertGültig) return TKaufVariante.Produkt;
-				if (mProdukteNrOhneFlagZusatzTools == (int)TProduktVariante.ClientV3) return TKaufVariante.LizenzClient;
+				if (mDecoder.UnlimitiertGültig) return TKaufVariante.Kauf;
+				if (mProdukteNrOhneFlagZusatzTools == (int)TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner) return TKaufVariante.Vertriebspartner;
 				if (mDecoder.KundenName.Trim() == "Demoversion") return TKaufVariante.Demoversion;
-				return TKaufVariante.Mietversion;
+				return TKaufVariante.Miete;
 			}
 		}
 
@@ -245,11 +245,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				switch (LizenzStatus)
 				{
-					case TLizenzStatus.Ungueltig:
+					case TLizenzStatus.UngültigFehlerhaft:
 						return DateTime.MinValue;
 
-					case TLizenzStatus.Gueltig:
-					case TLizenzStatus.Abgelaufen:
+					case TLizenzStatus.Gültig:
+					case TLizenzStatus.UngültigAbgelaufen:
 						return mDecoder.GültigBis;
 
 					default:
@@ -264,11 +264,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				switch (LizenzStatus)
 				{
-					case TLizenzStatus.Ungueltig:
+					case TLizenzStatus.UngültigFehlerhaft:
 						return false;
 
-					case TLizenzStatus.Gueltig:
-					case TLizenzStatus.Abgelaufen:
+					case TLizenzStatus.Gültig:
+					case TLizenzStatus.UngültigAbgelaufen:
 						return mDecoder.UnlimitiertGültig;
 
 					default:
@@ -283,11 +283,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				switch (LizenzStatus)
 				{
-					case TLizenzStatus.Ungueltig:
+					case TLizenzStatus.UngültigFehlerhaft:
 						return "UNGÜLTIGE LIZENZ";
 
-					case TLizenzStatus.Gueltig:
-					case TLizenzStatus.Abgelaufen:
+					case TLizenzStatus.Gültig:
+					case TLizenzStatus.UngültigAbgelaufen:
 						return mDecoder.KundenName;
 
 					default:
@@ -315,11 +315,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				switch (LizenzStatus)
 				{
-					case TLizenzStatus.Ungueltig:
+					case TLizenzStatus.UngültigFehlerhaft:
 						return 0;
 
-					case TLizenzStatus.Abgelaufen:
-					case TLizenzStatus.Gueltig:
+					case TLizenzStatus.UngültigAbgelaufen:
+					case TLizenzStatus.Gültig:
 						return mDecoder.AnzahlUser;
 
 					default:
@@ -331,52 +331,52 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public virtual bool ModulOfflineClient
 		{
 			// ClientV3 enables every add-on whatever the flag digit holds.
-			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.OfflineClient) == (int)TLizenzModuleMitAddOn.OfflineClient || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.OfflineClient) == (int)TLizenzModuleMitAddOn.OfflineClient || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 		public virtual bool ModulWebClient
 		{
-			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.WebClient) == (int)TLizenzModuleMitAddOn.WebClient || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.WebClient) == (int)TLizenzModuleMitAddOn.WebClient || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 		public virtual bool ModulPersonaleinsatzplanung
 		{
-			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.Personaleinsatzplanung) == (int)TLizenzModuleMitAddOn.Personaleinsatzplanung || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return ((mFlagZusatzTools & (int)TLizenzModuleMitAddOn.Personaleinsatzplanung) == (int)TLizenzModuleMitAddOn.Personaleinsatzplanung || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 		
 		public bool ModulAktivitäten
 		{
-			get { return (ProduktVariante == TProduktVariante.OfflineMitAktivitaeten || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return (ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungProfessional || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 		public bool ModulArbeitsübersicht
 		{
-			get { return (ProduktVariante == TProduktVariante.OfflineMitAktivitaeten || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return (ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungProfessional || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 		public bool ModulRechnungswesen
 		{
-			get { return (ProduktVariante != TProduktVariante.OfflineOhneAktivitäten); }
+			get { return (ProduktVariante != TProduktVariante.TimeSafeLeistungserfassungLight); }
 		}
 
 		public bool ModulBudgetierungNachkalkulation
 		{
-			get { return (ProduktVariante != TProduktVariante.OfflineOhneAktivitäten); }
+			get { return (ProduktVariante != TProduktVariante.TimeSafeLeistungserfassungLight); }
 		}
 
 		public bool ModulZeitkontrolle
 		{
-			get { return (ProduktVariante != TProduktVariante.OfflineOhneAktivitäten); }
+			get { return (ProduktVariante != TProduktVariante.TimeSafeLeistungserfassungLight); }
 		}
 
 		public bool ModulFIBUSchnittstelle
 		{
-			get { return (ProduktVariante == TProduktVariante.OfflineMitAktivitaeten || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return (ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungProfessional || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 		public bool ModulERechnung
 		{
-			get { return (ProduktVariante == TProduktVariante.OfflineMitAktivitaeten || ProduktVariante == TProduktVariante.ClientV3); }
+			get { return (ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungProfessional || ProduktVariante == TProduktVariante.TimeSafeLeistungserfassungVertriebsPartner); }
 		}
 
 
@@ -395,11 +395,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				switch (LizenzStatus)
 				{
-					case TLizenzStatus.Ungueltig:
-						return TProduktVariante.Ungueltig;
+					case TLizenzStatus.UngültigFehlerhaft:
+						return TProduktVariante.KEIN;
 
-					case TLizenzStatus.Abgelaufen:
-					case TLizenzStatus.Gueltig:
+					case TLizenzStatus.UngültigAbgelaufen:
+					case TLizenzStatus.Gültig:
 						// Expired keys still report their variant, so module checks keep their
 						// answer after expiry.
 						return (TProduktVariante)mProdukteNrOhneFlagZusatzTools;

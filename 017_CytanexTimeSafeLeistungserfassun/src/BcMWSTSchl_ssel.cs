@@ -79,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Lesen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Returns null when the setting is absent; a present setting is expected to carry a
             // key ID in LValue.
-            TSetting systemeinstellung = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.StandardMwStSchlüsselID, true);
+            TSetting systemeinstellung = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.StandardMWSTSchlüssel, true);
             if (systemeinstellung != null)
             {
                 standardMwst = Liefere(pKontext, systemeinstellung.LValue.Value);
@@ -226,7 +226,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // collection not being empty.
             if (lMwstSchlüssel.Gültigkeiten.Count <= 0)
             {
-                throw new MWSTSchlüsselException(MWSTSchlüsselException.ExDetail.KeineGültigkeiten);
+                throw new MWSTSchlüsselException(MWSTSchlüsselException.ExDetail.KeineGültigkeit);
             }
         }
 
@@ -377,7 +377,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception e)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Löschen, e);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, e);
             }
         }
 
@@ -399,7 +399,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Erzeugen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
             }
         }
 

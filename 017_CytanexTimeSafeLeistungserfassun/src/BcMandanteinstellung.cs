@@ -169,12 +169,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (tEinstellung.Bankverbindung == null)
             {
-                throw new MandanteinstellungException(MandanteinstellungException.ExDetail.Mandanteneinstellung_Keine_Bankverbindung, null);
+                throw new MandanteinstellungException(MandanteinstellungException.ExDetail.KeineBankverbindung, null);
             }
 
             if (tEinstellung.FIBUSchnittstelle == null)
             {
-                throw new MandanteinstellungException(MandanteinstellungException.ExDetail.Mandanteneinstellung_Keine_FIBUSchnittstelle, null);
+                throw new MandanteinstellungException(MandanteinstellungException.ExDetail.KeineFIBUSchnittstelle, null);
             }
         }
 

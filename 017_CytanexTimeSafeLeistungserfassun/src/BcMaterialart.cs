@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LesezugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -114,7 +114,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LesezugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (Exception ex)
             {
                 // Any failure during creation or defaulting is reported as a write failure.
-                throw new DatenbankException(DatenbankException.ExDetail.SchreibzugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -246,7 +246,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -363,7 +363,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Die Materialart darf nicht referenziert sein...
             Filterkriterien lKriterien = Filterkriterien.LeereListe;
-            lKriterien.FügeHinzu(FilterkriteriumArt.MaterialartID, lMaterialart.ID);
+            lKriterien.FügeHinzu(FilterkriteriumArt.Materialart, lMaterialart.ID);
             // Any material entry of this type, invoiced or not, blocks deletion.
             if (BcMaterialeintrag.LiefereAnzahl(mKontext, lKriterien) > 0)
             {

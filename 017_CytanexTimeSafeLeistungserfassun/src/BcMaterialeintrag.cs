@@ -200,7 +200,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         // Without an explicit project criterion, a group criterion adds its project ID so the
         // query is narrowed to that project. The group itself is only applied in memory below. The
         // Projekt criterion is added to the caller's filter object and stays on it after the call.
-        lProjektgruppe = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektstrukturGruppe, (TStructure)null);
+        lProjektgruppe = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement, (TStructure)null);
         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Projekt) && lProjektgruppe != null)
         {
           if (lProjektgruppe.IstGruppe)
@@ -245,7 +245,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         // Without this criterion the status is Egal and no billing filter is applied. Only the two
         // listed values filter, in memory after the query.
-        lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.VerrechnungsstatusLeistungen, (int)Verrechnungsstatus.Konstanten.Egal);
+        lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Egal);
         if (lVerrechnungsstatus == Verrechnungsstatus.Konstanten.VerrechenbareEinträge
             || lVerrechnungsstatus == Verrechnungsstatus.Konstanten.NichtVerrechenbareEinträge)
         {
@@ -305,7 +305,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
       }
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.VerrechnungsstatusLeistungen, (int)pVerrechnungsstatus);
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
       // A null structure counts across all projects, using only the employee and billing status
       // criteria.
@@ -319,10 +319,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         case TStructure.ArtDerStrukturWert.Tätigkeit:
           throw new InvalidOperationException("Materialeinträge können nicht in Tätigkeiten gesucht werden!");
-        case TStructure.ArtDerStrukturWert.Kategorie:
+        case TStructure.ArtDerStrukturWert.Gruppe:
           // Category counts go through Liefere and count the loaded list, so the group filtering
           // done there in memory applies.
-          lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektstrukturGruppe, pStruktureintrag.Struktur());
+          lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pStruktureintrag.Struktur());
           if (pMitarbeiter != null)
           {
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
@@ -851,7 +851,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // not created through it.
       if (lMaterialeintrag.IstMarkiertFürUmbuchung == null)
       {
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Projektbuchhaltung, null);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinProjekt, null);
       }
       // The rebooking flag selects which journal date the lock is tested against, and the message
       // names the matching date.
@@ -863,7 +863,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           throw new MaterialeintragException(MaterialeintragException.ExDetail.SpeichernDatumUmbuchen, lException);
         }
         lException = new Exception(string.Format(Strings.ExMaterialeintragJournalisierungsdatum, mKontext.SystemEinstellungen.JournalisierungsDatum.Value.ToShortDateString()));
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Speichern, lException);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.BerechtigungÄndern, lException);
       }
 
       if (BcMitarbeiterVisierung.IstGesperrt(mKontext, lMaterialeintrag, true))
@@ -873,15 +873,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       if (lMaterialeintrag.TEmployee == null)
       {
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Mitarbeiter, null);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinMitarbeiter, null);
       }
       if (lMaterialeintrag.TProject == null)
       {
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Projekt, null);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinProjekt, null);
       }
       if (lMaterialeintrag.TMasterMaterial == null)
       {
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Materialart, null);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.KeineMaterialart, null);
       }
       if (lMaterialeintrag._Menge == null)
       {
@@ -964,7 +964,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       if (BcJournalisierung.IstGesperrt(mKontext, lMaterialeintrag, false, true))
       {
-        throw new MaterialeintragException(MaterialeintragException.ExDetail.Speichern, null);
+        throw new MaterialeintragException(MaterialeintragException.ExDetail.BerechtigungÄndern, null);
       }
 
       if (BcMitarbeiterVisierung.IstGesperrt(mKontext, lMaterialeintrag, true))

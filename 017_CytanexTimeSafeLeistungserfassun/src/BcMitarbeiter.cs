@@ -124,7 +124,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -144,19 +144,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
         private static List<TEmployee> FiltereNurImZeitraumAktive(List<TEmployee> pMitarbeiterListe, Filterkriterien pFilterkriterien)
         {
-            if (pFilterkriterien.LiefereWert(FilterkriteriumArt.NurImZeitraumAktive, false) == false)
+            if (pFilterkriterien.LiefereWert(FilterkriteriumArt.StammdatenNurAktive, false) == false)
             {
                 return pMitarbeiterListe;
             }
 
-            DateTime? lStichtagEintritt = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.Bis, null);
-            DateTime? lStichtagAustritt = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.Von, null);
+            DateTime? lStichtagEintritt = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumBis, null);
+            DateTime? lStichtagAustritt = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumVon, null);
             if (lStichtagEintritt.HasValue == false && lStichtagAustritt.HasValue == true)
             {
                 lStichtagEintritt = lStichtagAustritt;
@@ -190,7 +190,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (Liefere(pKontext, MitarbeiterStatus.Konstanten.AktiveMitarbeiter).Count >= pKontext.Lizenz.AnzahlUser)
                 {
                     Exception ex = new Exception(string.Format(Strings.ExMitarbeiterAnzahlLizenzenErreicht, pKontext.Lizenz.AnzahlUser));
-                    throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlMitarbeiterLizenzenErreicht, ex);
+                    throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlLizenzenErreicht, ex);
                 }
 
                 TEmployee lMitarbeiter = pKontext.Speicher.FügeHinzu<TEmployee>();
@@ -229,7 +229,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.ErzeugungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DBErzeugenFehlGeschlagen, ex);
             }
         }
 
@@ -389,7 +389,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -423,7 +423,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -458,7 +458,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -492,7 +492,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -528,7 +528,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -590,7 +590,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -661,7 +661,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -707,7 +707,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -730,7 +730,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -774,7 +774,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -879,7 +879,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -906,7 +906,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -941,7 +941,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -966,7 +966,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1027,7 +1027,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1045,20 +1045,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             try
             {
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterID, pMitarbeiterID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
 
                 if (pVon != null)
                 {
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, ((DateTime)pVon));
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, ((DateTime)pVon));
                 }
                 if (pBis != null)
                 {
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, ((DateTime)pBis));
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, ((DateTime)pBis));
                 }
 
                 if (pProjektIDUngleich != null)
                 {
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektIDUngleich, pProjektIDUngleich.Value);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektUngleich, pProjektIDUngleich.Value);
                 }
 
                 SpeicherEF6x lSpeicher = pKontext.Speicher as SpeicherEF6x;
@@ -1070,7 +1070,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1087,10 +1087,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             try
             {
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterID, pMitarbeiterID);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TätigkeitID, pKontext.SystemEinstellungen.FerientätigkeitID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Tätigkeit, pKontext.SystemEinstellungen.FerientätigkeitID);
 
                 SpeicherEF6x lSpeicher = pKontext.Speicher as SpeicherEF6x;
                 return lSpeicher.Suchabfragen.LiefereSummeDauer(lFilterkriterien);
@@ -1101,7 +1101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1125,7 +1125,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1149,7 +1149,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1186,7 +1186,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1312,7 +1312,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1353,7 +1353,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1413,7 +1413,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1462,7 +1462,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.AktualisierungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -1607,7 +1607,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.EntfernungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -1633,10 +1633,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (lMitarbeiter.DtExitDate != null)
             {
                 Filterkriterien lFilterkriterien = new Filterkriterien();
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterID, lMitarbeiter.ID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, lMitarbeiter.ID);
                 DateTime lDatum = lMitarbeiter.DtExitDate.Value;
                 lDatum = lDatum.Date;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, lDatum.AddDays(1));
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, lDatum.AddDays(1));
                 lFilterkriterien.FügeHinzu(FilterkriteriumArt.VerrechenbarkeitID, 1);
 
                 //Zeiteinträge Lesen und löschen                
@@ -1706,13 +1706,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Die Personalnummer muss eindeutig sein.
                 if (!IstPersonalNrEindeutig(mKontext, lMitarbeiter))
                 {
-                    throw new MitarbeiterException(MitarbeiterException.ExDetail.PersonalNummerNichtEindeutig);
+                    throw new MitarbeiterException(MitarbeiterException.ExDetail.PersonalNrNichtEindeutig);
                 }
 
                 //Der Username muss eindeutig sein.
                 if (!IstLoginEindeutig(mKontext, lMitarbeiter))
                 {
-                    throw new MitarbeiterException(MitarbeiterException.ExDetail.LoginNameNichtEindeutig);
+                    throw new MitarbeiterException(MitarbeiterException.ExDetail.LoginNichtEindeutig);
                 }
 
                 //Zum Eintred eines Mitarbeiters muss ein Eintrittsdatum vorhanden sein
@@ -1775,7 +1775,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     if (Liefere(mKontext, MitarbeiterStatus.Konstanten.AktiveMitarbeiter).Count >= mKontext.Lizenz.AnzahlUser)
                     {
                         Exception ex = new Exception(string.Format(Strings.ExMitarbeiterAnzahlLizenzenErreicht, mKontext.Lizenz.AnzahlUser));
-                        throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlMitarbeiterLizenzenErreicht, ex);
+                        throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlLizenzenErreicht, ex);
                     }
                 }
                 else
@@ -1808,7 +1808,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         if (lAnzahlCurrentUsers > mKontext.Lizenz.AnzahlUser)
                         {
                             Exception ex = new Exception(string.Format(Strings.ExMitarbeiterAnzahlLizenzenErreicht, mKontext.Lizenz.AnzahlUser));
-                            throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlMitarbeiterLizenzenErreicht, ex);
+                            throw new MitarbeiterException(MitarbeiterException.ExDetail.AnzahlLizenzenErreicht, ex);
                         }
                     }
                 }
@@ -1851,7 +1851,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1875,7 +1875,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1904,7 +1904,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LieferungFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -1942,7 +1942,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 //Darf der Benutzer Löschen?
                 if (!mKontext.AngemeldeterBenutzer.ZugriffMitarbeiter.Löschen)
                 {
-                    throw new MitarbeiterException(MitarbeiterException.ExDetail.BenutzerKeineLöschenBerechtigung);
+                    throw new MitarbeiterException(MitarbeiterException.ExDetail.BenutzerKannUserNichtLöschen);
                 }
 
                 TEmployee lMitarbeiter = pObjekt as TEmployee;
@@ -1962,7 +1962,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 // Zeiteinträge
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterID, lMitarbeiter.ID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, lMitarbeiter.ID);
                 lFilterkriterien.FügeHinzu(FilterkriteriumArt.ErfasserID, lMitarbeiter.ID);
                 if (BcZeiteintrag.LiefereAnzahl(mKontext, lFilterkriterien) > 0)
                 {
@@ -2035,7 +2035,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static bool IstPersonalNrEindeutig(IKontext pKontext, int pMitarbeiterID, int pPersonalNr)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.PersonalNr, pPersonalNr);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterPersonalNr, pPersonalNr);
             List<TEmployee> lMitarbeiterListe = Liefere(pKontext, lFilterkriterien);
 
             switch (lMitarbeiterListe.Count)
@@ -2359,8 +2359,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return ResultatAustrittsdatumPrüfung.OK;
 
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.MitarbeiterID, pMitarbeiter.ID);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pMitarbeiter.DtExitDate.Value.Date.AddDays(1));
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pMitarbeiter.DtExitDate.Value.Date.AddDays(1));
 
                 // Prüfe ob noch ein Zeiteintrag nach dem neuen Austrittsdatum vorhanden ist
                 if (BcZeiteintrag.Liefere(pKontext, lFilterkriterien).Count > 0)
@@ -2382,7 +2382,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new MitarbeiterException(MitarbeiterException.ExDetail.AustrittsdatumPrüfungFehlgeschlagen, null, ex);
+                throw new MitarbeiterException(MitarbeiterException.ExDetail.PrüfungAustrittsdatum, null, ex);
             }
         }
 

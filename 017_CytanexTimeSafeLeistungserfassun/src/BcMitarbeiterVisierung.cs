@@ -152,7 +152,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			catch (Exception e)
 			{
-				throw new DatenbankException(DatenbankException.ExDetail.ErzeugeError, e);
+				throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, e);
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // yet, so it is searched by name alone.
             if (!pKontext.Speicher.IstNeu(pOrganisation))
             {
-                filter.FügeHinzu(FilterkriteriumArt.Organisationsid, pOrganisation.ID);
+                filter.FügeHinzu(FilterkriteriumArt.Organisation, pOrganisation.ID);
             }
 
             return Liefere(pKontext, filter);

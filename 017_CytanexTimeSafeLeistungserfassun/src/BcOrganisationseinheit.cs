@@ -64,7 +64,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (System.Exception e)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Erzeugen, e);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, e);
             }
         }
 
@@ -205,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (System.Exception e)
             {
                 throw new DatenbankException(
-                    DatenbankException.ExDetail.Löschen, e);
+                    DatenbankException.ExDetail.DatenLöschen, e);
             }
         }
 

@@ -89,7 +89,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
             try {
                 List<TLumpSum> pauschalen = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SuchePauschalen(pFilterkriterien, pInclude);
 
-                Daten.Verrechnungsstatus.Konstanten verrechnungsstatus = (Daten.Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, 0);
+                Daten.Verrechnungsstatus.Konstanten verrechnungsstatus = (Daten.Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
                 // The two "in preparation" statuses cannot be expressed in the database query, so
                 // they are checked per item in memory below. Without a status filter, LiefereWert
                 // yields 0, which counts as filterable.
@@ -207,7 +207,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
                 return pauschale;
             }
             catch (Exception ex) {
-                throw new DatenbankException(DatenbankException.ExDetail.DatenNichtErzeugbar, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
             }
         }
 
@@ -272,7 +272,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
                 throw;
             }
             catch (Exception ex) {
-                throw new DatenbankException(DatenbankException.ExDetail.DatenNichtLöschbar, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -320,21 +320,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 
             if (pauschale.TMasterCurrency == null) {
                 throw new ProjektException(
-                    ProjektException.ExDetail.KeineWährungAngegeben,
-                    null);
+                    ProjektException.ExDetail.KeineWährung,
+                    (Exception)null);
             }
             
             if (pauschale.TMasterAccount == null) {
                 throw new ProjektException(
-                    ProjektException.ExDetail.KeinErtragskontoAngegeben,
-                    null);
+                    ProjektException.ExDetail.KeinErtragskonto,
+                    (Exception)null);
             }
 
             // Text that is empty or only whitespace counts as missing.
             if (String.IsNullOrWhiteSpace(pauschale.StrText)) {
                 throw new ProjektException(
-                    ProjektException.ExDetail.KeinExternerText,
-                    null);
+                    ProjektException.ExDetail.KeinText,
+                    (Exception)null);
             }
 
             // Items on an archived project cannot be saved.
@@ -373,7 +373,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
             if (pauschale.TInvoice != null) {
                 throw new ProjektException(
                     ProjektException.ExDetail.NichtLöschbarInRechnung,
-                    null);
+                    (Exception)null);
             }
         }
 

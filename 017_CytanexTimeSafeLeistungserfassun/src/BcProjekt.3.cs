@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return null;
 
             Filterkriterien lFiltern = Filterkriterien.LeereListe;
-            lFiltern.FügeHinzu(FilterkriteriumArt.StrukturProjekt, pProjekt.ID);
+            lFiltern.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.ID);
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturAktiv, true);
             // Only active structure entries directly below the project are returned.
             List<TStructure> lErgebnis = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.Struktur);
@@ -87,7 +87,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return null;
 
             Filterkriterien lFiltern = Filterkriterien.LeereListe;
-            lFiltern.FügeHinzu(FilterkriteriumArt.StrukturProjekt, pProjekt.ID);
+            lFiltern.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.ID);
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturGruppeAktiv, true);
             // Returns only active groups directly below the project, without loading any related
             // tables.
@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     case TStructure.ArtDerStrukturWert.Tätigkeit:
                         BcTätigkeit.Lösche(pKontext, pProjektelement.Struktur().TActivity);
                         break;
-                    case TStructure.ArtDerStrukturWert.Projektgruppe:
+                    case TStructure.ArtDerStrukturWert.Gruppe:
                         BcProjektgruppe.Lösche(pKontext, pProjektelement.Struktur());
                         break;
                     case TStructure.ArtDerStrukturWert.Projekt:
@@ -120,7 +120,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DatenbankCommitFailed, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DatenbankCommitFailed, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (pZiel.Projekt.Status.ID != 4)
                 {
                     if (IstFerientätigkeit(pKontext, pStammtätigkeit))
-                        throw new ProjektException(ProjektException.ExDetail.ActivityCannotBeAddedToNonPilotProject, null);
+                        throw new ProjektException(ProjektException.ExDetail.ActivityCannotBeAddedToNonPilotProject, (Exception)null);
                 }
             }
             catch (ProjektException)
@@ -315,30 +315,30 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
 
             if (string.IsNullOrWhiteSpace(pProjekt.Name))
-                throw new ProjektException(ProjektException.ExDetail.NoDesignationOfProject, null);
+                throw new ProjektException(ProjektException.ExDetail.NoDesignationOfProject, (Exception)null);
             if (string.IsNullOrWhiteSpace(pProjekt.StrProjectNo))
-                throw new ProjektException(ProjektException.ExDetail.NoProjectNumber, null);
+                throw new ProjektException(ProjektException.ExDetail.NoProjectNumber, (Exception)null);
             // Uniqueness is checked only after the number is known to be present;
             // IstProjektNrEindeutig would treat an empty number as unique anyway.
             if (!IstProjektNrEindeutig(mKontext, pProjekt))
-                throw new ProjektException(ProjektException.ExDetail.DoubledProjectNumber, null);
+                throw new ProjektException(ProjektException.ExDetail.DoubledProjectNumber, (Exception)null);
 
             if (pProjekt.TMasterInvCondition == null)
-                throw new ProjektException(ProjektException.ExDetail.NoStandardOfProject, null);
+                throw new ProjektException(ProjektException.ExDetail.NoStandardOfProject, (Exception)null);
 
             if (pProjekt.TLanguage == null)
-                throw new ProjektException(ProjektException.ExDetail.NoLanguageForProject, null);
+                throw new ProjektException(ProjektException.ExDetail.NoLanguageForProject, (Exception)null);
 
             if (pProjekt.TInvoiceRptDefinition == null)
-                throw new ProjektException(ProjektException.ExDetail.NoReporttemplateAvailable, null);
+                throw new ProjektException(ProjektException.ExDetail.NoReporttemplateAvailable, (Exception)null);
 
             if (pProjekt.Bankverbindung == null)
             {
-                throw new ProjektException(ProjektException.ExDetail.NoBankdetailsDefined, null);
+                throw new ProjektException(ProjektException.ExDetail.NoBankdetailsDefined, (Exception)null);
             }
 
             if (pProjekt.Rundungsart == null)
-                throw new ProjektException(ProjektException.ExDetail.NoRoundingkindSelected, null);
+                throw new ProjektException(ProjektException.ExDetail.NoRoundingkindSelected, (Exception)null);
         }
 
         public static void ÜbersetzeHonorare(TProject pProjekt)
@@ -386,20 +386,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 switch (pStruktur.ArtDerStruktur)
                 {
                     case TStructure.ArtDerStrukturWert.Tätigkeit:
-                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfActivity, null);
+                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfActivity, (Exception)null);
 
-                    case TStructure.ArtDerStrukturWert.Projektgruppe:
-                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfStructureInstead, null);
+                    case TStructure.ArtDerStrukturWert.Gruppe:
+                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfStructureInstead, (Exception)null);
 
                     case TStructure.ArtDerStrukturWert.Projekt:
-                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfProject, null);
+                        throw new ProjektException(ProjektException.ExDetail.NoDesignationOfProject, (Exception)null);
                 }
             }
 
             // A structure entry must belong to the same project as its parent entry; an entry
             // pointing to a parent from another project is rejected.
             if (!pStruktur.TProject.Equals(pStruktur.TStructureParent.TProject))
-                throw new ProjektException(ProjektException.ExDetail.StructureParentIsFromOtherProject, null);
+                throw new ProjektException(ProjektException.ExDetail.StructureParentIsFromOtherProject, (Exception)null);
         }
 
         public static TStructure.ArtDerStrukturWert ErmittleStrukturArt(IStructure pProjektelement)
@@ -419,7 +419,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (pProjektelement is TActivity)
                     return TStructure.ArtDerStrukturWert.Tätigkeit;
 
-                return TStructure.ArtDerStrukturWert.Projektgruppe;
+                return TStructure.ArtDerStrukturWert.Gruppe;
             }
         }
 
@@ -467,7 +467,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case TStructure.ArtDerStrukturWert.Tätigkeit:
                     lBc = new BcTätigkeit(pKontext);
                     break;
-                case TStructure.ArtDerStrukturWert.Projektgruppe:
+                case TStructure.ArtDerStrukturWert.Gruppe:
                     lBc = new BcProjektgruppe(pKontext);
                     break;
                 case TStructure.ArtDerStrukturWert.Projekt:

@@ -33,7 +33,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       if (!logZugriffsController.Löschen)
       {
-        throw new ProjektException(ProjektException.ExDetail.PRJ_BerechtigungLöschen, Strings.ExBerechtigungLöschen);
+        throw new ProjektException(ProjektException.ExDetail.BerechtigungLöschen, Strings.ExBerechtigungLöschen);
       }
 
 

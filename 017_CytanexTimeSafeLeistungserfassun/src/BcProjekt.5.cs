@@ -531,7 +531,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static MwStVerwendung LiefereMwStVerwendung(TProject pProjekt)
         {
             if (pProjekt == null)
-                return MwStVerwendung.MwSt;
+                return MwStVerwendung.StammdatenSchlüssel;
 
             // A null tax key means inclusive VAT unless BNoTax is set. Any set key means regular
             // VAT.
@@ -539,7 +539,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 if (pProjekt.BNoTax)
                 {
-                    return MwStVerwendung.Keine;
+                    return MwStVerwendung.KeineMehrwertsteuer;
                 }
                 else
                 {
@@ -548,7 +548,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             else
             {
-                return MwStVerwendung.MwSt;
+                return MwStVerwendung.StammdatenSchlüssel;
             }
         }
 
@@ -570,7 +570,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Two settings with regular VAT still count as different when their tax keys
                 // differ.
                 bool istGleich = (projektVerwendung == kontaktVerwendung)
-                    && !(projektVerwendung == MwStVerwendung.MwSt && pProjekt.TMasterTaxKey != kontakt.TMasterTaxKey);
+                    && !(projektVerwendung == MwStVerwendung.StammdatenSchlüssel && pProjekt.TMasterTaxKey != kontakt.TMasterTaxKey);
                 bool istUnterschiedlich = !istGleich;
                 return istUnterschiedlich;
             }
@@ -593,13 +593,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         pProjekt.TMasterTaxKey = null;
                     }
                     break;
-                case MwStVerwendung.Keine:
+                case MwStVerwendung.KeineMehrwertsteuer:
                     {
                         pProjekt.BNoTax = true;
                         pProjekt.TMasterTaxKey = null;
                     }
                     break;
-                case MwStVerwendung.MwSt:
+                case MwStVerwendung.StammdatenSchlüssel:
                     {
                         pProjekt.BNoTax = false;
                         // An existing key is kept; the system default is loaded only when none is

@@ -74,10 +74,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 switch (Unterstruktur.ArtDerStruktur)
                 {
-                    case TStructure.ArtDerStrukturWert.Aktivität:
+                    case TStructure.ArtDerStrukturWert.Tätigkeit:
                         BcTätigkeit.ErzeugeKopie(pKontext, Unterstruktur.TActivity, lZiel);
                         break;
-                    case TStructure.ArtDerStrukturWert.Teilbereich:
+                    case TStructure.ArtDerStrukturWert.Gruppe:
                         // Sub-areas recurse with the freshly created copy as their parent, so the
                         // copied tree keeps the source's nesting. This cast requires TStructure to
                         // implement IProjektGruppe.
@@ -208,7 +208,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// Dispatches to the revenue method of one service type. pAkontoTyp is used only for
         /// advance payments and pGeplanteHonorare only for fees; any unhandled type throws.
         /// </summary>
-        public static decimal LiefereErtrag(IKontext pKontext, IProjektGruppe pProjektOderGruppe, Leistungsart pLeistungsart, TMasterCurrency pZielwährung, DateTime? pVon = null, DateTime? pBis = null, Verrechnungsstatus.Konstanten pVerrechnungsstatus = Verrechnungsstatus.Konstanten.Irrelevant, Konstanten.AkontoTyp pAkontoTyp = Konstanten.AkontoTyp.Akonto, List<TFee> pGeplanteHonorare = null)
+        public static decimal LiefereErtrag(IKontext pKontext, IProjektGruppe pProjektOderGruppe, Leistungsart pLeistungsart, TMasterCurrency pZielwährung, DateTime? pVon = null, DateTime? pBis = null, Verrechnungsstatus.Konstanten pVerrechnungsstatus = Verrechnungsstatus.Konstanten.Irrelevant, Konstanten.AkontoTyp pAkontoTyp = Konstanten.AkontoTyp.AkontoTotal, List<TFee> pGeplanteHonorare = null)
         {
             switch (pLeistungsart)
             {
@@ -220,9 +220,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return LiefereMaterialErtrag(pKontext, pProjektOderGruppe, pZielwährung, pVon, pBis, pVerrechnungsstatus);
                 case Leistungsart.Pauschale:
                     return LieferePauschalenErtrag(pKontext, pProjektOderGruppe, pZielwährung, pVon, pBis, pVerrechnungsstatus);
-                case Leistungsart.RegieHonorar:
+                case Leistungsart.Honorar:
                 // Time-based and fixed fees share one calculation.
-                case Leistungsart.FixHonorar:
+                case Leistungsart.Honorar:
                     return LiefereHonorarErtrag(pKontext, pProjektOderGruppe, pZielwährung, pVon, pBis, pVerrechnungsstatus, pGeplanteHonorare);
                 case Leistungsart.Akonto:
                     // Advance payments are read at project level even when a group is passed,

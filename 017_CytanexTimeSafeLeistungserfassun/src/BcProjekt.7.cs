@@ -75,14 +75,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // This filters on the project's structure (pProjektOderGruppe.Projekt), whereas
             // BildeFilterkriterien uses pProjektOderGruppe.Struktur(); the two can differ when the
             // argument is not the project itself.
-            filterkriterien.FügeHinzu(FilterkriteriumArt.EqProjektOderStruktur, pProjektOderGruppe.Projekt.Struktur());
+            filterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektOderGruppe.Projekt.Struktur());
             if (pVon != null)
             {
-                filterkriterien.FügeHinzu(FilterkriteriumArt.GeAbDatum, pVon.Value);
+                filterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
             }
             if (pBis != null)
             {
-                filterkriterien.FügeHinzu(FilterkriteriumArt.LeBisDatum, pBis.Value);
+                filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
             }
             List<TAccPayment> listeAkonti = BcAkontoeintrag.Liefere(pKontext, filterkriterien, IncludeTabelle.Währung);
 
@@ -133,14 +133,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Order of criteria: the structure always, the dates only when given, and the billing
             // status always. A missing pVon or pBis leaves that side of the period open.
             Filterkriterien filterkriterien = Filterkriterien.LeereListe;
-            filterkriterien.FügeHinzu(FilterkriteriumArt.EqProjektOderStruktur, pProjektOderProjektgruppe.Struktur());
+            filterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektOderProjektgruppe.Struktur());
             if (pVon != null)
             {
-                filterkriterien.FügeHinzu(FilterkriteriumArt.GeAbDatum, pVon.Value);
+                filterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
             }
             if (pBis != null)
             {
-                filterkriterien.FügeHinzu(FilterkriteriumArt.LeBisDatum, pBis.Value);
+                filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
             }
             // The status is added even when it is KeinenVerrechnungsstatusSetzen; the filter
             // decides how that value is handled.

@@ -196,7 +196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
 
       //Projekte sind in Sekunden gespeichert. Deshalb * 60
-      ZeitkontrolleRecord summenRecord = new (summenObjekt, summeVerwendetMinuten * 60, ZeitkontrolleRecord.ZahlenArtWert.Summe); 
+      ZeitkontrolleRecord summenRecord = new (summenObjekt, summeVerwendetMinuten * 60, ZeitkontrolleRecord.ZahlenArtWert.Total); 
 
       // Remaining effort is only shown when every record contributed a budget; otherwise
       // _Restaufwand stays unset.
@@ -242,7 +242,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       long? verwendet = speicher.Suchabfragen.LiefereSummeZeitVerwendetInSekunden(pProjekt.LProjectID);
 
-      return new ZeitkontrolleRecord(zko, verwendet, ZeitkontrolleRecord.ZahlenArtWert.Summe);
+      return new ZeitkontrolleRecord(zko, verwendet, ZeitkontrolleRecord.ZahlenArtWert.Total);
     }
 
     /// <summary>
@@ -283,7 +283,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         // The list always holds exactly one record with ZahlenArt Summe, added above, so Find
         // returns it.
-        return orderRecords.Find(delegate (ZeitkontrolleRecord pZeitkontrolleRecord) { return pZeitkontrolleRecord.ZahlenArt == ZeitkontrolleRecord.ZahlenArtWert.Summe; });
+        return orderRecords.Find(delegate (ZeitkontrolleRecord pZeitkontrolleRecord) { return pZeitkontrolleRecord.ZahlenArt == ZeitkontrolleRecord.ZahlenArtWert.Total; });
       }
     }
 
@@ -368,7 +368,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         (
           zko,
           verwendet,
-          ZeitkontrolleRecord.ZahlenArtWert.Budget_Verwendet
+          ZeitkontrolleRecord.ZahlenArtWert.Untergruppe
         );
 
       if (zko.LTimeBudget.HasValue)
@@ -396,11 +396,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         AkontoTyp akontoTyp = AkontoTyp.Unbekannt;
         switch (rec.Art)
         {
-          case NachkalkulationsRecord.RecordTyp.Akontorechnungsbetrag:
+          case NachkalkulationsRecord.RecordTyp.Akontoverrechnung:
             akontoTyp = AkontoTyp.Akontorechnung;
             break;
 
-          case NachkalkulationsRecord.RecordTyp.Teilerlösrechnungsbetrag:
+          case NachkalkulationsRecord.RecordTyp.Akontoverrechnung:
             akontoTyp = AkontoTyp.Teilerlösrechnung;
             break;
         }
@@ -451,7 +451,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         // Both queries share the same filter restricted to the project structure.
         Filterkriterien fk = Filterkriterien.LeereListe;
-        fk.FügeHinzu(FilterkriteriumArt.WHERE_ProjektstrukturID, pProjekt.Struktur());
+        fk.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.Struktur());
         if (BcSpeseneintrag.Liefere(pKontext, fk).Count > 0)
         {
           existieren = true;

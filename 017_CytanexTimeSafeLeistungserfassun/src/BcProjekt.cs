@@ -97,23 +97,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // -----------------------------------
             // KundenID und KundenOrgID schliessen sich aus.
-            var vKunde = pFilterkriterien.LiefereWert<DAI.IKunde>(FilterkriteriumArt.KundeID, null);
+            var vKunde = pFilterkriterien.LiefereWert<DAI.IKunde>(FilterkriteriumArt.Kunde, null);
             // Each customer type adds exactly one of three criteria; any other type adds nothing.
             if (vKunde != null)
             {
                 switch (vKunde.KundenTyp)
                 {
-                    case KundenTyp.Organization:
+                    case KundenTyp.Organisation:
                         {
-                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.KundenOrgID, vKunde.ID);
+                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, vKunde.ID);
                             break;
                         }
-                    case KundenTyp.Person:
+                    case KundenTyp.Kontakt:
                         {
-                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.KundePersID, vKunde.ID);
+                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, vKunde.ID);
                             break;
                         }
-                    case KundenTyp.KeiZuweisung:
+                    case KundenTyp.Undefiniert:
                         {
                             pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurNichtZugewieseneKunden, true);
                             break;
@@ -195,7 +195,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         private static bool SindEagerLoadsAllenfallsNotwendig(Filterkriterien pFilterkriterien)
         {
-            var vProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektID, null as int?);
+            var vProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, null as int?);
             // A search by ID or by a non-blank name returns false; a name of only whitespace
             // counts as absent.
             if (vProjektID != null) return false;
@@ -225,13 +225,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pSpeicher.LiefereAlle<D.TEmployee>().ToList();
                 pSpeicher.LiefereAlle<D.TProjectTeam>().ToList();
 
-                var vKostenstelleID = pFilterkriterien.LiefereWert(FilterkriteriumArt.KostenstelleID, null as int?);
+                var vKostenstelleID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kostenstelle, null as int?);
                 if (vKostenstelleID == null)
                 {
                     pSpeicher.LiefereAlle<D.TCostUnit>().ToList();
                 }
 
-                var vProjektTypID                       = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektTypID, null as int?);
+                var vProjektTypID                       = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekttyp, null as int?);
                 if (vProjektTypID == null)
                 {
                     pSpeicher.LiefereAlle<D.TProjectType>().ToList();
@@ -239,7 +239,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             var vNurDieNichtZugewiesenen            = pFilterkriterien.LiefereWert(FilterkriteriumArt.NurNichtZugewieseneKunden, false);
-            var vKundenOrgID                        = pFilterkriterien.LiefereWert(FilterkriteriumArt.KundenOrgID, null as int?);
+            var vKundenOrgID                        = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kunde, null as int?);
 
             // Organisations and contacts are skipped when only unassigned customers are wanted, or
             // when the filter already names the specific customer.
@@ -248,7 +248,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pSpeicher.LiefereAlle<D.TOrganization>().ToList();
             }
 
-            var vKundePersID                        = pFilterkriterien.LiefereWert(FilterkriteriumArt.KundePersID, null as int?);
+            var vKundePersID                        = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kunde, null as int?);
             if (vNurDieNichtZugewiesenen == false && vKundePersID == null)
             {
                 pSpeicher.LiefereAlle<D.TContact>().ToList();

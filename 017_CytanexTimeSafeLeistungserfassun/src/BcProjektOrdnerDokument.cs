@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception ausnahme)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.SpeicherFehlgeschlagen, ausnahme);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ausnahme);
       }
     }
 
@@ -162,7 +162,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception ausnahme)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ausnahme);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ausnahme);
       }
     }
 

@@ -233,7 +233,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // is enough, since the result only feeds Any().
             Filterkriterien _Filter = Filterkriterien.LeereListe;
 
-            _Filter.FügeHinzu(FilterkriteriumArt.MitarbeiterId, pBenutzer.ID);
+            _Filter.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pBenutzer.ID);
             _Filter.FügeHinzu(FilterkriteriumArt.NurProjektleiter, true);
 
             return Liefere( pKontext, _Filter ).Any();

@@ -506,7 +506,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             BcTätigkeit.Lösche(pKontext, lKind.TActivity);
             break;
 
-          case TStructure.ArtDerStrukturWert.Projektgruppe:
+          case TStructure.ArtDerStrukturWert.Gruppe:
             LöscheProjektgruppenKinder(pKontext, lKind);
             LöscheProjektgruppe(pKontext, lKind);
             break;
@@ -560,23 +560,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {
       Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Struktur, pProjektGruppe.Struktur());
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektGruppe.Struktur());
 
       // A missing start or end date adds no criterion, which leaves that side of the period open.
       // With both null, all dates count.
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
       }
 
       // The status goes into the filter as its integer value. The default Unabhängig takes booked
       // entries regardless of billing state, and the same status is passed on to the summing step.
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
 
       // Only entries whose StrukturID equals this group's structure ID are kept. Entries the query
@@ -606,18 +606,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {
       Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Struktur, pProjektGruppe.Struktur());
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektGruppe.Struktur());
 
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
       }
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
       List<ILeistung> lLeistungen = new List<ILeistung>(
         BcSpeseneintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Struktur | IncludeTabelle.Tätigkeit));
@@ -641,18 +641,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {
       Filterkriterien lFilterkriterien = new Filterkriterien();
 
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Struktur, pProjektGruppe.Struktur());
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektGruppe.Struktur());
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
       }
 
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
       // As with expenses, only entries booked directly on this group's structure enter the
       // material revenue.
@@ -679,19 +679,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     public static decimal LiefereMaterialAufwand(IKontext pKontext, IProjektGruppe pProjektGruppe, TMasterCurrency pStammwährung, TMasterCurrency pZielwährung, DateTime? pVon, DateTime? pBis, Verrechnungsstatus.Konstanten pVerrechnungsstatus = Verrechnungsstatus.Konstanten.Unabhängig)
     {
       Filterkriterien lFilterkriterien = new Filterkriterien();
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Struktur, pProjektGruppe.Struktur());
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektGruppe.Struktur());
 
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
       }
 
-      lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+      lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
 
       List<ILeistung> lLeistungen = new List<ILeistung>(
@@ -753,6 +753,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     public void ObjektWirdGespeichert(IDatenObjekt pObjekt)
     {
 
+    }
+
+    /// <summary>
+    /// Saving a project group checks no rules either.
+    /// </summary>
+    public void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
+    {
     }
 
     //--------------------------------------------------------------------------------

@@ -100,7 +100,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.Datenbankfehler, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             } // try / catch
         } // Liefere
         /// <summary>
@@ -194,7 +194,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             } // catch
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöscheDatenzeile, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             } // try / catch
         } // Lösche
         #endregion // Statische Methoden
@@ -270,7 +270,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             Filterkriterien kriterien = Filterkriterien.LeereListe;
 
-            kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterProjekttyp_Bezeichnung, pProjekttyp.StrDesignation);
+            kriterien.FügeHinzu(FilterkriteriumArt.ProjekttypBezeichnung, pProjekttyp.StrDesignation);
 
             // Only entries already in the store add their own ID to the search. A new entry is
             // checked by its designation alone.

@@ -75,7 +75,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // invoice looks at level 1.
             int lMahnstufeVorschlag = pRechnung.LNoOfDunnings.GetValueOrDefault(0) + 1;
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Währungsid, pRechnung.LCurrencyID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Währung, pRechnung.LCurrencyID);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mahnstufe, lMahnstufeVorschlag);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurVerbuchteRechnungen, true);
             // Only booked invoices in the same currency at the next level are searched. The oldest
@@ -162,12 +162,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // System and any unlisted language fall back to the German label.
             switch (pSpracheDB)
             {
-                case TLanguage.SprachenDB.System:
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     return "Mahnung";
                 case TLanguage.SprachenDB.English:
                     return "Reminder";
-                case TLanguage.SprachenDB.Française:
+                case TLanguage.SprachenDB.Francais:
                     return "Rappel";
                 case TLanguage.SprachenDB.Italiano:
                     return "Promemoria";
@@ -317,7 +317,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // lMaster is not null here, because at least one sheet ran or the loop threw. With
                 // a single sheet, lBericht and lMaster are the same report.
-                string lPdf = lMaster.Decorator.Exportiere(BerichtExportFormat.Pdf);
+                string lPdf = lMaster.Decorator.Exportiere(BerichtExportFormat.PDF);
                 lBericht.Decorator.Dispose();
                 lMaster.Decorator.Dispose();
                 ((SectionReport)lBericht).Document.Dispose();
@@ -350,10 +350,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     switch (pRechnung.TMasterCurrency.StrCurrency)
                     {
                         case "CHF":
-                            lEsrBelegart = ESRDaten.BelegartWert.Einbezahlung_CHF_mitESR;
+                            lEsrBelegart = ESRDaten.BelegartWert.CHFGutschrift;
                             break;
                         case "EUR":
-                            lEsrBelegart = ESRDaten.BelegartWert.Einbezahlung_EUR_mitESR;
+                            lEsrBelegart = ESRDaten.BelegartWert.EURGutschrift;
                             break;
                         default:
                             // Only reached for currencies other than CHF and EUR, which the
@@ -391,7 +391,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static TInvoice LiefereRechnungÜberRechnungsNr(IKontext pKontext, int pRechnungsNr)
         {
             Filterkriterien lKriterien = Filterkriterien.LeereListe;
-            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNrExakt, pRechnungsNr);
+            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNr, pRechnungsNr);
             List<TInvoice> lRechnungen = Liefere(pKontext, lKriterien);
 
             // Returns the first match, or null if no invoice has that number.
@@ -472,10 +472,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static TInvoice LiefereRechnungÜberRechnungsNr(IKontext pKontext, int pRechnungsNr, int pUngleichID)
         {
             Filterkriterien lKriterien = Filterkriterien.LeereListe;
-            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNrExakt, pRechnungsNr);
+            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNr, pRechnungsNr);
             // Leaves out the invoice with the given ID, so an invoice already stored does not find
             // itself.
-            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungsNr_Ungleich, pUngleichID);
+            lKriterien.FügeHinzu(FilterkriteriumArt.RechnungUngleich, pUngleichID);
             List<TInvoice> lRechnungen = Liefere(pKontext, lKriterien);
 
             return lRechnungen.FirstOrDefault();
@@ -540,7 +540,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception exception)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.FehlerNeu, exception);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, exception);
             }
         }
 
@@ -606,7 +606,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception exception)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.FehlerNeu, exception);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, exception);
             }
         }
 
@@ -791,7 +791,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // RechnungException and DatenbankException pass through unchanged. Any other error
                 // becomes a DatenbankException for the delete.
-                throw new DatenbankException(DatenbankException.ExDetail.FehlerLöschen, exception);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, exception);
             }
         }
 
@@ -1066,18 +1066,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static List<TInvoice> Liefere(IKontext pKontext, Filterkriterien pFilterkriterien, IncludeTabelle pInclude = IncludeTabelle.ALLE)
         {
             // Spezialverhalten beim Suchkriterium von Suchkunden (siehe #863 via #835)
-            IKunde lKunde = pFilterkriterien.LiefereWert<IKunde>(FilterkriteriumArt.KundenObjektOderNr);
+            IKunde lKunde = pFilterkriterien.LiefereWert<IKunde>(FilterkriteriumArt.KundenNr);
             if (lKunde != null)
             {
                 switch (lKunde.KundenTyp)
                 {
-                    case KundenTyp.Hauptkunde:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.HauptkundeID, lKunde.ID);
+                    case KundenTyp.Organisation:
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, lKunde.ID);
                         break;
-                    case KundenTyp.Rechnungsempfänger:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.AdresskundeID, lKunde.ID);
+                    case KundenTyp.Undefiniert:
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, lKunde.ID);
                         break;
-                    case KundenTyp.Suchkunde:
+                    case KundenTyp.Undefiniert:
                         // For a search customer, only the flag is added, no customer ID.
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.SuchkundeIstBelegt, true);
                         break;
@@ -1862,8 +1862,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             switch (pRechnungssprache)
             {
                 // The system language uses the German texts.
-                case TLanguage.SprachenDB.System:
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     pRechnung.StrInvoiceText = pRechnungsdruckDefinition.StrInvoiceText;
                     pRechnung.StrInvoiceRemarks = pRechnungsdruckDefinition.StrInvoiceRemarks;
                     pRechnung.StrProjectLabel = pRechnungsdruckDefinition.StrProjectLabel;
@@ -1889,7 +1889,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     pRechnung.ZuAbschlaege = pRechnungsdruckDefinition.ZuAbschlaege_en;
                     pRechnung.StrTaxRate = pRechnungsdruckDefinition.StrTaxRate_en;
                     break;
-                case TLanguage.SprachenDB.Française:
+                case TLanguage.SprachenDB.Francais:
                     pRechnung.StrInvoiceText = pRechnungsdruckDefinition.StrInvoiceText_fr;
                     pRechnung.StrInvoiceRemarks = pRechnungsdruckDefinition.StrInvoiceRemarks_fr;
                     pRechnung.StrProjectLabel = pRechnungsdruckDefinition.StrProjectLabel_fr;

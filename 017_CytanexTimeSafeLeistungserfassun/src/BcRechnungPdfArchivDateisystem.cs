@@ -35,7 +35,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 			var dateiEndung		= BestimmeDateiEndung(DateiTyp.Archiv);
 			// An empty or blank template is replaced by the file-system default before the name is
 			// built.
-			var cDateinamenvorlage = Dateinamenvorlage.ErsetzeLeereVorlage(pDateinamenvorlage, Dateinamenvorlage.Verwendung.Dateisystem);
+			var cDateinamenvorlage = Dateinamenvorlage.ErsetzeLeereVorlage(pDateinamenvorlage, Dateinamenvorlage.Verwendung.PdfArchivdatei);
 			var dateiname			= Dateinamenvorlage.BildeDateiname(pRechnung, cDateinamenvorlage);
 			// The extension is appended before sanitising, so the whole name including ".pdf"
 			// passes through BildeGültigenDateinamen.

@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         /// <param name = "pKontext" > Der Kontext, anhand welchem auf die persistierten Daten zugreift. </ param >
         /// <returns>List&lt;TInvoiceRptDefinition&gt;</returns>
-        /// <exception cref = "Common.Exceptions.DatenbankException" >
+        /// <exception cref = "Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException" >
         /// <para>Tritt auf, falls ein Datenbank- oder Frameworkfehler aufgetreten ist.</para>
         /// </exception>
         public static List<TInvoiceRptDefinition> Liefere(IKontext pKontext)
@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKompatibilität">Die Kompatibilität, an welchem die gelieferten Rechnungsdruckdefinitionen geprüft werden.</param>
         /// <param name="pInklusiveDefinition">Wird diese Rechnungsdruckdefinition angegeben, wird diese zwingend in der gelieferten Liste aufgeführt.</param>
         /// <returns>List&lt;TInvoiceRptDefinition&gt;</returns>
-        /// <exception cref="Common.Exceptions.DatenbankException">
+        /// <exception cref="Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException">
         /// <para>Tritt auf, falls der Aufruf zum Liefern nicht durchgeführt werden konnte (ExDetail = ExDetail.FehlerFrameworkebene).</para>
         /// </exception>
         public static List<TInvoiceRptDefinition> Liefere(IKontext pKontext, RechnungsdruckDefinitionKompatibilität pKompatibilität, TInvoiceRptDefinition pInklusiveDefinition)
@@ -137,7 +137,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 return lErgebnis;
             }
-            catch (Common.Exceptions.DatenbankException)
+            catch (Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException)
             {
                 throw;
             }
@@ -313,7 +313,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 throw new RechnungsdruckDefinitionException(RechnungsdruckDefinitionException.ExDetail.KeineÄnderungsberechtigung);
 
             if (string.IsNullOrWhiteSpace(lRechnungsdruckDefinition.StrDesignation))
-                throw new RechnungsdruckDefinitionException(RechnungsdruckDefinitionException.ExDetail.Bezeichnung);
+                throw new RechnungsdruckDefinitionException(RechnungsdruckDefinitionException.ExDetail.KeineBezeichnung);
 
             List<int> lPositionen = new List<int>()
                 {
@@ -426,7 +426,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception lEx)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.FehlerSpeicherkomponente, lEx);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, lEx);
             }
         }
 
@@ -580,7 +580,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // One filter on the old definition's ID serves both the project query and the invoice
             // query.
             Filterkriterien lFilter = Filterkriterien.LeereListe;
-            lFilter.FügeHinzu(FilterkriteriumArt.RechnungsdruckDefinitionID, pErsetzen.ID);
+            lFilter.FügeHinzu(FilterkriteriumArt.Rechnungsdruckdefinition, pErsetzen.ID);
 
             // If both flags are false, nothing is changed. The new assignments are only set on the
             // loaded objects here; they are not saved in this method.
@@ -629,7 +629,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             SpeicherEF6x lSpeicher = pKontext.Speicher as SpeicherEF6x;
 
             Filterkriterien lFilter = Filterkriterien.LeereListe;
-            lFilter.FügeHinzu(FilterkriteriumArt.RechnungsdruckDefinitionID, pRechnungsdruckDefinition.ID);
+            lFilter.FügeHinzu(FilterkriteriumArt.Rechnungsdruckdefinition, pRechnungsdruckDefinition.ID);
             if (lSpeicher.Suchabfragen.LiefereAnzahlProjekte(lFilter) > 0)
                 return true;
 
@@ -938,7 +938,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return ResultatDruckerDefinitionPrüfung.BerichtsdefinitionVeraltet;
 
             if (!BcRechnungsdruckDefinition.SindAlleDruckerDefiniert(pRechnungsDruckDefinition))
-                return ResultatDruckerDefinitionPrüfung.DruckerNichtAngegeben;
+                return ResultatDruckerDefinitionPrüfung.NichtVerfügbareDrucker;
 
             // Printers that are not available locally are reported as
             // DruckerNichtMitBerichtKompatibel.

@@ -142,7 +142,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             Filterkriterien fkh = Filterkriterien.LeereListe;
-            fkh.FügeHinzu(FilterkriteriumArt.RechnungStatus, pRechnungStatus.ID);
+            fkh.FügeHinzu(FilterkriteriumArt.RechnungenStatus, pRechnungStatus.ID);
 
             if (BcRechnung.Liefere(pKontext, fkh).Count > 0)
             {

@@ -540,8 +540,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static List<TFee> ErzeugeFehlendeHonorare(IKontext pKontext, TProject pProjekt, DateTime pBis)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStruktur, pProjekt.Struktur());
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BISDatum, pBis);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.Struktur());
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
             
             return ErzeugeFehlendeHonorare(pKontext, lFilterkriterien);
         }
@@ -562,8 +562,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static List<TLumpSum> LiefereNichtVerrechneteAutomatischGenerierteZuAbschläge(IKontext pKontext, TProject pProjekt)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStruktur, pProjekt.Struktur());
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, 1);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.Struktur());
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, 1);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.AutomatischGeneriert, true);
             return BcPauschale.Liefere(pKontext, lFilterkriterien);
         }
@@ -687,7 +687,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             Filterkriterien lFilterkriterien = BcHonorarauftrag.PasseFilterkriterienFürGeplanteHonorareAn(pFilterkriterien);
             List<TFeeTask> lHonorarauftragsliste = BcHonorarauftrag.Liefere(pKontext, lFilterkriterien);
             List<TFee> lGeplanteHonorare = new List<TFee>();
-            DateTime pPerDatum = lFilterkriterien.LiefereWert(FilterkriteriumArt.BISDatum, DateTime.Today);
+            DateTime pPerDatum = lFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.Today);
             foreach (TFeeTask lHonorarauftrag in lHonorarauftragsliste)
             {
                 List<TFee> lFehlendeGeplanteHonorare = BcHonorarauftrag.ErzeugeFehlendeHonorare(pKontext, lHonorarauftrag, pPerDatum);
@@ -699,7 +699,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         //----------------------------------------------------------------------------------------------------
         public static bool GibtEsFehlendeHonorare(IKontext pKontext, Filterkriterien pFilterkriterien)
         {
-            DateTime pPerDatum = pFilterkriterien.LiefereWert(FilterkriteriumArt.BISDatum, DateTime.Today);
+            DateTime pPerDatum = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.Today);
             return GibtEsFehlendeHonorare(pKontext, pFilterkriterien, pPerDatum);
         }
         
@@ -721,7 +721,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         //----------------------------------------------------------------------------------------------------
         public static bool ZeigeWarnmeldungHonorare(IKontext pKontext, Filterkriterien pFilterkriterien)
         {
-            DateTime pPerDatum = pFilterkriterien.LiefereWert(FilterkriteriumArt.BISDatum, DateTime.Today);
+            DateTime pPerDatum = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.Today);
             if ((pPerDatum - DateTime.Today).Days > 30)
             {
                 if (BcRechnungswesen.GibtEsFehlendeHonorare(pKontext, pFilterkriterien, pPerDatum))
@@ -764,14 +764,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             pFilterkriterien.FügeHinzu(FilterkriteriumArt.EinschliesslichNichtLeistungsartID, 8);
 
             //Wenn nicht angegeben auf den heutigen Tag setzen.
-            if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.BISDatum))
+            if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumBis))
             {
                 // This changes the caller's filter object. The caller sees the added BISDatum and
                 // the excluded service type.
-                pFilterkriterien.FügeHinzu(FilterkriteriumArt.BISDatum, DateTime.Today);
+                pFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, DateTime.Today);
             }
 
-            DateTime lPerDatum = pFilterkriterien[FilterkriteriumArt.BISDatum].Datum;
+            DateTime lPerDatum = pFilterkriterien[FilterkriteriumArt.DatumBis].Datum;
 
             pFilterkriterien.LiefereWert(FilterkriteriumArt.NichtLeistungenDarstellen, true); //Provisorium
             
@@ -803,7 +803,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Prepayments are loaded regardless of billing status. They are then split into
             // credits not yet charged on an invoice (RechnungBelastung null) and debts charged but
             // not yet credited.
-            lFilterkriterienAkontoeinträge.Entferne(FilterkriteriumArt.Verrechnungsstatus);
+            lFilterkriterienAkontoeinträge.Entferne(FilterkriteriumArt.LeistungenVerrechnungsstatus);
             var lAkontoeinträge = BcAkontoeintrag.Liefere(pKontext, lFilterkriterienAkontoeinträge, IncludeTabelle.Projekt | IncludeTabelle.Währung).ToLookup(p => p.ProjektID);
 
             //Alle Projekte (weitherhin) nach den Kunden filtern
@@ -907,9 +907,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 RechnungViewModel lRechnungViewModel = new RechnungViewModel(pRechnung, false, true);
 
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektID, pRechnung.LProjectID);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.BISDatum, lRechnungViewModel.PerDatum);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, 1);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pRechnung.LProjectID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, lRechnungViewModel.PerDatum);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, 1);
                 BcZeiteintrag.Liefere(pKontext, lFilterkriterien).ForEach(x => lRechnungViewModel.FügeLeistungHinzu(x));
                 BcSpeseneintrag.Liefere(pKontext, lFilterkriterien).ForEach(x => lRechnungViewModel.FügeLeistungHinzu(x));
                 BcMaterialeintrag.Liefere(pKontext, lFilterkriterien).ForEach(x => lRechnungViewModel.FügeLeistungHinzu(x));
@@ -1062,9 +1062,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pRechnungsvorschlag.ZurückgestellteEinträge = pZurückgestelltEinträge;
                 IWährungsrechner lZielwährungsrechner = new BcWährungsrechner(pKontext, pRechnungsvorschlag.Rechnung.TMasterCurrency);
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStruktur, pRechnungsvorschlag.Projekt.Struktur());
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.BISDatum, pRechnungsvorschlag.PerDatum);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, 1);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pRechnungsvorschlag.Projekt.Struktur());
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pRechnungsvorschlag.PerDatum);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, 1);
                 pRechnungsvorschlag.Zeiteinträge = new List<ILeistung>(BcZeiteintrag.Liefere(pKontext, lFilterkriterien));
                 pRechnungsvorschlag.Speseneinträge = new List<ILeistung>(BcSpeseneintrag.Liefere(pKontext, lFilterkriterien));
                 pRechnungsvorschlag.Materialeinträge = new List<ILeistung>(BcMaterialeintrag.Liefere(pKontext, lFilterkriterien));
@@ -1078,7 +1078,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pRechnungsvorschlag.Honorare = new List<ILeistung>(lHonorarListe);//geplante Leistungen sind in obiger Liste enthalten
                 // This mutates the shared filter, so it must come after the other lists are
                 // loaded. Prepayments are then read regardless of billing status.
-                lFilterkriterien.Entferne(FilterkriteriumArt.Verrechnungsstatus);
+                lFilterkriterien.Entferne(FilterkriteriumArt.LeistungenVerrechnungsstatus);
                 List<TAccPayment> lAkontoeintragliste = BcAkontoeintrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Projekt | IncludeTabelle.Währung);
                 pRechnungsvorschlag.AkontoeinträgeGuthaben = new List<ILeistung>(lAkontoeintragliste.FindAll(x => x.RechnungBelastung == null));
                 pRechnungsvorschlag.AkontoeinträgeSchuld = new List<ILeistung>(lAkontoeintragliste.FindAll(x => x.RechnungBelastung != null && x.RechnungGutschrift == null));
@@ -1100,9 +1100,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static void AktualisierePauschalen(IKontext pKontext, ref RechnungViewModel pRechnungsvorschlag)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStruktur, pRechnungsvorschlag.Projekt.Struktur());
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BISDatum, pRechnungsvorschlag.PerDatum);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, 1);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pRechnungsvorschlag.Projekt.Struktur());
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pRechnungsvorschlag.PerDatum);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, 1);
             List<TLumpSum> lPauschalliste = BcPauschale.Liefere(pKontext, lFilterkriterien);
             pKontext.Speicher.Aktualisiere(lPauschalliste);
             pRechnungsvorschlag.Pauschalen = new List<ILeistung>(lPauschalliste);

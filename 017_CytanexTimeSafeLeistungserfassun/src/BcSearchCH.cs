@@ -82,7 +82,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception e)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.ZugriffdatenbankFehlgeschlagen, e);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, e);
             }
         }
 

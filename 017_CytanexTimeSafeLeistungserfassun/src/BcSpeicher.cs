@@ -40,9 +40,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           // Only column and table names are formatted in; the login value goes through the @Login
           // parameter, not into the SQL text.
           lCommand.CommandText = String.Format("SELECT {0} FROM {1} WHERE LOWER({2})={3}",
-            nameof(TEmployee.strPwd),
+            nameof(TEmployee.StrPwd),
             "tEmployees",
-            nameof(TEmployee.strLogin),
+            nameof(TEmployee.StrLogin),
             "@Login");
           lCommand.CommandType = CommandType.Text;
 
@@ -165,7 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception ex)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.DatenbankFehlerhaft, ex);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
       }
     }
 
@@ -469,7 +469,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         // Any non-DatenbankException is wrapped; a failure midway leaves a partly created database
         // behind.
-        throw new DatenbankException(DatenbankException.ExDetail.DBFehlerBeimErzeugenDerDatenbank, ex);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, ex);
       }
     }
 
@@ -532,7 +532,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception ex)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.DatenbankFehlerhaft, ex);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
       }
     }
 
@@ -552,7 +552,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception ex)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.UnerwarteterDatenbankFehler, ex);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichernUnerwarteterFehler, ex);
       }
     }
 

@@ -44,7 +44,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LesezugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LesezugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
         }
 
@@ -192,7 +192,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (Exception ex)
             {
                 // Any failure while creating or applying defaults surfaces as a write failure.
-                throw new DatenbankException(DatenbankException.ExDetail.SchreibzugriffFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
 
@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 
@@ -365,7 +365,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Die Spesenart darf nicht referenziert sein...
             Filterkriterien lKriterien = Filterkriterien.LeereListe;
-            lKriterien.FügeHinzu(FilterkriteriumArt.SpesenartID, lSpesenart.ID);
+            lKriterien.FügeHinzu(FilterkriteriumArt.Spesenart, lSpesenart.ID);
             // Any entry of this type blocks deletion, whether invoiced or not.
             if (BcSpeseneintrag.LiefereAnzahl(mKontext, lKriterien) > 0)
             {

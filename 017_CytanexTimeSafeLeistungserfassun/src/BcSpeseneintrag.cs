@@ -219,9 +219,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       Filterkriterien lKriterien = Filterkriterien.LeereListe;
       if(pMitarbeiter != null)
       {
-        lKriterien.FügeHinzu(FilterkriteriumArt.Id_Mitarbeiter, pMitarbeiter.ID);
+        lKriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
       }
-      lKriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+      lKriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
       if (pStruktureintrag == null)
       {
@@ -230,25 +230,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       TStructure.ArtDerStrukturWert lStrukturart = BcProjekt.ErmittleStrukturArt(pStruktureintrag);
       switch (lStrukturart)
       {
-        case TStructure.ArtDerStrukturWert.Activity:
+        case TStructure.ArtDerStrukturWert.Tätigkeit:
           throw new InvalidOperationException("Speseneinträge können nicht in Tätigkeiten gesucht werden!");
-        case TStructure.ArtDerStrukturWert.Group:
-          lKriterien.FügeHinzu(FilterkriteriumArt.ID_Struktur, pStruktureintrag.Struktur());
+        case TStructure.ArtDerStrukturWert.Gruppe:
+          lKriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pStruktureintrag.Struktur());
           if (pMitarbeiter != null)
           {
-            lKriterien.FügeHinzu(FilterkriteriumArt.Id_Mitarbeiter, pMitarbeiter.ID);
+            lKriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
           }
           // Groups are counted by loading the entries, so that Liefere's in-memory check for
           // entries below the group applies.
           return Liefere(pKontext, lKriterien).Count;
-        case TStructure.ArtDerStrukturWert.Project:
+        case TStructure.ArtDerStrukturWert.Projekt:
           // A project without a structure entry has no entries to count, so 0 is returned without
           // a query.
           if (BcProjekt.IstProjektOhneStruktureintrag((TProject)pStruktureintrag))
           {
             return 0;
           }
-          lKriterien.FügeHinzu(FilterkriteriumArt.Id_Projekt, pStruktureintrag.Struktur().TProject.ID);
+          lKriterien.FügeHinzu(FilterkriteriumArt.Projekt, pStruktureintrag.Struktur().TProject.ID);
           break;
         default:
           throw new NotImplementedException(string.Format("Die Strukturart '{0}' wurde nicht behandelt!", pStruktureintrag.Struktur().TProject));
@@ -298,13 +298,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         // A group without a project filter adds the group's project ID to the caller's
         // Filterkriterien object. The change stays on that object after the call.
-        TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.ID_Struktur, null);
-        if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Id_Projekt) && lStruktur != null)
+        TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Projektelement, null);
+        if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Projekt) && lStruktur != null)
         {
           // Falls keine Projekt-ID gefunden wurde, wird geprüft, ob die angegebene Struktur eine Gruppe ist und wird dann als Projekt festgelegt
           if (lStruktur.IstGruppe)
           {
-            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Id_Projekt, lStruktur.Projektid);
+            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lStruktur.Projektid);
           }
         }
 
@@ -337,7 +337,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         // Only NochNichtVerrechnet and Verrechnet filter in memory. 0 and any other status value
         // leave the list unchanged.
-        Verrechnungsstatus.Konstanten lStatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, 0);
+        Verrechnungsstatus.Konstanten lStatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
         if (lStatus == Verrechnungsstatus.Konstanten.NochNichtVerrechnet || lStatus == Verrechnungsstatus.Konstanten.Verrechnet)
         {
           List<TExpenseService> lListe = new List<TExpenseService>();
@@ -382,14 +382,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       Filterkriterien lKriterien = Filterkriterien.LeereListe;
       // Searches the whole project structure, first for the same employee and expense type, then
       // for the expense type alone. The last entry in the search's order wins.
-      lKriterien.FügeHinzu(FilterkriteriumArt.ID_Struktur, pSpeseneintrag.TStructure.TProject.Struktur());
-      lKriterien.FügeHinzu(FilterkriteriumArt.Id_Mitarbeiter, pSpeseneintrag.TEmployee.ID);
-      lKriterien.FügeHinzu(FilterkriteriumArt.Id_Spesenart, pSpeseneintrag.TMasterExpense.ID);
+      lKriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pSpeseneintrag.TStructure.TProject.Struktur());
+      lKriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pSpeseneintrag.TEmployee.ID);
+      lKriterien.FügeHinzu(FilterkriteriumArt.Spesenart, pSpeseneintrag.TMasterExpense.ID);
 
       List<TExpenseService> lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.KEINE);
       if (lListe.Count == 0)
       {
-        lKriterien.Entferne(FilterkriteriumArt.Id_Mitarbeiter);
+        lKriterien.Entferne(FilterkriteriumArt.Mitarbeiter);
         lListe = BcSpeseneintrag.Liefere(pKontext, lKriterien, IncludeTabelle.KEINE);
       }
 
@@ -447,7 +447,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception lException)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.Erzeugen, lException);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, lException);
       }
     }
 
@@ -589,7 +589,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception lException)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.Erzeugen, lException);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenErzeugen, lException);
       }
     }
 
@@ -619,7 +619,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       }
       catch (Exception lException)
       {
-        throw new DatenbankException(DatenbankException.ExDetail.Entfernen, lException);
+        throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, lException);
       }
     }
 
@@ -996,7 +996,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         if (lSpeseneintrag._Menge.Value * lSpeseneintrag.DecExternallyCosts.Value > Konstanten.MaximalbetragSpesenMaterial)
         {
           lException = new Exception(string.Format(Strings.ExBetragGrösserMaximalwert, Konstanten.MaximalbetragSpesenMaterial.ToString()));
-          throw new SpeseneintragException(SpeseneintragException.ExDetail.BetragGrösserMaximal, lException);
+          throw new SpeseneintragException(SpeseneintragException.ExDetail.BetragGrösserMaximalwert, lException);
         }
       }
 
@@ -1007,7 +1007,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           throw new SpeseneintragException(SpeseneintragException.ExDetail.UngültigesEintrittsdatum, null);
         case BcLeistungen.ResultatDatumValidierung.NichtErlaubtSystemstartdatum:
           lException = new Exception(string.Format(Strings.ExLeistungVorSystemstartdatum, mKontext.SystemEinstellungen.Systemstart.ToShortDateString()));
-          throw new SpeseneintragException(SpeseneintragException.ExDetail.LeistungVorSystemstartdatum, lException);
+          throw new SpeseneintragException(SpeseneintragException.ExDetail.SpeseneintragVorJournalisierungsdatum, lException);
         case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum:
           throw new SpeseneintragException(SpeseneintragException.ExDetail.UngültigesAustrittsdatum, null);
         case BcLeistungen.ResultatDatumValidierung.OK:

@@ -35,9 +35,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			// The setting is requested with true as the third argument. LValue.Value throws if the
 			// stored value is null, and FirstOrDefault returns null when no language has that ID.
-			TSetting tsSprache = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.LaufzettelSprache, true);
+			TSetting tsSprache = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.Systemsprache, true);
 			Filterkriterien fkFilter = Filterkriterien.LeereListe;
-			fkFilter.FügeHinzu(FilterkriteriumArt.LSprachenID, tsSprache.LValue.Value);
+			fkFilter.FügeHinzu(FilterkriteriumArt.Sprache, tsSprache.LValue.Value);
 			return Liefere(pKontext, fkFilter).FirstOrDefault();
 		}
 
@@ -100,9 +100,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				// Austrian German is dropped from the list unless it is the language passed in, so
 				// an existing record that uses it still finds its own entry. A null
 				// pInklusiveDieserSprache never matches, so the entry is then always removed.
-				if (BcSprache.IstIdentisch(pInklusiveDieserSprache, TLanguage.SprachenDB.Österreich) == false)
+				if (BcSprache.IstIdentisch(pInklusiveDieserSprache, TLanguage.SprachenDB.DeutschProjekt) == false)
 				{
-					lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.Österreich);
+					lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschProjekt);
 				}
 
 				if (pDeutscheSpracheNurEinWert)
@@ -111,13 +111,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					// use is standard German, otherwise standard German is removed. The variant
 					// comes from LiefereVerwendetesDeutsch, so the passed-in language overrides
 					// the system language.
-					if (LiefereVerwendetesDeutsch(pKontext, pInklusiveDieserSprache) == TLanguage.SprachenDB.Deutsch)
+					if (LiefereVerwendetesDeutsch(pKontext, pInklusiveDieserSprache) == TLanguage.SprachenDB.DeutschProjekt)
 					{
-						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.Schweiz);
+						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschProjekt);
 					}
 					else
 					{
-						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.Deutsch);
+						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschProjekt);
 					}
 				}
 				return Sortiere(lstSprachen);
@@ -143,21 +143,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// The passed-in language takes precedence over the system language; only when it is
 			// neither standard nor Swiss German, or is null, does the system language decide.
 			// Anything other than Swiss German falls back to standard German.
-			if(BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.Deutsch))
+			if(BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.DeutschProjekt))
 			{
-				return TLanguage.SprachenDB.Deutsch;
+				return TLanguage.SprachenDB.DeutschProjekt;
 			}
-			else if (BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.Schweiz))
+			else if (BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.DeutschProjekt))
 			{
-				return TLanguage.SprachenDB.Schweiz;
+				return TLanguage.SprachenDB.DeutschProjekt;
 			}
-			else if (BcSprache.IstIdentisch(pKontext.SystemEinstellungen.Systemsprache, TLanguage.SprachenDB.Schweiz))
+			else if (BcSprache.IstIdentisch(pKontext.SystemEinstellungen.Systemsprache, TLanguage.SprachenDB.DeutschProjekt))
 			{
-				return TLanguage.SprachenDB.Schweiz;
+				return TLanguage.SprachenDB.DeutschProjekt;
 			}
 			else
 			{
-				return TLanguage.SprachenDB.Deutsch;
+				return TLanguage.SprachenDB.DeutschProjekt;
 			}
 		}
 

@@ -26,7 +26,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			Filterkriterien lFilter = Filterkriterien.LeereListe;
 			lFilter.FügeHinzu(FilterkriteriumArt.Suchbegriff, pSuchbegriff);
 
-			if(pBereich == Suchbereich.Alle || pBereich == Suchbereich.Projekte)
+			if(pBereich == Suchbereich.Alles || pBereich == Suchbereich.Projekte)
 			{
 				if (pKontext.AngemeldeterBenutzer.ZugriffProjekte.Lesen == false)
 				{
@@ -40,7 +40,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lGesamtresultatliste.AddRange(lSuchresultate);
 			}
 			
-			if(pBereich == Suchbereich.Alle || pBereich == Suchbereich.Kontakte)
+			if(pBereich == Suchbereich.Alles || pBereich == Suchbereich.Kontakte)
 			{
 				if(pKontext.AngemeldeterBenutzer.ZugriffAdressen.Lesen)
 				{
@@ -52,7 +52,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				}				
 			}			
 			
-			if(pBereich == Suchbereich.Alle || pBereich == Suchbereich.MA_GP)
+			if(pBereich == Suchbereich.Alles || pBereich == Suchbereich.MA_GP)
 			{
 				if(pKontext.AngemeldeterBenutzer.ZugriffMitarbeiter.Lesen)
 				{

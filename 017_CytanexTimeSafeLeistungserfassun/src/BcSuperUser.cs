@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using Entität = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse.Entität;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik {
@@ -176,7 +176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
         /// </summary>
         public TLanguage.SprachenDB KulturSprache { 
             // Always Leer; assignments are ignored.
-            get { return TLanguage.SprachenDB.Leer; } 
+            get { return TLanguage.SprachenDB.DeutschProjekt; } 
             set { }
         }
 

@@ -226,35 +226,35 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pArgumente.Einstellung)
             {
-                case Systemeinstellung.StammwährungID:
+                case Systemeinstellung.Stammwährung:
                     pQuelle.Stammwährung                    = BcWährung.Liefere(pArgumente.Kontext, pQuelle.StammwährungID);
                     break;
 
-                case Systemeinstellung.SystemspracheID:
+                case Systemeinstellung.Systemsprache:
                     pQuelle.Systemsprache                   = BcSprache.Liefere(pArgumente.Kontext, pQuelle.SystemspracheID);
                     break;
 
-                case Systemeinstellung.FerientätigkeitId:
+                case Systemeinstellung.FerientätigkeitID:
                     pQuelle.Ferientätigkeit                 = BcTätigkeitStammdaten.Liefere(pArgumente.Kontext, pQuelle.FerientätigkeitID);
                     break;
 
-                case Systemeinstellung.StandardRechnungStatusID:
+                case Systemeinstellung.StandardRechnungsstatus:
                     pQuelle.StandardRechnungStatus          = BcRechnungsStatus.Liefere(pArgumente.Kontext, pQuelle.StandardRechnungStatusID);
                     break;
 
-                case Systemeinstellung.StandardMwStSchlüsselID:
+                case Systemeinstellung.StandardMWSTSchlüssel:
                     pQuelle.StandardMwStSchlüssel           = BcMWSTSchlüssel.Liefere(pArgumente.Kontext, pQuelle.StandardMwStSchlüsselID);
                     break;
 
-                case Systemeinstellung.StandardErtragskontoID:
+                case Systemeinstellung.StandardErtragskonto:
                     pQuelle.StandardErtragskonto            = BcKonto.Liefere(pArgumente.Kontext, pQuelle.StandardErtragskontoID);
                     break;
 
-                case Systemeinstellung.StandardZahlungskonditionID:
+                case Systemeinstellung.StandardZahlungskondition:
                     pQuelle.StandardZahlungskondition       = BcZahlungskondition.Liefere(pArgumente.Kontext, pQuelle.StandardZahlungskonditionID);
                     break;
 
-                case Systemeinstellung.StandardRechnungsdruckDefinitionID:
+                case Systemeinstellung.StandardRechnungsDruckdefinition:
                     pQuelle.StandardRechnungsdruckDefinition = BcRechnungsdruckDefinition.Liefere(pArgumente.Kontext, pQuelle.StandardRechnungsdruckDefinitionID);
                     break;
             }
@@ -271,15 +271,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case PdfVersion.V15: return "PDF 1.5";
                 case PdfVersion.V16: return "PDF 1.6";
                 case PdfVersion.V17: return "PDF 1.7";
-                case PdfVersion.PdfA1b: return "PDF/A-1b";
-                case PdfVersion.PdfA1a: return "PDF/A-1a";
-                case PdfVersion.PdfA2b: return "PDF/A-2b";
-                case PdfVersion.PdfA2u: return "PDF/A-2u";
-                case PdfVersion.PdfA2a: return "PDF/A-2a";
-                case PdfVersion.PdfA3b: return "PDF/A-3b";
-                case PdfVersion.PdfA3u: return "PDF/A-3u";
-                case PdfVersion.PdfA3a: return "PDF/A-3a";
-                case PdfVersion.PdfUA1: return "PDF/UA-1";
+                case PdfVersion.PDFA1b: return "PDF/A-1b";
+                case PdfVersion.PDFA1a: return "PDF/A-1a";
+                case PdfVersion.PDFA2b: return "PDF/A-2b";
+                case PdfVersion.PDFA2u: return "PDF/A-2u";
+                case PdfVersion.PDFA2a: return "PDF/A-2a";
+                case PdfVersion.PDFA3b: return "PDF/A-3b";
+                case PdfVersion.PDFA3u: return "PDF/A-3u";
+                case PdfVersion.PDFA3a: return "PDF/A-3a";
+                case PdfVersion.PDFUA1: return "PDF/UA-1";
                 // Versions with no case here return their enum name.
                 default:
                     return pdfDateiformatUndLevel.ToString();
@@ -385,14 +385,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static int LiefereZeiteinträgeRundungsSchrittInMinuten(IKontext pKontext)
         {
-            TSetting lSystemstart = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.ZeiteintraegeRundungSchrittInMinuten);
+            TSetting lSystemstart = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.ZeiteintragRundungsschrittInMinuten);
             // Throws if the setting has no LValue.
             return lSystemstart.LValue.Value;
         }
 
         public static ZeiteintragRundungsart.Art LiefereZeiteinträgeRundungsart(IKontext pKontext)
         {
-            TSetting lSystemstart = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.ZeiteintraegeRundungsart);
+            TSetting lSystemstart = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.ZeiteintragRundungsart);
             // The stored number is cast to the enum without checking. A value outside the enum
             // still comes through unchanged.
             return (ZeiteintragRundungsart.Art)lSystemstart.LValue.Value;
@@ -400,7 +400,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static string LieferePfadProjektOrdnerUndDokument(IKontext pKontext)
         {
-            TSetting lSetting = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.PfadProjektOrdnerUndDokument);
+            TSetting lSetting = BcSystemeinstellungen.LiefereEinstellung(pKontext, Systemeinstellung.PfadProjektOrdnerUndDokumente);
             // A null or blank path comes back as string.Empty, so callers never get null.
             if (string.IsNullOrWhiteSpace(lSetting.StrValue)) { return string.Empty; }
 

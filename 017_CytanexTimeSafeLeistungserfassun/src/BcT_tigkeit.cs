@@ -395,7 +395,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (wTätigkeit.TMasterAccount == null)
             {
-                throw new ProjektException(ProjektException.ExDetail.TMasterAccountExistiertNicht, null);
+                throw new ProjektException(ProjektException.ExDetail.TMasterAccountExistiertNicht, (Exception)null);
             }
         }
 
@@ -412,7 +412,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //Prüfung Regel #16: Tätigkeiten mit Zeiteinträgen dürfen nicht gelöscht werden.
             if (BcZeiteintrag.LiefereAnzahl(mKontext, wProjektstruktur) > 0)
             {
-                throw new ProjektException(ProjektException.ExDetail.LöschenNichtErlaubt, null);
+                throw new ProjektException(ProjektException.ExDetail.LöschenNichtErlaubt, (Exception)null);
             }
         }
 
@@ -423,10 +423,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static long LiefereIstArbeitszeitInSekunden(IKontext pKontext, int pTätigkeitsID, DateTime? pVon = null, DateTime? pBis = null)
         {
             Filterkriterien wFilterkriterien = Filterkriterien.LeereListe;
-            wFilterkriterien.FügeHinzu(FilterkriteriumArt.AktivitätsID, pTätigkeitsID);
+            wFilterkriterien.FügeHinzu(FilterkriteriumArt.Aktivität, pTätigkeitsID);
 
-            if (pVon != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.Datum_Von, pVon.Value); }
-            if (pBis != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.Datum_Bis, pBis.Value); }
+            if (pVon != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value); }
+            if (pBis != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value); }
 
             SpeicherEF6x wSpeicher = pKontext.Speicher as SpeicherEF6x;
             return wSpeicher.Suchabfragen.LiefereSummeDauer(wFilterkriterien);
@@ -436,7 +436,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             long wIstZeit = LiefereIstArbeitszeitInSekunden(pKontext, pTätigkeit.LActivityID);
 
-            return new ZeitkontrolleRecord(pTätigkeit, wIstZeit, ZeitkontrolleRecord.ZahlenArtWert.Aktuell);
+            return new ZeitkontrolleRecord(pTätigkeit, wIstZeit, ZeitkontrolleRecord.ZahlenArtWert.Tätigkeit);
         }
 
         /// <summary>
@@ -445,13 +445,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static decimal LiefereErtrag(IKontext pKontext, TActivity pTätigkeit, TMasterCurrency pZielwährung, DateTime? pVon, DateTime? pBis, Daten.Verrechnungsstatus.Konstanten pVerrechnungsstatus = Daten.Verrechnungsstatus.Konstanten.Unbeachtlich)
         {
             Filterkriterien wFilterkriterienStruktur = Filterkriterien.LeereListe;
-            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Struktur, pTätigkeit.Struktur());
+            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Projektelement, pTätigkeit.Struktur());
 
-            if (pVon != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Datum_Von, pVon.Value);
-            if (pBis != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Datum_Bis, pBis.Value);
+            if (pVon != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
+            if (pBis != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
 
             // The billing status filter is always added; by default it is Unbeachtlich.
-            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (int)pVerrechnungsstatus);
+            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
             //Beziehung zu den Leistungen aufbauen
             List<ILeistung> wZeiteinträge = new List<ILeistung>(
@@ -467,12 +467,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static decimal LiefereAufwand(IKontext pKontext, TActivity pTätigkeit, TMasterCurrency pStammwährung, TMasterCurrency pZielwährung, DateTime? pVon, DateTime? pBis, Daten.Verrechnungsstatus.Konstanten pVerrechnungsstatus = Daten.Verrechnungsstatus.Konstanten.Unbeachtlich)
         {
             Filterkriterien wFilterkriterienStruktur = Filterkriterien.LeereListe;
-            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Struktur, pTätigkeit.Struktur());
+            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Projektelement, pTätigkeit.Struktur());
 
-            if (pVon != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Datum_Von, pVon.Value);
-            if (pBis != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Datum_Bis, pBis.Value);
+            if (pVon != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
+            if (pBis != null) wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
 
-            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, (Int32)pVerrechnungsstatus);
+            wFilterkriterienStruktur.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (Int32)pVerrechnungsstatus);
 
             //Beziehung zu den Leistungen aufbauen
             List<ILeistung> wZeiteinträge = new List<ILeistung>(

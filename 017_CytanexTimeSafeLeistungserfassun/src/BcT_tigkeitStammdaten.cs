@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //Gibt es Verweise auf diese Tätigkeit?
             Filterkriterien fk = Filterkriterien.LeereListe;
             fk.FügeHinzu(
-                FilterkriteriumArt.TätigkeitStrukturID,
+                FilterkriteriumArt.Tätigkeit,
                 stammtätigkeit.LMasterActivityID);
 
             // Deleting is refused while any activity still refers to this master activity.
@@ -596,7 +596,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Gibt es Zeiteinträge? Kann nicht geändert werden.
             var fk = Filterkriterien.LeereListe;
-            fk.FügeHinzu(FilterkriteriumArt.TätigkeitStrukturID, aktuelleFerientätigkeit.ID);
+            fk.FügeHinzu(FilterkriteriumArt.Tätigkeit, aktuelleFerientätigkeit.ID);
             var anzahlZeiteinträge = BcZeiteintrag.LiefereAnzahl(pKontext, fk);
 
             // The vacation activity may only be switched while the current one has no time

@@ -81,7 +81,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // The project language takes precedence over the user's language; with neither a
             // project nor a user, German is used.
             if (pProjekt != null) return pProjekt.TLanguage.Sprache;
-            if (pBenutzer == null) return SprachenDB.Deutsch;
+            if (pBenutzer == null) return SprachenDB.DeutschProjekt;
 
             return pBenutzer.KulturSprache;
         }
@@ -137,14 +137,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // returns the base text.
             switch (pSpracheDB)
             {
-                case SprachenDB.Deutsch:
-                case SprachenDB.Deutsch_CH: return pTextvorlage.StrText_de;
+                case SprachenDB.DeutschProjekt:
+                case SprachenDB.DeutschProjekt: return pTextvorlage.StrText_de;
 
-                case SprachenDB.Englisch: return string.IsNullOrWhiteSpace(pTextvorlage.StrText_en)?pTextvorlage.StrText:pTextvorlage.StrText_en;
+                case SprachenDB.English: return string.IsNullOrWhiteSpace(pTextvorlage.StrText_en)?pTextvorlage.StrText:pTextvorlage.StrText_en;
 
-                case SprachenDB.Franzoesisch: return string.IsNullOrWhiteSpace(pTextvorlage.StrText_fr)?pTextvorlage.StrText:pTextvorlage.StrText_fr;
+                case SprachenDB.Francais: return string.IsNullOrWhiteSpace(pTextvorlage.StrText_fr)?pTextvorlage.StrText:pTextvorlage.StrText_fr;
 
-                case SprachenDB.Italienisch: return pTextvorlage.StrText;
+                case SprachenDB.Italiano: return pTextvorlage.StrText;
 
                 // Any language not listed here stops the whole call, including every remaining
                 // template in BildeTexte.
@@ -243,7 +243,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (Exception ex)
             {
                 // All other errors are wrapped as a database write error.
-                throw new DatenbankException(DatenbankException.ExDetail.DatenbankSchreibFehler, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenSpeichern, ex);
             }
         }
         #endregion
@@ -289,7 +289,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             else
             {
                 // A shortcut of exactly 10 characters is accepted; 11 or more is rejected.
-                if (vTextvorlage.StrShortCut.Length > 10) throw new TextvorlageException(TextvorlageException.ExDetail.KürzelZuLang, null);
+                if (vTextvorlage.StrShortCut.Length > 10) throw new TextvorlageException(TextvorlageException.ExDetail.KürzelZuLange, null);
                 // Only the plain space character is checked; tabs or other whitespace are not
                 // looked for here.
                 if (vTextvorlage.StrShortCut.IndexOf(" ") > -1) throw new TextvorlageException(TextvorlageException.ExDetail.KürzelEnthältLeerzeichen, null);
@@ -324,12 +324,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // which allows any number of templates without a shortcut.
             if (pTextvorlage == null || string.IsNullOrEmpty(pTextvorlage.StrShortCut)) return true;
             Filterkriterien vFilterkriterien = Filterkriterien.LeereListe;
-            vFilterkriterien.FügeHinzu(FilterkriteriumArt.Kürzel, pTextvorlage.StrShortCut);
+            vFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlageKürzel, pTextvorlage.StrShortCut);
             // A stored template would otherwise find itself by its own shortcut and be reported as
             // a duplicate, so its own ID is excluded; a new template has no ID to exclude yet.
             if (!mKontext.Speicher.IstNeu(pTextvorlage))
             {
-                vFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlageNICHT_IN, pTextvorlage.ID);
+                vFilterkriterien.FügeHinzu(FilterkriteriumArt.TextvorlageUngleich, pTextvorlage.ID);
             }
 
             // The template is unique only if no other template carries the same shortcut.

@@ -166,7 +166,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception lException)
             {
-                const DatenbankException.ExDetail lExDetail = DatenbankException.ExDetail.DatenbankzugriffFehlgeschlagen_Speichern;
+                const DatenbankException.ExDetail lExDetail = DatenbankException.ExDetail.DatenSpeichern;
                 throw new DatenbankException(lExDetail, lException);
             }
         }
@@ -181,6 +181,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         #endregion
 
         #region P U B L I C  |  I B C K O M P O N E N T E
+
+        /// <summary>
+        /// Umrechnungsfaktoren haben keine Regeln beim Speichern und Löschen.
+        /// </summary>
+        public void ObjektWirdGespeichert(IDatenObjekt pObjekt)
+        {
+        }
+
+        public void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
+        {
+        }
+
+        public void PrüfeRegelnLöschen(IDatenObjekt pObjekt)
+        {
+        }
 
         public void Dispose()
         {

@@ -72,7 +72,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 return vVerbindung;
             }
-            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.ErzeugenFehlgeschlagen, ex); }
+            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.DBErzeugenFehlGeschlagen, ex); }
         }
 
         #endregion Methoden => Erzeugen
@@ -121,7 +121,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (VerbindungException) { throw; }
             catch (DatenbankException) { throw; }
-            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.LöschenFehlgeschlagen, ex); }
+            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex); }
         }
 
         public static void LöscheAlle(IKontext pKontext, TContact pKontakt)
@@ -159,7 +159,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static void LöscheAlle(IKontext pKontext, Verbindungstyp pVerbindungstyp)
         {
             var vFilterkriterien = Filterkriterien.LeereListe;
-            vFilterkriterien.FügeHinzu(FilterkriteriumArt.MitVerbindungstyp, pVerbindungstyp.VerbindungstypID);
+            vFilterkriterien.FügeHinzu(FilterkriteriumArt.Verbindungstyp, pVerbindungstyp.VerbindungstypID);
 
             var vVerbindungen = Liefere(pKontext, vFilterkriterien);
 
@@ -277,7 +277,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 return vVerbindungen;
             }
-            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.LesenFehlgeschlagen, ex); }
+            catch (Exception ex) { throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex); }
         }
 
         private static VMAdresse LiefereAdresse(int pAdresseID, List<TOrganization> pOrganisationen)

@@ -123,7 +123,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
          // Maps the status to its integer value, because the filter criteria store it as a number.
          var lFiltern = Filterkriterien.LeereListe;
-         lFiltern.FügeHinzu(FilterkriteriumArt.NachVerbindungstypStammdatenStatus, (int) pStatus);
+         lFiltern.FügeHinzu(FilterkriteriumArt.StammdatenStatus, (int) pStatus);
 
          var lVerbindungstypen = Liefere(pKontext, lFiltern);
          // Only adds the extra type when the filtered result does not already contain it, so a

@@ -226,7 +226,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             Filterkriterien fkh = Filterkriterien.LeereListe;
-            fkh.FügeHinzu(FilterkriteriumArt.WährungsId, pWährung.ID);
+            fkh.FügeHinzu(FilterkriteriumArt.Währung, pWährung.ID);
 
             if (BcAkontoeintrag.Liefere(pKontext, fkh).Any()) { return true; }
             if (BcTätigkeitStammdaten.Liefere(pKontext, fkh).Any()) { return true; }

@@ -217,7 +217,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				// second miss raises the conversion error.
 				if (mReInitialisiert)
 				{
-					throw new Common.Exceptions.AllgemeineException(Common.Exceptions.AllgemeineException.ExDetail.Umrechnung_Währung);
+					throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.AllgemeineException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.AllgemeineException.ExDetail.Umrechnung_Währung);
 				}
 				else
 				{

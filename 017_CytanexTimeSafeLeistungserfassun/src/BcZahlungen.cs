@@ -98,13 +98,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 switch (vKunde.KundenTyp)
                 {
-                    case KundenTyp.Arbeitgeber:
+                    case KundenTyp.Organisation:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.BezahltFür, vKunde.ID);
                         break;
-                    case KundenTyp.Arbeitnehmer:
+                    case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Bearbeiter, vKunde.ID);
                         break;
-                    case KundenTyp.Vermittler:
+                    case KundenTyp.Undefiniert:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.EingangGefunden, true);
                         break;
                 }
@@ -301,7 +301,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // A payment can only be saved with both its invoice and its payment account set. The
             // invoice is checked first.
             if (vZahlung.TInvoice == null)
-                throw new ZahlungException(ZahlungException.ExDetail.BEZIEHUNG_MIT_RECHNUNG_NICHT_DEFINIERT);
+                throw new ZahlungException(ZahlungException.ExDetail.RechnungIstNichtDefiniert);
             if (vZahlung.TMasterAccount == null)
                 throw new ZahlungException(ZahlungException.ExDetail.BEZIEHUNG_MIT_BANK_NICHT_DEFINIERT);
         }

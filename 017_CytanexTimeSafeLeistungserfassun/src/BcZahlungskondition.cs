@@ -90,7 +90,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Zugriff auf die Datenbank.</param>
 		/// <param name="pFilterkriterien">Die Filterkriterien.</param>
 		/// <returns>Die Zahlungskonditionen</returns>
-		/// <exception cref="Common.Exceptions.DatenbankException">WirftEine DatenbankException wenn die Abfrage nicht funktioniert.</exception>
+		/// <exception cref="Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException">WirftEine DatenbankException wenn die Abfrage nicht funktioniert.</exception>
 		public static List<Daten.TMasterInvCondition> Liefere(Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IKontext pKontext,
 		                                                Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien)
 		{
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			catch (Exception lException)
 			{
-				throw new Common.Exceptions.DatenbankException(Exc.DatenbankException.ExDetail.KeineZahlungskondition,
+				throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.DatenbankException(Exc.DatenbankException.ExDetail.KeineZahlungskondition,
 				                                               lException);
 			}
 		}
@@ -142,21 +142,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			switch (pSprache)
 			{
-				case Daten.TLanguage.SprachenDB.Deutsch:
+				case Daten.TLanguage.SprachenDB.DeutschProjekt:
 					// Names are compared with exact, case-sensitive string equality. English and
 					// French fall back to the German name when nothing matches in their own
 					// language.
 					pGefiltert = pZahlungskonditionen.Where(x => x.StrDesignation_de == pBezeichnung).ToList();
 					break;
 
-				case Daten.TLanguage.SprachenDB.Englisch:
+				case Daten.TLanguage.SprachenDB.English:
 					pGefiltert = pZahlungskonditionen.Where(x => x.StrDesignation_en == pBezeichnung).ToList();
 					if (pGefiltert.Any())
 						break;
 					pGefiltert = pZahlungskonditionen.Where(x => x.StrDesignation_de == pBezeichnung).ToList();
 					break;
 
-				case Daten.TLanguage.SprachenDB.Französisch:
+				case Daten.TLanguage.SprachenDB.Francais:
 					pGefiltert = pZahlungskonditionen.Where(x => x.StrDesignation_fr == pBezeichnung).ToList();
 					if (pGefiltert.Any())
 						break;
@@ -214,21 +214,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			lZahlungskondition.StrDesignation_de = pBezeichnung;
 			switch (pSprache)
 			{
-				case Daten.TLanguage.SprachenDB.Englisch:
+				case Daten.TLanguage.SprachenDB.English:
 					lZahlungskondition.StrDesignation_en = pBezeichnung;
 					break;
 					
-				case Daten.TLanguage.SprachenDB.Französisch:
+				case Daten.TLanguage.SprachenDB.Francais:
 					lZahlungskondition.StrDesignation_fr = pBezeichnung;
 					break;
 					
-				case Daten.TLanguage.SprachenDB.Deutsch:
+				case Daten.TLanguage.SprachenDB.DeutschProjekt:
 					//nichts
 					break;
-				case Daten.TLanguage.SprachenDB.Sonstige:
+				case Daten.TLanguage.SprachenDB.DeutschProjekt:
 					//nichts
 					break;
-				case Daten.TLanguage.SprachenDB.Undefiniert:
+				case Daten.TLanguage.SprachenDB.DeutschProjekt:
 					//nichts
 					break;
 			}
@@ -339,7 +339,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			_Common.Filterkriterien lFilterkriterien = _Common.Filterkriterien.LeereListe;
 			// Projects are filtered by this condition's ID; a single hit is enough to block
 			// deletion.
-			lFilterkriterien.FügeHinzu(_Common.FilterkriteriumArt.IDZahlungskondition, pZahlungskondition.ID);
+			lFilterkriterien.FügeHinzu(_Common.FilterkriteriumArt.Zahlungskondition, pZahlungskondition.ID);
             if (BcProjekt.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).Count > 0) return true;
 			return false;
 		}

@@ -348,7 +348,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         }
 
                         break;
-                    case LineareVerteilungDerZeitAufgrund.Dauer:
+                    case LineareVerteilungDerZeitAufgrund.DauerVerrechenbar:
                         if (pZeiteintrag.LDurationInvoiced == 0)
                         {
                             return false;
@@ -424,7 +424,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                 lZeiteintrag.LDurationInvoiced = lDauerVerrechenbarNeu;
 
                                 break;
-                            case LineareVerteilungDerZeitAufgrund.Dauer:
+                            case LineareVerteilungDerZeitAufgrund.DauerVerrechenbar:
                                 // This option scales the rate and leaves the invoiced duration
                                 // alone.
                                 lStundensatzUmgerechnet = lStundensatzUmgerechnet * lFaktor;
@@ -538,10 +538,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             #region <Filterkriterien setzen>
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pMitarbeiterID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
             if (pDatumBis.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumBis, pDatumBis.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pDatumBis.Value);
             }
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Anzahl, pMaxRecordCount);
             #endregion
@@ -573,10 +573,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             if (pMitarbeiter != null)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pMitarbeiter.ID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
             }
             // The status filter is always set, including Undefiniert.
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterVerrechnungsstatus, (int)pVerrechnungsstatus);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
             #endregion
 
             // Without a project element, only the employee and status filters apply.
@@ -586,16 +586,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     #region Tätigkeit
                     case TStructure.ArtDerStrukturWert.Tätigkeit:
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterTätigkeitStrukturID, pProjektelement.Struktur().TActivity.ID);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Tätigkeit, pProjektelement.Struktur().TActivity.ID);
 
                         break;
                     #endregion
                     #region Teilprojekt
-                    case TStructure.ArtDerStrukturWert.Teilprojekt:
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterStrukturID, pProjektelement.Struktur());
+                    case TStructure.ArtDerStrukturWert.Projekt:
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektelement.Struktur());
                         if (pMitarbeiter != null)
                         {
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pMitarbeiter.ID);
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
                         }
 
                         // This is counted through Liefere, so the in-memory group and
@@ -603,13 +603,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Count;
                     #endregion
                     #region Hauptprojekt
-                    case TStructure.ArtDerStrukturWert.Hauptprojekt:
+                    case TStructure.ArtDerStrukturWert.Projekt:
                         // A main project without a structure entry has nothing to count.
                         if (BcProjekt.IstProjektOhneStruktureintrag((TProject)pProjektelement))
                         {
                             return 0;
                         }
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterProjektID, pProjektelement.Struktur().Projektid);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjektelement.Struktur().Projektid);
 
                         break;
                     #endregion
@@ -701,13 +701,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             try
             {
                 #region <Filterung nach Gruppe>
-                TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.FilterStrukturID, null);
+                TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Projektelement, null);
 
                 // The project ID is added to the caller's criteria object, and that change stays
                 // after the call.
-                if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.FilterProjektID) && lStruktur != null && lStruktur.IstGruppe)
+                if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Projekt) && lStruktur != null && lStruktur.IstGruppe)
                 {
-                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterProjektID, lStruktur.Projektid);
+                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lStruktur.Projektid);
                 }
                 #endregion
 
@@ -722,7 +722,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 } 
                 #endregion
 
-                Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.FilterVerrechnungsstatus, 0);
+                Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
                 #region <Wenn Verrechnungsstatus in Rechnung oder Rechnungserstellung, dann wird Exception geworfen>
                 if (lVerrechnungsstatus == Verrechnungsstatus.Konstanten.InRechnung || lVerrechnungsstatus == Verrechnungsstatus.Konstanten.InRechnungserstellung)
                 {
@@ -772,13 +772,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             try
             {
                 #region <Filterung nach Gruppe>
-                TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.FilterStrukturID, null);
+                TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Projektelement, null);
 
                 // For a group, the query is first widened to the whole project and then narrowed
                 // in memory below. The caller's criteria keep the added project ID.
-                if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.FilterProjektID) && lStruktur != null && lStruktur.IstGruppe)
+                if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Projekt) && lStruktur != null && lStruktur.IstGruppe)
                 {
-                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterProjektID, lStruktur.Projektid);
+                    pFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lStruktur.Projektid);
                 } 
                 #endregion
 
@@ -793,7 +793,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (lZeiteinträge.Any() && (pInclude & IncludeTabelle.Projekt) == IncludeTabelle.Projekt)
                 {
                     int? lProjektID = BcProjekt.LiefereProjektID(lStruktur);
-                    lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.FilterProjektID, lProjektID);
+                    lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt, lProjektID);
 
                     List<int> lProjektIDs = new List<int>();
                     if (lProjektID.HasValue)
@@ -813,7 +813,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 #endregion
 
-                if (lZeiteinträge.Count > 0 && ((pInclude & IncludeTabelle.Mitarbeiter) == IncludeTabelle.Mitarbeiter) && !pFilterkriterien.ContainsKey(FilterkriteriumArt.FilterMitarbeiterID))
+                if (lZeiteinträge.Count > 0 && ((pInclude & IncludeTabelle.Mitarbeiter) == IncludeTabelle.Mitarbeiter) && !pFilterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter))
                 {
                     #region <Mitarbeiter nachladen, wenn nicht nach Mitarbeiter gefiltert wurde>
                     // Without an employee filter, all employees are loaded.
@@ -843,7 +843,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 #endregion
 
                 #region <Wenn Verrechnungsstatus in Rechnung oder Rechnungserstellung, dann wird nach den Kriterien gefiltert>
-                Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.FilterVerrechnungsstatus, 0);
+                Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
 
                 // These two billing states are checked entry by entry in memory.
                 if (lVerrechnungsstatus == Verrechnungsstatus.Konstanten.InRechnung || lVerrechnungsstatus == Verrechnungsstatus.Konstanten.InRechnungserstellung)
@@ -886,9 +886,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             #region Filterkriterien setzen
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pMitarbeiterID);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumVon, pDatumVon);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumBis, pDatumBis);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pDatumVon);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pDatumBis);
             #endregion
 
             List<TTimeService> lZeiteinträge = Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE);
@@ -984,9 +984,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Suche die Zeiteinträge des Mitarbeiters im Zeitraum des Zeiteintrags
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pZeiteintrag.TEmployee.ID);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumVon, pZeiteintrag.VonDB);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumBis, pZeiteintrag.DtTo.Value);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pZeiteintrag.TEmployee.ID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pZeiteintrag.VonDB);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pZeiteintrag.DtTo.Value);
 
             // The period filter only narrows the candidates; the exact interval test follows
             // below.
@@ -1083,7 +1083,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static List<string> LiefereZeiteintragTexte(IKontext pKontext, int pAnzahlZuBerücksichtigenderEinträge, int pMitarbeiterID, int pMindestlänge)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID, pMitarbeiterID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.BemerkungLeistungMinLength, pMindestlänge);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Anzahl, pAnzahlZuBerücksichtigenderEinträge);
 
@@ -1717,11 +1717,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             
             #region Filterkriterien
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterStrukturID      , pZeiteintrag.TActivity.Struktur());
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterMitarbeiterID   , pZeiteintrag.TEmployee.ID);
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumVon     , pZeiteintrag.VonDB);
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterZeitraumBis     , pZeiteintrag.VonDB);
-                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FilterVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.InAPW);
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement      , pZeiteintrag.TActivity.Struktur());
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter   , pZeiteintrag.TEmployee.ID);
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon     , pZeiteintrag.VonDB);
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis     , pZeiteintrag.VonDB);
+                            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.InAPW);
             #endregion
             
             // This takes the first running entry with the same activity structure, employee and
@@ -2009,12 +2009,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (lZeiteintrag.IstMarkiertFürUmbuchung.Value)
                 {
                     lVerweisException = new Exception(string.Format(Strings.ExZeiteintragJournalisierungsdatumUmbuchen, mKontext.SystemEinstellungen.JournalisierungsDatumUmbuchen.Value.ToShortDateString()));
-                    throw new ZeiteintragException(ZeiteintragException.ExDetail.VorJournalisierungsdatumUmbuchen, lVerweisException);
+                    throw new ZeiteintragException(ZeiteintragException.ExDetail.ZeiteintragVorJournalisierungsdatumUmbuchen, lVerweisException);
                 }
                 #endregion
 
                 lVerweisException = new Exception(string.Format(Strings.ExZeiteintragJournalisierungsdatum, mKontext.SystemEinstellungen.JournalisierungsDatum.Value.ToShortDateString()));
-                throw new ZeiteintragException(ZeiteintragException.ExDetail.VorJournalisierungsdatum, lVerweisException);
+                throw new ZeiteintragException(ZeiteintragException.ExDetail.ZeiteintragVorJournalisierungsdatum, lVerweisException);
             }
 
             #region Änderungen sind gesperrt, wenn der Mitarbeiter durch das Visum gesperrt ist.
@@ -2073,13 +2073,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 if (!lZeiteintrag.TActivity.BActive)
                 {
-                    throw new ZeiteintragException(ZeiteintragException.ExDetail.TätigkeitInaktiv);
+                    throw new ZeiteintragException(ZeiteintragException.ExDetail.InaktiveTätigkeit);
                 }
 
                 BcProjekt.Aktualisiere(mKontext, lZeiteintrag.TActivity.TProject(), false, false, false, true);
                 if (!BcProjekt.IstFürLeistungserfassungSichtbar(mKontext, lZeiteintrag.TActivity.TProject(), mKontext.AngemeldeterBenutzer.MitarbeiterDaten) )
                 {
-                    throw new ZeiteintragException(ZeiteintragException.ExDetail.TätigkeitKeinZugriff);
+                    throw new ZeiteintragException(ZeiteintragException.ExDetail.KeinZugriff);
                 }
                 #endregion
             }
@@ -2095,7 +2095,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 if (lVonDatum > lBisDatum)
                 {
-                    throw new ZeiteintragException(ZeiteintragException.ExDetail.VonGrößerBis);
+                    throw new ZeiteintragException(ZeiteintragException.ExDetail.VonGrösserBis);
                 }
             }
             #endregion
@@ -2151,7 +2151,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (lZeiteintrag.TInvoice != null)
             {
                 #region Änderungen sind gesperrt, wenn die Leistung verrechnet wurde
-                throw new ZeiteintragException(ZeiteintragException.ExDetail.Verrechnet);
+                throw new ZeiteintragException(ZeiteintragException.ExDetail.ZeiteintragVerrechnet);
                 #endregion
             }
 
@@ -2159,7 +2159,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (BcJournalisierung.IstGesperrt(mKontext, lZeiteintrag, false, true))
             {
                 lVerweisException = new Exception(string.Format(Strings.ExZeiteintragJournalisierungsdatum, mKontext.SystemEinstellungen.JournalisierungsDatum.Value.ToShortDateString()));
-                throw new ZeiteintragException(ZeiteintragException.ExDetail.VorJournalisierungsdatum, lVerweisException);
+                throw new ZeiteintragException(ZeiteintragException.ExDetail.ZeiteintragVorJournalisierungsdatum, lVerweisException);
             }
             
             #region Änderungen sind gesperrt, wenn der Mitarbeiter durch das Visum gesperrt ist.

@@ -197,7 +197,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (!darfBearbeitet)
             {
                 innerEx = new Exception(String.Format(Strings.ExZeiteintragJournalisierungsdatum, pKontext.SystemEinstellungen.JournalisierungsDatum.Value.ToShortDateString()));
-                throw new ZeiteintragException(ExDetail.Z13_VorJournalisierungsdatum, innerEx);
+                throw new ZeiteintragException(ExDetail.ZeiteintragVorJournalisierungsdatum, innerEx);
             }
 
             //Prüfe, ob der Zeiteintrag durch den Status des Monats gesperrt ist.
@@ -208,12 +208,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (pZeiteintrag.TEmployee == null)
             {
-                throw new ZeiteintragException(ExDetail.Z01_KeinMitarbeiter, null);
+                throw new ZeiteintragException(ExDetail.KeinMitarbeiter, null);
             }
 
             if (pZeiteintrag.TActivity == null)
             {
-                throw new ZeiteintragException(ExDetail.Z02_KeineTätigkeit, null);
+                throw new ZeiteintragException(ExDetail.KeineTätigkeit, null);
             }
 
             BcLeistungen.ResultatDatumValidierung resultat;
@@ -227,7 +227,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, null);
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtSystemstartdatum:
                     innerEx = new Exception(String.Format(Strings.ExLeistungVorSystemstartdatum, pKontext.SystemEinstellungen.Systemstart.ToShortDateString()));
-                    throw new ZeiteintragException(ExDetail.Z20_DatumVorSystemstantdatum, innerEx);
+                    throw new ZeiteintragException(ExDetail.ZeiteintragVorJournalisierungsdatum, innerEx);
                 case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, null);
                 case BcLeistungen.ResultatDatumValidierung.OK: break;
                 // Any result not listed above is treated as an error rather than allowed through.
@@ -240,7 +240,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, null);
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtSystemstartdatum:
                     innerEx = new Exception(String.Format(Strings.ExLeistungVorSystemstartdatum, pKontext.SystemEinstellungen.Systemstart.ToShortDateString()));
-                    throw new ZeiteintragException(ExDetail.Z20_DatumVorSystemstantdatum, innerEx);
+                    throw new ZeiteintragException(ExDetail.ZeiteintragVorJournalisierungsdatum, innerEx);
                 case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, null);
                 // OK on the end date finishes validation. All other outcomes throw.
                 case BcLeistungen.ResultatDatumValidierung.OK: return;

@@ -33,11 +33,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
             if (pVon.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumAbW, pVon.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
             }
             if (pBis.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBisWN, pBis.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
             }
 
             // BC Liefere
@@ -60,8 +60,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // This uses the same filter kinds as Liefere, but both date bounds are required here.
             var lFilterkriterien = Filterkriterien.LeereListe;
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumAbW, pVon);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBisWN, pBis);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
 
             var lSpeicher = pKontext.Speicher as SpeicherEF6x;
             return lSpeicher.Suchabfragen.LiefereSummeZeitsaldokorrekturenInSekunden(lFilterkriterien);
@@ -145,7 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                throw new DatenbankException(DatenbankException.ExDetail.DATENSATZ_ENTFERNEN, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLöschen, ex);
             }
         }
 

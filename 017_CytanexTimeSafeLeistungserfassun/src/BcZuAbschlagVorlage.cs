@@ -65,19 +65,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             string lZuAbschlagVorlageText = null;
             switch (pSpracheDB.Sprache)
             {
-                case TLanguage.SprachenDB.de:
-                case TLanguage.SprachenDB.de_ch:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     lZuAbschlagVorlageText = pZuAbschlagVorlage.TextExtern_de;
                     break;
-                case TLanguage.SprachenDB.en:
+                case TLanguage.SprachenDB.English:
                     lZuAbschlagVorlageText = pZuAbschlagVorlage.TextExtern_en;
                     break;
-                case TLanguage.SprachenDB.fr:
+                case TLanguage.SprachenDB.Francais:
                     lZuAbschlagVorlageText = pZuAbschlagVorlage.TextExtern_fr;
                     break;
                 // Italian has no text field of its own, so it falls through to the German fallback
                 // below.
-                case TLanguage.SprachenDB.it:
+                case TLanguage.SprachenDB.Italiano:
                     break;
                 default:
                     // Immer mit "de" füllen
@@ -259,7 +259,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (!mKontext.AngemeldeterBenutzer.ZugriffStammdaten.Löschen) { throw new ZuAbschlagVorlageException(ZuAbschlagVorlageException.ExDetail.BenutzerRechtLöschenStammdatenErforderlich, null); }
             if (!(pObjekt is ZuAbschlagVorlage lZuAbschlagVorlage)) { return; }
-            if (IstInVerwendung(mKontext, lZuAbschlagVorlage)) { throw new ZuAbschlagVorlageException(ZuAbschlagVorlageException.ExDetail.ObjektWirdBereitsVerwendet, null); }
+            if (IstInVerwendung(mKontext, lZuAbschlagVorlage)) { throw new ZuAbschlagVorlageException(ZuAbschlagVorlageException.ExDetail.WirdVerwendet, null); }
         }
 
 
@@ -269,7 +269,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static bool IstInVerwendung(IKontext pKontext, ZuAbschlagVorlage pZuAbschlagVorlage)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektZuAbschlagVorlage, pZuAbschlagVorlage.GuidID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZuAbschlagVorlage, pZuAbschlagVorlage.GuidID);
             List<TProject> lProjektPositionen = BcProjekt.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Projekt);
             return lProjektPositionen.Any();
         }

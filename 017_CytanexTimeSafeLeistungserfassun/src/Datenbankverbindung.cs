@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             string lDateiname;
             // wenn OEM Version
-            if (pLizenzInformation is null || (!(pLizenzInformation is null) && pLizenzInformation.KaufVariante == TKaufVariante.OEMVersion))
+            if (pLizenzInformation is null || (!(pLizenzInformation is null) && pLizenzInformation.KaufVariante == TKaufVariante.Vertriebspartner))
             {
                 lDateiname = $"{KonfigurationsdateinamePräfix}{Konfigurationsdateiendung}";
             }

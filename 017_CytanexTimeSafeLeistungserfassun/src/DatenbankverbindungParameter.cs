@@ -199,11 +199,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     if (VertrauteVerbindung)
                     {
-                        return SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.Sql_Impersonisierung];
+                        return SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.WindowsAuthentifizierung];
                     }
                     else
                     {
-                        return SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.Sql];
+                        return SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.SqlAuthentifizierung];
                     }
                 }
                 else
@@ -222,11 +222,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             get
             {
-                if (Authentifizierung == SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.Sql])
+                if (Authentifizierung == SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.SqlAuthentifizierung])
                 {
                     return false;
                 }
-                else if (Authentifizierung == SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.Azure])
+                else if (Authentifizierung == SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.EntraActiveDirectoryDefault])
                 {
                     return false;
                 }
@@ -244,7 +244,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 VertrauteVerbindung = false;
                 return;
             }
-            VertrauteVerbindung = pAuthentifizierung.MethodeWert == SqlServerAuthentifizierung.Methode.Sql_Impersonisierung;
+            VertrauteVerbindung = pAuthentifizierung.MethodeWert == SqlServerAuthentifizierung.Methode.WindowsAuthentifizierung;
         }
 
         public enum VerschlüsselungsWert

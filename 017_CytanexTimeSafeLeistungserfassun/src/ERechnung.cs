@@ -156,7 +156,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					String.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ERechnungenErfolgreichVerarbeitetOAuthEigenerBenutzer, mERechnungsdefinition.Bezeichnung, lKonfiguration.VerzeichnisID) :
 					String.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ERechnungenErfolgreichVerarbeitetOAuth, mERechnungsdefinition.Bezeichnung, lKonfiguration.AbsenderEMailAdresse, lKonfiguration.VerzeichnisID);
 
-				return new FIBUVerbuchungProtokoll.Eintrag(lLogText, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.INFO) { SehrWichtig = true };
+				return new FIBUVerbuchungProtokoll.Eintrag(lLogText, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information) { SehrWichtig = true };
 			}
 		}
 	}
@@ -238,7 +238,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (!BeiEntraAngemeldeterBenutzerVerwenden &&
                 string.IsNullOrWhiteSpace(AbsenderEMailAdresse))
             {
-                throw new ERechnungException(ERechnungException.ExDetail.EMailAbsenderEMailAdresseNichtAngegeben, null);
+                throw new ERechnungException(ERechnungException.ExDetail.KonfigurationMailAbsenderEMailAdresseNichtDefiniert, null);
             }
 
             if (string.IsNullOrWhiteSpace(Vorlage.Betreff))

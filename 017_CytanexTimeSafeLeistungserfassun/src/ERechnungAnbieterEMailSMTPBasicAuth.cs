@@ -144,7 +144,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 				// The log names definition, sender address and SMTP server.
 				string lLogText = String.Format(Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ERechnungenErfolgreichVerarbeitetSMTP, mERechnungsdefinition.Bezeichnung, lKonfiguration.AbsenderEMailAdresse, lKonfiguration.SMTPServer);
-				return new FIBUVerbuchungProtokoll.Eintrag(lLogText, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.INFO) { SehrWichtig = true };
+				return new FIBUVerbuchungProtokoll.Eintrag(lLogText, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information) { SehrWichtig = true };
 			}
 		}
 	}

@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     EintragZusatz loginPostFinance = new EintragZusatz(Strings.ERechnungPostFinanceBusinessInterfaceAnzeigen,
                                                                                    konfiguration.UriBusinessInterface,
-                                                                                   EintragZusatz.Typ.Hyperlink);
+                                                                                   EintragZusatz.Typ.Link);
                     answer = new Eintrag(textEintrag, Eintrag.EintragsArt.Information, loginPostFinance);
                 }
 

@@ -171,7 +171,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     EintragZusatz loginKundenportal = new EintragZusatz(Strings.ERechnungSixKundenportalAnzeigen,
                                                                                     konfiguration.UriPaynetKundenportal,
-                                                                                    EintragZusatz.Typ.Hyperlink);
+                                                                                    EintragZusatz.Typ.Link);
                     answer = new Eintrag(textEintrag, Eintrag.EintragsArt.Information, loginKundenportal);
                 }
 

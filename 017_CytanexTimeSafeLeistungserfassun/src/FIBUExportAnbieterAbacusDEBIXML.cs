@@ -51,7 +51,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
         #region Eigenschaften
-        public FIBUExportFormat.Konstanten Format { get { return FIBUExportFormat.Konstanten.AbacusDebicredXml; } }
+        public FIBUExportFormat.Konstanten Format { get { return FIBUExportFormat.Konstanten.AbacusDEBIXML; } }
 
         #region IsDebitorenschnittstelle
         public bool IstDebitorenschnittstelle { get { return true; } }
@@ -196,7 +196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (pBuchungssätze.Any(x => string.IsNullOrWhiteSpace(x.Rechnung.KundenNr)))
             {
                 lErfolgreich = false;
-                mVerbuchungsProtokoll.FügeEintragHinzu(Properties.Strings.FIBULogKundenOhneKundenNr, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                mVerbuchungsProtokoll.FügeEintragHinzu(Properties.Strings.FIBULogKundenOhneKundenNr, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
             }
 
             // Es dürfen keine KundenNrs vorhanden sein, die nicht auf long geparst werden können
@@ -217,7 +217,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lErfolgreich = false;
                 foreach (var lNonNumerical in lNonNumericalCustomerNumbers)
                 {
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenNrNichtNumerisch, lNonNumerical), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenNrNichtNumerisch, lNonNumerical), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 }
             }
 
@@ -226,7 +226,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lErfolgreich = false;
                 foreach (var lToCheck in lKundenToCheck)
                 {
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenNrNichtEindeutig, lToCheck.KundenNr, lToCheck.Kunden.Count), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenNrNichtEindeutig, lToCheck.KundenNr, lToCheck.Kunden.Count), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 }
             }
 
@@ -247,7 +247,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 foreach (var lRechnung in lRechnungenMitBetrag0)
                 {
-                    VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogNurManuellMöglich, lRechnung.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warning);
+                    VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogNurManuellMöglich, lRechnung.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warnung);
                 }
                 pBuchungssätze.RemoveAll(lBuchungssatz => lRechnungenMitBetrag0.Contains(lBuchungssatz.Rechnung));
             }
@@ -285,7 +285,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (mRegelnErfolgreichGeprüft == false)
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.ErrorAttemptToExportDataWithoutPermissionCheck, null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.ErrorAttemptToExportDataWithoutPermissionCheck, (Exception)null);
             }
 
             // Stays null when no customer target is configured. The helper methods below all
@@ -453,11 +453,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pTimeSafeKunde.KundenTyp)
             {
-                case KundenTyp.Firma:
+                case KundenTyp.Organisation:
                     return string.Empty;
-                case KundenTyp.Mensch:
+                case KundenTyp.Kontakt:
                     return (pTimeSafeKunde as TContact)?.StrPhoneMobile;
-                case KundenTyp.Verband:
+                case KundenTyp.Organisation:
                     return string.Empty;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
@@ -471,11 +471,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pTimeSafeKunde.KundenTyp)
             {
-                case KundenTyp.Firma:
+                case KundenTyp.Organisation:
                     return 2;
-                case KundenTyp.Mensch:
+                case KundenTyp.Kontakt:
                     return 1;
-                case KundenTyp.Verband:
+                case KundenTyp.Organisation:
                     return 2;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
@@ -486,11 +486,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pTimeSafeKunde.KundenTyp)
             {
-                case KundenTyp.Firma:
+                case KundenTyp.Organisation:
                     return string.Empty;
-                case KundenTyp.Mensch:
+                case KundenTyp.Kontakt:
                     return (pTimeSafeKunde as TContact)?.StrFirstName;
-                case KundenTyp.Verband:
+                case KundenTyp.Organisation:
                     return string.Empty;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
@@ -671,7 +671,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 catch (Exception ex)
                 {
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenExportFehler, lBuchungssatz.Rechnung.KundenNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogKundenExportFehler, lBuchungssatz.Rechnung.KundenNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                     throw;
                 }
             }
@@ -682,11 +682,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 throw;
             }
 
-            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielKunden), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Success);
+            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielKunden), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
         }
 
         /// <summary>
@@ -909,7 +909,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // The counters are reset so the log does not report partial counts. The
                     // exception is then rethrown, which also stops the payment export.
                     mVerbuchungsProtokoll.SetzeZählerZurück();
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerRechnung, lBuchungssatz.RechnungsNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerRechnung, lBuchungssatz.RechnungsNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                     throw;
                 }
             }
@@ -928,12 +928,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 throw;
             }
             #endregion
 
-            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielBelege), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Success);
+            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielBelege), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
         }
 
         /// <summary>
@@ -997,7 +997,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 catch (Exception ex)
                 {
                     mVerbuchungsProtokoll.SetzeZählerZurück();
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerZahlung, lBuchungssatz.ZahlungsNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerZahlung, lBuchungssatz.ZahlungsNr, Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                     throw;
                 }
             }
@@ -1014,12 +1014,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Speichern der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 throw;
             }
             #endregion
 
-            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielZahlungen), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Success);
+            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.ZielZahlungen), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public FIBUExportFormat.Konstanten Format
         {
-            get { return FIBUExportFormat.Konstanten.AbacusXMLV2012_5531; }
+            get { return FIBUExportFormat.Konstanten.AbacusXML_V2012_5531; }
         }
 
         /// <summary>
@@ -446,9 +446,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         //Nodes TaxData.
                         switch (mKonfiguration.Mehrwertsteuerverrechnung)
                         {
-                            case Common.Konstanten.Mehrwertsteuerverrechnung.Verbucht:
+                            case Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Mehrwertsteuerverrechnung.Verbucht:
                                 neuerEintrag.SelectSingleNode("SingleInformation/TaxData/UseCode").InnerText = 1.ToString(); break;
-                            case Common.Konstanten.Mehrwertsteuerverrechnung.Verbucht_DecimalUSCulture:
+                            case Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Mehrwertsteuerverrechnung.Verbucht_DecimalUSCulture:
                                 neuerEintrag.SelectSingleNode("SingleInformation/TaxData/UseCode").InnerText = 2.ToString(); break;
                             default:
                                 neuerEintrag.SelectSingleNode("SingleInformation/TaxData/UseCode").InnerText = 0.ToString(); break;
@@ -570,7 +570,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(
                                                         Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel),
-                                                        FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info
+                                                        FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information
                                                   );
         }
 
@@ -613,7 +613,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // Document numbers are assigned only when BelegNr is set. Any failure is
                     // wrapped as a FIBUBelegNrZuweisungsFehler.
                     FIBUExportHilfsfunktionen.SetzeBelegNr(pBuchungssätze, mKonfiguration.BelegNr.Value);
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
                 }
             }
@@ -634,7 +634,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (mKonfiguration.BelegNrVerändernUm != null && mKonfiguration.BelegNr != null)
             {
                 mKonfiguration.BelegNr = mKonfiguration.BelegNr + mKonfiguration.BelegNrVerändernUm;
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
             }
         }
 

@@ -69,7 +69,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public FIBUExportFormat.Konstanten Format
         {
-            get { return FIBUExportFormat.Konstanten.FIBUExportFormatAbacus_XML_V2003_V2005_5531; }
+            get { return FIBUExportFormat.Konstanten.AbacusXML_V2003_V2005_5531; }
         }
 
         public bool IstDebitorenschnittstelle
@@ -123,7 +123,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (mKonfiguration.BelegNr.HasValue)
                 {
                     FIBUExportHilfsfunktionen.SetzeBelegNr(pBuchungssätze, mKonfiguration.BelegNr.Value);
-                    mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
             }
             catch (Exception ex)
@@ -143,7 +143,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (mKonfiguration.BelegNr is not null)
                 {
                     mKonfiguration.BelegNr = mKonfiguration.BelegNr.GetValueOrDefault() + mKonfiguration.BelegNrVerändernUm;
-                    mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 throw;
             }
 
-            mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+            mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
         }
 
         /// <summary>

@@ -160,7 +160,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // Numbering applies only when a start number is configured; without one,
                     // Verbuche starts counting at 1.
                     FIBUExportHilfsfunktionen.SetzeBelegNr(pBuchungssätze, mKonfiguration.BelegNr.Value);
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
             }
             catch (Exception ex)
@@ -176,7 +176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (mKonfiguration.BelegNrVerändernUm != null && mKonfiguration.BelegNr != null)
             {
                 mKonfiguration.BelegNr = mKonfiguration.BelegNr + mKonfiguration.BelegNrVerändernUm;
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
             }
         }
 
@@ -327,7 +327,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Schliessen der Datei:{0}{1}", Environment.NewLine, ex.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 throw;
             }
-            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             if (mKonfiguration.DateiNachExportAnzeigen == true)
             {

@@ -233,7 +233,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// mRegelnErfolgreichGeprüft keeps its previous value.
 			if (!lKalenderjahrPrüfungOK)
 			{
-				throw new BuchhaltungException(BuchhaltungException.ExDetail.PreExport_FalscheDatenPassen, null);
+				throw new BuchhaltungException(BuchhaltungException.ExDetail.PreExport_FalscheDatenPassen, (Exception)null);
 			}
 
 
@@ -247,7 +247,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// checked, so mBexioFibuDaten can stay null in that case.
 			if (!this.mRegelnErfolgreichGeprüft)
 			{
-				throw new BuchhaltungException(BuchhaltungException.ExDetail.FIBUExportRegelnNochNichtGeprüft, null);
+				throw new BuchhaltungException(BuchhaltungException.ExDetail.FIBUExportRegelnNochNichtGeprüft, (Exception)null);
 			}
 
 			// Bookings are grouped by invoice ID so that all bookings of one invoice (invoice and
@@ -407,7 +407,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			FIBUVerbuchungProtokoll.EintragZusatz lZusatzInformationen = null;
 			if (pExceptionBexioBeleg.InnerException != null && pExceptionBexioBeleg.InnerException.InnerException != null)
 			{
-				lZusatzInformationen = new FIBUVerbuchungProtokoll.EintragZusatz(pExceptionBexioBeleg.InnerException.InnerException.Message, null, FIBUVerbuchungProtokoll.EintragZusatz.Typ.Exception);
+				lZusatzInformationen = new FIBUVerbuchungProtokoll.EintragZusatz(pExceptionBexioBeleg.InnerException.InnerException.Message, null, FIBUVerbuchungProtokoll.EintragZusatz.Typ.Text);
 			}
 
 			if (pBuchungssatz.GehörtZuZahlung)
@@ -418,7 +418,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 							pBuchungssatz.ZahlungsNr,
 							Environment.NewLine,
 							lInnerexceptionmessage),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung, lZusatzInformationen);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler, lZusatzInformationen);
 			}
 			else
 			{
@@ -427,7 +427,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 							pBuchungssatz.RechnungsNr,
 							Environment.NewLine,
 							lInnerexceptionmessage),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung, lZusatzInformationen);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler, lZusatzInformationen);
 			}
 		}
 
@@ -505,7 +505,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 								pBuchungssatz.ZahlungsNr,
 								Environment.NewLine,
 								pExceptionDBSpeicherung.Message),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 				}
 				else
 				{
@@ -515,7 +515,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 								pBuchungssatz.RechnungsNr,
 								Environment.NewLine,
 								pExceptionDBSpeicherung.Message),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 				}
 			}
 			catch (Exception ex_2)
@@ -529,7 +529,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 								pBuchungssatz.ZahlungsNr,
 								Environment.NewLine,
 								ex_2.Message),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 				}
 				else
 				{
@@ -539,7 +539,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 								pBuchungssatz.RechnungsNr,
 								Environment.NewLine,
 								ex_2.Message),
-							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+							FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 				}
 			}
 		}

@@ -28,7 +28,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {
       get
       {
-        return FIBUExportFormat.Konstanten.Sage200OLE;
+        return FIBUExportFormat.Konstanten.Sage200_Debi_ole;
       }
     }
 
@@ -323,17 +323,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         Sage200_OLE_Schnittstelle.Sprachcode lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Deutsch;
         switch (mKontext.AngemeldeterBenutzer.KulturSprache)
         {
-          case TLanguage.SprachenDB.de:
-          case TLanguage.SprachenDB.de_CH:
+          case TLanguage.SprachenDB.DeutschProjekt:
+          case TLanguage.SprachenDB.DeutschProjekt:
             lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Deutsch;
             break;
-          case TLanguage.SprachenDB.en_GB:
+          case TLanguage.SprachenDB.English:
             lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Englisch;
             break;
-          case TLanguage.SprachenDB.fr:
+          case TLanguage.SprachenDB.Francais:
             lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Französisch;
             break;
-          case TLanguage.SprachenDB.it:
+          case TLanguage.SprachenDB.Italiano:
             lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Italienisch;
             break;
         }

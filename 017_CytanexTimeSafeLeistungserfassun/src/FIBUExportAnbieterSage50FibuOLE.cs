@@ -52,7 +52,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         #region public Hilfsklassen.FIBUExportFormat.Konstanten Format
         public Hilfsklassen.FIBUExportFormat.Konstanten Format
         {
-            get { return Hilfsklassen.FIBUExportFormat.Konstanten.SAGE50_FIBU_OLE; }
+            get { return Hilfsklassen.FIBUExportFormat.Konstanten.Sage50_Fibu_Ole; }
         }
         #endregion
 
@@ -208,8 +208,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // against accounts that are missing.
             if (!lPrüfungErfolgreich)
             {
-                throw new Common.Exceptions.BuchhaltungException(
-                    Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(
+                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
             }
 
             //Falls Kostenträgerbuchung, prüfe, ob für das Projekt ein Kostenträger existiert
@@ -243,8 +243,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (!lPrüfungErfolgreich)
             {
-                throw new Common.Exceptions.BuchhaltungException(
-                    Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(
+                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
             }
 
             mRegelnErfolgreichGeprüft = true;
@@ -260,14 +260,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The log entry is written before the COM object is created, so the log still
                 // shows the attempt if creation throws.
                 mVerbuchungsProtokoll.FügeEintragHinzu("Erzeuge COM-Objekt FibuNT.Mandant…",
-                    FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Erfolg);
+                    FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
                 mSage50 = new Sage50_OLE_Schnittstelle(mKontext);
 
                 if (!mSage50.ÖffneMandant(mKonfiguration.PfadMandant, mKonfiguration.PasswortMandant))
                 {
                     mVerbuchungsProtokoll.FügeEintragHinzu(mSage50.Fehlermeldung, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
-                    throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, null);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, (Exception)null);
                 }   
             }
             catch (Exception ex)
@@ -275,13 +275,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Any failure that is not already a BuchhaltungException is wrapped as
                 // ProgrammNichtErreichbar, keeping the original as the inner exception. Existing
                 // ones are rethrown unchanged.
-                if (ex is Common.Exceptions.BuchhaltungException)
+                if (ex is Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException)
                 {
                     throw;
                 }
                 else
                 {
-                    throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, ex);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, ex);
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //Rechnungen mit Betrag 0 müssen manuell in die Fibu verbucht werden
             foreach (Daten.TInvoice lRechnungMitBetrag0 in lRechnungenMitBetrag0)
             {
-                VerbuchungsProtokoll.FügeEintragHinzu(String.Format(Properties.Strings.FIBULogNurManuellMöglich, lRechnungMitBetrag0.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                VerbuchungsProtokoll.FügeEintragHinzu(String.Format(Properties.Strings.FIBULogNurManuellMöglich, lRechnungMitBetrag0.LInvoiceNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
             }
             
             // Every booking record of an affected invoice is removed from the caller's list in
@@ -369,7 +369,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (!mRegelnErfolgreichGeprüft)
             {
-                throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.RegelnNichtPrüfen, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnNichtPrüfen, (Exception)null);
             }
 
             var lBelegLogik = new BelegLogik(pBuchungssätze);
@@ -499,19 +499,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                             if (lBuchungssatz.GehörtZuZahlung)
                             {
-                                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKZahlung, lBuchungssatz.ZahlungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Erfolg);
+                                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKZahlung, lBuchungssatz.ZahlungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                                 mVerbuchungsProtokoll.ErhöheZahlungenZähler();
                                 // A condensed payment voucher also books its invoice, so an
                                 // invoice success is logged and counted along with the payment.
                                 if (lBuchungssatz.WurdeVerdichtet)
                                 {
-                                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKRechnung, lBuchungssatz.RechnungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Erfolg);
+                                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKRechnung, lBuchungssatz.RechnungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                                     mVerbuchungsProtokoll.ErhöheRechnungenZähler();
                                 }
                             }
                             else
                             {
-                                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKRechnung, lBuchungssatz.RechnungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Erfolg);
+                                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegOKRechnung, lBuchungssatz.RechnungsNr, lBelegId), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                                 mVerbuchungsProtokoll.ErhöheRechnungenZähler();
                             }
                         }
@@ -569,7 +569,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 if (!mSage50.ÖffneMandant(mKonfiguration.PfadMandant, mKonfiguration.PasswortMandant))
                 {
-                    throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, mSage50.Fehlermeldung, null);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, mSage50.Fehlermeldung, null);
                 }
 
                 // Anzeigen des Dialoges
@@ -577,13 +577,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception ex)
             {
-                if (ex is Common.Exceptions.BuchhaltungException)
+                if (ex is Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException)
                 {
                     throw;
                 }
                 else
                 {
-                    throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, ex);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.ProgrammNichtErreichbar, ex);
                 }
             }
             finally

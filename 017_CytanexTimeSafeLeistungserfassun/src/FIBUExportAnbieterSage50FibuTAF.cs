@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                     // Every project without a cost unit is logged before the single exception
                     // below, so the log lists all of them at once.
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Für das Projekt '{0}' ist kein Kostenträger definiert!", mProjekt.NameInklusiveKundeOhneZeilenumbruch), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Für das Projekt '{0}' ist kein Kostenträger definiert!", mProjekt.NameInklusiveKundeOhneZeilenumbruch), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 }
             }
 
@@ -149,7 +149,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception mEx)
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.ExportInitialisieren, mEx);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.Initialisieren, mEx);
             }
         }
 
@@ -165,7 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (mKonfiguration.BelegNr != null)
                 {
                     FIBUExportHilfsfunktionen.SetzeBelegNr(pBuchungssätze, mKonfiguration.BelegNr.Value);
-                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                    mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
             }
             catch (Exception mEx)
@@ -180,7 +180,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (mKonfiguration.BelegNrVerändernUm != null && mKonfiguration.BelegNr != null)
             {
                 mKonfiguration.BelegNr = mKonfiguration.BelegNr + mKonfiguration.BelegNrVerändernUm;
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBUExportNeueBelegNr, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
             }
         }
 
@@ -408,9 +408,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // success; the rethrow stops the export with the file still open for RäumeAuf.
                     mVerbuchungsProtokoll.SetzeZählerZurück();
                     if (mBuchungsSatz.GehörtZuZahlung)
-                        mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerZahlung, mBuchungsSatz.ZahlungsNr, Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                        mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerZahlung, mBuchungsSatz.ZahlungsNr, Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                     else
-                        mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerRechnung, mBuchungsSatz.RechnungsNr, Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                        mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBelegFehlerRechnung, mBuchungsSatz.RechnungsNr, Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
                     throw;
                 }
@@ -424,11 +424,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception mEx)
             {
-                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Schliessen der Datei:{0}{1}", Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                mVerbuchungsProtokoll.FügeEintragHinzu(string.Format("Fehler beim Schliessen der Datei:{0}{1}", Environment.NewLine, mEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                 throw;
             }
 
-            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+            mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
         }
 
     }

@@ -62,7 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             return pKundenName.Replace(Environment.NewLine, " ").Replace("\"", "\"\"");
         }
 
-        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.CSV;
+        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.ProfitexCSV;
 
         public Boolean IstDebitorenschnittstelle => false;
 
@@ -85,7 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             catch (Exception iObj)
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.FehlerBeimInitialisieren, iObj); 
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.Initialisieren, iObj); 
             }
         }
 
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (mKonfiguration.BelegNr != null)
                 {
                     FIBUExportHilfsfunktionen.SetzeBelegNr(pBuchungssätze, (int)mKonfiguration.BelegNr);
-                    this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Meldung);
+                    this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportBelegNrZuweisung, mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
             }
             catch (Exception iObj)
@@ -119,7 +119,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (this.mKonfiguration.BelegNrVerändernUm != null && this.mKonfiguration.BelegNr != null)
             {
                 mKonfiguration.BelegNr = mKonfiguration.BelegNr + mKonfiguration.BelegNrVerändernUm;
-                this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportNeueBelegNr, this.mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Meldung);
+                this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBUExportNeueBelegNr, this.mKonfiguration.BelegNr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
             }
         }
 
@@ -240,7 +240,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 throw;
             }
 
-            this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Meldung);
+            this.mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogExportErfolgreich, mKonfiguration.Ziel), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             if (this.mKonfiguration.DateiNachExportAnzeigen)
             {

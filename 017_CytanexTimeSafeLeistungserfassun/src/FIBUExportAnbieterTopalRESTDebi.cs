@@ -31,7 +31,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             get
             {
-                return FIBUExportFormat.Konstanten.Topal_REST_Debi;
+                return FIBUExportFormat.Konstanten.TopalREST_Debi;
             }
         }
 
@@ -344,7 +344,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //Regeln wurden nicht geprüft
             if (!mRegelnErfolgreichGeprüft)
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.FehlerRegelnNichtGeprüft, null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.FehlerRegelnNichtGeprüft, (Exception)null);
             }
 
             // Shared across iterations: the bookings of one document accumulate on this object

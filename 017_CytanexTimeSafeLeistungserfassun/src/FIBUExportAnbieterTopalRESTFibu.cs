@@ -45,7 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         #endregion
 
         #region Implementierung von IFIBUExportAnbieter
-        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.TopalFibuREST;
+        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.TopalREST_Fibu;
         public bool IstDebitorenschnittstelle => false;
 
         public bool WerdenAdressenAbgeglichen => false;
@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Posting is refused until the account mapping rules have been checked successfully.
             if (!mRegelnErfolgreichGeprüft)
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.EsIstNochEsNochKeinMappingGespeichert, null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.EsIstNochEsNochKeinMappingGespeichert, (Exception)null);
             }
 
             TopalTransaktion lTopalTransaktion = new TopalTransaktion();

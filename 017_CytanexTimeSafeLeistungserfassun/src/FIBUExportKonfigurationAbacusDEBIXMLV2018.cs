@@ -110,14 +110,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
             }
 
-            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, null);
+            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, (Exception)null);
         }
 
         void PrüfeZielBelege()
         {
             if (string.IsNullOrWhiteSpace(ZielBelege))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler7, null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler7, (Exception)null);
             }
 
             if (HilfsFunktionen.ExistiertVerzeichnis(ZielBelege))
@@ -125,14 +125,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
             }
 
-            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, null);
+            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, (Exception)null);
         }
 
         void PrüfeZielZahlungen()
         {
             if (string.IsNullOrWhiteSpace(ZielZahlungen))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler7, null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler7, (Exception)null);
             }
 
             if (HilfsFunktionen.ExistiertVerzeichnis(ZielZahlungen))
@@ -140,7 +140,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
             }
 
-            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, null);
+            throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationFehler8, (Exception)null);
         }
 
         [LokalisiertesDescriptionAttribute("DescriptionAttributeSaldosteuersätze", "Erfolgt die MWST Abrechnung nach Pauschal-/Saldosteuersätzen?")]

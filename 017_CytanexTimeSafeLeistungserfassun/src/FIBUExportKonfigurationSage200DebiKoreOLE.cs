@@ -79,12 +79,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Whitespace-only values count as missing here, just as null and empty strings do.
             if (string.IsNullOrWhiteSpace(this.DatenbankName))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.BuchhaltungExportDatenbankNameNichtDefiniert);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationDatenbankNameNichtDefiniert);
             }
 
             if (string.IsNullOrWhiteSpace(this.DatenbankBenutzer))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.BuchhaltungExportDatenbankBenutzerNichtDefiniert);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationDatenbankBenutzerNichtDefiniert);
             }
 
             if (string.IsNullOrWhiteSpace(this.MandantKurzzeichen))

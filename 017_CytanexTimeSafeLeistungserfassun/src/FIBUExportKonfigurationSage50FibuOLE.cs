@@ -143,12 +143,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (string.IsNullOrWhiteSpace(PfadMandant))
             {
-                throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtKonfigiruert, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtKonfigiruert, (Exception)null);
             }
 
             if (!Directory.Exists(PfadMandant))
             {
-                throw new Common.Exceptions.BuchhaltungException(Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtGefunden, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtGefunden, (Exception)null);
             }
         }
         #endregion

@@ -645,7 +645,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				this.Initialisiere();
 
 				TContact KundeDesTyps_TContact = null;
-				if ( pKunde.KundenTyp != KundenTyp.Firma )
+				if ( pKunde.KundenTyp != KundenTyp.Organisation )
 				{
 					KundeDesTyps_TContact = (TContact)pKunde;
 				}
@@ -653,7 +653,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				object[] methodParams = new object[23];
 				methodParams[0] = pDebitorennummer;
 
-				if ( pKunde.KundenTyp == KundenTyp.Firma )
+				if ( pKunde.KundenTyp == KundenTyp.Organisation )
 				{
 					methodParams[1] = pKunde.KundenName;
 				}
@@ -716,12 +716,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				methodParams[10] = pKunde.Telefon;
 				// Direct and mobile phone and department are set only for KundenTyp.Person, while
 				// name, salutation and e-mail use the contact fields for every non-Firma type.
-				if ( pKunde.KundenTyp == KundenTyp.Person )
+				if ( pKunde.KundenTyp == KundenTyp.Kontakt )
 				{
 					methodParams[11] = KundeDesTyps_TContact.StrPhoneDirect;
 				}
 				methodParams[12] = pKunde.Fax;
-				if ( pKunde.KundenTyp == KundenTyp.Firma )
+				if ( pKunde.KundenTyp == KundenTyp.Organisation )
 				{
 					methodParams[13] = pKunde.EMail;
 				}
@@ -740,14 +740,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				}
 				methodParams[14] = null; // Bezugsadr
 				methodParams[15] = pWährungscode;
-				if ( pKunde.KundenTyp != KundenTyp.Firma )
+				if ( pKunde.KundenTyp != KundenTyp.Organisation )
 				{
 					methodParams[16] = KundeDesTyps_TContact.StrSalutation;
 					methodParams[17] = KundeDesTyps_TContact.Briefanrede;
 				}
 				methodParams[19] = pSprachcode;
 				methodParams[20] = pKunde.Notizen;
-				if ( pKunde.KundenTyp == KundenTyp.Person )
+				if ( pKunde.KundenTyp == KundenTyp.Kontakt )
 				{
 					methodParams[22] = KundeDesTyps_TContact.StrPhoneMobile;
 				}
@@ -770,7 +770,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				methodParams[10] = null;
 				methodParams[11] = "DEFAULT";
 				methodParams[12] = "N";
-				if ( pKunde.KundenTyp == KundenTyp.Person )
+				if ( pKunde.KundenTyp == KundenTyp.Kontakt )
 				{
 					methodParams[13] = KundeDesTyps_TContact.StrDepartment;
 				}

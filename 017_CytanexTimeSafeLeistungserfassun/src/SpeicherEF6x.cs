@@ -307,7 +307,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             catch (DbUpdateConcurrencyException ex)
             {
                 VerwerfeÄnderungen();
-                throw new DatenbankException(DatenbankException.ExDetail.NeuesteDatenEinlesen, ex);
+                throw new DatenbankException(DatenbankException.ExDetail.DatenLesen, ex);
             }
             catch (Exception ex)
             {

@@ -26,7 +26,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             IQueryable<VisierungMitarbeiter> lQueryable = mTSLDB.VisierungMitarbeiter.AsQueryable();
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.AktuellerMitarbeiter, (int?)null);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterIstAktuellerBenutzer, (int?)null);
             if (lMitarbeiterID != null)
                 lQueryable = lQueryable.Where(o => o.Mitarbeiterid == lMitarbeiterID.Value);
 
@@ -48,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // holiday claim set count as entitlements here.
             lQueryable = lQueryable.Where(o => o.DecHolidayClaim != null);
             
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.AktuellerMitarbeiter, (int?)null);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterIstAktuellerBenutzer, (int?)null);
             if (lMitarbeiterID != null)
                 lQueryable = lQueryable.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
             
@@ -76,7 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // returned here.
             lQueryable = lQueryable.Where(o => o.LTimeCorr != null);
             
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.AktuellerMitarbeiter, (int?)null);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterIstAktuellerBenutzer, (int?)null);
             if (lMitarbeiterID != null)
                 lQueryable = lQueryable.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
             
@@ -124,15 +124,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             IQueryable<Verbindung> lQueryable = mTSLDB.Verbindung.AsQueryable();
 
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungID, (Guid?)null);
+            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verbindung, (Guid?)null);
             if (lID != null)
                 lQueryable = lQueryable.Where(o => o.VerbindungID == lID);
 
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungIDUngleich, (Guid?)null);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungUngleich, (Guid?)null);
             if (lIDUngleich != null)
                 lQueryable = lQueryable.Where(o => o.VerbindungID != lIDUngleich);
 
-            Guid? lVerbindungstypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungstypID, (Guid?)null);
+            Guid? lVerbindungstypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verbindungstyp, (Guid?)null);
             if (lVerbindungstypID != null)
                 lQueryable = lQueryable.Where(o => o.VerbindungstypID == lVerbindungstypID.Value);
 
@@ -147,7 +147,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             int? lVerbindungVonID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonID, (int?)null);
-            int? lKlasseVonID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonKlasseID, (int?)null);
+            int? lKlasseVonID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonKlasse, (int?)null);
 
             // The ID and the class ID only filter together. If only one of the two is given, this
             // criterion is ignored rather than narrowed to half.
@@ -155,13 +155,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQueryable = lQueryable.Where(o => o.VonID == lVerbindungVonID.Value && o.VonKlasseID == lKlasseVonID);
 
             int? lVerbindungNachID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungNachID, (int?)null);
-            int? lKlasseNachID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungNachKlasseID, (int?)null);
+            int? lKlasseNachID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungNachKlasse, (int?)null);
 
             if (lVerbindungNachID is not null && lKlasseNachID is not null)
                 lQueryable = lQueryable.Where(o => o.NachID == lVerbindungNachID.Value && o.NachKlasseID == lKlasseNachID);
 
             int? lVerbindungVonOderNachID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonOderNachID, (int?)null);
-            int? lVerbindungVonOderNachKlasse = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonOderNachKlasseID, (int?)null);
+            int? lVerbindungVonOderNachKlasse = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungVonOderNachKlasse, (int?)null);
 
             // Matches links where the given record sits on either end, with ID and class checked
             // as a pair on the same side. The && binds tighter than ||, so each side is its own
@@ -171,7 +171,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     o.VonID == lVerbindungVonOderNachID.Value && o.VonKlasseID == lVerbindungVonOderNachKlasse ||
                     o.NachID == lVerbindungVonOderNachID.Value && o.NachKlasseID == lVerbindungVonOderNachKlasse);
 
-            var lIstAktiv = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungIstAktiv, (bool?)null);
+            var lIstAktiv = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungNurAktive, (bool?)null);
             // Only true filters. False or a missing value returns active and inactive links alike.
             // A null Start or Ende counts as an open bound. Both bounds are inclusive, so a link
             // ending today still counts as active.
@@ -191,15 +191,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             IQueryable<Verbindungstyp> lQueryable = mTSLDB.Verbindungstyp.AsQueryable();
 
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungstypID, (Guid?)null);
+            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verbindungstyp, (Guid?)null);
             if (lID != null)
                 lQueryable = lQueryable.Where(o => o.VerbindungstypID == lID);
 
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungstypIDUngleich, (Guid?)null);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.VerbindungstypUngleich, (Guid?)null);
             if (lIDUngleich != null)
                 lQueryable = lQueryable.Where(o => o.VerbindungstypID != lIDUngleich);
 
-            var lStatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.Stammdatenstatus, (int?)null);
+            var lStatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.StammdatenStatus, (int?)null);
             if (lStatus != null)
             {
                 // Alle and any value outside the enum fall through without a filter, so they
@@ -262,15 +262,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (lIDUngleich != null)
                 lQueryable = lQueryable.Where(o => o.LOrganizationID != lIDUngleich.Value);
 
-            string lKundenNr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kundennummer, (string)null);
+            string lKundenNr = pFilterkriterien.LiefereWert(FilterkriteriumArt.KundenNr, (string)null);
             if (!string.IsNullOrWhiteSpace(lKundenNr))
                 lQueryable = lQueryable.Where(o => o.StrClientNo.ToLower() == lKundenNr.ToLower());
 
-            string lIDFremdsystem = pFilterkriterien.LiefereWert(FilterkriteriumArt.IdFremdsystem, (string)null);
+            string lIDFremdsystem = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDFremdsystem, (string)null);
             if (!string.IsNullOrWhiteSpace(lIDFremdsystem))
                 lQueryable = lQueryable.Where(o => o.StrImportID.ToLower() == lIDFremdsystem.ToLower());
 
-            Guid? lERechnungsdefinitionID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ERechnungsdefinitionID, (Guid?)null);
+            Guid? lERechnungsdefinitionID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ERechnungsdefinition, (Guid?)null);
             if (lERechnungsdefinitionID != null)
                 lQueryable = lQueryable.Where(o => o.Erechnungsdefinitionid == lERechnungsdefinitionID.Value);
 
@@ -285,7 +285,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (!string.IsNullOrWhiteSpace(lName))
                 lQueryable = lQueryable.Where(o => o.StrDesignation.Trim().ToLower() == lName.Trim().ToLower());
 
-            string lTelefonNr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Telefonnummer, (string)null);
+            string lTelefonNr = pFilterkriterien.LiefereWert(FilterkriteriumArt.TelefonNr, (string)null);
             // Spaces and parentheses are removed on both sides before the substring match. For
             // example, "(044) 12" matches a stored "044 123 45 67". Other separators such as
             // dashes are kept.

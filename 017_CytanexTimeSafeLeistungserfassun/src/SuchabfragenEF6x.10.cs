@@ -60,13 +60,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // The explicit null check keeps tasks without a state. A plain != comparison would
                 // drop rows with a null TinState under SQL null semantics.
-                lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Abgeschlossen);
+                lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Konstanten.Abgeschlossen);
                 lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.Zahlung);
                 lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.EreignisOderFrist || (o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitaetstypArt.EreignisOderFrist && (o.VonDB == null || o.VonDB >= DateTime.Today)));
             }
             var llngAbgeschlosseHensbisherig = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AbgeschlosseneAktivitätenBisherigEinbeziehen);
             if (llngAbgeschlosseHensbisherig.HasValue && llngAbgeschlosseHensbisherig.Value == false)
-                lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Abgeschlossen);
+                lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Konstanten.Abgeschlossen);
             var lblnZahlungenEinbeziehen = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.ZahlungenEinbeziehen);
             if (lblnZahlungenEinbeziehen.HasValue && lblnZahlungenEinbeziehen.Value == false)
                 lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.Zahlung);
@@ -85,7 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // This combined value stands for the group of open states and is not a stored
                 // state itself. Wartend is included in that group.
                 if (lAufgabenStatusID == (int)AufgabenStatus.Offen_InBearbeitung_VerzögertStatus)
-                    lQuery = lQuery.Where(o => o.TinState == (int)AufgabenStatus.Offen || o.TinState == (int)AufgabenStatus.InBearbeitung || o.TinState == (int)AufgabenStatus.Verzögert || o.TinState == (int)AufgabenStatus.Wartend);
+                    lQuery = lQuery.Where(o => o.TinState == (int)AufgabenStatus.Konstanten.Offen || o.TinState == (int)AufgabenStatus.Konstanten.InBearbeitung || o.TinState == (int)AufgabenStatus.Konstanten.Zurückgestellt || o.TinState == (int)AufgabenStatus.Konstanten.Wartend);
                 else
                     lQuery = lQuery.Where(o => o.TinState == lAufgabenStatusID.Value);
             }
@@ -96,10 +96,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Here a null TinState passes the filter, because EF emulates C# null semantics
                 // for these comparisons.
                 if (lAufgabeStatusUngleichID == (int)AufgabenStatus.Offen_InBearbeitung_VerzögertStatus)
-                    lQuery = lQuery.Where(o => o.TinState != (int?)AufgabenStatus.Offen
-                    && o.TinState != (int?)AufgabenStatus.InBearbeitung
-                    && o.TinState != (int?)AufgabenStatus.Verzögert 
-                    && o.TinState != (int?)AufgabenStatus.Wartend);
+                    lQuery = lQuery.Where(o => o.TinState != (int?)AufgabenStatus.Konstanten.Offen
+                    && o.TinState != (int?)AufgabenStatus.Konstanten.InBearbeitung
+                    && o.TinState != (int?)AufgabenStatus.Konstanten.Zurückgestellt 
+                    && o.TinState != (int?)AufgabenStatus.Konstanten.Wartend);
                 else
                     lQuery = lQuery.Where(o => o.TinState != lAufgabeStatusUngleichID.Value);
             }
@@ -114,7 +114,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // This applies only when the flag is true. A value of false or null does not filter
             // anything.
-            if (pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.MitErinnerung) == true)
+            if (pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AufgabenNurMitErinnerungJetzt) == true)
                 lQuery = lQuery.Where(o => o.DtRememberDB != null || o.DtRememberAgain != null);
 
             DateTime? lBeginntAm = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.BeginntAm);
@@ -138,15 +138,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.DtDueDateDB < lBisFilter || o.VonDB < lBisFilter || (o.DtDueDateDB == null && o.VonDB == null && o.DtCreation < lBisFilter));
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID);
+            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt);
             if (lProjektID != null)
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
 
-            int? lOrganisationID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.OrganisationID);
+            int? lOrganisationID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Organisation);
             if (lOrganisationID != null)
                 lQuery = lQuery.Where(o => o.TProject.TContactDB.LOrganizationID == lOrganisationID.Value || o.TProject.LOrganizationID == lOrganisationID.Value || o.LOrganizationID == lOrganisationID.Value || o.TContact.LOrganizationID == lOrganisationID.Value);
 
-            int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KontaktID);
+            int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kontakt);
             if (lKontaktID != null)
                 lQuery = lQuery.Where(o => o.LContactID == lKontaktID.Value);
 
@@ -156,7 +156,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (lAktivitätstypID != null && lAktivitätstypID != Konstanten.AlleUniqueidentifier)
                 lQuery = lQuery.Where(o => o.Aktivitaetstypid == lAktivitätstypID.Value);
 
-            var llngMehrereAktivitätstypen = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.MehrereAktivitätstypen);
+            var llngMehrereAktivitätstypen = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Aktivitätstypen);
             if (!string.IsNullOrWhiteSpace(llngMehrereAktivitätstypen))
             {
                 // Every comma-separated part must be a valid Guid. Guid.Parse throws a
@@ -177,11 +177,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AlleAktuellenOutlookAktivitäten) == true)
                 lQuery = lQuery.Where(o => o.VonDB != null && o.Bis != null && o.Bis > DateTime.Today);
 
-            string lOutlookEntryID = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.OutlookEntryID);
+            string lOutlookEntryID = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.OutlookEntry);
             if (!String.IsNullOrWhiteSpace(lOutlookEntryID))
                 lQuery = lQuery.Where(o => o.OutlookItemEntryID == lOutlookEntryID);
 
-            string lOutlookStoreID = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.OutlookStoreID);
+            string lOutlookStoreID = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.OutlookStore);
             if (!String.IsNullOrWhiteSpace(lOutlookStoreID))
                 lQuery = lQuery.Where(o => o.OutlookItemStoreID == lOutlookStoreID);
             var lSuchbegriffe = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Suchbegriff);
@@ -257,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<Aktivitaetsschritt> lQuery = mTSLDB.Aktivitaetsschritt.AsQueryable();
 
             // Without a step ID, every Aktivitaetsschritt is returned.
-            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.AktivitätsschrittID);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Aktivitätsschritt);
             if (lID != null)
                 lQuery = lQuery.Where(o => o.AktivitaetsschrittID == lID.Value);
 

@@ -17,11 +17,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			var lAbfrage = mTSLDB.Datensicht.AsQueryable();
 
 			//Abfragefilter
-			var lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.DatensichtId);
+			var lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Datensicht);
 			if (lID != null)
 				lAbfrage = lAbfrage.Where(o => o.Datensichtid == lID.Value);
 
-			var lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID);
+			var lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter);
 			// A private view is returned only to its owner; public views are returned to everyone.
 			if (lMitarbeiterID != null)
 				lAbfrage = lAbfrage.Where(o => (o.IstPrivat == false) || (o.LEmployeeID == lMitarbeiterID.Value));

@@ -73,7 +73,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Every filter is optional. A criterion that is absent leaves the query unchanged, and
             // the criteria that are present are combined with AND.
-            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID, null);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt, null);
             if (lID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LProjectID == lID.Value);
@@ -83,7 +83,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 157 ID - ungleich
 
-            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID_Ungleich, null);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektUngleich, null);
             if (lIDUngleich != null)
             {
                 lProjekts = lProjekts.Where(o => o.LProjectID != lIDUngleich.Value);
@@ -93,7 +93,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 14 OrganisationsID
 
-            int? lOrganisationsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektOrganisationID, null);
+            int? lOrganisationsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Organisation, null);
             if (lOrganisationsID != null)
             {
                 // An organisation matches either through the project's contact person or through
@@ -107,7 +107,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 6 KontaktID
 
-            int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektKontaktID, null);
+            int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kontakt, null);
             if (lKontaktID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LContactID == lKontaktID.Value);
@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 129 ProjektNr
 
-            string lProjektNr = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektProjektNr, null);
+            string lProjektNr = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektNr, null);
             // A blank project number adds no restriction. Otherwise the match is exact apart from
             // letter case.
             if (!string.IsNullOrWhiteSpace(lProjektNr))
@@ -246,7 +246,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             #region 136 MandanteEinstellungID
 
             Guid? lMandanteeinstellungID = pFilterkriterien.LiefereWert<Guid?>(
-                FilterkriteriumArt.ProjektMandantEinstellungID,
+                FilterkriteriumArt.MandantEinstellung,
                 null);
             if (lMandanteeinstellungID != null)
             {
@@ -257,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 8 Kostenträger
 
-            int? lKostenträgerID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektKostenträgerID, null);
+            int? lKostenträgerID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenträger, null);
             if (lKostenträgerID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LCostUnitID == lKostenträgerID.Value);
@@ -267,7 +267,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 19 ProjektTyp
 
-            int? lProjekttypID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektTyp, null);
+            int? lProjekttypID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekttyp, null);
             if (lProjekttypID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LProjectTypeID == lProjekttypID.Value);
@@ -277,7 +277,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 18 ProjektleiterID
 
-            int? lProjektleiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektleiterID, null);
+            int? lProjektleiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projektleiter, null);
             if (lProjektleiterID != null)
             {
                 // Team membership alone is not enough; the matching team entry must also be
@@ -313,7 +313,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 9 KontoID
 
-            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektKontoID, null);
+            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto, null);
             if (lKontoID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LIncomeAccountID == lKontoID.Value);
@@ -324,7 +324,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             #region 209 RechnungsdruckdefinitionID
 
             int? lRechnungsdruckdefinitionID = pFilterkriterien.LiefereWert<int?>(
-                FilterkriteriumArt.ProjektRechnungsdruckdefinitionID,
+                FilterkriteriumArt.Rechnungsdruckdefinition,
                 null);
             if (lRechnungsdruckdefinitionID != null)
             {
@@ -345,7 +345,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 43 MWStSchlüsselID
 
-            int? lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektMWStSchlüsselID, null);
+            int? lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
             if (lMWStSchlüsselID != null)
             {
                 lProjekts = lProjekts.Where(o => o.LTaxKeyID == lMWStSchlüsselID.Value);
@@ -368,7 +368,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             #region 275 Abschlagvorlage
 
             Guid? lZuAbschlagVorlageID = pFilterkriterien.LiefereWert<Guid?>(
-                FilterkriteriumArt.ProjektZuAbschlagVorlageID,
+                FilterkriteriumArt.ZuAbschlagVorlage,
                 null);
             if (lZuAbschlagVorlageID != null)
             {
@@ -456,7 +456,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             #region 16 ProjektID
 
             // Without a project ID, every folder and document of every project is returned.
-            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID, null);
+            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt, null);
             if (lProjektID != null)
             {
                 lOrdnerUndDokumente = lOrdnerUndDokumente.Where(o => o.LProjectID == lProjektID.Value);
@@ -478,7 +478,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region 11 MitarbeiterID
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID, null);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter, null);
             if (lMitarbeiterID != null)
             {
                 lProjektTeam = lProjektTeam.Where(o => o.LEmployeeID == lMitarbeiterID.Value);

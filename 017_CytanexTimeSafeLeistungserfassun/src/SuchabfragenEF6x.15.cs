@@ -12,10 +12,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// <summary>
     /// <para>- EF6 Fähig</para>
     /// </summary>
-    public class SuchabfragenEF6x
+    public partial class SuchabfragenEF6x
     {
         #region ================================================================ Private Felder
-        private TSLDB mTSLDB;
         #endregion
 
         #region ================================================================ Businesslogik-Methoden
@@ -69,7 +68,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             int? lProjektID = BcProjekt.LiefereProjektID(lProjekt);
             // A ProjektID criterion overrides the project chosen from the info list. That
             // project's ID is passed in only as the fallback value.
-            lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID, lProjektID);
+            lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt, lProjektID);
             // A resolved project ID takes precedence over pProjektIDs. A null or empty list adds
             // no filter.
             if (lProjektID.HasValue)
@@ -169,14 +168,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf BankverbindungID
-            Guid? lBankverbindungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.BankverbindungID);
+            Guid? lBankverbindungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Bankverbindung);
             if (lBankverbindungID.HasValue)
             {
                 lSQL = lSQL.Where(o => o.BankverbindungID == lBankverbindungID.Value);
             }
 
             // Filter auf Fibuschnittstelle-ID
-            Guid? lFIBUSchnittstelleID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.FIBUSchnittstelleID);
+            Guid? lFIBUSchnittstelleID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.FIBUSchnittstelle);
             if (lFIBUSchnittstelleID.HasValue)
             {
                 lSQL = lSQL.Where(o => o.Fibuschnittstelleid == lFIBUSchnittstelleID.Value);
@@ -286,7 +285,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf ID ungleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.IDUngleich);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektUngleich);
             if (lIDUngleich.HasValue)
             {
                 lSQL = lSQL.Where(o => o.LEmployeeID != lIDUngleich.Value);
@@ -350,7 +349,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf NICHT Mitglied von Organisationseinheit  die letzte gewählte Organisationseinheit
-            int? lNichtMitgliedVonOrganisationseinheit = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.OrganisationseinheitNichtMitgliedVon);
+            int? lNichtMitgliedVonOrganisationseinheit = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.NichtMitgliedVonOrganisationseinheit);
             if (lNichtMitgliedVonOrganisationseinheit.HasValue)
             {
                 // The explicit null check keeps employees without an organisational unit in the
@@ -359,14 +358,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf Projekt  
-            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID);
+            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt);
             if (lProjektID.HasValue)
             {
                 lSQL = lSQL.Where(o => o.ProjektTeam.Any(y => y.LProjectID == lProjektID.Value));
             }
 
             // Filter auf NIchtMitglied von Projekt
-            int? lNichtMitgliedVonProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektNichtMitgliedVon);
+            int? lNichtMitgliedVonProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.NichtMitgliedVonProjekt);
             if (lNichtMitgliedVonProjektID.HasValue)
             {
                 // Employees with no project team entries satisfy the negated Any, so they are
@@ -382,7 +381,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf NICHT Mitglied von Berechtigungsgruppe  die letzte gewählte Berechtigungsgruppe
-            int? lNichtMitgliedVonBerechtigungsgruppe = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerechtigungsgruppeNichtMitgliedVon);
+            int? lNichtMitgliedVonBerechtigungsgruppe = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.NichtMitgliedVonBerechtigungsgruppe);
             if (lNichtMitgliedVonBerechtigungsgruppe.HasValue)
             {
                 // Employees without an authorisation group are kept, because they are not members
@@ -398,7 +397,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf NICHT Mitglied von Funktionsstufe  die letzte gewählte Funktionsstufe
-            int? lNichtMitgliedVonFunktionsstufe = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.FunktionsstufeNichtMitgliedVon);
+            int? lNichtMitgliedVonFunktionsstufe = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.NichtMitgliedVonFunktionsstufe);
             if (lNichtMitgliedVonFunktionsstufe.HasValue)
             {
                 // Employees without a function level are kept, because they are not members of the
@@ -422,7 +421,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf Login
-            string lLogin = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Login);
+            string lLogin = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.MitarbeiterLogin);
             if (!string.IsNullOrWhiteSpace(lLogin))
             {
                 // The login is compared ignoring case, but it must otherwise match exactly.

@@ -57,7 +57,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // This combines with the ID filters. For example, ID 5 together with IDUngleich 5
             // yields an empty result.
-            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.IDUngleich, null);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektUngleich, null);
             if (lIDUngleich != null)
             {
                 query = query.Where(o => o.LContactID != lIDUngleich.Value);
@@ -75,7 +75,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 query = query.Where(o => o.StrImportID.ToLower() == lIDFremdsystem.ToLower());
             }
 
-            int? lOrganisationID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.OrganisationID, null);
+            int? lOrganisationID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Organisation, null);
             if (lOrganisationID != null)
             {
                 query = query.Where(o => o.LOrganizationID == lOrganisationID.Value);
@@ -99,13 +99,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
 
-            Guid? lERechnungsdefinitionID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.ERechnungsdefinitionID, null);
+            Guid? lERechnungsdefinitionID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.ERechnungsdefinition, null);
             if (lERechnungsdefinitionID.HasValue)
             {
                 query = query.Where(o => o.Erechnungsdefinitionid == lERechnungsdefinitionID.Value);
             }
 
-            int? lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MWStSchlüsselID, null);
+            int? lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
             if (lMWStSchlüsselID != null)
             {
                 query = query.Where(o => o.LTaxKeyID == lMWStSchlüsselID.Value);
@@ -328,13 +328,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var query = mTSLDB.tInvoiceRptDefinition.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsdruckdefinitionID, null);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Rechnungsdruckdefinition, null);
             if (lID != null)
             {
                 query = query.Where(o => o.LInvoiceRptDefinitionID == lID.Value);
             }
 
-            int? lUngleichID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsdruckdefinitionIDUngleich, null);
+            int? lUngleichID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsdruckdefinitionUngleich, null);
             if (lUngleichID != null)
             {
                 query = query.Where(o => o.LInvoiceRptDefinitionID != lUngleichID.Value);
@@ -354,13 +354,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var query = mTSLDB.tPrinter.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Druckerdefinitionsnummer, null);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Druckerdefinition, null);
             if (lID != null)
             {
                 query = query.Where(o => o.LPrinterID == lID.Value);
             }
 
-            string lDruckerName = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Druckername, null);
+            string lDruckerName = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.DruckerName, null);
             if (!string.IsNullOrWhiteSpace(lDruckerName))
             {
                 query = query.Where(o => o.StrDeviceName.ToLower() == lDruckerName.ToLower());
@@ -381,7 +381,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var query = mTSLDB.tInvoiceRptFile.AsQueryable();
 
-            int? lDruckerdefinitionID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Druckerdefinitionsnummer, null);
+            int? lDruckerdefinitionID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Druckerdefinition, null);
             if (lDruckerdefinitionID != null)
             {
                 query = query.Where(o => o.LPrinterID == lDruckerdefinitionID.Value);

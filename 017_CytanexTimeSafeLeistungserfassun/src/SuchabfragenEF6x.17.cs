@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using System.Data;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Statistikauswertungsfunktionen;
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
 using Microsoft.IdentityModel.Tokens;
@@ -16,9 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
     public partial class SuchabfragenEF6x
     {
-        private TSLDB mTSLDB;
 
-        public ISpeicher Speicher { get; }
 
         /// <summary>
         /// Each criterion present adds one more AND condition, and absent criteria add none, so
@@ -30,7 +27,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TMasterAccount> lInhalt = mTSLDB.tMasterAccounts.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_ParameterID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_ParameterID);
             if (lID.HasValue)
             {
                 // The ID and the excluded ID may be combined. If both are equal, the result is
@@ -39,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // IDUngleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara01);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara01);
             if (lIDUngleich.HasValue)
             {
                 // This excludes one record, for example the one being edited, so that a uniqueness
@@ -48,7 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // KontoNummer
-            string lKontoNummer = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara02, null);
+            string lKontoNummer = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara02, (string)null);
             // Blank or whitespace-only numbers add no condition. The number is compared as given,
             // without changing its case.
             if (!string.IsNullOrWhiteSpace(lKontoNummer))
@@ -57,7 +54,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // KontoTyp
-            int? lKontoTyp = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara03);
+            int? lKontoTyp = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara03);
             if (lKontoTyp.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.TinType == lKontoTyp.Value);
@@ -81,14 +78,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TMasterCurrency> lInhalt = mTSLDB.tMasterCurrencies.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.NachrichtText_NachrichtID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.NachrichtText_NachrichtID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.LMasterCurrencyID == lID.Value);
             }
 
             // IDUngleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara04);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara04);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited from the name comparison.
@@ -96,7 +93,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Bezeichnung
-            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara05, null);
+            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara05, (string)null);
             if (!string.IsNullOrWhiteSpace(lBezeichnung))
             {
                 // Lowering both sides makes the name match ignore case, so "chf" finds "CHF".
@@ -112,14 +109,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TAuthorisationGroup> lInhalt = mTSLDB.tAuthorisationGroup.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BenutzereinstellungName);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BenutzereinstellungName);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.LAuthorisationGroupID == lID.Value);
             }
 
             // IDUngleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara29);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara29);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited from the name comparison.
@@ -127,7 +124,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Bezeichnung
-            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara30, null);
+            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara30, (string)null);
             if (!string.IsNullOrWhiteSpace(lBezeichnung))
             {
                 // Matching ignores case, and blank names are skipped, as with currencies.
@@ -142,14 +139,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TScale> lInhalt = mTSLDB.tScale.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BenutzereinstellungScaleID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BenutzereinstellungScaleID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.LScaleID == lID.Value);
             }
 
             // IDUngleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara22);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara22);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited from the name comparison.
@@ -157,7 +154,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Bezeichnung
-            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara23, null);
+            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara23, (string)null);
             if (!string.IsNullOrWhiteSpace(lBezeichnung))
             {
                 // Matching ignores case, and blank names are skipped, as with currencies.
@@ -181,14 +178,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<Bankverbindung> lInhalt = mTSLDB.ESRDefinition.AsQueryable();
 
             // ID
-            Guid? lBankverbindungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.FIBUKontenpartner_BankverbindungID);
+            Guid? lBankverbindungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.FIBUKontenpartner_BankverbindungID);
             if (lBankverbindungID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.BankverbindungID == lBankverbindungID.Value);
             }
 
             // KontoID
-            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_ParameterID);
+            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_ParameterID);
             if (lKontoID.HasValue)
             {
                 // This matches the account on the bank connection's standard active account, not
@@ -204,14 +201,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<FIBUSchnittstelle> lInhalt = mTSLDB.FIBUSchnittstelle.AsQueryable();
 
             // Eindeutige ID
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.FIBUKontenpartner_FIBUSchnittstelleID);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.FIBUSchnittstelle);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.FIBUSchnittstelleID == lID.Value);
             }
 
             // IDUngleich
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara32);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.BerichtReport_LReportpara32);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited, as in the other lookups.
@@ -226,7 +223,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TMasterInvoiceState> lInhalt = mTSLDB.tMasterInvoiceState.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_ReportID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_ReportID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.LMasterInvoiceStateID == lID.Value);
@@ -240,14 +237,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<ERechnungsdefinition> lInhalt = mTSLDB.ERechnungsdefinition.AsQueryable();
 
             // Eindeutige ID
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara27);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.BerichtReport_LReportpara27);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.ERechnungsdefinitionID == lID.Value);
             }
 
             // IDUngleich
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara28);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.BerichtReport_LReportpara28);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited, as in the other lookups.
@@ -264,7 +261,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TMasterInvCondition> lInhalt = mTSLDB.tMasterInvConditions.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ErstStatistikwert_StatistikwertID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ErstStatistikwert_StatistikwertID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.LMasterInvCondID == lID.Value);
@@ -278,14 +275,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<TMasterPubHoliday> lInhalt = mTSLDB.tMasterPubHolidays.AsQueryable();
 
             // Eindeutige ID
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ErstWerteBuchung_WerteBuchungID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ErstWerteBuchung_WerteBuchungID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.ID == lID.Value);
             }
 
             // Jahr
-            int? lJahr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Jahr);
+            int? lJahr = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Jahr);
             // Years outside 1754 to 9998 are ignored rather than rejected, so no year filter
             // applies. The lower bound keeps the start date within the range of the SQL Server
             // datetime type, whose minimum year is 1753. The upper bound keeps AddYears(1) from
@@ -302,7 +299,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Feiertagskalender
-            Guid? lFeiertagskalenderID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Benutzerfilter_Feiertagskalender_ID);
+            Guid? lFeiertagskalenderID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Benutzerfilter_Feiertagskalender_ID);
             if (lFeiertagskalenderID.HasValue)
             {
                 // This applies on top of the year filter, so every-year holidays from other
@@ -318,7 +315,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<Feiertagskalender> lInhalt = mTSLDB.Feiertagskalender.AsQueryable();
 
             // Eindeutige ID
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Benutzerfilter_Feiertagskalender_ID);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Benutzerfilter_Feiertagskalender_ID);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.FeiertagskalenderID == lID.Value);
@@ -332,14 +329,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             IQueryable<Aktivitaetstyp> lInhalt = mTSLDB.Aktivitaetstyp.AsQueryable();
 
             // Eindeutige ID
-            Guid? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.AktivitaetstypID);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Aktivitätstyp);
             if (lID.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.AktivitaetstypID == lID.Value);
             }
 
             // IDUngleich
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara26);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.BerichtReport_LReportpara26);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited, as in the other lookups.
@@ -347,27 +344,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Art
-            int? lArt = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtAusgewaehlt_LReportparaMBInteger01);
+            int? lArt = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtAusgewaehlt_LReportparaMBInteger01);
             if (lArt.HasValue)
             {
                 lInhalt = lInhalt.Where(o => o.AktivitaetstypArt == lArt.Value);
             }
 
             //Aktivitätstypenstatus
-            int? lZeiterfassungsfilterAktivitätstypenstatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.Benutzerfilter_Auswerung_Status);
+            int? lZeiterfassungsfilterAktivitätstypenstatus = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Benutzerfilter_Auswerung_Status);
             if (lZeiterfassungsfilterAktivitätstypenstatus.HasValue == true)
             {
                 // Unknown status values, like "alle", add no condition, so every type is returned
                 // whatever its active flag.
                 switch ((StammdatenStatus)lZeiterfassungsfilterAktivitätstypenstatus.Value)
                 {
-                    case StammdatenStatus.alle:
+                    case StammdatenStatus.Alle:
                         //Nichts selektieren
                         break;
-                    case StammdatenStatus.aktiv:
+                    case StammdatenStatus.Aktiv:
                         lInhalt = lInhalt.Where(o => o.Aktiv == true);
                         break;
-                    case StammdatenStatus.nichtaktiv:
+                    case StammdatenStatus.Inaktiv:
                         lInhalt = lInhalt.Where(o => o.Aktiv == false);
                         break;
                     default:

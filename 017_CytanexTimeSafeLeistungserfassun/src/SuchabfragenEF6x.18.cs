@@ -20,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // the context.
             IQueryable<TBooking> lBookings = mTSLDB.tBookings.AsQueryable();
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter);
             if (lMitarbeiterID.HasValue)
             {
                 lBookings = lBookings.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
@@ -35,13 +35,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             IQueryable<TMasterTextTemplate> lTextvorlagen = mTSLDB.tMasterTextTemplates.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.TextvorlageID);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Textvorlage);
             if (lID.HasValue)
             {
                 lTextvorlagen = lTextvorlagen.Where(o => o.LMasterTextTemplateID == lID.Value);
             }
 
-            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.TextvorlageIDUngleich);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.TextvorlageUngleich);
             if (lIDUngleich.HasValue)
             {
                 lTextvorlagen = lTextvorlagen.Where(o => o.LMasterTextTemplateID != lIDUngleich.Value);
@@ -55,7 +55,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lTextvorlagen = lTextvorlagen.Where(o => (o.LServiceTypeCode & lArt.Value) == lArt.Value);
             }
 
-            string lKürzel = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.TextvorlageKürzelBezeichnung, null);
+            string lKürzel = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.TextvorlageKürzel, null);
             if (!string.IsNullOrWhiteSpace(lKürzel))
             {
                 // Comparison ignores case on both sides; blank or whitespace-only shortcuts apply
@@ -73,13 +73,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Reuses the text template criteria keys, but reads them as Guid, because
             // surcharge/discount templates are keyed by Guid.
-            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.TextvorlageID);
+            Guid? lID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Textvorlage);
             if (lID.HasValue)
             {
                 lTextvorlagen = lTextvorlagen.Where(o => o.ZuAbschlagVorlageID == lID.Value);
             }
 
-            Guid? lIDUngleich = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.TextvorlageIDUngleich);
+            Guid? lIDUngleich = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.TextvorlageUngleich);
             if (lIDUngleich.HasValue)
             {
                 lTextvorlagen = lTextvorlagen.Where(o => o.ZuAbschlagVorlageID != lIDUngleich.Value);
@@ -99,7 +99,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             IQueryable<TLanguage> lSprachen = mTSLDB.tLanguages.AsQueryable();
 
-            int? lSpracheID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.SpracheID);
+            int? lSpracheID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Sprache);
             if (lSpracheID.HasValue)
             {
                 lSprachen = lSprachen.Where(o => o.LLanguageID == lSpracheID.Value);
@@ -134,19 +134,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lDauern = lDauern.Where(o => o.VonDB < lDatumBis.Value);
             }
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter);
             if (lMitarbeiterID.HasValue)
             {
                 lDauern = lDauern.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
             }
 
-            int? lTätigkeitID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.TätigkeitID);
+            int? lTätigkeitID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Tätigkeit);
             if (lTätigkeitID.HasValue)
             {
                 lDauern = lDauern.Where(o => o.LActivityID == lTätigkeitID.Value);
             }
 
-            int? lProjektIDUngleichID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektIDUngleich);
+            int? lProjektIDUngleichID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektUngleich);
             if (lProjektIDUngleichID.HasValue)
             {
                 // Excludes a time entry if its activity appears in any project structure entry of
@@ -154,7 +154,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lDauern = lDauern.Where(o => !o.Tätigkeit.ProjektstrukturEintraege.Any(x => x.Projektid == lProjektIDUngleichID.Value));
             }
 
-            int? lStammTätigkeitID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammTätigkeitID);
+            int? lStammTätigkeitID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Stammtätigkeit);
             if (lStammTätigkeitID.HasValue)
             {
                 lDauern = lDauern.Where(o => o.Tätigkeit.LMasterActivityID == lStammTätigkeitID.Value);
@@ -177,19 +177,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // the German group column.
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_deDB).Distinct();
                     break;
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_en).Distinct();
                     break;
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_fr).Distinct();
                     break;
-                case TLanguage.SprachenDB.DeutschMandattyp:
+                case TLanguage.SprachenDB.DeutschMandat:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_de_MandatDB).Distinct();
                     break;
-                case TLanguage.SprachenDB.DeutschOhneÄndernungIDB:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_deDB).Distinct();
                     break;
                 default:
@@ -277,19 +277,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAugmenting = lAugmenting.Where(o => o.LAccPaymentID == lID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID);
+            int? lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt);
             if (lProjektID.HasValue)
             {
                 lAugmenting = lAugmenting.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            int? lRechnungsID_Belastung = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsID_Belastung);
+            int? lRechnungsID_Belastung = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Rechnung);
             if (lRechnungsID_Belastung.HasValue)
             {
                 lAugmenting = lAugmenting.Where(o => o.LInvoiceID == lRechnungsID_Belastung.Value);
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KontoID);
+            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto);
             if (lKontoID.HasValue)
             {
                 // Filters via the navigation property, so entries without an account never match
@@ -333,7 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Stammdatenfelder
 
-            int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.WährungID);
+            int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung);
             if (lWährungID.HasValue)
             {
                 lAugmenting = lAugmenting.Where(o => o.TMasterCurrency.LMasterCurrencyID == lWährungID.Value);

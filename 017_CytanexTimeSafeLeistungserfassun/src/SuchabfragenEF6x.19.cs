@@ -18,13 +18,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tTasks.AsQueryable();
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt_ID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            int? lOrganisationID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation_ID, (int?)null);
+            int? lOrganisationID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation, (int?)null);
             if (lOrganisationID.HasValue)
             {
                 // An activity matches if any one of four organisation links equals the ID. In LINQ
@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                            o.TContact.LOrganizationID == lOrganisationID.Value);
             }
 
-            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt_ID, (int?)null);
+            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt, (int?)null);
             if (lKontaktID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LContactID == lKontaktID.Value);
@@ -56,25 +56,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tFees.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorar_ID, (int?)null);
+            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorar, (int?)null);
             if (lID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LFeeID == lID.Value);
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_ID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            int? lHonorarauftragID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorarauftrag_ID, (int?)null);
+            int? lHonorarauftragID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorarauftrag, (int?)null);
             if (lHonorarauftragID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LFeeTaskID == lHonorarauftragID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt_ID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Honorarauftrag.LProjectID == lProjektID.Value);
@@ -82,7 +82,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // The start date is cut to midnight so any time of day the caller passes is ignored
             // and the bound is inclusive for the whole day.
-            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_von, (DateTime?)null);
+            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?)null);
             if (lDatumVon.HasValue)
             {
                 // This must stay before the Where. The closure reads lDatumVon when Count
@@ -94,7 +94,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // The end bound becomes midnight of the following day and is compared with <. For
             // example, an end of day D at 15:30 becomes D+1 at 00:00, so entries at 23:59 on D
             // still match.
-            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_bis, (DateTime?)null);
+            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, (DateTime?)null);
             if (lDatumBis.HasValue)
             {
                 lDatumBis = new DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -110,7 +110,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.LetzteÄnderungAm.HasValue && o.LetzteÄnderungAm >= lLetzteÄnderungNach.Value);
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung_ID, (int?)null);
+            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TMasterCurrency.LMasterCurrencyID == lWährungID.Value);
@@ -126,19 +126,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tFeeTasks.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorarauftrag_ID, (int?)null);
+            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorarauftrag, (int?)null);
             if (lID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LFeeTaskID == lID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt_ID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_ID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID.HasValue)
             {
                 // Any() keeps the count per fee order. A join on fees would count a fee order once
@@ -146,13 +146,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.Honorare.Any(x => x.LInvoiceID == lRechnungsID.Value));
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto_ID, (int?)null);
+            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TMasterAccount.LMasterAccountID == lKontoID.Value);
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung_ID, (int?)null);
+            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TMasterCurrency.LMasterCurrencyID == lWährungID.Value);
@@ -175,13 +175,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tMaterialServices.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialeintrag_ID, (int?)null);
+            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialeintrag, (int?)null);
             if (lID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LMaterialServiceID == lID.Value);
             }
 
-            int? lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation_ID, (int?)null);
+            int? lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation, (int?)null);
             if (lOrganisationsID.HasValue)
             {
                 // An entry matches if the project's own organisation or the organisation of the
@@ -190,25 +190,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                            o.Struktur.ProjektDB.TContactDB.LOrganizationID == lOrganisationsID.Value);
             }
 
-            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt_ID, (int?)null);
+            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt, (int?)null);
             if (lKontaktID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Struktur.ProjektDB.LContactID == lKontaktID.Value);
             }
 
-            int? lMaterialArtID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialart_ID, (int?)null);
+            int? lMaterialArtID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialart, (int?)null);
             if (lMaterialArtID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LMasterMaterialID == lMaterialArtID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt_ID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Struktur.ProjektDB.LProjectID == lProjektID.Value);
             }
 
-            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_von, (DateTime?)null);
+            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?)null);
             if (lDatumVon.HasValue)
             {
                 // The start date is truncated to midnight, giving an inclusive lower bound for the
@@ -217,7 +217,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.DtDate >= lDatumVon.Value);
             }
 
-            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_bis, (DateTime?)null);
+            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, (DateTime?)null);
             if (lDatumBis.HasValue)
             {
                 // Exclusive upper bound at the next midnight, so the whole end day is included.
@@ -243,19 +243,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.StrRemarks.ToLower().Contains(lText.ToLower()));
             }
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter_ID, (int?)null);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null);
             if (lMitarbeiterID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_ID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto_ID, (int?)null);
+            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TMasterAccount.LMasterAccountID == lKontoID.Value);
@@ -265,7 +265,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // When the criterion is absent the default Egal adds no condition. A value outside the
             // three listed cases also falls through without filtering.
-            switch ((Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Egal))
+            switch ((Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Egal))
             {
                 case Verrechnungsstatus.Konstanten.NichtVerrechnet:
                     // "Not billed" means the entry has no invoice ID. Combining it with a
@@ -291,31 +291,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tLumpSums.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialeintrag_ID, (int?)null);
+            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialeintrag, (int?)null);
             if (lID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LLumpSumID == lID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt_ID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_ID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto_ID, (int?)null);
+            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LIncomeAccountID == lKontoID.Value);
             }
 
-            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_von, (DateTime?)null);
+            DateTime? lDatumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?)null);
             if (lDatumVon.HasValue)
             {
                 // The start date is truncated to midnight, so the lower bound is inclusive for the
@@ -324,7 +324,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.DtDueDate >= lDatumVon.Value);
             }
 
-            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.Datum_bis, (DateTime?)null);
+            DateTime? lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, (DateTime?)null);
             if (lDatumBis.HasValue)
             {
                 // This moves the bound to the next midnight and compares with <, so the whole end
@@ -342,7 +342,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.DtEdited.HasValue && o.DtEdited >= lLetzteÄnderungNach.Value);
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung_ID, (int?)null);
+            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LCurrencyID == lWährungID.Value);

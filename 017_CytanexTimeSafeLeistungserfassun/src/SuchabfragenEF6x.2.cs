@@ -79,18 +79,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         // KontaktID or KeinKundeZugeordnet criterion on the passed
                         // Filterkriterien, so it must run before those criteria are read below;
                         // the caller's object is changed by this call.
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.OrganisationsID, lKunde.ID);
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, lKunde.ID);
                         break;
                     case KundenTyp.Kontakt:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.KontaktID, lKunde.ID);
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
-                    case KundenTyp.OhneKundenDaten:
+                    case KundenTyp.Undefiniert:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.KeinKundeZugeordnet, true);
                         break;
                 }
             }
 
-            int? lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.OrganisationsID, (int?)null);
+            int? lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation, (int?)null);
             if (lOrganisationsID != null)
             {
                 // This matches organisation projects and contact projects whose contact belongs to
@@ -100,7 +100,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                                                    lOrganisationsID.Value);
             }
 
-            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.KontaktID, (int?)null);
+            int? lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt, (int?)null);
             if (lKontaktID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.ProjektDB.LContactID == lKontaktID.Value);
@@ -113,29 +113,29 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.ProjektDB.LOrganizationID == null && o.Honorarauftrag.ProjektDB.LContactID == null);
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            int? lRechnungsIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungIDUngleich, (int?)null);
+            int? lRechnungsIDUngleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungUngleich, (int?)null);
             if (lRechnungsIDUngleich != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.LInvoiceID != lRechnungsIDUngleich.Value);
             }
 
-            int? lHonorarauftragID = pFilterkriterien.LiefereWert(FilterkriteriumArt.HonorarauftragID, (int?)null);
+            int? lHonorarauftragID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Honorarauftrag, (int?)null);
             if (lHonorarauftragID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.LFeeTaskID == lHonorarauftragID.Value);
             }
 
-            TStructure lKey = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektPosStruktur, (TStructure) null);
+            TStructure lKey = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement, (TStructure) null);
             // A project taken from the ProjektPosStruktur key only serves as the default, so an
             // explicit ProjektID criterion replaces it.
             int? lProjektID = BcProjekt.LiefereProjektID(lKey);
-            lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektID, lProjektID);
+            lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, lProjektID);
             if (lProjektID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.LProjectID == lProjektID.Value);
@@ -207,13 +207,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                                                     || (o.LetzteÄnderungAm != null && o.LetzteÄnderungAm >= lLetzteÄnderungNach.Value)));
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.WährungID, (int?)null);
+            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.LCurrencyID == lWährungID.Value);
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.KontoID, (int?)null);
+            int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.LIncomeAccountID == lKontoID.Value);
@@ -242,25 +242,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
             }
 
-            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellungID, (Guid?)null);
+            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellung, (Guid?)null);
             if (lMandantEinstellungID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.ProjektDB.Mandanteinstellungid == lMandantEinstellungID.Value);
             }
 
-            int? lKostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.KostenträgerID, (int?)null);
+            int? lKostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kostenträger, (int?)null);
             if (lKostenträgerID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.ProjektDB.LCostUnitID == lKostenträgerID.Value);
             }
 
-            int? lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjekttypID, (int?)null);
+            int? lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekttyp, (int?)null);
             if (lProjekttypID != null)
             {
                 lHonorarPositionen = lHonorarPositionen.Where(o => o.Honorarauftrag.ProjektDB.LProjectTypeID == lProjekttypID.Value);
             }
 
-            int? lProjektleiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektleiterID, (int?)null);
+            int? lProjektleiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektleiter, (int?)null);
             if (lProjektleiterID != null)
             {
                 // Only team members flagged as project leader count, so an employee who is merely

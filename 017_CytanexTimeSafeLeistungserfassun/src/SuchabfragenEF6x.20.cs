@@ -13,11 +13,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 	/// Counts and maximum lookups for the search screens. Each filter criterion that is present
 	/// narrows the query, and all present criteria are combined with AND.
 	/// </summary>
-	public class SuchabfragenEF6x
+	public partial class SuchabfragenEF6x
 	{
-		private TSLDB mTSLDB;
 
-		private Daten.Interfaces.ISpeicher mSpeicher;
 
 		#region Public
 
@@ -139,14 +137,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			// A missing criterion defaults to 0. Only the two handled states add a condition, and
 			// any other value leaves the billing state unfiltered.
-			Konstanten lVerrechnungsstatus = (Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.Verrechnungsstatus, 0);
+			Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
 			switch (lVerrechnungsstatus)
 			{
-				case Konstanten.NochNichtVerrechnet:
+				case Verrechnungsstatus.Konstanten.NochNichtVerrechnet:
 					// Not yet billed means no invoice is linked.
 					lLinq = lLinq.Where(o => o.LInvoiceID == null);
 					break;
-				case Konstanten.BereitsVerrechnet:
+				case Verrechnungsstatus.Konstanten.BereitsVerrechnet:
 					lLinq = lLinq.Where(o => o.LInvoiceID != null);
 					break;
 			}
@@ -221,13 +219,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto);
 			if (lKontoID.HasValue) lLinq = lLinq.Where(o => o.LIncomeAccountID == lKontoID.Value);
 
-			Konstanten lVerrechnungsstatus = (Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.Verrechnungsstatus, 0);
+			Verrechnungsstatus.Konstanten lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
 			switch (lVerrechnungsstatus)
 			{
-				case Konstanten.NochNichtVerrechnet:
+				case Verrechnungsstatus.Konstanten.NochNichtVerrechnet:
 					lLinq = lLinq.Where(o => o.LInvoiceID == null);
 					break;
-				case Konstanten.BereitsVerrechnet:
+				case Verrechnungsstatus.Konstanten.BereitsVerrechnet:
 					lLinq = lLinq.Where(o => o.LInvoiceID != null);
 					break;
 			}

@@ -48,18 +48,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // A customer filter is not applied here directly. It is rewritten into an organisation,
       // contact or empty-customer criterion, so this block must stay before those criteria are
       // read below. It also adds entries to the caller's own pFilterkriterien object.
-      IKunde lKunde = pFilterkriterien.LiefereWert<IKunde>(FilterkriteriumArt.KundeID);
+      IKunde lKunde = pFilterkriterien.LiefereWert<IKunde>(FilterkriteriumArt.Kunde);
       if (lKunde != null)
       {
         switch (lKunde.KundenTyp)
         {
           case KundenTyp.Organisation:
-            pFilterkriterien.FügeHinzu(FilterkriteriumArt.OrganisationID, lKunde.ID); //Orgs umlenken
+            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, lKunde.ID); //Orgs umlenken
             break;
           case KundenTyp.Kontakt:
-            pFilterkriterien.FügeHinzu(FilterkriteriumArt.KontaktID, lKunde.ID); //Kontakte umlenken
+            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID); //Kontakte umlenken
             break;
-          case KundenTyp.Privatkunde:
+          case KundenTyp.Kontakt:
             {
               pFilterkriterien.FügeHinzu(FilterkriteriumArt.LeerOrgaUndKontakt, true);
             }
@@ -70,7 +70,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         }
       }
 
-      int? lOrganisationsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.OrganisationID);
+      int? lOrganisationsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Organisation);
       if (lOrganisationsID.HasValue)
       {
         // An organisation matches either directly on the project or through the organisation of
@@ -78,7 +78,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         lAbfrage = lAbfrage.Where(o => o.ProjektDB.LOrganizationID == lOrganisationsID.Value || o.ProjektDB.TContactDB.LOrganizationID == lOrganisationsID.Value);
       }
 
-      int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KontaktID);
+      int? lKontaktID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kontakt);
       if (lKontaktID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.ProjektDB.LContactID == lKontaktID.Value);
@@ -105,11 +105,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         }
       }
 
-      TStructure lProjekt = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.ProjektElement);
+      TStructure lProjekt = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Projektelement);
       int? lProjektID = BcProjekt.LiefereProjektID(lProjekt);
       // An explicit ProjektStrukturID takes precedence. The ID derived from the ProjektElement is
       // only the fallback when no such ID is given.
-      lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektStrukturID, lProjektID);
+      lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement, lProjektID);
       if (lProjektID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.LProjectID == lProjektID.Value);
@@ -117,11 +117,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       // The status criterion can be a comma-separated text list or a single number. The text form
       // is checked first.
-      string lProjektStatus = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektstatusID);
+      string lProjektStatus = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektStatus);
       
       if (string.IsNullOrWhiteSpace(lProjektStatus))
       {
-        int? lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektstatusID);
+        int? lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektStatus);
 
         if (lProjektStatusAlsZahl.HasValue)
         {
@@ -157,20 +157,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         lAbfrage = lAbfrage.Where(o => lProjektStatusIDs.Contains(o.ProjektDB.TinState));
       }
 
-      Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.MandantenEinstellungsID);
+      Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.MandantEinstellung);
       if (lMandantEinstellungID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.ProjektDB.Mandanteinstellungid == lMandantEinstellungID.Value);
       }
 
       
-      int? lProjekttypID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektTypID);
+      int? lProjekttypID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekttyp);
       if (lProjekttypID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.ProjektDB.LProjectTypeID == lProjekttypID.Value);
       }
 
-      int? lProjektleiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektleiterID);
+      int? lProjektleiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projektleiter);
       if (lProjektleiterID.HasValue)
       {
         // Only team members flagged as project leader count. Other team members with this employee
@@ -210,13 +210,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         lAbfrage = lAbfrage.Where(o => ((o.DtCreated.HasValue && o.DtCreated >= lLetzteÄnderungNach.Value) || (o.DtEdited.HasValue && o.DtEdited >= lLetzteÄnderungNach.Value)));
       }
 
-      int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KontoID);
+      int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto);
       if (lKontoID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.LIncomeAccountID == lKontoID.Value);
       }
 
-      int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.WährungID);
+      int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung);
       if (lWährungID.HasValue)
       {
         lAbfrage = lAbfrage.Where(o => o.LCurrencyID == lWährungID.Value);
@@ -258,7 +258,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       string lAbfrage = "select top {2} * from ( SELECT strRemarks, max(dtFrom) as dtLetzteVerwendung  FROM tTimeServices where\tlEmployeeID = {0} AND len(strRemarks) > {1}\tgroup by strRemarks ) as T order by T.dtLetzteVerwendung desc";
 
       lAbfrage = string.Format(lAbfrage,
-        pFilterkriterien[FilterkriteriumArt.MitarbeiterID].Zahl,
+        pFilterkriterien[FilterkriteriumArt.Mitarbeiter].Zahl,
         pFilterkriterien[FilterkriteriumArt.LetzteTexteMindestlänge].Zahl,
         pFilterkriterien[FilterkriteriumArt.LetzteTexteAnzahl].Zahl
         );
@@ -286,7 +286,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       string lAbfrage = "SELECT TOP {1} * FROM (SELECT ts.lActivityID, MAX(dtFrom) AS dtLetzteVerwendung FROM tTimeServices ts INNER JOIN tActivities a INNER JOIN tStructures s INNER JOIN tProjects p ON p.lProjectID = s.projektid ON a.lActivityID = s.aktivitaetid ON ts.lActivityID = a.lActivityID WHERE lEmployeeID = {0} AND s.bActive=1 AND (p.tinState={2} OR p.tinState={3} OR p.tinState={4})\tGROUP BY ts.lActivityID ) AS T ORDER BY T.dtLetzteVerwendung DESC";
 
       lAbfrage = string.Format(lAbfrage,
-        pFilterkriterien[FilterkriteriumArt.MitarbeiterID].Zahl,
+        pFilterkriterien[FilterkriteriumArt.Mitarbeiter].Zahl,
         pFilterkriterien[FilterkriteriumArt.LetzteTexteAnzahl].Zahl,
         0,
         1,

@@ -62,7 +62,7 @@ public partial class SuchabfragenEF6x
                     case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
-                    case KundenTyp.Privat:
+                    case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.OrganisationImProjektNull, true);
                         break;
                 }
@@ -89,12 +89,12 @@ public partial class SuchabfragenEF6x
                 lMaterialservices = lMaterialservices.Where(o => o.Struktur.ProjektDB.LOrganizationID == null && o.Struktur.ProjektDB.LContactID == null);
             }
 
-            Int32? lMaterialArtID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MaterialArt, default(Int32?));
+            Int32? lMaterialArtID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialart, default(Int32?));
             if (lMaterialArtID != null)
             {
                 lMaterialservices = lMaterialservices.Where(o => o.LMasterMaterialID == lMaterialArtID.Value);
             }
-            var lStruktur = pFilterkriterien.LiefereWert(FilterkriteriumArt.Struktur, default(TStructure));
+            var lStruktur = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement, default(TStructure));
             int? lProjektID = BcProjekt.LiefereProjektID(lStruktur);
             // An explicit project criterion overrides the project derived from the structure
             // criterion. If neither is set, no project condition is added.

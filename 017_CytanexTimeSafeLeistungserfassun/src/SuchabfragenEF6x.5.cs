@@ -65,10 +65,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     case KundenTyp.Organisation:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, lKunde.ID);
                         break;
-                    case KundenTyp.Personenkontakt:
+                    case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
-                    case KundenTyp.EigeneOrganisation:
+                    case KundenTyp.Organisation:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.KeineOrgKontakt, true);
                         break;
                 }
@@ -100,7 +100,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
 
-            TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Struktur);
+            TStructure lStruktur = pFilterkriterien.LiefereWert<TStructure>(FilterkriteriumArt.Projektelement);
 
             int? lProjektID = BcProjekt.LiefereProjektID(lStruktur);
 
@@ -113,13 +113,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAnfrage = lAnfrage.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            var lProjektStatusIDsAlsString = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektstatusID);
+            var lProjektStatusIDsAlsString = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektStatus);
 
             // A comma-separated status list takes precedence. The numeric status is only read when
             // the string is null, empty or whitespace.
             if (string.IsNullOrWhiteSpace(lProjektStatusIDsAlsString))
             {
-                var lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektstatusID);
+                var lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektStatus);
 
                 if (lProjektStatusAlsZahl.HasValue)
                 {
@@ -156,14 +156,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAnfrage = lAnfrage.Where(o => lProjektStatusIDs.Contains(o.ProjektDB.TinState));
             }
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsID);
+            int? lRechnungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Rechnung);
 
             if (lRechnungsID.HasValue)
             {
                 lAnfrage = lAnfrage.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KontoID);
+            int? lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto);
 
             if (lKontoID.HasValue)
             {
@@ -194,7 +194,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAnfrage = lAnfrage.Where(o => o.DtDueDate < lDatumBis.Value);
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.WährungID);
+            int? lWährungID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung);
 
             if (lWährungID.HasValue)
             {
@@ -229,7 +229,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
             }
 
-            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.Mandanteinstellungid);
+            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.MandantEinstellung);
             if (lMandantEinstellungID != null)
             {
                 lAnfrage = lAnfrage.Where(o => o.ProjektDB.Mandanteinstellungid == lMandantEinstellungID);

@@ -83,7 +83,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKundeDB.ID);
                         break;
                     }
-                    case KundenTyp.KeinKunde:
+                    case KundenTyp.Undefiniert:
                     {
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.KeineOrganisationOderKontakt, true);
                         break;
@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // A ProjektID criterion, when present, takes precedence over the ID taken from the
             // Projekt criterion. The Projekt ID is only passed in as the fallback value.
             int? lProjektID = BcProjekt.LiefereProjektID(lProjektorDB);
-            lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektID, lProjektID);
+            lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt, lProjektID);
 
             if (lProjektID.HasValue == true)
             {
@@ -140,13 +140,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             #region Projektstatus
 
             const char lProjektstatusIDTrennzeichen = ',';
-            string? lProjektStatusIDs = pFilterkriterien.LiefereWert<string?>(FilterkriteriumArt.Projektstatus);
+            string? lProjektStatusIDs = pFilterkriterien.LiefereWert<string?>(FilterkriteriumArt.ProjektStatus);
 
             // The Projektstatus criterion is read twice: first as a comma-separated list of status
             // IDs, and only if that is blank, as a single number.
             if (string.IsNullOrWhiteSpace(lProjektStatusIDs) == true)
             {
-                int? lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projektstatus);
+                int? lProjektStatusAlsZahl = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektStatus);
 
                 if (lProjektStatusAlsZahl.HasValue == true)
                 {
@@ -213,7 +213,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Mandanteinstellung
 
-            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.MandantEinstellungID);
+            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert<Guid?>(FilterkriteriumArt.MandantEinstellung);
 
             if (lMandantEinstellungID.HasValue == true)
             {
@@ -223,7 +223,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Datum Von/Bis
 
-            DateTime? lDatumVon = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.AbrechnungsdatumVon);
+            DateTime? lDatumVon = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumVon);
 
             if (lDatumVon.HasValue == true)
             {
@@ -232,7 +232,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lTExpenseServices = lTExpenseServices.Where(o => o.DtDate >= lDatumVon.Value);
             }
 
-            DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.AbrechnungsdatumBis);
+            DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumBis);
 
             if (lDatumBis.HasValue == true)
             {
@@ -336,7 +336,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region KostenstelleID
 
-            int? lKostenstelleID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KostenstelleID);
+            int? lKostenstelleID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenstelle);
 
             if (lKostenstelleID.HasValue == true)
             {
@@ -346,7 +346,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region MitarbeiterID
 
-            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID);
+            int? lMitarbeiterID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter);
 
             if (lMitarbeiterID.HasValue == true)
             {
@@ -366,7 +366,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Rechnung
 
-            int? lRechnungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.RechnungsID);
+            int? lRechnungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Rechnung);
 
             if (lRechnungsID.HasValue == true)
             {

@@ -20,9 +20,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Filters are appended one after another and the query is only built here, never run;
             // the caller decides when it executes. All shown filters are joined with AND.
             var lAbfrage = mTSLDB.tTimeServices.AsQueryable();
-			var lProjektstruktur = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektstruktur, (TStructure)null);
+			var lProjektstruktur = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement, (TStructure)null);
 			var lProjektID = BcProjekt.LiefereProjektID(lProjektstruktur);
-			lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektID, lProjektID);
+			lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, lProjektID);
 			// Related tables are only loaded when no project ID and no customer filter is set.
 			// With a project or customer filter the caller gets entries without these relations
 			// even if pInclude asks for them.
@@ -46,7 +46,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
 			}
 
-            var lZeiteinträgeID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ZeiteintragID, (int?)null);
+            var lZeiteinträgeID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Zeiteintrag, (int?)null);
             if (lZeiteinträgeID != null)
             {
                 lAbfrage = lAbfrage.Where(o => o.LTimeServiceID == lZeiteinträgeID.Value);
@@ -65,7 +65,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // This stores a bool, but the ProjektOhneKunde value is read back below as
                     // int?, so this branch only takes effect if LiefereWert can convert between
                     // the two.
-                    case KundenTyp.Leistung: pFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektOhneKunde, true); break;
+                    case KundenTyp.Undefiniert: pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurOhneKunde, true); break;
                 }
             }
 
@@ -83,7 +83,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAbfrage = lAbfrage.Where(o => o.Tätigkeit.ProjektstrukturEintraege.Any(x => x.ProjektDB.LContactID == lKontaktID.Value));
             }
 
-            var lProjektOhneKunde = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektOhneKunde, (int?)null);
+            var lProjektOhneKunde = pFilterkriterien.LiefereWert(FilterkriteriumArt.NurOhneKunde, (int?)null);
             if (lProjektOhneKunde != null)
             {
                 lAbfrage = lAbfrage.Where(o => o.Tätigkeit.ProjektstrukturEintraege.Any(x => x.ProjektDB.LOrganizationID == null && x.ProjektDB.LContactID == null));
@@ -119,10 +119,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // The same MitarbeiterID key may hold either a comma-separated list of IDs or a single
             // number; the string read is tried first. Example: "3,17" keeps entries of employees 3
             // and 17.
-            var lKommagetrennteMitarbeiterIDs = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, string.Empty);
+            var lKommagetrennteMitarbeiterIDs = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, string.Empty);
             if (string.IsNullOrWhiteSpace(lKommagetrennteMitarbeiterIDs))
             {
-                var lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, (int?)null);
+                var lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null);
                 if (lMitarbeiterID != null)
                 {
                     lAbfrage = lAbfrage.Where(o => o.LEmployeeID == lMitarbeiterID.Value);
@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAbfrage = lAbfrage.Where(o => o.Tätigkeit.ProjektstrukturEintraege.Any(x => lProjektStatusIDs.Contains((int)x.ProjektDB.TinState)));
             }
 
-            var lMAnteinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MAnteinstellungID, (System.Guid?)null);
+            var lMAnteinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellung, (System.Guid?)null);
             if (lMAnteinstellungID != null)
             {
                 lAbfrage = lAbfrage.Where(o => o.Tätigkeit.ProjektstrukturEintraege.Any(x => x.ProjektDB.Mandanteinstellungid == lMAnteinstellungID.Value));
@@ -251,7 +251,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Each search word adds its own filter, so all words must appear, each in either the
             // remarks or the internal remarks. Comparison is done in lower case on both sides so
             // case does not matter.
-            foreach (var lSuchbegriff in BcSpeicher.LiefereSuchbegriffe(pFilterkriterien.LiefereWert(FilterkriteriumArt.Suchbegriffe, string.Empty)))
+            foreach (var lSuchbegriff in BcSpeicher.LiefereSuchbegriffe(pFilterkriterien.LiefereWert(FilterkriteriumArt.Suchbegriff, string.Empty)))
             {
                 var lSuchbegriffKlein = lSuchbegriff.ToLower();
                 lAbfrage = lAbfrage.Where(o => o.StrRemarks.ToLower().Contains(lSuchbegriffKlein) || o.StrIntRemarks.ToLower().Contains(lSuchbegriffKlein));
@@ -263,7 +263,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lAbfrage = lAbfrage.Where(o => o.LInvoiceID == lRechnungsID.Value);
             }
 
-            var lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ErfolgskontoID, (int?)null);
+            var lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID != null)
             {
                 lAbfrage = lAbfrage.Where(o => o.TMasterAccount.LMasterAccountID == lKontoID.Value);
@@ -271,7 +271,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Egal filters nothing, Eins keeps entries without an invoice, Zwei to Vier all keep
             // entries that have one. Any other value throws as soon as the query is built.
-            var lAbgerechnet = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (int?)null);
+            var lAbgerechnet = pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int?)null);
             if (lAbgerechnet != null)
             {
                 switch ((NullBisDrei.Konstanten)lAbgerechnet)

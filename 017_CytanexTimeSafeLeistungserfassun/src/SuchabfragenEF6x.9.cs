@@ -37,13 +37,13 @@ public partial class SuchabfragenEF6x
         query = query.Include(c => c.Tätigkeit.ProjektstrukturEintraege.Select(y => y.ProjektDB.OrganisationKundeDB));
 
 
-        var lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, (int?)null);
+        var lMitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null);
         if (lMitarbeiterID != null)
         {
             query = query.Where(o => o.LEmployeeID == lMitarbeiterID);
         }
 
-        var lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.Erfassungszeitraum_bis, (DateTime?)null);
+        var lDatumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, (DateTime?)null);
         if (lDatumBis != null)
         {
             // The comparison is strict, so entries starting exactly at the "to" date are excluded.

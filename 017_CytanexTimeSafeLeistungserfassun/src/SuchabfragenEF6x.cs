@@ -105,26 +105,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // contact or no-contact criterion, which the steps below then read. It must therefore
             // stay before those steps. The criterion is added to the caller's Filterkriterien, so
             // the caller sees it afterwards.
-            var lKunde = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDKunde, (IKunde)null);
+            var lKunde = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kunde, (IKunde)null);
             if (lKunde != null)
             {
                 switch (lKunde.KundenTyp)
                 {
-                    case KundenTyp.Firma:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.IDOrganisation, lKunde.ID);
+                    case KundenTyp.Organisation:
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, lKunde.ID);
                         break;
 
                     case KundenTyp.Kontakt:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.IDKontakt, lKunde.ID);
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
 
-                    case KundenTyp.Privat:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurProjekteOhneKundenkontakt, true);
+                    case KundenTyp.Kontakt:
+                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurOhneKunde, true);
                         break;
                 }
             }
 
-            var lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDOrganisation, (int?)null);
+            var lOrganisationsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisation, (int?)null);
             if (lOrganisationsID.HasValue)
             {
                 // An organisation matches projects booked directly on it as well as projects whose
@@ -133,14 +133,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                            o.Projekt.TContactDB.LOrganizationID == lOrganisationsID.Value);
             }
 
-            var lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDKontakt, (int?)null);
+            var lKontaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt, (int?)null);
             if (lKontaktID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Projekt.LContactID == lKontaktID.Value);
             }
 
             var lNurProjekteOhneKundenkontakt =
-                pFilterkriterien.LiefereWert(FilterkriteriumArt.NurProjekteOhneKundenkontakt, (bool?)null);
+                pFilterkriterien.LiefereWert(FilterkriteriumArt.NurOhneKunde, (bool?)null);
 
             if (lNurProjekteOhneKundenkontakt == true)
             {
@@ -151,7 +151,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // Muss ggf. automatisch die Projektstruktur ermittelt werden?
             var lStrukturFürAutomatischeProjektbestimmung =
-                pFilterkriterien.LiefereWert(FilterkriteriumArt.AutomatischeProjektbestimmungDurchStructure,
+                pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektelement,
                     (TStructure)null);
 
             // The project ID from the structure is only a fallback. An IDProjekt criterion given
@@ -162,13 +162,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // bei der automatische Projektbestimmung über Struktur setzt (weil assert usw.
             // verwendet werden). Hat der Anwender aber IDProjekt wirklich explizit angegeben, so
             // muss das auch hier berücksichtigt werden:
-            lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDProjekt, lProjektID);
+            lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, lProjektID);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            var lProjektstatusIDs = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDProjektstatus, (string)null);
+            var lProjektstatusIDs = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektStatus, (string)null);
 
             // IDProjektstatus is read twice. First it is read as a comma-separated list of IDs;
             // only when that is blank is it read as a single number. With neither, no status
@@ -177,7 +177,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // Wenn kein Satz von Status-IDs angegeben wird, so
                 // wird ein "normaler" Statuswert erwartet:
-                var lProjektStatusAlsZahl = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDProjektstatus, (int?)null);
+                var lProjektStatusAlsZahl = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektStatus, (int?)null);
                 switch ((ProjektStatus.Konstanten?)lProjektStatusAlsZahl)
                 {
                     case null:
@@ -220,14 +220,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             var lRechnungsID_Belastung =
-                pFilterkriterien.LiefereWert(FilterkriteriumArt.BelastungRechnungsID, (int?)null);
+                pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
 
             if (lRechnungsID_Belastung.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceID == lRechnungsID_Belastung.Value);
             }
 
-            var lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDKonto, (int?)null);
+            var lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
 
             if (lKontoID.HasValue)
             {
@@ -265,7 +265,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                            (o.DtEdited.HasValue && (o.DtEdited >= lLetzteÄnderungNach.Value)));
             }
 
-            var lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.WährungID, (int?)null);
+            var lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LCurrencyID == lWährungID.Value);
@@ -277,21 +277,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.LTaxKeyID == lMWSTSchlüsselID.Value);
             }
 
-            var lKostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDKostenträger, (int?)null);
+            var lKostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kostenträger, (int?)null);
 
             if (lKostenträgerID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Projekt.LCostUnitID == lKostenträgerID.Value);
             }
 
-            var lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDProjekttyp, (int?)null);
+            var lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekttyp, (int?)null);
 
             if (lProjekttypID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Projekt.LProjectTypeID == lProjekttypID.Value);
             }
 
-            var lProjektleiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.IDProjektleiter, (int?)null);
+            var lProjektleiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projektleiter, (int?)null);
 
             if (lProjektleiterID.HasValue)
             {
@@ -302,7 +302,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             var lMandantEinstellungID =
-                pFilterkriterien.LiefereWert(FilterkriteriumArt.IDMandanteninstellung, (Guid?)null);
+                pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellung, (Guid?)null);
             if (lMandantEinstellungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.Projekt.Mandanteinstellungid == lMandantEinstellungID.Value);

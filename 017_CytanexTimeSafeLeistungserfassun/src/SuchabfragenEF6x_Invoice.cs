@@ -80,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                       
             #region Filter auslesen und Suchstring anpassen
             
-            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Invoice_ID, (int?)null);
+            int? lRechnungsID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (int?)null);
             if (lRechnungsID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceID == lRechnungsID.Value);
@@ -98,7 +98,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.LInvoiceNo == lRechnungsNr.Value);
             }
 
-            int? lRechnungsNrGrösserGleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.Invoice_InvoiceNoGrösserGleich, (int?)null);
+            int? lRechnungsNrGrösserGleich = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungsNrGrösserGleich, (int?)null);
             if (lRechnungsNrGrösserGleich.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceNo >= lRechnungsNrGrösserGleich.Value);
@@ -112,7 +112,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.TProject.TContactDB.LOrganizationID == lOrganisationsID.Value || o.TProject.LOrganizationID == lOrganisationsID.Value);
             }
 
-            int? lKonktaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Contact, (int?)null);
+            int? lKonktaktID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kontakt, (int?)null);
             if (lKonktaktID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TProject.LContactID == lKonktaktID.Value);
@@ -145,14 +145,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.DtInvoiceDate < lRechnungsDatumBis.Value);
             }
 
-            int? lRechnungsStatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungsStatus, (int?)null);
+            int? lRechnungsStatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungenStatus, (int?)null);
             if (lRechnungsStatus.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LMasterInvoiceStateID == lRechnungsStatus);
             }
 
             // Only a true value filters; false and a missing value both leave the query unchanged.
-            bool? lRechnungsStatusNichtZugeordnet = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungsStatusNichtZugeordnet, (bool?)null);
+            bool? lRechnungsStatusNichtZugeordnet = pFilterkriterien.LiefereWert(FilterkriteriumArt.RechnungenOhneRechnungsStatus, (bool?)null);
             if (lRechnungsStatusNichtZugeordnet.HasValue && lRechnungsStatusNichtZugeordnet.Value)
             {
                 lQuery = lQuery.Where(o => o.LMasterInvoiceStateID == null);
@@ -210,7 +210,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.ERechnungEingereichtAm == null);
             }
 
-            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellungID, (Guid?)null);
+            Guid? lMandantEinstellungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.MandantEinstellung, (Guid?)null);
             if (lMandantEinstellungID.HasValue)
             {                
                 lQuery = lQuery.Where(o => o.TProject.Mandanteinstellungid == lMandantEinstellungID.Value);
@@ -222,7 +222,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.TProject.LCostUnitID == lKostenträgerID.Value);
             }
 
-            int? lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjectType, (int?)null);
+            int? lProjekttypID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekttyp, (int?)null);
             if (lProjekttypID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.TProject.LProjectTypeID == lProjekttypID.Value);
@@ -234,13 +234,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.LCreatorID == lErstellerID.Value);
             }
 
-            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.ProjektID, (int?)null);
+            int? lProjektID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Projekt, (int?)null);
             if (lProjektID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LProjectID == lProjektID.Value);
             }
 
-            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Innenwaehrung, (int?)null);
+            int? lWährungID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Währung, (int?)null);
             if (lWährungID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LCurrencyID == lWährungID.Value);
@@ -287,7 +287,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => (o.DecAmount > 0) || (o.DecAmount < 0));
             } 
 
-            bool? lBelastungen = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_Belastung, (bool?)null);
+            bool? lBelastungen = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung, (bool?)null);
             if (lBelastungen.GetValueOrDefault(false))
             {
                 // Keeps only invoices whose amount is exactly zero. If combined with

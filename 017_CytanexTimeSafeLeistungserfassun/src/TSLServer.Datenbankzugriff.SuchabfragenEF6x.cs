@@ -18,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lAbfrage = this.mTSLDB.tProjectType.AsQueryable();
 
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektType_ID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekttyp, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LProjectTypeID == lID.Value);
@@ -33,7 +33,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lAbfrage = lAbfrage.Where(o => o.LProjectTypeID != lIDUngleich.Value);
 			}
 
-			string lBezeichnung = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjektType_Bezeichnung, null);
+			string lBezeichnung = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.ProjekttypBezeichnung, null);
 			// A name made only of whitespace counts as not set, so it adds no filter rather than
 			// matching nothing.
 			if (!string.IsNullOrWhiteSpace(lBezeichnung))
@@ -50,7 +50,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lAbfrage = this.mTSLDB.tMasterExpenses.AsQueryable();
 
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_ID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LMasterExpenseID == lID.Value);
@@ -68,13 +68,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				}
 			}
 
-			var lFürInterneSpesenabrechnung = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.Spesenart_FürInterneSpesenabrechnung, null);
+			var lFürInterneSpesenabrechnung = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.NurFürSpesenabrechnung, null);
 			if (lFürInterneSpesenabrechnung != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.BUseForInternAccounting == lFürInterneSpesenabrechnung.Value);
 			}
 
-			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_KontoID, null);
+			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto, null);
 			if (lKontoID != null)
 			{
 				// An account ID matches an expense type when it is either its income account or
@@ -82,7 +82,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lAbfrage = lAbfrage.Where(o => o.LIncomeAccountID == lKontoID.Value || o.LExpenseAccountID == lKontoID.Value);
 			}
 
-			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_WährungsID, null);
+			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung, null);
 			if (lWährungsID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCurrencyID == lWährungsID.Value);
@@ -90,7 +90,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			// The tax key criterion is the one keyed under Artikel_MWStSchlüsselID. Expense types,
 			// material types, standard activities and VAT keys all share this key.
-			var lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Artikel_MWStSchlüsselID, null);
+			var lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
 			if (lMWStSchlüsselID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LTaxKeyID == lMWStSchlüsselID.Value);
@@ -121,19 +121,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			// Material types reuse the expense-type criteria for account and currency. The account
 			// is compared only with the income account here.
-			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_KontoID, null);
+			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto, null);
 			if (lKontoID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LIncomeAccountID == lKontoID.Value);
 			}
 
-			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_WährungsID, null);
+			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung, null);
 			if (lWährungsID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCurrencyID == lWährungsID.Value);
 			}
 
-			var lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Artikel_MWStSchlüsselID, null);
+			var lMWStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
 			if (lMWStSchlüsselID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LTaxKeyID == lMWStSchlüsselID.Value);
@@ -148,7 +148,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			// For VAT keys, Artikel_MWStSchlüsselID selects the key's own ID, not a reference to
 			// it.
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Artikel_MWStSchlüsselID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LMasterTaxKeyID == lID.Value);
@@ -164,7 +164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				}
 			}
 
-			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_KontoID, null);
+			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto, null);
 			if (lKontoID != null)
 			{
 				// A VAT key is matched on its passive account, not on an income or expense
@@ -179,7 +179,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lAbfrage = this.mTSLDB.tMasterActivities.AsQueryable();
 
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Stammtätigkeit_ID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Stammtätigkeit, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LMasterActivityID == lID.Value);
@@ -205,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lAbfrage = lAbfrage.Where(o => o.StrDesignation.ToLower().Contains(lSuchbegriff.ToLower()));
 			}
 
-			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_KontoID, null);
+			var lKontoID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Konto, null);
 			if (lKontoID != null)
 			{
 				// The nullable ID is compared directly, but it is never null at this point because
@@ -213,13 +213,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				lAbfrage = lAbfrage.Where(o => o.LIncomeAccountID == lKontoID);
 			}
 
-			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Spesenart_WährungsID, null);
+			var lWährungsID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Währung, null);
 			if (lWährungsID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCurrencyID == lWährungsID.Value);
 			}
 
-			var lMwStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Artikel_MWStSchlüsselID, null);
+			var lMwStSchlüsselID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.StammdatenMwStSchlüssel, null);
 			if (lMwStSchlüsselID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LTaxKeyID == lMwStSchlüsselID.Value);
@@ -232,20 +232,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lAbfrage = this.mTSLDB.tCostCenter.AsQueryable();
 
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenstelle_ID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenstelle, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCostCenterID == lID.Value);
 			}
 
-			var lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenstelle_NichtID, null);
+			var lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KostenstelleUngleich, null);
 			if (lIDUngleich != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCostCenterID != lIDUngleich.Value);
 			}
 
 			// A number made only of whitespace adds no filter.
-			var lNummer = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Kostenstelle_Nummer, null);
+			var lNummer = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.KostenstelleNr, null);
 			if (!string.IsNullOrWhiteSpace(lNummer))
 			{
 				// Cost centre numbers are compared exactly as given. Case is not lowered here as
@@ -270,19 +270,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lAbfrage = this.mTSLDB.tCostUnit.AsQueryable();
 
-			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenträger_ID, null);
+			var lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenträger, null);
 			if (lID != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCostUnitID == lID.Value);
 			}
 
-			var lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Kostenträger_NichtID, null);
+			var lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KostenträgerUngleich, null);
 			if (lIDUngleich != null)
 			{
 				lAbfrage = lAbfrage.Where(o => o.LCostUnitID != lIDUngleich.Value);
 			}
 
-			var lNummer = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.Kostenträger_Nummer, null);
+			var lNummer = pFilterkriterien.LiefereWert<string>(FilterkriteriumArt.KostenträgerNr, null);
 			if (!string.IsNullOrWhiteSpace(lNummer))
 			{
 				// Cost unit numbers are compared exactly as given, the same way as cost centre

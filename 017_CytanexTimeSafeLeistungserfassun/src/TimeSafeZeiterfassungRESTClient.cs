@@ -255,14 +255,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       public ZeitFerienInfos LiefereZeitFerienInfosSummiert(IKontext pKontext, Filterkriterien pFilterkriterien)
       {
          // Both the employee and the Bis date are required. Von is optional for this overload.
-         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.TEmployee)) throw new ArgumentException(@"Der Mitarbeiter muss im Parameter 'pFilterkriterien' definiert sein!");
-         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Bis)) throw new ArgumentException(@"Der Bis-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
+         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter)) throw new ArgumentException(@"Der Mitarbeiter muss im Parameter 'pFilterkriterien' definiert sein!");
+         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumBis)) throw new ArgumentException(@"Der Bis-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
 
-         var lMitarbeiter = BcMitarbeiter.Liefere(pKontext, pFilterkriterien[FilterkriteriumArt.TEmployee].Zahl);
+         var lMitarbeiter = BcMitarbeiter.Liefere(pKontext, pFilterkriterien[FilterkriteriumArt.Mitarbeiter].Zahl);
          // If Von is missing it becomes null. The overload then reports only the values as of the
          // Bis date, without actual or target time for a period.
-         var lVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.Von, (DateTime?)null); // Von muss ggf nicht zwingend definiert sein, wenn nur der aktuellste Wert interessiert
-         var lErgebnis = LiefereZeitFerienInfosSummiert(pKontext, lMitarbeiter.ID, lVon, pFilterkriterien[FilterkriteriumArt.Bis].Datum);
+         var lVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?)null); // Von muss ggf nicht zwingend definiert sein, wenn nur der aktuellste Wert interessiert
+         var lErgebnis = LiefereZeitFerienInfosSummiert(pKontext, lMitarbeiter.ID, lVon, pFilterkriterien[FilterkriteriumArt.DatumBis].Datum);
          return lErgebnis;
       }
 
@@ -287,9 +287,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
          // LeereListe gives a fresh list that receives only these three criteria.
          var lFilterkriterien = Filterkriterien.LeereListe;
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.TEmployee, pMitarbeiterID);
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pVon);
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pBis);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
          return LiefereZeitFerienInfos(pKontext, lFilterkriterien);
       }
 
@@ -302,16 +302,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
          {
          // All three criteria are required, because the range drives a single request for the
          // daily totals.
-         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.TEmployee)) throw new ArgumentException(@"Der Mitarbeiter muss im Parameter 'pFilterkriterien' definiert sein!");
-         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Von)) throw new ArgumentException(@"Das Von-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
-         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Bis)) throw new ArgumentException(@"Das Bis-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
+         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter)) throw new ArgumentException(@"Der Mitarbeiter muss im Parameter 'pFilterkriterien' definiert sein!");
+         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumVon)) throw new ArgumentException(@"Das Von-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
+         if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumBis)) throw new ArgumentException(@"Das Bis-Datum muss im Parameter 'pFilterkriterien' definiert sein!");
 
          // Initialisation runs before any request is sent.
          Verbinde();
 
-         var lVon = pFilterkriterien[FilterkriteriumArt.Von].Datum;
-         var lBis = pFilterkriterien[FilterkriteriumArt.Bis].Datum;
-         var lMitarbeiter = BcMitarbeiter.Liefere(pKontext, pFilterkriterien[FilterkriteriumArt.TEmployee].Zahl);
+         var lVon = pFilterkriterien[FilterkriteriumArt.DatumVon].Datum;
+         var lBis = pFilterkriterien[FilterkriteriumArt.DatumBis].Datum;
+         var lMitarbeiter = BcMitarbeiter.Liefere(pKontext, pFilterkriterien[FilterkriteriumArt.Mitarbeiter].Zahl);
          // Time entries are loaded with the same filter criteria and sorted by date, so presence
          // times are computed from chronologically ordered entries.
          List<TTimeService> lTTimeServiceListe = BcZeiteintrag.Liefere(pKontext, pFilterkriterien, IncludeTabelle.KEINE);
@@ -673,9 +673,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
          // A new filter set with one day as both Von and Bis.
          var lFilterkriterien = new Filterkriterien();
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.TEmployee, pMitarbeiterID);
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Von, pDatum);
-         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bis, pDatum);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pDatum);
+         lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pDatum);
          // The Von filter is set, so the summary branch fills SollzeitInSekunden. .Value still
          // throws if the summary delivered no target time.
          return LiefereZeitFerienInfosSummiertOhneSaldi(pKontext, lFilterkriterien).SollzeitInSekunden.Value;

@@ -148,7 +148,10 @@ namespace GrapeCity.ActiveReports
 		private bool mSeitenkopfAusstehend;
 		private readonly DateTime mLaufzeit = DateTime.Now;
 
+		private List<object> mAlleDatensätze;
 		private IEnumerator mDatensätze;
+		private int mIndex = -1;
+		private readonly Dictionary<TextBox, object> mVorausWerte = new Dictionary<TextBox, object>();
 		private bool mUngebunden;
 		private bool mUngebundenEinmalGedruckt;
 
@@ -166,7 +169,7 @@ namespace GrapeCity.ActiveReports
 		{
 			OrdneSectionsZu();
 			mErsteSeite = mReport.Document.Pages.Count;
-			mReport.LäuftGerade = true;
+			mReport.AktuellerDatensatz = null;
 			try
 			{
 				mReport.LöseReportStartAus();
@@ -179,7 +182,11 @@ namespace GrapeCity.ActiveReports
 
 				mUngebunden = mReport.DataSource == null;
 				if (!mUngebunden)
-					mDatensätze = Datenzugriff.LiefereDatensätze(mReport.DataSource, mReport.DataMember).GetEnumerator();
+				{
+					// The records are read once, so a group header can show the totals of its group ahead of its rows.
+					mAlleDatensätze = Datenzugriff.LiefereDatensätze(mReport.DataSource, mReport.DataMember).Cast<object>().ToList();
+					mDatensätze = mAlleDatensätze.GetEnumerator();
+				}
 
 				bool lHatDatensatz = Nächster();
 				if (Abgebrochen)
@@ -223,16 +230,16 @@ namespace GrapeCity.ActiveReports
 					if (mSeite == null && mReport.Document.Pages.Count == mErsteSeite && !Abgebrochen)
 						BeginneSeite();
 					BeendeSeite();
-					FülleSeitennummernAus();
 				}
 				if (!Abgebrochen)
 					mReport.LöseReportEndAus();
 			}
 			finally
 			{
-				if (mEingebettet == null && mSeite != null)
-					BeendeSeite();
-				mReport.LäuftGerade = false;
+				// Also after a cancel or an error: the pages printed so far keep their page numbers.
+				mSeite = null;
+				if (mEingebettet == null)
+					FülleSeitennummernAus();
 			}
 		}
 
@@ -292,6 +299,7 @@ namespace GrapeCity.ActiveReports
 			}
 			if (!mDatensätze.MoveNext())
 				return false;
+			mIndex++;
 			mReport.AktuellerDatensatz = mDatensätze.Current;
 			SectionReport.FetchEventArgs lArgs = new SectionReport.FetchEventArgs(false);
 			mReport.LöseFetchDataAus(lArgs);
@@ -329,7 +337,9 @@ namespace GrapeCity.ActiveReports
 			{
 				mGruppenSchlüssel[i] = Gruppenschlüssel(i);
 				SetzeSummenZurück(mGruppenKöpfe[i]);
+				BerechneVorausSummen(i);
 				Drucke(mGruppenKöpfe[i], mReport.AktuellerDatensatz, i);
+				mVorausWerte.Clear();
 				mGruppeOffen[i] = true;
 			}
 		}
@@ -415,6 +425,45 @@ namespace GrapeCity.ActiveReports
 			}
 		}
 
+		/// <summary>
+		/// Subtotals placed in a group header: summed over the records of the group that begins here
+		/// (read ahead in the data source; not possible for unbound reports, which show the sum so far).
+		/// </summary>
+		private void BerechneVorausSummen(int pEbene)
+		{
+			if (mAlleDatensätze == null || mIndex < 0)
+				return;
+			List<TextBox> lFelder = new List<TextBox>();
+			foreach (ARControl lControl in mGruppenKöpfe[pEbene].Controls)
+			{
+				if (lControl is TextBox lTextBox && IstSummenfeld(lTextBox) && lTextBox.SummaryType == SummaryType.SubTotal)
+					lFelder.Add(lTextBox);
+			}
+			if (lFelder.Count == 0)
+				return;
+			Dictionary<TextBox, Summe> lSummen = lFelder.ToDictionary(t => t, t => new Summe());
+			for (int j = mIndex; j < mAlleDatensätze.Count; j++)
+			{
+				object lDatensatz = mAlleDatensätze[j];
+				bool lGleicheGruppe = true;
+				for (int k = 0; k <= pEbene && lGleicheGruppe; k++)
+				{
+					if (!string.IsNullOrWhiteSpace(mGruppenKöpfe[k].DataField))
+						lGleicheGruppe = Equals(Datenzugriff.Werte(mReport, lDatensatz, mGruppenKöpfe[k].DataField, false), mGruppenSchlüssel[k]);
+				}
+				if (!lGleicheGruppe)
+					break;
+				foreach (TextBox lTextBox in lFelder)
+				{
+					bool lDistinct = lTextBox.SummaryFunc >= SummaryFunc.DSum && !string.IsNullOrEmpty(lTextBox.DistinctField);
+					object lSchlüssel = lDistinct ? Datenzugriff.Werte(mReport, lDatensatz, lTextBox.DistinctField, false) : null;
+					lSummen[lTextBox].Füge(Datenzugriff.Werte(mReport, lDatensatz, lTextBox.DataField, false), lTextBox.CountNullValues, lSchlüssel, lDistinct);
+				}
+			}
+			foreach (TextBox lTextBox in lFelder)
+				mVorausWerte[lTextBox] = lSummen[lTextBox].Ergebnis(lTextBox.SummaryFunc);
+		}
+
 		private void SetzeSeitensummenZurück()
 		{
 			foreach (TextBox lTextBox in SummenFelder())
@@ -454,7 +503,10 @@ namespace GrapeCity.ActiveReports
 				{
 					if (lTextBox.SummaryType == SummaryType.PageCount)
 						continue;
-					if (IstSummenfeld(lTextBox))
+					object lVorausWert;
+					if (mVorausWerte.TryGetValue(lTextBox, out lVorausWert))
+						lTextBox.Value = lVorausWert;
+					else if (IstSummenfeld(lTextBox))
 						lTextBox.Value = LiefereSumme(lTextBox).Ergebnis(lTextBox.SummaryFunc);
 					else if (!string.IsNullOrWhiteSpace(lTextBox.DataField))
 						lTextBox.Value = Datenzugriff.Werte(mReport, pDatensatz, lTextBox.DataField);

@@ -68,19 +68,25 @@ namespace GrapeCity.ActiveReports
 		/// </summary>
 		public static object Werte(SectionReport pReport, object pDatensatz, string pDataField)
 		{
+			return Werte(pReport, pDatensatz, pDataField, true);
+		}
+
+		/// <summary>As above; without pFelderBeachten only the record counts (for records read ahead).</summary>
+		public static object Werte(SectionReport pReport, object pDatensatz, string pDataField, bool pFelderBeachten)
+		{
 			if (string.IsNullOrWhiteSpace(pDataField))
 				return null;
 			string lFeld = pDataField.Trim();
 			if (lFeld.StartsWith("="))
-				return WerteAusdruck(pReport, pDatensatz, lFeld.Substring(1));
+				return WerteAusdruck(pReport, pDatensatz, lFeld.Substring(1), pFelderBeachten);
 			object lWert;
-			if (pReport.Fields.TryGetWert(lFeld, out lWert))
+			if (pFelderBeachten && pReport.Fields.TryGetWert(lFeld, out lWert))
 				return lWert;
 			return LiefereWert(pDatensatz, lFeld);
 		}
 
 		/// <summary>Joins the terms of an expression: quoted texts and field names, separated by "+".</summary>
-		private static object WerteAusdruck(SectionReport pReport, object pDatensatz, string pAusdruck)
+		private static object WerteAusdruck(SectionReport pReport, object pDatensatz, string pAusdruck, bool pFelderBeachten)
 		{
 			List<object> lTerme = new List<object>();
 			int i = 0;
@@ -121,7 +127,7 @@ namespace GrapeCity.ActiveReports
 				if (decimal.TryParse(lName, NumberStyles.Number, CultureInfo.InvariantCulture, out lZahl))
 					lTerme.Add(lZahl);
 				else
-					lTerme.Add(Werte(pReport, pDatensatz, lName));
+					lTerme.Add(Werte(pReport, pDatensatz, lName, pFelderBeachten));
 			}
 			if (lTerme.Count == 1)
 				return lTerme[0];

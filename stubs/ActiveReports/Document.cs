@@ -13,7 +13,7 @@ namespace GrapeCity.ActiveReports.Document
 	public enum CompatibilityModes { V1, CrossPlatform, GDI }
 
 	/// <summary>The pages printed by a report run.</summary>
-	public class SectionDocument : IDisposable
+	public partial class SectionDocument : IDisposable
 	{
 		private readonly PagesCollection mPages = new PagesCollection();
 		private readonly Printer mPrinter = new Printer();
@@ -53,15 +53,43 @@ namespace GrapeCity.ActiveReports.Document.Section
 		public float Bottom { get; set; } = 1F;
 	}
 
-	/// <summary>The printer a document goes to: a name and the settings of System.Drawing.Printing.</summary>
+	/// <summary>
+	/// The printer a document goes to: a name and the settings of System.Drawing.Printing. The name is
+	/// kept here as well, since without a printer system (Mono without CUPS printers) the settings refuse it.
+	/// </summary>
 	public class Printer
 	{
 		private System.Drawing.Printing.PrinterSettings mPrinterSettings;
+		private string mPrinterName;
 
 		public string PrinterName
 		{
-			get { return PrinterSettings.PrinterName; }
-			set { PrinterSettings.PrinterName = value; }
+			get
+			{
+				if (mPrinterName == null)
+				{
+					try
+					{
+						mPrinterName = PrinterSettings.PrinterName ?? string.Empty;
+					}
+					catch (Exception)
+					{
+						mPrinterName = string.Empty;
+					}
+				}
+				return mPrinterName;
+			}
+			set
+			{
+				mPrinterName = value;
+				try
+				{
+					PrinterSettings.PrinterName = value;
+				}
+				catch (Exception)
+				{
+				}
+			}
 		}
 
 		public System.Drawing.Printing.PrinterSettings PrinterSettings

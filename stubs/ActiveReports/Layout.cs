@@ -202,7 +202,7 @@ namespace GrapeCity.ActiveReports
 			if (pStile == null)
 				return;
 			foreach (XElement lStil in pStile.Elements("Style"))
-				pStyleSheet.Add(new StyleSheetRule(lStil.Value, (string)lStil.Attribute("Name"), (string)lStil.Attribute("BaseStyle")));
+				pStyleSheet.Add(new StyleSheetRule((string)lStil.Attribute("Value") ?? lStil.Value, (string)lStil.Attribute("Name"), (string)lStil.Attribute("BaseStyle")));
 		}
 
 		private static string Text(float pWert) { return pWert.ToString("R", CultureInfo.InvariantCulture); }

@@ -10,7 +10,6 @@ namespace GrapeCity.ActiveReports.Extensibility { internal static class Namensra
 namespace GrapeCity.ActiveReports.Extensibility.Rendering { internal static class Namensraum { } }
 namespace GrapeCity.ActiveReports.Rendering.Formatters { internal static class Namensraum { } }
 namespace GrapeCity.ActiveReports.Rendering.Formatters.Css { internal static class Namensraum { } }
-namespace GrapeCity.ActiveReports.Viewer.Win { internal static class Namensraum { } }
 namespace GrapeCity.ActiveReports.Viewer.Win.Internal { internal static class Namensraum { } }
 namespace GrapeCity.ActiveReports.Interfaces.Barcode { internal static class Namensraum { } }
 namespace GrapeCity.ActiveReports.Design { internal static class Namensraum { } }

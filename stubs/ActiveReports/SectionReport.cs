@@ -190,7 +190,6 @@ namespace GrapeCity.ActiveReports
 		/// <summary>The record the engine is at while the report runs; null outside Run().</summary>
 		internal object AktuellerDatensatz { get; set; }
 		internal bool IstAbgebrochen { get; private set; }
-		internal bool LäuftGerade { get; set; }
 
 		#endregion
 

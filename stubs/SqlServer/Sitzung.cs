@@ -27,6 +27,15 @@ namespace SqlServerStandIn
             mSchemaDatei = pSchemaDatei;
         }
 
+        /// <summary>The databases in the data folder (name, creation time).</summary>
+        public List<KeyValuePair<string, DateTime>> ListeDatenbanken()
+        {
+            return Directory.GetFiles(mOrdner, "*.sqlite")
+                .Select(f => new KeyValuePair<string, DateTime>(Path.GetFileNameWithoutExtension(f), File.GetCreationTime(f)))
+                .OrderBy(p => p.Key)
+                .ToList();
+        }
+
         public SqliteConnection Öffne(string pDatenbank)
         {
             string lName = new string(pDatenbank.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
@@ -94,6 +103,23 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The column types of a database, read once and kept until DDL changes them (pNeuLesen).
+        /// </summary>
+        public Dictionary<string, Spalte> Katalog(string pDatenbank, SqliteConnection pVerbindung, bool pNeuLesen)
+        {
+            lock (mKataloge)
+            {
+                Dictionary<string, Spalte> lKatalog;
+                if (pNeuLesen || !mKataloge.TryGetValue(pDatenbank, out lKatalog))
+                {
+                    lKatalog = LeseKatalog(pVerbindung);
+                    mKataloge[pDatenbank] = lKatalog;
+                }
+                return lKatalog;
+            }
+        }
+
+        /// <summary>
         /// Column name -> declared type over all tables (first table wins), for typing computed columns.
         /// </summary>
         public static Dictionary<string, Spalte> LeseKatalog(SqliteConnection pVerbindung)
@@ -139,11 +165,37 @@ namespace SqlServerStandIn
         /// <summary>Descriptor of the open transaction (8 bytes), null without one.</summary>
         public byte[] Transaktion { get; private set; }
 
+        private readonly DatenbankVerwaltung mVerwaltung;
+        private readonly string mDatenbank;
+
         public Sitzung(DatenbankVerwaltung pVerwaltung, string pDatenbank)
         {
+            mVerwaltung = pVerwaltung;
             mVerbindung = pVerwaltung.Öffne(pDatenbank);
-            mKatalog = DatenbankVerwaltung.LeseKatalog(mVerbindung);
+            mDatenbank = pDatenbank;
+            mKatalog = pVerwaltung.Katalog(pDatenbank, mVerbindung, false);
             mÜbersetzer = new TSqlÜbersetzer(n => { Spalte s; return mKatalog.TryGetValue(n, out s) ? s : null; });
+            mÜbersetzer.DatenbankName = pDatenbank;
+        }
+
+        /// <summary>Fills the temp table [sys_databases] from the data folder.</summary>
+        private void FülleDatenbankListe()
+        {
+            Befehl("CREATE TEMP TABLE IF NOT EXISTS [sys_databases] (name nvarchar(128) COLLATE NOCASE, database_id int, dbid int, " +
+                   "state_desc nvarchar(60), crdate datetime, create_date datetime, compatibility_level int)");
+            Befehl("DELETE FROM temp.[sys_databases]");
+            int lId = 1;
+            foreach (var lDatenbank in mVerwaltung.ListeDatenbanken())
+            {
+                using (var c = mVerbindung.CreateCommand())
+                {
+                    c.CommandText = "INSERT INTO temp.[sys_databases] VALUES (@n, @i, @i, 'ONLINE', @d, @d, 110)";
+                    c.Parameters.Add(new SqliteParameter("@n", lDatenbank.Key));
+                    c.Parameters.Add(new SqliteParameter("@i", (long)lId++));
+                    c.Parameters.Add(new SqliteParameter("@d", Werte.FürSqlite(lDatenbank.Value)));
+                    c.ExecuteNonQuery();
+                }
+            }
         }
 
         public void Dispose()
@@ -169,7 +221,7 @@ namespace SqlServerStandIn
 
         public byte[] BeginneTransaktion()
         {
-            if (Transaktion == null) Befehl("BEGIN IMMEDIATE");
+            if (Transaktion == null) Befehl("BEGIN");
             Transaktion = BitConverter.GetBytes(System.Threading.Interlocked.Increment(ref mTransaktionsZähler));
             return Transaktion;
         }
@@ -199,6 +251,7 @@ namespace SqlServerStandIn
             List<Anweisung> lAnweisungen;
             try
             {
+                mÜbersetzer.IstTextParameter = n => { object v; return pParameter.TryGetValue(n, out v) && v is string; };
                 lAnweisungen = mÜbersetzer.Übersetze(pSql);
             }
             catch (Exception ex)
@@ -209,6 +262,35 @@ namespace SqlServerStandIn
 
             var lWerte = new Dictionary<string, object>(pParameter, StringComparer.OrdinalIgnoreCase);
             foreach (var v in mVariablen) if (!lWerte.ContainsKey(v.Key)) lWerte[v.Key] = v.Value;
+            try
+            {
+                FühreAnweisungenAus(lAnweisungen, lWerte, pAntwort, lDoneToken);
+            }
+            catch (AnweisungsFehler ex)
+            {
+                Melde(pAntwort, ex.InnerException, ex.Message, pRpc);
+                return;
+            }
+
+            if (pRpc)
+            {
+                pAntwort.ReturnStatus(0);
+                pAntwort.Done(TokenSchreiber.TokenDoneProc, 0, 0, 0);
+            }
+            else
+            {
+                pAntwort.Done(TokenSchreiber.TokenDone, 0, 0, 0);
+            }
+        }
+
+        /// <summary>An error of one statement, with the statement as message.</summary>
+        private class AnweisungsFehler : Exception
+        {
+            public AnweisungsFehler(string pAnweisung, Exception pFehler) : base(pAnweisung, pFehler) { }
+        }
+
+        private void FühreAnweisungenAus(List<Anweisung> lAnweisungen, Dictionary<string, object> lWerte, TokenSchreiber pAntwort, byte lDoneToken)
+        {
 
             bool lÜberspringeNächste = false;
             int lBlockTiefe = 0;
@@ -256,28 +338,59 @@ namespace SqlServerStandIn
                     if (a.Befehl == "SET") { Zuweisen(a, lWerte); continue; }
                     if (a.Befehl == "EXEC" || a.Befehl == "EXECUTE")
                     {
-                        throw new SqliteException("Could not find stored procedure '" + a.Original + "'.");
+                        FühreExecAus(a, lWerte, pAntwort, lDoneToken);
+                        continue;
                     }
 
+                    if (a.BrauchtDatenbankListe) FülleDatenbankListe();
                     FühreAnweisungAus(a, lWerte, pAntwort, lDoneToken);
-                    if (a.Befehl == "CREATE" || a.Befehl == "ALTER" || a.Befehl == "DROP") mKatalog = DatenbankVerwaltung.LeseKatalog(mVerbindung);
+                    if (a.Befehl == "CREATE" || a.Befehl == "ALTER" || a.Befehl == "DROP") mKatalog = mVerwaltung.Katalog(mDatenbank, mVerbindung, true);
+                }
+                catch (AnweisungsFehler)
+                {
+                    throw;
                 }
                 catch (Exception ex)
                 {
-                    Melde(pAntwort, ex, a.Original + Environment.NewLine + "  as: " + a.Sql, pRpc);
-                    return;
+                    throw new AnweisungsFehler(a.Original + Environment.NewLine + "  as: " + a.Sql, ex);
                 }
             }
 
-            if (pRpc)
+        }
+
+        /// <summary>
+        /// EXEC sp_executesql N'statement', N'declarations', @a = value, ... inside a batch (the form
+        /// SqlClient's GetSchema sends); other procedures do not exist here.
+        /// </summary>
+        private void FühreExecAus(Anweisung a, Dictionary<string, object> pWerte, TokenSchreiber pAntwort, byte pDoneToken)
+        {
+            var t = TSqlÜbersetzer.Zerlege(a.Original).Where(x => x.Art != TokenArt.Leer).ToList();
+            if (t.Count < 3 || !t[1].Bezeichner.EndsWith("sp_executesql", StringComparison.OrdinalIgnoreCase) || t[2].Art != TokenArt.Text)
             {
-                pAntwort.ReturnStatus(0);
-                pAntwort.Done(TokenSchreiber.TokenDoneProc, 0, 0, 0);
+                throw new SqliteException("Could not find stored procedure '" + (t.Count > 1 ? t[1].Bezeichner : "") + "'.");
             }
-            else
+            string lSql = t[2].Wert.Substring(1, t[2].Wert.Length - 2).Replace("''", "'");
+            var lParameter = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            // after the declarations: @name = value, ...
+            int i = 3;
+            if (i < t.Count && t[i].Ist(",")) i += 2;
+            while (i + 2 < t.Count)
             {
-                pAntwort.Done(TokenSchreiber.TokenDone, 0, 0, 0);
+                if (t[i].Ist(",")) { i++; continue; }
+                if (t[i].Art == TokenArt.Variable && t[i + 1].Ist("="))
+                {
+                    Token w = t[i + 2];
+                    object lWert;
+                    if (w.Art == TokenArt.Variable) lWert = pWerte.TryGetValue(w.Wert, out lWert) ? lWert : null;
+                    else if (w.Art == TokenArt.Text) lWert = w.Wert.Substring(1, w.Wert.Length - 2).Replace("''", "'");
+                    else if (w.Ist("NULL")) lWert = null;
+                    else lWert = Skalar("SELECT " + w.Wert, pWerte);
+                    lParameter[t[i].Wert] = lWert;
+                    i += 3;
+                }
+                else i++;
             }
+            FühreAnweisungenAus(mÜbersetzer.Übersetze(lSql), lParameter, pAntwort, pDoneToken);
         }
 
         private static string Kurz(object v)

@@ -51,6 +51,26 @@ namespace SqlServerStandIn
         [SqliteFunction(Name = "tsql_getutcdate", Arguments = 0, FuncType = FunctionType.Scalar)]
         public class GetUtcDate : SqliteFunction { public override object Invoke(object[] a) => DatumText(DateTime.UtcNow); }
 
+        /// <summary>SERVERPROPERTY: the stand-in answers as SQL Server 2012 Standard Edition.</summary>
+        [SqliteFunction(Name = "serverproperty", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class ServerProperty : SqliteFunction
+        {
+            public override object Invoke(object[] a)
+            {
+                switch (Convert.ToString(a[0]).ToLowerInvariant())
+                {
+                    case "engineedition": return 2L;
+                    case "edition": return "Standard Edition (64-bit)";
+                    case "productversion": return "11.0.3000.0";
+                    case "productlevel": return "RTM";
+                    case "machinename": case "servername": return Environment.MachineName;
+                    case "collation": return "Latin1_General_CI_AS";
+                    case "isintegratedsecurityonly": return 0L;
+                    default: return DBNull.Value;
+                }
+            }
+        }
+
         [SqliteFunction(Name = "tsql_newid", Arguments = 0, FuncType = FunctionType.Scalar)]
         public class NewId : SqliteFunction { public override object Invoke(object[] a) => Guid.NewGuid().ToString("D"); }
 
@@ -365,6 +385,7 @@ namespace SqlServerStandIn
                 case 103: case 3: lFormate = new[] { "dd/MM/yyyy", "dd/MM/yy" }; break;
                 case 101: case 1: lFormate = new[] { "MM/dd/yyyy", "MM/dd/yy" }; break;
                 case 112: lFormate = new[] { "yyyyMMdd" }; break;
+                case 102: case 2: lFormate = new[] { "yyyy.MM.dd", "yy.MM.dd" }; break;
                 default: return Werte.ParseDatum(s);
             }
             DateTime d;
@@ -381,6 +402,8 @@ namespace SqlServerStandIn
                 case 103: return d.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 case 101: return d.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 case 112: return d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                case 102: return d.ToString("yyyy.MM.dd", CultureInfo.InvariantCulture);
+                case 2: return d.ToString("yy.MM.dd", CultureInfo.InvariantCulture);
                 case 108: case 8: return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                 case 120: case 20: return d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 case 126: case 127: return d.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture);

@@ -38,6 +38,8 @@ namespace SqlServerStandIn
         public string Original;
         public string Befehl = "";
         public bool Überspringen;
+        /// <summary>The statement reads the database list (sys.databases, master..sysdatabases).</summary>
+        public bool BrauchtDatenbankListe;
         public readonly Dictionary<string, string> AliasTypen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public List<Token> Tokens;
 
@@ -63,6 +65,12 @@ namespace SqlServerStandIn
     public class TSqlÜbersetzer
     {
         private readonly Func<string, Spalte> mSpaltenTyp;
+
+        /// <summary>Tells whether a parameter (@name) holds text, for '+' between parameters.</summary>
+        public Func<string, bool> IstTextParameter = n => false;
+
+        /// <summary>Name of the session's database, for DB_NAME().</summary>
+        public string DatenbankName = "master";
 
         private static readonly HashSet<string> Anfangswörter = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
@@ -249,7 +257,9 @@ namespace SqlServerStandIn
             var lErgebnis = new List<Anweisung>();
             foreach (List<Token> lTeil in Teile(Zerlege(pSql)))
             {
-                lErgebnis.Add(ÜbersetzeAnweisung(lTeil));
+                List<Anweisung> lSpalten = ÜbersetzeAlterTableAdd(lTeil);
+                if (lSpalten != null) lErgebnis.AddRange(lSpalten);
+                else lErgebnis.Add(ÜbersetzeAnweisung(lTeil));
             }
             return lErgebnis;
         }
@@ -290,8 +300,8 @@ namespace SqlServerStandIn
                     bool lNeu = true;
                     if (w == "SELECT" && (v == "UNION" || v == "ALL" || v == "EXCEPT" || v == "INTERSECT" || v == "AS" || v == "FOR" ||
                         (lErstes == "INSERT" && !lValuesGesehen) || lErstes == "WITH")) lNeu = false;
-                    else if ((w == "INSERT" || w == "UPDATE" || w == "DELETE") && (v == "ON" || v == "FOR" || v == "AFTER" || v == "OF" || v == ",")) lNeu = false;
-                    else if (w == "SET" && ((lErstes == "UPDATE" && !lSetGesehen) || v == "DELETE" || v == "UPDATE" || lErstes == "ALTER")) lNeu = false;
+                    else if ((w == "INSERT" || w == "UPDATE" || w == "DELETE") && (lErstes == "CREATE" || lErstes == "ALTER") && (v == "ON" || v == "FOR" || v == "AFTER" || v == "OF" || v == ",")) lNeu = false;
+                    else if (w == "SET" && ((lErstes == "UPDATE" && !lSetGesehen) || lErstes == "CREATE" || lErstes == "ALTER")) lNeu = false;
                     if (lNeu) lAbschliessen();
                 }
                 if (lErstes == null) lErstes = k.Art == TokenArt.Wort ? k.Wert.ToUpperInvariant() : "";
@@ -304,6 +314,56 @@ namespace SqlServerStandIn
             }
             lAbschliessen();
             return lTeile;
+        }
+
+        /// <summary>
+        /// ALTER TABLE t ADD col type, col type ...: one SQLite ALTER TABLE ... ADD COLUMN per column,
+        /// translated as in CREATE TABLE. ADD CONSTRAINT is dropped (SQLite cannot add constraints).
+        /// Null when the statement is something else.
+        /// </summary>
+        private List<Anweisung> ÜbersetzeAlterTableAdd(List<Token> t)
+        {
+            var lSignifikant = t.Where(x => x.Art != TokenArt.Leer).ToList();
+            if (lSignifikant.Count < 5 || !lSignifikant[0].Ist("ALTER") || !lSignifikant[1].Ist("TABLE")) return null;
+            int lAdd = lSignifikant.FindIndex(x => x.Ist("ADD"));
+            if (lAdd < 0) return null;
+            string lOriginal = Verbinde(t).Trim();
+            Token lNächstes = lSignifikant[lAdd + 1];
+            if (lNächstes.Ist("CONSTRAINT") || lNächstes.Ist("PRIMARY") || lNächstes.Ist("FOREIGN") || lNächstes.Ist("UNIQUE") || lNächstes.Ist("CHECK"))
+            {
+                return new List<Anweisung> { new Anweisung { Original = lOriginal, Befehl = "ALTER", Überspringen = true, Sql = "" } };
+            }
+            var lTabelle = lSignifikant.GetRange(2, lAdd - 2);
+            EntferneSchema(lTabelle);
+            int lAddIndex = t.IndexOf(lSignifikant[lAdd]);
+            var lCreate = Zerlege("CREATE TABLE x (");
+            lCreate.AddRange(t.Skip(lAddIndex + 1));
+            lCreate.Add(new Token(TokenArt.Zeichen, ")"));
+            List<Token> lÜbersetzt = ÜbersetzeCreateTable(lCreate);
+            int lAuf = lÜbersetzt.FindIndex(x => x.Ist("("));
+            var lErgebnis = new List<Anweisung>();
+            var lSpalte = new List<Token>();
+            int lTiefe = 0;
+            for (int i = lAuf + 1; i < lÜbersetzt.Count; i++)
+            {
+                Token k = lÜbersetzt[i];
+                if (k.Ist("(")) lTiefe++;
+                if (k.Ist(")")) lTiefe--;
+                if ((lTiefe == 0 && k.Ist(",")) || lTiefe < 0)
+                {
+                    lErgebnis.Add(new Anweisung
+                    {
+                        Original = lOriginal,
+                        Befehl = "ALTER",
+                        Sql = "ALTER TABLE " + Verbinde(lTabelle) + " ADD COLUMN " + Verbinde(lSpalte).Trim()
+                    });
+                    lSpalte = new List<Token>();
+                    if (lTiefe < 0) break;
+                    continue;
+                }
+                lSpalte.Add(k);
+            }
+            return lErgebnis;
         }
 
         private Anweisung ÜbersetzeAnweisung(List<Token> t)
@@ -337,10 +397,16 @@ namespace SqlServerStandIn
             {
                 t = ÜbersetzeCreateTable(t);
             }
+            ÜbersetzeDatenbankListe(t, a);
             EntferneSchema(t);
+            // INSERT [t] (...) and DELETE [t] WHERE ... : SQLite wants INTO / FROM.
+            int lZiel = NächstesSignifikantes(t, lErstes);
+            if (w == "INSERT" && lZiel < t.Count && !t[lZiel].Ist("INTO")) t.Insert(lZiel, new Token(TokenArt.Wort, "INTO "));
+            if (w == "DELETE" && lZiel < t.Count && !t[lZiel].Ist("FROM")) t.Insert(lZiel, new Token(TokenArt.Wort, "FROM "));
             ÜbersetzeFunktionen(t, a);
             ÜbersetzeTop(t);
             ÜbersetzeOffsetFetch(t);
+            while (ÜbersetzeApply(t)) { }
             ÜbersetzeVerkettung(t);
             ÜbersetzeHinweise(t);
             ÜbersetzeTempTabellen(t);
@@ -349,6 +415,35 @@ namespace SqlServerStandIn
             a.Tokens = t;
             a.Sql = Verbinde(t).Trim();
             return a;
+        }
+
+        /// <summary>
+        /// sys.databases, master.sys.databases, master..sysdatabases and master.dbo.sysdatabases become
+        /// the session's temp table [sys_databases] (filled from the data folder before the statement).
+        /// </summary>
+        private static void ÜbersetzeDatenbankListe(List<Token> t, Anweisung a)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!(t[i].Art == TokenArt.Wort || t[i].Art == TokenArt.Name)) continue;
+                string n = t[i].Bezeichner.ToLowerInvariant();
+                if (n != "databases" && n != "sysdatabases") continue;
+                int lStart = i;
+                while (lStart >= 1 && t[lStart - 1].Ist(".") )
+                {
+                    lStart--;
+                    if (lStart >= 1 && (t[lStart - 1].Art == TokenArt.Wort || t[lStart - 1].Art == TokenArt.Name) &&
+                        (t[lStart - 1].Bezeichner.Equals("sys", StringComparison.OrdinalIgnoreCase) || t[lStart - 1].Bezeichner.Equals("dbo", StringComparison.OrdinalIgnoreCase) || t[lStart - 1].Bezeichner.Equals("master", StringComparison.OrdinalIgnoreCase)))
+                    {
+                        lStart--;
+                    }
+                }
+                if (lStart == i && n == "databases") continue;
+                t.RemoveRange(lStart, i - lStart + 1);
+                t.Insert(lStart, new Token(TokenArt.Name, "[sys_databases]"));
+                a.BrauchtDatenbankListe = true;
+                i = lStart;
+            }
         }
 
         /// <summary>[dbo].[x], dbo.x and Database.dbo.x become x.</summary>
@@ -395,6 +490,23 @@ namespace SqlServerStandIn
                 }
                 if (k.Art != TokenArt.Wort) continue;
                 if (k.Ist("CURRENT_TIMESTAMP")) { t[i] = new Token(TokenArt.Wort, "tsql_getdate()"); continue; }
+                if (k.Ist("OBJECT_ID") && i + 3 < t.Count && t[i + 1].Ist("(") && t[i + 2].Art == TokenArt.Text)
+                {
+                    // OBJECT_ID('[dbo].[x]' [, 'U']): the rowid of the table or view x, else NULL
+                    int lZu = Schliessende(t, i + 1);
+                    string lObjekt = t[i + 2].Wert.Trim('\'').Replace("''", "'");
+                    lObjekt = lObjekt.Substring(lObjekt.LastIndexOf('.') + 1).Trim('[', ']').Replace("'", "''");
+                    t.RemoveRange(i, lZu - i + 1);
+                    t.InsertRange(i, Zerlege("(SELECT rowid FROM sqlite_master WHERE type IN ('table', 'view') AND name = '" + lObjekt +
+                        "' COLLATE NOCASE UNION ALL SELECT rowid FROM sqlite_temp_master WHERE name = '" + lObjekt + "' COLLATE NOCASE LIMIT 1)"));
+                    continue;
+                }
+                if (k.Ist("DB_NAME") && i + 2 < t.Count && t[i + 1].Ist("(") && t[i + 2].Ist(")"))
+                {
+                    t.RemoveRange(i, 3);
+                    t.Insert(i, new Token(TokenArt.Text, "'" + DatenbankName.Replace("'", "''") + "'"));
+                    continue;
+                }
                 int lKlammer = NächstesSignifikantes(t, i);
                 if (lKlammer >= t.Count || !t[lKlammer].Ist("(")) continue;
                 int lVor = VorigesSignifikantes(t, i);
@@ -505,6 +617,87 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>
+        /// OUTER APPLY (SELECT TOP (1) ...) AS [L], as EF emits it for FirstOrDefault in a projection:
+        /// SQLite has no lateral join, so each [L].[c] becomes the correlated scalar subquery
+        /// (SELECT [L].[c] FROM (...) AS [L]); CROSS APPLY adds EXISTS (...) to the WHERE of its SELECT.
+        /// Returns false when there is no APPLY left.
+        /// </summary>
+        private static bool ÜbersetzeApply(List<Token> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!(t[i].Ist("OUTER") || t[i].Ist("CROSS"))) continue;
+                int lApply = NächstesSignifikantes(t, i);
+                if (lApply >= t.Count || !t[lApply].Ist("APPLY")) continue;
+                bool lCross = t[i].Ist("CROSS");
+                int lAuf = NächstesSignifikantes(t, lApply);
+                if (lAuf >= t.Count || !t[lAuf].Ist("(")) return false;
+                int lZu = Schliessende(t, lAuf);
+                int lAs = NächstesSignifikantes(t, lZu);
+                int lAliasIdx = lAs < t.Count && t[lAs].Ist("AS") ? NächstesSignifikantes(t, lAs) : lAs;
+                if (lAliasIdx >= t.Count) return false;
+                string lAlias = t[lAliasIdx].Bezeichner;
+                List<Token> lUnterabfrage = t.GetRange(lAuf, lZu - lAuf + 1);
+                t.RemoveRange(i, lAliasIdx - i + 1);
+
+                Func<List<Token>> lQuelle = () =>
+                {
+                    var q = new List<Token> { new Token(TokenArt.Wort, "FROM"), new Token(TokenArt.Leer, " ") };
+                    q.AddRange(lUnterabfrage);
+                    q.Add(new Token(TokenArt.Leer, " "));
+                    q.Add(new Token(TokenArt.Wort, "AS"));
+                    q.Add(new Token(TokenArt.Leer, " "));
+                    q.Add(new Token(TokenArt.Name, "[" + lAlias + "]"));
+                    return q;
+                };
+
+                if (lCross)
+                {
+                    var lExists = new List<Token> { new Token(TokenArt.Leer, " "), new Token(TokenArt.Wort, "EXISTS"), new Token(TokenArt.Zeichen, "("),
+                        new Token(TokenArt.Wort, "SELECT"), new Token(TokenArt.Leer, " "), new Token(TokenArt.Zahl, "1"), new Token(TokenArt.Leer, " ") };
+                    lExists.AddRange(lQuelle());
+                    lExists.Add(new Token(TokenArt.Zeichen, ")"));
+                    lExists.Add(new Token(TokenArt.Leer, " "));
+                    // the WHERE of the same SELECT, else a new WHERE where the APPLY stood
+                    int lTiefe = 0, lWhere = -1, lEnde = t.Count;
+                    for (int k = i; k < t.Count; k++)
+                    {
+                        if (t[k].Ist("(")) lTiefe++;
+                        else if (t[k].Ist(")")) { if (lTiefe == 0) { lEnde = k; break; } lTiefe--; }
+                        else if (lTiefe == 0 && t[k].Ist("WHERE")) { lWhere = k; break; }
+                    }
+                    if (lWhere >= 0)
+                    {
+                        lExists.Add(new Token(TokenArt.Wort, "AND"));
+                        t.InsertRange(lWhere + 1, lExists);
+                    }
+                    else
+                    {
+                        lExists.Insert(0, new Token(TokenArt.Wort, " WHERE"));
+                        t.InsertRange(i, lExists);
+                    }
+                }
+
+                for (int k = 0; k + 2 < t.Count; k++)
+                {
+                    if ((t[k].Art == TokenArt.Name || t[k].Art == TokenArt.Wort) && t[k].Bezeichner.Equals(lAlias, StringComparison.OrdinalIgnoreCase) &&
+                        t[k + 1].Ist(".") && (t[k + 2].Art == TokenArt.Name || t[k + 2].Art == TokenArt.Wort) && (k == 0 || !t[k - 1].Ist(".")))
+                    {
+                        var lSkalar = new List<Token> { new Token(TokenArt.Zeichen, "("), new Token(TokenArt.Wort, "SELECT"), new Token(TokenArt.Leer, " "),
+                            new Token(TokenArt.Name, "[" + lAlias + "]"), new Token(TokenArt.Zeichen, "."), t[k + 2], new Token(TokenArt.Leer, " ") };
+                        lSkalar.AddRange(lQuelle());
+                        lSkalar.Add(new Token(TokenArt.Zeichen, ")"));
+                        t.RemoveRange(k, 3);
+                        t.InsertRange(k, lSkalar);
+                        k += lSkalar.Count - 1;
+                    }
+                }
+                return true;
+            }
+            return false;
+        }
+
         /// <summary>ORDER BY ... OFFSET n ROWS FETCH NEXT m ROWS ONLY becomes LIMIT m OFFSET n.</summary>
         private static void ÜbersetzeOffsetFetch(List<Token> t)
         {
@@ -564,6 +757,7 @@ namespace SqlServerStandIn
             Token k = t[i];
             if (k.Art == TokenArt.Text) return true;
             if (k.Ist("||")) return true;
+            if (k.Art == TokenArt.Variable) return IstTextParameter(k.Wert);
             if (k.Art == TokenArt.Name || (k.Art == TokenArt.Wort && !Anfangswörter.Contains(k.Wert)))
             {
                 // For the right side the column name is the last part of a.b
@@ -737,6 +931,27 @@ namespace SqlServerStandIn
                     }
                 }
                 if (lTyp != null) a.AliasTypen[t[lAlias].Bezeichner] = lTyp;
+            }
+
+            // [Outer].[A1] AS [C1] passes the type of a computed inner column on (EF nests its queries).
+            bool lGeändert = true;
+            while (lGeändert)
+            {
+                lGeändert = false;
+                for (int i = 0; i < t.Count; i++)
+                {
+                    if (!t[i].Ist("AS")) continue;
+                    int lAlias = NächstesSignifikantes(t, i);
+                    int lSpalte = VorigesSignifikantes(t, i);
+                    if (lAlias >= t.Count || lSpalte < 2 || !t[lSpalte - 1].Ist(".")) continue;
+                    if (a.AliasTypen.ContainsKey(t[lAlias].Bezeichner)) continue;
+                    string lTyp;
+                    if (a.AliasTypen.TryGetValue(t[lSpalte].Bezeichner, out lTyp))
+                    {
+                        a.AliasTypen[t[lAlias].Bezeichner] = lTyp;
+                        lGeändert = true;
+                    }
+                }
             }
         }
 

@@ -248,9 +248,38 @@ namespace SqlServerStandIn
             for (int i = 0; i < pSpalten.Count; i++) Wert(pSpalten[i], pWerte[i]);
         }
 
+        /// <summary>
+        /// Converts a stored value into the CLR type of the column before anything is written; a
+        /// value that does not convert (text in a number column, say) is sent as NULL.
+        /// </summary>
+        private static object Normalisiere(Spalte s, object v)
+        {
+            if (v == null || v is DBNull) return null;
+            try
+            {
+                switch (s.Art)
+                {
+                    case SpaltenArt.Int: case SpaltenArt.BigInt: case SpaltenArt.SmallInt: case SpaltenArt.TinyInt: return Werte.AlsLong(v);
+                    case SpaltenArt.Bit: return Werte.AlsBool(v);
+                    case SpaltenArt.Decimal: return Werte.AlsDecimal(v);
+                    case SpaltenArt.Float: case SpaltenArt.Real:
+                        return v is string t ? double.Parse(t, NumberStyles.Float, CultureInfo.InvariantCulture) : v is bool b ? (b ? 1.0 : 0.0) : Convert.ToDouble(v, CultureInfo.InvariantCulture);
+                    case SpaltenArt.DateTime: return Werte.AlsDatum(v);
+                    case SpaltenArt.Guid: return Werte.AlsGuid(v);
+                    case SpaltenArt.VarBinary: return v as byte[] ?? Encoding.UTF8.GetBytes(Werte.AlsText(v));
+                    default: return Werte.AlsText(v);
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         private void Wert(Spalte s, object v)
         {
-            bool lNull = v == null || v is DBNull;
+            v = Normalisiere(s, v);
+            bool lNull = v == null;
             switch (s.Art)
             {
                 case SpaltenArt.Int:
@@ -258,7 +287,7 @@ namespace SqlServerStandIn
                 case SpaltenArt.SmallInt:
                 case SpaltenArt.TinyInt:
                     if (lNull) { w.Write((byte)0); break; }
-                    long l = Werte.AlsLong(v);
+                    long l = (long)v;
                     if (s.Art == SpaltenArt.Int) { w.Write((byte)4); w.Write((int)l); }
                     else if (s.Art == SpaltenArt.BigInt) { w.Write((byte)8); w.Write(l); }
                     else if (s.Art == SpaltenArt.SmallInt) { w.Write((byte)2); w.Write((short)l); }
@@ -266,24 +295,24 @@ namespace SqlServerStandIn
                     break;
                 case SpaltenArt.Bit:
                     if (lNull) { w.Write((byte)0); break; }
-                    w.Write((byte)1); w.Write((byte)(Werte.AlsBool(v) ? 1 : 0));
+                    w.Write((byte)1); w.Write((byte)((bool)v ? 1 : 0));
                     break;
                 case SpaltenArt.Decimal:
                     if (lNull) { w.Write((byte)0); break; }
-                    SchreibeDecimal(Werte.AlsDecimal(v), s.Skala);
+                    SchreibeDecimal((decimal)v, s.Skala);
                     break;
                 case SpaltenArt.Float:
                     if (lNull) { w.Write((byte)0); break; }
-                    w.Write((byte)8); w.Write(Convert.ToDouble(v is string ? double.Parse((string)v, CultureInfo.InvariantCulture) : v, CultureInfo.InvariantCulture));
+                    w.Write((byte)8); w.Write((double)v);
                     break;
                 case SpaltenArt.Real:
                     if (lNull) { w.Write((byte)0); break; }
-                    w.Write((byte)4); w.Write(Convert.ToSingle(v, CultureInfo.InvariantCulture));
+                    w.Write((byte)4); w.Write((float)(double)v);
                     break;
                 case SpaltenArt.DateTime:
                     {
                         if (lNull) { w.Write((byte)0); break; }
-                        DateTime d = Werte.AlsDatum(v);
+                        DateTime d = (DateTime)v;
                         if (d < new DateTime(1753, 1, 1)) d = new DateTime(1753, 1, 1);
                         int lTage = (d.Date - DatumBasis).Days;
                         long lTicks = (long)Math.Round(d.TimeOfDay.Ticks / (TimeSpan.TicksPerMillisecond * 10 / 3.0));
@@ -293,13 +322,12 @@ namespace SqlServerStandIn
                     }
                 case SpaltenArt.Guid:
                     if (lNull) { w.Write((byte)0); break; }
-                    w.Write((byte)16); w.Write(Werte.AlsGuid(v).ToByteArray());
+                    w.Write((byte)16); w.Write(((Guid)v).ToByteArray());
                     break;
                 case SpaltenArt.VarBinary:
                     {
                         if (lNull) { w.Write(ulong.MaxValue); break; }
-                        byte[] b = v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
-                        Plp(b);
+                        Plp((byte[])v);
                         break;
                     }
                 case SpaltenArt.NVarChar:
@@ -309,7 +337,7 @@ namespace SqlServerStandIn
                             if (s.Länge < 0) w.Write(ulong.MaxValue); else w.Write((ushort)0xFFFF);
                             break;
                         }
-                        byte[] b = Encoding.Unicode.GetBytes(Werte.AlsText(v));
+                        byte[] b = Encoding.Unicode.GetBytes((string)v);
                         if (s.Länge < 0) Plp(b);
                         else { w.Write((ushort)b.Length); w.Write(b); }
                         break;
@@ -347,6 +375,17 @@ namespace SqlServerStandIn
         {
             "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-ddTHH:mm:ss.FFFFFFF", "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-dd HH:mm", "yyyy-MM-ddTHH:mm:ss.FFFFFFFK", "yyyy-MM-dd HH:mm:ss.FFFFFFFzzz"
         };
+
+        /// <summary>
+        /// Rounds to SQL Server's datetime steps (1/300 s), so a value read back and sent again as an
+        /// original value (DataAdapter concurrency checks) compares equal with the stored text.
+        /// </summary>
+        public static DateTime AufDatetimeGenauigkeit(DateTime d)
+        {
+            long lSchritte = (long)Math.Round(d.TimeOfDay.Ticks / (TimeSpan.TicksPerMillisecond * 10 / 3.0));
+            long lMillisekunden = (long)Math.Round(lSchritte * 10 / 3.0);
+            return d.Date.AddMilliseconds(lMillisekunden);
+        }
 
         public static long AlsLong(object v)
         {
@@ -409,8 +448,8 @@ namespace SqlServerStandIn
         public static object FürSqlite(object v)
         {
             if (v == null) return DBNull.Value;
-            if (v is DateTime d) return d.ToString(DatumsFormat, CultureInfo.InvariantCulture);
-            if (v is DateTimeOffset o) return o.DateTime.ToString(DatumsFormat, CultureInfo.InvariantCulture);
+            if (v is DateTime d) return AufDatetimeGenauigkeit(d).ToString(DatumsFormat, CultureInfo.InvariantCulture);
+            if (v is DateTimeOffset o) return AufDatetimeGenauigkeit(o.DateTime).ToString(DatumsFormat, CultureInfo.InvariantCulture);
             if (v is Guid g) return g.ToString("D");
             if (v is decimal m) return (double)m;
             if (v is bool b) return b ? 1L : 0L;

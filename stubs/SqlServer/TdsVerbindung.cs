@@ -51,30 +51,42 @@ namespace SqlServerStandIn
                     }
 
                     var lAntwort = new TokenSchreiber();
-                    switch (lTyp)
+                    try
                     {
-                        case PaketPreLogin:
-                            SendePreLogin();
-                            continue;
-                        case PaketLogin7:
-                            BearbeiteLogin(lNachricht, lAntwort);
-                            break;
-                        case PaketSqlBatch:
-                            BearbeiteBatch(lNachricht, lAntwort);
-                            break;
-                        case PaketRpc:
-                            BearbeiteRpc(lNachricht, lAntwort);
-                            break;
-                        case PaketTransaktion:
-                            BearbeiteTransaktion(lNachricht, lAntwort);
-                            break;
-                        case PaketAttention:
-                            lAntwort.Done(TokenSchreiber.TokenDone, 0x0020, 0, 0);
-                            break;
-                        default:
-                            lAntwort.Fehler(50000, 16, "Unsupported TDS message type " + lTyp);
-                            lAntwort.Done(TokenSchreiber.TokenDone, 0x0002, 0, 0);
-                            break;
+                        switch (lTyp)
+                        {
+                            case PaketPreLogin:
+                                SendePreLogin();
+                                continue;
+                            case PaketLogin7:
+                                BearbeiteLogin(lNachricht, lAntwort);
+                                break;
+                            case PaketSqlBatch:
+                                BearbeiteBatch(lNachricht, lAntwort);
+                                break;
+                            case PaketRpc:
+                                BearbeiteRpc(lNachricht, lAntwort);
+                                break;
+                            case PaketTransaktion:
+                                BearbeiteTransaktion(lNachricht, lAntwort);
+                                break;
+                            case PaketAttention:
+                                lAntwort.Done(TokenSchreiber.TokenDone, 0x0020, 0, 0);
+                                break;
+                            default:
+                                lAntwort.Fehler(50000, 16, "Unsupported TDS message type " + lTyp);
+                                lAntwort.Done(TokenSchreiber.TokenDone, 0x0002, 0, 0);
+                                break;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        // A request the stand-in cannot read still gets an answer the client understands.
+                        Console.Error.WriteLine("request failed: " + ex);
+                        lAntwort = new TokenSchreiber();
+                        lAntwort.Fehler(50000, 16, "SQL Server stand-in: " + ex.Message);
+                        lAntwort.Done(TokenSchreiber.TokenDone, 0x0002, 0, 0);
+                        if (mSitzung == null) { Sende(PaketAntwort, lAntwort.Daten()); return; }
                     }
                     Sende(PaketAntwort, lAntwort.Daten());
                 }

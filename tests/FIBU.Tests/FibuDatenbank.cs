@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using Cytanex.TimeSafe.FIBU.Common;
 using Xunit;
 
@@ -47,10 +48,26 @@ namespace FIBU.Tests
             {
                 throw new InvalidOperationException("SQL Server stand-in did not start: " + lZeile + mServer.StandardError.ReadToEnd());
             }
+            // Die Ausgaben des Servers werden weiter gelesen, damit er nie an einer vollen Pipe hängt.
+            var lLeser = new System.Threading.Thread(() => { while (mServer.StandardOutput.ReadLine() != null) { } });
+            lLeser.IsBackground = true;
+            lLeser.Start();
+            mServer.ErrorDataReceived += (s, e) => { };
+            mServer.BeginErrorReadLine();
 
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=geheim;Connect Timeout=5", lPort);
-            GlobaleDaten.Einstellungen.Datenbankverbindung = Verbindung;
+            VerbindungSetzen();
             Testdaten.Eintragen(this);
+        }
+
+        /// <summary>
+        /// Eigene Methode, damit Mono GlobaleDaten erst nach dem Setzen von XDG_CONFIG_HOME
+        /// initialisiert (der JIT führt den Typinitialisierer beim Übersetzen der Methode aus).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void VerbindungSetzen()
+        {
+            GlobaleDaten.Einstellungen.Datenbankverbindung = Verbindung;
         }
 
         /// <summary>

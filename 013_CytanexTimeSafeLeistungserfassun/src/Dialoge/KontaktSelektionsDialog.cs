@@ -5,7 +5,6 @@ using Infragistics.Win.Misc;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datenobjekte;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge

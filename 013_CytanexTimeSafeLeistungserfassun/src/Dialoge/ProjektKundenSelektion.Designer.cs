@@ -9,16 +9,10 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Commands.Project;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Listenobjekte;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Globals;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.GridColumn;
 using System.Windows.Forms;
 
 

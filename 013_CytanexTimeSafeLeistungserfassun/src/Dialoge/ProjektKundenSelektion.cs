@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
-using Cytanex.Utilities;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
@@ -15,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {

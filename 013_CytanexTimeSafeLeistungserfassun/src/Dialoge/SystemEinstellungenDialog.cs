@@ -10,6 +10,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     public partial class SystemEinstellungenDialog : BasisDialog
     {
+        public SystemEinstellungenDialog()
+        {
+            InitializeComponent();
+        }
+
         #region Methoden
 
         /// <summary>

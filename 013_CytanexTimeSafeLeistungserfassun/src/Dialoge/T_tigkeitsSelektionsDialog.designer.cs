@@ -1,4 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {

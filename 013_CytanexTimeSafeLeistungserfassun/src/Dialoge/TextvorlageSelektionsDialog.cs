@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Business.Modelle;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Modelle.Stammdaten;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Cytanex.TimeSafeLeistungserfassung.Presenter;
 using Cytanex4.Common.Exceptions;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces

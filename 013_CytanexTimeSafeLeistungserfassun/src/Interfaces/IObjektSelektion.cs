@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Presenter;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces
 {

@@ -4,7 +4,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Presenter;
 using Cytanex4.Common.Exceptions;
 using System.Windows.Forms;
 
@@ -68,7 +67,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces
         List<T> LiefereDeSelektierteEinträge<T>() where T : class;
         void SetzeDatenquelle<T>(List<T> pDaten);
         void EntferneDatenquelle();
-        void AktualisiereDarstellung(bool pErstenEintragSelektieren);
+        void AktualisiereDarstellung(bool pErstenEintragSelektieren = false);
         void FügeEintragHinzu(IDatenObjekt pObjekt);
         void LöscheEintrag(IDatenObjekt pObjekt);
         void EntferneSelektion();

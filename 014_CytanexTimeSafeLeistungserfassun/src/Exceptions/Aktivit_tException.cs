@@ -36,11 +36,33 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             OutlookZugriff,
             AufgabeFälligkeitVorBeginn,
             TerminVonUndBisMussfeld,
-            TerminVonNichtGrösserAlsBis
+            TerminVonNichtGrösserAlsBis,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            AktivitätstypAngeben,
+            AufgabenstatusMussAngegebenSein,
+            BetreffMussAngegebenSein,
+            FälligbisVor,
+            LöschenNichtAllowed,
+            NotizErledigtLoseSubExceptionArray,
+            NotizProzentFertigNichtErlaubt,
+            PrioritätMussAngegebenSein,
+            ProzentFertigFalsch,
+            ProzentFertigMussAngegebenSein,
+            TerminProzentFertigNichtErlaubt,
+            TerminerledigtLoseSubExceptionArray,
+            ZeitVonBisAngeben,
+            ZeitVonVor,
+            ZuständigenAngeben,
         }
 
         public AktivitätException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         { }
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public AktivitätException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
         public AktivitätException(ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
         { }
 

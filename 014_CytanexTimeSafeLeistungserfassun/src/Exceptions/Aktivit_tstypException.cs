@@ -41,12 +41,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
       /// <summary>
       /// Programmierfehler
       /// </summary>
-      NotizMailbenachrichtigungNichtMöglich
+      NotizMailbenachrichtigungNichtMöglich,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        BezeichnungUngültig,
+        KeinMailBeiTagesabschluss,
+        KeinOutlookAbgleichBeiTagesabschluss,
+        NichtErlaubtGelöscht,
+        NichtErlaubtGeändert,
+        Referenzen,
     }
 
     public AktivitätstypException(ExDetail pDetail, string pMeldung, Exception pInner)
       : base(pDetail, pMeldung, pInner) {
     }
+
+    public AktivitätstypException(ExDetail pDetail) : this(pDetail, (Exception)null) {
+
+    }
+
 
     public AktivitätstypException(ExDetail pDetail, Exception pInner)
       : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner) {

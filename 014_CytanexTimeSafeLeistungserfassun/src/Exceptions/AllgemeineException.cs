@@ -35,7 +35,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             BerichtStilVorlageLaden,
             BerichtStilVorlagezurücksetzen,
             DemoDownloadDBUpdateVerboten, // Demo: verhindern, dass die Datenbank per Download akualisiert wird
-            ZuVieleAbfragen
+            ZuVieleAbfragen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            APIRequestLimit_search_ch_web,
+            BerichtsErzeugungOhneException,
+            BerichtstilVorlageKannNichtGespeichertWerden,
+            BerichtstilVorlageKannNichtZurückgesetztWerden,
+            InterneFehlermeldung,
+            Umrechnung_Währung,
         }
 
         /// <summary>

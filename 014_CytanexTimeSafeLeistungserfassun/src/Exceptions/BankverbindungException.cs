@@ -74,6 +74,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// </summary>
             LetzteBankverbindungDarfNichtGelöschtWerden,
             ESRKundenidentifikationBankkontoNrUngültig,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BenutzerhatKeineLöschrechte,
+            BezeichnungNichtAngegeben,
+            MindestensEine,
+            VerwendungInObjekten,
         }
     }
 }

@@ -14,7 +14,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail
         {
             BezeichnungNichtEindeutig, KeineBezeichnung, Regelnprüfen
-            , BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern
+            , BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            DoppelteBezeichnung,
+            GruppenrechtekennzeichnerNichtDefiniert,
         }
 
         /// <summary>
@@ -24,6 +27,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public BerechtigungsgruppeException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// The message comes from the detail code, computed statically before the base constructor

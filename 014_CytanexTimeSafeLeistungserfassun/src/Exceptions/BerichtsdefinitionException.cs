@@ -66,7 +66,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Das Objekt konnte nicht erzeugt werden
 			/// </summary>
-			ErzeugeObjekt
+			ErzeugeObjekt,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    DLLNameIstLeer,
+		    KeineBerechtigung,
+		    KlassenNameIstLeer,
+		    ReferenzExistiert,
+		    TitelIstLeer,
 		}
 		#endregion
 

@@ -104,7 +104,57 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Konfigurationseinstellung RestAPI Token ist nicht definiert
 			/// </summary>
-			KonfigurationRESTAPITokenNichtDefiniert
+			KonfigurationRESTAPITokenNichtDefiniert,
+			// Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+			BelegNrKonnteNichtGesetztWerden,
+			BexioFibuRESTInitialisierungsFehler,
+			BuchhaltungExportKalkulationByProjektplanBezeichnungNichtDefiniert,
+			BuchhaltungExportMandantKurzzeichenNichtDefiniert,
+			BuchhaltungExportODBCDatenquelleNichtDefiniert,
+			BuchhaltungssoftwareInternerFehler,
+			Debitorenkonfiguration,
+			DebitorenschnittstelleMitKunden,
+			EinstellungExportFIBUAbacusTXTZielleer,
+			EinstellungExportFIBUMandantPfadFehlt,
+			EinstellungExportFIBUMandantPfadNichtGefunden,
+			ErrorAttemptToExportDataWithoutPermissionCheck,
+			ErrorFileSaveError,
+			EsIstNochEsNochKeinMappingGespeichert,
+			ExportBelegNrZuweisen,
+			ExportDatenPrüfungNichtDurchgeführt,
+			ExportFehler1,
+			ExportFehler2,
+			ExportFormatPrüfungFehlerhaft,
+			ExportVerbuchungsRegelnNichtEingehalten,
+			ExportVerbuchungsRegelnNichtGeprüft,
+			FIBUBelegNrZuweisungsFehler,
+			FIBUDatenexportFehlerhaft,
+			FIBUExportAnbieterRegelnFehlgeschlagen,
+			FIBUExportRegelnNochNichtGeprüft,
+			FIBUTopalFibuRESTMandantNichtGefunden,
+			FIBUXMLExportFehler,
+			FehlerBeiZuweisungNeueBelegNr,
+			FehlerBexioFibuRESTRouteUrlNichtDefiniert,
+			FehlerRegelnNichtGeprüft,
+			GeneralErrorBooking,
+			GeneralErrorCreateBookings,
+			InitialisierungSage200Schnittstelle,
+			KeinMwStSchlüsselCodeHinterlegt,
+			KeineWährungsdebitorennummerDefiniert,
+			KonfigurationFehler7,
+			KonfigurationFehler8,
+			LetzteExportdateiKonnteNichtUmbenanntWerden,
+			LogicCheckFailed,
+			MandantenKonfiguration,
+			MandantencomError,
+			PreExport_FalscheDatenPassen,
+			RegelnNichtOKGeprüft,
+			Sachkontenkonfiguration,
+			PfadMandantenNichtGefunden,
+			PfadMandantenNichtKonfigiruert,
+			ProgrammNichtErreichbar,
+			RegelnFehler,
+			RegelnNichtPrüfen,
 		}
 		#endregion
 
@@ -117,6 +167,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pMeldung">Meldung</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Mit eigener Meldung, ohne innere Exception.
+		/// </summary>
+		public BuchhaltungException(ExDetail pDetail, string pMeldung) : this(pDetail, pMeldung, null)
+		{ }
+
 		public BuchhaltungException(ExDetail pDetail, string pMeldung, Exception pInner)
 			: base(pDetail, pMeldung, pInner)
 		{ }
@@ -130,6 +186,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pDetail">Detailinfo zur Exception</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public BuchhaltungException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
 		public BuchhaltungException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
 		{ }

@@ -31,12 +31,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
       /// <summary>
       /// Programmierfehler
       /// </summary>
-      StandardAnsichtKannNichtGeändertWerden
+      StandardAnsichtKannNichtGeändertWerden,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        BezeichnungFehlt,
+        LöschenNichtErlaubt,
     }
 
     public DatensichtException(ExDetail pDetail, string pMeldung, Exception pInner)
       : base(pDetail, pMeldung, pInner) {
     }
+
+    public DatensichtException(ExDetail pDetail) : this(pDetail, (Exception)null) {
+
+    }
+
 
     public DatensichtException(ExDetail pDetail, Exception pInner)
       : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner) {

@@ -11,7 +11,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
       /// <summary>
       /// Interaktionsbenutzerfehler
       /// </summary>
-      DateiInVerwendung
+      DateiInVerwendung,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        DokumentIstEinVerzeichnis,
+        ExportiertesDokumentNichtZugreifbar,
     }
 
     public DokumentException(ExDetail pDetail, string pMeldung, Exception pInner)

@@ -44,7 +44,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// der Druckerdefinition-Datensatz wird im System verwendet und kann somit nicht gelöscht werden
 			/// </summary>
-			WirdVerwendet
+			WirdVerwendet,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    AnzahlKopienNichtGesetzt,
+		    FehlerDruckerDefinitionAnRechnungsBlatt,
+		    KeineBerechtigung,
+		    KeineBerechtigungZumLöschen,
+		    Pflichtfeldattribut,
+		    ProgramierCodeNichtGesetzt,
 		}
 		#endregion
 
@@ -70,6 +77,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pDetail">Detailinfo zur Exception</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public DruckerdefinitionException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
 		public DruckerdefinitionException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
 		{ }

@@ -17,6 +17,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         }
 
         /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public ERechnungException(ERechnungException.ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
+        /// <summary>
         /// The message comes from MeldungAusDetail, so it always matches the detail value; pInner
         /// is passed on to the base.
         /// </summary>
@@ -121,7 +127,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             KonfigurationMailVorlageESRReferenzUngültigeBankidentifikation,
 
             KonfigurationMailViaOAuth2VerzeichnisIDNichtDefiniert,
-            KonfigurationMailViaOAuth2AnwendungsIDNichtDefiniert
+            KonfigurationMailViaOAuth2AnwendungsIDNichtDefiniert,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            AllgemeinerFehler,
+            BriraliaZugangsdatenEmailKonto,
+            EMailBetreffFehlt,
+            EMailKundenidentifikationESRRefNRMussModulo10Gesichert,
+            EMailMSGraphOAuthAnwendungsIDKeineID,
+            EMailMSGraphOAuthVerzeichnisIDKeineID,
+            EMailPlatzhalterKundenidentifikationESRRefNRVerwendetAberNichtDefiniert,
+            ERechnungKonfigurationNichtKomplett_Absenderadresse,
+            ERechnungKonfigurationNichtKomplett_Betreff,
+            ERechnungKonfigurationNichtKomplett_EMailAdresseABenutzerExistiertNicht,
+            ERechnungKonfigurationNichtKomplett_KundenidentifikationBankKtoNr,
+            ERechnungKonfigurationNichtKomplett_KundenidentifikationBankKtoNrUngültig,
+            ERechnungKonfigurationNichtKomplett_Mailserver,
+            ERechnung_Erzeugen_E_Mail_Versendung_Fehler,
+            FehlendeTeilnehmernummerSIX,
+            FehlenduploadURLSorvisoSFTP,
+            KonfigurationBenutzernameFehlt,
+            KonfigurationBillerIDFehlt,
+            KonfigurationBillerWebserviceFehlt,
         }
     }
 }

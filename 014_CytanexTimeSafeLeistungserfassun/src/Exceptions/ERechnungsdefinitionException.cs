@@ -71,7 +71,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             BerechtigungLöschen,
             RegelnPrüfen,
 
-            ZahlungKundenidentifikationBankkontoNrUngültig
+            ZahlungKundenidentifikationBankkontoNrUngültig,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BenutzerhatKeineLöschrechte,
+            BezeichnungNichtAngegeben,
+            VerwendungInObjekten,
         }
     }
 }

@@ -10,6 +10,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         }
 
         /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public FIBUSchnittstelleException(FIBUSchnittstelleException.ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
+        /// <summary>
         /// With this constructor the message always comes from MeldungAusDetail.
         /// </summary>
         public FIBUSchnittstelleException(FIBUSchnittstelleException.ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
@@ -69,7 +75,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// Has no resource text; raise it through the constructor with pMeldung if a readable
             /// message is needed.
             /// </summary>
-            SpeichernAbgebrochen
+            SpeichernAbgebrochen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            DieLetzteFIBUSchnittstelleKannNichtGelöschtWerden,
+            EineEigenschaftIstNull,
+            FIBUSchnittstelleWirdVerwendetUndKannNichtGelöschtWerden,
+            KeineRechte,
         }
     }
 }

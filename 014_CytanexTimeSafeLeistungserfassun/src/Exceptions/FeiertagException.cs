@@ -21,6 +21,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		}
 
 		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public FeiertagException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
+		/// <summary>
 		/// Erstellt ein neues FeiertagExceptionobjekt. Es ist aber auch möglich den Detailfehler von aussen zu übergeben.
 		/// </summary>
 		/// <param name="pDetail">Der Fehlerwert.</param>
@@ -41,7 +47,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			DatumUngültig,
 			BerechtigungLöschen,
 			BerechtigungNeu,
-			RegelnPrüfen
+			RegelnPrüfen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    FeiertagExtComment,
+		    FeiertagKeinGültigerZeitpunkt,
+		    KeinZugriffFeiertagLöschen,
 		}
 
 		#endregion Aufzählung

@@ -10,6 +10,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         }
 
         /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public FeiertagskalenderException(FeiertagskalenderException.ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
+        /// <summary>
         /// The message is picked by detail value; for an undeclared value the text names
         /// ProjekttypException.
         /// </summary>
@@ -69,6 +75,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// message rather than the generic fallback.
             /// </summary>
             LetzterKalenderDarfNichtGelöschtWerden,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            EineEigenschaftIstNull,
+            FeiertagskalenderWirdVerwendetUndKannNichtGelöschtWerden,
+            KeineRechte,
         }
     }
 }

@@ -44,7 +44,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Folgenden Regeln müssen beachtet werden
 			/// </summary>
-			RegelnPrüfen
+			RegelnPrüfen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    KEINE_RECHTE_LÖSCHEN,
 		}
 		#endregion
 

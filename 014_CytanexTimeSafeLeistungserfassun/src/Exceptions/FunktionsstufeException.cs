@@ -15,7 +15,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         /// </summary>
         public enum ExDetail
         {
-            BezeichnungNichtEindeutig, KeineBezeichnung, UngültigerSortierungsIndex, Regelnprüfen, BerechtigungÄndern
+            BezeichnungNichtEindeutig, KeineBezeichnung, UngültigerSortierungsIndex, Regelnprüfen, BerechtigungÄndern,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BezeichnungLeer,
+            BezeichnungVorhanden,
+            SortierungsIndexFalsch,
         }
 
         /// <summary>
@@ -25,6 +29,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public FunktionsstufeException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Message derived from pDetail by the static helper below.

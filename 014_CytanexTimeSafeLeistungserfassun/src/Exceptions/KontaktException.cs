@@ -22,6 +22,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		}
 
 		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public KontaktException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
+		/// <summary>
 		/// Erstellt ein neues KontaktExceptionobjekt. Es ist aber auch möglich den Detailfehler von aussen zu übergeben.
 		/// </summary>
 		/// <param name="pDetail">Der Fehlerwert.</param>
@@ -61,7 +67,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			KundenNrNichtEindeutig,
 			LöschenProjekteAbweichenderRechnungskontakt,
 			MöglichesDuplikat,
-			LöschenAbgebrochen
+			LöschenAbgebrochen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    KontaktIstAktivitätAssoziert,
+		    KontaktIstAlsAbweichendenRechnungsadresseInProjektAssoziert,
+		    KontaktIstProjektAssozziert,
+		    KontaktLöschenNichtErlaubt,
+		    KontaktMitDokumenten,
 		}
 
 		#endregion Aufzählung

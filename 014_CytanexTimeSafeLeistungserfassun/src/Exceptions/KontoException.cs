@@ -17,7 +17,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         {
             KeineBezeichnung, KeineNummer, NummerNichtEindeutig
             , WirdVerwendetLöschen, WirdVerwendetGeändert,
-            BerechtigungLöschen, BerechtigungNeu, RegelnPrüfen
+            BerechtigungLöschen, BerechtigungNeu, RegelnPrüfen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            DasKontoWirdNochVerwendet,
+            DerKontotypKannNichtGeändertWerden,
+            DieBezeichnungIstNichtAngegeben,
+            DieKontonummerIstNichtAngegeben,
+            DieKontonummerIstNichtEindeutig,
+            ZugriffsrechteErmöglichenNichtDasLöschenVonKonto,
+            ZugriffsrechteErmöglichenNichtDasÄndernVonKonti,
         }
 
         /// <summary>

@@ -24,6 +24,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		}
 
 		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public KostenstelleException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
+		/// <summary>
 		/// Erstellt ein neues KostenstelleExceptionobjekt. Es ist aber auch möglich den Detailfehler von aussen zu übergeben.
 		/// </summary>
 		/// <param name="pDetail">Der Fehlerwert.</param>
@@ -50,7 +56,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			WirdVerwendet,
 			BerechtigungLöschen,
 			BerechtigungNeu,
-			RegelnPrüfen
+			RegelnPrüfen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    BerechtigungFehlt,
+		    KostenstelleVerwendet,
+		    PrüfungFehlgeschlagen,
 		}
 
 		#endregion Aufzählung

@@ -13,7 +13,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         /// </summary>
         public enum ExDetail
         {
-            KeineBezeichnung, BezeichnungNichtEindeutig, KeineNummer, NummerNichtEindeutig, WirdVerwendet, BerechtigungLöschen, BerechtigungNeu, RegelnPrüfen
+            KeineBezeichnung, BezeichnungNichtEindeutig, KeineNummer, NummerNichtEindeutig, WirdVerwendet, BerechtigungLöschen, BerechtigungNeu, RegelnPrüfen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BenutzerHatZugriffFürLöschenNicht,
+            BenutzerHatZugriffFürÄndernNicht,
+            KostenträgernummerExistiertBereits,
+            KostenträgernummerNichtGesetzt,
+            LöschenFehlgeschlagen,
+            NameNichtGesetzt,
         }
 
         /// <summary>
@@ -23,6 +30,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public KostenträgerException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Looks up the localized text from the detail code statically before the base constructor

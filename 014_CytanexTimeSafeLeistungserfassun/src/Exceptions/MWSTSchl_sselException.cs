@@ -17,7 +17,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         {
             KeineBezeichnung, KeineGültigkeit, RegelnPrüfen, BerechtigungLöschen,
             BerechtigungNeu, BerechtigungÄndern, GültigkeitAnDatumBereitsVorhanden, UngültigeProzentangabe,
-            KeinKonto, LetzteGültigkeit, WirdVerwendet
+            KeinKonto, LetzteGültigkeit, WirdVerwendet,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            DOPPELTES_GÜLTIG_VON,
+            KANN_NICHT_ALS_GELÖSCHT_MARKIERT_WERDEN_LETZTE,
+            KeinLöschrecht,
+            KeinÄnderungsrecht,
+            RECHT_LÖSCHEN,
+            RECHT_ÄNDERN,
+            Referenzen,
+            WERT_UNTER_NULL,
         }
 
         /// <summary>
@@ -28,6 +37,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public MWSTSchlüsselException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Builds the message from the detail code. The code is evaluated before the base

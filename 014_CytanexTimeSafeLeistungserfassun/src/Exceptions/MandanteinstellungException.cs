@@ -77,7 +77,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// </summary>
             KeineBankverbindung,
             KeineFIBUSchnittstelle,
-            LetzteDefinitionDarfNichtGelöschtWerden
+            LetzteDefinitionDarfNichtGelöschtWerden,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Ersteller_Nicht_Angegeben,
+            Mandanteneinstellung_Löschen_Rechte_Fehlen,
+            Mandanteneinstellung_Löschen_Unzulässig,
+            Mandanteneinstellung_Löschen_Unzulässig_Weil_Verwendet_Von_Projekten,
         }
     }
 }

@@ -15,7 +15,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail
         {
             KeineBezeichnung, UngültigeBeträgeEinkauf, UngültigeBeträgeVerkauf, UngültigesErtragskonto, UngültigerMwStSchlüssel, UngültigeWährung
-            , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, RegelnPrüfen
+            , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, RegelnPrüfen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BezeichnungFehlt,
+            ErtragskontoFehlt,
+            KeineBerechtigung,
+            MaterialartHatMaterialeinträge,
+            StammwährungFehlt,
         }
 
         /// <summary>
@@ -25,6 +31,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public MaterialartException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Looks up the localized message from the detail code through the static helper.

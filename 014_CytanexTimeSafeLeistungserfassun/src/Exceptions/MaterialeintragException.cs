@@ -59,7 +59,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			BerechtigungLöschen,
 			BetragGrösserMaximalwert,
 			MaterialeintragVorEintrittsdatumMitarbeiter,
-			MaterialeintragVorSystemstartdatum
+			MaterialeintragVorSystemstartdatum,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    Anzahl,
+		    AusserhalbMinMaxArbeitszeitSpesen,
+		    DarfLöschenNicht,
+		    Gefatuart,
+		    ProjektArchiviert,
+		    SpeichernDatumAustritt,
+		    SpeichernDatumEintritt,
+		    SpeichernDatumSystemstart,
+		    SpeichernDatumUmbuchen,
+		    SpeichernDatumVisierung,
 		}
 
 		#endregion Aufzählung

@@ -63,7 +63,50 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             PrüfungAustrittsdatum,
             AnstellungKeinFeiertagskalender,
             LöschenAbgebrochen,
-            PasswortPrüfungDomäneNichtAnsprechbar
+            PasswortPrüfungDomäneNichtAnsprechbar,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            AnstellungsverhältnisBeginnAkzeptiertNicht,
+            AnstellungsverhältnisMussEingegebenWerden,
+            AnstellungsverhältnisPozentwertNegativ,
+            BenutzerKannUserNichtLöschen,
+            BestätigungPassword,
+            DatumAnstellungErstesAnstellungsverhältnis,
+            EintrittsdatumEmployee,
+            ErstenInternenStundensatzDarfManNichtLöschen,
+            ErstenInternenStundensatzDarfManNichtänderen,
+            FERIENANSPRUCH_AUF_ZEITSALDOKORREKTUR,
+            FeiertagskalenderFürAnstellungsverhältnisNichtVorhanden,
+            FerienanspruchMehrere,
+            FerienanspruchSaldoNegativOderNull,
+            FerienanspruchorZeitkorrektur,
+            FerienanspruchÜbertragNull,
+            InternerStundensatzDarfNichVorMitarbeiterSelbstErstelltWerden,
+            InternerStundensatzMussEingegebenWerden,
+            KalkulatorischerAustrittHierarchieSimulierenNotwendigEx,
+            KeineBerechtigungLöschenVisierung,
+            KeineRechteInternenStundensatzzuLöschen,
+            KeineRechteInternenStundensatzzuÄndern,
+            KopierenProjektmitgliedschaft,
+            LetzteKonsolidierungMussGelöschtWerden,
+            LetzterAdministratorKannNichtGelöschtWerden,
+            LoginNameMussEingegebenWerden,
+            LöschenAnstellungErstesAnstellungsverhältnisNichtLöschbar,
+            LöschenAnstellungZugriffsberechtigungNichtVorhanden,
+            MEHRSTUNDENÜRBERTRAG_AUF_ZEITSALDOKORREKTUR,
+            MindstensEinFerienanspruchMussEingegebenWerden,
+            MitarbeiterHatBuchungen,
+            MitarbeiterIstLetzterAdministrator,
+            MitarbeiterWurdeVerwendetInMaterialeintrag,
+            MitarbeiterWurdeVerwendetInRechnung,
+            MitarbeiterWurdeVerwendetInSpeseneintrag,
+            MitarbeiterWurdeVerwendetInZeiteintrag,
+            NachnameMussEingegebenWerden,
+            NegativerStundensatzStehtGegenNatuerlicheGesetze,
+            OHNE_RECHTE_ZEITSALDO_KORREKTUR_LÖSCHEN,
+            OHNE_RECHTE_ZEITSALDO_KORREKTUR_ÄNDERN,
+            Unbekannt,
+            ZEITKOREKTUR_SEKUNDEN_UNTERNULL,
+            ÄndernAnstellungZugriffsberechtigungNichtVorhanden,
         }
 
         /// <summary>
@@ -73,6 +116,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public MitarbeiterException(MitarbeiterException.ExDetail pDetail, string pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public MitarbeiterException(MitarbeiterException.ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// The message is computed statically from the detail before the base constructor runs.

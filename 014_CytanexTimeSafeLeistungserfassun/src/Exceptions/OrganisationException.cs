@@ -31,7 +31,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             LöschenProjekteAbweichendeRechnungsAdresse,
             LöschenAktivität,
             LöschenVerbindungen,
-            MöglichesDuplikat
+            MöglichesDuplikat,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            KeineBerechtigung,
+            OrganisationnameEinzugeben,
+            ViaAktivitätLöschenBeiLöschenEinerOrganisation,
+            ViaKontaktLöschenBeiLöschenEinerOrganisation,
+            ViaProjektAbweichendeRechnungsadresseLöschenBeiLöschenEinerOrganisation,
+            ViaProjektLöschenBeiLöschenEinerOrganisation,
+            ViaVerbindungLöschenBeiLöschenEinerOrganisation,
         }
 
         /// <summary>

@@ -14,7 +14,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail
         {
             BezeichnungNichtEindeutig, KeineBezeichnung, RegelnPrüfen
-            , BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern
+            , BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BezeichnungDoppelt,
+            BezeichnungFehlt,
+            KeineLöschberechtigung,
         }
 
         /// <summary>
@@ -24,6 +28,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public OrganisationseinheitException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Derives the localized message from the detail code through the static helper.

@@ -80,8 +80,69 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             KeineRundungsart,
             LöschenProjektAktivitäten,
             KeineSprache,
-            KeineBankverbindung
+            KeineBankverbindung,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            ActivityCannotBeAddedToNonPilotProject,
+            AllgemeinerBusinessCaseFehler,
+            Allgemeiner_Fehler,
+            BerechtigungNichtVorhanden,
+            DatenbankAccessFailedAsDataIncomplete,
+            DoubledProjectNumber,
+            EingabePruefen,
+            Fehlerhaft,
+            FehlerhafteWerteInProjektleistung,
+            Fehlerhafte_Projektstruktur,
+            GutschriftIstIdentischMitBelastung,
+            GutschriftOhneBelastungNichtMöglich,
+            HonorarauftragFalschesInterval,
+            HonorarauftragOhneBeschreibung,
+            HonorarauftragOhneErtragskonto,
+            HonorarauftragOhneWährung,
+            InAbgeschlossenerRechnung,
+            KannProduktivFlagTätigkeitNichtÄndern,
+            KannTätigkeitsMWStSchlüsselNichtÄndern,
+            KannTätigkeitsertragskontoNichtÄndern,
+            KannTätigkeitsstundensatzNichtÄndern,
+            KannTätigkeitsverrechnungsartNichtÄndern,
+            KeineLeistungenAufArchiviertemProjekt,
+            KopierenFehlgeschlagen,
+            LeistungsspaltenTextLeer,
+            LöschenNichtErlaubt,
+            LöschenVerrechneterPosition,
+            NichtLöschbarInRechnung,
+            NoBankdetailsDefined,
+            NoDesignationOfActivity,
+            NoDesignationOfProject,
+            NoDesignationOfStructureInstead,
+            NoLanguageForProject,
+            NoProjectNumber,
+            NoReporttemplateAvailable,
+            NoRoundingkindSelected,
+            NoStandardOfProject,
+            PRJ_AkontoeintragVorhanden,
+            PRJ_AktivitätVorhanden,
+            PRJ_HonorarauftragVorhanden,
+            PRJ_MaterialeintragVorhanden,
+            PRJ_PauschaleVorhanden,
+            PRJ_RechnungVorhanden,
+            PRJ_SpeseneintragVorhanden,
+            PRJ_ZeiteintragVorhanden,
+            ProjektArchiviert,
+            ProjektOrdnerUngültigesProjekt,
+            RegelnVerletzt,
+            StructureParentIsFromOtherProject,
+            StrukturHatMaterial,
+            StrukturHatSpesen,
+            StrukturHatZeiten,
+            TMasterAccountExistiertNicht,
+            UmschliessendeExceptionMitErklärung,
         }
+
+        /// <summary>
+        /// Mit eigener Meldung, ohne innere Exception.
+        /// </summary>
+        public ProjektException(ExDetail pDetail, string pMeldung) : this(pDetail, pMeldung, null)
+        { }
 
         /// <summary>
         /// Use this overload when the caller builds its own message. For example, the flag, copy
@@ -90,6 +151,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public ProjektException(ProjektException.ExDetail pDetail, string pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public ProjektException(ProjektException.ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// The message is derived statically from the detail before the base constructor runs.

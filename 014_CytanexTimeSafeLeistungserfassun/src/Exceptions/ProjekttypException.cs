@@ -22,6 +22,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		}
 
 		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public ProjekttypException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
+		/// <summary>
 		/// Erstellt ein neues <see cref="ProjekttypException"/>-Objekt. Es ist aber auch möglich den Detailfehler von aussen zu übergeben.
 		/// </summary>
 		/// <param name="pDetail">Der Fehlerwert.</param>
@@ -42,7 +48,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			NichtEindeutigeBezeichnung,
 			BerechtigungLöschen,
 			BerechtigungNeu,
-			RegelnPrüfen
+			RegelnPrüfen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    BenutzerHatZugriffFürLöschenNicht,
+		    BenutzerHatZugriffFürÄndernNicht,
+		    KannAbhängigerProjekteWegenNicht,
+		    NameExistiertBereits,
+		    NameNichtGesetzt,
 		}
 
 		#endregion Aufzählung

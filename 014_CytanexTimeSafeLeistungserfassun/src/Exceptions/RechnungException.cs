@@ -77,7 +77,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
       /// <summary>
       /// Das Archivdatei kann zur Rechnung nicht erzeugt werden
       /// </summary>
-      ArchivdateiErzeugen
+      ArchivdateiErzeugen,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        ERechnungWurdeBereitsEingereicht,
+        KeinBerichtAusgewählt,
+        KeinProjektDefiniert,
+        KeinVerantwortlicherDefiniert,
+        KeineSpracheDefiniert,
+        KeineWährungDefiniert,
+        RechnungEnthältZahlungen,
+        RechnungInFibuVerbucht,
+        RechnungPdfArchivFehlerExport,
+        RechnungZuAbschlagsRechnungGutschrifteVorhanden,
+        RechnungsnummerBereitsVorhanden,
+        ZugriffsverletzungFürLöschen,
     }
     #endregion
 
@@ -90,6 +103,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
     /// <param name="pMeldung">Meldung</param>
     /// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
     //----------------------------------------------------------------
+    /// <summary>
+    /// Mit eigener Meldung, ohne innere Exception.
+    /// </summary>
+    public RechnungException(ExDetail pDetail, string pMeldung) : this(pDetail, pMeldung, null)
+    { }
+
     public RechnungException(ExDetail pDetail, string pMeldung, Exception pInner)
       : base(pDetail, pMeldung, pInner)
     { }
@@ -97,6 +116,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 
     #region +RechnungException(Titel, pDetail, pInner, pMeldungsArgumente)
     //----------------------------------------------------------------
+    /// <summary>
+    /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+    /// </summary>
+    public RechnungException(ExDetail pDetail) : this(pDetail, (Exception)null)
+    { }
+
     /// <summary>
     /// Konstruktor
     /// </summary>

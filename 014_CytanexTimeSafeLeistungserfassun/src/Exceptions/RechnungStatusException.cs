@@ -36,7 +36,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Bezeichnung ist nicht definiert
 			/// </summary>
-			KeineBezeichnung
+			KeineBezeichnung,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    Cytanex_TimeSafe_10301_KeineStammdatenZugriff,
+		    Cytanex_TimeSafe_10302_KeineStammdatenZugriff,
+		    Cytanex_TimeSafe_10304_IstInVerwendung,
+		    Cytanex_TimeSafe_10305_BezeichnungLeer,
 		}
 		#endregion
 
@@ -62,6 +67,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pDetail">Detailinfo zur Exception</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public RechnungStatusException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
 		public RechnungStatusException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
 		{ }

@@ -44,7 +44,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
       /// <summary>
       /// Positionsnummer ist nicht eindeutig
       /// </summary>
-      PositionswerteNichtEindeutig
+      PositionswerteNichtEindeutig,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        BerichtNotFound,
+        KeineLöschberechtigung,
+        KeineÄnderungsberechtigung,
+        LöschenInVerwendung,
+        Positionen,
     }
     #endregion
 
@@ -70,6 +76,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
     /// <param name="pDetail">Detailinfo zur Exception</param>
     /// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
     //----------------------------------------------------------------
+    /// <summary>
+    /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+    /// </summary>
+    public RechnungsdruckDefinitionException(ExDetail pDetail) : this(pDetail, (Exception)null)
+    { }
+
     public RechnungsdruckDefinitionException(ExDetail pDetail, Exception pInner)
       : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
     { }

@@ -15,7 +15,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail
         {
             KeineBezeichnung, UngültigeBeträgeIntern, UngültigeBeträgeExtern, UngültigesErtragskonto, UngültigesAufwandskonto, UngültigerMwStSchlüssel, UngültigeWährung
-            , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, RegelnPrüfen
+            , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, RegelnPrüfen,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BezeichnungFehlt,
+            ErtragskontoFehlt,
+            KeineBerechtigung,
+            SpesenartHatSpeseneinträge,
+            StammwährungFehlt,
         }
 
         /// <summary>
@@ -25,6 +31,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public SpesenartException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// The message is derived from the detail code before the base constructor call.

@@ -62,7 +62,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			InternerTextZuLange,
 			SpeseneintragVorEintrittsdatumMitarbeiter,
 			SpeseneintragVorSystemstartdatum,
-			SpeseneintragInternAbgerechnet
+			SpeseneintragInternAbgerechnet,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    Fakturiert,
+		    Internabgerechnet,
+		    Journalisiert,
+		    JournalisiertUmbuchung,
+		    ProjektAbgeschlossen,
+		    UmbuchbarkeitUnbestimmt,
+		    UngültigesAustrittsdatum,
+		    UngültigesEintrittsdatum,
+		    VisiertMitarbeiter,
 		}
 
 		#endregion Aufzählung

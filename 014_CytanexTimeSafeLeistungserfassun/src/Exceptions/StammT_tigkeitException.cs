@@ -15,9 +15,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail
         {
             BezeichnungNichtEindeutig, KeineBezeichnung, Regelnprüfen, SortierungsIndex, WirdVerwendet,
-            UngültigerStundensatz, BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern, KeinErtragskonto, KeineWährung
-
-
+            UngültigerStundensatz, BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern, KeinErtragskonto, KeineWährung,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BezeichnungFehlt,
+            ErfolgskontoFehlt,
+            KeineRechteGelöscht,
+            KeineRechteGeändert,
+            SortierindexWerteBereich,
+            VerweiseExistieren,
+            WährungFehlt,
         }
 
         /// <summary>
@@ -28,6 +34,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public StammTätigkeitException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// Message is looked up from the detail code before the base constructor runs.

@@ -41,6 +41,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// message the caller supplies.
             /// </summary>
             ServerFault,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Keine,
         }
     }
 }

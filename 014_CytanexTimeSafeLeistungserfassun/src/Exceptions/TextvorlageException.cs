@@ -49,7 +49,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			BerechtigungNeu,
 			BerechtigungÄndern,
 			KürzelZuLange,
-			KürzelEnthältLeerzeichen
+			KürzelEnthältLeerzeichen,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    KeineBerechtigung,
+		    KeineBerechtigungZumLöschen,
+		    KeineReferenzentität,
+		    TextLeer,
 		}
 
 		#endregion enumerierte Eigenschaften

@@ -19,7 +19,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             NichtMöglichVisierungsdatum,
             NichtMöglichVerrechnet,
             NichtMöglichZugriff,
-            NichtMöglichFerien
+            NichtMöglichFerien,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            Allgemein,
+            DatensatzKonnteNichtGespeichertWerden,
+            NichtUmbuchbar,
+            DatenUnvollständigUmbuchen,
+            ErlaubteÄnderungFerienUnzulässigesZiel,
+            JournalisierungUmbuchenUnzulässigesDatum,
+            KeineBerechtigungDaten,
+            LeistungIstGesperrt,
+            Unbekannt,
+            VerrechneteLeistung,
         };
 
         public UmbuchenException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)

@@ -80,7 +80,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             VonUndNachMüssenDefiniertSein,
             VonUndNachIstOrganisation,
             VonUndNachIstKontakt,
-            VerbindungstypUndefiniert
+            VerbindungstypUndefiniert,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            AdressenFehlen,
+            KeinLöschenRecht,
+            KeineÄnderungRecht,
+            VerbindungstypFehlt,
         }
     }
 }

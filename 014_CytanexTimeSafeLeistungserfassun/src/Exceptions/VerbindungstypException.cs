@@ -26,12 +26,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
       /// <summary>
       /// Eingabe-Validierungsfehler
       /// </summary>
-      RegelnPrüfen
+      RegelnPrüfen,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        KeineBerechtigung,
+        KeineBerechtigungLöschen,
+        NichtAusgefüllt,
+        NochInVerwendung,
     }
 
     public VerbindungstypException(ExDetail pDetail, string pMeldung, Exception pInner)
       : base(pDetail, pMeldung, pInner) {
     }
+
+    public VerbindungstypException(ExDetail pDetail) : this(pDetail, (Exception)null) {
+
+    }
+
 
     public VerbindungstypException(ExDetail pDetail, Exception pInner)
       : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner) {

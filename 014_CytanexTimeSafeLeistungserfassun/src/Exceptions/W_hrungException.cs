@@ -14,7 +14,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         /// needs a case below, or it falls through to the technical default text.
         /// </summary>
         public enum ExDetail { KeineBezeichnung, BezeichnungNichtEindeutig, UngültigerWechselkurs, UngültigesDatum, LöschenStammwährung
-                               , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, BerechtigungÄndern, RegelnPrüfen}
+                               , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, BerechtigungÄndern, RegelnPrüfen,
+                               // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+                               Cytanex_TimeSafe_10801_KeineStammdatenZugriff, Cytanex_TimeSafe_10802_BezeichnungLeer, Cytanex_TimeSafe_10802_DatumLeer, Cytanex_TimeSafe_10802_KeineStammdatenZugriff, Cytanex_TimeSafe_10803_BezeichnungNichtEindeutig, Cytanex_TimeSafe_10804_KursExisitiertNicht, Cytanex_TimeSafe_10804_StammwährungKannNichtGelöschtWerden, Cytanex_TimeSafe_10805_IstInVerwendung}
 
         /// <summary>
         /// Explicit message overload. The detail code is kept, but no resource lookup takes place.
@@ -23,6 +25,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             : base(pDetail, pMeldung, pInner)
         {
         }
+
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public WährungException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
 
         /// <summary>
         /// The message is derived from pDetail through a static helper, because instance members

@@ -40,7 +40,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Die Zahlungen kann nicht gelöscht werden, die Buchungssätze der Zahlung wurden bereits verbucht
 			/// </summary>
-			ZahlungLöschenNichtMöglichVerbuchtInFIBU
+			ZahlungLöschenNichtMöglichVerbuchtInFIBU,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    BEREITS_VERBUCHT_IN_FIBU,
+		    BEZIEHUNG_MIT_BANK_NICHT_DEFINIERT,
+		    RechnungsNrInESRReferenzUngültig,
 		}
 		#endregion
 
@@ -53,6 +57,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pMeldung">Meldung</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Mit eigener Meldung, ohne innere Exception.
+		/// </summary>
+		public ZahlungException(ExDetail pDetail, string pMeldung) : this(pDetail, pMeldung, null)
+		{ }
+
 		public ZahlungException(ExDetail pDetail, string pMeldung, Exception pInner)
 			: base(pDetail, pMeldung, pInner)
 		{ }
@@ -66,6 +76,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pDetail">Detailinfo zur Exception</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public ZahlungException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
 		public ZahlungException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
 		{ }

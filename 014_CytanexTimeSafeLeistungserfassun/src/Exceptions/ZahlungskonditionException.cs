@@ -40,7 +40,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			/// <summary>
 			/// Bezeichnung ist nicht definiert
 			/// </summary>
-			KeineBezeichnung
+			KeineBezeichnung,
+		    // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+		    FehlendeDaten,
+		    FehlendeZahlungsfrist,
+		    InVerwendung,
+		    KeineLöschrechte,
+		    KeineSchreibrechte,
 		}
 		#endregion
 
@@ -66,6 +72,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		/// <param name="pDetail">Detailinfo zur Exception</param>
 		/// <param name="pInner">Ausnahme, die Ausgelöst wurde</param>
 		//----------------------------------------------------------------
+		/// <summary>
+		/// Ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		public ZahlungskonditionException(ExDetail pDetail) : this(pDetail, (Exception)null)
+		{ }
+
 		public ZahlungskonditionException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
 		{ }

@@ -36,11 +36,39 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             SpeichernAbgebrochen,
             LöschenAbgebrochen,
             InaktiveTätigkeit,
-            ProjektNichtSichtbarFürErfassung
+            ProjektNichtSichtbarFürErfassung,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            InMeldungenAndereProblemeBehandeln,
+            IstMarkiertFürUmbuchungNichtInitialisiert,
+            IstStempeleintragNichtInitialisiert,
+            MitarbeiterNichtAusgewählt,
+            MitarbeiterVisum,
+            NichtBerechtigt,
+            NichtErlaubtNachAustrittsdatum,
+            NichtErlaubtVorEintrittsdatum,
+            NichtErlaubtVorSystemstartdatum,
+            TätigkeitNichtAusgewählt,
+            Z03_UngültigeDauer,
+            Z04_UngültigerZeitraum,
+            Z12_DatumKeineAnstellung,
+            Z15_MonatGesperrt,
+            Z19_DatumKeineAnstellung,
+            ZeitIstNichtAusgewählt,
         };
 
         public ZeiteintragException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         { }
+        /// <summary>
+        /// Mit eigener Meldung, ohne innere Exception.
+        /// </summary>
+        public ZeiteintragException(ExDetail pDetail, String pMeldung) : this(pDetail, pMeldung, null)
+        { }
+        /// <summary>
+        /// Ohne innere Exception; die Meldung folgt aus dem Detail.
+        /// </summary>
+        public ZeiteintragException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
         /// <summary>
         /// No case in MeldungAusDetail reads pInner, so a null inner exception never breaks message
         /// building.

@@ -56,7 +56,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
       /// <summary>
       /// Interaktionsbenutzerfehler
       /// </summary>
-      WirdVerwendet
+      WirdVerwendet,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        BenutzerRechtLöschenStammdatenErforderlich,
+        BenutzerRechtÄnderungStammdatenErforderlich,
+        BezeichnungEnthältZuVieleZeichen,
+        BezeichnungNichtAngegeben,
+        EntitätNichtAngegeben,
+        ErtragskontoNichtAngegeben,
+        ProzentsatzNichtAngegeben,
+        TextExternDeutschNichtAngegeben,
     }
 
     public ZuAbschlagVorlageException(ExDetail pDetail, string pMeldung, Exception pInner)

@@ -86,7 +86,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             /// <summary>
             /// Added after the cancel values, so KeineGruppe has the highest number, 10.
             /// </summary>
-            KeineGruppe
+            KeineGruppe,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            BEZEICHNUNG_FEHLT,
+            BEZ_MEHRFACH,
+            ExValidAnzeigewertAuswahlListeFehlt,
+            GRUPPE_FEHLT,
         }
     }
 }

@@ -190,4 +190,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
         private Entitäten() : base(pCode => new Entität(pCode)) { }
     }
+
+    /// <summary>
+    /// Alle Methoden der SQL-Server-Authentifizierung, je Methode ein Objekt.
+    /// </summary>
+    public class SqlServerAuthentifizierungen : Nachschlageliste<SqlServerAuthentifizierung, SqlServerAuthentifizierung.Methode>
+    {
+        public static readonly SqlServerAuthentifizierungen Instanz = new SqlServerAuthentifizierungen();
+
+        private SqlServerAuthentifizierungen() : base(pMethode => new SqlServerAuthentifizierung(pMethode)) { }
+    }
 }

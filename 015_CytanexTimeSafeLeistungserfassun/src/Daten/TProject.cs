@@ -1750,6 +1750,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             return ProjektTeam.Where(lMitglied => !lMitglied.BProjectLeader).Select(lMitglied => lMitglied.TEmployee).ToList();
         }
 
+        public TStructure _Struktur()
+        {
+            return this.Struktur();
+        }
+
         public TStructure Struktur()
         {
             if (this.Strukturen == null)

@@ -97,6 +97,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
       return this;
     }
 
+    public TStructure _Struktur()
+    {
+      return this.Struktur();
+    }
+
     public List<TActivity> _Tätigkeiten()
     {            
       return this._Unterstrukturen().Where( lStruktur => lStruktur.IstTätigkeit ).Select( lStruktur => lStruktur.TActivity ).ToList();

@@ -110,10 +110,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             }
         }
 
+        /// <summary>
+        /// Die Debitoren-Personenkontonummer der Rechnung, bis ein Exportanbieter eine andere setzt
+        /// (z.B. die in der FIBU neu angelegte).
+        /// </summary>
         public int? DebitorenPersonenkontoNr
         {
-            get { return Rechnung.DebitorenPersonenkontoNr; }
+            get { return mDebitorenPersonenkontoNrGesetzt ? mDebitorenPersonenkontoNr : Rechnung.DebitorenPersonenkontoNr; }
+            set
+            {
+                mDebitorenPersonenkontoNr = value;
+                mDebitorenPersonenkontoNrGesetzt = true;
+            }
         }
+
+        private int? mDebitorenPersonenkontoNr;
+        private bool mDebitorenPersonenkontoNrGesetzt;
 
         public string KostenträgerNr
         {

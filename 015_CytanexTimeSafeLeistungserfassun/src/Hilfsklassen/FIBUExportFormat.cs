@@ -23,7 +23,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             TopalREST_Fibu = 11,
             TopalREST_Debi = 12,
             AbacusDEBIXML = 13,
-            BexioFibuREST = 14
+            BexioFibuREST = 14,
+            Sirowa = 15
+        }
+
+        /// <summary>
+        /// Das Exportformat zur Konstante mit Bezeichnung und Beschreibung aus <see cref="FIBUExportFormate"/>.
+        /// </summary>
+        public FIBUExportFormat(Konstanten pWert)
+            : this(pWert, FIBUExportFormate.Instanz[pWert].Bezeichnung, FIBUExportFormate.Instanz[pWert].Beschreibung)
+        {
         }
 
         public FIBUExportFormat(Konstanten pWert, string pBezeichnung, string pBeschreibung)
@@ -67,6 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             Hinzu(FIBUExportFormat.Konstanten.TopalREST_Debi, "Topal DEBI (REST)", "Debitorenbelege über die Topal-REST-Schnittstelle");
             Hinzu(FIBUExportFormat.Konstanten.AbacusDEBIXML, "Abacus DEBI XML", "Debitorenbelege als Abacus-XML-Datei");
             Hinzu(FIBUExportFormat.Konstanten.BexioFibuREST, "bexio FIBU (REST)", "Buchungen über die bexio-REST-Schnittstelle");
+            Hinzu(FIBUExportFormat.Konstanten.Sirowa, "Sirowa", "Buchungen als Sirowa-Datei");
         }
 
         private void Hinzu(FIBUExportFormat.Konstanten pWert, string pBezeichnung, string pBeschreibung)

@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         /// <summary>
         /// Fügt einen Ort hinzu; ein leerer oder schon vorhandener Ort wird nicht hinzugefügt.
         /// </summary>
-        public void FügeHinzu(String pOrt, Postleitzahl pPostleitzahl)
+        public void FügeHinzu(String pOrt, Postleitzahl pPostleitzahl = null)
         {
             if (String.IsNullOrWhiteSpace(pOrt))
                 return;

@@ -34,12 +34,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
         if (lKontoInBexio == null)
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKontoNichtGefunden, lKonto), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKontoNichtGefunden, lKonto), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
         else if (!lKontoInBexio.IstAktiv)
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKontoInaktiv, lKonto), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKontoInaktiv, lKonto), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
         else
@@ -74,12 +74,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
         if (lMWSTSchlüsselInBexio == null)
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselNichtGefunden, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselNichtGefunden, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
         else if (!lMWSTSchlüsselInBexio.IstAktiv)
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselInaktiv, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselInaktiv, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
         else
@@ -96,7 +96,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
           // after the first booking or an end before the last one is an error.
           if (lStartDatum > lMWSTSchlüssel.Item4 || lEndeDatum < lMWSTSchlüssel.Item5)
           {
-            pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselNichtGültig, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+            pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselNichtGültig, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
             lResultat = false;
           }
           else
@@ -105,7 +105,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
             // is not compared.
             if (pKonfiguration.MWSTAbrechnungNachSaldosteuersatz && !BexioFibuRESTRessourcenLogik.IstSaldoSteuersatz(lMWSTSchlüsselInBexio))
             {
-              pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselKeinSaldosteuersatz, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+              pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselKeinSaldosteuersatz, lMWSTSchlüssel.Item1), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
               lResultat = false;
             }
             else if (pKonfiguration.MWSTAbrechnungNachSaldosteuersatz)
@@ -124,13 +124,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
               // least one rate per code must match bexio exactly for the code to be accepted.
               if (lVorigerMWSTSchlüssel != (null, null, null, null, null) && lVorigerMWSTSchlüssel.Item1 == lMWSTSchlüssel.Item1 && lMWSTSchlüssel.Item2 != (Decimal)lMWSTSchlüsselInBexio.Prozentsatz)
               {
-                pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselProzentsatzUnterschiedlich, lMWSTSchlüssel.Item1, lMWSTSchlüssel.Item2?.ToString("0.00"), lMWSTSchlüsselInBexio.Prozentsatz.ToString("0.00")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warning);
+                pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselProzentsatzUnterschiedlich, lMWSTSchlüssel.Item1, lMWSTSchlüssel.Item2?.ToString("0.00"), lMWSTSchlüsselInBexio.Prozentsatz.ToString("0.00")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warnung);
               }
               else
               {
                 if (lMWSTSchlüssel.Item2 != (Decimal)lMWSTSchlüsselInBexio.Prozentsatz)
                 {
-                  pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselProzentsatzNichtStimmig, lMWSTSchlüssel.Item1, lMWSTSchlüsselInBexio.Prozentsatz.ToString("0.00"), lMWSTSchlüssel.Item2?.ToString("0.00")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+                  pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTMWSTSchlüsselProzentsatzNichtStimmig, lMWSTSchlüssel.Item1, lMWSTSchlüsselInBexio.Prozentsatz.ToString("0.00"), lMWSTSchlüssel.Item2?.ToString("0.00")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                   lResultat = false;
                 }
                 else
@@ -165,7 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         }
         else
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTWährungNichtGefunden, lWährung), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTWährungNichtGefunden, lWährung), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
       }
@@ -184,7 +184,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
       {
         if (pBuchungssätze.Any(x => x.Datum >= lOffenesBexioGeschäftsjahr.Start && x.Datum <= lOffenesBexioGeschäftsjahr.End))
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTGeschäftsjahrNichtOffen, lOffenesBexioGeschäftsjahr.Start.ToString("d"), lOffenesBexioGeschäftsjahr.End.ToString("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+          pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTGeschäftsjahrNichtOffen, lOffenesBexioGeschäftsjahr.Start.ToString("d"), lOffenesBexioGeschäftsjahr.End.ToString("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lResultat = false;
         }
       }
@@ -216,10 +216,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
           {
             // A difference is only an error when bexio uses net settlement for that year. Other
             // mismatches are logged as warnings and do not fail the check.
-            var lEintragsArt = lBexioKalenderjahr.Mehrwertsteuerverrechnung == Konstanten.Mehrwertsteuerverrechnung.Nettoverrechnung ? FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error : FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warning;
+            var lEintragsArt = lBexioKalenderjahr.Mehrwertsteuerverrechnung == Konstanten.Mehrwertsteuerverrechnung.Nettoverrechnung ? FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler : FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Warnung;
             pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKalenderjahrAndereMehrwertsteuerverrechnung, lGruppeJahr.Key.Jahr), lEintragsArt);
 
-            if (lEintragsArt == FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error)
+            if (lEintragsArt == FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler)
             {
               lResultat = false;
             }
@@ -228,7 +228,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
           // Prüfe Besteuerungsart
           if (lBexioKalenderjahr.NachSaldobesteuerung != pKonfiguration.MWSTAbrechnungNachSaldosteuersatz)
           {
-            pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKalenderjahrAndereBesteuerung, lGruppeJahr.Key.Jahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Error);
+            pVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Properties.Strings.FIBULogBexioFibuRESTKalenderjahrAndereBesteuerung, lGruppeJahr.Key.Jahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
             lResultat = false;
           }
         }

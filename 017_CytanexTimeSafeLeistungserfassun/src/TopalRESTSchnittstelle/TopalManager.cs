@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
                                      ShortName = lKundenNameZeilen[0],
                                      Zip = pKunde.PLZ,
                                      City = pKunde.Ort,
-                                     IsPrivate = (pKunde.KundenTyp == KundenTyp.Privatperson),
+                                     IsPrivate = (pKunde.KundenTyp == KundenTyp.Kontakt),
                                      Line1 = LiefereLinie1 (lKundenNameZeilen),
                                      Line2 = LiefereLinie2 (lKundenNameZeilen),
                                      Address1 = LiefereAdresse1 (pKunde),
@@ -190,7 +190,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
                                      ShortName = lKundenNameZeilen[0],
                                      Zip = pKunde.PLZ,
                                      City = pKunde.Ort,
-                                     IsPrivate = (pKunde.KundenTyp == KundenTyp.Privatperson),
+                                     IsPrivate = (pKunde.KundenTyp == KundenTyp.Kontakt),
                                      Line1 = LiefereLinie1 (lKundenNameZeilen),
                                      Line2 = LiefereLinie2 (lKundenNameZeilen),
                                      Address1 = LiefereAdresse1 (pKunde),
@@ -258,7 +258,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
     private static TopalAdressePerson? ErstelleTopalPersonObjekt (IKunde pKunde, TContact? pKontaktperson)
     {
       // Private customers supply their own names; business customers supply the contact person's.
-      bool lIstKundeEiPrivatPerson = pKunde.KundenTyp == KundenTyp.Privatperson;
+      bool lIstKundeEiPrivatPerson = pKunde.KundenTyp == KundenTyp.Kontakt;
 
       // Wenn Kunde keine Privatperson ist und es keinen Kontakt gibt, müssen auch keine Personen Daten gesendet werden.
       if (!lIstKundeEiPrivatPerson && pKontaktperson == null)
@@ -683,9 +683,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
       // ArgumentOutOfRangeException.
       return pTimeSafeSprache switch
              {
-               TLanguage.SprachenDB.Englisch => "en",
-               TLanguage.SprachenDB.Französisch => "fr",
-               TLanguage.SprachenDB.Undefiniert or TLanguage.SprachenDB.Deutsch => "de",
+               TLanguage.SprachenDB.English => "en",
+               TLanguage.SprachenDB.Francais => "fr",
+               TLanguage.SprachenDB.DeutschProjekt or TLanguage.SprachenDB.DeutschProjekt => "de",
                _ => throw new ArgumentOutOfRangeException (nameof (pTimeSafeSprache)),
              };
     }
@@ -733,12 +733,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
       if (lErsteGeschäftsjahr == null)
       {
-        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTGeschäftsjahrNichtGefunden, pTopalMandantName, lKleinstesBuchungsdatum.ToString ("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTGeschäftsjahrNichtGefunden, pTopalMandantName, lKleinstesBuchungsdatum.ToString ("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
       }
 
       if (lLetzteGeschäftsjahr == null)
       {
-        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTGeschäftsjahrNichtGefunden, pTopalMandantName, lGrösstesBuchungsdatum.ToString ("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTGeschäftsjahrNichtGefunden, pTopalMandantName, lGrösstesBuchungsdatum.ToString ("d")), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
       }
 
       // Both missing bounds are logged before returning, so the protocol lists every uncovered
@@ -830,13 +830,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
       if (lTransaktionBelegNummernkreisRechnungen == null)
       {
-        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTTransaktionBelegNummernkreisNichtGefunden, pTopalTransaktionBelegNrNummernkreisCodeRechnungen, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTTransaktionBelegNummernkreisNichtGefunden, pTopalTransaktionBelegNrNummernkreisCodeRechnungen, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
         lRückgabe = false;
       }
 
       if (lTransaktionBelegNummernkreisZahlungen == null)
       {
-        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTTransaktionBelegNummernkreisNichtGefunden, pTopalTransaktionBelegNrNummernkreisCodeZahlungen, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTTransaktionBelegNummernkreisNichtGefunden, pTopalTransaktionBelegNrNummernkreisCodeZahlungen, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
         lRückgabe = false;
       }
 
@@ -871,7 +871,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         {
           string lBuchungsJahr = LiefereBuchungsjahr (pTopalGeschäftsjahr);
 
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKontoNichtGefunden, lIsoCode, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKontoNichtGefunden, lIsoCode, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lRückgabe = false;
         }
       }
@@ -907,7 +907,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         {
           string lBuchungsJahr = LiefereBuchungsjahr (pTopalGeschäftsjahr);
 
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKontoNichtGefunden, lKonto, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKontoNichtGefunden, lKonto, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lRückgabe = false;
         }
       }
@@ -940,7 +940,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
       // returned.
       if (lAlleMWSTSchlüssel == null)
       {
-        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselKeinePerStichtag, pTopalMandant.Name, pTopalGeschäftsjahr.Name, lStichtag), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+        pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselKeinePerStichtag, pTopalMandant.Name, pTopalGeschäftsjahr.Name, lStichtag), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
         return (false, null);
       }
 
@@ -961,7 +961,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         // Existiert der MWST-Schlüssel in der DB?
         if (lTopalMWSTSchlüssel == null)
         {
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselNichtGefunden, lMWSTSchlüssel.Item1, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselNichtGefunden, lMWSTSchlüssel.Item1, lBuchungsJahr), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
           lRückgabe = false;
 
@@ -989,14 +989,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
             {
               // Ticket #5525 - Q1-25 - Fibu/Topal - MwSt-Differenzen gemäss Topal-Standard
               //                                   - aktuellen Wert logen
-              pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselProzentsatzUnterschiedlich, lMWSTSchlüssel.Item1, lBuchungsJahr, $"{lMWSTSchlüssel.Item2:0.00}", $"{lTopalMWSTSchlüssel.Rate:0.00}"), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Info);
+              pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselProzentsatzUnterschiedlich, lMWSTSchlüssel.Item1, lBuchungsJahr, $"{lMWSTSchlüssel.Item2:0.00}", $"{lTopalMWSTSchlüssel.Rate:0.00}"), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
               continue;
             }
 
           // Gemäss Topal-Standard wird die Buchung nicht mehr korrigiert
           if (lTopalMWSTSchlüssel.Rate != lMWSTSchlüssel.Item2)
           {
-            pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselProzentsatzNichtStimmig, lMWSTSchlüssel.Item1, lBuchungsJahr, $"{lTopalMWSTSchlüssel.Rate:0.00}", $"{lMWSTSchlüssel.Item2:0.00}"), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+            pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselProzentsatzNichtStimmig, lMWSTSchlüssel.Item1, lBuchungsJahr, $"{lTopalMWSTSchlüssel.Rate:0.00}", $"{lMWSTSchlüssel.Item2:0.00}"), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
             lRückgabe = false;
 
@@ -1011,7 +1011,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
           // Topal account code.
           if (lTopalMWSTGegenkonto?.Id != lGegenkonto.Id)
           {
-            pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselKontoNichtStimmig, lMWSTSchlüssel.Item1, lBuchungsJahr, lTopalMWSTGegenkonto != null ? lTopalMWSTGegenkonto.Code : " - ", lGegenkonto.Code), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+            pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTMWSTSchlüsselKontoNichtStimmig, lMWSTSchlüssel.Item1, lBuchungsJahr, lTopalMWSTGegenkonto != null ? lTopalMWSTGegenkonto.Code : " - ", lGegenkonto.Code), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
             lRückgabe = false;
 
@@ -1066,7 +1066,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         else
         {
           // Kostenträger nicht gefunden
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKostenträgerNichtGefunden, lKostenträger.StrCostUnitNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKostenträgerNichtGefunden, lKostenträger.StrCostUnitNo), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
           lRückgabe = false;
         }
@@ -1113,7 +1113,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         else
         {
           // Land nicht gefunden
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKostenträgerNichtGefunden, lISOCode), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalFibuRESTKostenträgerNichtGefunden, lISOCode), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
           lRückgabe = false;
         }
@@ -1164,7 +1164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
         else
         {
           // Zahlungskondition auf Topal nicht gefunden
-          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalDebiRESTZahllungskonditionNichtGefunden, lTSLZahlungskonditionFibuCode), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehlermeldung);
+          pVerbuchungsProtokoll.FügeEintragHinzu (string.Format (Properties.Strings.FIBULogTopalDebiRESTZahllungskonditionNichtGefunden, lTSLZahlungskonditionFibuCode), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
           lRückgabe = false;
         }
       }

@@ -50,7 +50,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             ExportStartedEventArgs lArgs = new ExportStartedEventArgs(lKopie, pMappe, lBlatt);
             if (ExportStarted != null) ExportStarted(this, lArgs);
             if (lArgs.Cancel) return false;
-            UltraGridColumn[] lSpalten = lKopie.Bands[0].Columns.Where(s => !s.Hidden).OrderBy(s => s.Header.VisiblePosition).ThenBy(s => s.Index).ToArray();
+            UltraGridColumn[] lSpalten = lKopie.Bands[0].Columns.Where(s => !s.Hidden && !s.IsChaptered).OrderBy(s => s.Header.VisiblePosition).ThenBy(s => s.Index).ToArray();
             for (int i = 0; i < lSpalten.Length; i++) lBlatt.SetCellValue(0, i, lSpalten[i].Header.Caption);
             lBlatt.FetteZeilen.Add(0);
             int lZeile = 1;

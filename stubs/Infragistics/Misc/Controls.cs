@@ -100,6 +100,13 @@ namespace Infragistics.Win.Misc
 
         public Appearance HotTrackAppearance { get; set; }
         public Appearance PressedAppearance { get; set; }
+
+        /// <summary>Abstand um Bild und Text (waagrecht, senkrecht).</summary>
+        public new Size Padding
+        {
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
+        }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public Size ImageSize { get; set; }
         public bool ShowFocusRect { get; set; }
@@ -127,6 +134,13 @@ namespace Infragistics.Win.Misc
                 if (value.ImageAlsBild != null) Image = value.ImageAlsBild;
                 TextAlign = Ausrichtung(value.TextHAlign, value.TextVAlign);
             }
+        }
+
+        /// <summary>Abstand um den Text (waagrecht, senkrecht).</summary>
+        public new Size Padding
+        {
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         }
 
         public UIElementBorderStyle BorderStyleInner { get; set; }

@@ -339,6 +339,7 @@ namespace Infragistics.Win.UltraWinEditors
         public char PromptChar { get; set; }
         public bool AlwaysInEditMode { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public Appearance Appearance { get; set; }
 
@@ -537,8 +538,16 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraPictureBox() { SizeMode = PictureBoxSizeMode.CenterImage; }
 
+        /// <summary>Bild (ein Image; andere Werte zeigen kein Bild).</summary>
+        public new object Image
+        {
+            get { return base.Image; }
+            set { base.Image = value as Image; }
+        }
+
         public Appearance Appearance { get; set; }
         public Color BorderShadowColor { get; set; }
+        public bool DrawBorderShadow { get; set; }
         public int BorderShadowDepth { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color ImageTransparentColor { get; set; }

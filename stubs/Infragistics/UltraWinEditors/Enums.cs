@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public enum SpinWrapBehavior
     {
+        Default,
         AutoSelectedField,
         Months,
         Segment,

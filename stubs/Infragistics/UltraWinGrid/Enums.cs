@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum AllowColMoving
     {
+        Default,
         NotAllowed,
         WithinBand
     }
@@ -29,11 +30,13 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum AllowColSwapping
     {
+        Default,
         NotAllowed
     }
 
     public enum AllowHeaderEditing
     {
+        Default,
         Yes
     }
 
@@ -84,16 +87,19 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum EditAreaDisplayStyle
     {
+        Default,
         DisplayText
     }
 
     public enum ExcludeFromColumnChooser
     {
+        Default,
         True
     }
 
     public enum FilterClearButtonLocation
     {
+        Default,
         Cell,
         Hidden,
         None,
@@ -119,12 +125,14 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum FilterEvaluationTrigger
     {
+        Default,
         OnCellValueChange,
         OnRowFilterChange
     }
 
     public enum FilterOperandDropDownItems
     {
+        Default,
         All,
         None
     }
@@ -151,6 +159,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum FilterOperatorDefaultValue
     {
+        Default,
         Contains,
         Custom,
         Equals,
@@ -164,8 +173,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum FilterOperatorLocation
     {
-        AboveOperand,
         Default,
+        AboveOperand,
         Hidden,
         WithOperand,
         WithinOperand
@@ -173,17 +182,20 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum FilterUIType
     {
+        Default,
         FilterRow,
         HeaderIcons
     }
 
     public enum HeaderCheckBoxAlignment
     {
+        Default,
         Center
     }
 
     public enum HeaderCheckBoxSynchronization
     {
+        Default,
         Band,
         None,
         RowsCollection
@@ -191,6 +203,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum HeaderCheckBoxVisibility
     {
+        Default,
         Always,
         AlwaysAndDuringRowSelect,
         WhenUsingCheckEditor
@@ -207,6 +220,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum InvalidValueBehavior
     {
+        Default,
         RevertValueAndRetainFocus
     }
 
@@ -217,24 +231,28 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum LoadStyle
     {
+        Default,
         LoadOnDemand,
         PreloadRows
     }
 
     public enum NewBandLoadStyle
     {
+        Default,
         Hide,
         Show
     }
 
     public enum NewColumnLoadStyle
     {
+        Default,
         Hide,
         Show
     }
 
     public enum Nullable
     {
+        Default,
         Automatic,
         Disallow,
         EmptyString,
@@ -243,6 +261,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum PerformAutoSizeType
     {
+        None,
         VisibleRows
     }
 
@@ -261,16 +280,19 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum RowLayoutLabelStyle
     {
+        Default,
         WithCellData
     }
 
     public enum RowLayoutStyle
     {
+        None,
         ColumnLayout
     }
 
     public enum RowSelectorHeaderStyle
     {
+        Default,
         ColumnChooserButton,
         ExtendFirstColumn,
         ExtendFirstRow,
@@ -288,12 +310,14 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum ScrollBounds
     {
+        Default,
         ScrollToFill,
         ScrollToLastItem
     }
 
     public enum ScrollStyle
     {
+        Default,
         Deferred,
         Immediate
     }
@@ -329,6 +353,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum SupportDataErrorInfo
     {
+        Default,
         CellsAndRows,
         RowsAndCells,
         RowsOnly
@@ -336,6 +361,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum TipStyle
     {
+        Default,
         Hide,
         Show
     }
@@ -363,8 +389,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum ViewStyle
     {
-        SingleBand,
-        MultiBand
+        MultiBand,
+        SingleBand
     }
 
     public enum ViewStyleBand

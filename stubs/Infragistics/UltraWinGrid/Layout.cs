@@ -82,6 +82,7 @@ namespace Infragistics.Win.UltraWinGrid
                 lNeu.Width = lSpalte.Width;
                 lNeu.Eigenschaft = lSpalte.Eigenschaft;
                 lNeu.ValueList = lSpalte.ValueList;
+                lNeu.IsChaptered = lSpalte.IsChaptered;
                 lBand.Columns.Hinzufügen(lNeu);
             }
             return lKopie;
@@ -368,6 +369,7 @@ namespace Infragistics.Win.UltraWinGrid
             pSpalte.Band = Band;
             if (pSpalte.Header.VisiblePositionGesetzt == false) pSpalte.Header.VisiblePosition = mSpalten.Count;
             mSpalten.Add(pSpalte);
+            Band.SortedColumns.Abgleichen(pSpalte);
         }
 
         internal List<UltraGridColumn> Liste { get { return mSpalten; } }
@@ -418,6 +420,15 @@ namespace Infragistics.Win.UltraWinGrid
         internal PropertyDescriptor Eigenschaft { get; set; }
 
         public bool IsBound { get { return Eigenschaft != null; } }
+
+        /// <summary>Spalte einer Relation (untergeordnetes Band), keine Zellen.</summary>
+        public bool IsChaptered { get; internal set; }
+
+        /// <summary>Ob nach dieser Spalte gruppiert wird.</summary>
+        public bool IsGroupByColumn { get; internal set; }
+
+        /// <summary>Beim Binden aus der Datenquelle angelegt (nicht vom Designer oder Code).</summary>
+        internal bool AutomatischAngelegt { get; set; }
 
         public bool Hidden
         {
@@ -472,10 +483,27 @@ namespace Infragistics.Win.UltraWinGrid
         public Nullable Nullable { get; set; }
         public char PromptChar { get; set; }
         public IComparer SortComparer { get; set; }
-        public SortIndicator SortIndicator { get; set; }
+        /// <summary>Sortierrichtung; auf- oder absteigend nimmt die Spalte in die sortierten Spalten des Bandes auf.</summary>
+        public SortIndicator SortIndicator
+        {
+            get { return mSortIndicator; }
+            set
+            {
+                mSortIndicator = value;
+                if (Band != null) Band.SortedColumns.Abgleichen(this);
+            }
+        }
+
+        private SortIndicator mSortIndicator;
         public ColumnStyle Style { get; set; }
         public bool TabStop { get; set; } = true;
-        public IValueList ValueList { get; set; }
+        public IValueList ValueList
+        {
+            get { return mValueList; }
+            set { mValueList = value; Geändert(); }
+        }
+
+        private IValueList mValueList;
 
         /// <summary>Passt die Breite an den Inhalt an.</summary>
         public void PerformAutoResize(PerformAutoSizeType pArt)
@@ -491,14 +519,28 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Überschrift, wie die Anzeige sie zeigt.</summary>
         internal string Überschrift { get { return mHeader.Caption ?? Key; } }
 
+        /// <summary>Wirkung eines Klicks auf eine Zelle (Spalte, sonst Band, sonst Layout).</summary>
+        internal CellClickAction KlickAktion
+        {
+            get
+            {
+                if (CellClickAction != CellClickAction.Default) return CellClickAction;
+                if (Band != null && Band.Override.CellClickAction != CellClickAction.Default) return Band.Override.CellClickAction;
+                return Band != null && Band.Layout != null ? Band.Layout.Override.CellClickAction : CellClickAction.Default;
+            }
+        }
+
         /// <summary>Ob Zellen dieser Spalte geändert werden dürfen (Spalte, Band, Layout).</summary>
         internal bool Änderbar
         {
             get
             {
                 if (mCellActivation != Activation.AllowEdit) return false;
-                if (Band != null && Band.Override.AllowUpdate == DefaultableBoolean.False) return false;
-                if (Band != null && Band.Layout != null && Band.Layout.Override.AllowUpdate == DefaultableBoolean.False) return false;
+                DefaultableBoolean lUpdate = Band == null ? DefaultableBoolean.Default : Band.Override.AllowUpdate;
+                if (lUpdate == DefaultableBoolean.Default && Band != null && Band.Layout != null) lUpdate = Band.Layout.Override.AllowUpdate;
+                if (lUpdate == DefaultableBoolean.False) return false;
+                CellClickAction lKlick = KlickAktion;
+                if (lKlick == CellClickAction.RowSelect || lKlick == CellClickAction.CellSelect) return false;
                 return Eigenschaft == null || !Eigenschaft.IsReadOnly;
             }
         }
@@ -603,16 +645,34 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridColumn pSpalte, bool pAbsteigend)
         {
             mSpalten.Remove(pSpalte);
-            pSpalte.SortIndicator = pAbsteigend ? SortIndicator.Descending : SortIndicator.Ascending;
             mSpalten.Add(pSpalte);
+            pSpalte.SortIndicator = pAbsteigend ? SortIndicator.Descending : SortIndicator.Ascending;
             Band.Geändert();
+        }
+
+        /// <summary>Nimmt eine Spalte nach ihrem SortIndicator auf oder heraus.</summary>
+        internal void Abgleichen(UltraGridColumn pSpalte)
+        {
+            bool lSortiert = pSpalte.SortIndicator == SortIndicator.Ascending || pSpalte.SortIndicator == SortIndicator.Descending;
+            if (lSortiert && !mSpalten.Contains(pSpalte)) mSpalten.Add(pSpalte);
+            else if (!lSortiert) mSpalten.Remove(pSpalte);
         }
 
         public void Add(string pKey, bool pAbsteigend) { Add(Band.Columns[pKey], pAbsteigend); }
 
+        /// <summary>Sortiert nach der Spalte; eine Gruppierungsspalte wird zuerst sortiert (die Zeilen bleiben ungruppiert angezeigt).</summary>
+        public void Add(UltraGridColumn pSpalte, bool pAbsteigend, bool pGruppieren)
+        {
+            Add(pSpalte, pAbsteigend);
+            if (!pGruppieren) return;
+            pSpalte.IsGroupByColumn = true;
+            mSpalten.Remove(pSpalte);
+            mSpalten.Insert(mSpalten.Count(s => s.IsGroupByColumn && s != pSpalte), pSpalte);
+        }
+
         public void Clear()
         {
-            foreach (UltraGridColumn lSpalte in mSpalten) lSpalte.SortIndicator = SortIndicator.None;
+            foreach (UltraGridColumn lSpalte in mSpalten.ToList()) { lSpalte.SortIndicator = SortIndicator.None; lSpalte.IsGroupByColumn = false; }
             mSpalten.Clear();
         }
 
@@ -630,7 +690,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>Bestimmt, welche Zeilen in dieselbe Gruppe fallen.</summary>
-    public interface IGroupByEvaluator
+    public partial interface IGroupByEvaluator
     {
         object GetGroupByValue(UltraGridGroupByRow pGruppe, UltraGridRow pZeile);
         bool DoesGroupContainRow(UltraGridGroupByRow pGruppe, UltraGridRow pZeile);

@@ -403,7 +403,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridRow lZeile in mZeilen) lZeile.Cells.Freigeben();
         }
 
-        public void DeallocateCells(bool pAuchUntergeordnete) { DeallocateCells(); }
+        public void DeallocateCells(bool clearCachedValues) { DeallocateCells(); }
 
         /// <summary>Baut die Zeilen aus der Liste auf; vorhandene Zeilen bleiben für dieselben Objekte erhalten.</summary>
         internal List<UltraGridRow> Aufbauen(IList pListe)

@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
     public enum MaskedEditTabNavigation
     {
+        Default,
         NextControl
     }
 

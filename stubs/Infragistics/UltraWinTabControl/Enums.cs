@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public enum UltraTabControlStyle
     {
+        Default,
         Wizard
     }
 

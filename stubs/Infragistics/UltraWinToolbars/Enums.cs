@@ -3,14 +3,15 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition
     {
+        Top,
         Bottom,
         Left,
-        Right,
-        Top
+        Right
     }
 
     public enum FileMenuStyle
     {
+        Default,
         ApplicationMenu2010
     }
 
@@ -21,11 +22,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public enum MenuAnimationStyle
     {
+        Default,
         Slide
     }
 
     public enum RibbonToolSize
     {
+        Default,
         Large
     }
 
@@ -38,6 +41,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public enum ToolbarStyle
     {
+        Default,
         Office2013
     }
 

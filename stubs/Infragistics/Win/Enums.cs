@@ -17,6 +17,7 @@ namespace Infragistics.Win
 
     public enum AutoSuggestFilterMode
     {
+        Default,
         Contains
     }
 
@@ -35,6 +36,7 @@ namespace Infragistics.Win
 
     public enum CheckStyle
     {
+        None,
         CheckBox
     }
 
@@ -52,11 +54,13 @@ namespace Infragistics.Win
 
     public enum EditCheckStyle
     {
+        Default,
         Button
     }
 
     public enum EditorWithComboValueSource
     {
+        Default,
         CheckedItems
     }
 
@@ -101,21 +105,25 @@ namespace Infragistics.Win
 
     public enum ItemCheckArea
     {
+        Default,
         Item
     }
 
     public enum ScaleImage
     {
+        Default,
         OnlyWhenNeeded
     }
 
     public enum ShowInkButton
     {
+        Default,
         WhenInkAvailable
     }
 
     public enum TextRenderingMode
     {
+        Default,
         GDIPlus
     }
 
@@ -147,6 +155,7 @@ namespace Infragistics.Win
 
     public enum UIElementButtonStyle
     {
+        Default,
         Borderless
     }
 
@@ -160,6 +169,7 @@ namespace Infragistics.Win
 
     public enum ValueListSortStyle
     {
+        Default,
         Ascending
     }
 

@@ -1,13 +1,7 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Daten.AttributKlasse;
-using Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
 using System;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enumerations;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Enumerations;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.Delegates;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Client.Resources.Common.LocalizingStrings;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using System.ComponentModel;
 using Infragistics.Win.Misc;

@@ -376,6 +376,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces
     {
         List<TActivity> _Tätigkeiten();
         List<IProjektGruppe> _Untergruppen();
+        TStructure _Struktur();
         /// <summary>
         /// Projekt in welchem sich die Projektgruppe befindet
         /// </summary>

@@ -28,9 +28,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 				switch (VatAccountingType)
 				{
 					case "agreed":
-						return Konstanten.Mehrwertsteuerverrechnung.Sollversteuerung;
+						return Konstanten.Mehrwertsteuerverrechnung.Vereinbart;
 					case "collected":
-						return Konstanten.Mehrwertsteuerverrechnung.Istversteuerung;
+						return Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt;
 					default:
 						throw new NotSupportedException();
 				}

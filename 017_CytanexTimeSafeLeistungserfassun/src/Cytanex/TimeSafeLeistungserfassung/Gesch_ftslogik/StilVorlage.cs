@@ -733,7 +733,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Geschäftslogik
         {
             get
             {
-                return TLanguage.SprachenDB.FR;
+                return TLanguage.SprachenDB.Francais;
             }
 
             set
@@ -767,7 +767,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Geschäftslogik
         {
             get
             {
-                return new KulturAdapter(TLanguage.SprachenDB.FR);
+                return new KulturAdapter(TLanguage.SprachenDB.Francais);
             }
         }
 

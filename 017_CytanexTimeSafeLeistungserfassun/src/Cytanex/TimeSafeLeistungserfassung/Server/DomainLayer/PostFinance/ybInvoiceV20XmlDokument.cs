@@ -224,17 +224,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.PostFinance
       // Sprache (der Rechnung):
       switch (pRechnung.TLanguage.Sprache)
       {
-        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Deutsch_12000:
-        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Deutsch:
+        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.DeutschMandat:
+        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.DeutschProjekt:
           SelectSingleNode("Envelope/Body/Bill/Header/Language").InnerText = "de";
           break;
-        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Englisch:
+        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.English:
           SelectSingleNode("Envelope/Body/Bill/Header/Language").InnerText = "en";
           break;
-        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Französisch:
+        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Francais:
           SelectSingleNode("Envelope/Body/Bill/Header/Language").InnerText = "fr";
           break;
-        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Italienisch:
+        case Cytanex.TimeSafeLeistungserfassung.Daten.TLanguage.SprachenDB.Italiano:
           SelectSingleNode("Envelope/Body/Bill/Header/Language").InnerText = "it";
           break;
       }

@@ -194,7 +194,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.SixPayNet {
             SelectSingleNode("XML-FSCM-INVOICE-2013A/INVOICE/HEADER/PAYER/PARTY-ID/Pid").InnerText = mRechnungsempfänger.TeilnehmerNr;
 
             //NAME-ADDRESS
-            if (pRechnung.KundeRechnungsadresse.KundenTyp == Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.KundenTyp.Unternehmen) {
+            if (pRechnung.KundeRechnungsadresse.KundenTyp == Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.KundenTyp.Organisation) {
                 //Geschäftsadresse COM, Privatadresse PRV
                 SelectSingleNode("XML-FSCM-INVOICE-2013A/INVOICE/HEADER/PAYER/NAME-ADDRESS").Attributes["Format"].InnerText = "COM";
             }

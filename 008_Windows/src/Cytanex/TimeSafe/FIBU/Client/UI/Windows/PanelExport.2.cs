@@ -808,7 +808,6 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			this.bindingSourceFakturen.AllowNew = false;
 			this.bindingSourceFakturen.DataMember = "tInvoices";
 			this.bindingSourceFakturen.DataSource = this.mDsFakturenZahlungen;
-			this.bindingSourceFakturen.Sort = "dtInvoiceDate";
 			// 
 			// mDsFakturenZahlungen
 			// 
@@ -1051,7 +1050,6 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			this.bindingSourceZahlungen.AllowNew = false;
 			this.bindingSourceZahlungen.DataMember = "tPayments";
 			this.bindingSourceZahlungen.DataSource = this.mDsFakturenZahlungen;
-			this.bindingSourceZahlungen.Sort = "dtDate";
 			// 
 			// groupBoxSuche
 			// 
@@ -1176,7 +1174,6 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			// 
 			this.bindingSourceFakturaStatus.DataMember = "tMasterInvoiceState";
 			this.bindingSourceFakturaStatus.DataSource = dsStammdaten1;
-			this.bindingSourceFakturaStatus.Sort = "strDesignation";
 			// 
 			// label3
 			// 
@@ -1350,7 +1347,6 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			// 
 			this.bindingSourceOrganisation.DataMember = "tOrganizations";
 			this.bindingSourceOrganisation.DataSource = dsStammdaten1;
-			this.bindingSourceOrganisation.Sort = "strDesignation";
 			// 
 			// buttonSuchen
 			// 

@@ -1,0 +1,100 @@
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Detail-Dialog eines Akontoeintrags; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class AkontoeintragDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines Honorars; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class HonorarDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines Honorarauftrags; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class HonorarauftragDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines Kontakts; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class KontaktDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog einer Organisation; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class OrganisationDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog einer Pauschale; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class PauschalenDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines Projekts; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class ProjektDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines Rechnungsvorschlags; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class RechnungsvorschlagDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog einer Berichtsdefinition; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class StammdatenBerichtsdefinitionDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog einer E-Rechnungsdefinition; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class StammdatenERechnungsdefinitionDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog einer FIBU-Schnittstelle; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class StammdatenFIBUSchnittstelleDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines MWST-Schlüssels; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class StammdatenMwStSchlüsselDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines zusätzlichen Attributs; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class StammdatenZusätzlichesAttributDetailDialog : DetailDialog
+    {
+    }
+
+    /// <summary>
+    /// Detail-Dialog eines mehrfachen Zeiteintrags; an ihm erkennen Controller und Views, aus welchem Dialog eine Aktion kommt.
+    /// </summary>
+    public class ZeiteintragMehrfachDetailDialog : DetailDialog
+    {
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Liste der Aktivitäten (Aufgaben, Termine); jede wird im Detail-Dialog bearbeitet.
+    /// </summary>
+    public class GuiControllerAktivitäten : GuiControllerStammdatenListe<TTask>, IGuiControllerAktivitäten
+    {
+        public GuiControllerAktivitäten(IKontext pKontext)
+            : this(pKontext, null, null)
+        {
+        }
+
+        public GuiControllerAktivitäten(IKontext pKontext, IListeView pListeView)
+            : this(pKontext, null, pListeView)
+        {
+        }
+
+        public GuiControllerAktivitäten(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
+            : this(pKontext, pFilterView, pListeView, ListeViewVerwendung.AnzeigenBearbeiten)
+        {
+        }
+
+        public GuiControllerAktivitäten(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung)
+            : base(pKontext, pFilterView, pListeView, pListeViewVerwendung, false)
+        {
+        }
+
+        protected override List<TTask> LiefereEinträge(Filterkriterien pFilterkriterien)
+        {
+            return BcAktivität.Liefere(mKontext, pFilterkriterien);
+        }
+
+        protected override IBcKomponente ErzeugeGeschäftskomponente()
+        {
+            return new BcAktivität(mKontext);
+        }
+
+        protected override TTask ErzeugeNeuenEintrag()
+        {
+            return BcAktivität.Erzeuge(mKontext, mKontext.AngemeldeterBenutzer.ID, BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext)).Find(x => x.Aktiv), null, null, null);
+        }
+
+        protected override void Lösche(TTask pEintrag)
+        {
+            BcAktivität.Lösche(mKontext, pEintrag);
+        }
+
+        protected override string LiefereLöschabfrage(bool pMehrereEinträge)
+        {
+            return string.Format("{0}?", Strings.Löschen);
+        }
+
+        protected override IZugriffsController Zugriff
+        {
+            get { return mKontext.AngemeldeterBenutzer.ZugriffAktivitäten; }
+        }
+
+        public override bool HatDetailDialog
+        {
+            get { return true; }
+        }
+
+        protected override IView ErzeugeDetailDialog()
+        {
+            return new DetailDialog();
+        }
+
+        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
+        {
+            ZeigeDetailView<TerminAllgemeines>(pDetailDialogView);
+        }
+
+        /// <summary>
+        /// NeueAktivität wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität)
+            {
+                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        #region IGuiControllerAktivitäten
+
+        /// <summary>
+        /// Werden Aufgaben als erledigt markiert, verschwinden sie aus der Liste.
+        /// </summary>
+        public bool AlsErledigtMarkierteAusListeEntfernen { get; set; }
+
+        /// <summary>
+        /// Verschiebt die Erinnerung der selektierten Aufgaben um pZahl Einheiten und speichert.
+        /// </summary>
+        public void ErneuereErinnerung(int pZahl, AufgabenErinnerungZeiteinheit pZeiteinheit)
+        {
+            foreach (TTask lAufgabe in mListeView.LiefereSelektierteEinträge<TTask>())
+            {
+                BcAktivität.ErneuereErinnerung(lAufgabe, pZahl, pZeiteinheit);
+            }
+            mKontext.Speicher.Speichere(true);
+            AktualisiereListe();
+        }
+
+        /// <summary>
+        /// Entfernt die Erinnerung der selektierten (mit pAlleEinträge: aller) Aufgaben und speichert.
+        /// </summary>
+        public void EntferneErinnerung(bool pAlleEinträge)
+        {
+            List<TTask> lAufgaben = pAlleEinträge ? mListeView.LiefereEinträge<TTask>() : mListeView.LiefereSelektierteEinträge<TTask>();
+            foreach (TTask lAufgabe in lAufgaben)
+            {
+                BcAktivität.EntferneErinnerung(lAufgabe);
+            }
+            mKontext.Speicher.Speichere(true);
+            AktualisiereListe();
+        }
+
+        /// <summary>
+        /// Ein Zeiteintrag zur selektierten Aufgabe (im übergebenen Kontext).
+        /// </summary>
+        public TTimeService ErzeugeZeiteintrag(IKontext pKontext, IView pBesitzer)
+        {
+            TTask lAufgabe = pBesitzer.LiefereSelektiertenEintrag<TTask>();
+            return BcZeiteintrag.Erzeuge(pKontext, null, lAufgabe == null ? null : pKontext.Speicher.Liefere<TTask>(lAufgabe.ID));
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Liste der Mitarbeiter; jeder wird im Detail-Dialog bearbeitet.
+    /// </summary>
+    public class GuiControllerMitarbeiter : GuiControllerStammdatenListe<TEmployee>
+    {
+        public GuiControllerMitarbeiter(IKontext pKontext)
+            : this(pKontext, null, null)
+        {
+        }
+
+        public GuiControllerMitarbeiter(IKontext pKontext, IListeView pListeView)
+            : this(pKontext, null, pListeView)
+        {
+        }
+
+        public GuiControllerMitarbeiter(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
+            : this(pKontext, pFilterView, pListeView, ListeViewVerwendung.AnzeigenBearbeiten)
+        {
+        }
+
+        public GuiControllerMitarbeiter(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung)
+            : base(pKontext, pFilterView, pListeView, pListeViewVerwendung, false)
+        {
+        }
+
+        protected override List<TEmployee> LiefereEinträge(Filterkriterien pFilterkriterien)
+        {
+            return BcMitarbeiter.Sortiere(BcMitarbeiter.Liefere(mKontext, pFilterkriterien));
+        }
+
+        protected override IBcKomponente ErzeugeGeschäftskomponente()
+        {
+            return new BcMitarbeiter(mKontext);
+        }
+
+        protected override TEmployee ErzeugeNeuenEintrag()
+        {
+            return BcMitarbeiter.Erzeuge(mKontext);
+        }
+
+        protected override void Lösche(TEmployee pEintrag)
+        {
+            BcMitarbeiter.Lösche(mKontext, pEintrag);
+        }
+
+        protected override string LiefereLöschabfrage(bool pMehrereEinträge)
+        {
+            return Strings.MitarbeiterLöschen;
+        }
+
+        protected override IZugriffsController Zugriff
+        {
+            get { return mKontext.AngemeldeterBenutzer.ZugriffMitarbeiter; }
+        }
+
+        public override bool HatDetailDialog
+        {
+            get { return true; }
+        }
+
+        protected override IView ErzeugeDetailDialog()
+        {
+            return new DetailDialog();
+        }
+
+        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
+        {
+            ZeigeDetailView<MitarbeiterErweitert>(pDetailDialogView);
+        }
+
+        /// <summary>
+        /// NeuerMitarbeiter wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerMitarbeiter)
+            {
+                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Liste der Spesenleistungen; jede wird im Detail-Dialog bearbeitet.
+    /// </summary>
+    public class GuiControllerSpeseneinträge : GuiControllerStammdatenListe<TExpenseService>
+    {
+        public GuiControllerSpeseneinträge(IKontext pKontext)
+            : this(pKontext, null, null)
+        {
+        }
+
+        public GuiControllerSpeseneinträge(IKontext pKontext, IListeView pListeView)
+            : this(pKontext, null, pListeView)
+        {
+        }
+
+        public GuiControllerSpeseneinträge(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
+            : this(pKontext, pFilterView, pListeView, ListeViewVerwendung.AnzeigenBearbeiten)
+        {
+        }
+
+        public GuiControllerSpeseneinträge(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung)
+            : base(pKontext, pFilterView, pListeView, pListeViewVerwendung, false)
+        {
+        }
+
+        protected override List<TExpenseService> LiefereEinträge(Filterkriterien pFilterkriterien)
+        {
+            return BcSpeseneintrag.Liefere(mKontext, pFilterkriterien);
+        }
+
+        protected override IBcKomponente ErzeugeGeschäftskomponente()
+        {
+            return new BcSpeseneintrag(mKontext);
+        }
+
+        protected override TExpenseService ErzeugeNeuenEintrag()
+        {
+            return BcSpeseneintrag.Erzeuge(mKontext);
+        }
+
+        protected override void Lösche(TExpenseService pEintrag)
+        {
+            BcSpeseneintrag.Lösche(mKontext, pEintrag);
+        }
+
+        protected override string LiefereLöschabfrage(bool pMehrereEinträge)
+        {
+            return string.Format("{0}?", Strings.Löschen);
+        }
+
+        protected override IZugriffsController Zugriff
+        {
+            get { return mKontext.AngemeldeterBenutzer.ZugriffLeistungen; }
+        }
+
+        public override bool HatDetailDialog
+        {
+            get { return true; }
+        }
+
+        protected override IView ErzeugeDetailDialog()
+        {
+            return new DetailDialog();
+        }
+
+        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
+        {
+            ZeigeDetailView<SpeseneintragDetail>(pDetailDialogView);
+        }
+
+        /// <summary>
+        /// NeuerSpeseneintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerSpeseneintrag)
+            {
+                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+    }
+}

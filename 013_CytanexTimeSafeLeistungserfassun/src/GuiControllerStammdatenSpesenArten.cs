@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Liste der Spesenarten, in der Liste bearbeitet.
+    /// </summary>
+    public class GuiControllerStammdatenSpesenArten : GuiControllerStammdatenListe<TMasterExpense>
+    {
+        public GuiControllerStammdatenSpesenArten(IKontext pKontext)
+            : this(pKontext, null, null)
+        {
+        }
+
+        public GuiControllerStammdatenSpesenArten(IKontext pKontext, IListeView pListeView)
+            : this(pKontext, null, pListeView)
+        {
+        }
+
+        public GuiControllerStammdatenSpesenArten(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
+            : this(pKontext, pFilterView, pListeView, ListeViewVerwendung.AnzeigenBearbeiten)
+        {
+        }
+
+        public GuiControllerStammdatenSpesenArten(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung)
+            : base(pKontext, pFilterView, pListeView, pListeViewVerwendung, false)
+        {
+        }
+
+        protected override List<TMasterExpense> LiefereEinträge(Filterkriterien pFilterkriterien)
+        {
+            return BcSpesenart.Sortiere(BcSpesenart.Liefere(mKontext, pFilterkriterien));
+        }
+
+        protected override IBcKomponente ErzeugeGeschäftskomponente()
+        {
+            return new BcSpesenart(mKontext);
+        }
+
+        protected override TMasterExpense ErzeugeNeuenEintrag()
+        {
+            return BcSpesenart.Erzeuge(mKontext);
+        }
+
+        protected override void Lösche(TMasterExpense pEintrag)
+        {
+            BcSpesenart.Lösche(mKontext, pEintrag);
+        }
+
+        protected override string LiefereLöschabfrage(bool pMehrereEinträge)
+        {
+            return string.Format("{0}?", Strings.Löschen);
+        }
+
+        /// <summary>
+        /// NeuerStammdatenSpeseneintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerStammdatenSpeseneintrag)
+            {
+                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+    }
+}
