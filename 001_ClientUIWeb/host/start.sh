@@ -1,20 +1,30 @@
 #!/bin/bash
 # Starts the web client: Mono's ASP.NET (fastcgi-mono-server4) behind nginx on 127.0.0.1:$PORT
-# (default 8080). Needs the Debian packages nginx-light and mono-fastcgi-server4 and a built
-# 001_ClientUIWeb/bin. Stops both on Ctrl+C / exit.
+# (default 8080), and the SQL Server stand-in on 127.0.0.1:14330 (the port of
+# TimeSafeLeistungserfassungDbVerbindung.config) unless one already listens there; its databases
+# stay in $LAUF/sql. Builds both first. Needs the Debian packages nginx-light and
+# mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
 set -e
 WEB=$(cd "$(dirname "$0")/.." && pwd)
 PORT=${PORT:-8080}
 FCGI=${FCGI_PORT:-9000}
 LAUF=${LAUF:-/tmp/timesafe-web}
-mkdir -p "$LAUF"
+mkdir -p "$LAUF/sql"
+dotnet build "$WEB/Client.UI.Web.csproj" -v q -clp:ErrorsOnly -nologo
+dotnet build "$WEB/../stubs/SqlServer/SqlServer.csproj" -v q -clp:ErrorsOnly -nologo
+PIDS=""
+if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
+    mono "$WEB/../stubs/SqlServer/bin/Debug/SqlServer.exe" 14330 "$LAUF/sql" "$WEB/../db/TimeSafe.sql" \
+        > "$LAUF/sql/server.log" 2>&1 &
+    PIDS="$!"
+fi
 sed -e "s|@PORT@|$PORT|g" -e "s|@FCGI@|$FCGI|g" -e "s|@ROOT@|$WEB|g" -e "s|@LAUF@|$LAUF|g" \
     "$WEB/host/nginx.conf" > "$LAUF/nginx.conf"
 MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$WEB" /socket=tcp:127.0.0.1:$FCGI \
     /loglevels=Standard /logfile="$LAUF/fastcgi.log" > "$LAUF/fastcgi.out" 2>&1 &
-FCGI_PID=$!
+PIDS="$PIDS $!"
 nginx -c "$LAUF/nginx.conf" &
-NGINX_PID=$!
-trap 'kill $NGINX_PID $FCGI_PID 2>/dev/null' EXIT INT TERM
+PIDS="$PIDS $!"
+trap 'kill $PIDS 2>/dev/null' EXIT INT TERM
 echo "web client: http://127.0.0.1:$PORT/  (logs in $LAUF)"
-wait $FCGI_PID $NGINX_PID
+wait

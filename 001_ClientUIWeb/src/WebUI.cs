@@ -24,8 +24,9 @@ namespace Client.UI.Web
         public string ConnectionString { get => Client.UI.Web.Models.SessionDaten.MeineSession.ConnectionString; set { } }
 
         /// <summary>
-        /// Always true for this web client.
+        /// True for this web client on .NET Framework (Microsoft.Data.SqlClient); under Mono false,
+        /// since that driver needs a Windows-only native library there (System.Data.SqlClient).
         /// </summary>
-        public bool IstNET48Client => true;
+        public bool IstNET48Client => Type.GetType("Mono.Runtime") == null;
     }
 }

@@ -1,6 +1,5 @@
 using System.Reflection;
 using Cytanex.TimeSafe.FIBU.Common;
-using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.EAP.Common.Interfaces;
 using Cytanex.EAP.Common.RequestObjects;
 

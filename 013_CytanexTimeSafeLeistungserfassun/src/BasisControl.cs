@@ -26,6 +26,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         protected bool mEigenerKontext;
         protected bool mEreignisseUnterdrücken;
         protected bool mLayoutGeladen;
+        protected KontextMenu mKontextMenu;
         protected List<IObservable> mObservables = new List<IObservable>();
         List<IDatenObjekt> mDatenquelle = new List<IDatenObjekt>();
         IGuiController mGuiController;
@@ -97,12 +98,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Das Menu der View; UserControls ohne eigenes Menu liefern null.
+        /// Das Kontextmenu der View (null, wenn sie keines hat).
         /// </summary>
         [Browsable(false)]
         public virtual BasisMenu MenuZuView
         {
-            get { return null; }
+            get { return mKontextMenu; }
         }
 
         public virtual void Aktualisiere()

@@ -69,7 +69,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         #region Property-Variablen
         UltraGrid mUltraGrid;
         BindingSource mBindingSourceBasis;
-        protected KontextMenu mKontextMenu;
         protected ListeViewVerwendung mListeViewVerwendung = ListeViewVerwendung.AnzeigenBearbeiten;
         /// <summary>
         /// Schlüssel der Spalten, deren Zellen als Link (E-Mail, Telefon, Webseite) dargestellt werden.
@@ -880,6 +879,55 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 lSpalte.Width = lBreite;
                 lSpalte.Hidden = lVersteckt;
                 lSpalte.Header.VisiblePosition = lPosition;
+            }
+        }
+
+        /// <summary>
+        /// Die Layoutdatei dieser Liste bei den persönlichen Einstellungen des Benutzers.
+        /// </summary>
+        public string LiefereLayoutDateiName()
+        {
+            return Path.Combine(Konstanten.DateipfadPersönlicheEinstellungen, Name + "." + GetType().Name + ".xml");
+        }
+
+        public void LadeLayoutEinstellungen()
+        {
+            LadeLayoutEinstellungen(LiefereLayoutDateiName(), null);
+        }
+
+        public bool SpeichereLayoutEinstellungen()
+        {
+            return SpeichereLayoutEinstellungen(LiefereLayoutDateiName());
+        }
+
+        /// <summary>
+        /// Legt die Auswahlliste einer Spalte neu an: je Wert ein Eintrag mit seinem Text, mit pNullText zuerst ein
+        /// leerer Eintrag.
+        /// </summary>
+        protected void BindeValueListsAnGrid<T>(string pValueListBezeichnung, List<T> pWerte, string pGridSpaltenKey, string pNullText, ValueListSortStyle pSortierungsArt)
+        {
+            if (Grid == null || Grid.DisplayLayout.Bands.Count == 0)
+            {
+                return;
+            }
+            ValueListsCollection lListen = Grid.DisplayLayout.ValueLists;
+            if (lListen.Exists(pValueListBezeichnung))
+            {
+                lListen.Remove(pValueListBezeichnung);
+            }
+            ValueList lListe = lListen.Add(pValueListBezeichnung);
+            if (pNullText != null)
+            {
+                lListe.ValueListItems.Add(null, pNullText);
+            }
+            foreach (T lWert in pWerte)
+            {
+                lListe.ValueListItems.Add(lWert, lWert.ToString());
+            }
+            lListe.SortStyle = pSortierungsArt;
+            if (Grid.DisplayLayout.Bands[0].Columns.Exists(pGridSpaltenKey))
+            {
+                Grid.DisplayLayout.Bands[0].Columns[pGridSpaltenKey].ValueList = lListe;
             }
         }
 

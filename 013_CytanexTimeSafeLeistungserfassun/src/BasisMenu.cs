@@ -119,15 +119,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Erzeugt ein Untermenu mit den Berichten des Typs, die für den Objekttyp aufrufbar sind. Ein Listenbericht
-        /// erhält alle Einträge der Liste, ein Objektbericht die selektierten.
+        /// Erzeugt ein Untermenu mit den Berichten des Typs, die für den Objekttyp aufrufbar sind. Mit pZuordnungZeile
+        /// erhält der Bericht alle Einträge der Liste (Listenbericht), sonst die selektierten.
         /// </summary>
-        public KontextSubMenu ErzeugeBerichtPluginKontextSubMenu(BerichtTyp pBerichtTyp, Type pObjektTyp, bool pIstListenbericht = false)
+        public KontextSubMenu ErzeugeBerichtPluginKontextSubMenu(BerichtTyp pBerichtTyp, Type pObjektTyp, bool pZuordnungZeile = false)
         {
             ToolStripMenuItem lItem = new ToolStripMenuItem(pBerichtTyp.Bezeichnung);
             KontextSubMenu lSubMenu = new KontextSubMenu(ViewAktionAngefordertEventArgs.AktionWert.Drucke, lItem);
             lSubMenu.KontextMenuWirdGeöffnetNurEinmalBehandeln = true;
-            lSubMenu.WirdGeöffnet += (pQuelle, pArgumente) => BefülleBerichte(pQuelle, pBerichtTyp, pObjektTyp, pIstListenbericht);
+            lSubMenu.WirdGeöffnet += (pQuelle, pArgumente) => BefülleBerichte(pQuelle, pBerichtTyp, pObjektTyp, pZuordnungZeile);
             // A placeholder lets the item show its arrow before the reports are read.
             lItem.DropDownItems.Add("…");
             mBerichtSubMenus.Add(lSubMenu);

@@ -54,7 +54,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Der Link ist nur aktiv, solange die View aktiviert ist.
         /// </summary>
-        public void Aktivieren()
+        public void Aktivieren(Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.IView pBesitzer)
         {
             mAktiv = true;
             AktualisiereDarstellung();

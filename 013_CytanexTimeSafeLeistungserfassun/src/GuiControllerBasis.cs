@@ -712,6 +712,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Aktionen eines Controllers, der ein Detail in einem eigenen Kontext zeigt, gehen an die Beobachter dieses
+        /// Controllers; ein dort gespeichertes Objekt lädt die eigene Liste neu.
+        /// </summary>
+        protected void lGuiControllerDetails_FordertAktionAn(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ObjektGespeichert)
+            {
+                AktualisiereListe();
+            }
+            OnAktionAngefordert(pQuelle, pArgumente);
+        }
+
         public virtual void FühreAktionAus(IView pQuelle, ViewAktionAngefordertEventArgs.AktionWert pAktion)
         {
             ViewHatAktionAngefordert(pQuelle, new ViewAktionAngefordertEventArgs(pQuelle, pAktion));

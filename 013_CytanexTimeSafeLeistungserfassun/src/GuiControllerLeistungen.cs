@@ -443,19 +443,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
               IGuiController lGuiController = null;
               switch (lLeistung.KundenInstanz.KundenTyp)
               {
-                case KundenTyp.Organisationseinheit: // Wird als Organisationseinheit geführt
+                case KundenTyp.Organisation: // Wird als Organisationseinheit geführt
                   lKunde = BcOrganisation.Liefere(lKontext, lLeistung.KundenInstanz.ID);
                   lGuiController = new GuiControllerOrganisationen(lKontext); 
                   break;
 
-                case KundenTyp.Person: //Kontakt
+                case KundenTyp.Kontakt: //Kontakt
                   lKunde = BcKontakt.Liefere(lKontext, lLeistung.KundenInstanz.ID);
                   lGuiController = new GuiControllerKontakte(lKontext);
                   break;
 
                 // Customer-less items open nothing. Both lKunde and lGuiController stay null,
                 // which is why the calls below use ?.
-                case KundenTyp.Keiner:
+                case KundenTyp.Undefiniert:
                   break;
               }
 

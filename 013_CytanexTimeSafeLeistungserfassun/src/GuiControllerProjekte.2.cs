@@ -1869,7 +1869,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 						// After a bulk change, the attributes of every project that matches the
 						// current filter are recalculated, not only those changed.
-						foreach (TProject proj1 in BcProjekt.Liefere(mKontext, this.FilterView.LiefereFilterKriterien(), IncludeTabelle.Alle))
+						foreach (TProject proj1 in BcProjekt.Liefere(mKontext, this.FilterView.LiefereFilterKriterien(), IncludeTabelle.ALLE))
 						{
 							BcAttribut.Aktualisiere(mKontext, proj1, true);
 						}

@@ -153,7 +153,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             Filterkriterien criteria = FilterView.LiefereFilterKriterien();
 
-            var lProjekte = BcProjekt.Liefere(mKontext, criteria, IncludeTabelle.TasksCount);
+            var lProjekte = BcProjekt.Liefere(mKontext, criteria, IncludeTabelle.Aktivitäten);
 
             mListeView.SetzeDatenquelle(lProjekte);
 
@@ -232,7 +232,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                                 switch (((IKunde)lSelektiertenKnoten).KundenTyp)
                                 {
-                                    case KundenTyp.Keiner:
+                                    case KundenTyp.Undefiniert:
                                         break;
 
                                     case KundenTyp.Organisation:
@@ -415,7 +415,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 criteria.FügeHinzu(FilterkriteriumArt.Kontakt, mKontaktFürNeuesProjekt.ID);
                 criteria.FügeHinzu(FilterkriteriumArt.AktivitätenOhneProjekt, true);
 
-                List<TTask> lTasks = BcAktivität.Liefere(mKontext, criteria, IncludeTabelle.Keine);
+                List<TTask> lTasks = BcAktivität.Liefere(mKontext, criteria, IncludeTabelle.KEINE);
 
                 if (lTasks.Any() && Meldungen.ZeigeJaNeinMeldung(null, Strings.AktivitätenZuProjektZuweisen) == DialogResult.None)
                 {
@@ -469,7 +469,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Templates are projects whose status is Projektvorlage; the filter loads only those.
             criteria.FügeHinzu(FilterkriteriumArt.ProjektStatus, (int)ProjektStatus.Konstanten.Projektvorlage);
 
-            List<TProject> lVorlagen = BcProjekt.Liefere(mKontext, criteria, IncludeTabelle.TasksCount);
+            List<TProject> lVorlagen = BcProjekt.Liefere(mKontext, criteria, IncludeTabelle.Aktivitäten);
 
             // Without any template, no dialog is shown and OK is returned, so a project is still
             // created, without a template.
@@ -539,7 +539,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // Only a customer of type Keiner triggers the warning; organisations and contacts pass
             // without a prompt.
-            if (lTemp.Kunde.KundenTyp == KundenTyp.Keiner)
+            if (lTemp.Kunde.KundenTyp == KundenTyp.Undefiniert)
             {
                 String meldung = Strings.ProjektWarnungKeinKunde;
                 meldung += Environment.NewLine + Environment.NewLine + Strings.MeldungWeiterfahren;

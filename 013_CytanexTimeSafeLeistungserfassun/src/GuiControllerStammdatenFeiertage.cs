@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
@@ -79,11 +81,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         Feiertagskalender LiefereFeiertagskalender()
         {
             Filterkriterien lKriterien = FilterView.LiefereFilterKriterien();
-            if (!lKriterien.ContainsKey(FilterkriteriumArt.FiltereNachFeiertagskalender))
+            if (!lKriterien.ContainsKey(FilterkriteriumArt.Feiertagskalender))
             {
                 return null;
             }
-            return BcFeiertagskalender.Liefere(mKontext, lKriterien[FilterkriteriumArt.FiltereNachFeiertagskalender].UniqueIdentifier);
+            return BcFeiertagskalender.Liefere(mKontext, lKriterien[FilterkriteriumArt.Feiertagskalender].UniqueIdentifier);
         }
     }
 }

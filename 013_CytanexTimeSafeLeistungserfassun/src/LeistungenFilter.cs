@@ -481,10 +481,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                     mKunde = Geschäftslogik.BcKontakt.Liefere(mKontext, lSelektierteDatenobjekt.ID);
                                     break;
 
-                                case KundenTyp.EinzelPerson:
-                                    mKunde = lSelektierteDatenobjekt as IKunde;
-                                    break;
-
                                 default:
                                     mKunde = lSelektierteDatenobjekt as IKunde;
                                     break;

@@ -28,6 +28,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Die Rechtschreibprüfung der Sprache eines Sprach-Eintrags.
+        /// </summary>
+        public UltraSpellChecker this[TLanguage pSprache]
+        {
+            get { return this[pSprache.Sprache]; }
+        }
+
+        /// <summary>
         /// Die Rechtschreibprüfung der Sprache, beim ersten Zugriff erzeugt.
         /// </summary>
         public UltraSpellChecker this[TLanguage.SprachenDB pSprache]

@@ -45,7 +45,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             {
                 get
                 {
-                    return true;
+                    // Under Mono the System.Data.SqlClient path runs (Microsoft.Data.SqlClient needs a Windows-only native library).
+                    return Type.GetType("Mono.Runtime") == null;
                 }
             }
         }

@@ -319,7 +319,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 case TLanguage.SprachenDB.DeutschProjekt:
                 // Arbeitstabelle uses the German group names, the same as Deutsch.
-                case TLanguage.SprachenDB.DeutschProjekt:
                     // These lists are distinct but not trimmed, so null or blank group names can
                     // appear in the result.
                     lRückgabe = lAttribute.Select(lAttribut => lAttribut.Gruppe_de).Distinct().ToList();
@@ -349,7 +348,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             List<string> lRückgabe = new List<string>();
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.DeutschProjekt:
                 case TLanguage.SprachenDB.DeutschProjekt:
                     lRückgabe = pZusätzlicheAttribute.Select(lAttribut => lAttribut.Gruppe_de).Distinct().ToList();
                     break;

@@ -125,7 +125,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       switch (pSprache)
       {
         case TLanguage.SprachenDB.DeutschProjekt:
-        case TLanguage.SprachenDB.DeutschProjekt:
           return pBankverbindung.AusgabeAufBericht_de;
         case TLanguage.SprachenDB.English:
           return pBankverbindung.AusgabeAufBericht_en;

@@ -154,10 +154,6 @@ public class BcERechnung
                                 pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                 continue;
 
-                            case ERechnungValidierung.Status.Fehler:
-                                pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Fehler), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
-                                continue;
-
                             default:
                                 if (BcRechnung.ExistiertPdfArchivdatei(pKontext, lRechnung))
                                 {
@@ -218,10 +214,6 @@ public class BcERechnung
 
                                     case ERechnungValidierung.Status.Fehler:
                                         pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
-                                        continue;
-
-                                    case ERechnungValidierung.Status.Fehler:
-                                        pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Fehler), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                         continue;
 
                                     default:

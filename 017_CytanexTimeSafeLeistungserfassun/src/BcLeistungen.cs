@@ -737,7 +737,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // Only the override kind is replaced, and every other rounding kind is returned as it
             // is.
-            if (pRundungsartLeistung.Art == Rundungsart.Konstanten.RundungsartÜberschreibung)
+            if (pRundungsartLeistung.Art == Rundungsart.Konstanten.Mathematisch0_05__MWSt0_01)
             {
                 return Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_05];
             }

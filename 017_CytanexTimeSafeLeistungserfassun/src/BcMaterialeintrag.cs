@@ -68,7 +68,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           // Internal costs are converted with the intermediate rounding and are not rounded again
           // after multiplying by the quantity, unlike external costs. Entries with a null internal
           // cost add nothing.
-          lInterneKosten = lWährungsrechner.Umrechnen(lMaterialeintrag.DecInternallyCosts.Value, lMaterialeintrag.TMasterCurrency, lMaterialeintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Zwischenrechnung]);
+          lInterneKosten = lWährungsrechner.Umrechnen(lMaterialeintrag.DecInternallyCosts.Value, lMaterialeintrag.TMasterCurrency, lMaterialeintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_01]);
           lSumme += lMaterialeintrag.DecQuantity * lInterneKosten;
         }
       }

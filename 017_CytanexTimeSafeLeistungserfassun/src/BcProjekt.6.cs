@@ -222,7 +222,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return LieferePauschalenErtrag(pKontext, pProjektOderGruppe, pZielwährung, pVon, pBis, pVerrechnungsstatus);
                 case Leistungsart.Honorar:
                 // Time-based and fixed fees share one calculation.
-                case Leistungsart.Honorar:
                     return LiefereHonorarErtrag(pKontext, pProjektOderGruppe, pZielwährung, pVon, pBis, pVerrechnungsstatus, pGeplanteHonorare);
                 case Leistungsart.Akonto:
                     // Advance payments are read at project level even when a group is passed,

@@ -400,9 +400,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             akontoTyp = AkontoTyp.Akontorechnung;
             break;
 
-          case NachkalkulationsRecord.RecordTyp.Akontoverrechnung:
-            akontoTyp = AkontoTyp.Teilerlösrechnung;
-            break;
         }
 
         rec.ErtragNichtVerrechnet = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt, (ArtDerLeistung)rec.ArtDerLeistung,

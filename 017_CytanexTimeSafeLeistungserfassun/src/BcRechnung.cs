@@ -163,7 +163,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             switch (pSpracheDB)
             {
                 case TLanguage.SprachenDB.DeutschProjekt:
-                case TLanguage.SprachenDB.DeutschProjekt:
                     return "Mahnung";
                 case TLanguage.SprachenDB.English:
                     return "Reminder";
@@ -1077,10 +1076,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     case KundenTyp.Undefiniert:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, lKunde.ID);
                         break;
-                    case KundenTyp.Undefiniert:
-                        // For a search customer, only the flag is added, no customer ID.
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.SuchkundeIstBelegt, true);
-                        break;
                 }
             }
 
@@ -1862,7 +1857,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             switch (pRechnungssprache)
             {
                 // The system language uses the German texts.
-                case TLanguage.SprachenDB.DeutschProjekt:
                 case TLanguage.SprachenDB.DeutschProjekt:
                     pRechnung.StrInvoiceText = pRechnungsdruckDefinition.StrInvoiceText;
                     pRechnung.StrInvoiceRemarks = pRechnungsdruckDefinition.StrInvoiceRemarks;

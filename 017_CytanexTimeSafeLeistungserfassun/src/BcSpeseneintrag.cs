@@ -76,7 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       {
         if (iSpeseneintrag.DecInternallyCosts != null)
         {
-          lTempBetrag = lWährungsrechner.Umrechnen(iSpeseneintrag.DecInternallyCosts.Value, iSpeseneintrag.TMasterCurrency, iSpeseneintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Nicht]);
+          lTempBetrag = lWährungsrechner.Umrechnen(iSpeseneintrag.DecInternallyCosts.Value, iSpeseneintrag.TMasterCurrency, iSpeseneintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_01]);
           // Internal costs are converted per unit with no rounding, multiplied by the quantity and
           // never rounded. Example: 12.345 per unit × 3 = 37.035 is added as is.
           lSummeInterneKosten += iSpeseneintrag.DecQuantity * lTempBetrag;

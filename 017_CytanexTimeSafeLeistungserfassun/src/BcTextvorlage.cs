@@ -97,13 +97,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // on each call.
             return new List<Entität>
             {
-                Entitäten.Instanz[EntitätsCode.Projekt],
-                Entitäten.Instanz[EntitätsCode.Funktion],
-                Entitäten.Instanz[EntitätsCode.Mitarbeiter],
-                Entitäten.Instanz[EntitätsCode.Leistungsart],
-                Entitäten.Instanz[EntitätsCode.Organisationseinheit],
-                Entitäten.Instanz[EntitätsCode.Kunde],
-                Entitäten.Instanz[EntitätsCode.Verrechnungsgruppe],
+                Entitäten.Instanz[EntitätsCode.Zeitleistung],
+                Entitäten.Instanz[EntitätsCode.Spesen],
+                Entitäten.Instanz[EntitätsCode.Material],
+                Entitäten.Instanz[EntitätsCode.Pauschale],
+                Entitäten.Instanz[EntitätsCode.Honorare],
+                Entitäten.Instanz[EntitätsCode.Akonto],
+                Entitäten.Instanz[EntitätsCode.Aktivitäten],
             };
         }
         /// <summary>

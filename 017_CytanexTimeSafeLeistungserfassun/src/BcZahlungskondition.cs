@@ -225,12 +225,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				case Daten.TLanguage.SprachenDB.DeutschProjekt:
 					//nichts
 					break;
-				case Daten.TLanguage.SprachenDB.DeutschProjekt:
-					//nichts
-					break;
-				case Daten.TLanguage.SprachenDB.DeutschProjekt:
-					//nichts
-					break;
 			}
 			return lZahlungskondition;
 		}

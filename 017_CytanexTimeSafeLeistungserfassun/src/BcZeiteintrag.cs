@@ -603,15 +603,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Count;
                     #endregion
                     #region Hauptprojekt
-                    case TStructure.ArtDerStrukturWert.Projekt:
-                        // A main project without a structure entry has nothing to count.
-                        if (BcProjekt.IstProjektOhneStruktureintrag((TProject)pProjektelement))
-                        {
-                            return 0;
-                        }
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjektelement.Struktur().Projektid);
-
-                        break;
                     #endregion
                     default:
                         throw new NotImplementedException(string.Format("Die Strukturart '{0}' wurde nicht behandelt!", pProjektelement.Struktur().TProject));

@@ -66,7 +66,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             switch (pSpracheDB.Sprache)
             {
                 case TLanguage.SprachenDB.DeutschProjekt:
-                case TLanguage.SprachenDB.DeutschProjekt:
                     lZuAbschlagVorlageText = pZuAbschlagVorlage.TextExtern_de;
                     break;
                 case TLanguage.SprachenDB.English:
@@ -127,11 +126,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             return new List<Entität>
             {
-                Entitäten.Instanz[EntitätsCode.Stunden],
-                Entitäten.Instanz[EntitätsCode.Kilometer],
-                Entitäten.Instanz[EntitätsCode.Artikel],
-                Entitäten.Instanz[EntitätsCode.Meter],
-                Entitäten.Instanz[EntitätsCode.Arbeitsstunden]
+                Entitäten.Instanz[EntitätsCode.Zeitleistung],
+                Entitäten.Instanz[EntitätsCode.Spesen],
+                Entitäten.Instanz[EntitätsCode.Material],
+                Entitäten.Instanz[EntitätsCode.Pauschale],
+                Entitäten.Instanz[EntitätsCode.Honorare]
             };
         }
 

@@ -457,8 +457,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return string.Empty;
                 case KundenTyp.Kontakt:
                     return (pTimeSafeKunde as TContact)?.StrPhoneMobile;
-                case KundenTyp.Organisation:
-                    return string.Empty;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
             }
@@ -475,8 +473,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return 2;
                 case KundenTyp.Kontakt:
                     return 1;
-                case KundenTyp.Organisation:
-                    return 2;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
             }
@@ -490,8 +486,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return string.Empty;
                 case KundenTyp.Kontakt:
                     return (pTimeSafeKunde as TContact)?.StrFirstName;
-                case KundenTyp.Organisation:
-                    return string.Empty;
                 default:
                     throw new NotSupportedException($"{pTimeSafeKunde.KundenTyp}");
             }

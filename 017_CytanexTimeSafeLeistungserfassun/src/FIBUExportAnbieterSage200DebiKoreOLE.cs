@@ -324,7 +324,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         switch (mKontext.AngemeldeterBenutzer.KulturSprache)
         {
           case TLanguage.SprachenDB.DeutschProjekt:
-          case TLanguage.SprachenDB.DeutschProjekt:
             lSprachcode = Sage200_OLE_Schnittstelle.Sprachcode.Deutsch;
             break;
           case TLanguage.SprachenDB.English:

@@ -1032,15 +1032,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			Int64 vRunden;
 			switch (pRundungsart.Art)
 			{
-				case Rundungsart.Konstanten.Schweizerrundung:
+				case Rundungsart.Konstanten.Mathematisch0_05:
 					vRunden = 500;
 					break;
-				case Rundungsart.Konstanten.Aufwärts:
-				case Rundungsart.Konstanten.Abwärts:
-					vRunden = 100;
-					break;
-				case Rundungsart.Konstanten.Normal:
-				case Rundungsart.Konstanten.Keine:
+				case Rundungsart.Konstanten.Mathematisch0_01:
+				case Rundungsart.Konstanten.OhneRechnungstotal0_01:
 					vRunden = 100;
 					break;
 				default:

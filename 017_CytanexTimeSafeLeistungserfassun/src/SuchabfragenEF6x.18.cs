@@ -189,9 +189,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 case TLanguage.SprachenDB.DeutschMandat:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_de_MandatDB).Distinct();
                     break;
-                case TLanguage.SprachenDB.DeutschProjekt:
-                    lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_deDB).Distinct();
-                    break;
                 default:
                     lMenùgruppen = lBerichte.AsNoTracking().Select(x => x.Gruppe_deDB).Distinct();
                     break;

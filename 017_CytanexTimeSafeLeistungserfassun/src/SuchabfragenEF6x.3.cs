@@ -59,11 +59,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           case KundenTyp.Kontakt:
             pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID); //Kontakte umlenken
             break;
-          case KundenTyp.Kontakt:
-            {
-              pFilterkriterien.FügeHinzu(FilterkriteriumArt.LeerOrgaUndKontakt, true);
-            }
-            break;
           default:
             //do nothing
             break;

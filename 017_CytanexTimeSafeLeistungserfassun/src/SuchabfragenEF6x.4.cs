@@ -62,9 +62,6 @@ public partial class SuchabfragenEF6x
                     case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
-                    case KundenTyp.Kontakt:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.OrganisationImProjektNull, true);
-                        break;
                 }
             }
 
@@ -240,12 +237,12 @@ public partial class SuchabfragenEF6x
                 // all of them only require an invoice to be linked.
                 switch (lVerrechnungsart)
                 {
-                    case (Int32)VerrechnungsartVerrechenbar.NichtVerrechnet:
+                    case (Int32)Verrechnungsstatus.Konstanten.NichtVerrechnet:
                         lMaterialservices = lMaterialservices.Where(o => o.LInvoiceID == null);
                         break;
-                    case (Int32)VerrechnungsartVerrechenbar.Verrechnet:
-                    case (Int32)VerrechnungsartVerrechenbar.VerrechnetMitKosten:
-                    case (Int32)VerrechnungsartVerrechenbar.VerrechnetOhneKosten:
+                    case (Int32)Verrechnungsstatus.Konstanten.Verrechnet:
+                    case (Int32)Verrechnungsstatus.Konstanten.VerrechnetUnbezahlt:
+                    case (Int32)Verrechnungsstatus.Konstanten.VerrechnetBezahlt:
                         lMaterialservices = lMaterialservices.Where(o => o.LInvoiceID != null);
                         break;
                 }

@@ -68,9 +68,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     case KundenTyp.Kontakt:
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
-                    case KundenTyp.Organisation:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.KeineOrgKontakt, true);
-                        break;
                 }
             }
 
@@ -216,14 +213,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // the same test, namely that an invoice is linked.
                 switch (lVerrechnetAlsZahl)
                 {
-                    case (int)VerrechnetStatus.Alle:
+                    case (int)Verrechnungsstatus.Konstanten.Alle:
                         break;
-                    case (int)VerrechnetStatus.NichtVerrechnet:
+                    case (int)Verrechnungsstatus.Konstanten.NichtVerrechnet:
                         lAnfrage = lAnfrage.Where(o => o.LInvoiceID == null);
                         break;
-                    case (int)VerrechnetStatus.NachgeführteLeistungen:
-                    case (int)VerrechnetStatus.VerrechneteLeistungen:
-                    case (int)VerrechnetStatus.VerrechneteUndNichtVerrechneteLeistungen:
+                    case (int)Verrechnungsstatus.Konstanten.VerrechnetUnbezahlt:
+                    case (int)Verrechnungsstatus.Konstanten.Verrechnet:
+                    case (int)Verrechnungsstatus.Konstanten.VerrechnetBezahlt:
                         lAnfrage = lAnfrage.Where(o => o.LInvoiceID != null);
                         break;
                 }

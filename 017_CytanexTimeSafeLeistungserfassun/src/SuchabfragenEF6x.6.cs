@@ -283,20 +283,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (lInternAbgerechnetStatus.HasValue == true)
             {
-                switch ((InternerAbgerechnetStatus)lInternAbgerechnetStatus.Value)
+                switch ((Verrechnungsstatus.Konstanten)lInternAbgerechnetStatus.Value)
                 {
                     // StatusEgal adds no condition. A number that is none of the three handled
                     // values throws.
-                    case InternerAbgerechnetStatus.StatusEgal:
+                    case Verrechnungsstatus.Konstanten.Egal:
                         {
                             break;
                         }
-                    case InternerAbgerechnetStatus.WurdeAbgerechnet:
+                    case Verrechnungsstatus.Konstanten.Abgerechnet:
                         {
                             lTExpenseServices = lTExpenseServices.Where(o => o.DtCleared != null);
                             break;
                         }
-                    case InternerAbgerechnetStatus.WurdeNichtAbgerechnet:
+                    case Verrechnungsstatus.Konstanten.AbrechnungAusstehend:
                         {
                             lTExpenseServices = lTExpenseServices.Where(o => o.DtCleared == null);
                             break;
@@ -390,23 +390,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (lVerrechenbarkeitsstatus.HasValue == true)
             {
-                switch ((Verrechenbarkeitsstatus)lVerrechenbarkeitsstatus.Value)
+                switch ((Verrechnungsstatus.Konstanten)lVerrechenbarkeitsstatus.Value)
                 {
-                    case Verrechenbarkeitsstatus.StatusEgal:
+                    case Verrechnungsstatus.Konstanten.Egal:
                         {
                             break;
                         }
                     // NichtVerrechnet means no invoice is linked.
-                    case Verrechenbarkeitsstatus.NichtVerrechnet:
+                    case Verrechnungsstatus.Konstanten.NichtVerrechnet:
                         {
                             lTExpenseServices = lTExpenseServices.Where(o => o.TInvoice == null);
                             break;
                         }
                     // These three statuses are not told apart here. Each one only requires that an
                     // invoice is linked.
-                    case Verrechenbarkeitsstatus.Verrechnet:
-                    case Verrechenbarkeitsstatus.Abgesetzt:
-                    case Verrechenbarkeitsstatus.Fakturiert:
+                    case Verrechnungsstatus.Konstanten.Verrechnet:
+                    case Verrechnungsstatus.Konstanten.VerrechnetUnbezahlt:
+                    case Verrechnungsstatus.Konstanten.VerrechnetBezahlt:
                     {
                         lTExpenseServices = lTExpenseServices.Where(o => o.TInvoice != null);
                         break;

@@ -274,18 +274,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             var lAbgerechnet = pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int?)null);
             if (lAbgerechnet != null)
             {
-                switch ((NullBisDrei.Konstanten)lAbgerechnet)
+                switch ((Verrechnungsstatus.Konstanten)lAbgerechnet)
                 {
-                    case NullBisDrei.Konstanten.Egal:
+                    case Verrechnungsstatus.Konstanten.Egal:
                         break;
 
-                    case NullBisDrei.Konstanten.Eins:
+                    case Verrechnungsstatus.Konstanten.NichtVerrechnet:
                         lAbfrage = lAbfrage.Where(o => o.LInvoiceID == null);
                         break;
 
-                    case NullBisDrei.Konstanten.Zwei:
-                    case NullBisDrei.Konstanten.Drei:
-                    case NullBisDrei.Konstanten.Vier:
+                    case Verrechnungsstatus.Konstanten.Verrechnet:
+                    case Verrechnungsstatus.Konstanten.VerrechnetUnbezahlt:
+                    case Verrechnungsstatus.Konstanten.VerrechnetBezahlt:
                         lAbfrage = lAbfrage.Where(o => o.LInvoiceID != null);
                         break;
 

@@ -118,9 +118,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, lKunde.ID);
                         break;
 
-                    case KundenTyp.Kontakt:
-                        pFilterkriterien.FügeHinzu(FilterkriteriumArt.NurOhneKunde, true);
-                        break;
                 }
             }
 

@@ -276,14 +276,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
             switch (pSprache)
                 {
-                case SprachenDB.Deutsch:
-                case SprachenDB.Schwyzerdütsch:
+                case SprachenDB.DeutschProjekt:
+                case SprachenDB.DeutschProjekt:
                     return Language.DE;
-                case SprachenDB.Französisch:
+                case SprachenDB.Francais:
                     return Language.FR;
-                case SprachenDB.Italienisch:
+                case SprachenDB.Italiano:
                     return Language.IT;
-                case SprachenDB.Englisch:
+                case SprachenDB.English:
                     return Language.EN;
                 default:
                     return Language.DE;

@@ -494,7 +494,8 @@ namespace SqlServerStandIn
                         string lName = r.GetName(i);
                         Spalte s = Spalte.AusTypName(lName, r.GetDataTypeName(i));
                         string lAliasTyp;
-                        if (s == null && a.AliasTypen.TryGetValue(lName, out lAliasTyp)) s = Spalte.AusTypName(lName, lAliasTyp);
+                        if (s == null && a.ErgebnisTypen != null && a.ErgebnisTypen.Count == r.FieldCount) s = Spalte.AusTypName(lName, a.ErgebnisTypen[i]);
+                        if (s == null && a.ErgebnisTypen == null && a.AliasTypen.TryGetValue(lName, out lAliasTyp)) s = Spalte.AusTypName(lName, lAliasTyp);
                         if (s == null) s = Spalte.AusWerten(lName, lZeilen, i);
                         if (s.Art == SpaltenArt.NVarChar && s.Länge > 0)
                         {

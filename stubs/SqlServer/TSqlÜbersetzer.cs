@@ -41,6 +41,8 @@ namespace SqlServerStandIn
         /// <summary>The statement reads the database list (sys.databases, master..sysdatabases).</summary>
         public bool BrauchtDatenbankListe;
         public readonly Dictionary<string, string> AliasTypen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Declared types of the outermost select list by position (see Ergebnistypen); null if unknown.</summary>
+        public List<string> ErgebnisTypen;
         public List<Token> Tokens;
 
         public ushort TdsBefehl
@@ -411,7 +413,8 @@ namespace SqlServerStandIn
             ÜbersetzeHinweise(t);
             ÜbersetzeTempTabellen(t);
             ÜbersetzeOutput(t);
-            SammleAliasTypen(t, a);
+            if (w == "SELECT") a.ErgebnisTypen = Ergebnistypen.Ermittle(t, mSpaltenTyp);
+            if (a.ErgebnisTypen == null) SammleAliasTypen(t, a);
             a.Tokens = t;
             a.Sql = Verbinde(t).Trim();
             return a;

@@ -93,12 +93,12 @@ namespace Client.UI.Web.Controllers
                 {
                     using (pWinIdentity.Impersonate())
                     {
-                        BcSpeicher.TesteVerbindung(SessionDaten.MeineSession.ConnectionString, true);
+                        BcSpeicher.TesteVerbindung(SessionDaten.MeineSession.ConnectionString, WebUI.KontextParameter.IstNET48Client);
                     }
                 }
                 else
                 {
-                    BcSpeicher.TesteVerbindung(SessionDaten.MeineSession.ConnectionString, true);
+                    BcSpeicher.TesteVerbindung(SessionDaten.MeineSession.ConnectionString, WebUI.KontextParameter.IstNET48Client);
                 }
             }
             catch

@@ -114,7 +114,7 @@ namespace Client.UI.Web.Models
         {
           // This context is opened while impersonated and the one created inside LiefereMandant is
           // nested within it.
-          using (KontextFactory.Neu(pDatenbankverbindung.ConnectionString, true))
+          using (KontextFactory.Neu(pDatenbankverbindung.ConnectionString, WebUI.KontextParameter.IstNET48Client))
           {
             return LiefereMandant(pDatenbankverbindung, pMandantID);
           }
@@ -129,7 +129,7 @@ namespace Client.UI.Web.Models
 
     private static Mandant LiefereMandant(Datenbankverbindung pDatenbankverbindung, int pMandantID)
     {
-      using (var lKontext = KontextFactory.Neu(pDatenbankverbindung.ConnectionString, true))
+      using (var lKontext = KontextFactory.Neu(pDatenbankverbindung.ConnectionString, WebUI.KontextParameter.IstNET48Client))
       {
         return new Mandant(pMandantID, lKontext.Lizenz.KundenName, pDatenbankverbindung, lKontext.SystemEinstellungen);
       }

@@ -542,7 +542,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         private void AktualisiereKontaktpersonZuOrganisation(TContact pKontaktperson)
         {
             mKontaktperson = pKontaktperson;
-            AktualisiereBindingSource(mKontaktperson, KundenTyp.Kontaktperson);
+            AktualisiereBindingSource(mKontaktperson, KundenTyp.Kontakt);
         }
 
         /// <summary>

@@ -36,15 +36,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         {
             return new List<AufgabenIntervallEinheit>(AufgabenIntervallEinheiten.Instanz);
         }
-
-        /// <summary>
-        /// Die ID als Konstante (Aufrufer verzweigen mit switch über die Konstanten).
-        /// </summary>
-        public new Konstanten ID
-        {
-            get { return Wert; }
-            set { base.ID = (int)value; }
-        }
     }
 
     /// <summary>

@@ -58,6 +58,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             InRechnung = 43,
             InRechnungserstellung = 44,
             InAPW = 45,
+            BereitsVerrechnet = 46,
         }
 
         public Verrechnungsstatus(Konstanten pWert) : base(pWert) { }

@@ -222,8 +222,8 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
                 groupBoxZahlungen.Visible = true;
 
                 // When VAT is settled on collection (vereinnahmt), only payments are loaded, so
-                // only the payments are listed and they fill the whole area. In every other mode invoices sit on top and payments
-                // are docked at the bottom.
+                // only the payments are listed and they fill the whole area. In every other mode
+                // invoices sit on top and payments are docked at the bottom.
                 switch (GlobaleDaten.Einstellungen.Mehrwertsteuerverrechnung)
                 {
                     #region Mehrwertsteuer Timing

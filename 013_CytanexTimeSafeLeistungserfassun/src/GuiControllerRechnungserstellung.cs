@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Cytanex4.Common.Exceptions;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Rechnungserstellung: die Liste zeigt je Projekt des Filters den Rechnungsvorschlag per Datum des Filters;
+    /// ErstelleRechnung (auch als Dummy ohne Betrag) erzeugt aus den selektierten Vorschlägen Rechnungen und speichert
+    /// sie. Eine Rechnung wird nicht gelöscht und nicht neu erfasst, nur erstellt.
+    /// </summary>
+    public class GuiControllerRechnungserstellung : GuiControllerBasis
+    {
+        public GuiControllerRechnungserstellung(IKontext pKontext)
+            : this(pKontext, null, null)
+        {
+        }
+
+        public GuiControllerRechnungserstellung(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
+            : base(pKontext, pFilterView, pListeView, ListeViewVerwendung.AnzeigenBearbeiten, false)
+        {
+        }
+
+        public override Type TypVerwalteteObjekte
+        {
+            get { return typeof(RechnungViewModel); }
+        }
+
+        public override bool HatDetailDialog
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// Das Datum, per dem die Vorschläge gelten (ohne Angabe im Filter: heute).
+        /// </summary>
+        DateTime LieferePerDatum(Filterkriterien pKriterien)
+        {
+            return pKriterien.ContainsKey(FilterkriteriumArt.Datum) ? pKriterien[FilterkriteriumArt.Datum].Datum.Date : DateTime.Today;
+        }
+
+        public override void AktualisiereListe()
+        {
+            if (mListeView == null || mListeView.Control.Disposing || mListeView.Control.Parent == null)
+            {
+                return;
+            }
+            Filterkriterien lKriterien = FilterView.LiefereFilterKriterien();
+            DateTime lPer = LieferePerDatum(lKriterien);
+            List<RechnungViewModel> lVorschläge = new List<RechnungViewModel>();
+            foreach (TProject lProjekt in BcProjekt.Liefere(mKontext, lKriterien, IncludeTabelle.KEINE))
+            {
+                lVorschläge.Add(BcRechnungswesen.ErzeugeRechnungsvorschlag(mKontext, lProjekt, lPer, false));
+            }
+            mListeView.SetzeDatenquelle(lVorschläge);
+            mListeView.AktualisiereDarstellung(false);
+        }
+
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (!FühreAktionenAus)
+            {
+                return;
+            }
+            switch (pArgumente.Aktion)
+            {
+                case ViewAktionAngefordertEventArgs.AktionWert.ErstelleRechnung:
+                case ViewAktionAngefordertEventArgs.AktionWert.RechnungErstellen:
+                    ErstelleRechnungen(pQuelle, false);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung:
+                    ErstelleRechnungen(pQuelle, true);
+                    break;
+                default:
+                    base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Erzeugt aus jedem selektierten Vorschlag eine Rechnung und speichert sie; eine verletzte Regel bricht ab und
+        /// wird in der Liste gezeigt, die schon erzeugten Rechnungen bleiben gespeichert.
+        /// </summary>
+        void ErstelleRechnungen(IView pQuelle, bool pDummyRechnung)
+        {
+            List<RechnungViewModel> lVorschläge = pQuelle.LiefereSelektierteEinträge<RechnungViewModel>();
+            if (lVorschläge.Count == 0)
+            {
+                return;
+            }
+            pQuelle.Mauszeiger = Cursors.WaitCursor;
+            try
+            {
+                foreach (RechnungViewModel lVorschlag in lVorschläge)
+                {
+                    TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(mKontext, lVorschlag, pDummyRechnung);
+                    PrüfeRegelnSpeichern(lRechnung);
+                    mKontext.Speicher.Speichere(true);
+                }
+            }
+            catch (ExceptionBasis ex)
+            {
+                pQuelle.ZeigeFehlermeldung(ex);
+            }
+            finally
+            {
+                pQuelle.Mauszeiger = Cursors.Default;
+            }
+            AktualisiereListe();
+        }
+
+        /// <summary>
+        /// Erstellen für die selektierten Vorschläge nach dem Recht, Rechnungen zu erzeugen.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            if (pQuelle.LiefereSelektierteEinträge<RechnungViewModel>().Count > 0 && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleRechnung);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
+            return lAktionen;
+        }
+
+        public override void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
+        {
+            new BcRechnung(mKontext).PrüfeRegelnSpeichern(pObjekt);
+        }
+
+        public override IDatenObjekt ErzeugeEintrag()
+        {
+            throw new NotSupportedException("Rechnungsvorschläge entstehen aus den Projekten des Filters");
+        }
+
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            return ErzeugeEintrag();
+        }
+
+        protected override bool PrüfeRegelnLöschen(IDatenObjekt pObjekt, IView pBesitzer)
+        {
+            return false;
+        }
+
+        protected override MsgBoxJaNeinAntwort ZeigeLöschAbfrage(IDatenObjekt pObjekt, IView pBesitzer, bool pMehrereEinträge)
+        {
+            return MsgBoxJaNeinAntwort.Nein;
+        }
+
+        protected override void LöscheDatenObjekt(IDatenObjekt pObjekt)
+        {
+        }
+
+        protected override IDatenObjekt ErzeugeEintragBeimLöschen(int pObjektId, IView pBesitzer)
+        {
+            return null;
+        }
+
+        protected override IView ErzeugeDetailDialog()
+        {
+            return null;
+        }
+
+        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
+        {
+        }
+
+        protected override string LiefereDetailDialogTitel(IDatenObjekt pObjekt)
+        {
+            return string.Empty;
+        }
+    }
+}
