@@ -25,11 +25,10 @@ namespace Cytanex.TimeSafe.FIBU.Common
             else
                 intRappenKorrektur = new decimal(2.5 / 100);
 
-            // Convert.ToInt32 rounds exact halves to the even integer, so the tiny addend lifts
-            // them upward. The result is capped by the Int32 range: over about 107 million the
-            // call throws OverflowException. Example: 1.03 + 0.025 = 1.055, times 20 = 21.1,
-            // giving 21 / 20 = 1.05.
-            return Convert.ToDecimal(Convert.ToInt32((pBetrag + intRappenKorrektur) * 20 + (decimal)1 / 10000000000)) / 20;
+            // Adding half of five Rappen and cutting off the rest gives the nearest five Rappen,
+            // halves away from zero. Example: 1.03 + 0.025 = 1.055, times 20 = 21.1, giving
+            // 21 / 20 = 1.05; an amount of 1.00 stays 1.00.
+            return decimal.Truncate((pBetrag + intRappenKorrektur) * 20) / 20;
         }
 
         #endregion

@@ -313,7 +313,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             mDecorator.Filterkriterien = pFilterkriterien;
 
-            using (FilterDialogBasis lDialog = new FilterDialogKundeProjektVonBis())
+            using (FilterDialogBasis lDialog = new FilterDialogKundeProjektOptionalVonBis())
             {
                 lDialog.Bericht = this;
                 lDialog.Vorschaufenster = pVorschaufenster;

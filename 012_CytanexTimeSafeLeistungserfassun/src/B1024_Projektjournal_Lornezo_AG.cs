@@ -309,7 +309,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		                                             new Filterkriterium(DateTime.Today.LetzterTagDesMonats()));            
 
             // Den Filterdialog anzeigen, der vor der Darstellung des Berichts verwendet werden soll
-            using (FilterDialogBasis lFilterDialog = new FilterDialogKundeProjektVonBis())
+            using (FilterDialogBasis lFilterDialog = new FilterDialogKundeProjektOptionalVonBis())
             {
             	lFilterDialog.Bericht = this;
                 lFilterDialog.Vorschaufenster = pVorschaufenster;

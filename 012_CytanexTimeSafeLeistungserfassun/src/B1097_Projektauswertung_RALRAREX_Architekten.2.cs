@@ -8,7 +8,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Berechtigung = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Berechtigung;
 
-using SD = Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.B1097_Projektauswertung_RALRAREX_Architekten_SubDaten;
 using System.Collections.Generic;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

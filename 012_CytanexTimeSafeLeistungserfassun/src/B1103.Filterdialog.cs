@@ -9,7 +9,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.InitializeComponent();
         }
 
-        public override System.Collections.Generic.List<Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlBasis> FilterControls
+        public override System.Collections.Generic.List<Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlBasis> FilterControls
         {
             get
             {

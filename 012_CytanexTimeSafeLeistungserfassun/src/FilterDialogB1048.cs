@@ -49,8 +49,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterDialogB1048));
-            this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-            this.mFilterControlJaNeinGruppiertNachKunde = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlJaNein();
+            this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+            this.mFilterControlJaNeinGruppiertNachKunde = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlJaNein();
             ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxFuss)).BeginInit();
             this.mGroupBoxFuss.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxKopf)).BeginInit();

@@ -56,11 +56,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterDialogB1049));
-      this.mFilterControlLeistungenVerrechnungsstatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlGruppierung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-      this.mJaNeinNettoErträge = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlJaNein();
+      this.mFilterControlLeistungenVerrechnungsstatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlGruppierung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+      this.mJaNeinNettoErträge = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlJaNein();
       ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxFuss)).BeginInit();
       this.mGroupBoxFuss.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxKopf)).BeginInit();

@@ -21,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// With _OptionAlle false the action list has no "all" entry, so one specific action must be
     /// chosen.
     /// </summary>
-    private Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox mFilterControlAktion;
+    private Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox mFilterControlAktion;
 
     /// <summary>
     /// All criteria come from InitializeComponent; the class has no logic of its own.
@@ -51,9 +51,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterDialogB1057));
-      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlAktion = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
+      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlAktion = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
       ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxFuss)).BeginInit();
       this.mGroupBoxFuss.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxKopf)).BeginInit();

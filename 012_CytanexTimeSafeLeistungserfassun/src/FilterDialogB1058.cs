@@ -105,15 +105,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FilterDialogB1058));
-      this.mFilterControlMitarbeiterStatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-      this.mFilterControlMitarbeiter = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mComboAbteilung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-      this.mComboAbrechnungsstatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
+      this.mFilterControlMitarbeiterStatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+      this.mFilterControlMitarbeiter = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+      this.mFilterControlDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mComboAbteilung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+      this.mComboAbrechnungsstatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
       this.label9 = new System.Windows.Forms.Label();
-      this.mFilterControlDatumAutokilometerBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-      this.mFilterControlDatumAutokilometerVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
+      this.mFilterControlDatumAutokilometerBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+      this.mFilterControlDatumAutokilometerVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
       this.mLinkLabelKonfiguration = new System.Windows.Forms.LinkLabel();
       ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxFuss)).BeginInit();
       this.mGroupBoxFuss.SuspendLayout();

@@ -523,12 +523,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         private void InitializeComponent()
         {
-            this.mFilterDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
-            this.mFilterDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlDatum();
+            this.mFilterDatumVon = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
+            this.mFilterDatumBis = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlDatum();
             this.mButtonAusführen = new Infragistics.Win.Misc.UltraButton();
-            this.mFilterControlMitarbeiter = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-            this.mFilterControlMitarbeiterStatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlComboBox();
-            this.mFilterControlStundensatz = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.FilterControlTextBox();
+            this.mFilterControlMitarbeiter = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+            this.mFilterControlMitarbeiterStatus = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlComboBox();
+            this.mFilterControlStundensatz = new Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.FilterControlTextBox();
             ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxFuss)).BeginInit();
             this.mGroupBoxFuss.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mGroupBoxKopf)).BeginInit();

@@ -13,7 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 	using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 	using geschäftslogik=Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 	using Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels;
-	using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+	using Entität = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse.Entität;
 	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;

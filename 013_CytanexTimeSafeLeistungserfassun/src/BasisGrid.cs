@@ -883,11 +883,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die Layoutdatei dieser Liste bei den persönlichen Einstellungen des Benutzers.
+        /// Die Layoutdatei dieser Liste bei den persönlichen Einstellungen des Benutzers; mit Präfix, wenn dieselbe
+        /// Liste in mehreren Ansichten ihr eigenes Layout hat.
         /// </summary>
-        public string LiefereLayoutDateiName()
+        public string LiefereLayoutDateiName(string pPräfix = null)
         {
-            return Path.Combine(Konstanten.DateipfadPersönlicheEinstellungen, Name + "." + GetType().Name + ".xml");
+            string lName = (string.IsNullOrEmpty(pPräfix) ? string.Empty : pPräfix + ".") + Name + "." + GetType().Name + ".xml";
+            return Path.Combine(Konstanten.DateipfadPersönlicheEinstellungen, lName);
         }
 
         public void LadeLayoutEinstellungen()
@@ -1027,6 +1029,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             mFilterkriterien[pFilterkriteriumArt] = pFilterkriterium;
+        }
+
+        /// <summary>
+        /// Entfernt alle hier gesetzten Kriterien (die gesperrten bleiben gesperrt).
+        /// </summary>
+        public void EntferneFilterkriterien()
+        {
+            mFilterkriterien.Clear();
         }
 
         public virtual void SperreFilterkriterium(FilterkriteriumArt pFilterkriteriumArt)

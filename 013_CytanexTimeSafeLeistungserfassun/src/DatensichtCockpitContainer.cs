@@ -7,7 +7,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using Entität = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse.Entität;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 

@@ -134,7 +134,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (pException is IExceptionBasis)
                 Anzeigen(pException as IExceptionBasis, null);            
             else 
-                Anzeigen(new AllgemeineException(AllgemeineException.ExDetail.AnwendungsFehler, pException), null);
+                Anzeigen((IExceptionBasis)new AllgemeineException(AllgemeineException.ExDetail.UnerwarteteException, pException), null);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (pException is IExceptionBasis)
                 Anzeigen(pException as IExceptionBasis, pBesitzer);
             else
-                Anzeigen(new AllgemeineException(AllgemeineException.ExDetail.AnwendungsFehler, pException), pBesitzer);
+                Anzeigen((IExceptionBasis)new AllgemeineException(AllgemeineException.ExDetail.UnerwarteteException, pException), pBesitzer);
         }
         
     }

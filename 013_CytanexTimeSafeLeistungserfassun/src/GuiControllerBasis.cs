@@ -738,6 +738,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Setzt in der Quelle die Aktionen, die der Controller für sie jetzt erlaubt.
+        /// </summary>
+        public void SetzeGültigeAktionen(IView pQuelle)
+        {
+            SetzeGültigeAktionen(pQuelle, LiefereGültigeAktionen(pQuelle));
+        }
+
         public void FügeObservableHinzu(IObservable pObservable)
         {
             EntferneObservable(pObservable);

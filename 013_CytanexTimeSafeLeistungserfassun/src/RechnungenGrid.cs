@@ -533,7 +533,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
         /// worker opens its own contexts from KontextDaten.
         /// </summary>
         private void StarteAsynchroneBerechnungThread(List<VMRechnung> pSichtbareDatensätze) {
-            using (IKontext lKontext = KontextFactory.Neu(this.WinUI.KontextDaten)) {
+            using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten)) {
                 CultureInfo lAktuelleKultur = new KulturAdapter(lKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
 
                 this.mThreadGridBerechnung = new System.Threading.Thread(this.BefülleSpaltenAsynchron);
@@ -543,7 +543,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                 System.Threading.SynchronizationContext lUIKontext = System.Threading.SynchronizationContext.Current;
 
                 List<UltraGridKolonne> lSichtbareVMProjektelisteEinträgeOhneBerechnung = this.LiefereSichtbareSpaltenMitAsynchronerDatenbefüllung();
-                BefülleRechnungenGridAsynchronParameter lBefüllparameter = new BefülleRechnungenGridAsynchronParameter(this.WinUI.KontextDaten, lUIKontext, pSichtbareDatensätze, lSichtbareVMProjektelisteEinträgeOhneBerechnung);
+                BefülleRechnungenGridAsynchronParameter lBefüllparameter = new BefülleRechnungenGridAsynchronParameter(WinUI.KontextDaten, lUIKontext, pSichtbareDatensätze, lSichtbareVMProjektelisteEinträgeOhneBerechnung);
 
                 this.mThreadGridBerechnung.Start(lBefüllparameter);
             }

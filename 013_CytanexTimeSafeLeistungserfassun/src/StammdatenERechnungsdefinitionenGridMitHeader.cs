@@ -106,7 +106,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			// The old context is disposed first and then replaced; the controller must receive the
 			// new context before the list is reloaded from it.
-			mKontext = KontextFactory.Neu(Common.WinUI.KontextDaten);
+			mKontext = KontextFactory.Neu(WinUI.KontextDaten);
 
 			mGuiController.Kontext = mKontext;
 			mGuiController.AktualisiereListe();

@@ -646,5 +646,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Rechnungsstatus,
         ZahlungMitBelegBuchen,
         Zahlung_ID,
+        // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+        TVT_Kontakt,
+        TVT_Organisation,
+        VBKundenNr,
+        VID_ZuPrüfendeKontakt,
+        VID_ZuPrüfendeKunde,
     }
 }

@@ -264,9 +264,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			var lFilterkriterien = Filterkriterien.LeereListe;
 			// Selects only tasks of the free task type with general content that the logged-in
 			// user may access.
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AlleAktivitäten, (int)ActivityFilter.OnlyTasks);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AlleAktivitäten, (int)AktivitätstypKlassifizierung.Entität.Aufgabe);
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.NachZugriffsrecht, pKontext.AngemeldeterBenutzer.ID);
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Aktivitätstyp, (int)Aktivitaetstyp.KlassifizierungenSpeziell.FreieAufgabe);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Aktivitätstyp, (int)AktivitätstypKlassifizierung.Entität.Aufgabe);
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AktivitätenNurAllgemeinenInhalt, true);
 			return lFilterkriterien;
 		}
@@ -296,7 +296,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		private static Filterkriterien ErzeugeFilterkriterienFürOutlookAbgleichTermine(IKontext pKontext)
 		{
 			Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AlleAktivitäten, (int)ActivityFilter.OnlyAppointments);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.AlleAktivitäten, (int)AktivitätstypKlassifizierung.Entität.Termin);
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.NachZugriffsrecht, pKontext.AngemeldeterBenutzer.ID);
 			// The start date lies OutlookTermineMaxAlterInTagen days before today. Example: a
 			// value of 30 syncs appointments from 30 days ago onwards.
@@ -391,11 +391,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				{
 					// Types synced with Outlook start as private; all others start with the
 					// visibility as sent.
-					lAktivitaet.OutlookSichtbarkeit = (byte)OutlookSichtbarkeit.Privat;
+					lAktivitaet.OutlookSichtbarkeit = (byte)AktivitätSichtbarkeitInOutlook.Entität.Privat;
 				}
 				else
 				{
-					lAktivitaet.OutlookSichtbarkeit = (byte)OutlookSichtbarkeit.WieVersendet;
+					lAktivitaet.OutlookSichtbarkeit = (byte)AktivitätSichtbarkeitInOutlook.Entität.TeilnehmerInOutlook;
 				}
 				switch (lAktivitaet.Aktivitaetstyp.AktivitätstypKlassifizierung.Wert)
 				{
@@ -628,16 +628,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			switch (pZeiteinheit.ID)
 			{
-				case AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Minuten: //Minute
+				case (int)AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Minuten: //Minute
 					pAufgabe.DtRememberAgain = DateTime.Now.AddMinutes(pZeitspanne);
 					break;
-				case AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Stunden: //Stunden
+				case (int)AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Stunden: //Stunden
 					pAufgabe.DtRememberAgain = DateTime.Now.AddHours(pZeitspanne);
 					break;
-				case AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Tagen: //Tag
+				case (int)AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Tagen: //Tag
 					pAufgabe.DtRememberAgain = DateTime.Now.AddDays(pZeitspanne);
 					break;
-				case AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Wochen: //Woche
+				case (int)AufgabenErinnerungZeiteinheit.Konstanten.Erinnerung_Wochen: //Woche
 					// Weeks are added as days. Example: 2 weeks gives now plus 14 days.
 					pAufgabe.DtRememberAgain = DateTime.Now.AddDays(pZeitspanne * 7);
 					break;
@@ -956,7 +956,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					var lDaten = BcDokument.LiefereDaten(lAufgabenschritt.Dokument);
 					// The document content is read and stored again as a new document on the new
 					// step. Name, kind, compression, creator and creation time are kept.
-					var lNeuesDokument = BcDokument.Erzeuge(pKontext: pKontext, pObjektMitDokument: lNeuerAufgabenschritt, pDaten: lDaten, pDateiname: lAufgabenschritt.Dokument.DateiName, pArt: lAufgabenschritt.Dokument.Art, pKomprimierung: lAufgabenschritt.Dokument.Komprimierung);
+					var lNeuesDokument = BcDokument.Erzeuge(pKontext: pKontext, pObjektMitDokument: lNeuerAufgabenschritt, pDaten: lDaten, pDokumentName: lAufgabenschritt.Dokument.DateiName, pDokumentArt: lAufgabenschritt.Dokument.Art, pKomprimierung: lAufgabenschritt.Dokument.Komprimierung);
 					lNeuesDokument.Ersteller = lAufgabenschritt.Dokument.Ersteller;
 					lNeuesDokument.ErstelltAm = lAufgabenschritt.Dokument.ErstelltAm;
 				}
@@ -1038,14 +1038,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			switch (pIntervallEinheit.ID)
 			{
-				case AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Monat:
+				case (int)AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Monat:
 					return pDatum.Value.AddMonths(pIntervall);
-				case AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Tag:
+				case (int)AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Tag:
 					return pDatum.Value.AddDays(pIntervall);
-				case AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Woche:
+				case (int)AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Woche:
 					// Weeks are added as days. Example: an interval of 3 gives 21 days.
 					return pDatum.Value.AddDays(pIntervall * 7);
-				case AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Jahr:
+				case (int)AufgabenIntervallEinheit.Konstanten.Mindestens_einmal_pro_Jahr:
 					return pDatum.Value.AddYears(pIntervall);
 				default:
 					// Every interval unit needs a case here; an unknown unit throws.

@@ -300,7 +300,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pAnstellungsverhältnisListe">Die zu sortierende Liste.</param>
         /// <param name="pComparer">Der zu verwendende Comparer, falls null wird der <see cref="DefaultComparer"/> genommen.</param>
         /// <returns>Die übergebene Liste.</returns>
-        public static List<TEmployment> Sortiere(List<TEmployment> pAnstellungsverhältnisListe, IComparer<TEmployment> pComparer)
+        public static List<TEmployment> Sortiere(List<TEmployment> pAnstellungsverhältnisListe, IComparer<TEmployment> pComparer = null)
         {
             IComparer<TEmployment> lComparer;
             if (pComparer == null)

@@ -57,7 +57,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         case TLanguage.SprachenDB.Italiano: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_IT, lMenügruppe); break;
                         case TLanguage.SprachenDB.Francais: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_FR, lMenügruppe); break;
                         case TLanguage.SprachenDB.English: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_EN, lMenügruppe); break;
-                        case TLanguage.SprachenDB.DeutschProjekt: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtMenügruppe_de_Mandat, lMenügruppe); break;
+                        case TLanguage.SprachenDB.DeutschMandat: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtMenügruppe_de_Mandat, lMenügruppe); break;
                         default: pFilterkriterien.FügeHinzu(FilterkriteriumArt.BerichtsDefinitionMenügruppe_DE, lMenügruppe); break;
                     }
                 }

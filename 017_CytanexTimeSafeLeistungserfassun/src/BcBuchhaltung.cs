@@ -305,7 +305,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                         foreach (TInvoice lRechnung in lRechnungMitAufGedrucktem0Betrag)
                         {
-                            pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogRechnungBetrag0ohneErtragswirksameBuchung, lRechnung.LInvoiceNo, "-1"));
+                            pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogRechnungBetrag0ohneErtragswirksameBuchung, lRechnung.LInvoiceNo, "-1"), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                         }
                     }
                 }
@@ -372,19 +372,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 int lAnzahlZahlungsBuchungssätze = pBuchungssätze.Where(lBuchungssatz => lBuchungssatz.GehörtZuZahlung).Select(lBuchungssatz => lBuchungssatz.Zahlung).Distinct().Count();
 
-                pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogEndeAnzahlBuchungen, pFIBUExportAnbieter.VerbuchungsProtokoll.AnzahlRechnungenErfolgreichVerbucht, lAnzahlRechnungBuchungssätze, pFIBUExportAnbieter.VerbuchungsProtokoll.AnzahlZahlungenErfolgreichVerbucht, lAnzahlZahlungsBuchungssätze));
+                pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogEndeAnzahlBuchungen, pFIBUExportAnbieter.VerbuchungsProtokoll.AnzahlRechnungenErfolgreichVerbucht, lAnzahlRechnungBuchungssätze, pFIBUExportAnbieter.VerbuchungsProtokoll.AnzahlZahlungenErfolgreichVerbucht, lAnzahlZahlungsBuchungssätze), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
                 if (pFIBUExportAnbieter.VerbuchungsProtokoll.HatFehlereinträge)
                 {
-                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeFehler);
+                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeFehler, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
                 else if (pFIBUExportAnbieter.VerbuchungsProtokoll.HatWarnungen)
                 {
-                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeWarnungen);
+                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeWarnungen, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
                 else
                 {
-                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeErfolgreich);
+                    pFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogEndeErfolgreich, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
                 }
 
                 // Without own tax bookings, LiefereZahlungen adds payments of 0.0 for zero-amount
@@ -461,9 +461,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             mFIBUExportAnbieter.VerbuchungsProtokoll.SetzeZurück();
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogStart);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogStart, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeStammdaten);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeStammdaten, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             // Every record needs a currency with a debtor account number, and any record with a
             // tax key needs its accounting code. Otherwise nothing is posted.
@@ -486,11 +486,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
             }
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeKonfiguration);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeKonfiguration, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             mFIBUExportAnbieter.Konfiguration.Prüfe();
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogInitialisiere);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogInitialisiere, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             mFIBUExportAnbieter.Initialisiere();
 
@@ -498,11 +498,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // result.
             mFIBUExportAnbieter.EntferneRechnungenMitBetrag0(ref pBuchungssätze);
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeRegeln);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogPrüfeRegeln, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             mFIBUExportAnbieter.PrüfeRegeln(pBuchungssätze);
 
-            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogVerbuche);
+            mFIBUExportAnbieter.VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogVerbuche, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
 
             BcBuchungssatzHersteller lBcBuchungssatzHersteller = BcBuchungssatzHersteller.Erzeuge(mKontext, mFIBUExportAnbieter);
 

@@ -3041,7 +3041,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lMasterExpenseType.DecExternallyCosts = 1.0m;
             pKontext.Speicher.Speichere(false);
 
-			TMaterialType lMaterialType = BcMaterialart.Erzeuge(pKontext);
+			TMasterMaterial lMaterialType = BcMaterialart.Erzeuge(pKontext);
             lMaterialType.StrDesignation = "Verbrauchsmaterial";
 			pKontext.Speicher.Speichere(false);
 

@@ -166,7 +166,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static bool IstWeitereDebitorenschnittstelleVorhanden(IKontext pKontext, FIBUSchnittstelle pFIBUSchnittstelle)
         {
-            IFIBUExport lFIBUExportAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(pKontext, pFIBUSchnittstelle.FIBUExportFormat, pFIBUSchnittstelle.KonfigurationXml);
+            IFIBUExportAnbieter lFIBUExportAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(pKontext, pFIBUSchnittstelle.FIBUExportFormat, pFIBUSchnittstelle.KonfigurationXml);
 
             if (!lFIBUExportAnbieter.IstDebitorenschnittstelle)
             {
@@ -202,7 +202,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public static bool IstDebitorenschnittstelle(IKontext pKontext, FIBUSchnittstelle pFIBUSchnittstelle)
         {
-            IFIBUExport lFIBUExportAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(pKontext, pFIBUSchnittstelle.FIBUExportFormat, pFIBUSchnittstelle.KonfigurationXml);
+            IFIBUExportAnbieter lFIBUExportAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(pKontext, pFIBUSchnittstelle.FIBUExportFormat, pFIBUSchnittstelle.KonfigurationXml);
             return lFIBUExportAnbieter.IstDebitorenschnittstelle;
         }
 

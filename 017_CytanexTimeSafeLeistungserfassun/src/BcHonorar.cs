@@ -338,7 +338,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return;
             }
 
-            pHonorar.StrText = KulturAdapter.ÜbersetzeMonatsnamen(pHonorar.StrText, pZielSprache);
+            pHonorar.StrText = Hilfsklassen.KulturAdapter.ÜbersetzeMonatsnamen(pHonorar.StrText, pZielSprache);
         }
         #endregion
 

@@ -763,7 +763,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // Formulas are replaced first with due date and interval, then month names are
             // translated to the project's language.
-            return KulturAdapter.ÜbersetzeMonatsnamen(BcHonorarauftragFormel.ErsetzeFormeln(pHonorarauftrag.StrText, pHonorarauftrag.DtDueDate, pHonorarauftrag.LInterval), pHonorarauftrag.TProject.TLanguage.Sprache);
+            return Hilfsklassen.KulturAdapter.ÜbersetzeMonatsnamen(BcHonorarauftragFormel.ErsetzeFormeln(pHonorarauftrag.StrText, pHonorarauftrag.DtDueDate, pHonorarauftrag.LInterval), pHonorarauftrag.TProject.TLanguage.Sprache);
         }
 
         #endregion LiefereResultierendenText

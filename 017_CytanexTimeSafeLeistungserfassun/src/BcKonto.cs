@@ -47,7 +47,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontoTyp">KontoTyp</param>
 		/// <param name="pNurAktive">NurAktive</param>
 		/// <param name="pInklusiveKonto">InklusiveKonto</param>
-		public static List<TMasterAccount> Liefere(IKontext pKontext, Kontotyp.Konstanten pKontoTyp, bool pNurAktive, TMasterAccount pInklusiveKonto)
+		public static List<TMasterAccount> Liefere(IKontext pKontext, Kontotyp.Konstanten pKontoTyp, bool pNurAktive, TMasterAccount pInklusiveKonto = null)
 		{
 			Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.KontoTyp, (int)pKontoTyp);

@@ -578,8 +578,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Time entries are counted with an empty filter, while the other kinds use their
                 // unfiltered count.
                 return BcZeiteintrag.LiefereAnzahl(pKontext, Filterkriterien.LeereListe) +
-                       BcSpeseneintrag.LiefereAnzahl(pKontext) +
-                       BcMaterialeintrag.LiefereAnzahl(pKontext) +
+                       BcSpeseneintrag.LiefereAnzahl(pKontext, Filterkriterien.LeereListe) +
+                       BcMaterialeintrag.LiefereAnzahl(pKontext, Filterkriterien.LeereListe) +
                        BcPauschale.LiefereAnzahl(pKontext) +
                        BcHonorarauftrag.LiefereAnzahl(pKontext) +
                        BcHonorar.LiefereAnzahl(pKontext) +
@@ -882,7 +882,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (pUmzubuchendeLeistung == null)
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.DatenUnvollständigUmbuchen, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.DatenUnvollständigUmbuchen, (Exception)null);
                 //! Entweder ist gar nichts selektiert oder der Typ wird in der BL nicht behandelt
             }
 
@@ -896,12 +896,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (((ILeistung)pUmzubuchendeLeistung).IstVerrechnet == true)
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.VerrechneteLeistung, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.VerrechneteLeistung, (Exception)null);
             }
 
             if (BcMitarbeiterVisierung.IstGesperrt(pKontext, pUmzubuchendeLeistung, true))
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.LeistungIstGesperrt, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.LeistungIstGesperrt, (Exception)null);
             }
 
             if (((ILeistung)pUmzubuchendeLeistung).ArtDerLeistung == Leistungsart.Zeit)
@@ -925,7 +925,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Moving time onto a holiday activity from a normal one is not rejected here.
                 if (BcProjekt.IstFerientätigkeit(pKontext, ((TTimeService)pUmzubuchendeLeistung).TActivity) && (!BcProjekt.IstFerientätigkeit(pKontext, lActivity)))
                 {
-                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.ErlaubteÄnderungFerienUnzulässigesZiel, null);
+                    throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.ErlaubteÄnderungFerienUnzulässigesZiel, (Exception)null);
                 }
             }
 
@@ -937,7 +937,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (!lDispo.Ändern)
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.KeineBerechtigungDaten, null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.UmbuchenException.ExDetail.KeineBerechtigungDaten, (Exception)null);
             }
 
             if (BcProjekt.IstInStatus(((ILeistung)pUmzubuchendeLeistung).Projekt, ProjektStatus.Konstanten.Archiviert) == true)

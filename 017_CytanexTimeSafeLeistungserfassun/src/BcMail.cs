@@ -265,7 +265,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return null;
             }
 
-            return BcMail.ErzeugeTSLLink(pMailLinkObjekt.IDalsText, pMailLinkObjekt.TypAlsText, pMailLinkObjekt.AnzuzeigenderText, Global.KontextDaten)?.ErzeugeHtmlHyperlink();
+            return BcMail.ErzeugeTSLLink(pMailLinkObjekt.IDalsText, pMailLinkObjekt.TypAlsText, pMailLinkObjekt.AnzuzeigenderText, Programm.Global.KontextDaten)?.ErzeugeHtmlHyperlink();
         }
 
         private static TSLLink ErzeugeTSLLink(string pIDalsText, string pTyp, string pBezeichnung, IKontextParameter pKontextParameter)

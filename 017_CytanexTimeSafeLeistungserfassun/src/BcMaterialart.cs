@@ -173,7 +173,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Takes the first account of the annual income statement type as the default
                 // revenue account. If none exists, the account stays null and saving fails with
                 // ErtragskontoFehlt until one is set.
-                var lKonten = Geschäftslogik.BcKonto.Liefere(pKontext, Konten.JahresErtragsrechnung, true);
+                var lKonten = Geschäftslogik.BcKonto.Liefere(pKontext, Konten.Ertrag, true);
                 if (lKonten.Count > 0)
                 {
                     lMaterialart.TMasterAccount = lKonten[0];

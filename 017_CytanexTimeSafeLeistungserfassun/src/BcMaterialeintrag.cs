@@ -328,7 +328,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
           }
           return Liefere(pKontext, lFilterkriterien).Count;
-        case TStructure.ArtDerStrukturWert.ProjektOhneStruktureintrag:
+        case TStructure.ArtDerStrukturWert.Projekt:
           // A project for which IstProjektOhneStruktureintrag holds counts as 0 without a query.
           if (BcProjekt.IstProjektOhneStruktureintrag((TProject)pStruktureintrag))
           {

@@ -530,7 +530,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			if (pProjekt.Leiter().Count == 0)
 				return String.Empty;
 			
-			var sortierteProjektleiter = BcMitarbeiter.Sortiere(pProjekt.Leiter(), null);
+			var sortierteProjektleiter = BcMitarbeiter.Sortiere(pProjekt.Leiter().ToList(), null);
 			StringBuilder tSB = new StringBuilder();
 			foreach (TEmployee tMitarbeiter in sortierteProjektleiter)
 			{
@@ -577,7 +577,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			if (pMitProjektleitern == true)
 			{
-				var sortierteLeiter = BcMitarbeiter.Sortiere(pProjekt.Leiter(), null);
+				var sortierteLeiter = BcMitarbeiter.Sortiere(pProjekt.Leiter().ToList(), null);
 				foreach (TEmployee tMitarbeiter in sortierteLeiter)
 				{
 					tSB.Append(tMitarbeiter.GanzerName);
@@ -585,7 +585,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				}
 			}
 
-			var sortierteMitglieder = BcMitarbeiter.Sortiere(pProjekt.Mitglieder(), null);
+			var sortierteMitglieder = BcMitarbeiter.Sortiere(pProjekt.Mitglieder().ToList(), null);
 			foreach (TEmployee tMitarbeiter in sortierteMitglieder)
 			{
 				tSB.Append(tMitarbeiter.GanzerName);

@@ -543,7 +543,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// <summary>
     /// Erzeugt ein neues aktives Projekt
     /// </summary>
-    public static TProject ErzeugeProjekt(IKontext pKontext, TOrganization pOrganisation, TContact pKontakt, TProject pProjektVorlage = null)
+    public static TProject ErzeugeProjekt(IKontext pKontext, TOrganization pOrganisation, TContact pKontakt = null, TProject pProjektVorlage = null)
     {
       // A new project always starts in the Aktiv status, even when it is created from a template.
       return ErzeugeProjekt(pKontext, pOrganisation, pKontakt, ProjektStatus.Konstanten.Aktiv, pProjektVorlage, true, true, true, true, true);

@@ -359,7 +359,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pProjektgruppe.Struktur().DecBudgetInc = null;
                 pProjektgruppe.Struktur().DecBudgetExp = null;
 
-                pKontext.Speicher.Speichere();
+                pKontext.Speicher.Speichere(true);
 
                 return neuesProjekt;
             }

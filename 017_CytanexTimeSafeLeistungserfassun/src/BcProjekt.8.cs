@@ -402,22 +402,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         }
 
-        rec.ErtragNichtVerrechnet = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt, (ArtDerLeistung)rec.ArtDerLeistung,
+        rec.ErtragNichtVerrechnet = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt, (Leistungsart)rec.ArtDerLeistung,
                                                   pZielwährung, pNachkalkulationsZahlen.LeistungenAbDatum,
                                                   pNachkalkulationsZahlen.LeistungenBisDatum, Verrechnungsstatus.Konstanten.Nicht_verrechnet,
                                                   akontoTyp, geplanteHonorare);
 
         rec.ErtragVerrechnetNichtBezahlt = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt,
-                                                         (ArtDerLeistung)rec.ArtDerLeistung, pZielwährung,
+                                                         (Leistungsart)rec.ArtDerLeistung, pZielwährung,
                                                          pNachkalkulationsZahlen.LeistungenAbDatum,
                                                          pNachkalkulationsZahlen.LeistungenBisDatum,
                                                          Verrechnungsstatus.Konstanten.Verrechnet, akontoTyp, null);
 
-        rec.ErtragVerrechnetBezahlt = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt, (ArtDerLeistung)rec.ArtDerLeistung,
+        rec.ErtragVerrechnetBezahlt = LiefereErtrag(pKontext, pNachkalkulationsZahlen.Projekt, (Leistungsart)rec.ArtDerLeistung,
                                                     pZielwährung, pNachkalkulationsZahlen.LeistungenAbDatum,
                                                     pNachkalkulationsZahlen.LeistungenBisDatum, Verrechnungsstatus.Konstanten.Bezahlt, akontoTyp, null);
 
-        rec.Aufwand = LiefereAufwand(pKontext, pNachkalkulationsZahlen.Projekt, (ArtDerLeistung)rec.ArtDerLeistung, pStammwährung,
+        rec.Aufwand = LiefereAufwand(pKontext, pNachkalkulationsZahlen.Projekt, (Leistungsart)rec.ArtDerLeistung, pStammwährung,
                                      pZielwährung, pNachkalkulationsZahlen.LeistungenAbDatum, pNachkalkulationsZahlen.LeistungenBisDatum,
                                      Verrechnungsstatus.Konstanten.Unbekannt, geplanteHonorare);
       }

@@ -386,7 +386,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Aktualisiert Daten im Projekt.
         /// </summary>
-        public static void Aktualisiere(IKontext pKontext, TProject pProjekt, Boolean pMitStruktur, Boolean pMitLeistungen, Boolean pHonoraraufträge, Boolean pMitTeam)
+        public static void Aktualisiere(IKontext pKontext, TProject pProjekt, Boolean pMitStruktur = false, Boolean pMitLeistungen = false, Boolean pHonoraraufträge = false, Boolean pMitTeam = false)
         {
             if (pProjekt == null) return;
             // The project itself is always refreshed first; each block below refreshes the

@@ -270,7 +270,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pProjekt">das Projekt</param>
         /// <param name="pAlsLeiter">ist der Mitarbeiter als Projektleiter anzufügen</param>
         /// <param name="pStundensatz">der Stundensatz des Mitarbeiters im Projekt</param>
-        public static TProjectTeam Erzeuge(IKontext pKontext, TEmployee pMitarbeiter, TProject pProjekt, Boolean pAlsLeiter, Decimal? pStundensatz)
+        public static TProjectTeam Erzeuge(IKontext pKontext, TEmployee pMitarbeiter, TProject pProjekt, Boolean pAlsLeiter, Decimal? pStundensatz = null)
         {
             try
             {

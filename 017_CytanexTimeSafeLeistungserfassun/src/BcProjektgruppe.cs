@@ -566,12 +566,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       // With both null, all dates count.
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
       }
 
       // The status goes into the filter as its integer value. The default Unabhängig takes booked
@@ -610,12 +610,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
       }
       lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
 
@@ -644,12 +644,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektGruppe.Struktur());
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
       }
 
       lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);
@@ -683,12 +683,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
       if (pVon != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value);
       }
 
       if (pBis != null)
       {
-        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis);
+        lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value);
       }
 
       lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)pVerrechnungsstatus);

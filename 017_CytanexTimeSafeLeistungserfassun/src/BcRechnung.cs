@@ -952,7 +952,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // The context is created here and disposed when the block ends, so nothing from
                 // the caller's context is used for the lookup.
-                using (IKontext lKontext = KontextFactory.Neu(Global.KontextDaten, setzeBenutzer: true))
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten))
                 {
                     SpeicherEF6x lSpeicher = lKontext.Speicher as SpeicherEF6x;
                     
@@ -1196,7 +1196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // A file name alone is not enough: the file-system archive must be active and
             // configured, and the file must exist.
-            if (!BcRechnungPdfArchivDateisystem.IstAktiviertUndKonfigurationOK(pKontext.SystemEinstellungen, pRechnung.TProject.MandantEinstellung))
+            if (!BcRechnungPdfArchivDateisystem.IstAktiviertUndKonfigurationOK(pKontext.SystemEinstellungen, pRechnung.TProject.MandantEinstellung, false))
             {
                 return false;
             }

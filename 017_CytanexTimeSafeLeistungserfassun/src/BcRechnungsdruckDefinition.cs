@@ -236,7 +236,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pKompatibilität">Die Kompatibilität, an welche die gelieferten Rechnungsdruckdefinitionen geprüft werden.</param>
         /// <param name="pInklusiveDefinition">Wird diese Rechnungsdruckdefinition angegeben, wird diese zwingend in der gelieferten Liste aufgeführt.</param>
         /// <returns>List&lt;TInvoiceRptDefinition&gt;</returns>
-        public static List<TInvoiceRptDefinition> LiefereRechnungsdruckDefinitionen(IKontext pKontext, RechnungsdruckDefinitionKompatibilität pKompatibilität, TInvoiceRptDefinition pInklusiveDefinition)
+        public static List<TInvoiceRptDefinition> LiefereRechnungsdruckDefinitionen(IKontext pKontext, RechnungsdruckDefinitionKompatibilität pKompatibilität, TInvoiceRptDefinition pInklusiveDefinition = null)
         {
             // Same filtering as the compatibility overload of Liefere, but other exceptions are
             // not wrapped here.
@@ -586,7 +586,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // loaded objects here; they are not saved in this method.
             if (pInProjektenErsetzen)
             {
-                var lProjektListe = BcProjekt.Liefere(pKontext, lFilter, TProject.Include.IncludeNichts);
+                var lProjektListe = BcProjekt.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
 
                 foreach (TProject lProjekt in lProjektListe)
                 {
@@ -598,7 +598,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             if (pInRechnungenErsetzen)
             {
-                var lRechnungsliste = BcRechnung.Liefere(pKontext, lFilter, TInvoice.Include.IncludeNichts);
+                var lRechnungsliste = BcRechnung.Liefere(pKontext, lFilter, IncludeTabelle.KEINE);
 
                 foreach (TInvoice lRechnung in lRechnungsliste)
                 {

@@ -402,7 +402,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // The rate returned by GültigerMWStSatz is stored on the entry, so the invoice
                 // keeps the rate it was created with.
-                decimal lMWStSatz = lLeistung.GültigerMWStSatz;
+                decimal lMWStSatz = lLeistung.GültigerMWStSatz ?? 0m;
                 lLeistung.MWStSatz = lMWStSatz;
                 lLeistung.Rechnung = pRechnungsvorschlag.Rechnung;
                 lLeistung._ÄnderungDurchSystemVerursacht = true;
@@ -918,7 +918,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 // References to the edited invoice are removed from the entries so they can be
                 // assigned to the copy.
-                lRechnungViewModel.LöscheRechnungsreferenzen(Leistungsart.Rechnung, pRechnung.ID);
+                foreach (Leistungsart lArt in new[] { Leistungsart.Zeit, Leistungsart.Spesen, Leistungsart.Material, Leistungsart.Pauschale, Leistungsart.Honorar })
+                {
+                    lRechnungViewModel.LöscheRechnungsreferenzen(lArt, pRechnung.ID);
+                }
                 TInvoice lRechnungsNeu = ErzeugeRechnungsKopie(pKontext, pRechnung);
                 // Both the original and the copy take the project's current rounding before
                 // revenues are computed.
@@ -1265,7 +1268,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             try
             {
-                ESRDatei lESRDatei = new ESRDatei(pESRDateiName, pESRFormat);
+                ESRDaten.ESRDatei lESRDatei = new ESRDaten.ESRDatei(pESRDateiName, pESRFormat);
                 return lESRDatei.LiefereZeilen();
             }
             catch (ZahlungException)

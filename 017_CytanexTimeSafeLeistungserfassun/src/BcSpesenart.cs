@@ -176,7 +176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The first account of the annual income statement type becomes the default
                 // revenue account. If there is none, the account stays null and
                 // PrüfeRegelnSpeichern rejects the save until one is set.
-                var lKonten = Geschäftslogik.BcKonto.Liefere(pKontext, Konten.JahresErtragsrechnung, true);
+                var lKonten = Geschäftslogik.BcKonto.Liefere(pKontext, Konten.Ertrag, true);
                 if (lKonten.Count > 0)
                 {
                     lSpesenart.TMasterAccount = lKonten[0];

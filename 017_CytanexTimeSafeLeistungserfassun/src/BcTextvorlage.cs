@@ -137,7 +137,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // returns the base text.
             switch (pSpracheDB)
             {
-                case SprachenDB.DeutschProjekt:
                 case SprachenDB.DeutschProjekt: return pTextvorlage.StrText_de;
 
                 case SprachenDB.English: return string.IsNullOrWhiteSpace(pTextvorlage.StrText_en)?pTextvorlage.StrText:pTextvorlage.StrText_en;

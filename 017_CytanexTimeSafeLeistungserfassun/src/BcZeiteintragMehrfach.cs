@@ -182,18 +182,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // The range order is checked first, before any lookups for locks or employment.
             if (pZeiteintrag.DatumVon > pZeiteintrag.DatumBis)
             {
-                throw new ZeiteintragException(ExDetail.Z04_UngültigerZeitraum, null);
+                throw new ZeiteintragException(ExDetail.Z04_UngültigerZeitraum, (Exception)null);
             }
 
             // A duration is required only when the target time is not used. Its format is not
             // checked here.
             if (pZeiteintrag.Sollarbeitszeit == false && string.IsNullOrEmpty(pZeiteintrag.Dauer))
             {
-                throw new ZeiteintragException(ExDetail.Z03_UngültigeDauer, null);
+                throw new ZeiteintragException(ExDetail.Z03_UngültigeDauer, (Exception)null);
             }
 
             //Prüfe, ob der Zeiteintrag vor dem Journalisierungsdatum liegt.
-            var darfBearbeitet = !BcJournalisierung.IstGesperrt(pKontext, pZeiteintrag, false, true);
+            var darfBearbeitet = !BcJournalisierung.IstGesperrt(pKontext, pZeiteintrag.AlsLeistung(), false, true);
             if (!darfBearbeitet)
             {
                 innerEx = new Exception(String.Format(Strings.ExZeiteintragJournalisierungsdatum, pKontext.SystemEinstellungen.JournalisierungsDatum.Value.ToShortDateString()));
@@ -201,19 +201,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             //Prüfe, ob der Zeiteintrag durch den Status des Monats gesperrt ist.
-            if (BcMitarbeiterVisierung.IstGesperrt(pKontext, pZeiteintrag, true))
+            if (BcMitarbeiterVisierung.IstGesperrt(pKontext, pZeiteintrag.AlsLeistung(), true))
             {
-                throw new ZeiteintragException(ExDetail.Z15_MonatGesperrt, null);
+                throw new ZeiteintragException(ExDetail.Z15_MonatGesperrt, (Exception)null);
             }
 
             if (pZeiteintrag.TEmployee == null)
             {
-                throw new ZeiteintragException(ExDetail.KeinMitarbeiter, null);
+                throw new ZeiteintragException(ExDetail.KeinMitarbeiter, (Exception)null);
             }
 
             if (pZeiteintrag.TActivity == null)
             {
-                throw new ZeiteintragException(ExDetail.KeineTätigkeit, null);
+                throw new ZeiteintragException(ExDetail.KeineTätigkeit, (Exception)null);
             }
 
             BcLeistungen.ResultatDatumValidierung resultat;
@@ -224,11 +224,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             resultat = BcLeistungen.PrüfeDatum(pKontext, pZeiteintrag.Mitarbeiter, pZeiteintrag.DatumVon);
             switch (resultat)
             {
-                case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, null);
+                case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, (Exception)null);
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtSystemstartdatum:
                     innerEx = new Exception(String.Format(Strings.ExLeistungVorSystemstartdatum, pKontext.SystemEinstellungen.Systemstart.ToShortDateString()));
                     throw new ZeiteintragException(ExDetail.ZeiteintragVorJournalisierungsdatum, innerEx);
-                case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, null);
+                case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, (Exception)null);
                 case BcLeistungen.ResultatDatumValidierung.OK: break;
                 // Any result not listed above is treated as an error rather than allowed through.
                 default: throw new Exception(string.Format("Das Resultat der Datumsvalidierung '{0}' wurde nicht behandelt!", resultat));
@@ -237,11 +237,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             resultat = BcLeistungen.PrüfeDatum(pKontext, pZeiteintrag.Mitarbeiter, pZeiteintrag.DatumBis);
             switch (resultat)
             {
-                case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, null);
+                case BcLeistungen.ResultatDatumValidierung.NichtErlaubtEintrittsdatum: throw new ZeiteintragException(ExDetail.Z19_DatumKeineAnstellung, (Exception)null);
                 case BcLeistungen.ResultatDatumValidierung.NichtErlaubtSystemstartdatum:
                     innerEx = new Exception(String.Format(Strings.ExLeistungVorSystemstartdatum, pKontext.SystemEinstellungen.Systemstart.ToShortDateString()));
                     throw new ZeiteintragException(ExDetail.ZeiteintragVorJournalisierungsdatum, innerEx);
-                case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, null);
+                case BcLeistungen.ResultatDatumValidierung.NichtElaubtAustrittsdatum: throw new ZeiteintragException(ExDetail.Z12_DatumKeineAnstellung, (Exception)null);
                 // OK on the end date finishes validation. All other outcomes throw.
                 case BcLeistungen.ResultatDatumValidierung.OK: return;
                 default: throw new Exception(string.Format("Das Resultat der Datumsvalidierung '{0}' wurde nicht behandelt!", resultat));

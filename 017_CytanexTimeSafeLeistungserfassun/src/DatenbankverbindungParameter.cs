@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -208,7 +209,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 else
                 {
-                    return SqlServerAuthentifizierungen.Instanz[SqlAuthWert];
+                    return SqlServerAuthentifizierungen.Instanz.FirstOrDefault(x => string.Equals(x.ConnectionStringWert, SqlAuthWert, StringComparison.OrdinalIgnoreCase))
+                        ?? SqlServerAuthentifizierungen.Instanz[SqlServerAuthentifizierung.Methode.SqlAuthentifizierung];
                 }
             }
             set

@@ -261,7 +261,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static ERechnungKonfigurationEMailMSGraphOAuth Lesen(String pXMLKonfiguration)
+        public static ERechnungKonfigurationEMailMSGraphOAuth Lesen(String pXMLKonfiguration = null)
         {
             // A blank stored configuration yields defaults instead of a deserialization error.
             if (String.IsNullOrWhiteSpace(pXMLKonfiguration))
@@ -428,7 +428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 throw;
             }
 
-            using (IKontext lKontext = KontextFactory.Neu(Global.KontextDaten))
+            using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten))
             {
                 pQuelle.Cursor = Cursors.WaitCursor;
 

@@ -27,30 +27,30 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pKommunikationskanal.ID)
             {
-                case ERechnungKommunikationskanal.Konstanten.WebService:
+                case (int)ERechnungKommunikationskanal.Konstanten.WebService:
                     // Both web service formats are served only over the WebService channel; asking
                     // for them over EMail falls into the EMail default and throws.
                     switch (pEinlieferformat.ID)
                     {
-                        case ERechnungEinlieferformat.Konstanten.PostFinance_ybInvoiceV20:
+                        case (int)ERechnungEinlieferformat.Konstanten.PostFinance_ybInvoiceV20:
                             return new ERechnungAnbieterPostFinance_ybInvoiceV20WebService(pKontext, pXMLKonfiguration);
 
-                        case ERechnungEinlieferformat.Konstanten.SixPaynet_FSCM_INVOICE_2013A:
+                        case (int)ERechnungEinlieferformat.Konstanten.SixPaynet_FSCM_INVOICE_2013A:
                             return new ERechnungAnbieterSixPaynetFSCM_INVOICE_2013AWebService(pKontext, pXMLKonfiguration);
 
                         default:
                             throw new NotImplementedException(string.Format("Der Anbieter für das Einlieferformat '{0}' ist nicht implementiert!", pEinlieferformat.Bezeichnung));
                     }
 
-                case ERechnungKommunikationskanal.Konstanten.EMail:
+                case (int)ERechnungKommunikationskanal.Konstanten.EMail:
                     // Both PEPPOL variants go out by e-mail and differ only in how the mailbox is
                     // authenticated.
                     switch (pEinlieferformat.ID)
                     {
-                        case ERechnungEinlieferformat.Konstanten.PEPPOL_BIS_Billing_30:
+                        case (int)ERechnungEinlieferformat.Konstanten.PEPPOL_BIS_Billing_30:
                             return new ERechnungAnbieterEMailSMTPBasicAuth(pKontext, pXMLKonfiguration);
 
-                        case ERechnungEinlieferformat.Konstanten.PEPPOL_BIS_Billing_30_MSGraphOAuth:
+                        case (int)ERechnungEinlieferformat.Konstanten.PEPPOL_BIS_Billing_30_MSGraphOAuth:
                             return new ERechnungAnbieterEMailMSGraphOAuth(pKontext, pXMLKonfiguration);
 
                         default:

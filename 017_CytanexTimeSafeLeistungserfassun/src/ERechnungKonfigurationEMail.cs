@@ -164,7 +164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static ERechnungKonfigurationEMail Lesen(string pXMLKonfiguration)
+        public static ERechnungKonfigurationEMail Lesen(string pXMLKonfiguration = null)
         {
             // An empty or whitespace-only configuration string gives the defaults: port 25, a
             // 30000 ms timeout, and no template.

@@ -95,7 +95,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// An empty or whitespace string gives an instance with defaults. Otherwise the XML is
         /// deserialised and any exception from that passes to the caller.
         /// </summary>
-        public static ERechnungKonfigurationPostFinance_ybInvoiceV20WebService Lesen(string pXMLKonfiguration)
+        public static ERechnungKonfigurationPostFinance_ybInvoiceV20WebService Lesen(string pXMLKonfiguration = null)
         {
             if (string.IsNullOrWhiteSpace(pXMLKonfiguration))
             {

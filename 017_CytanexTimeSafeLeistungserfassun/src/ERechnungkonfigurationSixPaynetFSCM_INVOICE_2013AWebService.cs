@@ -19,7 +19,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Serialisierung zum Speichern/Wiederherstellen
         /// </summary>
-        public static ERechnungKonfigurationSixPaynetFSCM_INVOICE_2013AWebService Lesen(string pXMLKonfiguration)
+        public static ERechnungKonfigurationSixPaynetFSCM_INVOICE_2013AWebService Lesen(string pXMLKonfiguration = null)
         {
             // Null, empty or whitespace-only input yields a fresh instance with the defaults:
             // empty participant number, user name and password, and the production endpoint and

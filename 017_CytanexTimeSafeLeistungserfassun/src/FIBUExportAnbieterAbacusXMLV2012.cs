@@ -326,7 +326,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         decimal umrechnungsfaktor = mKontext.Währungsrechner.LiefereUmrechnungsfaktor(einzelneBuchung.Währung, einzelneBuchung.Rechnung);
                         // Passing null as the decimal count leaves the rate unrounded. This
                         // differs from the two decimals used for amounts.
-                        neuerEintrag.SelectSingleNode("CollectiveInformation/ExchangeRateData/ExchangeRate").InnerText = umrechnungsfaktor.FormatiereGemässW3CXmlStandard(null);
+                        neuerEintrag.SelectSingleNode("CollectiveInformation/ExchangeRateData/ExchangeRate").InnerText = umrechnungsfaktor.FormatiereGemässW3CXmlStandard(6);
                     }
 
                     // KeyAmount is written only after the foreign-currency branch. That branch

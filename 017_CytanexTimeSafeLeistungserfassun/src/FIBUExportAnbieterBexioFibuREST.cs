@@ -128,8 +128,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			// These settings are written to a shared JsonEinstellungen object when this class is
 			// created. Dates are sent as "yyyy-MM-dd", and unknown response fields are ignored
 			// instead of failing deserialization.
-			JsonEinstellungen.DateFormatString = "yyyy-MM-dd";
-			JsonEinstellungen.MissingMemberHandling = MissingMemberHandling.Ignore;
+			Common.JSONKonvertierer.JsonEinstellungen.DateFormatString = "yyyy-MM-dd";
+			Common.JSONKonvertierer.JsonEinstellungen.MissingMemberHandling = MissingMemberHandling.Ignore;
 		}
 		#endregion
 
@@ -298,7 +298,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				try
 				{
 					//Alle Elemente vom Typ FIBUBuchungssatz in der Enumeration lRechnungsID erhalten die BelegNr mit der die ensprechende Rechnung in der Bexio-DB verschlüsselt wurde
-					lRechnungsID.ToList().ForEach(x => x.BelegNr = lBexioBeleg.BelegNr);
+					lRechnungsID.ToList().ForEach(x => x.BelegNr = lBexioBeleg.BelegNr.ToString());
 
 					//DB-Speichervorgang softwareintern
 					this.mKontext.Speicher.Speichere(true);

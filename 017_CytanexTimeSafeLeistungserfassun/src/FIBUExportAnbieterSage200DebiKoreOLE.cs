@@ -598,7 +598,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 
           // Only the first booking line of the invoice receives the voucher number.
-          lBuchungssätzeEinerRechnung[0].BelegNr = lBelegnummer;
+          lBuchungssätzeEinerRechnung[0].BelegNr = lBelegnummer.ToString();
 
           mKontext.Speicher.Speichere(true);
 
@@ -659,7 +659,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if (lBelegnummer != null)
             {
-              lBuchungssatz.BelegNr = lBelegnummer;
+              lBuchungssatz.BelegNr = lBelegnummer?.ToString();
 
               mKontext.Speicher.Speichere(true);
 

@@ -29,7 +29,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 		public FIBUExportFormat.Konstanten Format
 		{
-			get { return FIBUExportFormat.Konstanten.Sage50; }
+			get { return FIBUExportFormat.Konstanten.Sage50_Debi_ole; }
 		}
 
 		public bool IstDebitorenschnittstelle
@@ -541,7 +541,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					// systems stay consistent.
 					if (mSage50.SchreibeBeleg(lBelegObject, lBelegNr, true))
 					{
-						lBuchungssatz.BelegNr = lBelegNr;
+						lBuchungssatz.BelegNr = lBelegNr.ToString();
 						try
 						{
 							mKontext.Speicher.Speichere(true);

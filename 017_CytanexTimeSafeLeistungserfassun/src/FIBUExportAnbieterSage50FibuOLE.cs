@@ -209,7 +209,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (!lPrüfungErfolgreich)
             {
                 throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(
-                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
+                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, (System.Exception)null);
             }
 
             //Falls Kostenträgerbuchung, prüfe, ob für das Projekt ein Kostenträger existiert
@@ -244,7 +244,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (!lPrüfungErfolgreich)
             {
                 throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(
-                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, null);
+                    Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.RegelnFehler, (System.Exception)null);
             }
 
             mRegelnErfolgreichGeprüft = true;
@@ -486,7 +486,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     if (mSage50.SchreibeBeleg(lBelegObjekt, lBelegId, false))
                     {
-                        lBuchungssatz.BelegNr = lBelegId;
+                        lBuchungssatz.BelegNr = lBelegId.ToString();
 
                         //aktuelle Belegnummer speichern
                         try

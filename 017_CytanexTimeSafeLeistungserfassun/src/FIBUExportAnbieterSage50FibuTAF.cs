@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             return pKundenName.Replace(Environment.NewLine, " ").Replace("\"", "\"\"");
         }
 
-        public FIBUExportFormat.Konstanten Format { get { return FIBUExportFormat.Konstanten.DateiFormat; } }
+        public FIBUExportFormat.Konstanten Format { get { return FIBUExportFormat.Konstanten.Sage50_Fibu_Text; } }
         public bool IstDebitorenschnittstelle { get { return false; } }
         public bool WerdenAdressenAbgeglichen { get { return false; } }
         public IFIBUExportKonfiguration Konfiguration { get { return mKonfiguration; } set { mKonfiguration = (FIBUExportKonfigurationSage50FibuTAF)value; } }

@@ -78,7 +78,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // levels exist; otherwise the error entry is written without it.
                     if ((lException.InnerException != null) && (lException.InnerException.InnerException != null))
                     {
-                        lProtokolleintragZusatz = new FIBUVerbuchungProtokoll.EintragZusatz(lException.InnerException.InnerException.Message);
+                        lProtokolleintragZusatz = new FIBUVerbuchungProtokoll.EintragZusatz(lException.InnerException.InnerException.Message, lException.InnerException.InnerException.Message, FIBUVerbuchungProtokoll.EintragZusatz.Typ.Text);
                     }
                     VerbuchungsProtokoll.FügeEintragHinzu(Strings.FIBULogTopalFibuRESTAnmeldevorgangFehlerhaft, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler, lProtokolleintragZusatz);
                     // Rethrown so the outer handler wraps it in a BuchhaltungException with
@@ -384,7 +384,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             FIBUVerbuchungProtokoll.EintragZusatz lProtokolleintragZusatz = null;
             if (pException?.InnerException?.InnerException != null)
             {
-                lProtokolleintragZusatz = new FIBUVerbuchungProtokoll.EintragZusatz(pException.InnerException.InnerException.Message);
+                lProtokolleintragZusatz = new FIBUVerbuchungProtokoll.EintragZusatz(pException.InnerException.InnerException.Message, pException.InnerException.InnerException.Message, FIBUVerbuchungProtokoll.EintragZusatz.Typ.Text);
             }
             // The message names the payment number for payments and the invoice number otherwise.
             // The format strings take the number, a line break and the message.

@@ -374,7 +374,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                     lTopalZahlung = TopalManager.SpeichereManuelleZahlung(mTopalMandant.Id, lTopalGeschäftsjahrId, lTopalZahlung, mTopalRESTClient);
 
-                    lBuchungssatz.BelegNr = lTopalZahlung.Transaction.DocNum;
+                    lBuchungssatz.BelegNr = lTopalZahlung.Transaction.DocNum.ToString();
                     // The document number is persisted after every payment; if the remote save
                     // threw, nothing is stored locally for this row.
                     this.mKontext.Speicher.Speichere(false);
@@ -446,7 +446,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 try
                 {
-                    lBuchungssatz.BelegNr = lTopalDebitorRechnung.Transaction.DocNum;
+                    lBuchungssatz.BelegNr = lTopalDebitorRechnung.Transaction.DocNum.ToString();
                     this.mKontext.Speicher.Speichere(false);
                     ProtokolliereErfolg(lBuchungssatz);
                 }

@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     lTopalTransaktion = new TopalTransaktion
                     {
                         FiscalYearFID = lTopalRessourcen.Geschäftsjahr.Id,
-                        TransactionTypeFID = (int)TopalTransaktionsart.Buchung,
+                        TransactionTypeFID = (int)TopalRESTSchnittstelle.TopalTransaktionsart.Buchung,
                         DocDate = lBuchungssatz.Datum,
                         Buchungen = new List<TopalBuchung>()
                     };
@@ -145,7 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         // The receipt number from the accounting package is stored locally; if
                         // saving fails, the remote transaction is deleted so both sides stay in
                         // step.
-                        lBuchungssatz.BelegNr = lAngelegteTopalTransaktion.DocNum;
+                        lBuchungssatz.BelegNr = lAngelegteTopalTransaktion.DocNum.ToString();
                         mKontext.Speicher.Speichere(true);
 
                         ProtokolliereErfolg(lBuchungssatz);

@@ -114,12 +114,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (string.IsNullOrWhiteSpace(RESTAPIURL))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.FehlerBexioFibuRESTRouteUrlNichtDefiniert, (Exception)null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.FehlerBexioFibuRESTRouteUrlNichtDefiniert, (System.Exception)null);
             }
             // Checks the stored encrypted token, not the decrypted value.
             if (string.IsNullOrWhiteSpace(RESTAPIToken))
             {
-                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationRESTAPITokenNichtDefiniert, (Exception)null);
+                throw new BuchhaltungException(BuchhaltungException.ExDetail.KonfigurationRESTAPITokenNichtDefiniert, (System.Exception)null);
             }
         }
 

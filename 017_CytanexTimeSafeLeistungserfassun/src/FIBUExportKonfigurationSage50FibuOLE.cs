@@ -143,12 +143,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             if (string.IsNullOrWhiteSpace(PfadMandant))
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtKonfigiruert, (Exception)null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtKonfigiruert, (System.Exception)null);
             }
 
             if (!Directory.Exists(PfadMandant))
             {
-                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtGefunden, (Exception)null);
+                throw new Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException(Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.BuchhaltungException.ExDetail.PfadMandantenNichtGefunden, (System.Exception)null);
             }
         }
         #endregion

@@ -28,6 +28,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             KundenidentifikationESRRefNR
         }
 
+        public Mailvorlage()
+        {
+        }
+
+        /// <summary>
+        /// Neue Vorlage mit Standardtexten für den Versand von E-Rechnungen, als HTML oder Text.
+        /// </summary>
+        public Mailvorlage(bool pIstHtmlNachricht)
+        {
+            string lUmbruch = pIstHtmlNachricht ? "<br/>" : Environment.NewLine;
+            Betreff = "Rechnung " + mPlatzhalterPräfix + PlatzhalteWerte.Rechnungsnummer + mPlatzhalterSuffix;
+            Inhalt = "Guten Tag" + lUmbruch + lUmbruch
+                + "Im Anhang erhalten Sie die Rechnung " + mPlatzhalterPräfix + PlatzhalteWerte.Rechnungsnummer + mPlatzhalterSuffix
+                + " vom " + mPlatzhalterPräfix + PlatzhalteWerte.Rechnungsdatum + mPlatzhalterSuffix
+                + " über " + mPlatzhalterPräfix + PlatzhalteWerte.Währung + mPlatzhalterSuffix + " " + mPlatzhalterPräfix + PlatzhalteWerte.Rechnungsbetrag + mPlatzhalterSuffix + "." + lUmbruch + lUmbruch
+                + "Freundliche Grüsse";
+        }
+
         public string Betreff { get; set; }
 
         public string Inhalt { get; set; }

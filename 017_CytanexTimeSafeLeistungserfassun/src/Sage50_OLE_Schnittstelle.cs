@@ -289,7 +289,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public Boolean ÖffneMandant(String pMandant, String pPasswort)
 		{
 			// Object vom FibuNT.Mandant erzeugen bei Vorliegen einer TimeSafe-Konfiguration.
-			mFibuNTMandantTyp = Type.GetTypeFromProgID("FibuNT.Mandant");
+			mFibuNTMandantTyp = LiefereComTyp("FibuNT.Mandant");
 			// Prüfen, ob die SESAM-Installation verfügbar ist.
 			if (mFibuNTMandantTyp == null)
 			{
@@ -1841,6 +1841,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <summary>
 		/// Initialisiert Attribute bei fehlerfreiem Methodenlauf
 		/// </summary>
+		/// <summary>
+		/// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
+		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly FibuNT.
+		/// </summary>
+		private static Type LiefereComTyp(string pProgID)
+		{
+			Type lTyp = null;
+			try
+			{
+				lTyp = Type.GetTypeFromProgID(pProgID);
+			}
+			catch (NotImplementedException)
+			{
+			}
+			return lTyp ?? Type.GetType(pProgID + ", FibuNT");
+		}
+
 		private void SetzeFehlerInfoZurück()
 		{
 			// Wenn es keinen Fehler gibt, dann Fehlerattribute zurücksetzen

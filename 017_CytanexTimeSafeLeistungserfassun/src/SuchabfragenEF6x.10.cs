@@ -61,18 +61,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The explicit null check keeps tasks without a state. A plain != comparison would
                 // drop rows with a null TinState under SQL null semantics.
                 lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Konstanten.Abgeschlossen);
-                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.Zahlung);
-                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.EreignisOderFrist || (o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitaetstypArt.EreignisOderFrist && (o.VonDB == null || o.VonDB >= DateTime.Today)));
+                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitätstypKlassifizierung.Entität.Tagesabschluss);
+                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitätstypKlassifizierung.Entität.Termin || (o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitätstypKlassifizierung.Entität.Termin && (o.VonDB == null || o.VonDB >= DateTime.Today)));
             }
             var llngAbgeschlosseHensbisherig = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AbgeschlosseneAktivitätenBisherigEinbeziehen);
             if (llngAbgeschlosseHensbisherig.HasValue && llngAbgeschlosseHensbisherig.Value == false)
                 lQuery = lQuery.Where(o => o.TinState == null || o.TinState != (int)AufgabenStatus.Konstanten.Abgeschlossen);
             var lblnZahlungenEinbeziehen = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.ZahlungenEinbeziehen);
             if (lblnZahlungenEinbeziehen.HasValue && lblnZahlungenEinbeziehen.Value == false)
-                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.Zahlung);
+                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitätstypKlassifizierung.Entität.Tagesabschluss);
             var lblnEreignisseUndFristenEinbeziehen = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.EreignisseUndFristenEinbeziehen);
             if (lblnEreignisseUndFristenEinbeziehen.HasValue && lblnEreignisseUndFristenEinbeziehen.Value == false)
-                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitaetstypArt.EreignisOderFrist || (o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitaetstypArt.EreignisOderFrist && (o.VonDB == null || o.VonDB >= DateTime.Today)));
+                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt != (int)AktivitätstypKlassifizierung.Entität.Termin || (o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitätstypKlassifizierung.Entität.Termin && (o.VonDB == null || o.VonDB >= DateTime.Today)));
             // Only the presence of this value matters, not the ID itself. When it is set, only
             // tasks with no project are returned.
             int? lProjektID1 = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.ProjektIDEmpty);
@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // This combined value stands for the group of open states and is not a stored
                 // state itself. Wartend is included in that group.
-                if (lAufgabenStatusID == (int)AufgabenStatus.Offen_InBearbeitung_VerzögertStatus)
+                if (lAufgabenStatusID == (int)AufgabenStatus.Konstanten.Offen)
                     lQuery = lQuery.Where(o => o.TinState == (int)AufgabenStatus.Konstanten.Offen || o.TinState == (int)AufgabenStatus.Konstanten.InBearbeitung || o.TinState == (int)AufgabenStatus.Konstanten.Zurückgestellt || o.TinState == (int)AufgabenStatus.Konstanten.Wartend);
                 else
                     lQuery = lQuery.Where(o => o.TinState == lAufgabenStatusID.Value);
@@ -95,7 +95,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // Here a null TinState passes the filter, because EF emulates C# null semantics
                 // for these comparisons.
-                if (lAufgabeStatusUngleichID == (int)AufgabenStatus.Offen_InBearbeitung_VerzögertStatus)
+                if (lAufgabeStatusUngleichID == (int)AufgabenStatus.Konstanten.Offen)
                     lQuery = lQuery.Where(o => o.TinState != (int?)AufgabenStatus.Konstanten.Offen
                     && o.TinState != (int?)AufgabenStatus.Konstanten.InBearbeitung
                     && o.TinState != (int?)AufgabenStatus.Konstanten.Zurückgestellt 
@@ -171,7 +171,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt == lAktivitätstypKlassifizierungID.Value);
 
             if (pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.Filter_Outlook_Aktivitäten) == true)
-                lQuery = lQuery.Where(o => o.OutlookItemEntryID != null || o.OutlookSichtbarkeit != (OutlookSichtbarkeit.Transparent));
+                lQuery = lQuery.Where(o => o.OutlookItemEntryID != null || o.OutlookSichtbarkeit != ((byte)AktivitätSichtbarkeitInOutlook.Entität.KeineSynchronisierung));
             // This compares against DateTime.Today when the query is built. A task whose Bis falls
             // on today, at any time after midnight, still counts as current.
             if (pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AlleAktuellenOutlookAktivitäten) == true)

@@ -21,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 
       // When no reference date is given, the result has no date limit and all open entries of the
       // projects are returned.
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -53,7 +53,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       lQuery = lQuery.Include(c => c.Struktur.ProjektDB);
       lQuery = lQuery.Where(z => z.LInvoiceID == null);
 
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -79,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       lQuery = lQuery.Include(c => c.Struktur.ProjektDB);
       lQuery = lQuery.Where(z => z.LInvoiceID == null);
 
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       lQuery = lQuery.Include(c => c.ProjektDB);
       lQuery = lQuery.Where(z => z.LInvoiceID == null);
 
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -126,7 +126,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       lQuery = lQuery.Include(c => c.Honorarauftrag.ProjektDB);
       lQuery = lQuery.Where(z => z.LInvoiceID == null);
 
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);
@@ -158,7 +158,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
       // the other entry types.
       lQuery = lQuery.Where(z => z.LInvoiceID == null || z.LAccPaymInvID == null);
 
-      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
+      System.DateTime? lDatumBis = pFilterkriterien.LiefereWert<System.DateTime?>(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FinalInvoiceDateToReferenceDate);
       if(lDatumBis != null) {
         //Datum genau auf Mittenacht setzen
         lDatumBis = new System.DateTime(lDatumBis.Value.Year, lDatumBis.Value.Month, lDatumBis.Value.Day, 0, 0, 0);

@@ -277,7 +277,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             switch (pSprache)
                 {
                 case SprachenDB.DeutschProjekt:
-                case SprachenDB.DeutschProjekt:
                     return Language.DE;
                 case SprachenDB.Francais:
                     return Language.FR;

@@ -42,6 +42,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             get { return TProject?.Kunde; }
         }
 
+        /// <summary>
+        /// Ein (nicht gespeicherter) Zeiteintrag am ersten Tag des Zeitraums, für die Prüfungen
+        /// von Journalisierung und Visierung, die auf einer Leistung arbeiten.
+        /// </summary>
+        public ILeistung AlsLeistung()
+        {
+            return new TTimeService { VonDB = DatumVon, TEmployee = TEmployee, TActivity = TActivity };
+        }
+
         #region IDatenObjekt
 
         public void Initialisiere()

@@ -68,11 +68,11 @@ namespace FIBU.Tests
         }
 
         [Theory]
-        [InlineData(Konstanten.ExportProvider.TimeSafe, "<decBetrag>1300")]
-        [InlineData(Konstanten.ExportProvider.Abacus_XML_5531, "1300.00")]
-        [InlineData(Konstanten.ExportProvider.Sesam_Fibu_TAF, "1300")]
-        [InlineData(Konstanten.ExportProvider.XpertLine, "130000")]
-        [InlineData(Konstanten.ExportProvider.Profitex_CSV, "1454.00")]
+        [InlineData(Konstanten.ExportProvider.TimeSafe, "<strKontoHaben>3400</strKontoHaben>")]
+        [InlineData(Konstanten.ExportProvider.Abacus_XML_5531, "<Amount-In-GL-Currency>1300.00</Amount-In-GL-Currency>")]
+        [InlineData(Konstanten.ExportProvider.Sesam_Fibu_TAF, "AccId=3400 Type=1 CAcc=1100 TaxId=U80 ValNt=1300.00 ValTx=104")]
+        [InlineData(Konstanten.ExportProvider.XpertLine, "CHF000000000001454000")]
+        [InlineData(Konstanten.ExportProvider.Profitex_CSV, "0001;CHF;U80;8.00;3400;10.11.2026;@Muster AG, Re 1001;-1300.00;-1300.00")]
         public void ExportiertImFormatUndSchreibtBelegNrZurück(Konstanten.ExportProvider pFormat, string pBetragImExport)
         {
             var lKonfiguration = Konfiguration(pFormat);

@@ -151,5 +151,17 @@ namespace FIBU.Tests
             Assert.Equal("erster", File.ReadAllText(Path.Combine(lOrdner, "Export_old_0.xml")));
             Assert.Equal("zweiter", File.ReadAllText(Path.Combine(lOrdner, "Export_old_1.xml")));
         }
+
+        [Theory]
+        [InlineData(1.00, 1.00)]
+        [InlineData(1.02, 1.00)]
+        [InlineData(1.03, 1.05)]
+        [InlineData(1.025, 1.05)]
+        [InlineData(-1.02, -1.00)]
+        [InlineData(-1.025, -1.05)]
+        public void BeträgeWerdenAufFünfRappenGerundet(double pBetrag, double pErwartet)
+        {
+            Assert.Equal((decimal)pErwartet, Functions.RundeAufFünfRappen((decimal)pBetrag));
+        }
     }
 }

@@ -127,7 +127,7 @@ namespace UserControls.Tests
 
             FordereAn(Aktion.ZeigeDruckvorschau);
 
-            Assert.Equal(new[] { Aktion.ZeigeDruckvorschau }, lWeitergereicht);
+            Assert.Equal(Aktion.ZeigeDruckvorschau, Assert.Single(lWeitergereicht));
         }
     }
 }

@@ -96,13 +96,13 @@ namespace Client.UI.Web.Controllers
         {
             switch (SessionDaten.MeineSession.Sprache)
             {
-                case TLanguage.SprachenDB.Deutsch_Mandat:
+                case TLanguage.SprachenDB.DeutschMandat:
                     return pDefinition.Titel_de_Mandat;
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     return pDefinition.Titel_en;
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     return pDefinition.Titel_fr;
-                case TLanguage.SprachenDB.Italienisch:
+                case TLanguage.SprachenDB.Italiano:
                     return pDefinition.Titel_it;
                 default:
                     return pDefinition.Titel_de;

@@ -30,7 +30,7 @@ namespace Client.UI.Web.Controllers
             return base.View(lVM);
         }
 
-        public ActionResult Sprache(TLanguage.SprachenDB pSprache = TLanguage.SprachenDB.Original)
+        public ActionResult Sprache(TLanguage.SprachenDB pSprache = TLanguage.SprachenDB.DeutschProjekt)
         {
             if (!EinstellungenController.IstBenutzerAngemeldet)
             {

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Reporting.Client;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.DomainServices;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Client.UI.Web.Models

@@ -277,7 +277,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             mButtonExcelExport.Enabled = false;
         }
 
-        public static DialogResult _ZeigeAn(WinUI.Interfaces.IView pBesitzer)
+        public static DialogResult _ZeigeAn(Interfaces.IView pBesitzer)
         {
             var lDialog = new ESRImportDialog();
             lDialog.Aktivieren(pBesitzer);
@@ -309,7 +309,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 
         #region Methods
 
-        public override void Aktivieren(Common.Interfaces.IKontext pKontext, WinUI.Interfaces.IView pBesitzer)
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
         {
             mEsrImportGrid.Aktivieren(pKontext, pBesitzer);
             mEsrImportGrid.LadeLayoutEinstellungen(null);

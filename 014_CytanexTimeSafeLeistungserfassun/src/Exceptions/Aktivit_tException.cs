@@ -53,6 +53,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             ZeitVonBisAngeben,
             ZeitVonVor,
             ZuständigenAngeben,
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            OutlookApplikationKannNichtVerwendetWerden,
+            OutlookStandardOrdnerIstNichtVerfügbar,
+            Outlook_Schnittstelle,
         }
 
         public AktivitätException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)

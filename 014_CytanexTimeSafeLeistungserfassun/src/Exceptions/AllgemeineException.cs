@@ -57,6 +57,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         /// </summary>
         public AllgemeineException(ExDetail pDetail, String pMeldung) : base(pDetail, pMeldung, null)
         { }
+        /// <summary>
+        /// Ohne innere Exception und ohne eigene Meldung: die Meldung ist Typname und Detail.
+        /// </summary>
+        public AllgemeineException(ExDetail pDetail) : base(pDetail, typeof(AllgemeineException).Name + " " + pDetail, null)
+        { }
         public AllgemeineException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         { }
 

@@ -141,6 +141,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             Unbekannt,
         };
 
+        /// <summary>
+        /// Ohne innere Exception; die Meldung ist der Name des Details.
+        /// </summary>
+        public DatenbankException(ExDetail pDetail) : this(pDetail, (Exception)null)
+        { }
+
         public DatenbankException(ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
         { }
 

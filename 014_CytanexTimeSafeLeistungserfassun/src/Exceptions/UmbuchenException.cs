@@ -33,6 +33,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             VerrechneteLeistung,
         };
 
+        /// <summary>
+        /// Mit eigener Meldung, ohne innere Exception.
+        /// </summary>
+        public UmbuchenException(ExDetail pDetail, String pMeldung) : this(pDetail, pMeldung, null)
+        { }
+
         public UmbuchenException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)
         { }
         /// <summary>

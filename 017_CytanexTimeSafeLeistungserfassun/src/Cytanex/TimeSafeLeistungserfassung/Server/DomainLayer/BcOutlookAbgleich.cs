@@ -87,7 +87,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
         {
             // An item that was never synced and is marked Entität3 has nothing in Outlook to
             // create or delete, so it is skipped before Outlook is touched.
-            if(string.IsNullOrWhiteSpace(pTSLAufgabe.OutlookItemEntryID) && pTSLAufgabe.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität3) { return; }
+            if(string.IsNullOrWhiteSpace(pTSLAufgabe.OutlookItemEntryID) && pTSLAufgabe.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität.Verworfen) { return; }
             if(!OutlookAbgleichVornehmen()) { return; }
             TaskItem aufgabe = null;
             try
@@ -118,7 +118,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 
                 // Entität3 removes the Outlook item, including one that was just created in this
                 // call.
-                if(pTSLAufgabe.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität3) { aufgabe.Delete(); }
+                if(pTSLAufgabe.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität.Verworfen) { aufgabe.Delete(); }
                 else
                 {
                     // Last change wins: Outlook is read back only for an existing item changed
@@ -136,7 +136,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                         // path appends. Without this the suffix would pile up in the local subject
                         // on every round trip.
                         if(zusatz.Länge() > 0 && neuerBetreff.Enthält(zusatz)) { neuerBetreff = neuerBetreff.Replace(zusatz, string.Empty); }
-                        if(!(pTSLAufgabe.StrSubject == neuerBetreff)) { pTSLAufgabe.StrSubject = neuerBetreff.BeschränkeLänge(); }
+                        if(!(pTSLAufgabe.StrSubject == neuerBetreff)) { pTSLAufgabe.StrSubject = neuerBetreff.BeschränkeLänge(255); }
                         if(!(pTSLAufgabe.StrText == aufgabe.Body)) { pTSLAufgabe.StrText = aufgabe.Body; }
 
                         // The current local status is the default, so an Outlook status outside
@@ -181,10 +181,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                         var sichtbarkeitOption = (AktivitätSichtbarkeitInOutlook.Entität)pTSLAufgabe.OutlookSichtbarkeit;
                         switch(aufgabe.Sensitivity)
                         {
-                            case OlSensitivity.olConfidential: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität2; break;
-                            case OlSensitivity.olNormal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität1; break;
-                            case OlSensitivity.olPersonal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität2; break;
-                            case OlSensitivity.olPrivate: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität2; break;
+                            case OlSensitivity.olConfidential: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.Privat; break;
+                            case OlSensitivity.olNormal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.TeilnehmerInOutlook; break;
+                            case OlSensitivity.olPersonal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.Privat; break;
+                            case OlSensitivity.olPrivate: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.Privat; break;
                         }
                         if(pTSLAufgabe.OutlookSichtbarkeit != (int)sichtbarkeitOption) { pTSLAufgabe.OutlookSichtbarkeit = (byte)sichtbarkeitOption; }
 
@@ -258,11 +258,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                         var sichtbarkeit = aufgabe.Sensitivity;
                         switch(pTSLAufgabe.OutlookSichtbarkeitAdapter.Wert)
                         {
-                            case AktivitätSichtbarkeitInOutlook.Entität1: sichtbarkeit = OlSensitivity.olNormal; break;
-                            case AktivitätSichtbarkeitInOutlook.Entität2: sichtbarkeit = OlSensitivity.olPrivate; break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.TeilnehmerInOutlook: sichtbarkeit = OlSensitivity.olNormal; break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.Privat: sichtbarkeit = OlSensitivity.olPrivate; break;
                             // Entität3 leaves the sensitivity alone; items with that value are
                             // deleted above and never get here.
-                            case AktivitätSichtbarkeitInOutlook.Entität3: break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.Verworfen: break;
                         }
                         if(sichtbarkeit != aufgabe.Sensitivity) { aufgabe.Sensitivity = sichtbarkeit; aktualisiert = true; }
 
@@ -328,7 +328,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
         {
             // Same rules as GleicheAufgabeAb: an unsynced item marked Entität3 is skipped, and
             // lookup, creation and deletion follow the same order.
-            if(string.IsNullOrWhiteSpace(pTSLTermin.OutlookItemEntryID) && pTSLTermin.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität3) { return; }
+            if(string.IsNullOrWhiteSpace(pTSLTermin.OutlookItemEntryID) && pTSLTermin.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität.Verworfen) { return; }
             if(!OutlookAbgleichVornehmen()) { return; }
             AppointmentItem termin = null;
             try
@@ -349,7 +349,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                     erzeugt = false;
                 }
 
-                if(pTSLTermin.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität3) { termin.Delete(); }
+                if(pTSLTermin.OutlookSichtbarkeitAdapter.Wert == AktivitätSichtbarkeitInOutlook.Entität.Verworfen) { termin.Delete(); }
                 else
                 {
                     // Same last-change-wins rule as for tasks, using the appointment's
@@ -376,12 +376,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 
                         if(!(pTSLTermin.StrSubject == neuerBetreff))
                         {
-                            pTSLTermin.StrSubject = neuerBetreff.BeschränkeLänge();
+                            pTSLTermin.StrSubject = neuerBetreff.BeschränkeLänge(255);
                         }
 
                         if(!(pTSLTermin.Ort == termin.Location))
                         {
-                            pTSLTermin.Ort = termin.Location.BeschränkeLänge();
+                            pTSLTermin.Ort = termin.Location.BeschränkeLänge(255);
                         }
 
                         if(!(pTSLTermin.StrText == termin.Body))
@@ -435,8 +435,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                         var sichtbarkeitOption = (AktivitätSichtbarkeitInOutlook.Entität)pTSLTermin.OutlookSichtbarkeit;
                         switch(termin.Sensitivity)
                         {
-                            case OlSensitivity.olNormal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität1; break;
-                            case OlSensitivity.olPrivate: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität2; break;
+                            case OlSensitivity.olNormal: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.TeilnehmerInOutlook; break;
+                            case OlSensitivity.olPrivate: sichtbarkeitOption = AktivitätSichtbarkeitInOutlook.Entität.Privat; break;
                             case OlSensitivity.olConfidential: break;
                         }
                         if(sichtbarkeitOption != (AktivitätSichtbarkeitInOutlook.Entität)pTSLTermin.OutlookSichtbarkeit) { pTSLTermin.OutlookSichtbarkeit = (byte)sichtbarkeitOption; }
@@ -524,9 +524,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
                         var sichtbarkeit = termin.Sensitivity;
                         switch(pTSLTermin.OutlookSichtbarkeitAdapter.Wert)
                         {
-                            case AktivitätSichtbarkeitInOutlook.Entität1: sichtbarkeit = OlSensitivity.olNormal; break;
-                            case AktivitätSichtbarkeitInOutlook.Entität2: sichtbarkeit = OlSensitivity.olPrivate; break;
-                            case AktivitätSichtbarkeitInOutlook.Entität3: break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.TeilnehmerInOutlook: sichtbarkeit = OlSensitivity.olNormal; break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.Privat: sichtbarkeit = OlSensitivity.olPrivate; break;
+                            case AktivitätSichtbarkeitInOutlook.Entität.Verworfen: break;
                         }
                         if(sichtbarkeit != termin.Sensitivity) { termin.Sensitivity = sichtbarkeit; aktualisiert = true; }
 

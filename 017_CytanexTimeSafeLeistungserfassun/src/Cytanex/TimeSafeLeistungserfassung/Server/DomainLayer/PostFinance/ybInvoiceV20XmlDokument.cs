@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.PostFinance
       SelectSingleNode("Envelope/Header/From").InnerText = mRechnungsempfänger.ERechnungsdefinition.RechnungsstellerName;
       SelectSingleNode("Envelope/Header/SoftwareName").InnerText = Konstanten.ProduktName;
 
-      Version lVer = Cytanex4.Common.Utilities.AssemblyHilfsKlasse.SoftwareVersion;
+      Version lVer = Cytanex.EAP.Common.Utilities.AssemblyHilfsKlasse.SoftwareVersion;
       // The version is written with a leading "V".
       SelectSingleNode("Envelope/Header/SoftwareVersion").InnerText = "V" + HilfsFunktionen.LiefereFormatierteVersionsnummer(lVer);
 

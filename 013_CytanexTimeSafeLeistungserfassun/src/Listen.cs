@@ -1,0 +1,245 @@
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Liste für die Adressen (Organisationen und Kontakte) (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von VMAdresse).
+    /// </summary>
+    public class AdressenGrid : EinfacheListe<VMAdresse>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Aktivitäten (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TTask).
+    /// </summary>
+    public class AktivitätenGrid : EinfacheListe<TTask>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Kunden zur Auswahl (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von IKunde).
+    /// </summary>
+    public class KundenGrid : EinfacheListe<IKunde>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Honorare (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TFee).
+    /// </summary>
+    public class HonorareGrid : EinfacheListe<TFee>
+    {
+        public const string SpaltenKeyVerrechnen = "UnboundColumnVerrechnen";
+        TMasterCurrency mWährung;
+
+        public bool ZeigeVerrechnenSpalte
+        {
+            set { ZeigeSpalte(SpaltenKeyVerrechnen, value); }
+        }
+
+        public bool ZeigeVerrechnetAmSpalte
+        {
+            set { ZeigeSpalte(nameof(TFee.DtInvoicedAt), value); }
+        }
+
+        public bool ZeigeRechnungsNrSpalte
+        {
+            set { ZeigeSpalte(nameof(TFee.TInvoice), value); }
+        }
+
+        /// <summary>
+        /// Die Währung, in welche die Beträge der Liste umgerechnet werden.
+        /// </summary>
+        public TMasterCurrency Währung
+        {
+            get { return mWährung; }
+            set
+            {
+                mWährung = value;
+                if (value != null && mKontext != null)
+                {
+                    mKontext.Währungsrechner.Zielwährung = value;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Liste für die Honoraraufträge (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TFeeTask).
+    /// </summary>
+    public class HonoraraufträgeGrid : EinfacheListe<TFeeTask>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Pauschalen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TLumpSum).
+    /// </summary>
+    public class PauschalenGrid : EinfacheListe<TLumpSum>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Materialleistungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMaterialService).
+    /// </summary>
+    public class MaterialeinträgeGrid : EinfacheListe<TMaterialService>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Zeitleistungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TTimeService).
+    /// </summary>
+    public class ZeiteinträgeGrid : EinfacheListe<TTimeService>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Erträge einer Rechnung je MWST-Satz und Ertragskonto (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von MWStDatenMitErtragskonto).
+    /// </summary>
+    public class ErträgeGrid : EinfacheListe<MWStDatenMitErtragskonto>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Zahlungen einer Rechnung (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TPayment).
+    /// </summary>
+    public class ZahlungenGrid : EinfacheListe<TPayment>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die zu verbuchenden Zahlungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TPayment).
+    /// </summary>
+    public class FIBUZahlungenGrid : EinfacheListe<TPayment>
+    {
+        public bool _ZeigeKostenträgerNrSpalte
+        {
+            set { ZeigeSpalte(nameof(TPayment.KostenträgerNr), value); }
+        }
+
+        public bool _ZeigeDebitorenPersonenkontoNrSpalte
+        {
+            set { ZeigeSpalte(nameof(TPayment.DebitorenPersonenkontoNr), value); }
+        }
+    }
+
+    /// <summary>
+    /// Liste für die Datensichten (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von Datensicht).
+    /// </summary>
+    public class DatensichtenGrid : EinfacheListe<Datensicht>
+    {
+        public bool _ZeigeSpaltenüberschriften
+        {
+            set
+            {
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridBand lBand in Grid.DisplayLayout.Bands)
+                {
+                    lBand.ColHeadersVisible = value;
+                }
+            }
+        }
+
+        public Infragistics.Win.UltraWinGrid.AutoFitStyle _AutoFitStyle
+        {
+            set { Grid.DisplayLayout.AutoFitStyle = value; }
+        }
+    }
+
+    /// <summary>
+    /// Liste für die Stammtätigkeiten (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMasterActivity).
+    /// </summary>
+    public class StammdatenTätigkeitenGrid : EinfacheListe<TMasterActivity>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Spesenarten (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMasterExpense).
+    /// </summary>
+    public class StammdatenSpesenArtenGrid : EinfacheListe<TMasterExpense>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Druckerdefinitionen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TPrinter).
+    /// </summary>
+    public class StammdatenDruckerdefinitionenGrid : EinfacheListe<TPrinter>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Gültigkeiten eines MWST-Schlüssels (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TTaxKeyValidity).
+    /// </summary>
+    public class StammdatenMWSTGültigkeitentGrid : EinfacheListe<TTaxKeyValidity>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Ordner und Dokumente eines Projekts (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TProjectDocument).
+    /// </summary>
+    public class ProjektOrdnerDokumenteGrid : EinfacheListe<TProjectDocument>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Tarifstufen einer Tätigkeit (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von Tarifstufe).
+    /// </summary>
+    public class ProjektExplorerTarifstufenGrid : EinfacheListe<Tarifstufe>
+    {
+        /// <summary>
+        /// Gibt es Funktionsstufen (und damit Tarifstufen) für die Tätigkeit?
+        /// </summary>
+        public bool FunktionsstufenSindVorhanden
+        {
+            get { return LiefereEinträge<Tarifstufe>().Count > 0; }
+        }
+    }
+
+    /// <summary>
+    /// Liste für die Mitglieder eines Projektteams (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TProjectTeam).
+    /// </summary>
+    public class ProjektTeamMitgliedGrid : EinfacheListe<TProjectTeam>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Schritte (der Verlauf) einer Aktivität (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von Aktivitaetsschritt).
+    /// </summary>
+    public class AktivitätenSchritteGrid : EinfacheListe<Aktivitaetsschritt>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Leistungen eines Mitarbeiters (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von ILeistung).
+    /// </summary>
+    public class LeistungenMitarbeiterGrid : EinfacheListe<ILeistung>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Leistungen eines Projekts (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von ILeistung).
+    /// </summary>
+    public class LeistungenProjektGrid : EinfacheListe<ILeistung>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Treffer einer Suche (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von VMSuchresultat).
+    /// </summary>
+    public class SuchresultatGrid : EinfacheListe<VMSuchresultat>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Visierungen eines Mitarbeiters (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von VisierungMitarbeiter).
+    /// </summary>
+    public class VisierungenGrid : EinfacheListe<VisierungMitarbeiter>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Leistungen der Arbeitsübersicht (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von ILeistung).
+    /// </summary>
+    public class LeistungserfassungArbeitsübersichtGrid : EinfacheListe<ILeistung>
+    {
+    }
+}

@@ -1,0 +1,168 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
+{
+    /// <summary>
+    /// Die Leistungserfassung: links das Cockpit (Projektbaum, Favoriten, Aufgaben), rechts alle Leistungen mit
+    /// je einem <see cref="GuiControllerLeistungen"/> für die Mitarbeiterleistungen (Zeit, Spesen, Material) und
+    /// die Projektleistungen (Pauschalen, Honoraraufträge, Akonto). Nur der Controller des gewählten Registers
+    /// führt Aktionen aus.
+    /// </summary>
+    public class LeistungserfassungCockpit : BasisControl, IArbeitsbereichView
+    {
+        private readonly SplitContainer mSplitContainer = new SplitContainer();
+        private readonly CockpitContainer mCockpit = new CockpitContainer();
+        private readonly LeistungserfassungAlleLeistungenGridMitFilter mAlleLeistungen = new LeistungserfassungAlleLeistungenGridMitFilter();
+        private GuiControllerLeistungen mGuiControllerMitarbeiterLeistungen;
+        private GuiControllerLeistungen mGuiControllerProjektLeistungen;
+        private bool mIstAktiv;
+
+        public LeistungserfassungCockpit()
+        {
+            mSplitContainer.Dock = DockStyle.Fill;
+            mSplitContainer.SplitterDistance = 300;
+            mCockpit.Dock = DockStyle.Fill;
+            mAlleLeistungen.Dock = DockStyle.Fill;
+            mSplitContainer.Panel1.Controls.Add(mCockpit);
+            mSplitContainer.Panel2.Controls.Add(mAlleLeistungen);
+            Controls.Add(mSplitContainer);
+        }
+
+        public override void Aktivieren(IKontext pKontext, IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            mCockpit.Aktivieren(pKontext, this);
+            mAlleLeistungen.Aktivieren(pKontext, this);
+
+            mGuiControllerMitarbeiterLeistungen = new GuiControllerLeistungen(pKontext, mAlleLeistungen.FilterMitarbeiterLeistungen, mAlleLeistungen.ListeMitarbeiterLeistungen,
+                new List<Leistungsart> { Leistungsart.Zeit, Leistungsart.Spesen, Leistungsart.Material });
+            mGuiControllerProjektLeistungen = new GuiControllerLeistungen(pKontext, mAlleLeistungen.FilterProjektLeistungen, mAlleLeistungen.ListeProjektLeistungen,
+                new List<Leistungsart> { Leistungsart.Pauschale, Leistungsart.Honorarauftrag, Leistungsart.Akonto });
+            mGuiControllerMitarbeiterLeistungen.FordertAktionAn += GuiController_FordertAktionAn;
+            mGuiControllerProjektLeistungen.FordertAktionAn += GuiController_FordertAktionAn;
+            mAlleLeistungen.RegisterGeändert += AlleLeistungen_RegisterGeändert;
+            SetzeAktivesRegister(mAlleLeistungen.LiefereAktivesRegister());
+
+            // Die Aktionen des Cockpits (Projektbaum, Favoriten, Aufgaben) gehen an den Besitzer weiter.
+            FügeObservableHinzu(mCockpit);
+
+            mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
+            mGuiControllerProjektLeistungen.AktualisiereListe();
+            mAlleLeistungen.Aktualisiere();
+        }
+
+        public override void DeAktivieren()
+        {
+            EntferneObservable(mCockpit);
+            mAlleLeistungen.RegisterGeändert -= AlleLeistungen_RegisterGeändert;
+            foreach (GuiControllerLeistungen lGuiController in new[] { mGuiControllerMitarbeiterLeistungen, mGuiControllerProjektLeistungen })
+            {
+                if (lGuiController != null)
+                {
+                    lGuiController.FordertAktionAn -= GuiController_FordertAktionAn;
+                    lGuiController.SpeichereLayoutEinstellungen();
+                    lGuiController.DeAktivieren();
+                    lGuiController.Dispose();
+                }
+            }
+            mCockpit.DeAktivieren();
+            mAlleLeistungen.DeAktivieren();
+            base.DeAktivieren();
+        }
+
+        public override IGuiController GuiController
+        {
+            get
+            {
+                return mAlleLeistungen.LiefereAktivesRegister() == LeistungserfassungAlleLeistungenGridMitFilter.AktivesRegister.MitarbeiterLeistungen
+                    ? mGuiControllerMitarbeiterLeistungen : mGuiControllerProjektLeistungen;
+            }
+        }
+
+        public bool IstAktiv
+        {
+            get { return mIstAktiv; }
+            set
+            {
+                mIstAktiv = value;
+                if (!value)
+                {
+                    mGuiControllerMitarbeiterLeistungen.FühreAktionenAus = false;
+                    mGuiControllerProjektLeistungen.FühreAktionenAus = false;
+                    return;
+                }
+                SetzeAktivesRegister(mAlleLeistungen.LiefereAktivesRegister());
+            }
+        }
+
+        public bool SindDatenGültig { get { return true; } }
+
+        public override void Aktualisiere()
+        {
+            mCockpit.Aktualisiere();
+            GuiController.AktualisiereListe();
+            mAlleLeistungen.Aktualisiere();
+        }
+
+        private void AlleLeistungen_RegisterGeändert(LeistungserfassungAlleLeistungenGridMitFilter pQuelle, LeistungserfassungAlleLeistungenGridMitFilter.RegisterGeändertEventArgs pArgumente)
+        {
+            SetzeAktivesRegister(pArgumente.Register);
+        }
+
+        private void SetzeAktivesRegister(LeistungserfassungAlleLeistungenGridMitFilter.AktivesRegister pRegister)
+        {
+            mGuiControllerMitarbeiterLeistungen.FühreAktionenAus = pRegister == LeistungserfassungAlleLeistungenGridMitFilter.AktivesRegister.MitarbeiterLeistungen;
+            mGuiControllerProjektLeistungen.FühreAktionenAus = pRegister == LeistungserfassungAlleLeistungenGridMitFilter.AktivesRegister.ProjektLeistungen;
+        }
+
+        /// <summary>
+        /// Aktionen, welche die Controller nicht selbst ausführen: die Statuszeile folgt der Liste; neue Zeit-,
+        /// Spesen- und Materialeinträge entstehen über den Controller ihres Typs; alle übrigen gehen an den
+        /// Besitzer.
+        /// </summary>
+        private void GuiController_FordertAktionAn(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            switch (pArgumente.Aktion)
+            {
+                case ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert:
+                    mAlleLeistungen.FühreAktionAus(pQuelle, pArgumente.Aktion);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag:
+                    ErzeugeLeistung<TTimeService>(pQuelle);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerSpeseneintrag:
+                    ErzeugeLeistung<TExpenseService>(pQuelle);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerMaterialeintrag:
+                    ErzeugeLeistung<TMaterialService>(pQuelle);
+                    break;
+                default:
+                    OnAktionAngefordert(pQuelle, pArgumente);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) und
+        /// liest danach die Liste neu.
+        /// </summary>
+        private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
+        {
+            IView lQuelle = pQuelle ?? this;
+            using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(mKontext))
+            {
+                if (lGuiController.FühreAktionVorNeuemEintragAus(lQuelle))
+                {
+                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(), lQuelle);
+                }
+            }
+            mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
+        }
+    }
+}

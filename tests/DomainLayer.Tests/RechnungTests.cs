@@ -1,0 +1,40 @@
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using System;
+using Xunit;
+
+namespace DomainLayer.Tests
+{
+    /// <summary>
+    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist.
+    /// </summary>
+    public class RechnungTests
+    {
+        [Fact]
+        public void Mahnung_erhoeht_die_Mahnstufe_und_setzt_Datum_und_Gebuehren()
+        {
+            var lRechnung = new TInvoice { LNoOfDunnings = null };
+
+            BcRechnung.ErzeugeMahnung(lRechnung, new DateTime(2026, 4, 1), 20m);
+            Assert.Equal(1, lRechnung.LNoOfDunnings);
+            Assert.Equal(new DateTime(2026, 4, 1), lRechnung.DtLastDunning);
+            Assert.Equal(20m, lRechnung.Mahngebühren);
+
+            BcRechnung.ErzeugeMahnung(lRechnung, new DateTime(2026, 5, 1), null);
+            Assert.Equal(2, lRechnung.LNoOfDunnings);
+        }
+
+        [Fact]
+        public void Zahlungsfrist_der_Mahnung_gilt_ab_letzter_Mahnung_sonst_ab_Rechnungsdatum()
+        {
+            var lRechnung = new TInvoice { DtInvoiceDate = new DateTime(2026, 1, 10), LTermOfPayment = 30 };
+
+            // Ohne Mahnfrist gilt die Zahlungsfrist der Rechnung, ab Rechnungsdatum.
+            Assert.Equal(new DateTime(2026, 2, 9), BcRechnung.BestimmeMahnungZahlbarBis(lRechnung, null));
+
+            // Nach einer Mahnung zählt die Mahnfrist ab dem Mahndatum.
+            lRechnung.DtLastDunning = new DateTime(2026, 3, 1);
+            Assert.Equal(new DateTime(2026, 3, 11), BcRechnung.BestimmeMahnungZahlbarBis(lRechnung, 10));
+        }
+    }
+}
