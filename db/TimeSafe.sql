@@ -1354,7 +1354,9 @@ ALTER TABLE [dbo].[tEmployees] ADD
     [dtFreeDef1] smalldatetime NULL, [dtFreeDef2] smalldatetime NULL, [dtFreeDef3] smalldatetime NULL, [dtFreeDef4] smalldatetime NULL,
     [bFreeDef1] bit NOT NULL DEFAULT (0), [bFreeDef2] bit NOT NULL DEFAULT (0), [bFreeDef3] bit NOT NULL DEFAULT (0), [bFreeDef4] bit NOT NULL DEFAULT (0)
 GO
-ALTER TABLE [dbo].[tStructures] ADD [lProjectID] int NULL, [lActivityID] int NULL
+-- tStructures: the FIBU adapter names the columns projektid and aktivitaetid of the EF model
+-- lProjectID and lActivityID; computed columns give both names the same value.
+ALTER TABLE [dbo].[tStructures] ADD [lProjectID] AS ([projektid]), [lActivityID] AS ([aktivitaetid])
 GO
 ALTER TABLE [dbo].[tFeeTasks] ADD [bActive] bit NOT NULL DEFAULT (1)
 GO

@@ -6,7 +6,6 @@ using System.IO;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System.Reflection;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

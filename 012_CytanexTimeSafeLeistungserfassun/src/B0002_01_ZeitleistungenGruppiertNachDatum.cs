@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using GrapeCity.ActiveReports;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Sortierungsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

@@ -6,14 +6,10 @@ using GrapeCity.ActiveReports;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Datumsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Securityfunktionen;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Validierung;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.CSL;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 using GrapeCity.ActiveReports.SectionReportModel;

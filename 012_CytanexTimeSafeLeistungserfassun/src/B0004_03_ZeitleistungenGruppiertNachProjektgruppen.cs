@@ -5,10 +5,9 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Sortierungsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 

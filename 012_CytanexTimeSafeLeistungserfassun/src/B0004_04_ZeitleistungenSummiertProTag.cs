@@ -6,11 +6,8 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.PageReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Service;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Service;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Konstanten;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.ComponentModel;
 

@@ -2,13 +2,10 @@ using System;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System.Collections;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports;
 using System.Collections.Generic;
-using Cytanex.TimeSafeLeistungserfassung.Common.Berechtigungen;
-using Cytanex.TimeSafeLeistungserfassung.Common.Filter;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {

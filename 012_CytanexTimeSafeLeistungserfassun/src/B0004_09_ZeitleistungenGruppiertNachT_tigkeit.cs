@@ -5,11 +5,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+    using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-    using Sortierungsfunktionen;
+    using static Sortierungsfunktionen;
     using System;
     using System.Linq;
 

@@ -7,14 +7,10 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Export.Pdf.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.IncSys;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enums;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controllers;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Berichtsparameter;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

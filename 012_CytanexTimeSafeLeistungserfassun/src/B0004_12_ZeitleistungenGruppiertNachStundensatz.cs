@@ -15,14 +15,9 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Sprache;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.DatumsFormat;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
-using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Konstanten;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.ControlArt;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Suchkriterien.Base;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Suchkriterien.Intern;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using GrapeCity.ActiveReports;
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

@@ -14,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 
-using Cytanex.TimeSafeLeistungserfassung.Common.Logik;
 using System;
 
 #endregion

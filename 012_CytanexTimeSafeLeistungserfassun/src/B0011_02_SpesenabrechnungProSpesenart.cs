@@ -7,15 +7,10 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Extensibility;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Designs;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Controls;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Berechtigungsprüfungen;
-using Cytanex.TimeSafeLeistungserfassung.Client.Utilities;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using System.Linq.Expressions;
-using Cytanex.TimeSafeLeistungserfassung.Client.UIs.UserControls;
 using System.Collections;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -9,11 +9,9 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Basis;
 
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 

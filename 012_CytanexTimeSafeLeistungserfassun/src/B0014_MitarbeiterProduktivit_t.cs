@@ -1,6 +1,5 @@
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
-    using Cytanex.TimeSafeLeistungserfassung.Client.UI.BerichtVorschauen;
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Daten;

@@ -2,7 +2,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
 	using System;
 	using System.Collections.Generic;
-	using Cytanex.TimeSafeLeistungserfassung.Resources;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Common;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;

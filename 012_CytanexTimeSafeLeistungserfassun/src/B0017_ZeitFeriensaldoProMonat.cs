@@ -2,7 +2,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
 using System.Collections;

@@ -3,7 +3,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Verrechnungsstatus;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Verrechnungsstatus;
 using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;

@@ -12,7 +12,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using System.Collections;
 using System.Drawing;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Decorator;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

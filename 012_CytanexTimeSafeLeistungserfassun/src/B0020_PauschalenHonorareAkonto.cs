@@ -8,12 +8,11 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Fakturierung;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -15,14 +15,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
   using Cytanex.TimeSafeLeistungserfassung.Properties;
   using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
   using Cytanex.TimeSafeLeistungserfassung.Common;
-  using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+  using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 
   /// <summary>
   /// Accounting report of billed fee orders whose service period runs past a cutoff date within one
   /// fiscal year, grouped by revenue account. The filter dialog supplies the cutoff date, the
   /// fiscal-year start month and the client.
   /// </summary>
-  public class B0025_Abgrenzung_Honorare : SectionReport, IBericht, IBerichtEreignisse
+  public partial class B0025_Abgrenzung_Honorare : SectionReport, IBericht, IBerichtEreignisse
   {
     #region Felder
 

@@ -7,12 +7,9 @@ using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UserControls.PlanDkpm;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Common.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

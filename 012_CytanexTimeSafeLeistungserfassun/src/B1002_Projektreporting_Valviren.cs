@@ -2,7 +2,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;

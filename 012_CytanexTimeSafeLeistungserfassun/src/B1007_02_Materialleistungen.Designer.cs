@@ -127,7 +127,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             get { return this.mDecorator; }
         }
 
-        public Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBerichtDecorator ErzeugeDecorator(Interfaces.IKontext pKontext, Daten.BerichtsDefinition pBerichtsDefinition)
+        public Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBerichtDecorator ErzeugeDecorator(Common.Interfaces.IKontext pKontext, Daten.BerichtsDefinition pBerichtsDefinition)
         {
             this.mDecorator = new BerichtDecorator(pKontext, pBerichtsDefinition);
             return this.mDecorator;

@@ -2,12 +2,10 @@ using DDCssLib;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.BerichtsAusgabeDialoge;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
@@ -26,6 +24,8 @@ using System.Linq;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
+using TextBox = GrapeCity.ActiveReports.SectionReportModel.TextBox;
+using Label = GrapeCity.ActiveReports.SectionReportModel.Label;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,7 +1,5 @@
 using System.Collections;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.ComponentOne;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enumerationen;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using System;

@@ -10,21 +10,16 @@ using GrapeCity.ActiveReports.Export.Excel.Section;
 using GrapeCity.ActiveReports.Export.Word.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung;
-using Cytanex.TimeSafeLeistungserfassung.ApplicationServices;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichterstellungs_Controls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server;
 using Cytanex4.Common;
-using Cytanex4.Common.GUI;
-using Cytanex4.Common.GUI.Extensions;
 using ThisReport = Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.B1023_01_ProjektleistungenGruppiertNachDatum;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

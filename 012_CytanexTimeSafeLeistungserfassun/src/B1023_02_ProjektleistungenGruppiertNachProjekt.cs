@@ -7,7 +7,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using B1023_Detail_zu_Projektleistungen_renvelioAT;
 using GrapeCity.ActiveReports;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

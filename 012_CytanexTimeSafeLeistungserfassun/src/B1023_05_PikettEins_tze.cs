@@ -8,10 +8,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	using System.Drawing;
 	using System.Runtime.CompilerServices;
 
-	using Cytanex.TimeSafeLeistungserfassung.Client.IdaDataSetTableAdapters;
 	using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 	using Cytanex.TimeSafeLeistungserfassung.Common;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;

@@ -11,9 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Datenschicht;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Extensions;
 using IBericht = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBericht;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

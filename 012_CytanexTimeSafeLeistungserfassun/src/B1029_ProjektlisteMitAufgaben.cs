@@ -16,7 +16,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.Utilities;
 using IncludeTabelle =Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle;
 using Image = GrapeCity.ActiveReports.Document.Drawing.Image;
 

@@ -15,13 +15,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 	using Cytanex.TimeSafeLeistungserfassung.Common;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-	using Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
+	using static Cytanex.TimeSafeLeistungserfassung.Common.Konstanten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
 	using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Properties;
 	using Server.DomainLayer.Geschäftslogik;
 
-	using Sortierungsfunktionen;
+	using static Sortierungsfunktionen;
 
 	#endregion
 

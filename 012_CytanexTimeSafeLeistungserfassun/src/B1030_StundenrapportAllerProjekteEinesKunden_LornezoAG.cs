@@ -9,8 +9,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.Document;
     using Cytanex.TimeSafeLeistungserfassung.Common;
-    using Cytanex.TimeSafeLeistungserfassung.Common.GrapeCity;
-    using Cytanex.TimeSafeLeistungserfassung.Common.GrapeCity.ActiveReports;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;

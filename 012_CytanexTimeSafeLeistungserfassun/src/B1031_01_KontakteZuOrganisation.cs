@@ -5,14 +5,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Daten = Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.Logging;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.GrundlagenUndHilfsklassen.Abstraktion;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Anwendung;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Behandler.Kontakt;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Behandler.Organisation;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using MessageBox = Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Meldungen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

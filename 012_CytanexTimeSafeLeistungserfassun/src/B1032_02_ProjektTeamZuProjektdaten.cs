@@ -6,21 +6,15 @@ using System.Collections.Generic;
 using System.Drawing;
 
 // --> Using directive nicht löschen
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Daten;
 
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 
-using i4Berichtsmodul.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using TSV19_i4Bericht;
-using TSV19_i4Bericht.BasisDaten;
 using TS = Cytanex.TimeSafeLeistungserfassung;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Exporterweiterungen;
-using B1032_ProjektdatenErweitert_LornezoAG;
 #endregion
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

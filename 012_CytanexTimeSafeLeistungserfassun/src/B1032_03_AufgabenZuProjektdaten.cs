@@ -14,7 +14,6 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using System.Xml.Serialization;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;

@@ -8,7 +8,6 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using DDCssLib = GrapeCity.ActiveReports.Rendering.Tools.Html.Css;
@@ -22,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	/// Section report for project billing. It holds two subreports, one grouped and one by
 	/// activity, and its header shows the chosen filters and the hourly flat rate.
 	/// </summary>
-	public class B1035_Projektabrechnung : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
+	public partial class B1035_Projektabrechnung : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
 	{
 		public B1035_Projektabrechnung mReport;
 		protected BerichtDecorator mDecorator;

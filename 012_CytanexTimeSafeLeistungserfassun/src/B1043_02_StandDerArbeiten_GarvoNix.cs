@@ -11,23 +11,10 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.DatenelementConfiguration;
-using Cytanex.TimeSafeLeistungserfassung.Common.Factories;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Logging;
-using Cytanex.TimeSafeLeistungserfassung.Client.BerichtsDefinitionen;
-using Cytanex.TimeSafeLeistungserfassung.Client.Common;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Controls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Controls.Datenanzeige;
-using Cytanex.TimeSafeLeistungserfassung.Common.Security;
-using Cytanex.TimeSafeLeistungserfassung.Common.Verzeichnisse;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Abfragen;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Filter;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Repositories;
 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {

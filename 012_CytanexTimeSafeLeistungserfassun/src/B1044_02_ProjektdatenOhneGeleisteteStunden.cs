@@ -9,7 +9,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using System.Data;
 using System.Data.SqlClient;
-using Cytanex.TimeSafeLeistungserfassung.Common.BO;
 using GemBox.Spreadsheet;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 

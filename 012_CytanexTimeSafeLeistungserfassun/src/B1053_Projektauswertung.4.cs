@@ -4,12 +4,10 @@ using System.Linq;
 
 using GrapeCity.ActiveReports.Document.Section;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controllers;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -5,7 +5,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Business.Berechnungen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

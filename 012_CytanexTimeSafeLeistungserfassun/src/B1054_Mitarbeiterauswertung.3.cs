@@ -3,13 +3,9 @@ using GrapeCity.ActiveReports.Document.Section;
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Helpers;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.Services;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Rundungsart = Cytanex.TimeSafeLeistungserfassung.Daten.Rundungsart;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 

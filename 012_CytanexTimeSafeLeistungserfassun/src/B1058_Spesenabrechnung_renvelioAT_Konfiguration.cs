@@ -6,7 +6,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

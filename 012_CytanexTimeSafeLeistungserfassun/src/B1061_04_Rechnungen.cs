@@ -14,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Praesentation;
 using Math = System.Math;
 
 // ReSharper disable once CheckNamespace

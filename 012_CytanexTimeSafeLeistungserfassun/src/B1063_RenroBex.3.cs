@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
-using Cytanex.TimeSafeLeistungserfassung.Client.BusinessLogic.Export;
-using Cytanex.TimeSafeLeistungserfassung.Client.BusinessLogic.Mapper;
-using Cytanex.TimeSafeLeistungserfassung.Client.GUI;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;

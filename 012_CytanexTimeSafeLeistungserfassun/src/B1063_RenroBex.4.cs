@@ -1,8 +1,5 @@
 using GrapeCity.ActiveReports;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Berichterstellung;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Common;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Common.Controls;
 using System.Collections.Generic;
 using System.Text;
 

@@ -8,12 +8,9 @@ using GrapeCity.ActiveReports.Document;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enumerations;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
-using static Cytanex.TimeSafeLeistungserfassung.Common.NumberFormatStrings;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

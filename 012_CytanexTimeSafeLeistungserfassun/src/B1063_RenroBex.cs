@@ -8,9 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Common;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Validation;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Besoldungsdaten;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;

@@ -4,23 +4,17 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Enumerationen;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Kernel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Telefonie;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Infragistics.Win.UltraWinGrid;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
-using Cytanex.TimeSafeLeistungserfassung.Daten.IDs;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Kontrollfenster;
 using GrapeCity.ActiveReports;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Druckvorschau;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -8,6 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using GrapeCity.ActiveReports.Document.Section;
 

@@ -9,7 +9,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using GrapeCity.ActiveReports;
@@ -19,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// <summary>
     /// Der Bericht "B1080 Mitarbeiterauswertung extern".
     /// </summary>
-    public class B1080_Mitarbeiterauswertung_extern : IBericht
+    public partial class B1080_Mitarbeiterauswertung_extern : IBericht
     {
         private BerichtDecorator mDecorator;
 

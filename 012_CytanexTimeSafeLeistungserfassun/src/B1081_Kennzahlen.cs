@@ -586,12 +586,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		/// <param name="pContext"></param>
 		/// <param name="pAttributEntität"></param>
 		/// <returns></returns>
-		private static Daten.AttributWerteCache ErzeugeCache(Common.Interfaces.IKontext pContext, Daten.AttributKlasse.Entität pAttributEntität)
+		private static Server.DomainLayer.Geschäftslogik.AttributWerteCache ErzeugeCache(Common.Interfaces.IKontext pContext, Daten.AttributKlasse.Entität pAttributEntität)
 		{
 			// The cache holds every attribute of the given entity class together with its values,
 			// loaded once, so the per-project lookups in the loop need no further queries.
 			List<Daten.AttributKlasse.Entität> lAttributEntitätListe = new List<Daten.AttributKlasse.Entität>() { pAttributEntität };
-			var lCache = new Daten.AttributWerteCache();
+			var lCache = new Server.DomainLayer.Geschäftslogik.AttributWerteCache();
 
 			// Requires the storage to be SpeicherEF6x; with any other type the cast yields null
 			// and the next line fails.

@@ -9,13 +9,11 @@ using System.Drawing;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Enumerationen;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using DDCssLib;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Lizenzen;
 
 #endregion
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

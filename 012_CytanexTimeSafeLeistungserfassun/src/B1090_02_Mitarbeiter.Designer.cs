@@ -1,3 +1,5 @@
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     /// <summary>

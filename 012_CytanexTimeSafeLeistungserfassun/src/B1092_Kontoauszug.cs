@@ -12,7 +12,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
-    using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
     using Meldungen = Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Meldungen;

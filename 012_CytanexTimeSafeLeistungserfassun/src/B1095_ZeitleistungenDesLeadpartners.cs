@@ -20,7 +20,7 @@ using System.Windows.Forms;
 using MandantEinstellung = Cytanex.TimeSafeLeistungserfassung.Daten.MandantEinstellung;
 using AttributAuswahlListeElement = Cytanex.TimeSafeLeistungserfassung.Daten.AttributAuswahlListeElement;
 using AttributKlasse = Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
-using AttributWerteCache = Cytanex.TimeSafeLeistungserfassung.Daten.AttributWerteCache;
+using AttributWerteCache = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.AttributWerteCache;
 using AttributWert = Cytanex.TimeSafeLeistungserfassung.Daten.AttributWert;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

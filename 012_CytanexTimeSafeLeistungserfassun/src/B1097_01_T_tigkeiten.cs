@@ -10,8 +10,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Common.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Filter;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using GrapeCity.ActiveReports.SectionReportModel;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

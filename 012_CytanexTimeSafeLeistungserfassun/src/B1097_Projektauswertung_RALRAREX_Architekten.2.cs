@@ -1,11 +1,9 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Export.Pdf;
 
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controls.Containers;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Berechtigung = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Berechtigung;
 
 using System.Collections.Generic;

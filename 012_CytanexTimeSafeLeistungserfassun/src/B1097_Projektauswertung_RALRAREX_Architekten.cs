@@ -5,7 +5,6 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using GrapeCity.ActiveReports;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Properties;

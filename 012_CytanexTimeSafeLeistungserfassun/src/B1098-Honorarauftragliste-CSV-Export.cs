@@ -17,7 +17,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// <summary>
     /// Zusammenfassung für B1098_HonoraraufträgeCsvExport.
     /// </summary>
-    public class B1098_HonoraraufträgeCsvExport : GrapeCity.ActiveReports.SectionReport, IBericht
+    public partial class B1098_HonoraraufträgeCsvExport : GrapeCity.ActiveReports.SectionReport, IBericht
     {
         #region Konstruktor
         public B1098_HonoraraufträgeCsvExport()

@@ -6,7 +6,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Konsolidieren;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using System.Collections.Generic;
 using GrapeCity.ActiveReports.Document.Section;

@@ -10,9 +10,9 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.AttributKlasse;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 

@@ -1,11 +1,6 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.VM;
-using Cytanex.TimeSafeLeistungserfassung.Common.Helper;
-using Cytanex.TimeSafeLeistungserfassung.Common.Services;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Helper;
-using CytanexExtender;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Collections.Generic;

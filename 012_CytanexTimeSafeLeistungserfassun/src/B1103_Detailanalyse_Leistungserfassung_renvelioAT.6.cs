@@ -4,7 +4,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -15,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// <summary>
     /// 21.02.2019: 93191 - Zeitkontrolle Details bzw Vorgaben hinzugefügt
     /// </summary>
-    public class B1104_01_Zeitkontrolle : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
+    public partial class B1104_01_Zeitkontrolle : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
     {
         #region Nested Classes
 

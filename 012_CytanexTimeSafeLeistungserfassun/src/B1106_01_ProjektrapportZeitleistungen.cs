@@ -11,7 +11,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

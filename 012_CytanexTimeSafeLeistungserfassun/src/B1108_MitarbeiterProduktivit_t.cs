@@ -1,7 +1,6 @@
 using GrapeCity.ActiveReports;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System;
 using System.Windows.Forms;
 

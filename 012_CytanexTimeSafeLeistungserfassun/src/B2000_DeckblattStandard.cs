@@ -20,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	/// data handling, current record and currency to the BerichtDecorator created by
 	/// ErzeugeDecorator.
 	/// </summary>
-	public class B2000_DeckblattStandard : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
+	public partial class B2000_DeckblattStandard : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
 	{
 		public B2000_DeckblattStandard mReport;
 		BerichtDecorator mDecorator;

@@ -8,7 +8,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
@@ -21,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// Payment slip subreport for one invoice; each data field is bound to two text boxes so both
     /// parts of the slip show the same values.
     /// </summary>
-    public class B2002_01_Einzahlungsschein : GrapeCity.ActiveReports.SectionReport
+    public partial class B2002_01_Einzahlungsschein : GrapeCity.ActiveReports.SectionReport
       , IBericht
       , IBerichtEreignisse
     {

@@ -14,7 +14,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	using GrapeCity.ActiveReports.SectionReportModel;
 
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
-	using Daten.Mappings;
 	using Common.Interfaces;
 	using Common;
 	using Common.Exceptions;

@@ -11,7 +11,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 	using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 	using Cytanex.TimeSafeLeistungserfassung.Daten;
-	using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 	/// <summary>
 	/// Klasse repräsentiert einen Bericht mit Datenquelle Rechnung

@@ -12,7 +12,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	using Common;
 	using DDCssLib;
 	using Daten;
-	using Resources;
 	
 	/// <summary>
 	///		Zusatzblatt mit den Zeitleistungen einer Rechnung.

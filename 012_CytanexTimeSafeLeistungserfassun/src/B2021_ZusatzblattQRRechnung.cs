@@ -1,7 +1,6 @@
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using Cytanex.TimeSafeLeistungserfassung.Common;
-    using Cytanex.TimeSafeLeistungserfassung.Common.CustomTypes;
     using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Daten;

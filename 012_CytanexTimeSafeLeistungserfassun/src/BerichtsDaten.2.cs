@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using System.Drawing;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

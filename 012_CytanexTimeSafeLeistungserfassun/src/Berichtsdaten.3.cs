@@ -2,12 +2,10 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Tools;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

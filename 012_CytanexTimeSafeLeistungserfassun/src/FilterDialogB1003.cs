@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,7 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using System.Windows.Forms;
-using Cytanex.DatenAccess;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
   public partial class FilterDialogB1015 : FilterDialogBasis

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.EntityModel;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

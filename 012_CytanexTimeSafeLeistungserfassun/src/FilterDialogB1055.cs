@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.TStructure;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.TStructure;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 

@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Arbeitsvorrat;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

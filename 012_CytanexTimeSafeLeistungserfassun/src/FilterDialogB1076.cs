@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

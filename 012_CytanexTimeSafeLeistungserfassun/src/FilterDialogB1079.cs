@@ -3,10 +3,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Server.Remoting;
-using Cytanex.TimeSafeLeistungserfassung.Client.DomainLayer;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Legacy._11_0_0_2416.XMLMapping;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Legacy._11_0_0_2416;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -4,8 +4,6 @@ using Infragistics.Win.Misc;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using Common;
-    using Common.FilterControl;
-    using Common.FilterKriterium;
     using Daten.Interfaces;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -1,8 +1,6 @@
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using Common;
-    using Common.FilterControl;
-    using Common.FilterKriterium;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -9,7 +9,7 @@ using GrapeCity.ActiveReports;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
+using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Infragistics.Win;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Common;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.Common.NET;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

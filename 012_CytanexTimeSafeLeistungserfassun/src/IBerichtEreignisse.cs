@@ -1,6 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Controls;
 using GrapeCity.ActiveReports;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -4,7 +4,6 @@ using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Server.Client.Repositories.Factories.Linq;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

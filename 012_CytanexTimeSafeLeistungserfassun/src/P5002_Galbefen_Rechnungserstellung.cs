@@ -7,8 +7,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.WinUI.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Resources.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolbars;

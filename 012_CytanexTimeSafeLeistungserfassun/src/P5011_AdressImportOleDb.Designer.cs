@@ -2,7 +2,6 @@ using System;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Benutzerverwaltung;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

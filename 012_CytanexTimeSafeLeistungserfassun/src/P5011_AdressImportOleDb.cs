@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -12,7 +11,7 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
-using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Administration;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 

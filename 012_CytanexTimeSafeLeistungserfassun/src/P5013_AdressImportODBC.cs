@@ -19,8 +19,8 @@ using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using Cytanex.TimeSafeLeistungserfassung.Win32API;
 using static Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.AdressImport;
+using VMAdresse = Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.AdressImport.VMAdresse;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

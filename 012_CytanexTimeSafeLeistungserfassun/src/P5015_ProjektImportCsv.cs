@@ -14,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex4.Common.Utilities.CsvImportExport;
 #endregion
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,12 +1,8 @@
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using Daten;
-    using Filter;
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-    using Cytanex.TimeSafeLeistungserfassung.Common.P038_Aktivitaeten;
-    using Cytanex.TimeSafeLeistungserfassung.Common.P040_Mitarbeiter;
-    using Cytanex.TimeSafeLeistungserfassung.Common.P044_Attribut;
     using Cytanex.TimeSafeLeistungserfassung.Daten;
     using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
     using Cytanex.TimeSafeLeistungserfassung.Properties;
@@ -17,9 +13,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     using System.Data.Common;
     using System.Linq;
     using System.Windows.Forms;
-    using UI.Filter;
     using UI.UserControls;
-    using Client.UI.Filter;
 
     public class P5018_ImportSupportfälle : System.Windows.Forms.Form, IBericht
     {

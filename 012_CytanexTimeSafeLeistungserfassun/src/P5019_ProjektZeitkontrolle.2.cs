@@ -9,7 +9,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

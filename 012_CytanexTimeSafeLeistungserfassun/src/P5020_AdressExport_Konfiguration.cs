@@ -4,12 +4,9 @@ using System.IO;
 using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Common.SubDomainLayer.Subdomains;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.WinUI.KontextDaten;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Reporting.Common;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Controls.Util;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Ereignisargumente;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex.TimeSafeLeistungserfassung.Daten.ReportResults;
 using System.Linq;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

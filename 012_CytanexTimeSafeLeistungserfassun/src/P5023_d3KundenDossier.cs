@@ -3,16 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Cytanex.TimeSafeLeistungserfassung.Resources;
 
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
-	public class P5023_d3KundenDossier : IBericht {
+	public partial class P5023_d3KundenDossier : IBericht {
 		
 		#region Class Konfiguration
 		

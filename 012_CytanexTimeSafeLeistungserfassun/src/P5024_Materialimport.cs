@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Extensions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
@@ -18,7 +17,6 @@ using UI = Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Properties;
 using GemBox.Spreadsheet;
 using Infragistics.Win.UltraWinGrid;
 using System.IO;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Extensions;
 using Parameter = Cytanex.TimeSafeLeistungserfassung.Common.Parameter;
 using Infragistics.Win.UltraWinEditors;
 

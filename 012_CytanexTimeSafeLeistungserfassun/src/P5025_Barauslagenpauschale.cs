@@ -13,7 +13,6 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Plugins;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -1,23 +1,10 @@
 using System;
 using System.Data.Entity;
 using System.Windows.Forms;
-using Cytanex.TimeSafeLeistungserfassung.Common.CustomObjects;
-using Cytanex.TimeSafeLeistungserfassung.Common.Entities;
-using Cytanex.TimeSafeLeistungserfassung.Common.Entities.Extensions;
-using Cytanex.TimeSafeLeistungserfassung.Common.Enumerationen;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Common.Logging;
-using Cytanex.TimeSafeLeistungserfassung.Common.Resources;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Dataset;
-using Cytanex.TimeSafeLeistungserfassung.Daten.DialogParameter;
-using Cytanex.TimeSafeLeistungserfassung.Daten.Enumerations;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Logic.Export;
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.HilfsFunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
-using Cytanex.TimeSafeLeistungserfassung.Common.Entities.Enumerationen;
-using Cytanex.TimeSafeLeistungserfassung.Common.SQL;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -3,7 +3,6 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using Cytanex4.Common.Utilities.CsvImportExport;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using System;
 using System.Collections;

@@ -1,4 +1,3 @@
-using Cytanex.TimeSafeLeistungserfassung.Client.UI.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

@@ -8,6 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using KulturAdapter = Cytanex.TimeSafeLeistungserfassung.Common.KulturAdapter;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -572,7 +572,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             // mTextBoxInternerText
             // 
-            this.mTextBoxInternerText._EntitätsCode = Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Akontoeintrag;
+            this.mTextBoxInternerText._EntitätsCode = Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Akonto;
             this.mTextBoxInternerText.AcceptsTab = true;
             resources.ApplyResources(this.mTextBoxInternerText, "mTextBoxInternerText");
             appearance1.Cursor = System.Windows.Forms.Cursors.Default;
@@ -599,7 +599,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             // mTextBoxText
             // 
-            this.mTextBoxText._EntitätsCode = Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Akontoeintrag;
+            this.mTextBoxText._EntitätsCode = Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Akonto;
             this.mTextBoxText.AcceptsTab = true;
             resources.ApplyResources(this.mTextBoxText, "mTextBoxText");
             appearance2.Cursor = System.Windows.Forms.Cursors.Default;

@@ -135,6 +135,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Dient die Liste der Auswahl (ein oder mehrere Einträge in einem Selektionsdialog)?
+        /// </summary>
+        protected bool IstSelektionsliste
+        {
+            get { return mListeVerwendung == ListeViewVerwendung.EinzelSelektion || mListeVerwendung == ListeViewVerwendung.CheckboxSelektion; }
+        }
+
         protected string ListeViewName
         {
             get { return mListeView == null ? GetType().Name : mListeView.Control.GetType().Name; }
@@ -251,7 +259,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             switch (e.KeyCode)
             {
                 case Keys.Enter:
-                    ViewHatAktionAngefordert(lQuelle, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Editieren));
+                    if (IstSelektionsliste)
+                    {
+                        UIHilfsfunktionen.SchliesseDialog(sender);
+                    }
+                    else
+                    {
+                        ViewHatAktionAngefordert(lQuelle, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Editieren));
+                    }
                     break;
                 case Keys.Delete:
                     if (LiefereGültigeAktionen(lQuelle).Contains(ViewAktionAngefordertEventArgs.AktionWert.Löschen))
@@ -313,7 +328,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ViewAktionAngefordertEventArgs.AktionWert.Editieren:
                 case ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften:
                 case ViewAktionAngefordertEventArgs.AktionWert.BehandleDoppelklick:
-                    if (HatDetailDialog && ReferenceEquals(lQuelle, mListeView))
+                    if (IstSelektionsliste && ReferenceEquals(lQuelle, mListeView))
+                    {
+                        // In a selection list, choosing an entry ends the selection dialog with OK.
+                        UIHilfsfunktionen.SchliesseDialog(lQuelle);
+                    }
+                    else if (HatDetailDialog && ReferenceEquals(lQuelle, mListeView))
                     {
                         ZeigeDetail(lQuelle.LiefereSelektiertenEintrag<IDatenObjekt>(), lQuelle);
                     }

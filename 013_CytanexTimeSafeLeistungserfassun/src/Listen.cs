@@ -5,6 +5,20 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
+    /// Liste für die Organisationen zur Auswahl (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TOrganization).
+    /// </summary>
+    public class OrganisationenGrid : EinfacheListe<TOrganization>
+    {
+    }
+
+    /// <summary>
+    /// Liste für die Textvorlagen zur Auswahl (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMasterTextTemplate).
+    /// </summary>
+    public class StammdatenTextvorlagenGrid : EinfacheListe<TMasterTextTemplate>
+    {
+    }
+
+    /// <summary>
     /// Liste für die Adressen (Organisationen und Kontakte) (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von VMAdresse).
     /// </summary>
     public class AdressenGrid : EinfacheListe<VMAdresse>
@@ -241,5 +255,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class LeistungserfassungArbeitsübersichtGrid : EinfacheListe<ILeistung>
     {
+    }
+}
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
+{
+    /// <summary>
+    /// Liste der aus einer ESR-Datei gelesenen Zahlungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften
+    /// von ESRImportViewModel).
+    /// </summary>
+    public class ESRImportGrid : EinfacheListe<ESRImportViewModel>
+    {
+        /// <summary>
+        /// Das Grid der Liste (der Import-Dialog färbt seine Zeilen).
+        /// </summary>
+        public Infragistics.Win.UltraWinGrid.UltraGrid LiefereGrid()
+        {
+            return Grid;
+        }
     }
 }

@@ -433,7 +433,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         public Daten.EntitätsCode EntitätsCodeTextvorlage
         {
-            get { return Daten.EntitätsCode.Speseneintrag; }
+            get { return Daten.EntitätsCode.Spesen; }
         }
         /// <summary>
         /// Gibt das aktuelle Projekt zurück.
@@ -785,7 +785,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             // mTextBoxInternerText
             // 
-            mTextBoxInternerText._EntitätsCode = Daten.EntitätsCode.Speseneintrag;
+            mTextBoxInternerText._EntitätsCode = Daten.EntitätsCode.Spesen;
             resources.ApplyResources(mTextBoxInternerText, "mTextBoxInternerText");
             mTextBoxInternerText.DataBindings.Add(new Binding("Text", mBindingSourceSpeseneintrag, "StrIntRemarks", true));
             mTextBoxInternerText.MaxLength = 0;
@@ -800,7 +800,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             // mTextBoxText
             // 
-            mTextBoxText._EntitätsCode = Daten.EntitätsCode.Speseneintrag;
+            mTextBoxText._EntitätsCode = Daten.EntitätsCode.Spesen;
             resources.ApplyResources(mTextBoxText, "mTextBoxText");
             mTextBoxText.DataBindings.Add(new Binding("Text", mBindingSourceSpeseneintrag, "StrRemarks", true));
             mTextBoxText.MaxLength = 0;

@@ -19,7 +19,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private System.ComponentModel.IContainer components;
         private string mTextOriginal = string.Empty;
-        private EntitätsCode mEntitätsCode = EntitätsCode.Auftrag;
+        // 015's EntitätsCode has no Auftrag; Zeitleistung (the first value) is the default instead.
+        private EntitätsCode mEntitätsCode = EntitätsCode.Zeitleistung;
 
         #endregion Private Felder
 
@@ -215,7 +216,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// The entity code.
         /// </value>
         [Browsable(true),
-        DefaultValue(EntitätsCode.Auftrag),
+        DefaultValue(EntitätsCode.Zeitleistung),
         Description("Definiert, zu welcher Entität die Textvorlagen vorgeschlagen werden sollen")]
         public EntitätsCode _EntitätsCode
         {

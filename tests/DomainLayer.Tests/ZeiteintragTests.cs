@@ -51,5 +51,23 @@ namespace DomainLayer.Tests
             Assert.Equal(1000, BcZeiteintrag.ErmittleDauerVerrechenbarInSekunden(Zeiteintrag(pMitarbeiterRundet: false), 1000, ZeiteintragRundungsart.Art.Aufwärts, 15));
             Assert.Equal(1000, BcZeiteintrag.ErmittleDauerVerrechenbarInSekunden(Zeiteintrag(pAbgeschlossen: false), 1000, ZeiteintragRundungsart.Art.Aufwärts, 15));
         }
+
+        [Fact]
+        public void Stundensatz_kommt_vom_Teammitglied_sonst_vom_Projekt_sonst_von_der_Taetigkeit()
+        {
+            var lMitarbeiter = new TEmployee { LEmployeeID = 5 };
+            var lProjekt = new TProject { TinRundungsart = (byte)Rundungsart.Konstanten.Mathematisch0_05 };
+            var lTätigkeit = new TActivity { DecHourlyRateDB = 120m };
+            lTätigkeit.ProjektstrukturEintraege.Add(new TStructure { ProjektDB = lProjekt });
+
+            Assert.Equal(120m, BcZeiteintrag.LiefereStundensatz(null, lMitarbeiter, lTätigkeit));
+
+            lProjekt.DecHourlyRateDB = 150m;
+            Assert.Equal(150m, BcZeiteintrag.LiefereStundensatz(null, lMitarbeiter, lTätigkeit));
+
+            lProjekt.ProjektTeam.Add(new TProjectTeam { LEmployeeID = 5, DecHourlyRateDB = 180m });
+            lProjekt.ProjektTeam.Add(new TProjectTeam { LEmployeeID = 6, DecHourlyRateDB = 90m });
+            Assert.Equal(180m, BcZeiteintrag.LiefereStundensatz(null, lMitarbeiter, lTätigkeit));
+        }
     }
 }

@@ -23,6 +23,7 @@ namespace FIBU.Tests
             mDb = pDb;
             GlobaleDaten.Einstellungen.Mehrwertsteuerverrechnung = Konstanten.Mehrwertsteuerverrechnung.Vereinbart;
             GlobaleDaten.Einstellungen.BelegNrExport = false;
+            GlobaleDaten.Einstellungen.Buchungspräfix = "@";
         }
 
         [Fact]
@@ -96,6 +97,23 @@ namespace FIBU.Tests
             {
                 mDb.Ausführen("UPDATE tInvoices SET lDocumentNo = NULL WHERE lInvoiceID = @p0", Testdaten.Faktura1);
             }
+        }
+
+        [Fact]
+        public void SpeichertEinstellungenUndExportkonfiguration()
+        {
+            GlobaleDaten.Einstellungen.Buchungspräfix = "FIBU ";
+            GlobaleDaten.Einstellungen.ExportFormat = Konstanten.ExportProvider.Abacus_XML_5531;
+            GlobaleDaten.Einstellungen.Speichern();
+            var lAbacus = (ExportKonfigurationAbacus)FacExport.LiefereExportProvider(Konstanten.ExportProvider.Abacus_XML_5531).Konfiguration;
+            lAbacus.KostenstelleNr = "4711";
+            lAbacus.Speichern();
+
+            var lGelesen = ApplikationsEinstellungen.Lesen();
+            Assert.Equal("FIBU ", lGelesen.Buchungspräfix);
+            Assert.Equal(Konstanten.ExportProvider.Abacus_XML_5531, lGelesen.ExportFormat);
+            Assert.Equal(GlobaleDaten.Einstellungen.KonfigurationsDatei, lGelesen.KonfigurationsDatei);
+            Assert.Equal("4711", ((ExportKonfigurationAbacus)FacExport.LiefereExportProvider(lGelesen.ExportFormat).Konfiguration).KostenstelleNr);
         }
 
         [Fact]

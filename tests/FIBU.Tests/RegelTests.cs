@@ -23,6 +23,7 @@ namespace FIBU.Tests
             mDb = pDb;
             GlobaleDaten.Einstellungen.Mehrwertsteuerverrechnung = Konstanten.Mehrwertsteuerverrechnung.Vereinbart;
             GlobaleDaten.Einstellungen.BelegNrExport = false;
+            GlobaleDaten.Einstellungen.Buchungspräfix = "@";
         }
 
         private static DsFakturenZahlungen November()

@@ -79,9 +79,9 @@ namespace FIBU.Tests
             Zeile(d, "tInvoiceRptFile", "strInvRptFile", "Rechnung.rpt", "lSheetType", 1, "lInvoiceRptDefinitionID", 1);
             Zeile(d, "tProjects", "lProjectID", 1, "lContactID", 1, "lCurrencyID", 1, "lCostUnitID", 1, "strProjectNo", "P-1", "dtCreation", new DateTime(2026, 1, 5), "tinState", (byte)1, "lInvoiceRptDefinitionID", 1);
             Zeile(d, "tProjects", "lProjectID", 2, "lContactID", 2, "lCurrencyID", 1, "strProjectNo", "P-2", "dtCreation", new DateTime(2026, 2, 5), "tinState", (byte)1, "lInvoiceRptDefinitionID", 1);
-            Zeile(d, "tStructures", "lStructureID", 1, "lParentID", 1, "lProjectID", 1, "projektid", 1, "strDesignation", "Website Muster", "bActive", true);
-            Zeile(d, "tStructures", "lStructureID", 2, "lParentID", 2, "lProjectID", 2, "projektid", 2, "strDesignation", "Umbau Beispiel", "bActive", true);
-            Zeile(d, "tStructures", "lStructureID", 3, "lParentID", 1, "lProjectID", 1, "projektid", 1, "strDesignation", "Konzept", "bActive", true);
+            Zeile(d, "tStructures", "lStructureID", 1, "lParentID", 1, "projektid", 1, "strDesignation", "Website Muster", "bActive", true);
+            Zeile(d, "tStructures", "lStructureID", 2, "lParentID", 2, "projektid", 2, "strDesignation", "Umbau Beispiel", "bActive", true);
+            Zeile(d, "tStructures", "lStructureID", 3, "lParentID", 1, "projektid", 1, "strDesignation", "Konzept", "bActive", true);
 
             Faktura(d, Faktura1, 1001, 1, new DateTime(2026, 11, 10), 1454m, null);
             Faktura(d, Faktura2, 1002, 2, new DateTime(2026, 11, 20), 432m, null);

@@ -23,6 +23,7 @@ namespace Services.Tests
 			SystemEinstellungen.Stammwährung = Chf;
 			SpeicherProtokoll = new SpeicherProxy();
 			Speicher = (ISpeicher)SpeicherProtokoll.GetTransparentProxy();
+			AngemeldeterBenutzer = Benutzer;
 		}
 
 		public TMasterCurrency Chf { get; }
@@ -35,8 +36,36 @@ namespace Services.Tests
 		public ILizenzInformation Lizenz { get; set; }
 		public IBenutzer AngemeldeterBenutzer { get; set; }
 		public ISpeicher Speicher { get; set; }
+		/// <summary>Angemeldeter Benutzer mit deutscher Kultursprache (mehr lesen die Exporte nicht).</summary>
+		public IBenutzer Benutzer { get; } = (IBenutzer)new Schnittstellenattrappe(typeof(IBenutzer), x => x == "get_KulturSprache" ? (object)TLanguage.SprachenDB.DeutschProjekt : throw new NotSupportedException(x)).GetTransparentProxy();
 		public Guid ID { get; } = Guid.NewGuid();
 		public void Dispose() { }
+	}
+
+	/// <summary>
+	/// Schnittstelle, deren Aufrufe eine Funktion beantwortet (Methodenname -> Ergebnis).
+	/// </summary>
+	internal sealed class Schnittstellenattrappe : RealProxy
+	{
+		private readonly Func<string, object> mAntwort;
+
+		public Schnittstellenattrappe(Type pTyp, Func<string, object> pAntwort) : base(pTyp)
+		{
+			mAntwort = pAntwort;
+		}
+
+		public override IMessage Invoke(IMessage pNachricht)
+		{
+			var lAufruf = (IMethodCallMessage)pNachricht;
+			try
+			{
+				return new ReturnMessage(mAntwort(lAufruf.MethodName), null, 0, lAufruf.LogicalCallContext, lAufruf);
+			}
+			catch (Exception lEx)
+			{
+				return new ReturnMessage(lEx, lAufruf);
+			}
+		}
 	}
 
 	/// <summary>

@@ -7,6 +7,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Cytanex.TimeSafeLeistungserfassung.Common;
+using Xunit;
+
+// Die Tests teilen den Thread der Sitzung; sie laufen nacheinander.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Start.Tests
 {
@@ -19,7 +23,10 @@ namespace Start.Tests
     public sealed class Datenbank : IDisposable
     {
         private readonly Process mServer;
-        private readonly BlockingCollection<Action> mAufträge = new BlockingCollection<Action>();
+        /// <summary>
+        /// Der Thread der Sitzung, für alle Tests derselbe (Programm.Global hält die Sitzungsdaten je Thread).
+        /// </summary>
+        private static readonly BlockingCollection<Action> mAufträge = StarteSitzungsthread();
 
         public string Ordner { get; }
         public string Verbindung { get; }
@@ -50,15 +57,21 @@ namespace Start.Tests
             {
                 throw new InvalidOperationException("SQL Server stand-in did not start: " + lZeile + mServer.StandardError.ReadToEnd());
             }
-            mServer.OutputDataReceived += (s, e) => { };
+            // Die Ausgaben des Servers werden weiter gelesen, damit er nie an einer vollen Pipe hängt.
+            Thread lLeser = new Thread(() => { while (mServer.StandardOutput.ReadLine() != null) { } });
+            lLeser.IsBackground = true;
+            lLeser.Start();
             mServer.ErrorDataReceived += (s, e) => { };
-            mServer.BeginOutputReadLine();
             mServer.BeginErrorReadLine();
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=timesafe;Encrypt=False;Connect Timeout=5", lPort);
+        }
 
+        private static BlockingCollection<Action> StarteSitzungsthread()
+        {
+            BlockingCollection<Action> lAufträge = new BlockingCollection<Action>();
             Thread lThread = new Thread(() =>
             {
-                foreach (Action lAuftrag in mAufträge.GetConsumingEnumerable())
+                foreach (Action lAuftrag in lAufträge.GetConsumingEnumerable())
                 {
                     lAuftrag();
                 }
@@ -66,11 +79,12 @@ namespace Start.Tests
             lThread.IsBackground = true;
             lThread.SetApartmentState(ApartmentState.STA);
             lThread.Start();
-            Führe(() => Programm.Global.KontextDaten.ConnectionString = Verbindung);
+            return lAufträge;
         }
 
         /// <summary>
-        /// Führt eine Aktion auf dem Thread der Sitzung aus; ihre Ausnahme wird weitergegeben.
+        /// Führt eine Aktion auf dem Thread der Sitzung mit der Verbindung zu dieser Datenbank aus; ihre Ausnahme
+        /// wird weitergegeben.
         /// </summary>
         public void Führe(Action pAktion)
         {
@@ -79,7 +93,11 @@ namespace Start.Tests
             {
                 mAufträge.Add(() =>
                 {
-                    try { pAktion(); }
+                    try
+                    {
+                        Programm.Global.KontextDaten.ConnectionString = Verbindung;
+                        pAktion();
+                    }
                     catch (Exception ex) { lFehler = ex; }
                     finally { lFertig.Set(); }
                 });
@@ -125,17 +143,16 @@ namespace Start.Tests
 
         private static string Wurzel()
         {
-            string lOrdner = AppDomain.CurrentDomain.BaseDirectory;
-            while (lOrdner != null && !File.Exists(Path.Combine(lOrdner, "db", "TimeSafe.sql")))
+            DirectoryInfo lOrdner = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (lOrdner != null && !File.Exists(Path.Combine(lOrdner.FullName, "db", "TimeSafe.sql")))
             {
-                lOrdner = Path.GetDirectoryName(lOrdner.TrimEnd(Path.DirectorySeparatorChar));
+                lOrdner = lOrdner.Parent;
             }
-            return lOrdner ?? throw new InvalidOperationException("db/TimeSafe.sql not found above " + AppDomain.CurrentDomain.BaseDirectory);
+            return lOrdner?.FullName ?? throw new InvalidOperationException("db/TimeSafe.sql not found above " + AppDomain.CurrentDomain.BaseDirectory);
         }
 
         public void Dispose()
         {
-            mAufträge.CompleteAdding();
             try { mServer.Kill(); } catch (InvalidOperationException) { }
             mServer.Dispose();
             try { Directory.Delete(Ordner, true); } catch (IOException) { }

@@ -176,7 +176,7 @@ namespace Client.UI.Web.Controllers
             }
 
             bool lKonsolidiert = pKonsolidiert;
-            if (pArbeitsmodus == Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Arbeitsmodus.Bewegungsdaten)
+            if (pArbeitsmodus == Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Arbeitsmodus.VonBis)
             {
                 lKonsolidiert = false;
             }

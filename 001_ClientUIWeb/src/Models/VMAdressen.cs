@@ -56,7 +56,7 @@ namespace Client.UI.Web.Models
                 // are returned.
                 if (OrganisationID.HasValue)
                 {
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.FK_ORGANIZATION_ID, OrganisationID.Value);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, OrganisationID.Value);
                 }
 
                 return BcKontakt.Liefere(lKontext, lFilterkriterien);

@@ -380,13 +380,13 @@ namespace Client.UI.Web.Models
 
             switch (pKontext.Lizenz.LizenzStatus)
             {
-                case TLizenzStatus.FehlerhafteLizenz:
+                case TLizenzStatus.UngültigFehlerhaft:
                     Anmeldefehler = Ress.LizenzUngültigFehlerhaft;
                     return false;
-                case TLizenzStatus.AbgelaufeneLizenz:
+                case TLizenzStatus.UngültigAbgelaufen:
                     Anmeldefehler = Ress.LizenzUngültigAbgelaufen;
                     return false;
-                case TLizenzStatus.Ok:
+                case TLizenzStatus.Gültig:
                     lAnzahlAktiveMitarbeiter = BcMitarbeiter.Liefere(pKontext, Cytanex.TimeSafeLeistungserfassung.Daten.MitarbeiterStatus.Konstanten.AktiveMitarbeiter).Count;
                     if (lAnzahlAktiveMitarbeiter > pKontext.Lizenz.AnzahlUser)
                     {

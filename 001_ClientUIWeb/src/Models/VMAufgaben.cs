@@ -70,17 +70,17 @@ namespace Client.UI.Web.Models
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             // The user filter comes from the stored signed-in user ID, not from the impersonated
             // identity. With no ID, GetValueOrDefault sends 0.
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FK_USER_ID, WebUI.KontextParameter.AngemeldeterBenutzerID.GetValueOrDefault());
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.FK_ACTIVITYTYPE_CLASSIFICATION, (int)pAktivitätstypKlassifizierung);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LResponsibleID, WebUI.KontextParameter.AngemeldeterBenutzerID.GetValueOrDefault());
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.AktivitätstypKlassifizierung, (int)pAktivitätstypKlassifizierung);
 
             if (pAufgabenStatus.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.FK_TASKSTATUS_ID, (int)pAufgabenStatus.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.AufgabenStatus, (int)pAufgabenStatus.Value);
             }
 
             // Project, activity and contact are requested together so the list items can read them
             // without further loads.
-            IEnumerable<TTask> lAufgaben = BcAktivität.Liefere(pKontext, lFilterkriterien, IncludeTabelle.TProject | IncludeTabelle.TActivity | IncludeTabelle.TContact);
+            IEnumerable<TTask> lAufgaben = BcAktivität.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Projekt | IncludeTabelle.Tätigkeit | IncludeTabelle.Kontakt);
 
             // Tasks without a due date sort last because null maps to DateTime.MaxValue. Tasks
             // with the same date sort by subject, for example 03.05 "A", 03.05 "B", then an

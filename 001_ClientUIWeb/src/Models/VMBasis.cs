@@ -124,10 +124,10 @@ namespace Client.UI.Web.Models
 
                     // Filter order of additions: user, limit of 10, sort of open tasks per user.
                     Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProInErledigtDatumNichtNull, lKontext.AngemeldeterBenutzer.ID);
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProBisAnzahl, 10);
-                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.OffeneAufgabenPerUserSortieren, true);
-                    return BcAktivität.Liefere(lKontext, lFilterkriterien, IncludeTabelle.TTaskLeistungen);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.LResponsibleID, lKontext.AngemeldeterBenutzer.ID);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.MaxRecordCount, 10);
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.AbgeschlosseneAktivitätenEinbeziehen, false);
+                    return BcAktivität.Liefere(lKontext, lFilterkriterien, IncludeTabelle.KEINE);
                 }
             }
         }
@@ -222,10 +222,10 @@ namespace Client.UI.Web.Models
             {
                 case KundenTyp.Organisation:
                     return String.Format(lIconName, "Organisation");
-                case KundenTyp.Person:
+                case KundenTyp.Kontakt:
                     return String.Format(lIconName, "Person");
                 // Prospects share the icon of unknown customer types.
-                case KundenTyp.Interessent:
+                case KundenTyp.Undefiniert:
                     return String.Format(lIconName, "KeinKunde");
                 default:
                     return String.Format(lIconName, "KeinKunde");

@@ -343,7 +343,7 @@ namespace Client.UI.Web.Models
         public string LiefereAttributWertFormatiert(Guid pAttributID) => LiefereAttributWert(pAttributID).WertFormatiert;
         public Type LiefereObjektTyp() => typeof(TContact);
         public string KnotenText => KundenName;
-        public BaumknotenArt KnotenArt => BaumknotenArt.Detail;
+        public BaumknotenArt KnotenArt => BaumknotenArt.Kunde;
         public bool HatKinder => false;
         public string LiefereBaumknotenImageKey(Dictionary<BaumknotenImageKey, string> pBaumknotenImageKeys, int pFerientätigkeitID) => null;
         public void Initialisiere() { throw new NotSupportedException(); }

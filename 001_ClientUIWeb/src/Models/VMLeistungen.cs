@@ -228,14 +228,14 @@ namespace Client.UI.Web.Models
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
                     // Von and Bis both take this.Datum, so only entries of that single day are
                     // returned.
-                    lFilter.Add(FilterkriteriumArt.ServiceDateVon, new Filterkriterium(this.Datum));
-                    lFilter.Add(FilterkriteriumArt.ServiceDateBis, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(this.Datum));
                     // With no logged-in user ID the filter gets -1.
                     lFilter.Add(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(WebUI.KontextParameter.AngemeldeterBenutzerID.GetValueOrDefault(-1)));
 
                     List<TTimeService> lListe
                             = BcZeiteintrag
-                                .Liefere(lKontext, lFilter, IncludeTabelle.Alle)
+                                .Liefere(lKontext, lFilter, IncludeTabelle.ALLE)
                                 .OrderBy(lEintrag => lEintrag.ZeitVon)
                                 .ThenBy(lEintrag => lEintrag._Dauer)
                                 .ThenBy(lEintrag => lEintrag.TätigkeitName)
@@ -289,8 +289,8 @@ namespace Client.UI.Web.Models
 
                     // Filterkriterien definieren
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
-                    lFilter.Add(FilterkriteriumArt.LeistungserfassungZeigt, new Filterkriterium(true));
-                    lFilter.Add(FilterkriteriumArt.AngemeldeterMA, new Filterkriterium(lKontext.AngemeldeterBenutzer));
+                    lFilter.Add(FilterkriteriumArt.NurFürBenutzerSichtbareProjekt, new Filterkriterium(true));
+                    lFilter.Add(FilterkriteriumArt.TeammitgliedID, new Filterkriterium(lKontext.AngemeldeterBenutzer.ID));
                     // NUR die aktiven Projekte laut csProjektstatusLeistungserfassung
                     ProjektStatus.Konstanten lStatus = BcProjekt.LiefereProjektStatusLeistungserfassung(lKontext.SystemEinstellungen);
                     // Only projects in the status that the system settings name for time recording
@@ -431,13 +431,13 @@ namespace Client.UI.Web.Models
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
-                    lFilter.Add(FilterkriteriumArt.ServiceDateVon, new Filterkriterium(this.Datum));
-                    lFilter.Add(FilterkriteriumArt.ServiceDateBis, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(this.Datum));
                     // Unlike the time entries, the employee filter here gets the user object, not
                     // an ID.
                     lFilter.Add(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(lKontext.AngemeldeterBenutzer));
 
-                    List<TExpenseService> lListe = BcSpeseneintrag.Liefere(lKontext, lFilter, IncludeTabelle.Alle);
+                    List<TExpenseService> lListe = BcSpeseneintrag.Liefere(lKontext, lFilter, IncludeTabelle.ALLE);
                     lListe = lListe.OrderBy(lEintrag => lEintrag.TMasterExpense.StrDesignation).ToList();
 
                     TMasterCurrency lWährung = lKontext.SystemEinstellungen.Stammwährung;
@@ -470,11 +470,11 @@ namespace Client.UI.Web.Models
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
-                    lFilter.Add(FilterkriteriumArt.ServiceDateVon, new Filterkriterium(this.Datum));
-                    lFilter.Add(FilterkriteriumArt.ServiceDateBis, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(this.Datum));
+                    lFilter.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(this.Datum));
                     lFilter.Add(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(lKontext.AngemeldeterBenutzer));
 
-                    List<TMaterialService> lListe = BcMaterialeintrag.Liefere(lKontext, lFilter, IncludeTabelle.Alle);
+                    List<TMaterialService> lListe = BcMaterialeintrag.Liefere(lKontext, lFilter, IncludeTabelle.ALLE);
                     lListe = lListe.OrderBy(lEintrag => lEintrag.TMasterMaterial.StrDesignation).ToList();
 
                     TMasterCurrency lWährung = lKontext.SystemEinstellungen.Stammwährung;
@@ -538,7 +538,7 @@ namespace Client.UI.Web.Models
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
-                    if (pNurAktive) { lFilter.FügeHinzu(FilterkriteriumArt.IsActive, 1); }
+                    if (pNurAktive) { lFilter.FügeHinzu(FilterkriteriumArt.StammdatenStatus, (int)Konstanten.StammdatenStatus.Aktiv); }
 
                     return BcSpesenart.Liefere(lKontext, lFilter);
                 }
@@ -556,7 +556,7 @@ namespace Client.UI.Web.Models
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
-                    if (pNurAktive) { lFilter.FügeHinzu(FilterkriteriumArt.IsActive, 1); }
+                    if (pNurAktive) { lFilter.FügeHinzu(FilterkriteriumArt.StammdatenStatus, (int)Konstanten.StammdatenStatus.Aktiv); }
 
                     return BcMaterialart.Liefere(lKontext, lFilter);
                 }

@@ -99,7 +99,7 @@ namespace Client.UI.Web.Models
             {
                 using (var lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
                 {
-                    var lTexte = BcTextvorlage.Liefere(lKontext, EntitätsCode.Materialeintrag);
+                    var lTexte = BcTextvorlage.Liefere(lKontext, EntitätsCode.Material);
                     // This throws when neither entry nor material type ID is set, or when the user
                     // lacks read permission, so template texts need a valid entry state.
                     var lMaterialeintrag = BestimmeMaterialeintrag(lKontext);
@@ -202,7 +202,7 @@ namespace Client.UI.Web.Models
 
             // Once the project is closed, another amount is forced and all amount fields are
             // locked, whatever the entry says.
-            var lProjektstatusAbgeschlossen = pMaterialeintrag.TProject.Status.ID == (int)TProject.PROJEKTSTATUS.Statusident_Geschlossen;
+            var lProjektstatusAbgeschlossen = pMaterialeintrag.TProject.Status.ID == (int)ProjektStatus.Konstanten.Abgeschlossen;
 
             // The non-short-circuit | gives the same result as || here, since both operands are
             // plain bools.

@@ -142,7 +142,7 @@ namespace Client.UI.Web.Models
             using (IKontext lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
             {
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.FK_ORGANIZATION_ID, OrgID.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, OrgID.Value);
 
                 return BcKontakt.Liefere(lKontext, lFilterkriterien);
             }

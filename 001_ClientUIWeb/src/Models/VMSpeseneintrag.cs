@@ -93,7 +93,7 @@ namespace Client.UI.Web.Models
             {
                 using (var lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
                 {
-                    var lTexte = BcTextvorlage.Liefere(lKontext, EntitätsCode.Speseneintrag);
+                    var lTexte = BcTextvorlage.Liefere(lKontext, EntitätsCode.Spesen);
                     // This throws when neither ID is set or when read permission is missing.
                     var lSpeseneintrag = BestimmeSpeseneintrag(lKontext);
                     var lProjektSprache = lSpeseneintrag?.TProject;
@@ -193,7 +193,7 @@ namespace Client.UI.Web.Models
             AbgerechnetAm = pSpeseneintrag.DtCleared;
             VerrechnetAm = pSpeseneintrag.IstVerrechnet ? pSpeseneintrag.TInvoice.DtPerDate : (DateTime?)null;
 
-            var lProjektstatusAbgeschlossen = pSpeseneintrag.TProject.Status.ID == (int)TProject.PROJEKTSTATUS.Statusident_Geschlossen;
+            var lProjektstatusAbgeschlossen = pSpeseneintrag.TProject.Status.ID == (int)ProjektStatus.Konstanten.Abgeschlossen;
 
             // An expense that is not for invoicing, where BForInvoice is false, is always treated
             // as billing another amount, and so is any expense on a closed project.

@@ -153,7 +153,7 @@ namespace Client.UI.Web.Models
         public Konstanten.Arbeitsmodus LiefereBevorzugtenArbeitsmodus()
         {
             if (!IstBenutzerAngemeldet)
-                return Konstanten.Arbeitsmodus.Ganztag;
+                return Konstanten.Arbeitsmodus.Arbeitstag;
             using (HttpContext.Current?.Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
             {
@@ -169,7 +169,7 @@ namespace Client.UI.Web.Models
                 var lTextvorlagen =
                     BcTextvorlage.Liefere(
                         lKontext,
-                        Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Zeiteintrag
+                        Cytanex.TimeSafeLeistungserfassung.Daten.EntitätsCode.Zeitleistung
                     );
                 
                 var lTimeservice = BestimmeZeiteintrag(lKontext);
@@ -188,7 +188,7 @@ namespace Client.UI.Web.Models
             using (HttpContext.Current?.Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
             {
-                return BcZeiteintrag.LiefereZeiteintragTexte(lKontext, 20, lKontext.AngemeldeterBenutzer.ID);
+                return BcZeiteintrag.LiefereZeiteintragTexte(lKontext, 20, lKontext.AngemeldeterBenutzer.ID, 1);
             }
         }
 
@@ -229,7 +229,7 @@ namespace Client.UI.Web.Models
                 if (TätigkeitID.HasValue)
                 {
                     TActivity lTätigkeit = BcTätigkeit.Liefere(pKontext, TätigkeitID.Value);
-                    lResult = BcZeiteintrag.Erzeuge(pKontext, lTätigkeit);
+                    lResult = BcZeiteintrag.Erzeuge(pKontext, lTätigkeit, false);
                 }
                 else
                 {
@@ -311,8 +311,8 @@ namespace Client.UI.Web.Models
             {
                 Filterkriterien lFilter = new Filterkriterien();
                 lFilter.FügeHinzu(FilterkriteriumArt.Mitarbeiter, new Filterkriterium(pKontext.AngemeldeterBenutzer));
-                lFilter.FügeHinzu(FilterkriteriumArt.DatumAbVon, new Filterkriterium(SessionDaten.MeineSession.LeistungenDatum.Value));
-                lFilter.FügeHinzu(FilterkriteriumArt.DatumAbBis, new Filterkriterium(SessionDaten.MeineSession.LeistungenDatum.Value));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumVon, new Filterkriterium(SessionDaten.MeineSession.LeistungenDatum.Value));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(SessionDaten.MeineSession.LeistungenDatum.Value));
 
                 //Versuche, zuletzt erzeugten Eintrag zu finden (übernehmen; fortsetzen)
                 var lZeiteintrag = BcZeiteintrag.Liefere(pKontext, lFilter)

@@ -64,7 +64,7 @@ namespace Client.UI.Web.Models
             {
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
-                    var lTextvorlagen = BcTextvorlage.Liefere(lKontext, EntitätsCode.ZEITEINTRAG);
+                    var lTextvorlagen = BcTextvorlage.Liefere(lKontext, EntitätsCode.Zeitleistung);
 
                     // Requires TätigkeitID and read access; throws otherwise.
                     var lZeiteintragMehrfach = BestimmeZeiteintragMehrfach(lKontext);

@@ -16,10 +16,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             KeineAngabe = 0,
             QRBill = 1,
             IBANundBICSWIFT = 2,
-            QrBill = QRBill,
             IBAN = 3,
             QR_IBAN = 4,
             Überweisung = 5,
+            QrBill = QRBill,
         }
 
         public ERechnungZahlungsmethode(Konstanten pWert) : base(pWert) { }

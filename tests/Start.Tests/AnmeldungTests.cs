@@ -1,0 +1,167 @@
+using System;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// Die Anmeldung des Windows-Clients gegen die leere Datenbank (Benutzer admin/admin, Demolizenz).
+    /// </summary>
+    public class AnmeldungTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public AnmeldungTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+        }
+
+        private IKontext NeuerKontext()
+        {
+            return KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client);
+        }
+
+        [Fact]
+        public void Anmeldung_MitLoginUndPasswort_MeldetBenutzerAnUndBeimBeendenAb()
+        {
+            mDatenbank.Führe(() =>
+            {
+                IBenutzer lBenutzer;
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Anmeldung lAnmeldung = new Anmeldung();
+                    Assert.True(lAnmeldung.IstClientVersionIdentischMitDbVersion(lKontext), lAnmeldung.Anmeldefehler);
+                    Assert.True(lAnmeldung.IstLizenzGültig(lKontext), lAnmeldung.Anmeldefehler);
+                    lBenutzer = lAnmeldung.PrüfeAnmeldung(lKontext, "admin", "admin");
+                    Assert.True(lBenutzer != null, lAnmeldung.Anmeldefehler);
+                }
+
+                Anmeldung.Anmelden(lBenutzer);
+                Assert.Equal(1, Programm.Global.KontextDaten.AngemeldeterBenutzerID);
+                Assert.True(Convert.ToBoolean(mDatenbank.Wert("SELECT bLoggedIn FROM tEmployees WHERE strLogin = 'admin'")));
+
+                Anmeldung.Abmelden();
+                Assert.Null(Programm.Global.KontextDaten.AngemeldeterBenutzerID);
+                Assert.False(Convert.ToBoolean(mDatenbank.Wert("SELECT bLoggedIn FROM tEmployees WHERE strLogin = 'admin'")));
+            });
+        }
+
+        [Fact]
+        public void Anmeldung_FalschesPasswortUnbekanntesOderLeeresLogin_WirdAbgewiesen()
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Anmeldung lAnmeldung = new Anmeldung();
+                    Assert.Null(lAnmeldung.PrüfeAnmeldung(lKontext, "admin", "falsch"));
+                    Assert.Equal(Strings.FalschesPasswort, lAnmeldung.Anmeldefehler);
+                    Assert.Null(lAnmeldung.PrüfeAnmeldung(lKontext, "niemand", "admin"));
+                    Assert.Equal(Strings.FalschesPasswort, lAnmeldung.Anmeldefehler);
+                    Assert.Null(lAnmeldung.PrüfeAnmeldung(lKontext, " ", "admin"));
+                    Assert.Equal(Strings.MitarbeiterKeinLogin, lAnmeldung.Anmeldefehler);
+                    Assert.Null(lKontext.AngemeldeterBenutzer);
+                }
+            });
+        }
+
+        [Fact]
+        public void AutomatischeAnmeldung_NurFürDenWindowsBenutzerMitEingeschalteterAutoLogin()
+        {
+            mDatenbank.Führe(() =>
+            {
+                string lWindowsBenutzer = BcAktuellerWindowsBenutzer.SAMAccountName;
+                Anmeldung lAnmeldung = new Anmeldung();
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Assert.Null(lAnmeldung.MeldeAutomatischAn(lKontext));
+                }
+                int lID = mDatenbank.NeuerMitarbeiter(lWindowsBenutzer, false);
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Assert.Null(lAnmeldung.MeldeAutomatischAn(lKontext));
+                }
+                mDatenbank.Wert("UPDATE tEmployees SET bFastLogin = 1 WHERE lEmployeeID = @p0", lID);
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    IBenutzer lBenutzer = lAnmeldung.MeldeAutomatischAn(lKontext);
+                    Assert.NotNull(lBenutzer);
+                    Assert.Equal(lID, lBenutzer.ID);
+                }
+            });
+        }
+    }
+
+    /// <summary>
+    /// Lizenz und Datenbankversion, hinter denen die Anmeldung läuft (eigene Datenbank, die Tests ändern sie).
+    /// </summary>
+    public class LizenzUndVersionTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public LizenzUndVersionTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+        }
+
+        private static IKontext NeuerKontext()
+        {
+            return KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client);
+        }
+
+        [Fact]
+        public void Demolizenz_MehrAktiveMitarbeiterAlsBenutzer_BeendetDieAnmeldung()
+        {
+            mDatenbank.Führe(() =>
+            {
+                Anmeldung lAnmeldung = new Anmeldung();
+                int lAnzahlBenutzer;
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    lAnzahlBenutzer = lKontext.Lizenz.AnzahlUser;
+                    Assert.Equal(TKaufVariante.Demoversion, lKontext.Lizenz.KaufVariante);
+                }
+                for (int i = 1; i < lAnzahlBenutzer; i++)
+                {
+                    mDatenbank.NeuerMitarbeiter("ma" + i, false);
+                }
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Assert.True(lAnmeldung.IstLizenzGültig(lKontext), lAnmeldung.Anmeldefehler);
+                }
+                mDatenbank.NeuerMitarbeiter("ma" + lAnzahlBenutzer, false);
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Assert.False(lAnmeldung.IstLizenzGültig(lKontext));
+                    Assert.Equal(string.Format(Strings.LizenzUngültigBenutzer, lAnzahlBenutzer + 1, lAnzahlBenutzer), lAnmeldung.Anmeldefehler);
+                }
+            });
+        }
+
+        [Fact]
+        public void Datenbankversion_AndereAlsDieDesProgramms_WirdAbgewiesen()
+        {
+            mDatenbank.Führe(() =>
+            {
+                Anmeldung lAnmeldung = new Anmeldung();
+                mDatenbank.Wert("UPDATE tSettings SET lValue = 2600, strValue = '2600' WHERE lSettingID = 46");
+                try
+                {
+                    using (IKontext lKontext = NeuerKontext())
+                    {
+                        Assert.False(lAnmeldung.IstClientVersionIdentischMitDbVersion(lKontext));
+                        Assert.NotEqual(string.Empty, lAnmeldung.Anmeldefehler);
+                    }
+                }
+                finally
+                {
+                    mDatenbank.Wert("UPDATE tSettings SET lValue = 2610, strValue = '2610' WHERE lSettingID = 46");
+                }
+            });
+        }
+    }
+}
