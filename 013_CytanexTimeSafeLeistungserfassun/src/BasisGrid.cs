@@ -612,6 +612,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         void Grid_KeyDown(object sender, KeyEventArgs e)
         {
+            OnListeViewKeyDown(e);
+        }
+
+        /// <summary>
+        /// Passes a key of the list on to ListeViewKeyDown (also used by lists without a grid, e.g. ProjektBaum).
+        /// </summary>
+        protected void OnListeViewKeyDown(KeyEventArgs e)
+        {
             if (mEreignisseUnterdrücken)
             {
                 return;

@@ -75,14 +75,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         }
 
         /// <summary>
-        /// Automatische Anmeldung des am Windows angemeldeten Benutzers, sofern er als Mitarbeiter erfasst ist und
-        /// die automatische Anmeldung für ihn eingeschaltet ist.
+        /// Automatische Anmeldung des am Windows angemeldeten Benutzers, sofern er als Mitarbeiter erfasst, nicht
+        /// ausgetreten und die automatische Anmeldung für ihn eingeschaltet ist.
         /// </summary>
         /// <returns>Der angemeldete Benutzer, sonst <see langword="null"/>.</returns>
         public IBenutzer MeldeAutomatischAn(IKontext pKontext)
         {
-            IBenutzer lBenutzer = BcMitarbeiter.Liefere(pKontext, BcAktuellerWindowsBenutzer.SAMAccountName, true)
-                ?? BcMitarbeiter.Liefere(pKontext, BcAktuellerWindowsBenutzer.UserPrincipalName, true);
+            // Der Mitarbeiter der impersonisierten Datenbankverbindung, sonst der mit dem Windows-Login (SAM, UPN).
+            IBenutzer lBenutzer = BcAktuellerWindowsBenutzer.LiefereTimeSafeBenutzer(pKontext);
             if (lBenutzer == null || lBenutzer.IstAusgetreten || !lBenutzer.AutoLoginAktiviert)
             {
                 return null;

@@ -61,9 +61,11 @@ namespace Start.Tests
             Thread lLeser = new Thread(() => { while (mServer.StandardOutput.ReadLine() != null) { } });
             lLeser.IsBackground = true;
             lLeser.Start();
-            mServer.ErrorDataReceived += (s, e) => { };
+            mServer.ErrorDataReceived += (s, e) => { if (e.Data != null) File.AppendAllText(Path.Combine(Ordner, "server.log"), e.Data + Environment.NewLine); };
             mServer.BeginErrorReadLine();
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=timesafe;Encrypt=False;Connect Timeout=5", lPort);
+            // Anmeldung mit dem TimeSafe-Passwort (Systemeinstellung 101), falls db/TimeSafe.sql sie nicht einträgt.
+            Wert("IF NOT EXISTS (SELECT 1 FROM tSettings WHERE lSettingID = 101) INSERT INTO tSettings (lSettingID, lValue, bValue, strDescription) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')");
         }
 
         private static BlockingCollection<Action> StarteSitzungsthread()
@@ -114,15 +116,25 @@ namespace Start.Tests
         /// </summary>
         public object Wert(string pSql, params object[] pWerte)
         {
-            using (var lVerbindung = new SqlConnection(Verbindung))
-            using (var lBefehl = new SqlCommand(pSql, lVerbindung))
+            // Die Verbindungen, die das Programm (EF) offen im Pool hält, werden geschlossen: der Stand-in nimmt
+            // neben einer solchen keine neue Anmeldung an.
+            SqlConnection.ClearAllPools();
+            try
             {
-                for (int i = 0; i < pWerte.Length; i++)
+                using (var lVerbindung = new SqlConnection(Verbindung))
+                using (var lBefehl = new SqlCommand(pSql, lVerbindung))
                 {
-                    lBefehl.Parameters.AddWithValue("@p" + i, pWerte[i] ?? DBNull.Value);
+                    for (int i = 0; i < pWerte.Length; i++)
+                    {
+                        lBefehl.Parameters.AddWithValue("@p" + i, pWerte[i] ?? DBNull.Value);
+                    }
+                    lVerbindung.Open();
+                    return lBefehl.ExecuteScalar();
                 }
-                lVerbindung.Open();
-                return lBefehl.ExecuteScalar();
+            }
+            finally
+            {
+                SqlConnection.ClearAllPools();
             }
         }
 
