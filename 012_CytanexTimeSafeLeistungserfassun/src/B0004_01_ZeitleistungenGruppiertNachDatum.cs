@@ -7,7 +7,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
-using Sortierungsfunktionen = Cytanex.TimeSafeLeistungserfassung.Daten.Sortierungsfunktionen;
+using Sortierungsfunktionen = Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 

@@ -390,7 +390,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The criteria are stored on the decorator before loading, and the query reads them
             // back from there.
             mDecorator.Filterkriterien = pFilterkriterien;
-            var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.All);
+            var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             // Routing the loaded entries through the list overload makes them get the employee
             // sort the grouping needs.
             this.SetzeDatenquelle<TTimeService>(lZeiteinträge);

@@ -307,9 +307,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.Filterkriterien = pFilterkriterien;
 			List<TTimeService> lDatenquelle;
 
-			// IncludeTabelle.Alle loads the related tables, so the name fields bound in the layout
+			// IncludeTabelle.ALLE loads the related tables, so the name fields bound in the layout
 			// can be filled.
-			lDatenquelle = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+			lDatenquelle = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 			SetzeDatenquelle(lDatenquelle);
 		}
 

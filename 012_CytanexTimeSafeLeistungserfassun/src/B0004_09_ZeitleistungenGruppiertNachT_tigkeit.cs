@@ -494,7 +494,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Loads the time entries matching the filter and routes them through the list
             // overload, so they get the same sort as any other list.
             System.Collections.Generic.List<TTimeService> lZeiteintragsstrukturen = 
-                BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+                BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             this.SetzeDatenquelle<TTimeService>(lZeiteintragsstrukturen);
         }
         #endregion

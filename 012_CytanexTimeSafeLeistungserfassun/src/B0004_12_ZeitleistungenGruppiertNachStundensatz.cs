@@ -339,7 +339,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public void SetzeDatenquelle(Filterkriterien pFilterkriterien)
 		{
 			mDecorator.Filterkriterien = pFilterkriterien;
-			List<TTimeService> l = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+			List<TTimeService> l = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
 			SetzeDatenquelle(l);
 		}

@@ -438,7 +438,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien = pFilterkriterien;
             // The records are loaded with all related tables, then sorted by day through the list
             // overload.
-            var liste = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            var liste = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             // The explicit type argument selects the IList overload, so the rows get sorted.
             SetzeDatenquelle<TExpenseService>(liste);
         }

@@ -452,7 +452,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       public void SetzeDatenquelle(Filterkriterien pFilterkriterien)
       {
          mDecorator.Filterkriterien = pFilterkriterien;
-         var daten = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+         var daten = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
          SetzeDatenquelle<TExpenseService>(daten);
       }

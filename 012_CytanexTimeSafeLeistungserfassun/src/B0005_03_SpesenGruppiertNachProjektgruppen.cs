@@ -411,7 +411,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mDecorator.Filterkriterien = pFilterkriterien;
             // Data is loaded with all include tables, and the filter is stored on the decorator
             // first so the decorator can use it during the run.
-            List<TExpenseService> lListe = Server.DomainLayer.Geschäftslogik.BcSpeseneintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.Alle);
+            List<TExpenseService> lListe = Server.DomainLayer.Geschäftslogik.BcSpeseneintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.ALLE);
             this.SetzeDatenquelle<TExpenseService>(lListe);
         }
 

@@ -334,7 +334,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             List<TMaterialService> lMaterialeinträge =
                     BcMaterialeintrag.Liefere(this.mDecorator.Kontext,
                                              this.mDecorator.Filterkriterien,
-                                             IncludeTabelle.Alle);
+                                             IncludeTabelle.ALLE);
             SetzeDatenquelle<TMaterialService>(lMaterialeinträge);
         }
 

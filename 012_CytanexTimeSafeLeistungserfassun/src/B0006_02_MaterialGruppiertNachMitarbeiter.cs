@@ -432,7 +432,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         = BcMaterialeintrag.Liefere(
             mDecorator.Kontext
             , mDecorator.Filterkriterien
-            , IncludeTabelle.IncludeAlle);
+            , IncludeTabelle.ALLE);
       // Routes the fetched list through the generic overload so that it is sorted by employee
       // before binding.
       this.SetzeDatenquelle<TMaterialService>(liste);

@@ -235,7 +235,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // All time entries for the filter are loaded once and shared by every level of the
                 // recursion instead of being queried per group.
                 List<TTimeService> lZeiteinträge =
-                    BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alle);
+                    BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 
                 FügeGruppeZurListeHinzu(lProjekt, lListe, lZeiteinträge);
             }

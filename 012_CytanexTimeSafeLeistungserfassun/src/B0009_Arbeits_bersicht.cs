@@ -263,7 +263,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          }
 
          // Zeiteinträge laden
-         List<TTimeService> zeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.MitStammdaten);
+         List<TTimeService> zeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
          // Neue Berichtsdaten erzeugen und gruppieren
          List<B0009_Arbeitsübersicht.BerichtsDaten> berichtsdaten = this.ErzeugeBerichtsdaten(zeiteinträge);

@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void SetzeDatenquelle(Filterkriterien pFilterkriterien)
         {
             mDecorator.Filterkriterien = pFilterkriterien;
-            List<TMaterialService> reclstMaterialeintrag = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            List<TMaterialService> reclstMaterialeintrag = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             Sortierungsfunktionen.MaterialStrukturSortierer trtSortierer = new Sortierungsfunktionen.MaterialStrukturSortierer();
             reclstMaterialeintrag.Sort(trtSortierer);
             SetzeDatenquelle<TMaterialService>(reclstMaterialeintrag);

@@ -361,7 +361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			
 			// Loads the entries fresh for the given filter criteria with all related tables, since
 			// the bound fields and the currency conversion read those relations.
-			List<TExpenseService> aDatenQuelle = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+			List<TExpenseService> aDatenQuelle = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
 			Sortierungsfunktionen.SpesenStrukturSortierer aSortierer = new Sortierungsfunktionen.SpesenStrukturSortierer();
 			// Sorts before binding, because the report prints the rows in list order.

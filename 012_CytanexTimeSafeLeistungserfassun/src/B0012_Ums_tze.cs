@@ -437,7 +437,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private static TEmployee Mitarbeiter(ILeistung pLeistung)
         {
             if (pLeistung == null
-                || pLeistung.ArtDerLeistung == Leistungsart.Akontozahlung
+                || pLeistung.ArtDerLeistung == Leistungsart.Akonto
                 || pLeistung.ArtDerLeistung == Leistungsart.HonorarVonHundert
                 || pLeistung.ArtDerLeistung == Leistungsart.Pauschale)
             {
@@ -1576,7 +1576,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                             mUmsatzHonorare = pRechner.Umrechnen(mUmsatzHonorare, lLeistung.Währung, lLeistung.Rechnung, lRundungsart);
                         }
                         break;
-                    case Leistungsart.Akontozahlung:
+                    case Leistungsart.Akonto:
                         {
                             TAccPayment lLeistung = (TAccPayment)pLeistung;
                             // An advance payment only counts while RechnungGutschrift is null.

@@ -239,7 +239,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Filterkriterien must be stored on the decorator before loading. This also needs
             // ErzeugeDecorator to have run first, or mDecorator is null.
             List<TInvoice> lResultat = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien,
-                Daten.Interfaces.IncludeTabelle.Alle);
+                Daten.Interfaces.IncludeTabelle.ALLE);
             // Rows appear newest invoice date first. The order is kept because the list is wrapped
             // element by element.
             lResultat = lResultat.OrderByDescending(lRechnung => lRechnung.DtInvoiceDate).ToList();

@@ -263,7 +263,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			IWährungsrechner lRechner = mReport.Decorator.Währungsrechner;
 			// The projection is lazy, so the time entries are loaded and converted once per
 			// grouping pass when a GroupBy below enumerates it.
-			var lZeitDaten = BcZeiteintrag.Liefere(mDecorator.Kontext,mDecorator.Filterkriterien,IncludeTabelle.Alle)
+			var lZeitDaten = BcZeiteintrag.Liefere(mDecorator.Kontext,mDecorator.Filterkriterien,IncludeTabelle.ALLE)
 				.Select(lLeistung => new Tätigkeitsdaten(mDecorator.Kontext,lLeistung,mReport.Decorator.Kontext.SystemEinstellungen.Stammwährung, lRechner));
 
 			// Stays empty when the summation or grouping mode matches no case, so the report then

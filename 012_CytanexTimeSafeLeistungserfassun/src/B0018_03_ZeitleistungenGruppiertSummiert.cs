@@ -336,7 +336,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			this.Decorator.Filterkriterien = pFilterkriterien;
 
-			System.Collections.Generic.List<Daten.TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien,IncludeTabelle.Alles);
+			System.Collections.Generic.List<Daten.TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien,IncludeTabelle.ALLE);
 			var lLeistungen = Leistungen.GruppiereUndSummiere(
 				Decorator.Kontext,
 				lZeiteinträge.ToList<ILeistung>(),

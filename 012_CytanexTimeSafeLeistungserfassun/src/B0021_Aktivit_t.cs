@@ -384,7 +384,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                     var lVMAktivität = new VMAktivität(lVorgabeAktivität);
                     mFilterControlAktivität._Datenquelle = new List<VMAktivität> { lVMAktivität };
-                    mFilterControlAktivität._Filterkriterium = new Filterkriterium(lVMAktivität);
+                    mFilterControlAktivität._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)lVMAktivität);
 
                     lDlg.Drucke(FilterDialogBasis.Ausgaben.VorschauFenster);
                     return;
@@ -496,13 +496,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Any earlier activity selection is removed so it does not narrow the query that
             // fetches the activity list.
             pFilterkriterien.Entferne(FilterkriteriumArt.AktivitätObjektID);
-            var lAlleAktivität = BcAktivität.Sortiere(BcAktivität.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Zuständig));
+            var lAlleAktivität = BcAktivität.Sortiere(BcAktivität.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE));
             
 
             mFilterControlAktivität._Datenquelle = lAlleAktivität;
             // The first activity is preselected; with an empty result the criterion is built from
             // null.
-            mFilterControlAktivität._Filterkriterium = new Filterkriterium(lAlleAktivität.FirstOrDefault());
+            mFilterControlAktivität._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)lAlleAktivität.FirstOrDefault());
         }
         #endregion
 

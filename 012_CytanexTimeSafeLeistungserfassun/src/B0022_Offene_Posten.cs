@@ -225,7 +225,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private List<BerichtsDaten> ErzeugeBerichtsDaten(Filterkriterien pFilterkriterien)
         {
-            var lIncludeTabelle = IncludeTabelle.InvoiceConfirmationLanguageInvoiceChargesPetty;
+            var lIncludeTabelle = IncludeTabelle.ALLE;
 
             // This is added to the caller's Filterkriterien object, which is also
             // mDecorator.Filterkriterien, so the flag stays on for later runs.

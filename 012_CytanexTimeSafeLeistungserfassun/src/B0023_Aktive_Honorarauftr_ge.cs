@@ -273,7 +273,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				ProjektStatusListe.Instanz.Where(x => x.Wert == ProjektStatus.Konstanten.Gebilligt || x.Wert == ProjektStatus.Konstanten.NichtBeurteilt || x.Wert == ProjektStatus.Konstanten.Offeriert).Select(x => x.ID);
 			lFilterkriteriem.FügeHinzu(FilterkriteriumArt.Projektstatus, Filterkriterium.Erzeuge(lProjektstatus));
 
-			return BcHonorarauftrag.Liefere(mDecorator.Kontext, lFilterkriteriem, IncludeTabelle.Alle);
+			return BcHonorarauftrag.Liefere(mDecorator.Kontext, lFilterkriteriem, IncludeTabelle.ALLE);
 		}
 
 		private List<TFee> LiefereHonorare()

@@ -306,7 +306,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Invoices are loaded without related tables, so the view model below is built only
             // from the invoice, its payment terms and its currency calculator.
-            foreach (var lRechnung in BcRechnung.Liefere(this.mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Keine))
+            foreach (var lRechnung in BcRechnung.Liefere(this.mDecorator.Kontext, pFilterkriterien, IncludeTabelle.KEINE))
             {
                 // Alle Rechnungen berücksichtigen, welche immer noch einen Betrag > 0 besitzen
                 // damit sind automatisch auch alle Akontrechnungen enthalten

@@ -280,7 +280,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       // fee is listed for cutoff 2024-03-31 and dropped for cutoff 2024-04-14. With interval 0 the
       // last day is the day before the due date, so such fees appear only when they fall due after
       // the cutoff.
-      return BcHonorar.Liefere(this.mDecorator.Kontext, qFilterkriterien, Daten.Interfaces.IncludeTabelle.Alle).
+      return BcHonorar.Liefere(this.mDecorator.Kontext, qFilterkriterien, Daten.Interfaces.IncludeTabelle.ALLE).
                             Where(x => x.Rechnung.DtInvoiceDate.Date <= this.FilterAbrenzungsdatum.Date &&
                                   x.Rechnung.DtInvoiceDate.Date >= this.FilterBuchhaltungsjahrVon.Date &&
                                   x.Rechnung.DtInvoiceDate.Date <= this.FilterBuchhaltungsjahrBis.Date &&

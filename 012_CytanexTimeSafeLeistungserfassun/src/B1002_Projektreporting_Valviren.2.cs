@@ -23,7 +23,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     private List<Tätigkeitsdaten> ErzeugeBerichtsdaten()
     {
       //Lade Projekte
-      List<TProject> lProjekte = BcProjekt.Liefere(this.mDecorator.Kontext, this.mReport.Decorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.AlleReferenzierten);
+      List<TProject> lProjekte = BcProjekt.Liefere(this.mDecorator.Kontext, this.mReport.Decorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.ALLE);
       // Planned fees are loaded with the unchanged filter, so the date range still applies to
       // them, unlike the entries loaded below.
       List<TFee> lGeplanteHonorare = BcHonorarauftrag.LiefereGeplanteHonorare(this.mDecorator.Kontext, this.mDecorator.Filterkriterien);
@@ -34,11 +34,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       lGeändertFilterkriterien.Entferne(FilterkriteriumArt.Von);
       lGeändertFilterkriterien.Entferne(FilterkriteriumArt.Bis);
       //Lade Leistungsbereiche
-      List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineReferenzierten);
-      List<Daten.Interfaces.ILeistung> lSpeseneinträge = BcSpeseneintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineReferenzierten).ToList<Daten.Interfaces.ILeistung>();
-      List<Daten.Interfaces.ILeistung> lMaterialeinträge = BcMaterialeintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineReferenzierten).ToList<Daten.Interfaces.ILeistung>();
-      List<Daten.Interfaces.ILeistung> lPauschalen = BcPauschale.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineReferenzierten).ToList<Daten.Interfaces.ILeistung>();
-      List<Daten.Interfaces.ILeistung> lHonorare = BcHonorar.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineReferenzierten).ToList<ILeistung>();
+      List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
+      List<Daten.Interfaces.ILeistung> lSpeseneinträge = BcSpeseneintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).ToList<Daten.Interfaces.ILeistung>();
+      List<Daten.Interfaces.ILeistung> lMaterialeinträge = BcMaterialeintrag.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).ToList<Daten.Interfaces.ILeistung>();
+      List<Daten.Interfaces.ILeistung> lPauschalen = BcPauschale.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).ToList<Daten.Interfaces.ILeistung>();
+      List<Daten.Interfaces.ILeistung> lHonorare = BcHonorar.Liefere(this.mDecorator.Kontext, lGeändertFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).ToList<ILeistung>();
       //Bei Honoraren aus den Offerten aus den Filterkriterien der Honorarabfrage einfügen
       lHonorare.AddRange(lGeplanteHonorare);
       //Datumsfilter von / bis für die spätere Verwendung

@@ -329,7 +329,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			// The time entries come from the decorator's context and filter criteria that were
 			// assigned just above.
-			List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Keine);
+			List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.KEINE);
 
 			List<BerichtsDaten> lBerichtsdaten = this.ErzeugeBerichtsdaten(lZeiteinträge);
 			

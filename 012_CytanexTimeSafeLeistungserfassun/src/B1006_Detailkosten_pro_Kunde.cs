@@ -300,7 +300,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private List<BerichtsDaten> ErzeugeBerichtsdaten()
         {
             List<TTimeService> lZeitleistungen = BcZeiteintrag.Liefere(mDecorator.Kontext,
-                mReport.Decorator.Filterkriterien, IncludeTabelle.Ohne);
+                mReport.Decorator.Filterkriterien, IncludeTabelle.KEINE);
 
             // Several time entries share one project, so the projects are made distinct before
             // building rows. Without it a project with n entries would appear n times, each row

@@ -611,7 +611,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         lKopieFk.Entferne(FilterkriteriumArt.FilterTextEnthält);
       }
 
-      List<TTimeService> lDaten = BcZeiteintrag.Liefere(mDecorator.Kontext, lKopieFk, IncludeTabelle.Keine);
+      List<TTimeService> lDaten = BcZeiteintrag.Liefere(mDecorator.Kontext, lKopieFk, IncludeTabelle.KEINE);
       List<TTimeService> lDatenTemp = new List<TTimeService>();
 
       // The filter text is split on commas and empty pieces are dropped. Each word is trimmed and

@@ -59,7 +59,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 switch (pLeistung.ArtDerLeistung)
                 {
-                    case Leistungsart.Zeitleistung:
+                    case Leistungsart.Zeit:
                         mDauerInSekunden = ((TTimeService)pLeistung).LDuration;
                         break;
                     case Leistungsart.Kostenpauschale:
@@ -417,7 +417,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsart, new Filterkriterium((int)Verrechnungsart.Konstanten.Kostenpauschale));
 
             //Hole Pauschale gemäß Filterung
-            var lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Alle);
+            var lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             //Berücksichtige nur Pauschalen deren Enddatum innerhalb des eingestellten Zeitfensters liegt
             lPauschalen = lPauschalen.Where(lPauschale => lPauschale.TProject.DtEnd != null && (lPauschale.TProject.DtEnd.Value.Date >= lFilterVon.Date && lPauschale.TProject.DtEnd.Value.Date <= lFilterBis.Date)).ToList();
 

@@ -354,7 +354,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				// do not limit them.
 				lFilterkriterien.Add(FilterkriteriumArt.WählbaresObjekt5, this.mDecorator.Filterkriterien[FilterkriteriumArt.WählbaresObjekt5]);
 				
-				List<TInvoice> lRechnungen = BcRechnung.Liefere(this.mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE_UNTERTABELLEN);
+				List<TInvoice> lRechnungen = BcRechnung.Liefere(this.mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
 				List<B1012_02_Rechnungen.BerichtsDaten> lRechnungsListe = new List<B1012_02_Rechnungen.BerichtsDaten>();
 				
 				foreach (TInvoice lRechnung in lRechnungen)
@@ -603,7 +603,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// criteria stored on the decorator remain unchanged.
 			Filterkriterien lAnpassteFilterkriterien = new Filterkriterien(mDecorator.Filterkriterien);
 			lAnpassteFilterkriterien.Entferne(FilterkriteriumArt.Datum);
-			List<TLumpSum> lPauschalen = BcPauschale.Liefere(this.mDecorator.Kontext, lAnpassteFilterkriterien, IncludeTabelle.ALLE_UNTERTABELLEN);
+			List<TLumpSum> lPauschalen = BcPauschale.Liefere(this.mDecorator.Kontext, lAnpassteFilterkriterien, IncludeTabelle.ALLE);
 			foreach (TLumpSum lPauschale in lPauschalen)
 			{
 				B1012_01_Leistungen.BerichtsDaten lErgebnisEintrag = new B1012_01_Leistungen.BerichtsDaten(this.mDecorator.Kontext, lPauschale, pDatumBis);

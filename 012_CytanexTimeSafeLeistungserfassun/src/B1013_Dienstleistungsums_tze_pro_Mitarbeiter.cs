@@ -570,7 +570,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilter.Entferne(FilterkriteriumArt.Bis);
             lFilter.Entferne(FilterkriteriumArt.LIKE);
 
-            List<TTimeService> lTimeServices = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilter, IncludeTabelle.Keine);
+            List<TTimeService> lTimeServices = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilter, IncludeTabelle.KEINE);
 
             // One pass per distinct project that has at least one loaded time entry.
             List<TProject> lProjekte = lTimeServices.Select(lZeitleistung => lZeitleistung.TProject).Distinct().ToList();

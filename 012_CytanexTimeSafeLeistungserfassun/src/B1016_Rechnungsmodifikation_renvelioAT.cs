@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mGewählteAktion = lFilterAktion.Zahl;
 			//Nun den Filter entfernen und die Query absetzen
 			mReport.Decorator.Filterkriterien.Remove(FilterkriteriumArt.InvoiceState);
-			IList<TInvoice> lRechnungsListe = BcRechnung.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.Alle);
+			IList<TInvoice> lRechnungsListe = BcRechnung.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.ALLE);
 			if (mGewählteAktion == mAktionVerbuchen)
 			{
 				// Only invoices with something left to settle are offered for booking: open amount

@@ -37,7 +37,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             /// <summary>
             /// Every navigation property is dereferenced without a null check, so an entry missing
             /// its project, customer, activity or employee throws here. That is why Liefere is
-            /// called with IncludeTabelle.Keine and still relies on these references being
+            /// called with IncludeTabelle.KEINE and still relies on these references being
             /// available.
             /// </summary>
             public BerichtsDaten(TTimeService pZeitleistung) {
@@ -336,7 +336,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // different IDs and their rows interleave. The ID tie-breakers after each name keep
             // each ID contiguous. Datum is a formatted string, so within one employee it sorts as
             // text, not chronologically.
-            return BcZeiteintrag.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.Keine)
+            return BcZeiteintrag.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.KEINE)
                 .Select(lZL => new BerichtsDaten(lZL))
                 .OrderBy(lBD => lBD.Kunde)
                 .ThenBy(lBD => lBD.Projekt)

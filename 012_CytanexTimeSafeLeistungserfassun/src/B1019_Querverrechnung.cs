@@ -12,6 +12,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Export.Excel.Section;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

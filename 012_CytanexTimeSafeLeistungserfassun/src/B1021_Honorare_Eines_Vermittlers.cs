@@ -268,7 +268,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       // The project list is filtered by the same criteria as the dialog (customer, project,
       // status).
-      List<TProject> lProjektListe = BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.KundeUndMaschinenAusserBetrieb);
+      List<TProject> lProjektListe = BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
       DateTime lFilterFälligAm = mDecorator.Filterkriterien[FilterkriteriumArt.KunihrLetztenMeldungenAm].Datum;
 

@@ -261,7 +261,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// Loads every matching material and service entry for the context and the criteria
 			// just stored on the decorator, so the decorator must already be set up; the criteria
 			// are assigned first because this call reads them back from the decorator.
-			var daten = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+			var daten = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 			var sortierer = new Sortierungsfunktionen.MaterialStrukturSortierer();
 			// Sorts the list in place before it is bound, because the report prints rows in list
 			// order and does no sorting of its own.

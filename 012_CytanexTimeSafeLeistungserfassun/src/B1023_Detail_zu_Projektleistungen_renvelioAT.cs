@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
@@ -95,7 +96,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mGruppierung = (BerichtGruppierung.Konstanten)lGruppierung.Zahl;
 
             //Zeitdaten laden
-            List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Daten.Interfaces.IncludeTabelle.Nichts);
+            List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
             //Alle Zeiteinträge, die zu Ferien- oder Krank-Tätigkeiten gehören, herausfiltern
             lZeitleistungen = lZeitleistungen.Where(lZeiteintrag => !IstLeistungZuAbsenzenProjekt(lZeiteintrag, lAbsenzenProjekteIDListe)).ToList();
             //Alle Projekte im Zeiteinträgen ermitteln
@@ -105,7 +106,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             List<TMaterialService> lMaterialleistungen = new List<TMaterialService>();
             if (mZeigeMaterialleistungen)
             {
-                lMaterialleistungen = Geschäftslogik.BcMaterialeintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Nichts);
+                lMaterialleistungen = Geschäftslogik.BcMaterialeintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.KEINE);
                 // Projects that have material but no time entries are added here. Without this
                 // union, such customers would be missing from the report.
                 lProjekte = lProjekte.Union(lMaterialleistungen.Select(lMaterialleistung => lMaterialleistung.TProject)).Distinct().ToList();

@@ -230,7 +230,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // The projects are filtered by the decorator's criteria and the time entries by the
             // parameter. Both are the same object when this is called from SetzeDatenquelle.
-            var lProjektListe = BcProjekt.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.Standard);
+            var lProjektListe = BcProjekt.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             var lProjektDatenListe = BcZeiteintrag.Liefere(this.mDecorator.Kontext, pFilterkriterien);
             foreach (TProject lProjekt in lProjektListe)
             {

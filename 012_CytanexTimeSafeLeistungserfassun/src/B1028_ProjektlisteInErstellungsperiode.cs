@@ -287,7 +287,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       // Notes are included because ProjektNotizTitel and ProjektNotizText read the project's first
       // note fields for every row.
-      IEnumerable<TProject> lDatenAlleProjekteMitOffenenUndBereitsAbgeschlossenenProjekten = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterienBerichtsParameter, IncludeTabelle.Projekt_Notizen);
+      IEnumerable<TProject> lDatenAlleProjekteMitOffenenUndBereitsAbgeschlossenenProjekten = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterienBerichtsParameter, IncludeTabelle.ALLE);
 
       // Nur die Projekte mit den entsprechenden Datum einschränken.
       DateTime? lDatumErstelltVon = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumErstelltVon);

@@ -507,7 +507,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 // Aufgaben/Notizen zu dem Projekt liefern
                 Aufgabe[] lAufgaben = BcAktivität
-                                      .Liefere(mDecorator.Kontext, lFilter, IncludeTabelle.AlleAbhängigenTabellen)
+                                      .Liefere(mDecorator.Kontext, lFilter, IncludeTabelle.ALLE)
                                       .OrderBy(lAufgabe => lAufgabe.DtDueDate)
                                       .ThenBy(lAufgabe => lAufgabe.Zuständig?.GanzerName)
                                       .OrderByDescending(lAufgabe => lAufgabe.Priorität?.ID ?? (Int32)AufgabenPriorität.Konstanten.Normal)

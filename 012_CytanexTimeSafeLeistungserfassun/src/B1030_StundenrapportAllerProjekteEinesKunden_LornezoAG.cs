@@ -963,7 +963,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // BerichtsDaten row is one project with at least one entry in the period. A project
             // without booked time never appears, and HatProjektZeitleistungen is always true for
             // rows built here.
-            IEnumerable<BerichtsDaten> lBerichtsDatenQuery = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Keine)
+            IEnumerable<BerichtsDaten> lBerichtsDatenQuery = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.KEINE)
                                                                             .GroupBy(lZeitleistung => lZeitleistung.TProject)
                                                                             .Select(lGruppe => new BerichtsDaten(lGruppe.Key, lGruppe));
 

@@ -217,7 +217,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			
 			// Projects use the same filter criteria the dialog supplied, with the program variant
 			// forced as above.
-			IEnumerable<Projekt> lProjekte = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Std).Select(x => new Projekt(x));
+			IEnumerable<Projekt> lProjekte = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE).Select(x => new Projekt(x));
 			
 			// The main report always gets exactly one record, which carries both lists for the two
 			// sub-reports, even when both lists are empty.

@@ -430,7 +430,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // These include flags load the responsible person, the creator and the status together
             // with each task. The Aufgabe wrapper reads all three when the sub report formats the
             // rows.
-            IEnumerable<Aufgabe> lAufgaben = BcAktivität.Liefere(mDecorator.Kontext, lGeprüfteFilterkriterien, IncludeTabelle.Zuständig | IncludeTabelle.Ersteller | IncludeTabelle.Aufgabenstatus).Select(x => new Aufgabe(x));
+            IEnumerable<Aufgabe> lAufgaben = BcAktivität.Liefere(mDecorator.Kontext, lGeprüfteFilterkriterien, IncludeTabelle.ALLE | IncludeTabelle.ALLE | IncludeTabelle.ALLE).Select(x => new Aufgabe(x));
 
             #endregion
 

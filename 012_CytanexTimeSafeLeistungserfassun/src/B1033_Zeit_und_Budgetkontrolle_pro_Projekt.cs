@@ -254,7 +254,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Time entries are requested as an include so that the walk over structures and
             // activities below works on already loaded data.
-            List<Cytanex.TimeSafeLeistungserfassung.Daten.TProject> lProjektListe = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.TTimeService);
+            List<Cytanex.TimeSafeLeistungserfassung.Daten.TProject> lProjektListe = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
             // Hier muss man über alle Strukturen / Tätigkeiten gehen und den jeweiligen Umsatzes in Material und Zeit zusammen rechnen, da dem Projekt pro Materialart bzw. Tätigkeitsart ein einzelner Wert zugeordnet wird.
             List<Cytanex.TimeSafeLeistungserfassung.Daten.TStructure> lStrukturenSichtbar = lProjektListe.SelectMany(lProjekt => lProjekt.Strukturen).Select(lStruktureintrag => lStruktureintrag).ToList();

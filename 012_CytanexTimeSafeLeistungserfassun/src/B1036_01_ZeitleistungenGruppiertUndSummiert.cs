@@ -12,6 +12,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 
 #pragma warning disable CS1584,CS1574,CS1580,CS1581,CS1584,CS1591
@@ -174,7 +175,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Zuerst müssen die einzelnen Einträge erstellt werden, da der Activity der Dauer nicht die Ferientage enthält.
             var lBasisdaten = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, 
-                    pFilterkriterien, IncludeTabelle.Leer)
+                    pFilterkriterien, IncludeTabelle.KEINE)
                 .Select(lLeistung => new Berichtsdaten(lLeistung)); 
 
             // Nun werden die Datensätze starch verallgemeinert, in dem die Summen (!) von Datum + TActivity gebildet werden.

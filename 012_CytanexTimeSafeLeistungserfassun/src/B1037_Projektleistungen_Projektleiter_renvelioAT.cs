@@ -530,9 +530,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             if (lProjektId != null) lProjektFilter.FügeHinzu(FilterkriteriumArt.Projekt, lProjektId);
 
-            // IncludeTabelle.Alle loads the related tables. VMProjekt and the sorting further down
+            // IncludeTabelle.ALLE loads the related tables. VMProjekt and the sorting further down
             // read the project's navigation data.
-            List<TProject> lAlleProjekte = BcProjekt.Liefere(mDecorator.Kontext, lProjektFilter, IncludeTabelle.Alle);
+            List<TProject> lAlleProjekte = BcProjekt.Liefere(mDecorator.Kontext, lProjektFilter, IncludeTabelle.ALLE);
 
             List<VMProjekt> lBerichtsDatenListe = new List<VMProjekt>();
 

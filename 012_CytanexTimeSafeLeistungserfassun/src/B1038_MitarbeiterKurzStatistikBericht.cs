@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // filter holds only the activity ID. The employee and the date range are applied in
             // memory in the two queries that follow.
             List<TTimeService> lAlleZeitleistungenImBetreffendenJahr =
-                Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(pDecorator.Kontext, lFerienKriterium, IncludeTabelle.TTimeService);
+                Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(pDecorator.Kontext, lFerienKriterium, IncludeTabelle.ALLE);
 
             long lSummeFerienSekundenJahr =
                 lAlleZeitleistungenImBetreffendenJahr.Where(lZeitleistung => lZeitleistung.TEmployee.ID == mMitarbeiter.ID
@@ -441,7 +441,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Internal projects are selected by this project type value. The absence project is
             // removed from the result so that its time is not counted as internal.
             var lInternalFilter = new Filterkriterien {{FilterkriteriumArt.ProjektTyp, new Filterkriterium(4)}};
-            var lAlleInternenProjekteOhneAbsenzen = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lInternalFilter, IncludeTabelle.TProject)
+            var lAlleInternenProjekteOhneAbsenzen = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lInternalFilter, IncludeTabelle.Projekt)
                                                       .Where(lProjekt => lProjekt.LProjectID != pAbsenzenProjektID)
                                                       .Select(x => x.LProjectID);
             return lAlleInternenProjekteOhneAbsenzen;
@@ -460,7 +460,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             lFilter.Add(FilterkriteriumArt.ProjektTyp, Filterkriterium.Erzeuge(lAktiveIDs));
             lFilter.Add(FilterkriteriumArt.WertInBeispielProject, new Filterkriterium("Absenzen"));
-            var lAbsenzenProjektListe = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lFilter, IncludeTabelle.TProject);
+            var lAbsenzenProjektListe = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lFilter, IncludeTabelle.Projekt);
             // When several projects match, the first one is used. When none matches, the result is
             // null.
             return lAbsenzenProjektListe.FirstOrDefault();
@@ -513,7 +513,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.EmployeeID, new Filterkriterium(mMitarbeiter.ID));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(lAbDatum));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(DatumBis));
-            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.TTimeService);
+            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.ALLE);
         }
 
         private List<TTimeService> LiefereAlleZeitleistungenImBetreffendenMonat()
@@ -522,7 +522,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.EmployeeID, new Filterkriterium(mMitarbeiter.ID));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(Monatsbeginn));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(DatumBis));
-            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.TTimeService);
+            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.ALLE);
         }
 
 
@@ -534,7 +534,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(lAbDatum));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(DatumBis));
             // The holiday activity is filtered in memory after loading, not in the server query.
-            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.TTimeService)
+            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.ALLE)
                           .Where(lZeitleistung => lZeitleistung.TActivity.TMasterActivity.ID != mKontext.SystemEinstellungen.FerientätigkeitID).ToList();
         }
 
@@ -544,7 +544,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.EmployeeID, new Filterkriterium(mMitarbeiter.ID));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumVon, new Filterkriterium(Monatsbeginn));
             lIrgendwelcheZeitleistungenKriterium.Add(FilterkriteriumArt.DatumBis, new Filterkriterium(DatumBis));
-            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.TTimeService)
+            return Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mKontext, lIrgendwelcheZeitleistungenKriterium, IncludeTabelle.ALLE)
                           .Where(lZeitleistung => lZeitleistung.TActivity.TMasterActivity.ID != mKontext.SystemEinstellungen.FerientätigkeitID).ToList();
         }
 

@@ -386,7 +386,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Time entries are loaded once with the date range still applied and then split per
             // project in memory.
-            List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lZeiteintragFilterkriterien, IncludeTabelle.Keine);
+            List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lZeiteintragFilterkriterien, IncludeTabelle.KEINE);
 
             bool lProjektGruppenAnzeigen = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtVarianteB1044ProjektGruppenDetailliert);
 

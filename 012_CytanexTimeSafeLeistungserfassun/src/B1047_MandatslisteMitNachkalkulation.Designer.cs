@@ -313,7 +313,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.BasisterminVon) && !pFilterkriterien.ContainsKey(FilterkriteriumArt.EndterminBis))
 				pFilterkriterien.FügeHinzu(FilterkriteriumArt.BasisterminVon, 7);
 
-			var lSekundär = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.TAccounting);
+			var lSekundär = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 
 			//Quelle zuweisen
 			BerichtsDaten.BerichtDecorator = mDecorator;

@@ -170,25 +170,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       var lBerechneNettoerträge = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.B1049Nettoerträge, false);
 
-      var lZeit = BcZeiteintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle)
+      var lZeit = BcZeiteintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE)
                                .Select<TTimeService, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
-      var lSpesen = BcSpeseneintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle);
+      var lSpesen = BcSpeseneintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE);
 			var lSpesenBerichtsdaten = lSpesen.Select<TExpenseService, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
-      var lMaterial = BcMaterialeintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle);
+      var lMaterial = BcMaterialeintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE);
 			var lMaterialBerichtsdaten = lMaterial.Select<TMaterialService, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
-      var lPauschalen = BcPauschale.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle);
+      var lPauschalen = BcPauschale.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE);
 			var lPauschalenBerichtsdaten = lPauschalen.Select<TLumpSum, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
-      var lHonorare = BcHonorar.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle);
+      var lHonorare = BcHonorar.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE);
       var lGeplanteHonorare = BcHonorarauftrag.LiefereGeplanteHonorare(Decorator.Kontext, Decorator.Filterkriterien);
       // Planned fees are added to the booked fees so both fall into the fee column.
       lHonorare.AddRange(lGeplanteHonorare);
 			var lHonorarBerichtsdaten = lHonorare.Select<TFee, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
-      var lAkonto = BcAkontoeintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Alle);
+      var lAkonto = BcAkontoeintrag.Liefere(Decorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.ALLE);
 			var lAkontoBerichtsdaten = lAkonto.Select<TAccPayment, BerichtsDaten>(lLeistung => new BerichtsDaten(lLeistung, mProduktListe.LiefereProdukt(lLeistung), lBerechneNettoerträge));
 
 			var lAlleBerichtsdaten = lZeit.Concat(lSpesenBerichtsdaten)
@@ -1495,7 +1495,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         switch (pLeistung.ArtDerLeistung)
         {
-          case Leistungsart.Zeiterfassung:
+          case Leistungsart.Zeit:
             // Time entries are never reduced by cost, since BerechneErtragInOriginalwährung throws
             // for this kind when net revenue is selected.
             mUmsatzZeit = lWährungsrechner.Umrechnen(pLeistung.NettoBetrag, pLeistung.Währung, pLeistung.Rechnung, lRundung);
@@ -1548,7 +1548,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				decimal? lAufwandInOriginalWährung;
 				switch (pLeistung.ArtDerLeistung)
 				{
-					case Leistungsart.Zeiterfassung:
+					case Leistungsart.Zeit:
             // Time entries have no cost here; the constructor never calls this method for them.
             throw new NotSupportedException(string.Format("Die Berechnung des Nettoertrags wird für Leistungen der Art '{0}' nicht unerstützt!", pLeistung.ArtDerLeistung));
 

@@ -9,6 +9,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using static Cytanex.TimeSafeLeistungserfassung.Daten.Datumsfunktionen;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
@@ -54,17 +55,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(mProjekt));
 
                 //Verrechnet -> In Rechnung gestellt werden können nur Zeiteinträge und Pauschalen
-                List<TTimeService> lTimeServices = Geschäftslogik.BcZeiteintrag.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.Alle);
+                List<TTimeService> lTimeServices = Geschäftslogik.BcZeiteintrag.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.ALLE);
                 TMasterCurrency lMasterCurrency = BerichtDecorator.Kontext.SystemEinstellungen.Stammwährung;
 
                 // Only time entries and lump sums are summed with status Verrechnet. Both use the
                 // system's master currency, so all amounts in a row share one currency.
                 mErtragZeitVerrechnet = Geschäftslogik.BcLeistungen.BildeSummeNettoErtrag(BerichtDecorator.Kontext, lTimeServices.ToList<ILeistung>(), lMasterCurrency, Daten.Verrechnungsstatus.Konstanten.Verrechnet);
 
-                List<TLumpSum> lLumpSums = Geschäftslogik.BcPauschale.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.Alle);
+                List<TLumpSum> lLumpSums = Geschäftslogik.BcPauschale.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.ALLE);
                 mErtragPauschalenVerrechnet = Geschäftslogik.BcLeistungen.BildeSummeNettoErtrag(BerichtDecorator.Kontext, lLumpSums.ToList<ILeistung>(), lMasterCurrency, Daten.Verrechnungsstatus.Konstanten.Verrechnet);
 
-                List<TAccPayment> lAccPayments = Geschäftslogik.BcAkontoeintrag.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.Alle);
+                List<TAccPayment> lAccPayments = Geschäftslogik.BcAkontoeintrag.Liefere(BerichtDecorator.Kontext, lFilter, IncludeTabelle.ALLE);
 
                 // Advance payments are split by their invoice link. Entries with a
                 // RechnungBelastung count as billed, and those with a RechnungGutschrift as
@@ -644,7 +645,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // This assignment must happen before the Select below.
             BerichtsDaten.BerichtDecorator = Decorator;
 
-            List<TProject> lProjekte = Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Standard);
+            List<TProject> lProjekte = Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
             // The creation-year filter is applied in memory after loading, because the year is not
             // part of the query. Konstanten.AlleID means no year was chosen and leaves the list

@@ -402,7 +402,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // appear, so the rows leave here ordered by employee name and then expense type. The
             // employee group header breaks on each change of MitarbeiterID, so an employee's rows
             // must stay together for the per-employee subtotals to cover all of them.
-            var lSpesenartenGruppenNachMitarbeiter = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle)
+            var lSpesenartenGruppenNachMitarbeiter = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE)
                     .OrderBy(lSpeseneintrag => lSpeseneintrag.MitarbeiterName)
                     .ThenBy(lSpeseneintrag => lSpeseneintrag.Spesenart)
                     .GroupBy(lSpeseneintrag => new { lSpeseneintrag.Mitarbeiter, lSpeseneintrag.Spesenart })

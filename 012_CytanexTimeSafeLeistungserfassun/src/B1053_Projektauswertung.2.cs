@@ -20,9 +20,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             List<ZeitSpesenDatenGruppiert> aDatenfelder = [];
             List<ILeistung> aLeistungen = [];
-            List<TTimeService> aZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alles);
-            List<TExpenseService> aSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alles);
-            List<TLumpSum> aPauschalen = BcPauschale.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alles);
+            List<TTimeService> aZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
+            List<TExpenseService> aSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
+            List<TLumpSum> aPauschalen = BcPauschale.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
             aLeistungen.AddRange(aZeiteinträge);
             aLeistungen.AddRange(aSpesen);
 

@@ -66,13 +66,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // Filtering by ArtDerLeistung before Cast keeps each cast to entries of the
                 // matching kind. The queries are deferred, so every property re-enumerates the
                 // input list.
-                Zeitleistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.ZeitLeistung)
+                Zeitleistungen = pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Zeit)
                                           .Cast<TTimeService>();
                 Spesenleistungen =
-                    pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.SpesenLeistung)
+                    pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Spesen)
                              .Cast<TExpenseService>();
                 Pauschalen =
-                   pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.PauschalenLeistung)
+                   pLeistungen.Where(lLeistung => lLeistung.ArtDerLeistung == Leistungsart.Pauschale)
                             .Cast<TLumpSum>();
 
                 mErtragZeit =

@@ -76,7 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          lFilterkriterienZeitgesamt.Entferne(FilterkriteriumArt.MitarbeiterID);
          // The totals are loaded again without the employee filter so that the divisor covers
          // every employee's time on the project, not just the selected one.
-         List<TTimeService> lGesamtZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterienZeitgesamt, IncludeTabelle.Keine);
+         List<TTimeService> lGesamtZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterienZeitgesamt, IncludeTabelle.KEINE);
 
          IWährungsrechner lWährungsrechner = new BcWährungsrechner(mDecorator.Kontext, mDecorator.Kontext.SystemEinstellungen.Stammwährung);
          foreach (IGrouping<TProject, TTimeService> lPauschalZeiteinträgeMitarbeiterGruppiert in lPauschalZeiteinträgeGruppiert)

@@ -175,27 +175,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       //Berechne Ertträge
       //Geleistete Zeit
       Filterkriterien lFilterkriterien = new Filterkriterien(mDecorator.Filterkriterien);
-      List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Alle);
+      List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
       decimal lSummeZeiteinträge = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiteinträge.ToList<ILeistung>(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Unverrechnet);
 
-      List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+      List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
       decimal lSummeSpesen = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lSpesen.ToList<ILeistung>(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Unverrechnet);
       // The same local variable holds each revenue kind in turn. Each value is written to its text
       // box before the variable is overwritten.
       lSummeZeiteinträge += lSummeSpesen;
       mDecorator.SetzeControlWert(GruppenFussSpaltenüberschriften.Name, mTextBoxErtragSpesen.Name, lSummeSpesen);
 
-      List<TMaterialService> lMaterial = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+      List<TMaterialService> lMaterial = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
       lSummeSpesen = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lMaterial.ToList<ILeistung>(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Unverrechnet);
       lSummeZeiteinträge += lSummeSpesen;
       mDecorator.SetzeControlWert(GruppenFussSpaltenüberschriften.Name, mTextBoxErtragMaterial.Name, lSummeSpesen);
 
-      List<TLumpSum> lPausche = BcPauschale.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+      List<TLumpSum> lPausche = BcPauschale.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
       lSummeSpesen = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lPausche.ToList<ILeistung>(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Unverrechnet);
       lSummeZeiteinträge += lSummeSpesen;
       mDecorator.SetzeControlWert(GruppenFussSpaltenüberschriften.Name, mTextBoxErtragPauschalen.Name, lSummeSpesen);
 
-      List<TFee> lHonorar = BcHonorar.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+      List<TFee> lHonorar = BcHonorar.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
       lSummeSpesen = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lHonorar.ToList<ILeistung>(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Unverrechnet);
       lSummeZeiteinträge += lSummeSpesen;
       mDecorator.SetzeControlWert(GruppenFussSpaltenüberschriften.Name, mTextBoxErtragHonorare.Name, lSummeSpesen);
@@ -322,7 +322,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     private void SetzeDatenquelle(List<TEmployee> pMitarbeiterListe, DateTime pVon, DateTime pBis )
     {
       //Berechne pro Mitarbeiter die produktive und verrechenbare Zeit
-      List<TTimeService> lZeitleistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.Keine);
+      List<TTimeService> lZeitleistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, Decorator.Filterkriterien, IncludeTabelle.KEINE);
       // When no target-hours criterion is set, this is null and is passed on as null to every row.
       int? lTimeBudget = Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterSollArbeitszeitInStunden, default(int?));
       List<Mitarbeiterdaten> lMitarbeiterdatenListe = new List<Mitarbeiterdaten>();
@@ -392,7 +392,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
           DateTime lVerrechnetBis = (DateTime)this.Decorator.Filterkriterien[FilterkriteriumArt.ZeitgleistetVon].Datum.AddDays(-1);
           lFilterkriterienVerrechneteZeit.FügeHinzu(FilterkriteriumArt.ZeitgleistetBis, lVerrechnetBis);
           lFilterkriterienVerrechneteZeit.FügeHinzu(FilterkriteriumArt.StrukturPfadUndTeile, lProjekt.Struktur());
-          var lVerrechneteZeitImPauschalen = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterienVerrechneteZeit, IncludeTabelle.Keine).Where(s => lTätigkeitenMitZeitvorgabePauschalStdSatzGrösser0.Contains(s.TActivity)).ToList().Sum(x => x.LDuration);
+          var lVerrechneteZeitImPauschalen = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterienVerrechneteZeit, IncludeTabelle.KEINE).Where(s => lTätigkeitenMitZeitvorgabePauschalStdSatzGrösser0.Contains(s.TActivity)).ToList().Sum(x => x.LDuration);
 
           // The entries are sorted by start time and then by creation time, so the budget goes to
           // the earliest work first. Changing this order changes which employees get billable time

@@ -361,7 +361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterKriterienVorher.FügeHinzu(FilterkriteriumArt.Bis, lVonEnde);
 
             List<TExpenseService>
-                lSpeseneinträgeBisher = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterKriterienVorher,includes:IncludeTabelle.Alle);
+                lSpeseneinträgeBisher = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterKriterienVorher,includes:IncludeTabelle.ALLE);
 
             pBisher = 0.0M;
 
@@ -372,7 +372,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             
 
-            List<TExpenseService> lSpeseneintrage = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien,includes:IncludeTabelle.Alle);
+            List<TExpenseService> lSpeseneintrage = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien,includes:IncludeTabelle.ALLE);
 
             pNeu = 0.0M;
 
@@ -398,7 +398,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private List<BerichtsDaten> ErzeugeBerichtsdaten()
         {
             BerichtsDaten.SetzeStandarddaten(mDecorator.Kontext, mDecorator.Kontext.SystemEinstellungen.Stammwährung);
-            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, includes: IncludeTabelle.Alle);
+            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, includes: IncludeTabelle.ALLE);
             List<BerichtsDaten> lResultat = new List<BerichtsDaten>();
             lSpesen.ForEach(lSpeseneintrag => lResultat.Add(new BerichtsDaten(lSpeseneintrag)));
 

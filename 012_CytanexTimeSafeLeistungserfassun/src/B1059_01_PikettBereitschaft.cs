@@ -205,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mDecorator.Filterkriterien = pFilterkriterien;
             // Loads every material entry matching the filter with all related tables included; the
             // sort that follows is the only ordering the report rows get.
-            var matListe = BcMaterialeintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.Alles);
+            var matListe = BcMaterialeintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
             // Sorting happens in place before binding, so rows print in structure order rather
             // than the order the loader returned them.

@@ -15,6 +15,7 @@ using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
 using Strings = Cytanex.TimeSafeLeistungserfassung.Properties.Strings;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

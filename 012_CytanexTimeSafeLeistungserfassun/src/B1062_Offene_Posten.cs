@@ -346,7 +346,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             var lRechnungen = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcRechnung.Liefere(mDecorator.Kontext,
                                                                                                                         pFilterkriterien,
-                                                                                                                        Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.Alle);
+                                                                                                                        Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
             // The cut-off is stored in a static field shared by every BerichtsDaten instance, and
             // the getters read it each time they are evaluated. It must be set before the report

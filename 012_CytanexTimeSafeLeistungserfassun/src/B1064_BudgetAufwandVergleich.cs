@@ -656,7 +656,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterkriterien.FügeHinzu(Common.FilterkriteriumArt.Bis, pBis);
             // Includes every time entry of the activity up to pBis, with no filter on billing
             // status.
-            foreach (Daten.TTimeService lZeiteintrag in Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.Alle))
+            foreach (Daten.TTimeService lZeiteintrag in Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.ALLE))
             {
                 i += lZeiteintrag.NettoBetragDauerXStundensatzGerundet;
             }

@@ -326,7 +326,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The criteria are stored first because ErzeugeHeader reads them from the decorator
             // when describing the filter.
             this.mDecorator.Filterkriterien = pFilterkriterien;
-            List<TTimeService> liste = BcZeiteintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            List<TTimeService> liste = BcZeiteintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
             // With no matching entries, no file is created and only a message is shown.
             if (liste.Count >= 1)

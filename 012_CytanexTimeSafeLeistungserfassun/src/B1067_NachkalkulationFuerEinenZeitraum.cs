@@ -338,7 +338,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             bool lAusblendenProjekteOhneAufwaendeUndIstErträge = pFilterkriterien.LiefereWert(FilterkriteriumArt.AusblendenProjekteOhneAufwaendeUndIstErträge);
             pFilterkriterien.Entferne(FilterkriteriumArt.AusblendenProjekteOhneAufwaendeUndIstErträge);
 
-            IEnumerable<TProject> lDaten = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Project);
+            IEnumerable<TProject> lDaten = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Projekt);
 
             // Must be set before any BerichtsDaten is constructed: the constructor reads Datum_Von
             // and Datum_Bis from this static decorator. Because it is static, every BerichtsDaten

@@ -309,7 +309,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			lFilterkriterien.FügeHinzu(pFilterkriterien.LiefereFilterkriterien(FilterkriteriumArt.Projekttyp));
 			List<TProject> lProjekte = BcProjekt.Liefere(mDecorator.Kontext,
 														lFilterkriterien,
-														Daten.Interfaces.IncludeTabelle.KundenFürBuchhaltung);
+														Daten.Interfaces.IncludeTabelle.ALLE);
 
 			if (pFilterkriterien.ContainsKey(FilterkriteriumArt.Rechnungsjahr))
             {

@@ -376,7 +376,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien = pFilterkriterien;
             // All related tables are included, since the detail row shows client, mandate,
             // activity and employee names taken from the entry.
-            System.Collections.Generic.List<Cytanex.TimeSafeLeistungserfassung.Daten.TTimeService> list = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.Alle);
+            System.Collections.Generic.List<Cytanex.TimeSafeLeistungserfassung.Daten.TTimeService> list = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
             Sortierungsfunktionen.ZeiteintragTagSortierer sortierer = new Sortierungsfunktionen.ZeiteintragTagSortierer();
             // The date group header breaks whenever the date value changes between consecutive
             // records. Sorting by day keeps all entries of one day together, so every date gets

@@ -195,7 +195,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
 
         public void SetzeDatenquelle(Filterkriterien pFilterkriterien) {
             mDecorator.Filterkriterien = pFilterkriterien;
-            var lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            var lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             var SpesenSortierer = new Sortierungsfunktionen.SpesenStrukturSortierer();
             // GruppenKopfDatum starts a new group whenever Datum changes, so entries of one date
             // must be contiguous. This sort provides that; without it the same date would appear

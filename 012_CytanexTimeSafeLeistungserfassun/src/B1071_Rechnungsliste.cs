@@ -272,7 +272,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // All related tables are included, since the wrapper computes payments from the
             // invoice's Zahlungen.
-            List<TInvoice> lBerichtsDaten = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alle);
+            List<TInvoice> lBerichtsDaten = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 
             // Each invoice is wrapped in BerichtsDaten because the report fields OffenPerHeute and
             // BezahltPerHeute exist only on the wrapper, not on TInvoice.

@@ -255,7 +255,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mIstwertStundenTotal = "0:00";
             // mProjekt is kept for the header fields filled in ReportStart. When no project
             // matches, this returns null instead of an empty list.
-            mProjekt = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Faelligkeiten).FirstOrDefault();
+            mProjekt = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE).FirstOrDefault();
             if (mProjekt == null)
             {
                 return null;

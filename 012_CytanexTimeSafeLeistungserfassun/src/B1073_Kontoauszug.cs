@@ -313,7 +313,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // The Mandant filter, if present, goes to this query unchanged, so the rows are
             // limited to that client company here rather than in the report.
-            List<TInvoice> lRechnungen = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, (IncludeTabelle.Alle));
+            List<TInvoice> lRechnungen = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, (IncludeTabelle.ALLE));
             // The cutoff must be set here, before any row is built or read, because
             // BezahltPerStichtag and OffenPerStichtag read it on every access, including the
             // RemoveAll below and every field the report prints. Reading the PerDatum entry throws

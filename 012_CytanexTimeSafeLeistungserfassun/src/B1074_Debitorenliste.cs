@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		private List<BerichtsDaten> ErzeugeBerichtsDaten(Filterkriterien pFilterkriterien)
 		{
 			// Daten auslesen
-			List<TInvoice> rechnungen = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alle);
+			List<TInvoice> rechnungen = BcRechnung.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 
 			// Berichtsdaten
 			BerichtsDaten.BerichtDecorator = mDecorator;

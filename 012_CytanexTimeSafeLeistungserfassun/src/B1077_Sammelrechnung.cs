@@ -461,13 +461,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     lInterneBemerkungen = "Charged on " + pBezeichnungSammelrechnung + ": Amount " + pSammelrechnung.Währung + " " + pSammelrechnung.TotalErtragInklMWST.ToString("n2") + ".-, Invoice numbers " + pSammelrechnung.RechnungsNummern;
                     break;
 
-                case TLanguage.SprachenDB.Français:
+                case TLanguage.SprachenDB.Francais:
                     lInterneBemerkungen = "Facturation sur " + pBezeichnungSammelrechnung + ": Montant " + pSammelrechnung.Währung + " " + pSammelrechnung.TotalErtragInklMWST.ToString("n2") + ".-, Numéros de facture " + pSammelrechnung.RechnungsNummern;
                     break;
 
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
                 case TLanguage.SprachenDB.Italiano:
-                case TLanguage.SprachenDB.Svizzero_Tedesco:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     break;
             }
 
@@ -481,14 +481,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Deutsch:
-                case TLanguage.SprachenDB.Svizzero_Tedesco:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     return "Sammelrechnung";
 
                 case TLanguage.SprachenDB.English:
                     return "consolidated invoice";
                
-                case TLanguage.SprachenDB.Français:
+                case TLanguage.SprachenDB.Francais:
                     return "facture collective";
 
                 case TLanguage.SprachenDB.Italiano:

@@ -658,7 +658,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Filterkriterien vFilterkriterien = Filterkriterien.LeereListe;
             vFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektArt, (int)ProjektArt.Intern);
             // Ordered by name so project blocks appear alphabetically in the export.
-            return BcProjekt.Liefere(pKontext, vFilterkriterien, IncludeTabelle.Projektentitäten).OrderBy(x => x.StrProjectName).ToList();
+            return BcProjekt.Liefere(pKontext, vFilterkriterien, IncludeTabelle.ALLE).OrderBy(x => x.StrProjectName).ToList();
         }
 
         private static Filterkriterien ErstelleFilterkriterienFürZeitleistungen(FilterWerte pFilterWerte, Filterkriterien pFilterkriterien)

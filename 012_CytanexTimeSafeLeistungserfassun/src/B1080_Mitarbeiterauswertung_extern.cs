@@ -640,8 +640,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             pFilterkriterienZeitleistungen.Entferne(FilterkriteriumArt.Project);
             pFilterkriterienZeitleistungen.FügeHinzu(FilterkriteriumArt.Project, new Filterkriterium(pProjekt));
 
-            // IncludeTabelle.Keine loads no related tables with the entries.
-            return BcZeiteintrag.Liefere(pKontext, pFilterkriterienZeitleistungen, IncludeTabelle.Keine);
+            // IncludeTabelle.KEINE loads no related tables with the entries.
+            return BcZeiteintrag.Liefere(pKontext, pFilterkriterienZeitleistungen, IncludeTabelle.KEINE);
         }
 
         private static BerichtsDaten ErzeugeProjektBerichtsDaten(BerichtDecorator pDecorator, TProject lProjekt, List<TTimeService> lZeitleistungen)

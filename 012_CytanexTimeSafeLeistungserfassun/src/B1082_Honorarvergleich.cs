@@ -965,7 +965,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			// Orders of projects with status ID 3 or 4 are left out completely. No existing fees
 			// are shown for them either.
-			var lHonorarauftragliste = BcHonorarauftrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Keiner).Where(x => x.Projekt.Status.ID != 4 && x.Projekt.Status.ID != 3);
+			var lHonorarauftragliste = BcHonorarauftrag.Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Where(x => x.Projekt.Status.ID != 4 && x.Projekt.Status.ID != 3);
 			return lHonorarauftragliste.ToList();
 		}
 

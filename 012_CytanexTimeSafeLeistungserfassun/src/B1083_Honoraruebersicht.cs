@@ -289,7 +289,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             if (mBisDatum.HasValue)
                 lKriterien.FügeHinzu(FilterkriteriumArt.BisDatum, mBisDatum.Value);
 
-            var lRechnungen = BcRechnung.Liefere(mDecorator.Kontext, lKriterien, IncludeTabelle.Alle);
+            var lRechnungen = BcRechnung.Liefere(mDecorator.Kontext, lKriterien, IncludeTabelle.ALLE);
 
             var lDatenliste = new List<BerichtsDaten>();
 

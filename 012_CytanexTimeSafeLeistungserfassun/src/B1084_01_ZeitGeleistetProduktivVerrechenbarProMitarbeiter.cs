@@ -165,7 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // TSZoll-Zeiten //
             //---------------//
-            List<TTimeService> lZeiten = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            List<TTimeService> lZeiten = BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             // When a customer filter is set, that customer's entries are left out, and every
             // revenue type below is filtered the same way. Without a customer filter all entries
             // in the filter range count.
@@ -177,7 +177,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             decimal lSummeDerNettoErträge = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiten.Cast<ILeistung>().ToList(), mDecorator.Kontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.Alle);
             // Typ: Spesen //
             //-------------//
-            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             if (lKunde != null)
                 lSpesen = lSpesen.Where(x => x.KundenID != lKunde.KundenID).ToList();
 
@@ -186,7 +186,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lSummeDerNettoErträge += lSummeDerNettoErträgeDieserLeistung;
             // Typ: Eigenmaterial //
             //--------------------//
-            var lMaterialien = BcMaterialeintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            var lMaterialien = BcMaterialeintrag.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             if (lKunde != null)
                 lMaterialien = lMaterialien.Where(x => x.KundenID != lKunde.KundenID).ToList();
 
@@ -195,7 +195,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lSummeDerNettoErträge += lSummeDerNettoErträgeDieserLeistung;
             // Typ: Pauschalen //
             //-----------------//
-            var lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            var lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             if (lKunde != null)
                 lPauschalen = lPauschalen.Where(x => x.KundenID != lKunde.KundenID).ToList();
 
@@ -204,7 +204,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lSummeDerNettoErträge += lSummeDerNettoErträgeDieserLeistung;
             // Typ: Honorare //
             //---------------//
-            var lHonorare = BcHonorar.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            var lHonorare = BcHonorar.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
             if (lKunde != null)
                 lHonorare = lHonorare.Where(x => x.KundenID != lKunde.KundenID).ToList();
 
@@ -404,7 +404,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // below and the footer queries see the same set.
             mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter_AlsEigeneFilterListe, lFilterMitarbeiter);
 
-            List<TTimeService> lZeitleistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Include_Alle_ohne_M2O);
+            List<TTimeService> lZeitleistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
             // The error box is reset on each data load so messages from an earlier run disappear.
             Decorator.SetzeControlSichtbar(nameof(GruppenFussSpaltenüberschriften), nameof(mTextBoxFehler), false);

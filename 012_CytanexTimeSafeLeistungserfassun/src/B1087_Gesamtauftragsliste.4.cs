@@ -110,7 +110,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // FirstOrDefault returns null when there is no budget record for this service
                 // type, and reading .Budget then throws. Every service type must have a
                 // Budgetdaten record.
-                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Budgetdaten && x.Leistungsart == Leistungsart.Zeitleistung).Budget); }
+                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Budgetdaten && x.Leistungsart == Leistungsart.Zeit).Budget); }
             }
             public decimal? BudgetErtragMaterial
             {
@@ -131,7 +131,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 get
                 {
                     // The same currency is passed as both currency arguments.
-                    var mSummeAufwandZeitleist = BcLeistungen.BildeSummeAufwand(mKontext, LeistungenPerDatum.Where(x => x.ArtDerLeistung == Leistungsart.Zeitleistung).ToList(), mWährung, mWährung);
+                    var mSummeAufwandZeitleist = BcLeistungen.BildeSummeAufwand(mKontext, LeistungenPerDatum.Where(x => x.ArtDerLeistung == Leistungsart.Zeit).ToList(), mWährung, mWährung);
                     return LiefereNullableWert(mSummeAufwandZeitleist);
                 }
             }

@@ -204,12 +204,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // All six kinds of service entries are collected into one list with the same criteria
             // as the projects. Each project then takes its share by ProjektID in the loop.
             List<ILeistung> lLeistungen = new List<ILeistung>();
-            lLeistungen.AddRange(BcZeiteintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
-            lLeistungen.AddRange(BcSpeseneintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
-            lLeistungen.AddRange(BcPauschale.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
-            lLeistungen.AddRange(BcMaterialeintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
-            lLeistungen.AddRange(BcHonorar.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
-            lLeistungen.AddRange(BcAkontoeintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.LeistungsArt));
+            lLeistungen.AddRange(BcZeiteintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
+            lLeistungen.AddRange(BcSpeseneintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
+            lLeistungen.AddRange(BcPauschale.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
+            lLeistungen.AddRange(BcMaterialeintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
+            lLeistungen.AddRange(BcHonorar.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
+            lLeistungen.AddRange(BcAkontoeintrag.Liefere(mDecorator.Kontext, lFk, IncludeTabelle.ALLE));
 
             List<BerichtsDaten> lBerichtsDaten = new List<BerichtsDaten>();
 

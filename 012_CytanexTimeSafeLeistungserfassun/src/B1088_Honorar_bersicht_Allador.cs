@@ -565,7 +565,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private static List<TFeeTask> HoleHonoraraufträge(IKontext pKontext)
         {
-            var lAlleIncludes = IncludeTabelle.Alle;
+            var lAlleIncludes = IncludeTabelle.ALLE;
 
             var lHoraraufträge = BcHonorarauftrag.Liefere(pKontext, Filterkriterien.LeereListe,
                 lAlleIncludes);

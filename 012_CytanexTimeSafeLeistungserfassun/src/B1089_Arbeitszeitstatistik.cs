@@ -1540,7 +1540,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       mDecorator.Filterkriterien = lFilterKriterienNeu;
 
 
-      var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Liste);
+      var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
       List<BerichtsDaten> lBerichtsliste = new List<BerichtsDaten>();
 
       //Statische Daten initialisieren..diese sind in allen Berichtsdaten gleich.

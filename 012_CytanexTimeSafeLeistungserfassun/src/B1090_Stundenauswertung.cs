@@ -228,7 +228,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // call reads them back from there.
             mDecorator.Filterkriterien = lFilterkriterienZeiteinträgeLaden;
 
-            List<TTimeService> lZeiteintäge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            List<TTimeService> lZeiteintäge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             // The grouping call also sets the static fields of BerichtsDaten that Jahr and
             // GruppierungNach read while the report runs.
             List<BerichtsDaten> lGruppierteZeiteinträge = BerichtsDaten.ErzeugeBerichtsDatenListe(mDecorator.Kontext, lDatumVon, lDatumBis, mBerichtGruppierung, lZeiteintäge);

@@ -338,7 +338,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             var mFilter = new Filterkriterien(mDecorator.Filterkriterien);
             var mHonoraraufträge = BcHonorarauftrag.Liefere(mDecorator.Kontext,
-                mFilter, IncludeTabelle.Alle);
+                mFilter, IncludeTabelle.ALLE);
 
             return mHonoraraufträge;
         }
@@ -348,7 +348,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // A fixed criterion is added only to this query's criteria list.
             mFilter.FügeHinzu(FilterkriteriumArt.EDISenender, 2);
             var mAktuelleHonorare = BcHonorar.Liefere(mDecorator.Kontext,
-                mFilter, IncludeTabelle.Alle);
+                mFilter, IncludeTabelle.ALLE);
             // Fees are kept only if their invoice date is on or before the cutoff and inside the
             // fiscal year, both inclusive. Dates are compared without time of day.
             var mListe = mAktuelleHonorare.Where(x => x.Rechnung.DtInvoiceDate.Date <= FilterAbrenzungsdatum.Date &&

@@ -211,7 +211,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien = pFilterkriterien;
             // The filter is stored on the decorator first, because the query reads the context and
             // the filter back from it.
-            var xBericht = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+            var xBericht = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             // The report groups by a change of value from one row to the next, so the rows must
             // arrive sorted by day and then by employee. Otherwise the same day or employee would
             // get several group headers.

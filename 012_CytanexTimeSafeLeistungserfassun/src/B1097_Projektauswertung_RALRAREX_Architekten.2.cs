@@ -4,7 +4,7 @@ using GrapeCity.ActiveReports.Export.Pdf;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
-using Berechtigung = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.Berechtigung;
+using Berechtigung = Cytanex.TimeSafeLeistungserfassung.Daten.Berechtigung;
 
 using System.Collections.Generic;
 

@@ -312,11 +312,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.ArbeitsrapportFakturiertStatus, (int)ArbeitsrapportFakturiertStatus.MitGeschrieben);
             }
 
-            // IncludeTabelle.Alle loads the related project, customer and account data that the
+            // IncludeTabelle.ALLE loads the related project, customer and account data that the
             // CSV columns dereference.
             List<TFeeTask> honoraraufträge = BcHonorarauftrag.Liefere(mDecorator.Kontext,
                                                                       pFilterkriterien,
-                                                                      IncludeTabelle.Alle);
+                                                                      IncludeTabelle.ALLE);
 
             string tEinzelDateiname = ExportiereInCSVDatei(honoraraufträge);
             try

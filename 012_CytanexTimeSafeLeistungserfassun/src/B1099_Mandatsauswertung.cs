@@ -465,7 +465,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// The decorator keeps the criteria that actually drove the data load, including the
 			// added "NichtVerbucht" entry.
 			mDecorator.Filterkriterien = pFilterkriterien;
-			var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Alle);
+			var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 			// Flat fees are loaded only when the Pauschalen criterion is set to yes. Otherwise an
 			// empty list keeps the per-project filter below working, and it simply yields no flat
 			// fees.

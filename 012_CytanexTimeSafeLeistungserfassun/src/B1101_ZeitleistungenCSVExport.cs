@@ -375,7 +375,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void ExportiereInCSVDatei(Filterkriterien pFilterkriterien)
         {
             //TimeServices des übergebenen Filters liefern
-            var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.FüreCSVExport);
+            var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
             // Entries whose activity name starts with any configured prefix are dropped.
             // StartsWith is case-sensitive and culture-sensitive here, and an empty prefix removes
             // every entry.

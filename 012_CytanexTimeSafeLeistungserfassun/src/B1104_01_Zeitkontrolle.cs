@@ -9,6 +9,7 @@ using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
@@ -384,7 +385,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lProjektID.Value);
 
-            List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.Projektgruppe);
+            List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, lFilterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.Struktur);
             FügeGruppeZurListeHinzu(lProjekt, lListe, lZeitleistungen);
 
             SetzeDatenquelle(lListe);

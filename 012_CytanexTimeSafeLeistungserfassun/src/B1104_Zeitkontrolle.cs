@@ -13,6 +13,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
@@ -215,7 +216,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             var returnListe = new List<B1104_01_Zeitkontrolle.BerichtsDaten>();
 
-            foreach (var lProjekt in Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.TProject))
+            foreach (var lProjekt in Geschäftslogik.BcProjekt.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Projekt))
             {
                 var lBerichtsdaten = new List<B1104_01_Zeitkontrolle.BerichtsDaten>();
 
@@ -225,7 +226,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lZeitkrit.FügeHinzu(FilterkriteriumArt.Projektauswahl, lProjekt.ID);
                 // Time entries are loaded once per project and shared by the whole recursion for
                 // that project.
-                var lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, lZeitkrit, IncludeTabelle.TTimeService);
+                var lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, lZeitkrit, IncludeTabelle.ALLE);
 
 
                 FügeGruppeZurListeHinzu(lProjekt, lBerichtsdaten, lZeitleistungen);

@@ -247,11 +247,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.Filterkriterien = pFilterkriterien;
 
 			List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien,
-																	  IncludeTabelle.zEintrag_Erfasser
-																	| IncludeTabelle.zEintrag_Mitarbeiter
-																	| IncludeTabelle.zEintrag_Tätigkeit
-																	| IncludeTabelle.zEintrag_ESS_Project
-																	| IncludeTabelle.zEintrag_Faktura);
+																	  IncludeTabelle.ALLE
+																	| IncludeTabelle.ALLE
+																	| IncludeTabelle.ALLE
+																	| IncludeTabelle.ALLE
+																	| IncludeTabelle.ALLE);
 
 			// Entries are sorted by day before the selection filter is applied; the filter keeps
 			// list order, so the printed order is the sorted order.

@@ -440,15 +440,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             //  --------------
             //  Zeiteinträge.
             //  --------------
-            List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.TPersonTPosition
-                | IncludeTabelle.TBenutzer
-                | IncludeTabelle.TAusgabeCode
-                | IncludeTabelle.TAbrechnungsTyp
-                | IncludeTabelle.TEinsatzCode
-                | IncludeTabelle.TFakturiert
-                | IncludeTabelle.TStundensatz
-                | IncludeTabelle.TProject
-                | IncludeTabelle.TPSPElement);
+            List<TTimeService> lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.ALLE
+                | IncludeTabelle.Projekt
+                | IncludeTabelle.ALLE);
 
             //  -------------
             //  Pauschalen.
@@ -461,7 +461,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 //  Hier wurde nach 'IstPauschaleNichtGesetzt' gefiltert.
                 //  Also werden die Pauschalen hier separat gelesen.
-                lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.Keine);
+                lPauschalen = BcPauschale.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.KEINE);
             }
 
             var lDaten = new List<BerichtsDaten>();

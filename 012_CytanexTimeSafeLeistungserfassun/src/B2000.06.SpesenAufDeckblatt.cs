@@ -219,7 +219,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			this.mDecorator.Filterkriterien = pFilterkriterien;
 			// The filter is stored on the decorator first because the loader reads it from there.
-			var liste = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alles);
+			var liste = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
 			Sortierungsfunktionen.SpesenStrukturSortierer sortierer = new Sortierungsfunktionen.SpesenStrukturSortierer();
 			// Sorts in place by expense structure; rows print in this order.

@@ -192,7 +192,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void SetzeDatenquelle(Filterkriterien pFilterkriterien)
         {
             mDecorator.Filterkriterien = pFilterkriterien;
-          List<TMaterialService> daten = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.Alle);
+          List<TMaterialService> daten = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
           
             // Sorting happens before binding because the rows print in list order.
             daten.Sort(new Sortierungsfunktionen.MaterialStrukturSortierer());

@@ -49,7 +49,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				lFilterkritierumData.FügeHinzu(Common.FilterkriteriumArt.ProjektFilterProjekt, new Common.Filterkriterium(mProjekt));
 
 				var lZeiteintraege = Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(BerichtDecorator.Kontext,
-					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.Alle);
+					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.ALLE);
 
 				var lMasterCurrency = BerichtDecorator.Kontext.SystemEinstellungen.Stammwährung;
 
@@ -66,7 +66,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					lZeiteintraegeZeitraum.ToList<Daten.Interfaces.ILeistung>(), lMasterCurrency, Daten.Verrechnungsstatus.Konstanten.Offen);
 
 				var lPauschalenListe = Server.DomainLayer.Geschäftslogik.BcPauschale.Liefere(BerichtDecorator.Kontext, 
-					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.Alle);
+					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.ALLE);
 
 				// Erträge Pauschalen (verrechnet)
 				mErtragPauschalenVerrechnet = Server.DomainLayer.Geschäftslogik.BcLeistungen.BildeSummeNettoErtrag(BerichtDecorator.Kontext, 
@@ -79,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					lPauschalenListeZeitraum.ToList<Daten.Interfaces.ILeistung>(), lMasterCurrency, Daten.Verrechnungsstatus.Konstanten.Offen);
 
 				var lAkontoS = Server.DomainLayer.Geschäftslogik.BcAkontoeintrag.Liefere(BerichtDecorator.Kontext, 
-					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.Alle);
+					lFilterkritierumData, Daten.Interfaces.IncludeTabelle.ALLE);
 
 				// Akonto - Belastung (verrechnet)
 				mAkontoVerrechnet = Server.DomainLayer.Geschäftslogik.BcLeistungen.BildeSummeNettoErtrag(BerichtDecorator.Kontext, 

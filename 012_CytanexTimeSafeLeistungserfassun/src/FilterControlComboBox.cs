@@ -125,6 +125,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
         /// <summary>
+        /// Das Auswahl-Control (so nennen es die Berichte).
+        /// </summary>
+        public ComboBoxListenObjekt ComboBox
+            {
+            get { return mComboBox; }
+            }
+
+        /// <summary>
         /// Das gewählte Objekt als Filterkriterium; ohne Auswahl null. Beim Setzen wird der Eintrag
         /// gewählt, der dem Listenobjekt des Kriteriums oder seiner Zahl entspricht.
         /// </summary>

@@ -786,7 +786,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             else
             {
-                if (pFilterEinstellungen.ZeitraumRelativ != ZeitraumZeitpunktAbhängig.Unbekannt)
+                if (pFilterEinstellungen.ZeitraumRelativ != ZeitraumZeitpunktAbhängig.UNDEFINIERT)
                 {
                     pFilterControlZeitraum._ZeitraumVorwählen = pFilterEinstellungen.ZeitraumRelativ;
                 }
@@ -819,17 +819,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 return true;
             }
-            if (pFilterEinstellungen.TagDatumVon == TagZeitpunktAbhängig.Unbekannt)
+            if (pFilterEinstellungen.TagDatumVon == TagZeitpunktAbhängig.UNDEFINIERT)
             {
                 return false;
             }
-            if (pFilterEinstellungen.TagDatumBis == TagZeitpunktAbhängig.Unbekannt)
+            if (pFilterEinstellungen.TagDatumBis == TagZeitpunktAbhängig.UNDEFINIERT)
             {
                 return false;
             }
             DateTime? lVon = Datumsfunktionen.LiefereDatum(pFilterEinstellungen.TagDatumVon);
             DateTime? lBis = Datumsfunktionen.LiefereDatum(pFilterEinstellungen.TagDatumBis);
-            if (pFilterEinstellungen.ZeitraumRelativ != ZeitraumZeitpunktAbhängig.Unbekannt)
+            if (pFilterEinstellungen.ZeitraumRelativ != ZeitraumZeitpunktAbhängig.UNDEFINIERT)
             {
                 DateTime? lRelativVon = LiefereStart(pFilterEinstellungen.ZeitraumRelativ);
                 DateTime? lRelativBis = LiefereEnde(pFilterEinstellungen.ZeitraumRelativ);
@@ -900,7 +900,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pZeitpunktAbhängig)
             {
-                case ZeitraumZeitpunktAbhängig.Unbekannt:
+                case ZeitraumZeitpunktAbhängig.UNDEFINIERT:
                     return null;
                 case ZeitraumZeitpunktAbhängig.Individuell:
                     break;
@@ -910,11 +910,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     return Monat.AktuellerMonat.Start;
                 case ZeitraumZeitpunktAbhängig.AktuellesJahr:
                     return Jahr.AktuellesJahr.Start;
-                case ZeitraumZeitpunktAbhängig.VorherigesKalenderwoche:
+                case ZeitraumZeitpunktAbhängig.VorKalenderwoche:
                     return Kalenderwoche.AktuelleKalenderwoche.VorherigerKalenderwoche.Start;
-                case ZeitraumZeitpunktAbhängig.VorherigesMonat:
+                case ZeitraumZeitpunktAbhängig.VorMonat:
                     return Monat.AktuellerMonat.VorherigerMonat.Start;
-                case ZeitraumZeitpunktAbhängig.VorherigesJahr:
+                case ZeitraumZeitpunktAbhängig.VorJahr:
                     return Jahr.AktuellesJahr.VorherigesJahr.Start;
             }
             throw new NotSupportedException(string.Format("Der Zeitpunkt '{0}' wird nicht unterstützt!", pZeitpunktAbhängig));
@@ -924,7 +924,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pZeitpunktAbhängig)
             {
-                case ZeitraumZeitpunktAbhängig.Unbekannt:
+                case ZeitraumZeitpunktAbhängig.UNDEFINIERT:
                     return null;
                 case ZeitraumZeitpunktAbhängig.Individuell:
                     break;
@@ -934,11 +934,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     return Monat.AktuellerMonat.Ende;
                 case ZeitraumZeitpunktAbhängig.AktuellesJahr:
                     return Jahr.AktuellesJahr.Ende;
-                case ZeitraumZeitpunktAbhängig.VorherigesKalenderwoche:
+                case ZeitraumZeitpunktAbhängig.VorKalenderwoche:
                     return Kalenderwoche.AktuelleKalenderwoche.VorherigerKalenderwoche.Ende;
-                case ZeitraumZeitpunktAbhängig.VorherigesMonat:
+                case ZeitraumZeitpunktAbhängig.VorMonat:
                     return Monat.AktuellerMonat.VorherigerMonat.Ende;
-                case ZeitraumZeitpunktAbhängig.VorherigesJahr:
+                case ZeitraumZeitpunktAbhängig.VorJahr:
                     return Jahr.AktuellesJahr.VorherigesJahr.Ende;
             }
             throw new NotSupportedException(string.Format("Der Zeitpunkt '{0}' wird nicht unterstützt!", pZeitpunktAbhängig));
@@ -953,7 +953,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 return;
             }
-            if (pTagZeitpunktAbhängig == TagZeitpunktAbhängig.Unbekannt)
+            if (pTagZeitpunktAbhängig == TagZeitpunktAbhängig.UNDEFINIERT)
             {
                 return;
             }
@@ -1157,7 +1157,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterControl._Datenquelle = lProjektleiterListe;
             if (pSelektiereProjektleiter != null)
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pSelektiereProjektleiter);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pSelektiereProjektleiter);
             }
 
         }
@@ -1211,7 +1211,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterControl._Datenquelle = lProjekttypListe;
             if (pProjekttyp != null)
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pProjekttyp);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pProjekttyp);
             }
         }
 
@@ -1307,12 +1307,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 if (lFilterControl._Schreibgeschützt)
                 {
-                    lFilterControl._Filterkriterium = new Filterkriterium(mKontext.AngemeldeterBenutzer.MitarbeiterDaten);
+                    lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)mKontext.AngemeldeterBenutzer.MitarbeiterDaten);
                 }
             }
             else
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pSelektiereMitarbeiter);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pSelektiereMitarbeiter);
             }
         }
 
@@ -1332,7 +1332,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterControl._Datenquelle = lOrganisationseinheiten;
             if (pOrganisationseinheit != null)
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pOrganisationseinheit);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pOrganisationseinheit);
             }
         }
 
@@ -1363,7 +1363,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterControl._Datenquelle = lKostenstellenListe;
             if (pKostenstelle != null)
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pKostenstelle);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pKostenstelle);
             }
         }
 
@@ -1392,7 +1392,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterControl._Datenquelle = lKostenträgerListe;
             if (pKostenträger != null)
             {
-                lFilterControl._Filterkriterium = new Filterkriterium(pKostenträger);
+                lFilterControl._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)pKostenträger);
             }
         }
         #endregion

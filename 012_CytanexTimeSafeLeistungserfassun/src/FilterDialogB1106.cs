@@ -256,7 +256,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.filterControlDatumsbereich1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.LetzterAbstimmlaufZeitpunktVon;
             this.filterControlDatumsbereich1._Schreibgeschützt = false;
             resources.ApplyResources(this.filterControlDatumsbereich1, "filterControlDatumsbereich1");
-            this.filterControlDatumsbereich1._ZeitraumVorwählen = Cytanex.TimeSafeLeistungserfassung.Daten.ZeitraumZeitpunktAbhängig.MonatVor;
+            this.filterControlDatumsbereich1._ZeitraumVorwählen = Cytanex.TimeSafeLeistungserfassung.Daten.ZeitraumZeitpunktAbhängig.VorMonat;
             this.filterControlDatumsbereich1.BackColor = System.Drawing.Color.Transparent;
             this.filterControlDatumsbereich1.Name = "filterControlDatumsbereich1";
             this.filterControlDatumsbereich1.Leave += new System.EventHandler(this.filterControlDatumsbereich1_Leave);

@@ -349,7 +349,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Without a matching control, the stored value is empty relative, whatever the date.
             if (pFilterControl is null)
             {
-                return TagZeitpunktAbhängig.LeerRelatativ;
+                return TagZeitpunktAbhängig.NULL;
             }
 
             return Datumsfunktionen.BestimmeTagVorgabe(pDatum, pDifferenzVonBisInTagen);
@@ -414,11 +414,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     }
                     else if (pZeitraum.Start.Equals(Jahr.AktuellesJahr.VorherigesJahr.Start))
                     {
-                        return ZeitraumZeitpunktAbhängig.VorherigesJahr;
+                        return ZeitraumZeitpunktAbhängig.VorJahr;
                     }
                     else
                     {
-                        return ZeitraumZeitpunktAbhängig.Leer;
+                        return ZeitraumZeitpunktAbhängig.UNDEFINIERT;
                     }
                 case Zeitraum.Monat:
                     if (pZeitraum.Start.Equals(Monat.AktuellerMonat.Start))
@@ -427,11 +427,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     }
                     else if (pZeitraum.Start.Equals(Monat.AktuellerMonat.VorherigerMonat.Start))
                     {
-                        return ZeitraumZeitpunktAbhängig.VorherigerMonat;
+                        return ZeitraumZeitpunktAbhängig.VorMonat;
                     }
                     else
                     {
-                        return ZeitraumZeitpunktAbhängig.Leer;
+                        return ZeitraumZeitpunktAbhängig.UNDEFINIERT;
                     }
                 case Zeitraum.Kalenderwoche:
                     if (pZeitraum.Start.Equals(Kalenderwoche.AktuelleKalenderwoche.Start))
@@ -440,14 +440,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     }
                     else if (pZeitraum.Start.Equals(Kalenderwoche.AktuelleKalenderwoche.VorherigerKalenderwoche.Start))
                     {
-                        return ZeitraumZeitpunktAbhängig.VorherigerKalenderwoche;
+                        return ZeitraumZeitpunktAbhängig.VorKalenderwoche;
                     }
                     else
                     {
-                        return ZeitraumZeitpunktAbhängig.Leer;
+                        return ZeitraumZeitpunktAbhängig.UNDEFINIERT;
                     }
                 default:
-                    return ZeitraumZeitpunktAbhängig.Leer;
+                    return ZeitraumZeitpunktAbhängig.UNDEFINIERT;
             }
         }
 
@@ -502,7 +502,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Every value here is empty. They are used directly when there is no report
             // definition, and otherwise passed to Laden as the fallback.
-            var lActFilterEinstellungStandardwert = new FilterEinstellungen { TagDatumVon = TagZeitpunktAbhängig.LeerRelatativ, TagDatumBis = TagZeitpunktAbhängig.LeerRelatativ, ZeitraumRelativ = ZeitraumZeitpunktAbhängig.Leer, ZeitraumAbsolut = null, Jahr = null, Monat = null, Kalenderwoche = null };
+            var lActFilterEinstellungStandardwert = new FilterEinstellungen { TagDatumVon = TagZeitpunktAbhängig.NULL, TagDatumBis = TagZeitpunktAbhängig.NULL, ZeitraumRelativ = ZeitraumZeitpunktAbhängig.UNDEFINIERT, ZeitraumAbsolut = null, Jahr = null, Monat = null, Kalenderwoche = null };
             if (mBericht?.Decorator?.Berichtsdefinition == null)
             {
                 GespeicherteFilterEinstellungen = lActFilterEinstellungStandardwert;

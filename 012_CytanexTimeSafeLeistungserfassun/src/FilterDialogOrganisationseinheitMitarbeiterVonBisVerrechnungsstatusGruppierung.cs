@@ -247,7 +247,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.filterControlDatumsbereich1._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Datumsbereich));
             this.filterControlDatumsbereich1._Schreibgeschützt = false;
             resources.ApplyResources(this.filterControlDatumsbereich1, "filterControlDatumsbereich1");
-            this.filterControlDatumsbereich1._ZeitraumVorwählen = Cytanex.TimeSafeLeistungserfassung.Daten.ZeitraumZeitpunktAbhängig.ZeitpunktAktuellerMonat;
+            this.filterControlDatumsbereich1._ZeitraumVorwählen = Cytanex.TimeSafeLeistungserfassung.Daten.ZeitraumZeitpunktAbhängig.AktuellerMonat;
             this.filterControlDatumsbereich1.BackColor = System.Drawing.Color.Transparent;
             this.filterControlDatumsbereich1.Name = "filterControlDatumsbereich1";
             // 

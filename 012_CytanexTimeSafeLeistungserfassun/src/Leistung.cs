@@ -144,7 +144,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     mArt                      = ((TFee)pLeistung).StrText;
                     break;
 
-                case Leistungsart.Akontozahlung:
+                case Leistungsart.Akonto:
                     mArt                      = ((TAccPayment)pLeistung).StrText;
                     break;
 

@@ -2972,7 +2972,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
                 lFilterkriterien.FügeHinzu(FilterkriteriumArt.TVon, pDatumVon);
                 lFilterkriterien.FügeHinzu(FilterkriteriumArt.TBis, pDatumBis);
-                return BcZeiteintrag.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KeineSpezifikation);
+                return BcZeiteintrag.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
             }
         }
     }

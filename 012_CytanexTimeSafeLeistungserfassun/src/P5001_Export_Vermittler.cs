@@ -327,7 +327,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
             // The project list is loaded with the contacts include, which the intermediary column
             // reads through TContact2.
-            List<TProject> projekte = BcProjekt.Liefere(mDecorator.Kontext, Filterkriterien.LeereListe, Daten.Interfaces.IncludeTabelle.Kontakte);
+            List<TProject> projekte = BcProjekt.Liefere(mDecorator.Kontext, Filterkriterien.LeereListe, Daten.Interfaces.IncludeTabelle.Kontakt);
             // The target is built from the fixed name VermittlerExport.csv in the user's temp
             // folder and passed through BildeFreienDateinamen before anything is written.
             string lDatei = HilfsFunktionen.BildeFreienDateinamen(Path.Combine(Path.GetTempPath(), "VermittlerExport.csv"));

@@ -165,7 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // message in the user's language and returns without opening the dialog.
             if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.ProjektID))
             {
-                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.fr)
+                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.Francais)
                 {
                     Meldungen.ZeigeInfoMeldung("Veuillez sélectionner un projet");
                 }
@@ -180,7 +180,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // cut-off for the proposal and for the duplicate check.
             if (!pFilterkriterien.ContainsKey(FilterkriteriumArt.DatumPer))
             {
-                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.fr)
+                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.Francais)
                 {
                     Meldungen.ZeigeInfoMeldung("'Date à' n'existe pas. Utilissez le Plugin en facturation!");
                 }
@@ -192,7 +192,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             if (!PrüfeBerechtigung(pFilterkriterien))
             {
-                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.fr)
+                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.Francais)
                 {
                     Meldungen.ZeigeInfoMeldung("Vous n’avez pas l’autorisation nécessaire pour afficher ce Plugin!");
                 }
@@ -214,7 +214,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // matching one exists.
             if (IstfenacoBeitragPauschaleVorhanden())
             {
-                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.fr)
+                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.Francais)
                 {
                     Meldungen.ZeigeInfoMeldung("Pour ce projet, il existe déjà un forfait avec la contribution renvelio!");
                 }
@@ -299,7 +299,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // The texts follow the language of the invoice proposal, not the language of the
             // logged-in user.
-            if (pSpracheRechnungsdruckDefinitionProjekt == TLanguage.SprachenDB.fr)
+            if (pSpracheRechnungsdruckDefinitionProjekt == TLanguage.SprachenDB.Francais)
             {
                 mPauschaleRenvelioBeitrag.StrText     = mKonfiguration.ExternerTextFR;
                 mPauschaleRenvelioBeitrag.StrIntText  = mKonfiguration.InternerTextFR;
@@ -428,7 +428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Cursor = Cursors.WaitCursor;
                 mPauschaleDetailControl.LiefereSelektiertenEintrag<TLumpSum>();
                 mDecorator.Kontext.Speicher.Speichere(true);
-                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.fr)
+                if (mDecorator.Kontext.AngemeldeterBenutzer.KulturSprache == TLanguage.SprachenDB.Francais)
                 {
                     Meldungen.ZeigeInfoMeldung("Le forfait 20 % a été calculé avec succès!"); 
                 }

@@ -182,7 +182,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Filterkriterien.LeereListe is passed and pFilterkriterien is never used, so the
             // export always covers every project. TMasterCurrency is included because every row
             // writes the project currency and converts amounts into it.
-            List<TProject> vProjekte = BcProjekt.Liefere(mDecorator.Kontext, Filterkriterien.LeereListe, IncludeTabelle.TMasterCurrency);
+            List<TProject> vProjekte = BcProjekt.Liefere(mDecorator.Kontext, Filterkriterien.LeereListe, IncludeTabelle.Währung);
 
             // Rows are ordered by project number, so a project's total row and its group rows stay
             // together in the file.
@@ -317,10 +317,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             Filterkriterien vFilter = new Filterkriterien();
             vFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(pProjekt));
-            List<TTimeService> vZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.nichts);
-            List<TLumpSum> vPauschaleinträge = BcPauschale.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.nichts);
-            List<TExpenseService> vSpeseneinträge = BcSpeseneintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.nichts);
-            List<TMaterialService> vMaterialeinträge = BcMaterialeintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.nichts);
+            List<TTimeService> vZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.KEINE);
+            List<TLumpSum> vPauschaleinträge = BcPauschale.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.KEINE);
+            List<TExpenseService> vSpeseneinträge = BcSpeseneintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.KEINE);
+            List<TMaterialService> vMaterialeinträge = BcMaterialeintrag.Liefere(mDecorator.Kontext, vFilter, IncludeTabelle.KEINE);
 
             // All amounts are converted into the project currency, so that entries recorded in
             // other currencies can be added up.
@@ -667,7 +667,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Filterkriterien vFilter = new Filterkriterien();
                 vFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(mProjektgruppe.TProject));
                 vFilter.FügeHinzu(FilterkriteriumArt.Projektgruppe, new Filterkriterium(mProjektgruppe));
-                return BcZeiteintrag.Liefere(mKontext, vFilter, IncludeTabelle.nichts);
+                return BcZeiteintrag.Liefere(mKontext, vFilter, IncludeTabelle.KEINE);
             }
 
             private List<TTimeService> LiefereZeiteinträgeDirektUnterProjektgruppe()
@@ -684,7 +684,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Filterkriterien vFilter = new Filterkriterien();
                 vFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(mProjektgruppe.TProject));
                 vFilter.FügeHinzu(FilterkriteriumArt.Projektgruppe, new Filterkriterium(mProjektgruppe));
-                return BcSpeseneintrag.Liefere(mKontext, vFilter, IncludeTabelle.nichts);
+                return BcSpeseneintrag.Liefere(mKontext, vFilter, IncludeTabelle.KEINE);
             }
 
             private List<TExpenseService> LiefereSpeseneinträgeDirektUnterProjektgruppe()
@@ -700,7 +700,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Filterkriterien vFilter = new Filterkriterien();
                 vFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(mProjektgruppe.TProject));
                 vFilter.FügeHinzu(FilterkriteriumArt.Projektgruppe, new Filterkriterium(mProjektgruppe));
-                return BcMaterialeintrag.Liefere(mKontext, vFilter, IncludeTabelle.nichts);
+                return BcMaterialeintrag.Liefere(mKontext, vFilter, IncludeTabelle.KEINE);
             }
 
             private List<TMaterialService> LiefereMaterialeinträgeDirektUnterProjektgruppe()
@@ -712,7 +712,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 Filterkriterien vFilter = new Filterkriterien();
                 vFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(mProjektgruppe.Projekt));
-                return BcPauschale.Liefere(mKontext, vFilter, IncludeTabelle.nichts);
+                return BcPauschale.Liefere(mKontext, vFilter, IncludeTabelle.KEINE);
             }
         }
         #endregion

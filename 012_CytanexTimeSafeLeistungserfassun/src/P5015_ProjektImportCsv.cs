@@ -1,5 +1,6 @@
 #region Imports
 using System;
+using static Cytanex.EAP.Common.Utilities.CsvImportExport;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

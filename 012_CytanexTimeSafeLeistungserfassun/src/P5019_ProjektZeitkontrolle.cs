@@ -195,7 +195,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private void AktualisiereGrid()
         {
             var lFilterkriterien = LiefereFilterKriterien();
-            var lProjektliste = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.BasisSubprojekteMembersUndErfassungssperren);
+            var lProjektliste = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterien, IncludeTabelle.ALLE);
 
             List<VMProjektPlugin> lDatenquelle = new List<VMProjektPlugin>();
             lProjektliste.ForEach(x => lDatenquelle.Add(new VMProjektPlugin(x, this.mDecorator.Kontext)));

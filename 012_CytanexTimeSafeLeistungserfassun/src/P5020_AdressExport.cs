@@ -643,13 +643,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pSpracheDB)
             {
-                case TLanguage.SprachenDB.DE:
-                case TLanguage.SprachenDB.DE_CH:
+                case TLanguage.SprachenDB.DeutschProjekt:
+                case TLanguage.SprachenDB.DeutschProjekt:
                     return LiefereSpaltenüberschriftDE(pSpaltenüberschrift);
-                case TLanguage.SprachenDB.EN:
+                case TLanguage.SprachenDB.English:
                     return LiefereSpaltenüberschriftEN(pSpaltenüberschrift);
-                case TLanguage.SprachenDB.FR:
-                case TLanguage.SprachenDB.IT:
+                case TLanguage.SprachenDB.Francais:
+                case TLanguage.SprachenDB.Italiano:
                 default:
                     return LiefereSpaltenüberschriftDE(pSpaltenüberschrift);
             }
@@ -896,17 +896,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 string bezeichnung = string.Empty;
                 switch (pSprache)
                 {
-                    case TLanguage.SprachenDB.DE:
-                    case TLanguage.SprachenDB.DE_CH:
+                    case TLanguage.SprachenDB.DeutschProjekt:
+                    case TLanguage.SprachenDB.DeutschProjekt:
                         bezeichnung = attribut.Bezeichnung_de;
                         break;
-                    case TLanguage.SprachenDB.EN:
+                    case TLanguage.SprachenDB.English:
                         bezeichnung = attribut.Bezeichnung_en;
                         break;
-                    case TLanguage.SprachenDB.FR:
+                    case TLanguage.SprachenDB.Francais:
                         bezeichnung = attribut.Bezeichnung_fr;
                         break;
-                    case TLanguage.SprachenDB.IT:
+                    case TLanguage.SprachenDB.Italiano:
                     default:
                         bezeichnung = attribut.Bezeichnung;
                         break;

@@ -79,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Filterkriterien lFilter = Filterkriterien.LeereListe;
                 lFilter.Add(FilterkriteriumArt.RestzeitverteilungMitEinbezugFaktoren, new Filterkriterium(1));
 
-                List<TProject> lProjekteRestzeitverteilung = BcProjekt.Liefere(mKontextVorschau, lFilter, IncludeTabelle.TabelleStructure);
+                List<TProject> lProjekteRestzeitverteilung = BcProjekt.Liefere(mKontextVorschau, lFilter, IncludeTabelle.Struktur);
 
                 string lMandatOhneFaktor = String.Empty;
                 int lGesamtsumme = 0;

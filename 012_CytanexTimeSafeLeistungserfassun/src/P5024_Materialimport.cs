@@ -13,11 +13,9 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Res = Cytanex.TimeSafeLeistungserfassung.Properties.Resources;
-using UI = Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.Properties;
 using GemBox.Spreadsheet;
 using Infragistics.Win.UltraWinGrid;
 using System.IO;
-using Parameter = Cytanex.TimeSafeLeistungserfassung.Common.Parameter;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte

@@ -401,7 +401,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Services are included because the VAT grouping in SchreibeCSV is built from each
             // invoice's Leistungen.
-            List<TInvoice> lRechnungen = BcRechnung.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.Leistungen);
+            List<TInvoice> lRechnungen = BcRechnung.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.ALLE);
 
             List<VMRechnungsdaten> lVMRechnungsdaten = new List<VMRechnungsdaten>();
             foreach (TInvoice lRechnung in lRechnungen)

@@ -288,7 +288,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 switch (leistungsart)
                 {
-                    case Leistungsart.Zeitleistung:
+                    case Leistungsart.Zeit:
                     case Leistungsart.Ertrag:
                         continue;
                     default:

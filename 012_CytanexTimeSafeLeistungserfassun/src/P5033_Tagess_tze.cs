@@ -570,7 +570,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             var währung = währungen.FirstOrDefault(x => x.StrCurrency == this.mKonfiguration.DefaultWährung);
             if (währung != null)
             {
-                mFilterControlComboBoxWährung._Filterkriterium = new Filterkriterium(währung);
+                mFilterControlComboBoxWährung._Filterkriterium = new Filterkriterium((Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IDatenObjekt)währung);
             }
 
             this.ShowDialog();

@@ -87,7 +87,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             if (pPausenTätigkeit != null)
                 lFiltern.FügeHinzu(FilterkriteriumArt.Zeiteinträge_FremdschlüsselTätigkeit, pPausenTätigkeit.Struktur());
 
-            var lZeiteintrage = BcZeiteintrag.Liefere(pKontext, lFiltern, IncludeTabelle.Leer);
+            var lZeiteintrage = BcZeiteintrag.Liefere(pKontext, lFiltern, IncludeTabelle.KEINE);
 
             // Filter auf die ProjektID (wird am Client gemacht, da BC keinen solchen Filter hergibt)
             if (pOhneProjektID != null)

@@ -1006,7 +1006,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjectStatus, (int)lProjektStatus);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, pKunde);
 
-            return BcProjekt.Liefere(pKontext, lFilterkriterien, IncludeTabelle.Projektleiter);
+            return BcProjekt.Liefere(pKontext, lFilterkriterien, IncludeTabelle.ALLE);
         }
 
         /// <summary>

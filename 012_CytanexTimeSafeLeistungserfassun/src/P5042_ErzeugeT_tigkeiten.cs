@@ -161,7 +161,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Filterkriterien lFilterkriterienMandate = Filterkriterien.LeereListe;
             lFilterkriterienMandate.FügeHinzu(FilterkriteriumArt.NurNichtErledigte);
             // Only mandates that are not yet completed are considered, loaded without master data.
-            List<TProject> lMandate = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterienMandate, IncludeTabelle.KeineMasterDaten);
+            List<TProject> lMandate = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterienMandate, IncludeTabelle.KEINE);
 
             List<TProject> lMandateDeutsch = lMandate.Where(x => x.SpracheID == lSprachIDDeutsch).ToList();
             List<TProject> lMandateEnglisch = lMandate.Where(x => x.SpracheID == lSprachIDEnglisch).ToList();

@@ -477,11 +477,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     return mKonfiguration.TextEnglischNegativPauschalen;
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     return mKonfiguration.TextFranzösischNegativPauschalen;
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
                 // Dutch and any unlisted language fall back to the German text.
                 case TLanguage.SprachenDB.Holländisch:
                 default:
@@ -492,11 +492,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.Englisch:
+                case TLanguage.SprachenDB.English:
                     return mKonfiguration.TextEnglischPositivPauschalen;
-                case TLanguage.SprachenDB.Französisch:
+                case TLanguage.SprachenDB.Francais:
                     return mKonfiguration.TextFranzösischPositivPauschalen;
-                case TLanguage.SprachenDB.Deutsch:
+                case TLanguage.SprachenDB.DeutschProjekt:
                 // Dutch and any unlisted language fall back to the German text.
                 case TLanguage.SprachenDB.Holländisch:
                 default:

@@ -5,6 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using System;
+using static Cytanex.EAP.Common.Utilities.CsvImportExport;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;

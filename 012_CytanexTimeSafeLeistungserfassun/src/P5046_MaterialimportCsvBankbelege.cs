@@ -1,4 +1,5 @@
 using System;
+using static Cytanex.EAP.Common.Utilities.CsvImportExport;
 using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;

@@ -349,7 +349,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						DatenValidierung lErgebnis = ValidiereMussfelder(lAdresse as TOrganization);
 						if (lErgebnis.Prüfresultat == DatenValidierung.Resultat.Fehler) return lErgebnis;
 						break;
-					case KundenTyp.Person:
+					case KundenTyp.Kontakt:
 						DatenValidierung lErgebnis2 = ValidiereMussfelder(lAdresse as TContact, pKonfiguration.PersonTypID.Value);
 						if (lErgebnis2.Prüfresultat == DatenValidierung.Resultat.Fehler) return lErgebnis2;
 						break;
@@ -396,7 +396,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			{
 				case KundenTyp.Organisation:
 					return ((IDatenObjekt)pAdresse).ID.ToString() + "O";
-				case KundenTyp.Person:
+				case KundenTyp.Kontakt:
 					return ((IDatenObjekt)pAdresse).ID.ToString();
 				default:
 					throw new NotSupportedException($"Der Kundentyp {pAdresse.KundenTyp} wird nicht unterstützt!");

@@ -267,13 +267,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// Every budget getter returns null if no matching record exists. Records of type
 			// Ertrag or Aufwand without a Leistungsart would throw on .Value here; this depends on
 			// how BerechneIstWerte fills Daten.
-			get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Zeiten); }
+			get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Zeit); }
 		}
 
 		/// <summary>Zeiten Aufwand im Finanzcontrol.</summary>
 		public BudgetierungsRecord BudgetierungAufwandZeit
 		{
-            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Zeiten); }
+            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Zeit); }
 		}
         
 		/// <summary>Spesen Ertrag im Finanzcontrol.</summary>
@@ -303,25 +303,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		/// <summary>Pauschalen Ertrag im Finanzcontrol.</summary>
 		public BudgetierungsRecord BudgetierungErtragPauschalen
 		{
-            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Pauschalen); }
+            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Pauschale); }
 		}
         
 		/// <summary>Pauschalen Aufwand im Finanzcontrol.</summary>
 		public BudgetierungsRecord BudgetierungAufwandPauschalen
 		{
-            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Pauschalen); }
+            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Pauschale); }
 		}
 
 		/// <summary>Honorare Ertrag im Finanzcontrol.</summary>
 		public BudgetierungsRecord BudgetierungErtragHonorare
 		{
-            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Honorare); }
+            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Ertrag && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Honorar); }
 		}
         
 		/// <summary>Honorare Aufwand im Finanzcontrol.</summary>
 		public BudgetierungsRecord BudgetierungAufwandHonorare
 		{
-            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Honorare); }
+            get { return this.FinanzControllingZahlen.Daten.Find(lBudgetierungsRecord => lBudgetierungsRecord.Art == BudgetierungsRecord.RecordTyp.Aufwand && lBudgetierungsRecord.Leistungsart.Value == Leistungsart.Honorar); }
 		}
         
 		/// <summary>Ertrag total im Finanzcontrol.</summary>

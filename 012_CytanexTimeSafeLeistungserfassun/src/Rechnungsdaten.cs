@@ -564,7 +564,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pLeistungsart)
             {
-                case Leistungsart.AccPayment:
+                case Leistungsart.Akonto:
                     // Advance payments are split by sign into credit balance and debit entries;
                     // the flag selects which of the two lists is returned.
                     if (pAkontoguthaben)
@@ -572,21 +572,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                         return mRechnungsdaten.AkontoeinträgeGuthaben;
                     }
                     return mRechnungsdaten.AkontoeinträgeSchuld;
-                case Leistungsart.Fee:
+                case Leistungsart.Honorar:
                 case Leistungsart.Bonus:
                     return mRechnungsdaten.Honorare;
-                case Leistungsart.MatService:
+                case Leistungsart.Material:
                     // Material and expense entries are set to the report language before being
                     // returned, so their texts come out translated; this changes the shared
                     // entries in place.
                     mRechnungsdaten.Materialeinträge.ForEach(x => x.SetzeSprache(mKulturAdapter.Sprache));
                     return mRechnungsdaten.Materialeinträge;
-                case Leistungsart.LumpSum:
+                case Leistungsart.Pauschale:
                     return mRechnungsdaten.Pauschalen;
-                case Leistungsart.ExpenseService:
+                case Leistungsart.Spesen:
                     mRechnungsdaten.Speseneinträge.ForEach(x => x.SetzeSprache(mKulturAdapter.Sprache));
                     return mRechnungsdaten.Speseneinträge;
-                case Leistungsart.TimeService:
+                case Leistungsart.Zeit:
                     return mRechnungsdaten.Zeiteinträge;
                 default:
                     throw new NotSupportedException(string.Format("Die Leistungsart '{0}' wird nicht unterstützt!", pLeistungsart));

@@ -68,14 +68,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // a newly added language needs its own case here.
                 switch (mDecorator.Sprache)
                 {
-                    case TLanguage.SprachenDB.Deutsch:
-                    case TLanguage.SprachenDB.DeutschCH:
+                    case TLanguage.SprachenDB.DeutschProjekt:
+                    case TLanguage.SprachenDB.DeutschProjekt:
                         return "Beschreibung";
-                    case TLanguage.SprachenDB.Englisch:
+                    case TLanguage.SprachenDB.English:
                         return "Description";
-                    case TLanguage.SprachenDB.Französisch:
+                    case TLanguage.SprachenDB.Francais:
                         return "Déscription";
-                    case TLanguage.SprachenDB.Italienisch:
+                    case TLanguage.SprachenDB.Italiano:
                         return "xxx";
                 }
 

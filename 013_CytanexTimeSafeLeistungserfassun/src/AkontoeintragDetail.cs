@@ -81,18 +81,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       TAccPayment lAkontoeintrag = LiefereSelektiertenEintrag<TAccPayment>();
 
       // Ertragskonten
-      List<TMasterAccount> lErtragskonten = Geschäftslogik.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertrag, true, lAkontoeintrag.TMasterAccount);
-      lErtragskonten = Geschäftslogik.BcKonto.Sortiere(lErtragskonten);
+      List<TMasterAccount> lErtragskonten = Server.DomainLayer.Geschäftslogik.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertrag, true, lAkontoeintrag.TMasterAccount);
+      lErtragskonten = Server.DomainLayer.Geschäftslogik.BcKonto.Sortiere(lErtragskonten);
       mBindingSourceErtragskonten.DataSource = lErtragskonten;
 
       // MWST-Schlüssel
-      List<TMasterTaxKey> lMWSTSchlüssel = Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, StammdatenStatus.Freigegeben, lAkontoeintrag.TMasterTaxKey);
-      lMWSTSchlüssel = Geschäftslogik.BcMWSTSchlüssel.Sortiere(lMWSTSchlüssel);
+      List<TMasterTaxKey> lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, StammdatenStatus.Freigegeben, lAkontoeintrag.TMasterTaxKey);
+      lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Sortiere(lMWSTSchlüssel);
       mBindungSourceMWSTSchlüssel.DataSource = lMWSTSchlüssel;
 
       // Währungen
-      List<TMasterCurrency> lWährungen = Geschäftslogik.BcWährung.Liefere(mKontext);
-      lWährungen = Geschäftslogik.BcWährung.Sortiere(lWährungen);
+      List<TMasterCurrency> lWährungen = Server.DomainLayer.Geschäftslogik.BcWährung.Liefere(mKontext);
+      lWährungen = Server.DomainLayer.Geschäftslogik.BcWährung.Sortiere(lWährungen);
       mBindingSourceWährungen.DataSource = lWährungen;
 
       // The entry is bound only after the account, VAT key and currency lists are in place, so the
@@ -100,7 +100,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       mBindingSourceAkontoeintrag.DataSource = pDaten[0];
 
       // Both text boxes are checked in the same language, which is taken from the entry.
-      TLanguage lSpracheRechtschreibung = Geschäftslogik.BcLeistungen.LiefereSpracheFürRechtschreibung(lAkontoeintrag);
+      TLanguage lSpracheRechtschreibung = Server.DomainLayer.Geschäftslogik.BcLeistungen.LiefereSpracheFürRechtschreibung(lAkontoeintrag);
       mTextBoxText.SpellChecker = Rechtschreibungsprüfer.Instanz[lSpracheRechtschreibung.Sprache];
       mTextBoxInternerText.SpellChecker = Rechtschreibungsprüfer.Instanz[lSpracheRechtschreibung.Sprache];
       mEreignisseUnterdrücken = false;
@@ -304,8 +304,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       if (lTextBoxTextvorlage == null || lTextBoxTextvorlage.ReadOnly)
         return;
 
-      TLanguage.SprachenDB lSprache = Geschäftslogik.BcTextvorlage.ErmittleSprache(mKontext.AngemeldeterBenutzer, Projekt);
-      lTextBoxTextvorlage.Text = Geschäftslogik.BcTextvorlage.LiefereText(pTextvorlage, lSprache);
+      TLanguage.SprachenDB lSprache = Server.DomainLayer.Geschäftslogik.BcTextvorlage.ErmittleSprache(mKontext.AngemeldeterBenutzer, Projekt);
+      lTextBoxTextvorlage.Text = Server.DomainLayer.Geschäftslogik.BcTextvorlage.LiefereText(pTextvorlage, lSprache);
 
       // The new text is written to the entry before the focus moves.
       mBindingSourceAkontoeintrag.EndEdit();
@@ -334,7 +334,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
     public EntitätsCode EntitätsCodeTextvorlage
     {
-      get { return EntitätsCode.Akontoeintrag; }
+      get { return EntitätsCode.Akonto; }
     }
 
     public TProject Projekt

@@ -340,7 +340,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lDatensicht != null && !(lDatensicht is DatensichtDummy))
                 {
                     // Database views get the generic activities title rather than their own name.
-                    if (lDatensicht.Ablage == Datensicht.Speichermedium.Datenbanksicht)
+                    if (lDatensicht.Ablage == Datensicht.Speichermedium.Datenbank)
                     {
                         mHeader._Titel = " " + Cytanex.TimeSafeLeistungserfassung.Properties.Strings.Aktivitäten;
                     }

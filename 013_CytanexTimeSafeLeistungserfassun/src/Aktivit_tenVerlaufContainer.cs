@@ -409,7 +409,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         if ((lAktivitätsschritt == null) || (lAktivitätsschritt.Dokument == null))
                         {
                             Meldungen.ZeigeInfoMeldung(pQuelle, Strings.ExObjektInZwischenzeitGelöscht);
-                            pQuelle.AktualisiereEintrag<IDatenObjekt>(lIDatenObjekt);
+                            pQuelle.AktualisiereEintrag(lIDatenObjekt);
                         }
                         else
                         {

@@ -250,7 +250,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mDatenquelle.Clear();
         }
 
-        public virtual void AktualisiereDarstellung(bool pErstenEintragSelektieren)
+        /// <summary>
+        /// Entfernt die Daten der View, ohne die Bindungen ihrer Controls neu aufzubauen (Details rufen es aus ihrem
+        /// EntferneDatenquelle, nachdem sie ihre BindingSources auf den Typ gesetzt haben).
+        /// </summary>
+        protected virtual void EntferneDatenquelleOhneDataBindings()
+        {
+            mDatenquelle.Clear();
+        }
+
+        public virtual void AktualisiereDarstellung(bool pErstenEintragSelektieren = false)
         {
         }
 

@@ -222,6 +222,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ListeViewVerwendung.Listenauswahl:
                 case ListeViewVerwendung.Textauswahl:
                 case ListeViewVerwendung.Textersetzung:
+                case ListeViewVerwendung.Anzeige:
+                case ListeViewVerwendung.Auswahl:
+                case ListeViewVerwendung.Suchen:
+                case ListeViewVerwendung.OutlookAuswahl:
                     // Selection lists are read-only.
                     Grid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
                     Grid.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -265,7 +269,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Löst die Liste vom Grid, ohne die Spalten der BindingSource zu verlieren.
         /// </summary>
-        protected void EntferneDatenquelleOhneDataBindings()
+        protected override void EntferneDatenquelleOhneDataBindings()
         {
             base.EntferneDatenquelle();
             if (BindingSource != null)
@@ -337,7 +341,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return LiefereEinträge<T>().Where(x => !lSelektierte.Contains(x)).ToList();
         }
 
-        public override void AktualisiereDarstellung(bool pErstenEintragSelektieren)
+        public override void AktualisiereDarstellung(bool pErstenEintragSelektieren = false)
         {
             if (Grid == null)
             {
@@ -844,6 +848,33 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 
         /// <summary>
+        /// Liest die gespeicherten Spalteneinstellungen (Datei von <see cref="SpeichereLayoutEinstellungen(string)"/>),
+        /// ohne sie anzuwenden; ohne Datei ist die Liste leer.
+        /// </summary>
+        protected GridLayoutEinstellungen LiefereGridLayoutEinstellungen(string pLayoutDateiname)
+        {
+            GridLayoutEinstellungen lEinstellungen = new GridLayoutEinstellungen();
+            if (string.IsNullOrEmpty(pLayoutDateiname) || !File.Exists(pLayoutDateiname))
+            {
+                return lEinstellungen;
+            }
+            foreach (string lZeile in File.ReadAllLines(pLayoutDateiname, System.Text.Encoding.UTF8))
+            {
+                string[] lTeile = lZeile.Split(';');
+                if (lTeile.Length < 4)
+                {
+                    continue;
+                }
+                GridLayoutEinstellungen.SpaltenEinstellung lEinstellung = new GridLayoutEinstellungen.SpaltenEinstellung { SpaltenKey = lTeile[0] };
+                if (int.TryParse(lTeile[1], out int lBreite)) lEinstellung.Breite = lBreite;
+                if (bool.TryParse(lTeile[2], out bool lVersteckt)) lEinstellung.Versteckt = lVersteckt;
+                if (int.TryParse(lTeile[3], out int lPosition)) lEinstellung.Position = lPosition;
+                lEinstellungen.Einstellungen.Add(lEinstellung);
+            }
+            return lEinstellungen;
+        }
+
+        /// <summary>
         /// Das Spaltenlayout steht als eine Zeile je Spalte im Format "Key;Breite;Versteckt;Position" in der Datei.
         /// </summary>
         bool SpeichereSpaltenLayout(string pLayoutDateiname, string[] pAusgenommeneSpalten)
@@ -903,6 +934,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public void LadeLayoutEinstellungen()
         {
             LadeLayoutEinstellungen(LiefereLayoutDateiName(), null);
+        }
+
+        /// <summary>
+        /// Lädt das Layout aus der Standarddatei der Liste und versteckt die angegebenen Spalten (null: keine).
+        /// </summary>
+        public void LadeLayoutEinstellungen(string[] pVersteckeSpalten)
+        {
+            LadeLayoutEinstellungen(LiefereLayoutDateiName(), pVersteckeSpalten);
         }
 
         public bool SpeichereLayoutEinstellungen()
@@ -1114,5 +1153,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         public UltraGridCell Cell { get; private set; }
+    }
+
+    /// <summary>
+    /// Die gespeicherten Spalteneinstellungen einer Liste (Key, Breite, versteckt, Position), wie
+    /// BasisGrid.LiefereGridLayoutEinstellungen sie liest. Eine Spalte ohne Eintrag liefert den Standardwert (alles null).
+    /// </summary>
+    public class GridLayoutEinstellungen
+    {
+        public struct SpaltenEinstellung
+        {
+            public string SpaltenKey { get; set; }
+            public int? Breite { get; set; }
+            public bool? Versteckt { get; set; }
+            public int? Position { get; set; }
+        }
+
+        public List<SpaltenEinstellung> Einstellungen { get; } = new List<SpaltenEinstellung>();
     }
 }

@@ -17,7 +17,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// Basis der Menus einer View: ordnet Menueinträgen Aktionen zu. Ein gewählter Eintrag fordert seine Aktion bei
     /// der View an; <see cref="SetzeGültigeAktionen"/> gibt nur die Einträge der gültigen Aktionen frei.
     /// </summary>
-    public abstract class BasisMenu
+    /// <remarks>
+    /// A menu is also an <see cref="IObservable"/>: a view that registers it (FügeObservableHinzu(MenuZuView), as
+    /// CockpitContainer and ProjektExplorer do) receives the menu's requests through FordertAktionAn and passes its
+    /// valid actions on through SetzeGültigeAktionen. Without such an observer the request goes to the menu's own view.
+    /// </remarks>
+    public abstract class BasisMenu : IObservable
     {
         protected readonly IView mView;
 
@@ -31,12 +36,35 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         public abstract void SetzeGültigeAktionen(List<ViewAktionAngefordertEventArgs.AktionWert> pGültigeAktionen);
 
+        #region IObservable
+
+        public event ViewAktionAngefordertEventHandler FordertAktionAn;
+
+        void IObservable.SetzeGültigeAktionen(IView pQuelle, List<ViewAktionAngefordertEventArgs.AktionWert> pAktionen)
+        {
+            SetzeGültigeAktionen(pAktionen);
+        }
+
+        /// <summary>
+        /// A menu carries out no actions itself.
+        /// </summary>
+        void IObservable.FühreAktionAus(IView pQuelle, ViewAktionAngefordertEventArgs.AktionWert pAktion)
+        {
+        }
+
+        #endregion
+
         /// <summary>
         /// Fordert die Aktion bei der View des Menus an (wie eine Aktion aus der View selbst).
         /// </summary>
         protected void FordereAktionAn(ViewAktionAngefordertEventArgs.AktionWert pAktion, IDatenObjekt pObjekt = null)
         {
             ViewAktionAngefordertEventArgs lArgumente = new ViewAktionAngefordertEventArgs(mView, pAktion, pObjekt);
+            if (FordertAktionAn != null)
+            {
+                FordertAktionAn(mView, lArgumente);
+                return;
+            }
             if (mView is BasisControl lControl)
             {
                 lControl.OnAktionAngefordert(mView, lArgumente);
@@ -122,7 +150,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Erzeugt ein Untermenu mit den Berichten des Typs, die für den Objekttyp aufrufbar sind. Mit pZuordnungZeile
         /// erhält der Bericht alle Einträge der Liste (Listenbericht), sonst die selektierten.
         /// </summary>
-        public KontextSubMenu ErzeugeBerichtPluginKontextSubMenu(BerichtTyp pBerichtTyp, Type pObjektTyp, bool pZuordnungZeile = false)
+        /// <param name="pUnterschiedlicheDateiendungenSindErlaubt">Kept for the callers (FIBURechnungenGrid); every
+        /// report of the type is offered whatever its file ending.</param>
+        public KontextSubMenu ErzeugeBerichtPluginKontextSubMenu(BerichtTyp pBerichtTyp, Type pObjektTyp, bool pZuordnungZeile = false, bool pUnterschiedlicheDateiendungenSindErlaubt = false)
         {
             ToolStripMenuItem lItem = new ToolStripMenuItem(pBerichtTyp.Bezeichnung);
             KontextSubMenu lSubMenu = new KontextSubMenu(ViewAktionAngefordertEventArgs.AktionWert.Drucke, lItem);
@@ -132,6 +162,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             lItem.DropDownItems.Add("…");
             mBerichtSubMenus.Add(lSubMenu);
             return lSubMenu;
+        }
+
+        /// <summary>
+        /// Untermenu mit allen Berichten des Typs, ohne Einschränkung auf einen Objekttyp (SearchCHGrid).
+        /// </summary>
+        public KontextSubMenu ErzeugeBerichtPluginKontextSubMenu(BerichtTyp pBerichtTyp, bool pZuordnungZeile)
+        {
+            return ErzeugeBerichtPluginKontextSubMenu(pBerichtTyp, null, pZuordnungZeile);
         }
 
         /// <summary>
@@ -159,7 +197,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
                 {
-                    foreach (IBericht lBericht in BcBerichte.Liefere(lKontext, pBerichtTyp).Where(x => x.IstAufrufbarFürObjekt(pObjektTyp)))
+                    foreach (IBericht lBericht in BcBerichte.Liefere(lKontext, pBerichtTyp).Where(x => pObjektTyp == null || x.IstAufrufbarFürObjekt(pObjektTyp)))
                     {
                         IBericht lAufzurufen = lBericht;
                         ToolStripItem lBerichtItem = lItem.DropDownItems.Add(lBericht.ToString(), lBericht.SymbolKlein);

@@ -130,7 +130,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     // The info hint shows only when no listed view is stored in the database;
                     // views from other storage do not count, and a missing controller also shows
                     // it.
-                    mUltraGroupBoxInfo.Visible = mGuiController == null || mGuiController.ListeView.LiefereEinträge<Datensicht>().Where(x => x.Ablage == Datensicht.Speichermedium.DB).Count() == 0;
+                    mUltraGroupBoxInfo.Visible = mGuiController == null || mGuiController.ListeView.LiefereEinträge<Datensicht>().Where(x => x.Ablage == Datensicht.Speichermedium.Datenbank).Count() == 0;
                     break;
             }
         }

@@ -241,7 +241,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     // Answering anything but yes aborts the save. The ProjektException with
                     // BeendetVonAufrufer marks the stop as requested by the caller.
-                    throw new ProjektException(ExDetail.BeendetVonAufrufer, null);
+                    throw new ProjektException(ExDetail.BeendetVonAufrufer, (Exception)null);
                 }
             }
 

@@ -32,6 +32,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
         }
 
+        /// <summary>
+        /// Employee list embedded in another view (OrganisationseinheitDetail: the employees available for and
+        /// assigned to a department). The owner is kept as <see cref="Besitzer"/>; the list rules do not depend on it.
+        /// </summary>
+        public GuiControllerMitarbeiter(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, IView pBesitzer)
+            : this(pKontext, pFilterView, pListeView)
+        {
+            Besitzer = pBesitzer;
+        }
+
+        /// <summary>The view this list is embedded in (null for a list of its own).</summary>
+        public IView Besitzer { get; private set; }
+
         public GuiControllerMitarbeiter(IKontext pKontext, IFilterView pFilterView, IListeView pListeView, ListeViewVerwendung pListeViewVerwendung)
             : base(pKontext, pFilterView, pListeView, pListeViewVerwendung, false)
         {

@@ -237,7 +237,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 								return;
 							}
 
-							TActivity aktivität = null;
+							TTask aktivität = null; // an activity (TTask), as assigned and used below
 							Aktivitaetsschritt aktivitätsschritt = null;
 							TProject projekt = null;
 

@@ -417,7 +417,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                 List<TTask> lTasks = BcAktivität.Liefere(mKontext, criteria, IncludeTabelle.KEINE);
 
-                if (lTasks.Any() && Meldungen.ZeigeJaNeinMeldung(null, Strings.AktivitätenZuProjektZuweisen) == DialogResult.None)
+                if (lTasks.Any() && Meldungen.ZeigeJaNeinMeldung(null, Strings.AktivitätenZuProjektZuweisen) == MsgBoxJaNeinAntwort.Ja)
                 {
                     foreach (var lTask in lTasks)
                     {
@@ -543,11 +543,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 String meldung = Strings.ProjektWarnungKeinKunde;
                 meldung += Environment.NewLine + Environment.NewLine + Strings.MeldungWeiterfahren;
-                if (Meldungen.ZeigeJaNeinMeldung(pQuelle, meldung) != DialogResult.None)
+                if (Meldungen.ZeigeJaNeinMeldung(pQuelle, meldung) != MsgBoxJaNeinAntwort.Ja)
                 {
                     // Throwing here aborts the save; the exception detail identifies the missing
                     // customer as the cause.
-                    throw new AllgemeineException(AllgemeineException.ExDetail.Projektspeicherung_kein_Kunde, null);
+                    throw new AllgemeineException(AllgemeineException.ExDetail.Projektspeicherung_kein_Kunde, (Exception)null);
                 }
             }
         }

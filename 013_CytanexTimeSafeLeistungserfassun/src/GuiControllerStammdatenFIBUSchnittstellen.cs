@@ -61,7 +61,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			var fibuSchnittstelle = BcFIBUSchnittstelle.Liefere(mKontext);
 			mListeView.SetzeDatenquelle(fibuSchnittstelle);
 
-			mListeView.AktualisiereDarstellung(dynamisch: true);
+			mListeView.AktualisiereDarstellung(true);
 		}
 
 		#endregion

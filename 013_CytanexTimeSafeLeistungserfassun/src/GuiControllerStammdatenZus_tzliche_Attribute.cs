@@ -539,8 +539,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // rights.
                 if ( mKontext.Speicher.IstNeu( vAttribut ) == false )
                 {
-                    IZugriffsController vZccache = mKontext.AngemeldeterBenutzer.LiefereZugriffsController( vAttribut.KlasseAdapter );
-                    if ( vZccache.Ändern == true )
+                    IZugriffsControllerFreieFelder vZccache = mKontext.AngemeldeterBenutzer.LiefereZugriffsController( vAttribut.KlasseAdapter.Wert );
+                    if ( vZccache.ÄndernZusätze == true )
                     {
                         vListe.Add( ViewAktionAngefordertEventArgs.AktionWert.Mehrfachänderung );
                     }

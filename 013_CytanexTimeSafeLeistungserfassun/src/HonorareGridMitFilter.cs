@@ -29,7 +29,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			// Inside an invoice proposal the grid shows the bill column and hides invoice number
 			// and billed-on date, since these entries are not yet on an invoice.
-			if(pBesitzer is Rechnungsvorschlag || pBesitzer is Dialoge.RechnungsvorschlagDetailDialog)
+			if(pBesitzer is Rechnungsvorschlag || pBesitzer is RechnungsvorschlagDetailDialog)
 			{
 				mGrid.ZeigeVerrechnenSpalte = true;
 				mGrid.ZeigeRechnungsNrSpalte = false;

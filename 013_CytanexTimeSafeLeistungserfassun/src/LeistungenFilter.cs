@@ -53,17 +53,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mSucheTextBox._InitialText = Strings.MaterialeinträgeDurchsuchen;
                     break;
 
-                case Leistungsart.Ticket:
-                    break;
-
-                case Leistungsart.Surcharge:
-                    break;
-
-                case Leistungsart.Stundenproduktion:
-                    break;
-
-                case Leistungsart.Auslagen:
-                    break;
+                // Ticket, Surcharge, Stundenproduktion and Auslagen (empty cases here) are no values of 015's Leistungsart.
             }
 
             // Programmatic changes below would otherwise raise FilterHatGeändert through the
@@ -108,8 +98,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // The previous selection is remembered by ID, not instance, because the list is
             // rebuilt from fresh objects.
             var lIdSelektierteOrganisationseinheit = mComboBoxOrganisationseinheit._SelektierteID ?? Konstanten.AlleID;
-            var lOrganisationseinheiten = Geschäftslogik.BcOrganisationseinheit.Liefere(mKontext);
-            lOrganisationseinheiten = Geschäftslogik.BcOrganisationseinheit.Sortiere(lOrganisationseinheiten);
+            var lOrganisationseinheiten = Server.DomainLayer.Geschäftslogik.BcOrganisationseinheit.Liefere(mKontext);
+            lOrganisationseinheiten = Server.DomainLayer.Geschäftslogik.BcOrganisationseinheit.Sortiere(lOrganisationseinheiten);
             lOrganisationseinheiten.Insert(0, new TDepartment(Strings.ComboBoxAlle, Konstanten.AlleID));
             mComboBoxOrganisationseinheit._Daten = lOrganisationseinheiten;
             // With LesenFremdeDaten the previous selection is kept. With only
@@ -142,7 +132,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             // Remembered by ID because the list is replaced; an empty selection counts as "Alle".
             var lIdSelektierterMitarbeiter = mComboMitarbeiterLeistungen._SelektierteID ?? Konstanten.AlleID;
-            var mitarbeiterListe = Geschäftslogik.BcMitarbeiter.Liefere(mKontext, MitarbeiterStatus.Konstanten.AlsAbgestelltMarkiert);
+            var mitarbeiterListe = Server.DomainLayer.Geschäftslogik.BcMitarbeiter.Liefere(mKontext, MitarbeiterStatus.Konstanten.AlsAbgestelltMarkiert);
             // A null department or "Alle" leaves the full list unfiltered.
             if ((pOrganisationseinheit != null) && (pOrganisationseinheit.ID != Konstanten.AlleID))
             {
@@ -166,7 +156,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
                 }
             }
-            mitarbeiterListe            = Geschäftslogik.BcMitarbeiter.Sortiere(mitarbeiterListe);
+            mitarbeiterListe            = Server.DomainLayer.Geschäftslogik.BcMitarbeiter.Sortiere(mitarbeiterListe);
             mitarbeiterListe.Insert(0, new TEmployee(Strings.ComboBoxAlle, Konstanten.AlleID));
             mComboMitarbeiterLeistungen._Daten = mitarbeiterListe;
             mComboMitarbeiterLeistungen._SelektierteInstanz = mitarbeiterListe.FirstOrDefault(x => x.ID == lIdSelektierterMitarbeiter);
@@ -458,7 +448,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             Cursor = Cursors.WaitCursor;
             using (var lProjektElementDialog = new ProjektElementSelektionsDialog())
             {
-                using (var lKontext = Geschäftslogik.KontextFactory.Neu(WinUI.KontextDaten))
+                using (var lKontext = Server.DomainLayer.Geschäftslogik.KontextFactory.Neu(WinUI.KontextDaten))
                 {
                     lProjektElementDialog.Aktivieren(lKontext, ProjektElementSelektionsDialog.Verwendung.SelektionSuche, mLeistungsart);
                     var lDialogErgebnis = lProjektElementDialog.ShowDialog(this);
@@ -474,11 +464,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                             switch (((IKunde) lSelektierteDatenobjekt).KundenTyp)
                             {
                                 case KundenTyp.Organisation:
-                                    mKunde = Geschäftslogik.BcOrganisation.Liefere(mKontext, lSelektierteDatenobjekt.ID);
+                                    mKunde = Server.DomainLayer.Geschäftslogik.BcOrganisation.Liefere(mKontext, lSelektierteDatenobjekt.ID);
                                     break;
 
                                 case KundenTyp.Kontakt:
-                                    mKunde = Geschäftslogik.BcKontakt.Liefere(mKontext, lSelektierteDatenobjekt.ID);
+                                    mKunde = Server.DomainLayer.Geschäftslogik.BcKontakt.Liefere(mKontext, lSelektierteDatenobjekt.ID);
                                     break;
 
                                 default:
@@ -488,18 +478,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         }
                         else if (lSelektierteDatenobjekt is TProject)
                         {
-                            var lProjekt = Geschäftslogik.BcProjekt.Liefere(mKontext, lSelektierteDatenobjekt.ID);
+                            var lProjekt = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lSelektierteDatenobjekt.ID);
                             mProjektelement = lProjekt.Struktur();
                             mKunde = lProjekt.Kunde;
                         }
                         else if (lSelektierteDatenobjekt is TStructure)
                         {
-                            mProjektelement = Geschäftslogik.BcProjekt.LiefereStruktureintrag(mKontext, lSelektierteDatenobjekt.ID);
+                            mProjektelement = Server.DomainLayer.Geschäftslogik.BcProjekt.LiefereStruktureintrag(mKontext, lSelektierteDatenobjekt.ID);
                             mKunde = mProjektelement.TProject.Kunde;
                         }
                         else if (lSelektierteDatenobjekt is TActivity)
                         {
-                            var lTätigkeit = Geschäftslogik.BcTätigkeit.Liefere(mKontext, lSelektierteDatenobjekt.ID);
+                            var lTätigkeit = Server.DomainLayer.Geschäftslogik.BcTätigkeit.Liefere(mKontext, lSelektierteDatenobjekt.ID);
                             mProjektelement = lTätigkeit.Struktur();
                             mKunde = mProjektelement.TProject.Kunde;
                         }
@@ -577,7 +567,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             else
             {
-                mComboBoxOrganisationseinheit._SelektierteInstanz = Geschäftslogik.BcOrganisationseinheit.Liefere(mKontext, pOrganisationseinheit.ID);
+                mComboBoxOrganisationseinheit._SelektierteInstanz = Server.DomainLayer.Geschäftslogik.BcOrganisationseinheit.Liefere(mKontext, pOrganisationseinheit.ID);
             }
             // true resets the employee to "Alle"; the employee is set from pMitarbeiter right
             // after.
@@ -638,7 +628,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         }
                         else
                         {
-                            mComboMitarbeiterLeistungen._SelektierteInstanz = Geschäftslogik.BcMitarbeiter.Liefere(mKontext, pFilterkriterium.Zahl);
+                            mComboMitarbeiterLeistungen._SelektierteInstanz = Server.DomainLayer.Geschäftslogik.BcMitarbeiter.Liefere(mKontext, pFilterkriterium.Zahl);
                         }
                     }
                     break;

@@ -73,25 +73,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             switch (mLeistungsart)
             {
-                case Leistungsart.ProjektTätigkeitZeit:
+                case Leistungsart.Zeit: // ProjektTätigkeitZeit in the original; 015 names it Zeit
                     mLabelProjektgruppeTätigkeit.Text = Strings.ProjektgruppeTätigkeit;
                     mToolTip.SetToolTip(mPictureBoxFilterProjektgruppeTätigkeit, Strings.FilterProjektgruppeTätigkeit);
                     mToolTip.SetToolTip(mPictureBoxFilterProjektgruppeTätigkeitLöschen, Strings.FilterProjektgruppeTätigkeitLöschen);
                     break;
-                case Leistungsart.Projektspesen:
-                case Leistungsart.Ferienabwesenheit:
+                case Leistungsart.Spesen: // Projektspesen (and Ferienabwesenheit, no value in 015) in the original
                     mLabelProjektgruppeTätigkeit.Text = Strings.Projektgruppe;
                     mToolTip.SetToolTip(mPictureBoxFilterProjektgruppeTätigkeit, Strings.FilterProjektgruppe);
                     mToolTip.SetToolTip(mPictureBoxFilterProjektgruppeTätigkeitLöschen, Strings.FilterProjektgruppeLöschen);
                     break;
-                case Leistungsart.Ausbildung:
-                    break;
-                case Leistungsart.Diverse:
-                    break;
-                case Leistungsart.Sprachaufenthalt:
-                    break;
-                case Leistungsart.AbsenzOhneSpesen:
-                    break;
+                // Ausbildung, Diverse, Sprachaufenthalt, AbsenzOhneSpesen (empty cases) are no values of 015's Leistungsart.
             }
 
 

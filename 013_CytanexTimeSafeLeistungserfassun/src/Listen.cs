@@ -80,30 +80,66 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
+    /// Gemeinsame Schalter der Leistungslisten ohne Designer-Datei (Material, Zeit, Pauschalen, Honoraraufträge), wie die
+    /// *GridMitFilter sie setzen: Spalten ein-/ausblenden (nur wenn die Spalte in der Liste vorkommt), Menübefehl
+    /// Zurückstellen und die Währung, in welche die Beträge umgerechnet werden.
+    /// </summary>
+    public class LeistungenGrid<T> : EinfacheListe<T> where T : class
+    {
+        public const string SpaltenKeyVerrechnen = "UnboundColumnVerrechnen";
+        TMasterCurrency mWährung;
+
+        public bool ZeigeVerrechnenSpalte { set { ZeigeSpalte(SpaltenKeyVerrechnen, value); } }
+        public bool ZeigeMWSTSpalte { set { ZeigeSpalte("TMasterVAT", value); } }
+        public bool ZeigeErtragskontoSpalte { set { ZeigeSpalte("TMasterAccount", value); ZeigeSpalte("Ertragskonto", value); } }
+        public bool ZeigeKundenSpalte { set { ZeigeSpalte("Kunde", value); ZeigeSpalte("KundenName", value); } }
+        public bool ZeigeProjektSpalte { set { ZeigeSpalte("TProject", value); ZeigeSpalte("Projekt", value); } }
+
+        /// <summary>Whether the context menu offers Zurückstellen (invoice proposals only).</summary>
+        public bool ZeigeMenubefehlZurückstellen { get; set; }
+
+        /// <summary>
+        /// Die Währung, in welche die Beträge der Liste umgerechnet werden.
+        /// </summary>
+        public TMasterCurrency Währung
+        {
+            get { return mWährung; }
+            set
+            {
+                mWährung = value;
+                if (value != null && mKontext != null)
+                {
+                    mKontext.Währungsrechner.Zielwährung = value;
+                }
+            }
+        }
+    }
+
+    /// <summary>
     /// Liste für die Honoraraufträge (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TFeeTask).
     /// </summary>
-    public class HonoraraufträgeGrid : EinfacheListe<TFeeTask>
+    public class HonoraraufträgeGrid : LeistungenGrid<TFeeTask>
     {
     }
 
     /// <summary>
     /// Liste für die Pauschalen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TLumpSum).
     /// </summary>
-    public class PauschalenGrid : EinfacheListe<TLumpSum>
+    public class PauschalenGrid : LeistungenGrid<TLumpSum>
     {
     }
 
     /// <summary>
     /// Liste für die Materialleistungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMaterialService).
     /// </summary>
-    public class MaterialeinträgeGrid : EinfacheListe<TMaterialService>
+    public class MaterialeinträgeGrid : LeistungenGrid<TMaterialService>
     {
     }
 
     /// <summary>
     /// Liste für die Zeitleistungen (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TTimeService).
     /// </summary>
-    public class ZeiteinträgeGrid : EinfacheListe<TTimeService>
+    public class ZeiteinträgeGrid : LeistungenGrid<TTimeService>
     {
     }
 
@@ -202,10 +238,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <summary>
         /// Gibt es Funktionsstufen (und damit Tarifstufen) für die Tätigkeit?
         /// </summary>
+        /// <remarks>The designer sets it (false); it also counts as true as soon as the list holds pay grades.</remarks>
         public bool FunktionsstufenSindVorhanden
         {
-            get { return LiefereEinträge<Tarifstufe>().Count > 0; }
+            get { return mFunktionsstufenSindVorhanden || LiefereEinträge<Tarifstufe>().Count > 0; }
+            set { mFunktionsstufenSindVorhanden = value; }
         }
+
+        bool mFunktionsstufenSindVorhanden;
     }
 
     /// <summary>
@@ -220,6 +260,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class AktivitätenSchritteGrid : EinfacheListe<Aktivitaetsschritt>
     {
+        float mGrundschrift;
+
+        /// <summary>
+        /// Follows the zoom of the activity's text box: the list's font is the designer size times the factor
+        /// (100 = unchanged). pAuchZeilenhöhe also lets the rows grow with the text.
+        /// </summary>
+        public void SetzeTextzoom(int pZoomFaktorInProzent, bool pAuchZeilenhöhe)
+        {
+            if (Grid == null || pZoomFaktorInProzent <= 0)
+            {
+                return;
+            }
+            if (mGrundschrift <= 0)
+            {
+                mGrundschrift = Grid.Font.Size;
+            }
+            Grid.Font = new System.Drawing.Font(Grid.Font.FontFamily, mGrundschrift * pZoomFaktorInProzent / 100f, Grid.Font.Style);
+            if (pAuchZeilenhöhe)
+            {
+                Grid.DisplayLayout.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            }
+        }
     }
 
     /// <summary>

@@ -240,13 +240,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     // F2 Taste
                     case Keys.F2:
-                        if (selektierterKnoten.Struktur().ArtDerStruktur != TStructure.ArtDerStrukturWert.Activity)
+                        if (selektierterKnoten.Struktur().ArtDerStruktur != TStructure.ArtDerStrukturWert.Tätigkeit)
                         {
                             OnAktionAngefordert(new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Umbennenen));
                         }
                         break;
                     case Keys.Delete:
-                        if (selektierterKnoten.Struktur().ArtDerStruktur != TStructure.ArtDerStrukturWert.Activity)
+                        if (selektierterKnoten.Struktur().ArtDerStruktur != TStructure.ArtDerStrukturWert.Tätigkeit)
                         {
                             OnAktionAngefordert(new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.LöscheGruppeTätigkeit));
                         }

@@ -64,7 +64,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mGridTätigkeiten.DisplayLayout.Bands[0].Columns[MembersOf<TActivity>.GetName(x => x.TMasterTaxKey)].ValueList = lSetMWST;
 
 			// Konten
-			List<TMasterAccount> lKontenListe = BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertragskonto, false, null);
+			List<TMasterAccount> lKontenListe = BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertrag, false, null);
 			var lSetKontoListe = mGridTätigkeiten.DisplayLayout.Bands.Layout.ValueLists.Add("lKontoValueListe");
 			foreach (var lKonto in lKontenListe)
 			{

@@ -150,7 +150,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (string.IsNullOrWhiteSpace(lkolonne.ReferenzKolonne.NullText))
                     lkolonne.ReferenzKolonne.NullText = Strings.SpaltenInhaltWirdBerechnet;
             }
-            var lKultur = new KulturAdapter(mKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
+            var lKultur = new Common.KulturAdapter(mKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
 
             //Spalten müssen geöffnet sein
             bool lFühreNachkalulationDurch = SindNachkalkulationsSpaltenSichtbar(mGridProjekte.DisplayLayout.Bands[0].Columns);

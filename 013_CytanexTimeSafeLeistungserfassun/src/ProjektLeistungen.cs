@@ -299,7 +299,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           break;
         // Honoraranspruch shares the fee-order grid. No explorer group maps to it, so this case is
         // reached only if the key mapping changes.
-        case Leistungsart.Honoraranspruch:
+        case Leistungsart.Honorar:
         case Leistungsart.Honorarauftrag:
           lDetailView = mDetailViewFactory.ErzeugeView<HonoraraufträgeGridMitFilter>(this, lFilterkriterien);
           break;

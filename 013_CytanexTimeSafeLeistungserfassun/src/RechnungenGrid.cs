@@ -534,7 +534,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
         /// </summary>
         private void StarteAsynchroneBerechnungThread(List<VMRechnung> pSichtbareDatensätze) {
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten)) {
-                CultureInfo lAktuelleKultur = new KulturAdapter(lKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
+                CultureInfo lAktuelleKultur = new Common.KulturAdapter(lKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
 
                 this.mThreadGridBerechnung = new System.Threading.Thread(this.BefülleSpaltenAsynchron);
                 this.mThreadGridBerechnung.CurrentUICulture = lAktuelleKultur;

@@ -10,6 +10,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using static Cytanex.TimeSafeLeistungserfassung.Common.Navigation;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
@@ -204,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // check. A missing entry therefore comes back as a default value, and a BereichKey
             // equal to the default marks that the criterion was not stored.
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Kunde);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 IKunde lKunde;
                 // The stored number is only an ID. The flag decides whether it is looked up as an
@@ -220,34 +221,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 SetzeFilterkriterium(FilterkriteriumArt.Kunde, new Filterkriterium(lKunde));
             }
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Projekttyp);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.Projekttyp, new Filterkriterium(lEintrag.FilterZahl));
             }
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Projektleiter);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.Projektleiter, new Filterkriterium(lEintrag.FilterZahl));
             }
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Kostenträger);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.Kostenträger, new Filterkriterium(lEintrag.FilterZahl));
             }
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.ProjekteOhneVerrechenbareLeistungenAnzeigen);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.ProjekteOhneVerrechenbareLeistungenAnzeigen, new Filterkriterium(lEintrag.FilterJaNein));
             }
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Mandant);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.Mandant, new Filterkriterium(lEintrag.FilterUniqueIdentifier));
             }
             // The project title is not handled in SetzeFilterkriterium here and falls through to
             // the base class.
             lEintrag = lFilterEinstellungen.Einstellungen.FirstOrDefault(x => x.FilterkriteriumArt == FilterkriteriumArt.Projekttitel);
-            if (lEintrag.BereichKey != default(FilterkriteriumsBereiche))
+            if (lEintrag.BereichKey != default(Navigation.Eintrag))
             {
                 SetzeFilterkriterium(FilterkriteriumArt.Projekttitel, new Filterkriterium(lEintrag.FilterText));
             }

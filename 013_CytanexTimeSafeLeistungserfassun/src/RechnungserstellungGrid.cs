@@ -173,7 +173,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
       using (var lKontext = Server.DomainLayer.Geschäftslogik.KontextFactory.Neu(WinUI.KontextDaten))
       {
-        var lUIKultur = new KulturAdapter(lKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
+        var lUIKultur = new Common.KulturAdapter(lKontext.AngemeldeterBenutzer.KulturSprache).KulturInformation;
 
         mThreadGridSpaltenBefüllung = new Thread(BefülleSpaltenAsynchron);
         // Gives the worker the culture of the logged-in user. The context above is opened only to

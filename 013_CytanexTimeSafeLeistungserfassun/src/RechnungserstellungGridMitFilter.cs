@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // The header text filter is registered as always active, so it keeps applying even if
             // the other filter criteria are reset.
-            mFilter.FügeFilterHinzu(mHeader.TextFilterView, istImmerAktiv: true);
+            mFilter.FügeFilterHinzu(mHeader.TextFilterView, true);
             // The controller is created only after header, filter and grid have been activated,
             // because it is built on the activated filter and grid.
             mGuiController = new GuiControllerRechnungserstellung(pKontext, mFilter, mGrid);
@@ -141,9 +141,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mUltraStatusBar.Panels[0].Text = string.Format("{0}: {1}", Strings.Elemente, rechungEinträge.Count.ToString("n0"));
             // Panel indexes 0 to 3 match the four panels added in InitializeComponent; adding or
             // reordering panels there shifts these texts.
-            mUltraStatusBar.Panels[1].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalOffeneLeistungen, totalNetto.FormatiereDezimalWert(pMitTausenderTrennZeichen: false, pWährung: mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
-            mUltraStatusBar.Panels[2].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalAkontoguthaben, akontoguthabenTotal.FormatiereDezimalWert(pMitTausenderTrennZeichen: false, pWährung: mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
-            mUltraStatusBar.Panels[3].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalAkontoschulden, akontoschuldTotal.FormatiereDezimalWert(pMitTausenderTrennZeichen: false, pWährung: mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
+            mUltraStatusBar.Panels[1].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalOffeneLeistungen, KonvertierFunktionen.FormatiereDezimalWert(totalNetto, false, mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
+            mUltraStatusBar.Panels[2].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalAkontoguthaben, KonvertierFunktionen.FormatiereDezimalWert(akontoguthabenTotal, false, mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
+            mUltraStatusBar.Panels[3].Text = string.Format("{0}: {1}", Strings.RechnungserstellungTotalAkontoschulden, KonvertierFunktionen.FormatiereDezimalWert(akontoschuldTotal, false, mKontext.SystemEinstellungen.Stammwährung.StrCurrency));
         }
 
         #endregion

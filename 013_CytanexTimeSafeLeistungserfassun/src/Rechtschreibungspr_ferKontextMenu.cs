@@ -472,7 +472,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		/// </summary>
 		private bool IstRückgängigMöglich
 		{
-			get{ return DarfTextGeändertWert && TextEditor.CanUndo(); }
+			get{ return DarfTextGeändertWert && TextEditor.CanUndo; }
 		}
 
 		/// <summary>

@@ -308,7 +308,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             // mBindingSource
             // 
-            this.mBindingSource.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.search_chDatensatz);
+            this.mBindingSource.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.search_chDatensatz);
             // 
             // mContextMenuSelektion
             // 

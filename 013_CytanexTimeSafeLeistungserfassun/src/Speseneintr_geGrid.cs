@@ -520,13 +520,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     // Betrag and billable amount use the rounding that Rundungsart.Liefere finds
                     // for the entry. Every amount is converted from the entry's own currency, with
                     // its invoice passed along, into the converter's target currency.
-                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung.DecInternallyCosts, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Kaufmännisch]);
+                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung.DecInternallyCosts, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_05]);
                     e.Row.Cells[mSpaltenKeyInterneKostenUmgerechnetInGewünschterWährung].Value = lBetrag;
 
-                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung.DecExternallyCosts, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Kaufmännisch]);
+                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung.DecExternallyCosts, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_05]);
                     e.Row.Cells[mSpaltenKeyExterneKostenUmgerechnetInGewünschterWährung].Value = lBetrag;
 
-                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung._Aufwand, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Kaufmännisch]);
+                    lBetrag = mKontext.Währungsrechner.Umrechnen(lLeistung._Aufwand, lLeistung.TMasterCurrency, lLeistung.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.Mathematisch0_05]);
                     // A converted zero is shown as an empty cell, but only for Aufwand, Betrag and
                     // the billable amount. Internal and external costs show a zero.
                     e.Row.Cells[mSpaltenKeyAufwandInGewünschterWährung].Value = lBetrag.Ersetze0DurchNull();

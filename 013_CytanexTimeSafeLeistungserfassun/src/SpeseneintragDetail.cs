@@ -254,26 +254,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // The entry's current employee is passed to the lookup and to the user filter
             // alongside the active-status filter.
-            List<Daten.TEmployee> lMitarbeiter = Geschäftslogik.BcMitarbeiter.Liefere(mKontext, Daten.MitarbeiterStatus.Konstanten.Aktiv, lAktuellerSpeseneintrag.TEmployee);
+            List<Daten.TEmployee> lMitarbeiter = Server.DomainLayer.Geschäftslogik.BcMitarbeiter.Liefere(mKontext, Daten.MitarbeiterStatus.Konstanten.Aktiv, lAktuellerSpeseneintrag.TEmployee);
             lMitarbeiter = mKontext.AngemeldeterBenutzer.FiltereMitarbeiterListe(lMitarbeiter, lAktuellerSpeseneintrag.TEmployee);
-            mComboBoxMitarbeiter._Daten = Geschäftslogik.BcMitarbeiter.Sortiere(lMitarbeiter);
+            mComboBoxMitarbeiter._Daten = Server.DomainLayer.Geschäftslogik.BcMitarbeiter.Sortiere(lMitarbeiter);
 
             // The same pattern applies to expense type, revenue account and tax key: the entry's
             // current value is passed in together with the status filter.
-            var lSpesenarten = Geschäftslogik.BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, lAktuellerSpeseneintrag.TMasterExpense);
-            mComboBoxSpesenart._Daten = Geschäftslogik.BcSpesenart.Sortiere(lSpesenarten);
-            var lWährungen = Geschäftslogik.BcWährung.Liefere(mKontext);
-            mComboBoxWährung._Daten = Geschäftslogik.BcWährung.Sortiere(lWährungen);
-            var lErtragskonten = Geschäftslogik.BcKonto.Liefere(mKontext, Daten.Kontotyp.Konstanten.Ertrag, true, lAktuellerSpeseneintrag.TMasterAccount);
-            mBindungErtragskonten.DataSource = Geschäftslogik.BcKonto.Sortiere(lErtragskonten);
-            var lMWSTSchlüssel = Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, lAktuellerSpeseneintrag.TMasterTaxKey);
-            mBindungMWSTSchlüssel.DataSource = Geschäftslogik.BcMWSTSchlüssel.Sortiere(lMWSTSchlüssel);
+            var lSpesenarten = Server.DomainLayer.Geschäftslogik.BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, lAktuellerSpeseneintrag.TMasterExpense);
+            mComboBoxSpesenart._Daten = Server.DomainLayer.Geschäftslogik.BcSpesenart.Sortiere(lSpesenarten);
+            var lWährungen = Server.DomainLayer.Geschäftslogik.BcWährung.Liefere(mKontext);
+            mComboBoxWährung._Daten = Server.DomainLayer.Geschäftslogik.BcWährung.Sortiere(lWährungen);
+            var lErtragskonten = Server.DomainLayer.Geschäftslogik.BcKonto.Liefere(mKontext, Daten.Kontotyp.Konstanten.Ertrag, true, lAktuellerSpeseneintrag.TMasterAccount);
+            mBindungErtragskonten.DataSource = Server.DomainLayer.Geschäftslogik.BcKonto.Sortiere(lErtragskonten);
+            var lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, lAktuellerSpeseneintrag.TMasterTaxKey);
+            mBindungMWSTSchlüssel.DataSource = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Sortiere(lMWSTSchlüssel);
             mLabelAnzeigeVerrechnungsart.Text = UIHilfsfunktionen.SpesenMaterial.LiefereTextVerrechnungsart(lAktuellerSpeseneintrag);
             // Only the first item of the list is bound; this control edits one entry at a time.
             mBindingSourceSpeseneintrag.DataSource = pDaten[0];
 
             mTextBoxText.LadeTexte(mKontext.Parameter, mKontext.AngemeldeterBenutzer, lAktuellerSpeseneintrag.TEmployee);
-            Daten.TLanguage lSprachenEintrag = Geschäftslogik.BcLeistungen.LiefereSpracheFürRechtschreibung(lAktuellerSpeseneintrag);
+            Daten.TLanguage lSprachenEintrag = Server.DomainLayer.Geschäftslogik.BcLeistungen.LiefereSpracheFürRechtschreibung(lAktuellerSpeseneintrag);
             // Both text boxes check spelling in the language that the business logic derives for
             // this entry.
             mTextBoxText.SpellChecker = Rechtschreibungsprüfer.Instanz[lSprachenEintrag.Sprache];
@@ -406,10 +406,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (lAktivesTextBox == null || lAktivesTextBox.ReadOnly)
                 return;
 
-            Daten.TLanguage.SprachenDB lLeistungssprache = Geschäftslogik.BcTextvorlage.ErmittleSprache(mKontext.AngemeldeterBenutzer, Projekt);
+            Daten.TLanguage.SprachenDB lLeistungssprache = Server.DomainLayer.Geschäftslogik.BcTextvorlage.ErmittleSprache(mKontext.AngemeldeterBenutzer, Projekt);
             // The text is taken from the template in the language determined for the user and
             // project, and it replaces the whole content.
-            lAktivesTextBox.Text = Geschäftslogik.BcTextvorlage.LiefereText(pTextvorlage, lLeistungssprache);
+            lAktivesTextBox.Text = Server.DomainLayer.Geschäftslogik.BcTextvorlage.LiefereText(pTextvorlage, lLeistungssprache);
             // EndEdit writes the new text into the entity right away instead of waiting for
             // validation.
             mBindingSourceSpeseneintrag.EndEdit();

@@ -152,21 +152,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         // Formats without a case leave the cell empty.
         switch (fibuExportAnbieter.Format)
         {
-          case FIBUExportFormat.Konstanten.Sage50FiBuOLE:
+          case FIBUExportFormat.Konstanten.Sage50_Fibu_Ole:
             var config50 = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationSage50FibuOLE;
             if (config50 != null)
             {
               e.Row.Cells["UnboundColumnMandantExportDatei"].Value = config50.PfadMandant;
             }
             break;
-          case FIBUExportFormat.Konstanten.Sage50DebiOLE:
+          case FIBUExportFormat.Konstanten.Sage50_Debi_ole:
             var configDebi50 = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationSage50DebiOLE;
             if (configDebi50 != null)
             {
               e.Row.Cells["UnboundColumnMandantExportDatei"].Value = configDebi50.PfadMandant;
             }
             break;
-          case FIBUExportFormat.Konstanten.Sage200DebiKoreOLE:
+          case FIBUExportFormat.Konstanten.Sage200_Debi_ole:
             var configDebiKore200 = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationSage200DebiKoreOLE;
             if (configDebiKore200 != null)
             {
@@ -175,7 +175,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             break;
           // All these file-based formats share one configuration type, so one branch shows its
           // Ziel for each of them.
-          case FIBUExportFormat.Konstanten.TopalFiBuExtDBREST:
+          case FIBUExportFormat.Konstanten.TopalREST_Fibu:
           case FIBUExportFormat.Konstanten.TopalFiBuExtDBOLE:
           case FIBUExportFormat.Konstanten.XMLAbraFebiA:
           case FIBUExportFormat.Konstanten.CSVArabella:
@@ -187,7 +187,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
               e.Row.Cells["UnboundColumnMandantExportDatei"].Value = configNeu.Ziel;
             }
             break;
-          case FIBUExportFormat.Konstanten.TopalDebiExtDBREST:
+          case FIBUExportFormat.Konstanten.TopalREST_Debi:
             var configDebiTopal = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationTopalDebiREST;
             if (configDebiTopal != null)
             {
@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
               e.Row.Cells["UnboundColumnMandantExportDatei"].Value = configNeuNorm.TopalMandantName;
             }
             break;
-          case FIBUExportFormat.Konstanten.XMLAbacusDebiV2018:
+          case FIBUExportFormat.Konstanten.AbacusDEBIXML:
             var configAbacus = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationAbacusDEBIXMLV2018;
             if (configAbacus != null)
             {
@@ -213,7 +213,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                                                          configAbacus.ZielZahlungen;
             }
             break;
-          case FIBUExportFormat.Konstanten.Bexio5FiBuREST:
+          case FIBUExportFormat.Konstanten.BexioFibuREST:
             var configBexio = fibuExportAnbieter.Konfiguration as FIBUExportKonfigurationBexioFibuREST;
             if (configBexio != null)
             {

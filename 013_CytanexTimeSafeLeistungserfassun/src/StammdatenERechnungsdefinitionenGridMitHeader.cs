@@ -156,7 +156,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				default:
 					// All other actions are carried out on the requesting view through a decorator
 					// with no second view.
-					IArbeitsbereichView lArbeitsbereichDecorator = new ArbeitsbereichDecorator(pQuelle, null);
+					ArbeitsbereichDecorator lArbeitsbereichDecorator = new ArbeitsbereichDecorator(pQuelle, null);
 					lArbeitsbereichDecorator.FühreAktionAus(pArgumente);
 					break;
 			}

@@ -80,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // The key's current account is passed along with the liability account type and the
             // flag, so the combo list can offer the value the key already holds.
-            List<DE.TMasterAccount> lListePassivkonten = BcKonto.Liefere(base.mKontext, DE.Kontotyp.Konstanten.PASSIVKONTO, true, lMwStSchlüssel.TMasterAccount );
+            List<DE.TMasterAccount> lListePassivkonten = BcKonto.Liefere(base.mKontext, DE.Kontotyp.Konstanten.Passiv, true, lMwStSchlüssel.TMasterAccount );
             lListePassivkonten = BcKonto.Sortiere(lListePassivkonten);
             // Filled before the grid controller loads, while events are still suppressed.
             this.mBindingSourcePassivkonten.DataSource = lListePassivkonten;
@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // The whole group box, including the validity grid, is enabled only when the list of
             // valid actions contains Editieren; otherwise every field is read-only.
             bool lSetzeAktion = pGültigeAktionen.Contains(AktionWert.Editieren);
-            UIHilfsfunktionen.AktivierenDeaktivieren(this.mUltraGroupBox, lSetzeAktion, aktivierenWennTrue: true);
+            UIHilfsfunktionen.AktivierenDeaktivieren(this.mUltraGroupBox, lSetzeAktion, true);
         }
 
         public override void BeendeBearbeiten()

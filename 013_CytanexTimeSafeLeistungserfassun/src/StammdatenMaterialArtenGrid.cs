@@ -48,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			base.Aktivieren(pKontext, pBesitzer);
 
 			// Only accounts of type Ertrag are offered as income accounts.
-			mErtragskontoListe = BcKonto.Liefere(pKontext, Kontotyp.Konstanten.Ertrag);
+			mErtragskontoListe = BcKonto.Liefere(pKontext, Kontotyp.Konstanten.Ertrag, true);
 			mMwStSchlüsselListe = BcMWSTSchlüssel.Liefere(pKontext);
 			mWährungen = BcWährung.Liefere(pKontext);
 
@@ -191,7 +191,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		/// </summary>
 		private void AktualisiereGebundeneListen()
 		{
-			mErtragskontoListe = BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertrag);
+			mErtragskontoListe = BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Ertrag, true);
 			mMwStSchlüsselListe = BcMWSTSchlüssel.Liefere(mKontext);
 			mWährungen = BcWährung.Liefere(mKontext);
 		}

@@ -305,7 +305,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     break;
 
                 case AttributKlasse.Entität.Projekt:
-                    List<TProject> projekte = BcProjekt.Liefere(mKontext, lFilterkriterien, IncludeTabelle.Projektleiter);
+                    List<TProject> projekte = BcProjekt.Liefere(mKontext, lFilterkriterien, IncludeTabelle.Mitarbeiter);
                     lAlleEntitäten.AddRange(projekte);
                     break;
 

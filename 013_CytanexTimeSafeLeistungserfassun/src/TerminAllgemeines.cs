@@ -1334,7 +1334,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         #endregion ITextvorlagenSelektion
         public EntitätsCode EntitätsCodeTextvorlage
         {
-            get { return EntitätsCode.Aktivität; }
+            get { return EntitätsCode.Aktivitäten; }
         }
 
 		public TProject Projekt

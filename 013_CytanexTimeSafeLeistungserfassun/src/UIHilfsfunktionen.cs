@@ -20,7 +20,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// Hilfsfunktionen der Views: Freigeben und Sperren ganzer Bereiche, Fokus, Menutexte, Zellen, Dokumente.
     /// </summary>
-    public static class UIHilfsfunktionen
+    public static partial class UIHilfsfunktionen
     {
         static readonly ViewAktionAngefordertEventArgs.AktionWert[] TelefonAnrufe =
         {

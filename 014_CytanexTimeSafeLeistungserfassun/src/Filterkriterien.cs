@@ -234,6 +234,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
       public bool FügeHinzu(FilterkriteriumArt pArt, List<IDatenObjekt> pDatenObjekte) { return FügeHinzu(pArt, new Filterkriterium(pDatenObjekte)); }
 
       /// <summary>
+      /// Fügt ein Ja/Nein-Filterkriterium mit dem Wert true hinzu (gelesen mit LiefereWert(pArt)).
+      /// </summary>
+      public bool FügeHinzu(FilterkriteriumArt pArt) { return FügeHinzu(pArt, true); }
+
+      /// <summary>
       /// Fügt der Filterkriterienliste ein neuen Filterkriterium hinzu
       /// </summary>
       /// <param name="pFilterkriteriumArt">das Filterkriterium</param>

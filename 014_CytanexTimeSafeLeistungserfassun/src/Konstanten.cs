@@ -307,6 +307,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             KompletteLiterung,
             VerwaisteBlätter,
             Vor1400,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            MassendatenNutzen,
+            Rechnungsbehandlung,
         }
 
         public enum DbVersion
@@ -511,7 +514,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         {
             Alle = 0,
             Aktiv = 1,
-            Inaktiv = 2
+            Inaktiv = 2,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            ModusMenu,
+            SelectiertAngezeigt,
+            Standard,
         }
 
         public enum AkontoTyp
@@ -582,6 +589,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             MwSt_Inklusiv,
             Nein,
             NichtAnwendbar,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            Nicht_Anzeigen,
         }
         public enum Suchbereich
         {
@@ -594,6 +603,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
             Kontakte,
             MA_GP,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            Anfang_Wörter,
+            Leistungen,
+            NrNameUndOrt,
+            NurImAktuellenProjekt,
         }
         public static string FilterelementAlleBMP = "*.bmp";
         public static string FilterelementAlleGIF = "*.gif";

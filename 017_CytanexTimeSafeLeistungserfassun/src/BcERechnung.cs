@@ -154,6 +154,12 @@ public class BcERechnung
                                 pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                 continue;
 
+                            // A warning treated as error (e.g. no recipient address) stops this
+                            // invoice; its text stands in Information.
+                            case ERechnungValidierung.Status.WarnungAlsFehler:
+                                pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
+                                continue;
+
                             default:
                                 if (BcRechnung.ExistiertPdfArchivdatei(pKontext, lRechnung))
                                 {
@@ -213,6 +219,10 @@ public class BcERechnung
                                         goto default;
 
                                     case ERechnungValidierung.Status.Fehler:
+                                        pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
+                                        continue;
+
+                                    case ERechnungValidierung.Status.WarnungAlsFehler:
                                         pVerbuchung.VerbuchungsProtokoll.FügeEintragHinzu(string.Format("\t" + Strings.ERechnungFehlerValidierung, lRechnung.LInvoiceNo, lRechnungValidierungResultat.Information), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
                                         continue;
 

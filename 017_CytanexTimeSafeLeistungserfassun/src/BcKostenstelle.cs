@@ -113,7 +113,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		/// <param name="pKontext">Der Kontext</param>
 		/// <param name="pStatus">Der gewünschte Status</param>
 		/// <param name="pInklusiveKostenstelle">Die in die Liste zusätzlich einzufügende Kostenstelle</param>
-		public static List<TCostCenter> Liefere(IKontext pKontext, StammdatenStatus pStatus, TCostCenter pInklusiveKostenstelle)
+		public static List<TCostCenter> Liefere(IKontext pKontext, StammdatenStatus pStatus, TCostCenter pInklusiveKostenstelle = null)
 		{
 			// Filterkriterien für die Kostenstellensuche erzeugen
 			Filterkriterien kriterien = Filterkriterien.LeereListe;

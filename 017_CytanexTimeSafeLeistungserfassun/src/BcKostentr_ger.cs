@@ -119,7 +119,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <returns>
         ///		Eine Liste von Kostenträgern, die dem angegebenen Status entsprechen.
         /// </returns>
-        public static List<TCostUnit> Liefere(IKontext pKontext, StammdatenStatus pStatus, TCostUnit pInklusiveKostenträger)
+        public static List<TCostUnit> Liefere(IKontext pKontext, StammdatenStatus pStatus, TCostUnit pInklusiveKostenträger = null)
         {
             // Only the status criterion is set, so the result holds every cost unit with exactly
             // this status.

@@ -1040,7 +1040,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pBis">End-Datum der Berechnung</param>
         /// <param name="pProjektIDUngleich">Wenn definiert, ist der Inhalt eine Projekt-ID, welche nicht berücksichtigt wird.</param>
         /// <returns>Anzahl Arbeitszeit in Sekunden</returns>
-        public static long LiefereIstArbeitszeitInSekunden(IKontext pKontext, int pMitarbeiterID, DateTime? pVon, DateTime? pBis, int? pProjektIDUngleich)
+        public static long LiefereIstArbeitszeitInSekunden(IKontext pKontext, int pMitarbeiterID, DateTime? pVon, DateTime? pBis, int? pProjektIDUngleich = null)
         {
             try
             {

@@ -57,7 +57,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         /// <param name="pProjekt">Projekt.</param>
         /// <param name="pInklusiveStruktureintrag">Dieser Struktureintrag wird auch berücksichtigt wenn er direkt einem Projekt untergeordnet und nicht aktiv ist.</param>
-        public static List<TStructure> LiefereAktiveTätigkeiten(IKontext pKontext, TProject pProjekt, TStructure pInklusiveStruktureintrag)
+        public static List<TStructure> LiefereAktiveTätigkeiten(IKontext pKontext, TProject pProjekt, TStructure pInklusiveStruktureintrag = null)
         {
             if (pProjekt == null)
                 return null;

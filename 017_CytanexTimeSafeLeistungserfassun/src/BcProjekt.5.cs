@@ -665,7 +665,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
         }
 
-        public static void Verschiebe(IKontext pKontext, IDatenObjekt pQuellElement, IDatenObjekt pZielElement, bool pNachKopie)
+        public static void Verschiebe(IKontext pKontext, IDatenObjekt pQuellElement, IDatenObjekt pZielElement, bool pNachKopie = false)
         {
             try
             {

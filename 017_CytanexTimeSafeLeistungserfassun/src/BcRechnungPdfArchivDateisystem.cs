@@ -22,6 +22,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 			VerzeichnisNichtDefiniert = 3,
 			VerzeichnisNichtVorhanden = 4,
 			VerzeichnisKeinZugriff = 5,
+			// Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+			Unbekannt,
+			UngültigerArchivPfad,
 		}
 		public enum DateiTyp {
 			Archiv = 0,

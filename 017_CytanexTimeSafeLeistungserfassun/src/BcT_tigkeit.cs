@@ -68,8 +68,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
 
             Filterkriterien wFilterkriterien = Filterkriterien.LeereListe;
-            wFilterkriterien.FügeHinzu(FilterkriteriumArt.PersonalstammeintragID, pBenutzer.ID);
-            wFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusatzeintragAnzahlMaxmial, pMaximaleAnzahl);
+            wFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pBenutzer.ID);
+            wFilterkriterien.FügeHinzu(FilterkriteriumArt.LetzteTexteAnzahl, pMaximaleAnzahl);
 
             // The store must be a SpeicherEF6x. Otherwise the cast yields null and the next call
             // throws a NullReferenceException.

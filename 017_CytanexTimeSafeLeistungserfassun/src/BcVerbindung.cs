@@ -449,7 +449,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             return vList;
         }
 
-        public static List<VMVerbindungZuAdresse> Sortiere(List<VMVerbindungZuAdresse> pVerbindungen, IComparer<VMVerbindungZuAdresse> pComparer)
+        public static List<VMVerbindungZuAdresse> Sortiere(List<VMVerbindungZuAdresse> pVerbindungen, IComparer<VMVerbindungZuAdresse> pComparer = null)
         {
             IComparer<VMVerbindungZuAdresse> vComparer;
             if (pComparer == null)

@@ -543,7 +543,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pDatumBis.Value);
             }
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Anzahl, pMaxRecordCount);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZeiteinträgeAnzahlBeschränkung, pMaxRecordCount);
             #endregion
 
             // Speicher must be a SpeicherEF6x; otherwise `as` yields null and this throws
@@ -591,7 +591,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         break;
                     #endregion
                     #region Teilprojekt
-                    case TStructure.ArtDerStrukturWert.Projekt:
+                    case TStructure.ArtDerStrukturWert.Gruppe:
                         lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektelement, pProjektelement.Struktur());
                         if (pMitarbeiter != null)
                         {
@@ -603,6 +603,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         return Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE).Count;
                     #endregion
                     #region Hauptprojekt
+                    case TStructure.ArtDerStrukturWert.Projekt:
+                        // A main project without a structure entry has nothing to count.
+                        if (BcProjekt.IstProjektOhneStruktureintrag((TProject)pProjektelement))
+                        {
+                            return 0;
+                        }
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, pProjektelement.Struktur().Projektid);
+
+                        break;
                     #endregion
                     default:
                         throw new NotImplementedException(string.Format("Die Strukturart '{0}' wurde nicht behandelt!", pProjektelement.Struktur().TProject));
@@ -1075,8 +1084,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiterID);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.BemerkungLeistungMinLength, pMindestlänge);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Anzahl, pAnzahlZuBerücksichtigenderEinträge);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LetzteTexteMindestlänge, pMindestlänge);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LetzteTexteAnzahl, pAnzahlZuBerücksichtigenderEinträge);
 
             return (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheLetzteZeiteinträgeBemerkungen(lFilterkriterien);
         }

@@ -42,7 +42,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				case FIBUExportFormat.Konstanten.TimeSafeCSV:
 					return new FIBUExportAnbieterTimeSafeCSV(pKontext, pXMLKonfiguration);
 
-
+				case FIBUExportFormat.Konstanten.ProfitexCSV:
+					return new FIBUExportAnbieterProfitexCSV(pKontext, pXMLKonfiguration);
 
 				case FIBUExportFormat.Konstanten.AbacusXML_V2012_5531:
 					return new FIBUExportAnbieterAbacusXMLV2012_5531(pKontext, pXMLKonfiguration);

@@ -62,7 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             return pKundenName.Replace(Environment.NewLine, " ").Replace("\"", "\"\"");
         }
 
-        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.ProfitexCSV;
+        public FIBUExportFormat.Konstanten Format => FIBUExportFormat.Konstanten.TimeSafeCSV;
 
         public Boolean IstDebitorenschnittstelle => false;
 

@@ -26,13 +26,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             QrBillOnly,
             QrBillExtraSpace,
             A4PortraitSheet,
-            QrCodeOnly
+            QrCodeOnly,
+            /// <summary>
+            /// Nur der Zahlteil im A6-Format (ohne Empfangsschein), wie ihn die Rechnungsvorschau zeigt.
+            /// </summary>
+            A6_105x105mm
             }
 
         public enum GrafikFormat
             {
             SVG,
-            PDF
+            PDF,
+            PNG
             }
 
         /// <summary>
@@ -227,6 +232,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return OutputSize.A4PortraitSheet;
                 case AusgabeGrösse.QrCodeOnly:
                     return OutputSize.QrCodeOnly;
+                case AusgabeGrösse.A6_105x105mm:
+                    return OutputSize.PaymentPartOnly;
                 default:
                     throw new NotSupportedException( $"Die Ausgabegrösse '{pAusgabeGrösse}' wird nicht unterstützt!" );
                 }
@@ -240,6 +247,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return GraphicsFormat.SVG;
                 case GrafikFormat.PDF:
                     return GraphicsFormat.PDF;
+                case GrafikFormat.PNG:
+                    return GraphicsFormat.PNG;
                 default:
                     throw new NotSupportedException( $"Das Grafik-Format '{pGrafikFormat}' wird nicht unterstützt!" );
                 }
@@ -295,8 +304,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
         /// <summary>
-        /// Sizes are in millimetres. All three bill layouts are A4 wide (210); only the QR code
-        /// alone is a 46 mm square.
+        /// Sizes are in millimetres. All three bill layouts are A4 wide (210); the payment part
+        /// alone is A6 (148); the QR code alone is a 46 mm square.
         /// </summary>
         internal static double LiefereBreiteInMM( OutputSize pOutputSize )
             {
@@ -310,6 +319,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return 210;
                 case OutputSize.QrCodeOnly:
                     return 46;
+                case OutputSize.PaymentPartOnly:
+                    return 148;
                 default:
                     throw new NotSupportedException( $"Die OutputSize '{pOutputSize}' wird nicht unterstützt!" );
                 }
@@ -321,7 +332,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
         /// <summary>
-        /// Slip 105 mm, slip with extra space 110 mm, full A4 sheet 297 mm, QR code alone 46 mm.
+        /// Slip 105 mm, slip with extra space 110 mm, full A4 sheet 297 mm, payment part alone
+        /// 105 mm, QR code alone 46 mm.
         /// </summary>
         internal static double LiefereHöheInMM( OutputSize pOutputSize )
             {
@@ -335,6 +347,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return 297;
                 case OutputSize.QrCodeOnly:
                     return 46;
+                case OutputSize.PaymentPartOnly:
+                    return 105;
                 default:
                     throw new NotSupportedException( $"Die OutputSize '{pOutputSize}' wird nicht unterstützt!" );
                 }

@@ -37,6 +37,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             get { return TActivity?.TProject(); }
         }
 
+        /// <summary>Das Projekt der Tätigkeit (wie TProject).</summary>
+        public TProject Projekt => TProject;
+
+        /// <summary>Der externe Text (StrRemarks), wie bei der Leistung.</summary>
+        public string ExternerText => StrRemarks;
+
+        /// <summary>Der interne Text (StrIntRemarks), wie bei der Leistung.</summary>
+        public string InternerText => StrIntRemarks;
+
         public IKunde Kunde
         {
             get { return TProject?.Kunde; }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.ServiceModel.Syndication;
 using System.Xml;
 
+using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
@@ -115,6 +116,41 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 return string.IsNullOrWhiteSpace(lStrasse) ? PoBox : lStrasse + Environment.NewLine + PoBox;
             }
+        }
+
+        /// <summary>
+        /// Übernimmt die Angaben des Eintrags (Firma, Adresse, Telefon, Fax, E-Mail, Webseite) in die
+        /// neue Organisation.
+        /// </summary>
+        public void ÜbernehmeDaten(TOrganization pOrganisation)
+        {
+            pOrganisation.StrDesignation = !string.IsNullOrWhiteSpace(Org) ? Org : SuchresultatBezeichnung;
+            pOrganisation.StrAddress1 = string.Join(" ", new[] { Street, StreetNo }.Where(x => !string.IsNullOrWhiteSpace(x)));
+            pOrganisation.StrAddress2 = PoBox;
+            pOrganisation.StrZipCode = Zip;
+            pOrganisation.StrResidence = City;
+            pOrganisation.StrPhone = Phone;
+            pOrganisation.StrFax = Fax;
+            pOrganisation.EMailAdresse = EMail;
+            pOrganisation.StrWebPageURL = Website;
+        }
+
+        /// <summary>
+        /// Übernimmt die Angaben des Eintrags (Name, Vorname, Adresse, Telefon, Fax, E-Mail, Webseite) in
+        /// den neuen Kontakt.
+        /// </summary>
+        public void ÜbernehmeDaten(TContact pKontakt)
+        {
+            pKontakt.StrLastName = LastName;
+            pKontakt.StrFirstName = FistName;
+            pKontakt.StrAddress1 = string.Join(" ", new[] { Street, StreetNo }.Where(x => !string.IsNullOrWhiteSpace(x)));
+            pKontakt.StrAddress2 = PoBox;
+            pKontakt.StrZipCode = Zip;
+            pKontakt.StrResidence = City;
+            pKontakt.StrPhone = Phone;
+            pKontakt.StrFax = Fax;
+            pKontakt.StrEMailOffice = EMail;
+            pKontakt.StrWebPageURL = Website;
         }
 
         #region ISuchresultat

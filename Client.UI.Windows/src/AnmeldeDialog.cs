@@ -32,7 +32,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
             Controls.Add(new Label { Text = "Login", Location = new Point(12, 15), AutoSize = true });
             mTextBoxLogin.SetBounds(100, 12, 208, 20);
-            mTextBoxLogin.Text = Environment.UserName;
             Controls.Add(mTextBoxLogin);
             Controls.Add(new Label { Text = "Passwort", Location = new Point(12, 45), AutoSize = true });
             mTextBoxPasswort.SetBounds(100, 42, 208, 20);
@@ -49,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             Controls.Add(lButtonAbbrechen);
             AcceptButton = lButtonOK;
             CancelButton = lButtonAbbrechen;
-            ActiveControl = mTextBoxPasswort;
+            ActiveControl = mTextBoxLogin;
         }
 
         /// <summary>

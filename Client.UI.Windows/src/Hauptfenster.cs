@@ -133,7 +133,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
                 lAutoStart.RäumeAuf();
             }
             mAutoStarts.Clear();
-            mNavigation.SchliesseView();
             mNavigation.EntferneObservable(mSucheTextBox);
             mSucheTextBox.DeAktivieren();
             mNavigation.DeAktivieren();

@@ -91,6 +91,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             set
             {
                 mIstAktiv = value;
+                if (mGuiControllerMitarbeiterLeistungen == null)
+                {
+                    return;
+                }
                 if (!value)
                 {
                     mGuiControllerMitarbeiterLeistungen.FühreAktionenAus = false;

@@ -140,6 +140,18 @@ namespace System.DirectoryServices.AccountManagement
 
 		public string UserPrincipalName { get; private set; }
 
+		/// <summary>
+		/// The user this process runs as (Environment.UserName), as found in the directory file; null if not there.
+		/// </summary>
+		public static UserPrincipal Current
+		{
+			get
+			{
+				Verzeichniseintrag lEintrag = Verzeichniseintrag.Alle.FirstOrDefault(x => string.Equals(x.SamAccountName, Environment.UserName, StringComparison.OrdinalIgnoreCase));
+				return lEintrag == null ? null : new UserPrincipal(lEintrag);
+			}
+		}
+
 		public static UserPrincipal FindByIdentity(PrincipalContext context, string identityValue)
 		{
 			Verzeichniseintrag lEintrag = context.Finde(identityValue);

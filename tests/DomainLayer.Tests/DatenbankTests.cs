@@ -1,8 +1,11 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
+using System.Collections.Generic;
 using Xunit;
 
 namespace DomainLayer.Tests
@@ -44,6 +47,49 @@ namespace DomainLayer.Tests
                 Assert.IsType<BcLeererDemoLizenzKey>(lLizenz);
                 Assert.Equal(TKaufVariante.Demoversion, lLizenz.KaufVariante);
             }
+        }
+            [Fact]
+        public void Profitex_Export_schreibt_Rechnung_mit_Kopfzeile_Ertrag_und_MWST_und_Zahlung_in_Soll_und_Haben()
+        {
+            string lZiel = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Profitex" + Guid.NewGuid().ToString("N") + ".csv");
+            using (IKontext lKontext = KontextFactory.Neu(mVerbindung, 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                // Rechnung in EUR (nicht die Stammwährung CHF) zum Kurs 1.1.
+                var lRechnung = new TInvoice
+                {
+                    LInvoiceNo = 17,
+                    DtInvoiceDate = new DateTime(2024, 3, 1),
+                    DecCurFactor = 1.1m,
+                    TMasterCurrency = new TMasterCurrency { LMasterCurrencyID = 999, StrCurrency = "EUR" },
+                    TProject = new TProject { OrganisationKunde = new TOrganization { StrDesignation = "Muster AG" } }
+                };
+                var lSätze = new List<FIBUBuchungssatz>
+                {
+                    new FIBUBuchungssatz(lRechnung) { KontonummerSoll = "1100", KontonummerHaben = "3200", Datum = lRechnung.DtInvoiceDate, Buchungstext = "Re 17",
+                        Betrag = 100m, MWSTProzentsatz = 8.1m, MWSTFibuCode = "V81", MWSTBetrag = 8.1m,
+                        MWSTSchlüssel = new TMasterTaxKey { TMasterAccount = new TMasterAccount { StrAccountNo = "2200" } } },
+                    new FIBUBuchungssatz(lRechnung) { Zahlung = new TPayment { TInvoice = lRechnung, DecAmount = 108.1m }, KontonummerSoll = "1020", KontonummerHaben = "1100",
+                        Datum = new DateTime(2024, 3, 20), Buchungstext = "Re 17", Betrag = 108.1m }
+                };
+
+                IFIBUExportAnbieter lAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(lKontext, new FIBUExportFormat(FIBUExportFormat.Konstanten.ProfitexCSV), null);
+                ((FIBUExportKonfigurationDateiExport)lAnbieter.Konfiguration).Ziel = lZiel;
+                lAnbieter.Verbuche(lSätze);
+            }
+
+            string[] lZeilen = System.IO.File.ReadAllLines(lZiel);
+            System.IO.File.Delete(lZiel);
+            Assert.Equal(new[]
+            {
+                "Ident;Waehrung;Steuer;Steuersatz;Bukto;Datum;InfoText;FWBetrag;Betrag",
+                // Brutto 108.10 EUR = 118.91 CHF, auf 5 Rappen gerundet
+                "0000;EUR;;;1100;01.03.2024;Kunde: Muster AG;108.10;118.90",
+                "0001;EUR;V81;8.10;3200;01.03.2024;Re 17;-100.00;-110.00",
+                "0002;EUR;;;2200;01.03.2024;Re 17;-8.10;-8.90",
+                "0000;EUR;;;1020;20.03.2024;Zahlung Re 17;108.10;118.90",
+                "0001;EUR;;;1100;20.03.2024;Zahlung Re 17;-108.10;-118.90",
+            }, lZeilen);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace FIBU.Tests
             int lPort = FreierPort();
             var lStart = new ProcessStartInfo("mono",
                 string.Format("\"{0}\" {1} \"{2}\" \"{3}\"",
-                    Environment.GetEnvironmentVariable("FIBU_SQL_DEV") ?? Path.Combine(lWurzel, "stubs", "SqlServer", "bin", "Debug", "SqlServer.exe"), lPort,
+                    Path.Combine(lWurzel, "stubs", "SqlServer", "bin", "Debug", "SqlServer.exe"), lPort,
                     Path.Combine(Ordner, "daten"), Path.Combine(lWurzel, "db", "TimeSafe.sql")))
             {
                 UseShellExecute = false,

@@ -61,11 +61,19 @@ namespace Start.Tests
             Thread lLeser = new Thread(() => { while (mServer.StandardOutput.ReadLine() != null) { } });
             lLeser.IsBackground = true;
             lLeser.Start();
-            mServer.ErrorDataReceived += (s, e) => { if (e.Data != null) File.AppendAllText(Path.Combine(Ordner, "server.log"), e.Data + Environment.NewLine); };
+            mServer.ErrorDataReceived += (s, e) => { };
             mServer.BeginErrorReadLine();
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=timesafe;Encrypt=False;Connect Timeout=5", lPort);
-            // Anmeldung mit dem TimeSafe-Passwort (Systemeinstellung 101), falls db/TimeSafe.sql sie nicht einträgt.
-            Wert("IF NOT EXISTS (SELECT 1 FROM tSettings WHERE lSettingID = 101) INSERT INTO tSettings (lSettingID, lValue, bValue, strDescription) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')");
+            try
+            {
+                // Anmeldung mit dem TimeSafe-Passwort (Systemeinstellung 101), falls db/TimeSafe.sql sie nicht einträgt.
+                Wert("IF NOT EXISTS (SELECT 1 FROM tSettings WHERE lSettingID = 101) INSERT INTO tSettings (lSettingID, lValue, bValue, strDescription) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')");
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         private static BlockingCollection<Action> StarteSitzungsthread()

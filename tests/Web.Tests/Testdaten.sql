@@ -3,6 +3,8 @@
 -- Tätigkeit, eine Spesen- und eine Materialart.
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (62, 0, 0, 'ZeiteintragRundungsart')
 SET IDENTITY_INSERT [dbo].[tOrganizations] ON
 INSERT INTO [dbo].[tOrganizations] ([lOrganizationID], [strDesignation], [strResidence], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (1, N'Muster AG', N'Bern', 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tOrganizations] OFF

@@ -12,6 +12,10 @@ namespace Web.Tests
         internal static HttpContext Neu(string pUrl = "http://127.0.0.1/", params HttpCookie[] pCookies)
         {
             Client.UI.Web.MonoAnpassung.Anwenden();
+            // Die Web-Konfiguration (FormsAuthentication, Cookies) und das Anwendungsverzeichnis
+            // (Verbindungsdateien) gibt der Host sonst der AppDomain mit.
+            System.AppDomain.CurrentDomain.SetData(".appPath", System.AppDomain.CurrentDomain.BaseDirectory);
+            System.AppDomain.CurrentDomain.SetData(".appVPath", "/");
             var lKontext = new HttpContext(new HttpRequest("", pUrl, ""), new HttpResponse(new StringWriter()));
             foreach (var lCookie in pCookies)
                 lKontext.Request.Cookies.Add(lCookie);

@@ -460,7 +460,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                 mUltraStatusBar.Panels[2].Visible = true;
                 mUltraStatusBar.Panels[2].Text = String.Format(Resources.Strings.ESRAnzahlZahlungenFehlerhaft, lListe.Count - lAnzahlOK, Daten.KonvertierFunktionen.FormatiereDezimalWert(lTotalOffenGelesen - lTotalOkGelesen, lWährung));
 
-                lGrid.AktualisiereDarstellung(pDatenNeuLaden: false);
+                lGrid.AktualisiereDarstellung(false);
 
                 Meldungen.ZeigeInfoMeldung(Resources.Strings.ESRImportAbgeschlossen);
 

@@ -22,7 +22,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces
         Anzeigen,
         Listenauswahl,
         Textauswahl,
-        Textersetzung
+        Textersetzung,
+        // Further uses the grids name (read-only choice / display, or editing one entry).
+        Anzeige,
+        Auswahl,
+        Suchen,
+        OutlookAuswahl,
+        Stammdaten,
+        SubTabelleA,
+        Bearbeite1Eintrag,
+        Bearbeite1EintragPflichteingabe
     }
     /// <summary>
     /// Every view both raises action requests and observes others; as IWin32Window it can also

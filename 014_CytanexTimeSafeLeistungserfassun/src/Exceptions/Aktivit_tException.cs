@@ -57,6 +57,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             OutlookApplikationKannNichtVerwendetWerden,
             OutlookStandardOrdnerIstNichtVerfügbar,
             Outlook_Schnittstelle,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            VonDatumLeer,
+            VonZeitLeer,
         }
 
         public AktivitätException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)

@@ -49,6 +49,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
         NichtErlaubtGelöscht,
         NichtErlaubtGeändert,
         Referenzen,
+        // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+        BezeichnungPflicht,
+        MailbenachrichtigungPflicht,
+        OutlookAbgleichPflicht,
     }
 
     public AktivitätstypException(ExDetail pDetail, string pMeldung, Exception pInner)

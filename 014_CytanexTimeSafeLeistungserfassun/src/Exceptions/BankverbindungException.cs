@@ -79,6 +79,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             BezeichnungNichtAngegeben,
             MindestensEine,
             VerwendungInObjekten,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            EintragExistiert_Bankverbindung,
         }
     }
 }

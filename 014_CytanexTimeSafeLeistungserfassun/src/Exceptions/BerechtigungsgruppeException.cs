@@ -18,6 +18,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
             DoppelteBezeichnung,
             GruppenrechtekennzeichnerNichtDefiniert,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            BearbeitungAbgeschlossen,
+            Dateneingabefehler,
         }
 
         /// <summary>

@@ -73,6 +73,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    KlassenNameIstLeer,
 		    ReferenzExistiert,
 		    TitelIstLeer,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    BerichtKonntenNichtErzeugtWerden,
+		    Duplikat,
+		    HatXMLAbfragenFehler,
+		    NameFehlt,
+		    XMLFehlerhaft,
+		    XMLFehlt,
 		}
 		#endregion
 
@@ -100,6 +107,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		//----------------------------------------------------------------
 		public BerichtsdefinitionException(ExDetail pDetail, Exception pInner)
 			: base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
+		{ }
+		#endregion
+
+		#region +BerichtsdefinitionException(pDetail)
+		//----------------------------------------------------------------
+		/// <summary>
+		/// Konstruktor ohne innere Exception; die Meldung folgt aus dem Detail
+		/// </summary>
+		/// <param name="pDetail">Detailinfo zur Exception</param>
+		//----------------------------------------------------------------
+		public BerichtsdefinitionException(ExDetail pDetail)
+			: this(pDetail, (Exception)null)
 		{ }
 		#endregion
 

@@ -155,6 +155,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			ProgrammNichtErreichbar,
 			RegelnFehler,
 			RegelnNichtPrüfen,
+			// Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+			Code1006,
+			Code1020,
 		}
 		#endregion
 

@@ -139,6 +139,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             ZahlungskonditionWirdVerwendet,
             ZeitpunktNichtErmittelt,
             Unbekannt,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            DatenbanknamenNichtGefunden,
+            LeeresBefehlsargument,
+            SystemkennworFalsch,
+            VerbindungGescheitert,
         };
 
         /// <summary>

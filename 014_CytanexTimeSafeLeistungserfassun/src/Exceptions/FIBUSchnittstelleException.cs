@@ -81,6 +81,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             EineEigenschaftIstNull,
             FIBUSchnittstelleWirdVerwendetUndKannNichtGelöschtWerden,
             KeineRechte,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            MehrereAktiveDebitorenschnittstellen,
         }
     }
 }

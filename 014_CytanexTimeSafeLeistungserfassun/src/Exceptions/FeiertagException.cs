@@ -52,6 +52,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    FeiertagExtComment,
 		    FeiertagKeinGültigerZeitpunkt,
 		    KeinZugriffFeiertagLöschen,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    DatumIstLeer,
+		    DauerIstNull,
+		    NameIstLeer,
 		}
 
 		#endregion Aufzählung

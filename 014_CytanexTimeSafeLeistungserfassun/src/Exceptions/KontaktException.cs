@@ -74,6 +74,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    KontaktIstProjektAssozziert,
 		    KontaktLöschenNichtErlaubt,
 		    KontaktMitDokumenten,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    EMailAdresseUnbekannt,
+		    PersonDoppelt,
 		}
 
 		#endregion Aufzählung

@@ -26,6 +26,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             DieKontonummerIstNichtEindeutig,
             ZugriffsrechteErmöglichenNichtDasLöschenVonKonto,
             ZugriffsrechteErmöglichenNichtDasÄndernVonKonti,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            KontonummerEnthältUngültigeZeichen,
+            KontotypLeer,
+            KontotypUngültig,
         }
 
         /// <summary>

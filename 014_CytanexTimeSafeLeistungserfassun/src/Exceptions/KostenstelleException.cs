@@ -61,6 +61,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    BerechtigungFehlt,
 		    KostenstelleVerwendet,
 		    PrüfungFehlgeschlagen,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    BezeichnungFehlt,
+		    BezeichnungZuKurz,
+		    KostenstelleFehlt,
+		    KostenstelleZuKurz,
 		}
 
 		#endregion Aufzählung

@@ -21,6 +21,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             KostenträgernummerNichtGesetzt,
             LöschenFehlgeschlagen,
             NameNichtGesetzt,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            KeineKostenträgersuffixeMehrFrei,
+            KostenträgerBezeichnungNichtEindeutig,
+            KostenträgerDatenNichtGültigFürKriterien,
+            KostenträgerDoppeltAberZB_Projekt,
+            KriterienEntsprechenNichtNormfall,
         }
 
         /// <summary>

@@ -83,6 +83,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             Mandanteneinstellung_Löschen_Rechte_Fehlen,
             Mandanteneinstellung_Löschen_Unzulässig,
             Mandanteneinstellung_Löschen_Unzulässig_Weil_Verwendet_Von_Projekten,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            NameFehlt,
+            NameUngültig,
         }
     }
 }

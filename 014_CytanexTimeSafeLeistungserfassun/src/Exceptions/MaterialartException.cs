@@ -22,6 +22,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             KeineBerechtigung,
             MaterialartHatMaterialeinträge,
             StammwährungFehlt,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            AccountMissingMaterialType,
+            CurrencyMissingBill,
+            DecExternallyCostsMandatory,
+            DecInternallyCostsMandatory,
+            IncomeAccountMissingBill,
+            TaxKeyMissingBill,
         }
 
         /// <summary>

@@ -31,6 +31,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		{
 		}
 
+		/// <summary>
+		/// Erstellt ein neues MaterialeintragExceptionobjekt ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		/// <param name="pDetail">Der Fehlerwert.</param>
+		public MaterialeintragException(ExDetail pDetail)
+			: this(pDetail, (Exception)null)
+		{
+		}
+
 		#endregion Konstruktoren
 
 		#region Aufzählung

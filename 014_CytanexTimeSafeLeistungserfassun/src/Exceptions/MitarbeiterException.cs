@@ -107,6 +107,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             Unbekannt,
             ZEITKOREKTUR_SEKUNDEN_UNTERNULL,
             ÄndernAnstellungZugriffsberechtigungNichtVorhanden,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            IntHourlyEnddateExceedsNext,
+            IntHourlyExisted,
+            IntHourlyStartDateBreachesContinuity,
+            LöschenNichtMöglichDaReferenziert,
         }
 
         /// <summary>

@@ -40,6 +40,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             ViaProjektAbweichendeRechnungsadresseLöschenBeiLöschenEinerOrganisation,
             ViaProjektLöschenBeiLöschenEinerOrganisation,
             ViaVerbindungLöschenBeiLöschenEinerOrganisation,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            Allgemein,
+            KundenNrBereitsVorhanden,
         }
 
         /// <summary>

@@ -19,6 +19,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             BezeichnungDoppelt,
             BezeichnungFehlt,
             KeineLöschberechtigung,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            NichtGefunden,
         }
 
         /// <summary>

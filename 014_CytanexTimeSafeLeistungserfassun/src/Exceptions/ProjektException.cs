@@ -136,6 +136,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             StrukturHatZeiten,
             TMasterAccountExistiertNicht,
             UmschliessendeExceptionMitErklärung,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            BeendetVonAufrufer,
+            BruttoNettoEingabeInkorrekt,
+            EreignisohneEreigniskategorie,
+            IdealeVerbuchung,
+            KeineEreignisKategorie,
+            KeineMehrwertsteueraufteilung,
+            KundeErwartet,
+            KundeMussNachfassungOderBooleanAusgefüllt,
+            MussInEstehenderBeziehungStehen,
+            NameErwartet,
+            ProjektErstellenNichtMöglich,
+            ProjektKennzeichenErwartet,
+            ProjektNrErwartet,
+            ProjektgruppeErstellenNichtMöglich,
+            ProjektstrukturZusammenführungFehlgeschlagen,
+            ProjekttätigkeitErstellenNichtMöglich,
+            RechnungsempfängerDarfNichtLeerSein,
+            Unbekannt,
+            VerrechnungsartErwartet,
         }
 
         /// <summary>

@@ -55,6 +55,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    KannAbhängigerProjekteWegenNicht,
 		    NameExistiertBereits,
 		    NameNichtGesetzt,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    DesignationIstZuLang,
 		}
 
 		#endregion Aufzählung

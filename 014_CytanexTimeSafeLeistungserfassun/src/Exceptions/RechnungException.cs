@@ -91,6 +91,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         RechnungZuAbschlagsRechnungGutschrifteVorhanden,
         RechnungsnummerBereitsVorhanden,
         ZugriffsverletzungFürLöschen,
+        // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+        RechnungArchivFehler,
     }
     #endregion
 

@@ -51,6 +51,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         KeineÄnderungsberechtigung,
         LöschenInVerwendung,
         Positionen,
+        // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+        BezeichnungIstBereitsVergeben,
+        DoppelteZahlVergeben,
+        RechnungsdruckDefinitionMussAngegebenWerden,
     }
     #endregion
 

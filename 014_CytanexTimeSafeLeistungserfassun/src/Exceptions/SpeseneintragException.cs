@@ -31,6 +31,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		{
 		}
 
+		/// <summary>
+		/// Erstellt ein neues SpeseneintragExceptionobjekt ohne innere Exception; die Meldung folgt aus dem Detail.
+		/// </summary>
+		/// <param name="pDetail">Der Fehlerwert.</param>
+		public SpeseneintragException(ExDetail pDetail)
+			: this(pDetail, (Exception)null)
+		{
+		}
+
 		#endregion Konstruktoren
 
 		#region Aufzählung
@@ -73,6 +82,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    UngültigesAustrittsdatum,
 		    UngültigesEintrittsdatum,
 		    VisiertMitarbeiter,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    BetragNegativ,
+		    DatumLeer,
+		    DatumZukunftFehler,
+		    DatumZukunftWarnung,
+		    ExternerTextLeer,
+		    InternerTextLeer,
+		    Menge,
+		    SpeseneintragKeinTag,
+		    SpeseneintragMengeNegativ,
+		    SpeseneintragTagGesperrt,
 		}
 
 		#endregion Aufzählung

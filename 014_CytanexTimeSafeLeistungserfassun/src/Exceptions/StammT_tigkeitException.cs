@@ -24,6 +24,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             SortierindexWerteBereich,
             VerweiseExistieren,
             WährungFehlt,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            ActivityNameAlreadyExists,
         }
 
         /// <summary>

@@ -16,7 +16,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         public enum ExDetail { KeineBezeichnung, BezeichnungNichtEindeutig, UngültigerWechselkurs, UngültigesDatum, LöschenStammwährung
                                , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, BerechtigungÄndern, RegelnPrüfen,
                                // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
-                               Cytanex_TimeSafe_10801_KeineStammdatenZugriff, Cytanex_TimeSafe_10802_BezeichnungLeer, Cytanex_TimeSafe_10802_DatumLeer, Cytanex_TimeSafe_10802_KeineStammdatenZugriff, Cytanex_TimeSafe_10803_BezeichnungNichtEindeutig, Cytanex_TimeSafe_10804_KursExisitiertNicht, Cytanex_TimeSafe_10804_StammwährungKannNichtGelöschtWerden, Cytanex_TimeSafe_10805_IstInVerwendung}
+                               Cytanex_TimeSafe_10801_KeineStammdatenZugriff, Cytanex_TimeSafe_10802_BezeichnungLeer, Cytanex_TimeSafe_10802_DatumLeer, Cytanex_TimeSafe_10802_KeineStammdatenZugriff, Cytanex_TimeSafe_10803_BezeichnungNichtEindeutig, Cytanex_TimeSafe_10804_KursExisitiertNicht, Cytanex_TimeSafe_10804_StammwährungKannNichtGelöschtWerden, Cytanex_TimeSafe_10805_IstInVerwendung,
+                               // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+                               KeinKursbezug,
+                               KeinKursfaktor,
+                               KeinWährungname,
+                               KeineIDWährung,
+}
 
         /// <summary>
         /// Explicit message overload. The detail code is kept, but no resource lookup takes place.

@@ -47,6 +47,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 		    InVerwendung,
 		    KeineLöschrechte,
 		    KeineSchreibrechte,
+		    // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+		    AuftraggeberErforderlich,
+		    KeineAusgewählt,
+		    LeistungserfassungErforderlich,
+		    NichtEindeutig,
+		    ZahlungsFristPositiv,
 		}
 		#endregion
 

@@ -54,6 +54,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             Z15_MonatGesperrt,
             Z19_DatumKeineAnstellung,
             ZeitIstNichtAusgewählt,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            FehlerEingabeFalscher_Anfangszeitpunkt,
+            FehlerEingabeFalscher_Endezeitpunkt,
+            FehlerEingabeMinuten,
+            FehlerZeiteintragDauerLeer,
+            FehlerZeiteintragImportFehlerListe,
+            FehlerZeiteintragImportFormatUngültig,
+            FehlerZeiteintragImportMitarbeiterNichtGefunden,
+            FehlerZeiteintragImportProjektNichtGefunden,
+            FehlerZeiteintragImportProjektVersprochenNichtAktiv,
+            FehlerZeiteintragImportTätigkeitNichtGefunden,
+            FehlerZeiteintragImportWertUngültig,
+            FehlerZeiteintragTätigkeitLeer,
+            FehlerZeiteintragUngültigerBeginn,
+            FehlerZeiteintragUngültigesEnde,
+            FehlerZeiteintragÜberschneidung,
         };
 
         public ZeiteintragException(ExDetail pDetail, String pMeldung, Exception pInner) : base(pDetail, pMeldung, pInner)

@@ -66,6 +66,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
         ErtragskontoNichtAngegeben,
         ProzentsatzNichtAngegeben,
         TextExternDeutschNichtAngegeben,
+        // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+        BezeichnungExistiertBereits,
+        ProzentsatzUngültig,
     }
 
     public ZuAbschlagVorlageException(ExDetail pDetail, string pMeldung, Exception pInner)

@@ -92,6 +92,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             BEZ_MEHRFACH,
             ExValidAnzeigewertAuswahlListeFehlt,
             GRUPPE_FEHLT,
+            // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
+            AnzahlZusätzlicheAttributeDerKlasseÜberschritten,
+            NichtGenugPlatzImAußenfenster,
+            UngültigerDatentyp,
+            ZusätzlichesAttributListenelementDatenVorhanden,
+            ZusätzlichesAttributWerteDefiniert,
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StammdatenZusätzlichesAttributMassenmutationDialog));
       Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-      this.mGridZuweisung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stammdaten.StammdatenZusätzlichesAttributMassenmutation();
+      this.mGridZuweisung = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.StammdatenZusätzlichesAttributMassenmutation();
       this.mGroupBoxKriterien = new Infragistics.Win.Misc.UltraGroupBox();
       this.mGroupBoxKopf = new Infragistics.Win.Misc.UltraGroupBox();
       this.mLabelUntertitel = new Infragistics.Win.Misc.UltraLabel();

@@ -111,7 +111,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StammdatenZusätzlichesAttributSelektionDialog));
             this.mGroupBoxKriterien = new Infragistics.Win.Misc.UltraGroupBox();
-            this.mStammdatenZusätzlicheAttributeGrid = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stammdaten.StammdatenZusätzlicheAttributeGrid();
+            this.mStammdatenZusätzlicheAttributeGrid = new Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.StammdatenZusätzlicheAttributeGrid();
             this.mGroupBoxKopf = new Infragistics.Win.Misc.UltraGroupBox();
             this.mLabelUntertitel = new Infragistics.Win.Misc.UltraLabel();
             this.mLabelTitel = new Infragistics.Win.Misc.UltraLabel();

@@ -48,6 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Memo = 33,
             STRING = 34,
             AttrDatTypFestkommazahl = 35,
+            Numerisch = 36,
         }
 
         public AttributDatentyp(Datentyp pWert) : base(pWert) { }

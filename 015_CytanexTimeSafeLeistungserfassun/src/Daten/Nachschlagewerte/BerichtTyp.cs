@@ -306,6 +306,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Dynamisch = 291,
             Ontrack32 = 292,
             Mahnung = 293,
+            NichtDefiniert = 294,
         }
 
         public BerichtTyp(Konstanten pWert) : base(pWert) { }

@@ -47,7 +47,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Projektvorlage = 32,
             Open = 33,
             Accounted = 34,
-            Bestätigt = 35,
             Erfasst = 36,
             NichtVerrechenbar = 37,
             Erfassung = 38,
@@ -85,6 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Budget = 70,
             NichtGestartet = 71,
             Gestartet = 72,
+            Bestätigt = Aktiv,
         }
 
         public ProjektStatus(Konstanten pWert) : base(pWert) { }

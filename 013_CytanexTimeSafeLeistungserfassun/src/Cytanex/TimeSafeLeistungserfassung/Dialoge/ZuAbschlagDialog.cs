@@ -67,7 +67,7 @@ private global::Infragistics.Win.Misc.UltraGroupBox mUltraGroupBoxLabelPauschale
 
 public PauschaleDetail PauschaleDetailControl => mPauschaleDetail;
 
-public EntitätsCode EntitätsCodeTextvorlage => EntitätsCode.ZuAbschlag;
+public EntitätsCode EntitätsCodeTextvorlage => EntitätsCode.Pauschale;
 
 public TProject Projekt => LiefereSelektiertenEintrag<TLumpSum>()?.TProject;
 

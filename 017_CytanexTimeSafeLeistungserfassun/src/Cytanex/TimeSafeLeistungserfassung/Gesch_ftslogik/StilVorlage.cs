@@ -12,7 +12,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
-namespace Cytanex.TimeSafeLeistungserfassung.Geschäftslogik
+namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
     public class StilVorlage : SectionReport, IBericht, IBerichtDecorator
     {

@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using Client.UI.Web;
+using Client.UI.Web.Controllers;
+using Client.UI.Web.Models;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// Die Jobs des Web-Clients, über die Controller so aufgerufen, wie sie der Host aufruft
+    /// (eine Session je Browser, der Controller je Request neu).
+    /// </summary>
+    public class JobTests : IClassFixture<WebHost>
+    {
+        private static void MeldeAn()
+        {
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin" });
+        }
+
+        private static string Ziel(ActionResult pResultat) => (string)Assert.IsType<RedirectToRouteResult>(pResultat).RouteValues["action"];
+
+        [Fact]
+        public void AnmeldenMitVersionsUndLizenzpruefungDannAbmelden()
+        {
+            WebKontext.Neu();
+            var lSeite = (VMAnmeldung)Assert.IsType<ViewResult>(WebHost.Controller<AnmeldungController>().Anmelden()).Model;
+            Assert.Empty(lSeite.Versionsfehler);
+            Assert.Empty(lSeite.Anmeldefehler);
+
+            var lFalsch = (VMAnmeldung)Assert.IsType<ViewResult>(WebHost.Controller<AnmeldungController>()
+                .Anmelden(new VMAnmeldung { Login = "admin", Passwort = "falsch" })).Model;
+            Assert.Equal(Ress.AnmeldungFehlgeschlagen, lFalsch.Anmeldefehler);
+            Assert.Null(SessionDaten.MeineSession.AngemeldeterBenutzerID);
+
+            var lWeiter = Assert.IsType<RedirectToRouteResult>(WebHost.Controller<AnmeldungController>()
+                .Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin", AutomatischAnmelden = "on" }));
+            Assert.Equal("Leistungen", lWeiter.RouteValues["controller"]);
+            Assert.Equal("Zeit", lWeiter.RouteValues["action"]);
+            Assert.Equal(1, SessionDaten.MeineSession.AngemeldeterBenutzerID);
+            Assert.Contains("TSLAUTH", HttpContext.Current.Response.Cookies.AllKeys);
+
+            var lAbmelden = Assert.IsType<RedirectToRouteResult>(WebHost.Controller<AnmeldungController>().Abmelden().Result);
+            Assert.Equal(false, lAbmelden.RouteValues["pAutoAnmelden"]);
+            Assert.Null(SessionDaten.MeineSession.AngemeldeterBenutzerID);
+            Assert.Equal("Anmelden", Ziel(WebHost.Controller<LeistungenController>().Zeit()));
+        }
+
+        [Fact]
+        public void ZeitErfassenAendernUndLoeschen()
+        {
+            MeldeAn();
+            var lTag = new DateTime(2026, 3, 2);
+            Assert.Equal("Zeit", Ziel(WebHost.Controller<LeistungenController>().ZeitDetail(
+                new VMZeiteintrag { TätigkeitID = 1, Datum = lTag, Von = "08:00", Bis = "10:30", ExternerText = "Startseite" })));
+
+            var lLeistungen = new VMLeistungen { Datum = lTag };
+            var lEintrag = Assert.Single(lLeistungen.LiefereZeiteinträge());
+            Assert.Equal("2:30", lLeistungen.ZeitErfasst);
+            Assert.Equal("Startseite", lEintrag.ExternerText);
+
+            var lDetail = (VMZeiteintrag)Assert.IsType<ViewResult>(WebHost.Controller<LeistungenController>().ZeitDetail(lEintrag.ID)).Model;
+            lDetail.Bis = "11:00";
+            Assert.Equal("Zeit", Ziel(WebHost.Controller<LeistungenController>().ZeitDetail(lDetail)));
+            lLeistungen.LiefereZeiteinträge();
+            Assert.Equal("3:00", lLeistungen.ZeitErfasst);
+
+            var lFalsch = (VMZeiteintrag)Assert.IsType<ViewResult>(WebHost.Controller<LeistungenController>().ZeitDetail(
+                new VMZeiteintrag { TätigkeitID = 1, Datum = null, Von = "08:00", Bis = "09:00" })).Model;
+            Assert.Equal(Ress.DatumUngültig, lFalsch.Fehler);
+
+            Assert.Equal("Zeit", Ziel(WebHost.Controller<LeistungenController>().ZeitLoeschen(new VMZeiteintrag { ZeiteintragID = lEintrag.ID })));
+            Assert.Empty(lLeistungen.LiefereZeiteinträge());
+        }
+
+        [Fact]
+        public void TageUndWochenWechseln()
+        {
+            MeldeAn();
+            SessionDaten.MeineSession.LeistungenDatum = new DateTime(2026, 3, 4);
+            WebHost.Controller<LeistungenController>().TagRechts();
+            Assert.Equal(new DateTime(2026, 3, 5), SessionDaten.MeineSession.LeistungenDatum);
+            WebHost.Controller<LeistungenController>().WocheLinks();
+            Assert.Equal(new DateTime(2026, 2, 26), SessionDaten.MeineSession.LeistungenDatum);
+            WebHost.Controller<LeistungenController>().DatumErsterDesMonats();
+            Assert.Equal(new DateTime(2026, 2, 1), SessionDaten.MeineSession.LeistungenDatum);
+        }
+
+        [Fact]
+        public void PasswortAendern()
+        {
+            MeldeAn();
+            var lFalsch = (VMPasswort)Assert.IsType<ViewResult>(WebHost.Controller<EinstellungenController>()
+                .Passwort(new VMPasswort { OriginalPasswort = "admin", NeuesPasswort1 = "neu1", NeuesPasswort2 = "neu2" })).Model;
+            Assert.Equal(Ress.PasswortFehlerBestätigungFalsch, lFalsch.Fehler);
+
+            WebHost.Controller<EinstellungenController>().Passwort(new VMPasswort { OriginalPasswort = "admin", NeuesPasswort1 = "geheim", NeuesPasswort2 = "geheim" });
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            Assert.IsType<RedirectToRouteResult>(WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "geheim" }));
+
+            WebHost.Controller<EinstellungenController>().Passwort(new VMPasswort { OriginalPasswort = "geheim", NeuesPasswort1 = "admin", NeuesPasswort2 = "admin" });
+        }
+    }
+}
