@@ -1,9 +1,9 @@
 #!/bin/bash
 # Starts the web client: Mono's ASP.NET (fastcgi-mono-server4) behind nginx on 127.0.0.1:$PORT
 # (default 8080), and the SQL Server stand-in on 127.0.0.1:14330 (the port of
-# TimeSafeLeistungserfassungDbVerbindung.config) unless one already listens there; its databases
-# stay in $LAUF/sql. Builds both first. Needs the Debian packages nginx-light and
-# mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
+# TimeSafeLeistungserfassungDbVerbindung.config) unless one already listens there; a new database
+# gets db/TimeSafe.sql and host/Demodaten.sql (login admin/admin); databases stay in $LAUF/sql.
+# Builds both first. Needs the Debian packages nginx-light and mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
 set -e
 WEB=$(cd "$(dirname "$0")/.." && pwd)
 PORT=${PORT:-8080}
@@ -14,7 +14,8 @@ dotnet build "$WEB/Client.UI.Web.csproj" -v q -clp:ErrorsOnly -nologo
 dotnet build "$WEB/../stubs/SqlServer/SqlServer.csproj" -v q -clp:ErrorsOnly -nologo
 PIDS=""
 if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
-    mono "$WEB/../stubs/SqlServer/bin/Debug/SqlServer.exe" 14330 "$LAUF/sql" "$WEB/../db/TimeSafe.sql" \
+    cat "$WEB/../db/TimeSafe.sql" "$WEB/host/Demodaten.sql" > "$LAUF/sql/TimeSafe+Demodaten.sql"
+    mono "$WEB/../stubs/SqlServer/bin/Debug/SqlServer.exe" 14330 "$LAUF/sql" "$LAUF/sql/TimeSafe+Demodaten.sql" \
         > "$LAUF/sql/server.log" 2>&1 &
     PIDS="$!"
 fi

@@ -9,6 +9,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

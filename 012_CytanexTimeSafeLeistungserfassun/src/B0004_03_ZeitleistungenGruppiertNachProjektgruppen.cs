@@ -10,6 +10,7 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -388,7 +388,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 // The detail code casts each record to this type, so this type and the cast must
                 // match.
-                return typeof(global::Cytanex.TimeSafeLeistungserfassung.Daten.LeistungGruppiert);
+                return typeof(global::Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.LeistungGruppiert);
             }
         }
 

@@ -1,3 +1,4 @@
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using GrapeCity.ActiveReports;

@@ -13,6 +13,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

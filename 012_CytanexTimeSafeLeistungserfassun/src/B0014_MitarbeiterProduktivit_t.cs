@@ -397,13 +397,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 List<TDepartment> lOrganisationseinheiten = new List<TDepartment>();
 
-                TDepartment lOrganisationseinheit = BcOrganisationseinheit.Liefere(
+                TDepartment lGewählteOrganisationseinheit = BcOrganisationseinheit.Liefere(
                     mDecorator.Kontext,
                     pFilterkriterien[FilterkriteriumArt.OrganisationseinheitId].Zahl);
 
                 // The list always holds exactly one element, even when Liefere returns null, so
                 // the report then runs with a single null entry.
-                lOrganisationseinheiten.Add(lOrganisationseinheit);
+                lOrganisationseinheiten.Add(lGewählteOrganisationseinheit);
 
                 SetzeDatenquelle<List<TDepartment>>(lOrganisationseinheiten);
             }

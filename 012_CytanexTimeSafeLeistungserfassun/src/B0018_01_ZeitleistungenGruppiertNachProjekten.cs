@@ -247,7 +247,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 				// Amounts are summed by the business layer in the base currency via the report's
 				// currency converter, so they follow the same conversion as the detail rows.
-				mSummeBetragKunde = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiteinträgeKunde.ToList<ILeistung>(), mDecorator.Währungsrechner, Konstanten.Alle);
+				mSummeBetragKunde = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiteinträgeKunde.ToList<ILeistung>(), mDecorator.Währungsrechner, Verrechnungsstatus.Konstanten.Alle);
 
 				// A null sum is printed as zero, so a customer without convertible amounts still
 				// shows a value.
@@ -326,7 +326,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // ID, so the header can show them before the detail rows.
             var lZeiteinträgeProjekt = LiefereZeiteinträgeZuProjekt(lProjektID);
 
-            mSummeBetragProjekt = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiteinträgeProjekt.ToList<ILeistung>(), mDecorator.Währungsrechner, Konstanten.Alle);
+            mSummeBetragProjekt = BcLeistungen.BildeSummeNettoErtrag(mDecorator.Kontext, lZeiteinträgeProjekt.ToList<ILeistung>(), mDecorator.Währungsrechner, Verrechnungsstatus.Konstanten.Alle);
 
             // A null sum is printed as zero, as for the customer totals.
             mDecorator.SetzeControlText(GruppenKopfProjekt.Name, mTextBoxBetragSummeNachProjektGruppenKopf.Name, (mSummeBetragProjekt ?? 0m).ToString(mDecorator.BeträgeFormatString));

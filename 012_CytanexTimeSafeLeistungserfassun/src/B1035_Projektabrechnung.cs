@@ -10,7 +10,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
-using DDCssLib = GrapeCity.ActiveReports.Rendering.Tools.Html.Css;
+
 using ShadowDir = GrapeCity.ActiveReports.Document;
 using IBericht = Cytanex.TimeSafeLeistungserfassung.Common.Interfaces.IBericht;
 

@@ -15,6 +15,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using GrapeCity.ActiveReports;
 using System.Diagnostics.CodeAnalysis;
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

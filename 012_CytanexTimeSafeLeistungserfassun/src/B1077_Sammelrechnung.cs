@@ -467,7 +467,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 case TLanguage.SprachenDB.DeutschProjekt:
                 case TLanguage.SprachenDB.Italiano:
-                case TLanguage.SprachenDB.DeutschProjekt:
                     break;
             }
 
@@ -481,7 +480,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             switch (pSprache)
             {
-                case TLanguage.SprachenDB.DeutschProjekt:
                 case TLanguage.SprachenDB.DeutschProjekt:
                     return "Sammelrechnung";
 

@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             private long mZeitBezahlteAbsenzInSekunden;
 
             public BerichtsDaten(TEmployee pMitarbeiter, IBerichtDecorator pBerichtDecorator, DateTime pVonDatum, DateTime pBisDatum, List<TTimeService> pZeitleistungen)
-                : base(pMitarbeiter, pBerichtDecorator, pVonDatum, pBisDatum, pZeitleistungen)
+                : base(pMitarbeiter, pBerichtDecorator, pVonDatum, pBisDatum, pZeitleistungen, null)
             {
                 // Entries whose project is of the paid-absence type. Every entry must have a
                 // project loaded, or this line throws.

@@ -417,10 +417,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Must run before any BerichtsDaten is built, because its constructor reads these
             // static project types. A null project type makes that constructor throw.
             BerichtsDaten.SetzeStandardWerte(mDecorator.Kontext, lProjekttypBezahlteAbsenzen, lProjekttypIntern);
-            foreach (var lMitarbeiter in lMitarbeiter) {
-                var lZeiten = lZeitleistungen.Where(lZeitleistung => lZeitleistung.TEmployee.Equals(lMitarbeiter)).ToList();
+            foreach (var aMitarbeiter in lMitarbeiter) {
+                var lZeiten = lZeitleistungen.Where(lZeitleistung => lZeitleistung.TEmployee.Equals(aMitarbeiter)).ToList();
 
-                var lMitarbeiterDaten = new BerichtsDaten(lMitarbeiter, mDecorator, lVonDatum, lBisDatum, lZeiten);
+                var lMitarbeiterDaten = new BerichtsDaten(aMitarbeiter, mDecorator, lVonDatum, lBisDatum, lZeiten);
                 // Worked time is the sum of all the employee's entries. It is set after
                 // construction, because the constructor has already computed presence time from
                 // the value the base class set.
@@ -430,7 +430,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // value the base class gave it.
                 if(lZeiterfassungssystem.IstExternesSystem) {
                     try {
-                        ZeitFerienInfos lZeitinfos = lZeiterfassungssystem.LiefereZeitFerienInfosSummiert(mDecorator.Kontext, lMitarbeiter.ID, lVonDatum, lBisDatum);
+                        ZeitFerienInfos lZeitinfos = lZeiterfassungssystem.LiefereZeitFerienInfosSummiert(mDecorator.Kontext, aMitarbeiter.ID, lVonDatum, lBisDatum);
                         lMitarbeiterDaten.SollArbeitszeitInSekunden = lZeitinfos.SollzeitInSekunden.GetValueOrDefault(0);
                     } catch (Exception ex) {
                         // When the external call fails the target time is 0, and the row still

@@ -1481,7 +1481,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     {
       List<int> lMitarbeiterIDs = new List<int> ();
       // With no year in the filter, the current year is used.
-      int lJahr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Jahr, null) ?? DateTime.Today.Year;
+      int lJahr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Jahr, (int?)null) ?? DateTime.Today.Year;
 
       DateTime lDatumVon = new DateTime(lJahr, 1, 1);
       DateTime lDatumBis = new DateTime(lJahr, 12, 31);

@@ -11,6 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using static Cytanex.TimeSafeLeistungserfassung.Sortierungsfunktionen;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

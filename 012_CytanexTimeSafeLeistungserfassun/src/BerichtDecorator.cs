@@ -108,11 +108,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     public object AktuellerDatensatz { get; set; }
 
     /// <summary>
-    /// The report this decorator was initialised with.
+    /// The report this decorator was initialised with; a report may also set itself here (ReportStart).
     /// </summary>
     public SectionReport Report
     {
       get { return mReport; }
+      set { mReport = value; }
     }
 
     /// <summary>

@@ -55,7 +55,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mGroupBoxKopf.SuspendLayout();
             this.mGroupBoxKriterien.BeginInit();
             this.mGroupBoxKriterien.SuspendLayout();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             base.SuspendLayout();
             manager.ApplyResources(this.mGroupBoxFuss, "mGroupBoxFuss");
             manager.ApplyResources(this.mGroupBoxKopf, "mGroupBoxKopf");
@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mGroupBoxKopf.ResumeLayout(false);
             this.mGroupBoxKriterien.EndInit();
             this.mGroupBoxKriterien.ResumeLayout(false);
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             base.ResumeLayout(false);
         }
     }

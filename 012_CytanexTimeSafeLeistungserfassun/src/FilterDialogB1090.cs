@@ -68,7 +68,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mGroupBoxKopf.SuspendLayout();
             this.mGroupBoxKriterien.BeginInit();
             this.mGroupBoxKriterien.SuspendLayout();
-            this.mPictureBoxMeldungFerienansprüche.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.mPictureBoxMeldungFerienansprüche).BeginInit();
             base.SuspendLayout();
             manager.ApplyResources(this.mGroupBoxFuss, "mGroupBoxFuss");
             manager.ApplyResources(this.mGroupBoxKopf, "mGroupBoxKopf");
@@ -143,7 +143,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mGroupBoxKopf.ResumeLayout(false);
             this.mGroupBoxKriterien.EndInit();
             this.mGroupBoxKriterien.ResumeLayout(false);
-            this.mPictureBoxMeldungFerienansprüche.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.mPictureBoxMeldungFerienansprüche).EndInit();
             base.ResumeLayout(false);
         }
     }

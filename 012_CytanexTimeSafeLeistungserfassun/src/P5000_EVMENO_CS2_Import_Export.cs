@@ -1541,7 +1541,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                         {
                             lKontext.AngemeldeterBenutzer = BcMitarbeiter.LiefereNotfallBenutzer(lKontext, "Administrator");
                             List<TCostCenter> lKostenstellenDB = BcKostenstelle.Liefere(lKontext);
-                            List<TCostUnit> lKostenträgerDB = BcKostenträger.Liefere(lKontext);
+                            List<TCostUnit> lKostenträgerListeDB = BcKostenträger.Liefere(lKontext);
       
                             // Setze Kostenträger-/stellen für das Amt auf inaktiv
                             if (!mIstTestlauf)
@@ -1552,7 +1552,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                                 // inactive. An office that appears in no row loses all active
                                 // entries.
                                 lKostenstellenDB.ForEach(lKostenstelle => lKostenstelle.BActive = false);
-                                lKostenträgerDB.ForEach(lKostenträger => lKostenträger.BActive = false);
+                                lKostenträgerListeDB.ForEach(lKostenträger => lKostenträger.BActive = false);
                             }
 
                             // Importiere Kostenstellen zum Amt
@@ -1612,7 +1612,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                             {
                                 if (mCS2Adapter.IstAktiveKST_KTR(lKostenträgerCS2zuAmt.Startdatum, lKostenträgerCS2zuAmt.Stoppdatum, mStichtagVon, mStichtagBis))
                                 {
-                                    TCostUnit lKostenträgerDB = (lKostenträgerDB.FirstOrDefault(lKostenträger => lKostenträger.StrCostUnitNo == lKostenträgerCS2zuAmt.Nummer));
+                                    TCostUnit lKostenträgerDB = (lKostenträgerListeDB.FirstOrDefault(lKostenträger => lKostenträger.StrCostUnitNo == lKostenträgerCS2zuAmt.Nummer));
                                     if (!mIstTestlauf)
                                     {
                                         if (lKostenträgerDB == null)

@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					true);
 				switch (lPrüfResultat.Key)
 				{
-					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.Fehlerfrei:
+					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.OK:
 						//OK
 						break;
 					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.UngültigerArchivPfad:
@@ -257,13 +257,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						break;
 					// An archive path that is not set passes without a message; an invalid path
 					// only informs and the run goes on.
-					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.ArchivPfadNichtGesetzt:
+					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.VerzeichnisNichtDefiniert:
 						break;
-					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.ArchivPfadExistiertNicht:
+					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.VerzeichnisNichtVorhanden:
 						Meldungen.ZeigeInfoMeldung(this, lPrüfResultat.Value);
 						lDruckErlaubt = false;
 						break;
-					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.BenutzerHatKeineWriteRechte:
+					case BcRechnungPdfArchivDateisystem.KonfigurationPrüfresultat.VerzeichnisKeinZugriff:
 						Meldungen.ZeigeInfoMeldung(this, lPrüfResultat.Value);
 						lDruckErlaubt = false;
 						break;
@@ -291,15 +291,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					BcRechnungswesen.IstDirekterAusdruckMöglich(lSelektierteProjekte);
 				switch (lPrüfResultat)
 				{
-					case Konstanten.ResultatDruckerDefinitionPrüfung.ErfüllungOk:
+					case Konstanten.ResultatDruckerDefinitionPrüfung.OK:
 						break;
-					case Konstanten.ResultatDruckerDefinitionPrüfung.VerschiedenePapierkassettenDefiniert:
+					case Konstanten.ResultatDruckerDefinitionPrüfung.InkompatibleDefinitionen:
 						Meldungen.ZeigeInfoMeldung(this, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.RechnungsDruckProjekteInkompatibleDefinitionen);
 						return;
-					case Konstanten.ResultatDruckerDefinitionPrüfung.KeineDruckerdefinitionInDenProjekten:
+					case Konstanten.ResultatDruckerDefinitionPrüfung.UndefinierteDrucker:
 						Meldungen.ZeigeInfoMeldung(this, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.RechnungsDruckProjekteDruckerUndefiniert);
 						return;
-					case Konstanten.ResultatDruckerDefinitionPrüfung.DefinierterDruckerNichtVerfügbar:
+					case Konstanten.ResultatDruckerDefinitionPrüfung.NichtVerfügbareDrucker:
 						Meldungen.ZeigeInfoMeldung(this, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.RechnungsDruckProjekteDruckerNichtVerfügbar);
 						return;
 					default:

@@ -557,17 +557,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                         // single "MWST Regel" column.
                         switch (BcProjekt.LiefereMwStVerwendung(vProjekt))
                         {
-                            case Konstanten.MwStVerwendung.KeineMWSTVerrechnen:
+                            case Konstanten.MwStVerwendung.KeineMehrwertsteuer:
                                 vSW.Write(vCsvExport.AdaptiereWert("Keine MWST verrechnen"));
                                 vSW.Write(vDelimiter);
                                 break;
-                            case Konstanten.MwStVerwendung.MWStSchlüsselVerwendet:
+                            case Konstanten.MwStVerwendung.SelektierterSchlüssel:
                                 // Only this case reads TMasterTaxKey, so the tax key is needed
                                 // only when the project uses its own key.
                                 vSW.Write(vCsvExport.AdaptiereWert(string.Format("Schlüssel {0} wird verwendet", vProjekt.TMasterTaxKey.StrDesignation)));
                                 vSW.Write(vDelimiter);
                                 break;
-                            case Konstanten.MwStVerwendung.MwStVerwendungStammdaten:
+                            case Konstanten.MwStVerwendung.StammdatenSchlüssel:
                                 vSW.Write(vCsvExport.AdaptiereWert("MWST-Schlüssel der Stammdaten"));
                                 vSW.Write(vDelimiter);
                                 break;

@@ -250,7 +250,7 @@ Prüfen Sie, ob ihre Daten wirklich Spaltenüberschriften enthalten!";
             }
             else
             {
-                var lImportObjekt = new Cytanex4.Common.Utilities.CsvImportExport.Import(pDateiNameCSV);
+                var lImportObjekt = new Cytanex.EAP.Common.Utilities.CsvImportExport.Import(pDateiNameCSV);
                 lImportObjekt.Separator = mCsvTrennzeichen;
                 lImportObjekt.LeerzeilenIgnorieren = true;
                 // The file is decoded with the ANSI code page of the current culture (1252 for

@@ -644,7 +644,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             switch (pSpracheDB)
             {
                 case TLanguage.SprachenDB.DeutschProjekt:
-                case TLanguage.SprachenDB.DeutschProjekt:
                     return LiefereSpaltenüberschriftDE(pSpaltenüberschrift);
                 case TLanguage.SprachenDB.English:
                     return LiefereSpaltenüberschriftEN(pSpaltenüberschrift);
@@ -896,7 +895,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 string bezeichnung = string.Empty;
                 switch (pSprache)
                 {
-                    case TLanguage.SprachenDB.DeutschProjekt:
                     case TLanguage.SprachenDB.DeutschProjekt:
                         bezeichnung = attribut.Bezeichnung_de;
                         break;

@@ -85,7 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The user's preferred work mode decides whether the call is recorded as a duration or
             // as start and end times.
             Arbeitsmodus lArbeitsmodus = (Arbeitsmodus)mKontext.AngemeldeterBenutzer.MitarbeiterDaten.TinPrefWorkMode;
-            if (lArbeitsmodus == Arbeitsmodus.zeiterfassung)
+            if (lArbeitsmodus == Arbeitsmodus.Dauer)
             {
                 string lDauer = KonvertierFunktionen.SekundenToString(pZeitdauerInSek);
                 lZeiteintrag._Dauer = lDauer;
@@ -376,7 +376,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // In nureDatenerfassung the start and end fields are in the tab sequence and Dauer
             // comes only after OK. In the other mode it is the reverse. Abbrechen is last in both
             // modes.
-            if (pArbeitsmodus == Arbeitsmodus.nureDatenerfassung)
+            if (pArbeitsmodus == Arbeitsmodus.VonBis)
             {
                 mProjektselektion.TabIndex = 0;
                 mComboBoxTätigkeit.TabIndex = 1;
@@ -628,7 +628,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Entering a time field switches the tab order to the mode that field belongs to, so
             // Tab follows whichever way the user is entering time.
-            SetzeTabReihenfolge(Arbeitsmodus.nureDatenerfassung);
+            SetzeTabReihenfolge(Arbeitsmodus.VonBis);
             UIHilfsfunktionen.SelektiereText(this.mTextBoxVon);
         }
 
@@ -640,7 +640,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 return;
             }
 
-            SetzeTabReihenfolge(Arbeitsmodus.nureDatenerfassung);
+            SetzeTabReihenfolge(Arbeitsmodus.VonBis);
             UIHilfsfunktionen.SelektiereText(this.mTextBoxBis);
         }
 
@@ -651,7 +651,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 return;
             }
 
-            SetzeTabReihenfolge(Arbeitsmodus.zeiterfassung);
+            SetzeTabReihenfolge(Arbeitsmodus.Dauer);
             UIHilfsfunktionen.SelektiereText(this.mTextBoxDauer);
         }
 

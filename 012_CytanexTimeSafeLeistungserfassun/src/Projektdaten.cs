@@ -535,8 +535,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     case MwStVerwendung.KeineMehrwertsteuer: return Strings.KeineMWStVerrechnen;
                     // With a free tax key the project is expected to carry TMasterTaxKey; a null
                     // key would throw here.
-                    case MwStVerwendung.FreierMWStSchlüssel: return mProjekt.TMasterTaxKey.StrDesignation;
-                    case MwStVerwendung.MWStSchlüsselAusKunde: return Strings.MWSTSchlüsselStammdaten;
+                    case MwStVerwendung.SelektierterSchlüssel: return mProjekt.TMasterTaxKey.StrDesignation;
+                    case MwStVerwendung.StammdatenSchlüssel: return Strings.MWSTSchlüsselStammdaten;
                     default: throw new NotImplementedException(String.Format("Die MWST-Verwendung '{0}' wurde nicht behandelt!", lMwStVerwendung));
                 }
 			}

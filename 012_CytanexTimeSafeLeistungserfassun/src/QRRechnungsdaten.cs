@@ -194,7 +194,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                         // Only this image uses QRCodeBildAuflösungDpi; the three bill layouts each
                         // have their own resolution property but share the margins and perforation
                         // style set for the QR code.
-                        mQRCodeBild = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.ReinerQRCode, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.Tiff, QRCodeBildAuflösungDpi, QRCodeBildPerforationsLinienArt);
+                        mQRCodeBild = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.QrCodeOnly, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.PNG, QRCodeBildAuflösungDpi, QRCodeBildPerforationsLinienArt);
                     }
                     catch (Exception lException)
                     {
@@ -226,7 +226,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         // Full bill layout; at the default of 300 DPI the image matches the other
                         // three layouts unless a resolution is changed before the first access.
-                        mQRRechnungBild = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.Volle_QRRechnung, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.Tiff, QRRechnungBildAuflösungDpi, QRCodeBildPerforationsLinienArt);
+                        mQRRechnungBild = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.QrBillOnly, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.PNG, QRRechnungBildAuflösungDpi, QRCodeBildPerforationsLinienArt);
                     }
                     catch (Exception lException)
                     {
@@ -254,7 +254,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         // The margins and DPI must be set before this getter is first read,
                         // because once an image is cached later property changes have no effect.
-                        mQRRechnungBildMitHorizontalerLinie = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.Volle_QRRechnung_Mit_Horizontaler_Linie, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.Tiff, QRRechnungBildMitHorizontalerLinieAuflösungDpi, QRCodeBildPerforationsLinienArt);
+                        mQRRechnungBildMitHorizontalerLinie = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.QrBillExtraSpace, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.PNG, QRRechnungBildMitHorizontalerLinieAuflösungDpi, QRCodeBildPerforationsLinienArt);
                     }
                     catch (Exception lException)
                     {
@@ -281,7 +281,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         // The A4 portrait variant follows the same caching and error rules as the
                         // other layouts.
-                        mQRRechnungBildA4Portrait = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.Volle_QRRechnung_A4_Portrait, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.Tiff, QRRechnungBildA4PortraitAuflösungDpi, QRCodeBildPerforationsLinienArt);
+                        mQRRechnungBildA4Portrait = SwissQRBillGenerator.ErzeugeGrafik(_SwissCRCodeDatensatz, _Rechnungsdaten._Rechnung.TLanguage.Sprache, SwissQRBillGenerator.AusgabeGrösse.A4PortraitSheet, QRCodeBildRandLinksInMM, QRCodeBildRandRechtsInMM, SwissQRBillGenerator.GrafikFormat.PNG, QRRechnungBildA4PortraitAuflösungDpi, QRCodeBildPerforationsLinienArt);
                     }
                     catch (Exception lException)
                     {

@@ -69,7 +69,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 switch (mDecorator.Sprache)
                 {
                     case TLanguage.SprachenDB.DeutschProjekt:
-                    case TLanguage.SprachenDB.DeutschProjekt:
                         return "Beschreibung";
                     case TLanguage.SprachenDB.English:
                         return "Description";

@@ -86,7 +86,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       mBindingSourceErtragskonten.DataSource = lErtragskonten;
 
       // MWST-Schlüssel
-      List<TMasterTaxKey> lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, StammdatenStatus.Freigegeben, lAkontoeintrag.TMasterTaxKey);
+      List<TMasterTaxKey> lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Liefere(mKontext, StammdatenStatus.Aktiv, lAkontoeintrag.TMasterTaxKey);
       lMWSTSchlüssel = Server.DomainLayer.Geschäftslogik.BcMWSTSchlüssel.Sortiere(lMWSTSchlüssel);
       mBindungSourceMWSTSchlüssel.DataSource = lMWSTSchlüssel;
 
@@ -246,11 +246,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           Meldungen.ZeigeBusExceptionMeldung(this, lException, mTextBoxText, mErrorProvider);
           break;
 
-        case ProjektException.ExDetail.WährungFehlt:
+        case ProjektException.ExDetail.KeineWährung:
           Meldungen.ZeigeBusExceptionMeldung(this, lException, mComboBoxWährung, mErrorProvider);
           break;
 
-        case ProjektException.ExDetail.ErtragskontoFehlt:
+        case ProjektException.ExDetail.KeinErtragskonto:
           Meldungen.ZeigeBusExceptionMeldung(this, lException, mComboErtragskonto, mErrorProvider);
           break;
 

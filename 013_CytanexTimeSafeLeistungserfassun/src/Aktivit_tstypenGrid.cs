@@ -205,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     case AktivitätstypException.ExDetail.BezeichnungPflicht:
                         this.SetzeAktiveZelle(MembersOf<Daten.Aktivitaetstyp>.GetName(x => x.Bezeichnung));
                         break;
-                    case AktivitätstypException.ExDetail.KlassifizierungPflicht:
+                    case AktivitätstypException.ExDetail.KeineKlassifizierung:
                         this.SetzeAktiveZelle(MembersOf<Daten.Aktivitaetstyp>.GetName(x => x.AktivitätstypKlassifizierung));
                         break;
                     case AktivitätstypException.ExDetail.OutlookAbgleichPflicht:

@@ -242,7 +242,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 											lLesen = mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.LesenFremdeDaten;
 											break;
 										}
-									case (int)Entität.Adresse:
+									case (int)Entität.Adressen:
 									case (int)Entität.Vorlage:
 									case (int)Entität.Tätigkeit:
 									case (int)Entität.CRM:
@@ -309,7 +309,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 							{
 								lSuchtext = lFilterkriterien[FilterkriteriumArt.Suchbegriff].Text;
 							}
-							Suchbereich lSuchbereich = Suchbereich.AlleEintraege;
+							Suchbereich lSuchbereich = Suchbereich.Alles;
 							if (lFilterkriterien.ContainsKey(FilterkriteriumArt.SucheBereich))
 							{
 								// The stored number is cast to Suchbereich without a range check;

@@ -172,7 +172,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Default.
             this.mKontextMenu.Cursor = Cursors.WaitCursor;
 
-            List<Aktivitaetstyp> lAktivitaetstypen = BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext, StammdatenStatus.NurAktive));
+            List<Aktivitaetstyp> lAktivitaetstypen = BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext, StammdatenStatus.Aktiv));
             ((ToolStripDropDownItem)pQuelle.ToolStripMenuItemControl).DropDownItems.Clear();
             foreach (Aktivitaetstyp Aktivitaetstyp in lAktivitaetstypen)
             {

@@ -258,7 +258,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						{
 							case BaumknotenArt.UnterBeobachtung:
 							case BaumknotenArt.Mitarbeiter:
-							case BaumknotenArt.Tätigkeitsgruppe:
+							case BaumknotenArt.Projekgruppe:
 							case BaumknotenArt.Projekt:
 								OnAktionAngefordert(pQuelle, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.SynchronisiereProjektselektion));
 								break;

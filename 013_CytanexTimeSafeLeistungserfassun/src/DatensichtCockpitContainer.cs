@@ -31,7 +31,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Liefert oder setzt die <see cref="Entität" />, deren Datensichten angezeigt werden.
         /// </summary>
         [Browsable(true)]
-        private Entität mEntität = Entität.projekt;
+        private Entität mEntität = Entität.Projekte;
         /// <summary>
         /// Set before Aktivieren; the controller and title take the value from activation, so later
         /// changes do not affect them.
@@ -60,21 +60,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // the designer title.
             switch (_Entität)
             {
-                case Entität.projekt:
+                case Entität.Projekte:
                     mHeaderMitTextFilter._Titel = Strings.ProjektAnsichten;
                     break;
-                case Entität.aktivität:
+                case Entität.Aktivität:
                     mHeaderMitTextFilter._Titel = Strings.AktivitätsAnsichten;
                     break;
-                case Entität.organisation:
-                case Entität.person:
-                case Entität.adresse:
+                case Entität.Organisation:
+                case Entität.Kontakte:
+                case Entität.Adressen:
                     mHeaderMitTextFilter._Titel = Strings.AdressAnsichten;
                     break;
-                case Entität.kontakt:
+                case Entität.Mitarbeiter:
                     mHeaderMitTextFilter._Titel = Strings.MitarbeiterAnsichten;
                     break;
-                case Entität.verbindung:
+                case Entität.Verbindung:
                     mHeaderMitTextFilter._Titel = Strings.VerbindungsAnsichten;
                     break;
             }
@@ -186,16 +186,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case Navigation.Eintrag.Adressen:
                     // Organisations, contacts and addresses share the address panel; a panel set
                     // to organisation or person never passes this check.
-                    if (_Entität != Entität.adresse) { return; }
+                    if (_Entität != Entität.Adressen) { return; }
                     break;
                 case Navigation.Eintrag.Projekte:
-                    if (_Entität != Entität.projekt) { return; }
+                    if (_Entität != Entität.Projekte) { return; }
                     break;
                 case Navigation.Eintrag.Aktivitäten:
-                    if (_Entität != Entität.aktivität) { return; }
+                    if (_Entität != Entität.Aktivität) { return; }
                     break;
                 case Navigation.Eintrag.Verbindungen:
-                    if (_Entität != Entität.verbindung) { return; }
+                    if (_Entität != Entität.Verbindung) { return; }
                     break;
             }
             switch (pParameter.Aktion)

@@ -178,7 +178,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             e.Row.Cells[MembersOf<FIBUVerbuchungProtokoll.Eintrag>.GetName(x => x.WeitereInformationenAlsText)].Appearance = mZellenDarstellungOhneLink;
             if (pEintrag.WeitereInformationen != null && !string.IsNullOrWhiteSpace(pEintrag.WeitereInformationen.Daten))
             {
-                if (pEintrag.WeitereInformationen.Art != FIBUVerbuchungProtokoll.EintragZusatz.Typ.Liste)
+                if (pEintrag.WeitereInformationen.Art != FIBUVerbuchungProtokoll.EintragZusatz.Typ.Text)
                 {
                     e.Row.Cells[MembersOf<FIBUVerbuchungProtokoll.Eintrag>.GetName(x => x.WeitereInformationenAlsText)].Appearance = mZellenDarstellungLink;
                 }

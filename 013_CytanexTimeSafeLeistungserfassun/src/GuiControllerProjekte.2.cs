@@ -250,11 +250,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 							switch (dropNode.KnotenArt)
 							{
 								case BaumknotenArt.Projekt:
-								case BaumknotenArt.Hauptprojekt:
-								case BaumknotenArt.Teilprojekt:
-								case BaumknotenArt.Sammelprojekt:
-								case BaumknotenArt.Projektgruppe:
-								case BaumknotenArt.Kundenorganisation:
+								case BaumknotenArt.Projekgruppe:
+								case BaumknotenArt.Kunde:
 									projekt = dropNode.VaterProjekt;
 									break;
 								case BaumknotenArt.Tätigkeit:
@@ -262,7 +259,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 									// aktivität stays null and the drop is silently ignored.
 									aktivität = dropNode as TTask;
 									break;
-								case BaumknotenArt.Kundenaktivität:
+								case BaumknotenArt.AktivitätVerlauf:
 									aktivitätsschritt = dropNode as Aktivitaetsschritt;
 									aktivität = aktivitätsschritt.Aktivität;
 									break;
@@ -724,7 +721,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 							switch (knoten.KnotenArt)
 							{
-								case BaumknotenArt.Kundenorganisation:
+								case BaumknotenArt.Kunde:
 									// Customer nodes open the organisation or contact detail in
 									// its own new context, so edits there do not mix with unsaved
 									// changes in this controller's context. Prospects
@@ -777,16 +774,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 											break;
 									}
 									break;
-								case BaumknotenArt.Hauptprojekt:
-								case BaumknotenArt.Teilprojekt:
-								case BaumknotenArt.Sammelprojekt:
 								case BaumknotenArt.Projekt:
 									// Project nodes are handled by the base controller with the
 									// current context.
 									base.ViewHatAktionAngefordert(pQuelle, pArgumente);
 									break;
-								case BaumknotenArt.ProjekteOrdner:
-								case BaumknotenArt.ProjektteamMitglied:
+								case BaumknotenArt.ProjektOrdner:
+								case BaumknotenArt.ProjektDokument:
 									using (var neuerKontext = KontextFactory.Neu(WinUI.KontextDaten))
 									{
 										var orDok = knoten as TProjectDocument;
@@ -815,7 +809,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 										}
 									}
 									break;
-								case BaumknotenArt.Kundenaktivität:
+								case BaumknotenArt.AktivitätVerlauf:
 									using (var neuerKontext = KontextFactory.Neu(WinUI.KontextDaten))
 									{
 										using (var controller = new GuiControllerAktivitäten(neuerKontext))
@@ -831,7 +825,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 										}
 									}
 									break;
-								case BaumknotenArt.Dokument:
+								case BaumknotenArt.AktivitätVerlaufDokument:
 									this.ZeigeDokument(knoten as Dokument, pQuelle);
 									break;
 								default:
@@ -937,15 +931,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 											//Detail öffnen
 											switch (knoten.KnotenArt)
 											{
-												case BaumknotenArt.Kundenorganisation:
-												case BaumknotenArt.Hauptprojekt:
-												case BaumknotenArt.Teilprojekt:
-												case BaumknotenArt.Sammelprojekt:
-												case BaumknotenArt.Projektgruppe:
-												case BaumknotenArt.Aktivitätschritt:
+												case BaumknotenArt.Kunde:
+												case BaumknotenArt.Projekt:
+												case BaumknotenArt.Projekgruppe:
 													break;
-												case BaumknotenArt.ProjekteOrdner:
-												case BaumknotenArt.ProjektteamMitglied:
+												case BaumknotenArt.ProjektOrdner:
+												case BaumknotenArt.ProjektDokument:
 													using (var neuerKontext = KontextFactory.Neu(WinUI.KontextDaten))
 													{
 														var orDok = knoten as TProjectDocument;
@@ -974,7 +965,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 														}
 													}
 													break;
-												case BaumknotenArt.Kundenaktivität:
+												case BaumknotenArt.AktivitätVerlauf:
 													using (var neuerKontext = KontextFactory.Neu(WinUI.KontextDaten))
 													{
 														using (var controller = new GuiControllerAktivitäten(neuerKontext))
@@ -990,7 +981,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 														}
 													}
 													break;
-												case BaumknotenArt.Dokument:
+												case BaumknotenArt.AktivitätVerlaufDokument:
 													this.ZeigeDokument(knoten as Dokument, pQuelle);
 													break;
 												default:

@@ -216,7 +216,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         // detail view; all other keys are ignored. Project and template nodes pass
                         // every key on to the base handling.
                         if (lSelektiertenKnoten.KnotenArt != BaumknotenArt.Projekt &&
-                            lSelektiertenKnoten.KnotenArt != BaumknotenArt.Projektvorlage &&
                             e.KeyCode != Keys.Enter)
                         {
                             return;
@@ -277,7 +276,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                 break;
 
                             case BaumknotenArt.Projekt:
-                            case BaumknotenArt.Projektvorlage:
                                 base.BehandleListeKeyDown(sender, e);
                                 break;
 
@@ -303,7 +301,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                 }
                                 break;
 
-                            case BaumknotenArt.Task:
+                            case BaumknotenArt.Aktivität:
                                 using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
                                 {
                                     using (GuiControllerAktivitäten lGuiControllerDetails = new GuiControllerAktivitäten(lKontext))
@@ -319,7 +317,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                 }
                                 break;
 
-                            case BaumknotenArt.TaskStep:
+                            case BaumknotenArt.AktivitätVerlauf:
                                 using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
                                 {
                                     using (GuiControllerAktivitäten lGuiControllerDetails = new GuiControllerAktivitäten(lKontext))
@@ -338,14 +336,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                                 }
                                 break;
 
-                            case BaumknotenArt.Dokument:
+                            case BaumknotenArt.AktivitätVerlaufDokument:
                                 ZeigeDokument(lSelektiertenKnoten as Dokument, lTreeView);
                                 break;
 
-                            // The evaluation node opens nothing, but the wait cursor is still set
-                            // and reset around it.
-                            case BaumknotenArt.ProjektAuswertung1:
-                                break;
                         }
 
                         lTreeView.Mauszeiger = Cursors.Default;

@@ -153,13 +153,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // cursor is set, so no reset is needed for them.
             switch (suchresultat.SuchresultatTyp)
             {
-                case SuchresultatTyp.Keine:
-                case SuchresultatTyp.Unbekannt:
+                case SuchresultatTyp.Undefiniert:
                 case SuchresultatTyp.Neu:
                     return;
 
                 // TOrganization hinzufügen, falls type = company
-                case SuchresultatTyp.PhoneBook_Unternehmen:
+                case SuchresultatTyp.Organisation:
                     pQuelle.Mauszeiger = Cursors.WaitCursor;
                     // The new record lives in its own context, so an import cancelled in the
                     // detail dialog does not touch the list's context; both are disposed once the
@@ -177,7 +176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     break;
 
                 // TContact hinzufügen, falls type != company : privat, person
-                case SuchresultatTyp.PhoneBook_Person:
+                case SuchresultatTyp.Kontakt:
                     pQuelle.Mauszeiger = Cursors.WaitCursor;
                     using (var kontext = KontextFactory.Neu(WinUI.KontextDaten))
                     {

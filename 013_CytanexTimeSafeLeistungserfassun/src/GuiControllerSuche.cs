@@ -68,10 +68,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         case SuchresultatTyp.Projekt:
                             return typeof(TProject);
 
-                        case SuchresultatTyp.Benutzer:
+                        case SuchresultatTyp.Mitarbeiter:
                             return typeof(TEmployee);
 
-                        case SuchresultatTyp.Firma:
+                        case SuchresultatTyp.Organisation:
                             return typeof(TOrganization);
 
                         case SuchresultatTyp.Kontakt:
@@ -107,10 +107,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     case SuchresultatTyp.Projekt:
                         return FilterkriteriumArt.Projekt;
 
-                    case SuchresultatTyp.Benutzer:
+                    case SuchresultatTyp.Mitarbeiter:
                         return FilterkriteriumArt.Benutzer;
 
-                    case SuchresultatTyp.Firma:
+                    case SuchresultatTyp.Organisation:
                         return FilterkriteriumArt.Firma;
 
                     case SuchresultatTyp.Kontakt:
@@ -140,11 +140,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
              * In Suche soll neben Name, Ort auch noch nach Anwender- und Projektnummer gesucht werden.
              * In den anderen Listen wurde der Filter mit dem Kürzel zusammengesetzt, daher extra um die Nr. erweitert.
              */
-            Suchbereich suchbereich = Suchbereich.NrNameUndOrt;
+            Suchbereich suchbereich = Suchbereich.Alles;
             List<ISuchresultat> entitaeten;
 
             // Without filter criteria the search still runs, with an empty text and the default
-            // range NrNameUndOrt, so the list is never left without a data source.
+            // range Alles (number, name and place), so the list is never left without a data source.
             if (pFilterkriterien.Count > 0)
             {
                 var filterAktuellesObjekt = string.Empty;
@@ -301,10 +301,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     case SuchresultatTyp.Projekt:
                         pGuiController.FilterView.SetzeFilterkriterium(FilterkriteriumArt.Projekt, new Filterkriterium(pSuchresultat.ID));
                         break;
-                    case SuchresultatTyp.Benutzer:
+                    case SuchresultatTyp.Mitarbeiter:
                         pGuiController.FilterView.SetzeFilterkriterium(FilterkriteriumArt.AktivitätZielbenutzer, new Filterkriterium(pSuchresultat.ID));
                         break;
-                    case SuchresultatTyp.Firma:
+                    case SuchresultatTyp.Organisation:
                         pGuiController.FilterView.SetzeFilterkriterium(FilterkriteriumArt.Firma, new Filterkriterium(pSuchresultat.ID));
                         break;
                     case SuchresultatTyp.Kontakt:
@@ -687,7 +687,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                         }
                         break;
 
-                    case SuchresultatTyp.Firma:
+                    case SuchresultatTyp.Organisation:
                     case SuchresultatTyp.Kontakt:
                         aktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZwischenAblageKopieren);
                         break;

@@ -73,7 +73,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			this.mSucheTextBox.Name = "mSucheTextBox";
 			this.mSucheTextBox.OriginalObjekt = null;
 			this.mSucheTextBox._AbstandObenEinfügen = true;
-			this.mSucheTextBox.SucheIn = Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Suchbereich.Alle;
+			this.mSucheTextBox.SucheIn = Cytanex.TimeSafeLeistungserfassung.Common.Konstanten.Suchbereich.Alles;
 			this.mSucheTextBox.Suchtext = "";
 			this.mSucheTextBox._VerzögerungInMS = 1000;
 			this.mSucheTextBox.VAlignTextbox = System.Windows.Forms.VisualStyles.VerticalAlignment.Center;

@@ -175,7 +175,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
          // The wait cursor covers the data load. If loading throws, the reset below does not run.
          mKontextMenu.Cursor = Cursors.WaitCursor;
 
-         List<Aktivitaetstyp> aktivitätstypen = BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext, StammdatenStatus.NichtGelöscht));
+         List<Aktivitaetstyp> aktivitätstypen = BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext, StammdatenStatus.Aktiv));
 
          // Clearing also removes the designer placeholder toolStripMenuItem2 and the entries from
          // the previous opening. Without this, entries would be duplicated.

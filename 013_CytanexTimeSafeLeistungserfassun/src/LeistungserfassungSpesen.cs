@@ -533,7 +533,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			if (lMitarbeiterListe.Contains(lMitarbeiter))
 				mComboBoxMitarbeiter._SelektierteInstanz = lMitarbeiter;
 						
-			List<TMasterExpense> lStammdatenSpesenarten = BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.AktuelleStammdaten, null);
+			List<TMasterExpense> lStammdatenSpesenarten = BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, null);
 			// The expense types are refreshed in the context's store so that the cached instances
 			// show the current master data.
 			lStammdatenSpesenarten.ForEach(lSpesenart => mKontext.Speicher.Aktualisiere(lSpesenart));
@@ -794,7 +794,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mTextBoxAndererBetrag.TabStop = false;
 			
 			// Spesenart
-			List<TMasterExpense> lAktiveSpesenarten = BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.AktuelleStammdaten, null);
+			List<TMasterExpense> lAktiveSpesenarten = BcSpesenart.Liefere(mKontext, Common.Konstanten.StammdatenStatus.Aktiv, null);
 			lAktiveSpesenarten = BcSpesenart.Sortiere(lAktiveSpesenarten);
 			mComboBoxSpesenart._Daten = lAktiveSpesenarten;
 			
@@ -946,16 +946,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			}
 			catch(SpeseneintragException ex) {
 				switch(ex.Detail) {
-					case SpeseneintragException.ExDetail.SpeseneintragKeinMitarbeiter:
+					case SpeseneintragException.ExDetail.KeinMitarbeiter:
 						Meldungen.ZeigeBusExceptionMeldung(this, ex, mComboBoxMitarbeiter, mErrorProvider);
 						return false;
-					case SpeseneintragException.ExDetail.SpeseneintragKeinStrukturelement:
+					case SpeseneintragException.ExDetail.KeinProjekt:
 						Meldungen.ZeigeBusExceptionMeldung(this, ex, mProjektSelektion, mErrorProvider);
 						return false;
-					case SpeseneintragException.ExDetail.SpeseneintragKeineSpesenart:
+					case SpeseneintragException.ExDetail.KeineSpesenart:
 						Meldungen.ZeigeBusExceptionMeldung(this, ex, mComboBoxSpesenart, mErrorProvider);
 						return false;
-					case SpeseneintragException.ExDetail.SpeseneintragKeineMenge:
+					case SpeseneintragException.ExDetail.KeineMenge:
 					case SpeseneintragException.ExDetail.SpeseneintragMengeNegativ:
 						Meldungen.ZeigeBusExceptionMeldung(this, ex, mTextBoxMenge, mErrorProvider);
 						return false;

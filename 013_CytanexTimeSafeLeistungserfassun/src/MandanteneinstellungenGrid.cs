@@ -79,10 +79,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case MandanteinstellungException.ExDetail.NameUngültig:
                     SetzeAktiveZelle(MembersOf<MandantEinstellung>.GetName(x => x.Bezeichnung));
                     break;
-                case MandanteinstellungException.ExDetail.BankverbindungFehlt:
+                case MandanteinstellungException.ExDetail.KeineBankverbindung:
                     SetzeAktiveZelle(MembersOf<MandantEinstellung>.GetName(x => x.Bankverbindung));
                     break;
-                case MandanteinstellungException.ExDetail.FibuSchnittstelleFehlt:
+                case MandanteinstellungException.ExDetail.KeineFIBUSchnittstelle:
                     SetzeAktiveZelle(MembersOf<MandantEinstellung>.GetName(x => x.FIBUSchnittstelle));
                     break;
                 // Other details leave the active cell unchanged.

@@ -134,7 +134,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
                     break;
 
-                case OrganisationException.ExDetail.BezeichnungFehlt:
+                case OrganisationException.ExDetail.OrganisationnameEinzugeben:
                     mErrorProvider.SetError(mTextBoxOrganisation, organisationException.Meldung);
                     if (mTextBoxOrganisation.CanFocus)
                     {

@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       vKategorien.Insert(0,
         new OutlookKategorie(
         Strings.OutlookAlleKategorienLöschen,
-        OutlookKategorie.EintragsArt.Löschen));
+        OutlookKategorie.EintragsArt.AlleLöschen));
 
       this.SetzeDatenquelle(vKategorien);
 
@@ -98,7 +98,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
               break;
             }
 
-            case OutlookKategorie.EintragsArt.Löschen:
+            case OutlookKategorie.EintragsArt.AlleLöschen:
             {
               // The clear-all entry has no colour of its own, so it shows an icon in the swatch
               // cell in every state instead.

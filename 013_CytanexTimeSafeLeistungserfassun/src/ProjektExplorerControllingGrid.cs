@@ -101,13 +101,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             switch (eintrag.ZahlenArt)
             {
-                case ZeitkontrolleRecord.ZahlenArtWert.Aktivität:
+                case ZeitkontrolleRecord.ZahlenArtWert.Tätigkeit:
                     // An activity row is expected to carry a TActivity; any other object here
                     // throws an InvalidCastException.
                     var lTätigkeit = (TActivity)eintrag.ZeitkontrolleObjekt;
                     e.Row.Cells[mSpalteBeschreibung].Appearance.Image = ErmittleSymbol(lTätigkeit);
         break;
-                case ZeitkontrolleRecord.ZahlenArtWert.Projektgruppe:
+                case ZeitkontrolleRecord.ZahlenArtWert.Untergruppe:
                     if (eintrag.ZeitkontrolleObjekt.BActive)
                     {
                         e.Row.Cells[mSpalteBeschreibung].Appearance.Image = Resources.projektgruppe_16;

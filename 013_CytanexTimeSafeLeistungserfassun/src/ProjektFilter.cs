@@ -333,7 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       Infragistics.Win.ValueList projektStatusListe = UIHilfsfunktionen.ErzeugeValueListe(ProjektStatusListe.Instanz);
       mDropDownProjektstatus.ValueList = projektStatusListe;
 
-      List<TCostUnit> kostenträgerListe = BcKostenträger.Liefere(mKontext, Konstanten.StammdatenStatus.Gültig, null);
+      List<TCostUnit> kostenträgerListe = BcKostenträger.Liefere(mKontext, Konstanten.StammdatenStatus.Aktiv, null);
       kostenträgerListe = BcKostenträger.Sortiere(kostenträgerListe);
       // The "all" entry is always inserted at index 0. SetzeStandardFilter and
       // SetzeFilterkriterium depend on this when they select "all" with SelectedIndex = 0.

@@ -304,7 +304,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
               lKontext.SystemEinstellungen.Stammwährung, lKontext.SystemEinstellungen.Stammwährung);
             // Only the ErtragAufwand record is used. If no such record exists, the next line
             // throws and the general catch below reports the error.
-            var lErtragAufwandZeile = lNachkalkulationsFür.Records.FirstOrDefault(x => x.Art == NachkalkulationsRecord.RecordTyp.ErtragAufwand);
+            var lErtragAufwandZeile = lNachkalkulationsFür.Records.FirstOrDefault(x => x.Art == NachkalkulationsRecord.RecordTyp.Total);
 
             lRechnungViewModel.ErtragIstWert = lErtragAufwandZeile.Ertrag;
             lRechnungViewModel.AufwandIstWert = lErtragAufwandZeile.Aufwand;

@@ -352,10 +352,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case Exceptions.SpeseneintragException.ExDetail.InternerTextLeer:
                     Meldungen.ZeigeBusExceptionMeldung(this, pException, mTextBoxInternerText, mErrorProvider);
                     break;
-                case Exceptions.SpeseneintragException.ExDetail.MitarbeiterLeer:
+                case Exceptions.SpeseneintragException.ExDetail.KeinMitarbeiter:
                     Meldungen.ZeigeBusExceptionMeldung(this, pException, mComboBoxMitarbeiter, mErrorProvider);
                     break;
-                case Exceptions.SpeseneintragException.ExDetail.SpesenartLeer:
+                case Exceptions.SpeseneintragException.ExDetail.KeineSpesenart:
                     Meldungen.ZeigeBusExceptionMeldung(this, pException, mComboBoxSpesenart, mErrorProvider);
                     break;
                 case Exceptions.SpeseneintragException.ExDetail.Menge:

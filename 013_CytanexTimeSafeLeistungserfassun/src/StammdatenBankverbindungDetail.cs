@@ -157,13 +157,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private void mPictureboxInfoESR_Click(object sender, EventArgs e)
         {
-            HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.BildeURLKnowledgeBaseARtikel((int)KnowledgeBaseArtikelIDs.DefinitionESR), null);
+            HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.BildeURLKnowledgeBaseARtikel("ESR"), null);
         }
 
 
         private void mPictureboxInfoQRRechnung_Click(object sender, EventArgs e)
         {
-            HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.BildeURLKnowledgeBaseARtikel((int)KnowledgeBaseArtikelIDs.DefinitionQRCode), null);
+            HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.BildeURLKnowledgeBaseARtikel("QR-Rechnung"), null);
         }
 
 

@@ -219,7 +219,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // plain message.
             switch (lERechnungsdefinitionException.Detail)
             {
-                case ERechnungsdefinitionException.ExDetail.BezeichnungLeer:
+                case ERechnungsdefinitionException.ExDetail.BezeichnungNichtAngegeben:
                     Meldungen.ZeigeBusExceptionMeldung(this, lERechnungsdefinitionException, this.mTextBoxBezeichnung, this.mErrorProvider);
                     break;
                 default:

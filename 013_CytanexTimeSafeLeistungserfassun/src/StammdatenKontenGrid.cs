@@ -141,12 +141,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				case KontoException ex1:
 					switch (ex1.Detail)
 					{
-							case KontoException.ExDetail.BezeichnungLeer:
+							case KontoException.ExDetail.DieBezeichnungIstNichtAngegeben:
 								SetzeAktiveZelle(MembersOf<TMasterAccount>.GetName(X => X.StrDesignation));
 								break;
 							
 							case KontoException.ExDetail.KontonummerEnthältUngültigeZeichen:
-							case KontoException.ExDetail.KontonummerLeer:
+							case KontoException.ExDetail.DieKontonummerIstNichtAngegeben:
 								SetzeAktiveZelle(MembersOf<TMasterAccount>.GetName(X => X.StrAccountNo));
 								break;
 							

@@ -113,11 +113,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 switch (lException.Detail)
                 {
-                    case KostenträgerException.ExDetail.KostenträgerDoppelt:
+                    case KostenträgerException.ExDetail.KostenträgernummerExistiertBereits:
                     case KostenträgerException.ExDetail.KostenträgerDoppeltAberZB_Projekt:
                         SetzeAktiveZelle(MembersOf<TCostUnit>.GetName(x => x.StrCostUnitNo));
                         break;
-                    case KostenträgerException.ExDetail.KostenträgerBezeichnungNichtEingegeben:
+                    case KostenträgerException.ExDetail.NameNichtGesetzt:
                     case KostenträgerException.ExDetail.KostenträgerBezeichnungNichtEindeutig:
                         SetzeAktiveZelle(MembersOf<TCostUnit>.GetName(x => x.StrDesignation));
                         break;

@@ -133,13 +133,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // shows only the message.
             switch (lEx.Detail)
             {
-                case Common.Exceptions.MWSTSchlüsselException.ExDetail.Bezeichnung:
+                case Common.Exceptions.MWSTSchlüsselException.ExDetail.KeineBezeichnung:
                     Meldungen.ZeigeBusExceptionMeldung(this, lEx, this.mTextboxBezeichnung, this.mErrorProvider);
                     break;
-                case Common.Exceptions.MWSTSchlüsselException.ExDetail.Gültigkeitszeitraum:
+                case Common.Exceptions.MWSTSchlüsselException.ExDetail.KeineGültigkeit:
                     Meldungen.ZeigeBusExceptionMeldung(this, lEx, this.mGridGültigkeiten, this.mErrorProvider);
                     break;
-                case Common.Exceptions.MWSTSchlüsselException.ExDetail.Passivkonto:
+                case Common.Exceptions.MWSTSchlüsselException.ExDetail.KeinKonto:
                     Meldungen.ZeigeBusExceptionMeldung(this, lEx, this.mComboPassivkonten, this.mErrorProvider);
                     break;
                 default:

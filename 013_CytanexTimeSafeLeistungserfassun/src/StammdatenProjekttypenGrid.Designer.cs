@@ -388,7 +388,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 switch (projekttypEx.Detail)
                 {
-                    case Common.Exceptions.ProjekttypException.ExDetail.DesignationIstLeerOderNull:
+                    case Common.Exceptions.ProjekttypException.ExDetail.NameNichtGesetzt:
                     case Common.Exceptions.ProjekttypException.ExDetail.DesignationIstZuLang:
 
                         this.SetzeAktiveZelle(Daten.MembersOf<Daten.TProjectType>.GetName(x => x.StrDesignation));

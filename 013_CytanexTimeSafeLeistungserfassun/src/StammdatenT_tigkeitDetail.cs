@@ -198,13 +198,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     case StammTätigkeitException.ExDetail.ActivityNameAlreadyExists:
                         Meldungen.ZeigeBusExceptionMeldung(this, pException, mTextboxBezeichnung, mErrorProvider);
                         break;
-                    case StammTätigkeitException.ExDetail.ActivityNameMustNotBeEmpty:
+                    case StammTätigkeitException.ExDetail.BezeichnungFehlt:
                         Meldungen.ZeigeBusExceptionMeldung(this, pException, mTextboxBezeichnung, mErrorProvider);
                         break;
-                    case StammTätigkeitException.ExDetail.NoAccountWasSelected:
+                    case StammTätigkeitException.ExDetail.ErfolgskontoFehlt:
                         Meldungen.ZeigeBusExceptionMeldung(this, pException, mComboBoxErtragskonto, mErrorProvider);
                         break;
-                    case StammTätigkeitException.ExDetail.NoCurrencyWasSelected:
+                    case StammTätigkeitException.ExDetail.WährungFehlt:
                         Meldungen.ZeigeBusExceptionMeldung(this, pException, mComboBoxWährung, mErrorProvider);
                         break;
                     default:

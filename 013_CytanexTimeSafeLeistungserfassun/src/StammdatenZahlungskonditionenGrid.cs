@@ -136,7 +136,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                     // The column key must match the grid column "_Zahlungsfrist".
                     SetzeAktiveZelle("_Zahlungsfrist");
                     break;
-                case ZahlungskonditionException.ExDetail.Schreibschutz: // Schreibschutz
+                case ZahlungskonditionException.ExDetail.KeineSchreibrechte: // Schreibschutz
                     SetzeAktiveZelle("StrDesignation_de");
                     break;
             }

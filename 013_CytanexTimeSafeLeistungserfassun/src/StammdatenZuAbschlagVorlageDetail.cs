@@ -139,22 +139,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			switch (exception.Detail)
 			{
-				case ZuAbschlagVorlageException.ExDetail.BezeichnungFehlt:
+				case ZuAbschlagVorlageException.ExDetail.BezeichnungNichtAngegeben:
 				case ZuAbschlagVorlageException.ExDetail.BezeichnungExistiertBereits:
 					Meldungen.ZeigeBusExceptionMeldung(this, exception, mTextBoxBezeichnung, mErrorProvider);
 					return;
-				case ZuAbschlagVorlageException.ExDetail.KeineEntitätGewählt:
+				case ZuAbschlagVorlageException.ExDetail.EntitätNichtAngegeben:
 					Meldungen.ZeigeBusExceptionMeldung(this, exception, mGridEntitäten, mErrorProvider);
 					return;
 				case ZuAbschlagVorlageException.ExDetail.ProzentsatzUngültig:
 					Meldungen.ZeigeBusExceptionMeldung(this, exception, mZahlFeldZuAbschlagProzent, mErrorProvider);
 					return;
-				case ZuAbschlagVorlageException.ExDetail.ErtragskontoFehlt:
+				case ZuAbschlagVorlageException.ExDetail.ErtragskontoNichtAngegeben:
 					Meldungen.ZeigeBusExceptionMeldung(this, exception, mComboErtragskonto, mErrorProvider);
 					return;
 				// A missing external text is always marked on the German tab, whichever language
 				// is missing.
-				case ZuAbschlagVorlageException.ExDetail.TextExternFehlt:
+				case ZuAbschlagVorlageException.ExDetail.TextExternDeutschNichtAngegeben:
 					Meldungen.ZeigeBusExceptionMeldung(this, exception, mTextBoxTextExtern_de, mErrorProvider);
 					return;
 				default:

@@ -294,7 +294,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     break;
 
                 case AttributKlasse.Entität.Mitarbeiter:
-                    lFilterkriterien.Add(FilterkriteriumArt.MitarbeiterAut, new Filterkriterium((int) MitarbeiterAut.Aktiv));
+                    lFilterkriterien.Add(FilterkriteriumArt.MitarbeiterAut, new Filterkriterium((int) MitarbeiterStatus.Konstanten.Aktiv));
                     List<TEmployee> mitarbeiter = BcMitarbeiter.Liefere(mKontext, lFilterkriterien);
                     lAlleEntitäten.AddRange(mitarbeiter);
                     break;

@@ -829,7 +829,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			// Gross-Kachel aktivieren. Fängt der Benutzer seinen evt. noch nicht im Balken erfassten Text in Balken erfassen will
 			// muss diese Kachel aktiviert sein um z.B. Zwischenablage der Daten holen zu können 
-			AktivitätUltraTile gross = AktivitätUltraTile.Groß;
+			AktivitätUltraTile gross = AktivitätUltraTile.Kein;
 			try
 			{
 				gross = WinUI.KontextDaten.BenutzerabhängigeEinstellungen.AktivitätUltraTileGross;
@@ -839,13 +839,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			}
 			switch (gross)
 			{
-				case AktivitätUltraTile.Balken:
+				case AktivitätUltraTile.Text:
 					mUltraTileText.SetState(TileState.Maximized, false);
 					break;
 				case AktivitätUltraTile.Verlauf:
 					mUltraTileVerlauf.SetState(TileState.Maximized, false);
 					break;
-				case AktivitätUltraTile.Groß:
+				case AktivitätUltraTile.Kein:
 					//Das ist geregelt durch mUltraTilePanel.MaximumColumns = 1;
 					break;
 			}
@@ -865,13 +865,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			switch (pArgumente.Kategorie.Typ)
 			{
-				case OutlookKategorie.EintragsArt.Beschreibung:
+				case OutlookKategorie.EintragsArt.Normal:
 				{
 					var outlookKategorieNamen = new BcOutlookKategorieNamen(LiefereSelektiertenEintrag<TTask>().OutlookKategorien);
 					LiefereSelektiertenEintrag<TTask>().OutlookKategorien = outlookKategorieNamen.FügeHinzu(pArgumente.Kategorie);
 					break;
 				}
-				case OutlookKategorie.EintragsArt.LöschenKategorisierung:
+				case OutlookKategorie.EintragsArt.AlleLöschen:
 					LiefereSelektiertenEintrag<TTask>().OutlookKategorien = null;
 					break;
 			}
@@ -1000,7 +1000,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mComboBoxAnzeigenAls._Daten = AktivitätTerminAnzeigenAlsOptionen.Instanz;
 			mComboBoxOutlookAbgleich._Daten = AktivitätSichtbarkeitenInOutlook.Instanz;
 
-			List<Aktivitaetstyp> aktiväts = BcAktivitätstyp.Liefere(mKontext, AktivitätstypKlassifizierung.Entität.Aktivität, Konstanten.StammdatenStatus.Wirksam);
+			List<Aktivitaetstyp> aktiväts = BcAktivitätstyp.Liefere(mKontext, AktivitätstypKlassifizierung.Entität.Aktivität, Konstanten.StammdatenStatus.Aktiv);
 			aktiväts = BcAktivitätstyp.Sortiere(aktiväts);
 			mComboAktivitätstyp._Daten = aktiväts;
 
@@ -1076,10 +1076,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				mGuiControllerAktivitätsschritte.Dispose();
 			}
 
-			AktivitätUltraTile aktivitätUltraTile = AktivitätUltraTile.Groß;
+			AktivitätUltraTile aktivitätUltraTile = AktivitätUltraTile.Kein;
 			if (mUltraTileText.State == TileState.Maximized)
 			{
-				aktivitätUltraTile = AktivitätUltraTile.Balken;
+				aktivitätUltraTile = AktivitätUltraTile.Text;
 			}
 			else if (mUltraTileVerlauf.State == TileState.Maximized)
 			{
@@ -1134,13 +1134,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				{
 					switch (exception.Detail)
 					{
-						case AktivitätException.ExDetail.BetreffLeer:
+						case AktivitätException.ExDetail.BetreffMussAngegebenSein:
 							Meldungen.ZeigeBusExceptionMeldung(this, exception, mTextBoxBetreff, mErrorProvider);
 							break;
-						case AktivitätException.ExDetail.AktivitätstypFehlt:
+						case AktivitätException.ExDetail.AktivitätstypAngeben:
 							Meldungen.ZeigeBusExceptionMeldung(this, exception, mComboAktivitätstyp, mErrorProvider);
 							break;
-						case AktivitätException.ExDetail.ZuständigFehlt:
+						case AktivitätException.ExDetail.ZuständigenAngeben:
 							Meldungen.ZeigeBusExceptionMeldung(this, exception, mUltraTextEditorZuständig, mErrorProvider);
 							break;
 						case AktivitätException.ExDetail.VonDatumLeer:

@@ -606,7 +606,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
             Anfang_Wörter,
             Leistungen,
-            NrNameUndOrt,
             NurImAktuellenProjekt,
         }
         public static string FilterelementAlleBMP = "*.bmp";

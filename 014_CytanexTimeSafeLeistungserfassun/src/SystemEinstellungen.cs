@@ -594,6 +594,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             set { SchreibeBool(Systemeinstellung.PdfArchivDateisystemDeleteDatei, value); }
         }
 
+        /// <summary>
+        /// Pfad des Ordners der Projektdokumente (StrValue), wie ihn BcSystemeinstellungen.LieferePfadProjektOrdnerUndDokument liest.
+        /// </summary>
+        public string ProjektPfadOrdnerDokumente
+        {
+            get { return LiesString(Systemeinstellung.PfadProjektOrdnerUndDokumente); }
+            set { SchreibeString(Systemeinstellung.PfadProjektOrdnerUndDokumente, value); }
+        }
+
+        /// <summary>
+        /// Intervall der Pendenzenprüfung in Minuten (LValue; 0 = keine Prüfung).
+        /// </summary>
+        public int PendenzenprüfungIntervallInMinuten
+        {
+            get { return LiesInt(Systemeinstellung.IntervallPendenzenprüfungInMinuten); }
+            set { SchreibeInt(Systemeinstellung.IntervallPendenzenprüfungInMinuten, value); }
+        }
+
+        /// <summary>
+        /// In Tagen (LValue): liegt die letzte Datenbanksicherung länger zurück, wird erinnert; ohne Eintrag
+        /// gilt <see cref="Konstanten.DBSicherungsIntervallInTagen"/>.
+        /// </summary>
+        public int AnzahlTageFürDatenbanksicherungsIntervall
+        {
+            get { return LiesInt(Systemeinstellung.DBSicherungsIntervall, DBSicherungsIntervallInTagen ?? 0); }
+            set { SchreibeInt(Systemeinstellung.DBSicherungsIntervall, value); }
+        }
+
         public string DateinamenvorlagePdfArchivdateien
         {
             get { return LiesString(Systemeinstellung.DateinamenvorlagePdfArchivdateien); }

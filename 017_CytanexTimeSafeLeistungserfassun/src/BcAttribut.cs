@@ -198,7 +198,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// Liefert alle Attribute zurück zu einem Attribut-Typ und einem bestimmten Datentyp
         /// </summary>
-        public static List<Attribut> Liefere(IKontext pKontext, AttributKlasse.Entität? pEntität, AttributDatentyp.Datentyp? pDatentyp)
+        public static List<Attribut> Liefere(IKontext pKontext, AttributKlasse.Entität? pEntität, AttributDatentyp.Datentyp? pDatentyp = null)
         {
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -7,7 +8,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     /// Zahlungsstatus, nach dem Rechnungen gefiltert werden (BcRechnung.ErfülltKriterium,
     /// Filterkriterium RechnungZahlungsStatus der Berichte).
     /// </summary>
-    public class RechnungZahlungsStatus
+    public class RechnungZahlungsStatus : IListenObjekt
     {
         public enum Konstanten
         {
@@ -49,6 +50,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             return Bezeichnung;
         }
+
+        #region IListenObjekt (Auswahllisten, Filterkriterium: Zahl = ValueMember)
+
+        public int ValueMember
+        {
+            get { return (int)Wert; }
+            set { Wert = (Konstanten)value; }
+        }
+
+        public string DisplayMember
+        {
+            get { return Bezeichnung; }
+            set { }
+        }
+
+        public IListenObjekt Instanz
+        {
+            get { return this; }
+        }
+
+        #endregion
 
         /// <summary>
         /// Alle Zahlungsstatus in der Reihenfolge ihrer Werte (für Auswahllisten).

@@ -411,6 +411,7 @@ namespace SqlServerStandIn
             while (ÜbersetzeApply(t)) { }
             ÜbersetzeVerkettung(t);
             ÜbersetzeHinweise(t);
+            KlammereVerschachtelteJoins(t);
             ÜbersetzeTempTabellen(t);
             ÜbersetzeOutput(t);
             if (w == "SELECT") a.ErgebnisTypen = Ergebnistypen.Ermittle(t, mSpaltenTyp);
@@ -829,6 +830,40 @@ namespace SqlServerStandIn
         }
 
         /// <summary>#temp tables become SQLite temp tables.</summary>
+        /// <summary>
+        /// T-SQL allows a join whose ON follows a nested join ("LEFT JOIN a INNER JOIN b ON .. ON .."); SQLite
+        /// needs the nested part in brackets: "LEFT JOIN (a INNER JOIN b ON ..) ON ..".
+        /// </summary>
+        private static void KlammereVerschachtelteJoins(List<Token> t)
+        {
+            var lEbenen = new Stack<Stack<int>>();
+            lEbenen.Push(new Stack<int>());
+            var lEinfügen = new List<KeyValuePair<int, string>>();
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Ist("(")) lEbenen.Push(new Stack<int>());
+                else if (t[i].Ist(")")) { if (lEbenen.Count > 1) lEbenen.Pop(); }
+                else if (t[i].Ist("JOIN")) lEbenen.Peek().Push(NächstesSignifikantes(t, i));
+                else if (t[i].Ist("ON") && lEbenen.Peek().Count > 0)
+                {
+                    int lTabelle = lEbenen.Peek().Pop();
+                    int lTiefe = 0;
+                    bool lVerschachtelt = false;
+                    for (int k = lTabelle; k < i; k++)
+                    {
+                        if (t[k].Ist("(")) lTiefe++;
+                        else if (t[k].Ist(")")) lTiefe--;
+                        else if (lTiefe == 0 && t[k].Ist("JOIN")) { lVerschachtelt = true; break; }
+                    }
+                    if (!lVerschachtelt) continue;
+                    lEinfügen.Add(new KeyValuePair<int, string>(lTabelle, "("));
+                    lEinfügen.Add(new KeyValuePair<int, string>(i, ")"));
+                }
+            }
+            foreach (var lStelle in lEinfügen.OrderByDescending(e => e.Key))
+                t.Insert(lStelle.Key, new Token(TokenArt.Zeichen, lStelle.Value));
+        }
+
         private static void ÜbersetzeTempTabellen(List<Token> t)
         {
             for (int i = 0; i < t.Count; i++)

@@ -86,8 +86,8 @@ namespace Web.Tests
             Assert.Equal(new DateTime(2026, 3, 5), SessionDaten.MeineSession.LeistungenDatum);
             WebHost.Controller<LeistungenController>().WocheLinks();
             Assert.Equal(new DateTime(2026, 2, 26), SessionDaten.MeineSession.LeistungenDatum);
-            WebHost.Controller<LeistungenController>().DatumErsterDesMonats();
-            Assert.Equal(new DateTime(2026, 2, 1), SessionDaten.MeineSession.LeistungenDatum);
+            WebHost.Controller<LeistungenController>().DatumErsterDesVorMonats();
+            Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1), SessionDaten.MeineSession.LeistungenDatum);
         }
 
         [Fact]

@@ -39,9 +39,11 @@ namespace Web.Tests
             using (var lConn = Verbinde(lVerbindung))
             {
                 var lBefehl = lConn.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "tests", "Web.Tests", "Testdaten.sql"));
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql"));
                 lBefehl.ExecuteNonQuery();
             }
+            // The stand-in serves one connection at a time: the pooled one must not stay open.
+            SqlConnection.ClearAllPools();
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TimeSafeLeistungserfassungDbVerbindung.config"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Datenbankverbindung>\n  <ConnectionString>" + lVerbindung + "</ConnectionString>\n</Datenbankverbindung>\n");
 

@@ -183,7 +183,7 @@ namespace Client.UI.Web.Controllers
                     IBericht lBericht = BcBerichte.Erzeuge(lKontext, lDefinition);
                     if (lBericht == null)
                     {
-                        throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.BerichtFehlt);
+                        throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.ErzeugeObjekt);
                     }
                     var lFilterkriterien = new Filterkriterien();
                     pVM.BestimmeMitarbeiter(lKontext);
@@ -286,7 +286,7 @@ namespace Client.UI.Web.Controllers
                     IBericht lBericht = BcBerichte.Erzeuge(lKontext, lDefinition);
                     if (lBericht == null)
                     {
-                        throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.BerichtFehlt);
+                        throw new BerichtsdefinitionException(BerichtsdefinitionException.ExDetail.ErzeugeObjekt);
                     }
                     var lFilterkriterien = Filterkriterien.LeereListe;
                     if ((pVM.MitarbeiterID ?? Konstanten.AlleID) != Konstanten.AlleID)

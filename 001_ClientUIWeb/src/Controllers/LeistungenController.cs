@@ -712,7 +712,7 @@ public class LeistungenController : BasisController
     var lMitglied = pProjekt.ProjektTeam.Where(lMitglied => lMitglied.TEmployee.ID == pKontext.AngemeldeterBenutzer.ID)
                                         .FirstOrDefault();
     if (lMitglied == null)
-      throw new ICE.ProjektException(ICE.ProjektException.ExDetail.KeinZugriffAufProjekt);
+      throw new ICE.ProjektException(ICE.ProjektException.ExDetail.KeinZugriff);
     }
 
   public ActionResult Gruppen(int? pProjektID, int? pStrukturID)

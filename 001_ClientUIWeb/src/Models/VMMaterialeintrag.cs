@@ -163,7 +163,7 @@ namespace Client.UI.Web.Models
             var lZugriffscontroller = BestimmeZugriffscontroller(lMaterialeintrag, pKontext);
             if (!lZugriffscontroller.Lesen)
             {
-                throw new MaterialeintragException(MaterialeintragException.ExDetail.KeineLeserechte);
+                throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinZugriff);
             }
 
             return lMaterialeintrag;

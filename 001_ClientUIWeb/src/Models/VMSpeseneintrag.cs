@@ -152,7 +152,7 @@ namespace Client.UI.Web.Models
             var lZugriffscontroller = BestimmeZugriffscontroller(lSpeseneintrag, pKontext);
             if (!lZugriffscontroller.Lesen)
             {
-                throw new SpeseneintragException(SpeseneintragException.ExDetail.KeineLeserechte);
+                throw new SpeseneintragException(SpeseneintragException.ExDetail.KeinZugriff);
             }
 
             return lSpeseneintrag;

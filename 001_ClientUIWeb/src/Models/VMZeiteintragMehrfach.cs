@@ -111,7 +111,7 @@ namespace Client.UI.Web.Models
 
             ZeiteintragMehrfach lZeiteintragMehrfach = BcZeiteintragMehrfach.ErzeugeMehrfachenZeiteintrag(pKontext, lTätigkeit);
 
-            if (!BestimmeZugriffscontroller(lZeiteintragMehrfach, pKontext).Lesen) throw new ZeiteintragException(ZE.KeineBerechtigungZumLesenDesZeiteintrags, null);
+            if (!BestimmeZugriffscontroller(lZeiteintragMehrfach, pKontext).Lesen) throw new ZeiteintragException(ZE.KeinZugriff);
 
             return lZeiteintragMehrfach;
         }

@@ -318,7 +318,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             mUltraStatusBar.Panels[0].Visible = mUltraStatusBar.Panels[1].Visible = mUltraStatusBar.Panels[2].Visible = false;
             mUltraStatusBar.Panels[0].SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Spring;
 
-            var lAktivierteMasterAccounts = Logik.BcKonto.Liefere(pKontext, Daten.Kontotyp.Konstanten.Aktiv, upToMasterAccount: true);
+            var lAktivierteMasterAccounts = Logik.BcKonto.Liefere(pKontext, Daten.Kontotyp.Konstanten.Aktiv, pNurAktive: true);
             mComboESRKonto._Daten = lAktivierteMasterAccounts;
 
             var lZuletztSelektiertesZahlungskontoID = WinUI.KontextDaten.BenutzerabhängigeEinstellungen.ZahlungskontoIdESR;
@@ -329,7 +329,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             }
 
             mComboESRGutschriftsanzeigeFormat.DataSource = Daten.ESRGutschriftFormate.Instanz;
-            mComboESRGutschriftsanzeigeFormat._SelektierteInstanz = Daten.ESRGutschriftFormate.Instanz.FirstOrDefault(x => x.Wert == Daten.ESRGutschrift.Format.GutschriftFormat02);
+            mComboESRGutschriftsanzeigeFormat._SelektierteInstanz = Daten.ESRGutschriftFormate.Instanz.FirstOrDefault(x => x.Wert == Daten.ESRGutschrift.Format.Camt054);
 
             var lSelektiertesEsrFormat = mComboESRGutschriftsanzeigeFormat.SelectedItem as Daten.ESRGutschrift;
             BlendeSpaltenEinAus(lSelektiertesEsrFormat.Wert);
@@ -344,12 +344,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             // Die Spalten, welche nur beim 02 Format vorhanden sind, ausblenden oder einblenden
             switch (pESRFormat)
             {
-                case Daten.ESRGutschrift.Format.GutschriftFormat01:
+                case Daten.ESRGutschrift.Format.VESRBESRV11:
                     lGrid.DisplayLayout.Bands[0].Columns["BetragsWährung"].Hidden = true;
                     lGrid.DisplayLayout.Bands[0].Columns["TransaktionsID"].Hidden = true;
                     lGrid.DisplayLayout.Bands[0].Columns["Zahlungspflichtiger"].Hidden = true;
                     break;
-                case Daten.ESRGutschrift.Format.GutschriftFormat02:
+                case Daten.ESRGutschrift.Format.Camt054:
                     lGrid.DisplayLayout.Bands[0].Columns["BetragsWährung"].Hidden = false;
                     lGrid.DisplayLayout.Bands[0].Columns["TransaktionsID"].Hidden = false;
                     lGrid.DisplayLayout.Bands[0].Columns["Zahlungspflichtiger"].Hidden = false;
@@ -439,7 +439,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                     lTotalOffenGelesen += lZeile.ESREinzahlung;
                 }
 
-                mKontext.Speicher.Speichere(pProtokollieren: true);
+                mKontext.Speicher.Speichere(true);
 
                 foreach (var lZeile in lListe)
                 {
@@ -476,7 +476,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         {
             var lPath = Path.GetTempPath();
             var lFilename = Path.GetFileName(mESRDateiname) + ".xlsx";
-            mEsrImportGrid.Exportiere(lPath, lFilename, "_EinleseStatusBild");
+            mEsrImportGrid.Exportiere(lPath, lFilename, new[] { "_EinleseStatusBild" });
         }
 
         #endregion Methods

@@ -189,7 +189,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             mZahlungenGrid._ZeigeKostenträgerNrSpalte =
                 mFIBUExportAnbieter.Konfiguration.MitKostenrechnung
                 && mFIBUExportAnbieter.Konfiguration.Mehrwertsteuerverrechnung
-                  == Konstanten.Mehrwertsteuerverrechnung.Zahlung;
+                  == Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt;
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 
             // Rechnungen sichtbar/unsichtbar
             if (mFIBUExportAnbieter.Konfiguration.Mehrwertsteuerverrechnung
-                == Konstanten.Mehrwertsteuerverrechnung.Zahlung)
+                == Konstanten.Mehrwertsteuerverrechnung.Vereinnahmt)
             {
                 // When VAT is settled on payment, the invoice grid is hidden and the payment grid
                 // fills the page. LiefereAktiveListe then maps the selection tab to Zahlungen.

@@ -314,10 +314,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                                     case BaumknotenArt.Informationsknoten:
                                     case BaumknotenArt.Leistung:
                                     case BaumknotenArt.OrangenerPunkt:
-                                    case BaumknotenArt.Ordner:
+                                    case BaumknotenArt.ProjektOrdner:
                                     case BaumknotenArt.Projekt:
                                     case BaumknotenArt.Regie:
-                                    case BaumknotenArt.VerknüpftesDokument:
+                                    case BaumknotenArt.ProjektDokument:
                                     case BaumknotenArt.Wurzelknoten:
                                         mUltraButtonOK.Enabled = false;
                                         break;
@@ -376,9 +376,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                             case BaumknotenArt.Informationsknoten:
                             case BaumknotenArt.Leistung:
                             case BaumknotenArt.OrangenerPunkt:
-                            case BaumknotenArt.Ordner:                            
+                            case BaumknotenArt.ProjektOrdner:                            
                             case BaumknotenArt.Regie:
-                            case BaumknotenArt.VerknüpftesDokument:
+                            case BaumknotenArt.ProjektDokument:
                             case BaumknotenArt.Wurzelknoten:
                                 lButtonOKAktivieren = false;
                                 break;

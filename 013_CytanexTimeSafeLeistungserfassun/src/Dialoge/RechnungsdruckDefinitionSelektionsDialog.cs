@@ -77,7 +77,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         public static RechnungsdruckDefinitionSelektionsDialog Neu(IKontext pKontext, RechnungViewModel pRechnungViewModel, out bool pKompatibleDefinitionenVorhanden)
         {
             List<TInvoiceRptDefinition> rechnungsdruckDefinitionen =
-                BcRechnungsdruckDefinition.Liefere(pKontext, RechnungsdruckDefinitionKompatibilität.Komplett)
+                BcRechnungsdruckDefinition.Liefere(pKontext, RechnungsdruckDefinitionKompatibilität.KompletteLiterung, null)
                 ;
 
             // With no fully compatible definition, no dialog is created. Callers get null and must

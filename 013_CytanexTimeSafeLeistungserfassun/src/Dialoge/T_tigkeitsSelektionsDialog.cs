@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             lFilterView = mHeader.TextFilterView;
             // Only master data with status Gültig is listed. The criterium is added before the
             // controller is built and AktualisiereListe loads the list.
-            lFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.NurSelektierbareStammdaten, new Filterkriterium(Konstanten.StammdatenStatus.Gültig));
+            lFilterView.FügeFilterkriteriumHinzu(FilterkriteriumArt.NurSelektierbareStammdaten, new Filterkriterium(Konstanten.StammdatenStatus.Aktiv));
 
             // CheckboxSelektion lets several rows be ticked, and LiefereSelektierteEinträge reads
             // them from mGrid.

@@ -68,6 +68,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         AktuellesJahrLetzterTag = 31,
         VorJahrErsterTag = 32,
         VorJahrLetzterTag = 33,
+        /// <summary>
+        /// Ein vom Benutzer gewähltes Datum ohne Bezug zum heutigen Tag.
+        /// </summary>
+        Individuell = 40,
         UNDEFINIERT = -1
     }
 
@@ -79,7 +83,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         Jahr = 1,
         Monat = 2,
         Kalenderwoche = 3,
-        Tag = 4
+        Tag = 4,
+        /// <summary>
+        /// Ein vom Benutzer gewählter Zeitraum (von/bis) ohne feste Einheit.
+        /// </summary>
+        Individuell = 5,
+        Benutzerdefiniert = Individuell
     }
 
     /// <summary>
@@ -99,6 +108,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         VorKalenderwoche = 4,
         VorMonat = 5,
         VorJahr = 6,
+        /// <summary>
+        /// Ein vom Benutzer gewählter Zeitraum ohne Bezug zum heutigen Tag.
+        /// </summary>
+        Individuell = 7,
+        /// <summary>
+        /// Der Zeitraum seit dem letzten Fakturalauf.
+        /// </summary>
+        LetzterFakturalauf = 8,
+        /// <summary>
+        /// Der Monat des monatlichen Leistungsexports.
+        /// </summary>
+        LeistungExportMonatlich = 9,
+        /// <summary>
+        /// Bis und mit gestern.
+        /// </summary>
+        BisGestern = 10,
         UNDEFINIERT = -1,
     }
 }

@@ -27,6 +27,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         }
 
         /// <summary>
+        /// Die erste Postleitzahl, zu welcher der Ort gehört; null, wenn keine ihn hat.
+        /// </summary>
+        public Postleitzahl Liefere(String pOrt)
+        {
+            if (String.IsNullOrWhiteSpace(pOrt))
+                return null;
+            string lOrt = pOrt.Trim();
+            return this.FirstOrDefault(x => x.Orte.Exists(o => String.Equals(o.Bezeichnung, lOrt, StringComparison.CurrentCultureIgnoreCase)));
+        }
+
+        /// <summary>
         /// Sortiert die Postleitzahlen aufsteigend.
         /// </summary>
         public void Sortiere()

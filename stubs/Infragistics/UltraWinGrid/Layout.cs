@@ -170,6 +170,9 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum GroupByBoxStyle { Full, Compact }
 
+    /// <summary>In welche Richtung Zelle bzw. Beschriftung einer Spalte im Zeilenlayout vergrössert werden kann.</summary>
+    public enum RowLayoutSizing { Default, None, Horizontal, Vertical, Both }
+
     /// <summary>
     /// Die Bänder eines Layouts (Band 0 = Liste der Datenquelle, weitere = Relationen).
     /// </summary>
@@ -589,8 +592,8 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Lage einer Spalte im Zeilenlayout.</summary>
     public partial class RowLayoutColumnInfo : SubObjectBase
     {
-        public DefaultableBoolean AllowCellSizing { get; set; }
-        public DefaultableBoolean AllowLabelSizing { get; set; }
+        public RowLayoutSizing AllowCellSizing { get; set; }
+        public RowLayoutSizing AllowLabelSizing { get; set; }
         public int OriginX { get; set; }
         public int OriginY { get; set; }
         public Size PreferredCellSize { get; set; }

@@ -160,4 +160,47 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             }
         }
     }
+
+    public partial class ERechnungEinlieferformat
+    {
+        /// <summary>
+        /// Die Kommunikationskanäle, über welche das Format eingeliefert werden kann: die
+        /// Webservice-Formate über den Webservice, die übrigen per E-Mail, "Kein" über keinen.
+        /// </summary>
+        public List<ERechnungKommunikationskanal> Kommunikationskanäle
+        {
+            get
+            {
+                switch (Wert)
+                {
+                    case Konstanten.Kein:
+                        return new List<ERechnungKommunikationskanal>();
+                    case Konstanten.SixPaynet_FSCM_INVOICE_2013A:
+                    case Konstanten.PostFinance_ybInvoiceV20:
+                    case Konstanten.YellowbillInvoiceWebService:
+                        return new List<ERechnungKommunikationskanal> { ERechnungKommunikationskanäle.Instanz[ERechnungKommunikationskanal.Konstanten.WebService] };
+                    default:
+                        return new List<ERechnungKommunikationskanal> { ERechnungKommunikationskanäle.Instanz[ERechnungKommunikationskanal.Konstanten.EMail] };
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Ein Format der ESR-Gutschriftsdateien zur Auswahl.
+    /// </summary>
+    public class ESRGutschriftFormat : Nachschlagewert<ESRGutschrift.Format>
+    {
+        public ESRGutschriftFormat(ESRGutschrift.Format pWert) : base(pWert) { }
+    }
+
+    /// <summary>
+    /// Alle Formate der ESR-Gutschriftsdateien, je Format ein Objekt.
+    /// </summary>
+    public class ESRGutschriftFormate : Nachschlageliste<ESRGutschriftFormat, ESRGutschrift.Format>
+    {
+        public static readonly ESRGutschriftFormate Instanz = new ESRGutschriftFormate();
+
+        private ESRGutschriftFormate() : base(pWert => new ESRGutschriftFormat(pWert)) { }
+    }
 }

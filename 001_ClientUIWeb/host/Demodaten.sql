@@ -1,6 +1,8 @@
--- Testdaten für den Web-Client (Tests und Browser-Prüfung): Anmeldung mit Benutzername/Passwort
--- erlaubt, ein Kunde mit einem aktiven, für alle sichtbaren Projekt und einer verrechenbaren
--- Tätigkeit, eine Spesen- und eine Materialart.
+-- Demodaten des Web-Clients (start.sh hängt sie beim ersten Start an db/TimeSafe.sql an; die Tests
+-- in tests/Web.Tests laden sie ebenso): die Einstellungen, ohne die Anmeldung und Speichern von
+-- Leistungen nicht gehen (hier gesetzt, auch wenn TimeSafe.sql sie schon hat), ein Kunde mit einem aktiven, für
+-- alle sichtbaren Projekt und einer verrechenbaren Tätigkeit, eine Spesen- und eine Materialart.
+DELETE FROM [dbo].[tSettings] WHERE [lSettingID] IN (101, 32, 61, 62)
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
@@ -9,7 +11,7 @@ SET IDENTITY_INSERT [dbo].[tOrganizations] ON
 INSERT INTO [dbo].[tOrganizations] ([lOrganizationID], [strDesignation], [strResidence], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (1, N'Muster AG', N'Bern', 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tOrganizations] OFF
 SET IDENTITY_INSERT [dbo].[tProjects] ON
-INSERT INTO [dbo].[tProjects] ([lProjectID], [lOrganizationID], [lCurrencyID], [strProjectNo], [strProjectName], [dtCreation], [tinState], [bTimeServicesInvoicible], [bExpenseServicesInvoicible], [bVisibleForAll], [bProductive], [bNoTax], [lInvoiceRptDefinitionID], [spracheid], [bDoNotBookToFIBU], [lMasterInvCondID], [tinRundungsart], [mandanteinstellungid], [bankverbindungid], [ertragskontospesenausstammdaten], [ertragskontomaterialausstammdaten]) VALUES (1, 1, 1, 'P-001', 'Website', '2026-01-01 00:00:00.000', 2, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
+INSERT INTO [dbo].[tProjects] ([lProjectID], [lOrganizationID], [lCurrencyID], [strProjectNo], [strProjectName], [dtCreation], [tinState], [bTimeServicesInvoicible], [bExpenseServicesInvoicible], [bVisibleForAll], [bProductive], [bNoTax], [lInvoiceRptDefinitionID], [spracheid], [bDoNotBookToFIBU], [lMasterInvCondID], [tinRundungsart], [mandanteinstellungid], [bankverbindungid], [ertragskontospesenausstammdaten], [ertragskontomaterialausstammdaten]) VALUES (1, 1, 1, 'P-001', 'Website', '2026-01-01 00:00:00.000', 2, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
 SET IDENTITY_INSERT [dbo].[tProjects] OFF
 SET IDENTITY_INSERT [dbo].[tMasterActivities] ON
 INSERT INTO [dbo].[tMasterActivities] ([lMasterActivityID], [lIncomeAccountID], [lCurrencyID], [strDesignation], [decHourlyRate], [bUseEmpHRate], [bActive]) VALUES (1, 0, 1, N'Programmierung', 120.00, 0, 1)

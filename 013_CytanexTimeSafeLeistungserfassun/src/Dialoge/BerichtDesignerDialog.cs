@@ -1,0 +1,61 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using GrapeCity.ActiveReports;
+using GrapeCity.ActiveReports.Viewer.Win;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// Fenster zum Bearbeiten des Layouts eines Berichts (oder der Stilvorlage). Steht für den
+    /// Berichtsdesigner von ActiveReports, der nicht vorhanden ist: es zeigt den Bericht als Vorschau
+    /// mit OK / Abbrechen. Da hier nichts am Layout geändert wird, bleibt <c>IsDirty</c> des Berichts
+    /// unverändert und der Aufrufer speichert nichts.
+    /// </summary>
+    public class BerichtDesignerDialog : Form
+    {
+        private readonly Viewer mViewer;
+        private readonly Button mButtonOK;
+        private readonly Button mButtonAbbrechen;
+
+        private BerichtDesignerDialog(SectionReport pBericht, string pTitel)
+        {
+            Text = pTitel;
+            StartPosition = FormStartPosition.CenterParent;
+            Size = new Size(1000, 800);
+            mViewer = new Viewer { Name = "mViewer", Dock = DockStyle.Fill };
+            mButtonOK = new Button { Name = "mButtonOK", Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+            mButtonAbbrechen = new Button { Name = "mButtonAbbrechen", Text = "Abbrechen", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+            Panel lKnopfleiste = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            mButtonAbbrechen.Location = new Point(lKnopfleiste.Width - mButtonAbbrechen.Width - 8, 6);
+            mButtonOK.Location = new Point(mButtonAbbrechen.Left - mButtonOK.Width - 8, 6);
+            lKnopfleiste.Controls.Add(mButtonOK);
+            lKnopfleiste.Controls.Add(mButtonAbbrechen);
+            Controls.Add(mViewer);
+            Controls.Add(lKnopfleiste);
+            AcceptButton = mButtonOK;
+            CancelButton = mButtonAbbrechen;
+            if (pBericht != null)
+            {
+                mViewer.LoadDocument(pBericht);
+            }
+        }
+
+        /// <summary>
+        /// Zeigt den Bericht modal über der aufrufenden View an.
+        /// </summary>
+        /// <param name="pKontext">Der Kontext des Aufrufers.</param>
+        /// <param name="pBesitzer">Die aufrufende View.</param>
+        /// <param name="pBericht">Der Bericht, dessen Layout bearbeitet wird.</param>
+        /// <param name="pTitel">Der Fenstertitel.</param>
+        /// <returns>OK oder Cancel.</returns>
+        public static DialogResult _ZeigeAn(IKontext pKontext, IView pBesitzer, SectionReport pBericht, string pTitel)
+        {
+            using (BerichtDesignerDialog lDialog = new BerichtDesignerDialog(pBericht, pTitel))
+            {
+                return lDialog.ShowDialog(pBesitzer as IWin32Window);
+            }
+        }
+    }
+}

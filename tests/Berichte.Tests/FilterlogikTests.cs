@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using GrapeCity.ActiveReports.Export.Word.Section;
+using Moq;
+using Xunit;
+
+namespace Berichte.Tests
+{
+    /// <summary>
+    /// The filter logic of the report dialogs: a chosen year replaces the start and end date with the
+    /// whole calendar year.
+    /// </summary>
+    public class FilterlogikTests
+    {
+        [Fact]
+        public void Gewaehltes_Jahr_ersetzt_Start_und_Ende_durch_das_ganze_Kalenderjahr()
+        {
+            FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.StartDatum };
+            FilterControlDatum lBis = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.EndeDatum };
+            lVon._Filterkriterium = new Filterkriterium(new DateTime(2024, 3, 5));
+            lBis._Filterkriterium = new Filterkriterium(new DateTime(2024, 3, 9));
+            var lLogik = new FilterControlsStandardLogik(null, new List<FilterControlBasis> { lVon, lBis }, new Filterkriterien());
+            lLogik.FügeVerstecktesFilterkriteriumHinzu(FilterkriteriumArt.Jahr, new Filterkriterium(2023));
+
+            Filterkriterien lKriterien = lLogik.LiefereFilterkriterien();
+
+            Assert.Equal(new DateTime(2023, 1, 1), lKriterien[FilterkriteriumArt.StartDatum].Datum);
+            Assert.Equal(new DateTime(2023, 12, 31), lKriterien[FilterkriteriumArt.EndeDatum].Datum);
+        }
+
+        [Fact]
+        public void Ohne_Jahr_bleiben_die_gewaehlten_Daten()
+        {
+            FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.StartDatum };
+            lVon._Filterkriterium = new Filterkriterium(new DateTime(2024, 3, 5));
+            var lLogik = new FilterControlsStandardLogik(null, new List<FilterControlBasis> { lVon }, new Filterkriterien());
+
+            Filterkriterien lKriterien = lLogik.LiefereFilterkriterien();
+
+            Assert.Equal(new DateTime(2024, 3, 5), lKriterien[FilterkriteriumArt.StartDatum].Datum);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using GrapeCity.ActiveReports.Export.Word.Section;
+using Moq;
+using Xunit;
+
+namespace Berichte.Tests
+{
+    /// <summary>
+    /// Time entries grouped by employee (B0004_02, the sub report of the project time reports): each
+    /// employee's group ends with the sum of its entries, the report with the grand total.
+    /// </summary>
+    public class GruppierungSummenTests
+    {
+        private static IKontext ErzeugeKontext()
+        {
+            Mock<IWährungsrechner> lRechner = new Mock<IWährungsrechner>();
+            lRechner.Setup(r => r.Umrechnen(It.IsAny<decimal>(), It.IsAny<TMasterCurrency>(), It.IsAny<TInvoice>(), It.IsAny<Rundungsart>()))
+                    .Returns((decimal pBetrag, TMasterCurrency pWährung, TInvoice pRechnung, Rundungsart pRundung) => pBetrag);
+            Mock<IKontext> lKontext = new Mock<IKontext>();
+            lKontext.SetupProperty(k => k.SystemEinstellungen);
+            lKontext.Object.SystemEinstellungen = new SystemEinstellungen(lKontext.Object, null);
+            lKontext.SetupGet(k => k.Währungsrechner).Returns(lRechner.Object);
+            return lKontext.Object;
+        }
+
+        private static TTimeService Zeiteintrag(TEmployee pMitarbeiter, int pTag, int pSekunden)
+        {
+            return new TTimeService
+            {
+                TEmployee = pMitarbeiter,
+                LEmployeeID = pMitarbeiter.LEmployeeID,
+                VonDB = new DateTime(2024, 5, pTag, 8, 0, 0),
+                LDuration = pSekunden,
+                LDurationInvoiced = pSekunden,
+                StundensatzDB = 120m
+            };
+        }
+
+        private static string Betrag(decimal pBetrag)
+        {
+            return pBetrag.ToString("#,##0.00");
+        }
+
+        [Fact]
+        public void Jede_Mitarbeitergruppe_endet_mit_ihrer_Summe_und_der_Bericht_mit_dem_Total()
+        {
+            TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
+            TEmployee lBeat = new TEmployee("Beispiel", 2) { StrFirstName = "Beat", LEmployeeID = 2 };
+            B0004_02_ZeitleistungenGruppiertNachMitarbeiter lBericht = new B0004_02_ZeitleistungenGruppiertNachMitarbeiter();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            lBericht.SetzeDatenquelle<TTimeService>(new List<TTimeService>
+            {
+                Zeiteintrag(lAnna, 2, 3600),
+                Zeiteintrag(lAnna, 3, 1800),
+                Zeiteintrag(lBeat, 2, 7200)
+            });
+
+            lBericht.Run();
+
+            string lText;
+            using (MemoryStream lStream = new MemoryStream())
+            {
+                new RtfExport().Export(lBericht.Document, lStream);
+                lText = Encoding.UTF8.GetString(lStream.ToArray());
+            }
+            // Each group: its name, its rows, then its sum (Anna 1:00 + 0:30, 120.00 + 60.00); then the total.
+            int lPosAnna = lText.IndexOf("Muster Anna", StringComparison.Ordinal);
+            int lPosBeat = lText.IndexOf("Beispiel Beat", StringComparison.Ordinal);
+            Assert.True(lPosAnna >= 0 && lPosBeat >= 0);
+            int lSummeAnna = lText.IndexOf("1:30", lPosAnna, StringComparison.Ordinal);
+            Assert.True(lSummeAnna > lPosAnna && (lPosBeat < lPosAnna || lSummeAnna < lPosBeat), "Annas Summe fehlt in ihrer Gruppe");
+            Assert.Contains(Betrag(180m), lText.Substring(lPosAnna));
+            int lTotal = lText.IndexOf("3:30", Math.Max(lPosAnna, lPosBeat), StringComparison.Ordinal);
+            Assert.True(lTotal > 0, "Total fehlt nach der letzten Gruppe");
+            Assert.Contains(Betrag(420m), lText.Substring(lTotal));
+        }
+    }
+}
