@@ -1308,6 +1308,10 @@ INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [strValue], [bValue], [st
 -- 1 Systemsprache, 12 Stammwährung
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (1, 0, 0, 'Systemsprache')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (12, 1, 0, 'Stammwaehrung')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (62, 0, 0, 'ZeiteintragRundungsart')
 GO
 
 -- The first user of the Leistungserfassung client: login admin, password admin

@@ -1,12 +1,6 @@
 -- Demodaten des Web-Clients (start.sh hängt sie beim ersten Start an db/TimeSafe.sql an; die Tests
--- in tests/Web.Tests laden sie ebenso): die Einstellungen, ohne die Anmeldung und Speichern von
--- Leistungen nicht gehen (hier gesetzt, auch wenn TimeSafe.sql sie schon hat), ein Kunde mit einem aktiven, für
+-- in tests/Web.Tests laden sie ebenso): ein Kunde mit einem aktiven, für
 -- alle sichtbaren Projekt und einer verrechenbaren Tätigkeit, eine Spesen- und eine Materialart.
-DELETE FROM [dbo].[tSettings] WHERE [lSettingID] IN (101, 32, 61, 62)
-INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')
-INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
-INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
-INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (62, 0, 0, 'ZeiteintragRundungsart')
 SET IDENTITY_INSERT [dbo].[tOrganizations] ON
 INSERT INTO [dbo].[tOrganizations] ([lOrganizationID], [strDesignation], [strResidence], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (1, N'Muster AG', N'Bern', 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tOrganizations] OFF

@@ -87,6 +87,13 @@ namespace SqlServerStandIn
                 Null(a[0]) ? (object)DBNull.Value : a[0] is byte[] b ? b.Length : a[0] is string s ? s.Length * 2L : 8L;
         }
 
+        [SqliteFunction(Name = "tsql_isnumeric", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public class IsNumeric : SqliteFunction
+        {
+            public override object Invoke(object[] a) =>
+                Null(a[0]) ? 0L : a[0] is string s ? (decimal.TryParse(s.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal d) ? 1L : 0L) : 1L;
+        }
+
         [SqliteFunction(Name = "tsql_charindex", Arguments = -1, FuncType = FunctionType.Scalar)]
         public class CharIndex : SqliteFunction
         {

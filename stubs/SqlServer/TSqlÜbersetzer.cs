@@ -84,7 +84,7 @@ namespace SqlServerStandIn
         {
             { "GETDATE", "tsql_getdate" }, { "SYSDATETIME", "tsql_getdate" }, { "GETUTCDATE", "tsql_getutcdate" },
             { "SYSUTCDATETIME", "tsql_getutcdate" }, { "SYSDATETIMEOFFSET", "tsql_getdate" }, { "LEN", "tsql_len" },
-            { "DATALENGTH", "tsql_datalength" }, { "ISNULL", "ifnull" }, { "CHARINDEX", "tsql_charindex" },
+            { "DATALENGTH", "tsql_datalength" }, { "ISNUMERIC", "tsql_isnumeric" }, { "ISNULL", "ifnull" }, { "CHARINDEX", "tsql_charindex" },
             { "LEFT", "tsql_left" }, { "RIGHT", "tsql_right" }, { "SUBSTRING", "substr" }, { "NEWID", "tsql_newid" },
             { "SCOPE_IDENTITY", "last_insert_rowid" }, { "CEILING", "tsql_ceiling" }, { "FLOOR", "tsql_floor" },
             { "POWER", "tsql_power" }, { "REVERSE", "tsql_reverse" }, { "REPLICATE", "tsql_replicate" }, { "SPACE", "tsql_space" },
