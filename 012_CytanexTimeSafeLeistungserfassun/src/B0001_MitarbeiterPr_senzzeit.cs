@@ -585,7 +585,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The default period runs from the start of the current month to the start of
             // yesterday, overwriting any dates passed in.
             this.Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, new Filterkriterium(Monat.AktuellerMonat.Start));
-            this.Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(Tag.AktuellerTag.VorherigerTag.Start));
+            this.Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(Datumsfunktionen.Tag.AktuellerTag.VorherigerTag.Start));
 
             using (FilterDialogBasis lFilterDialog = new FilterDialogMitarbeiterVonBis())
             {

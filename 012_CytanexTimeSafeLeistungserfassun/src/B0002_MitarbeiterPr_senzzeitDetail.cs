@@ -446,7 +446,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          // Default period runs from the first of the current month to yesterday, so today's
          // incomplete day is left out.
          Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datum_Von, new Filterkriterium(Monat.AktuellerMonat.Start));
-         Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datum_Bis, new Filterkriterium(Tag.AktuellerTag.VorherigerTag.Start));
+         Decorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datum_Bis, new Filterkriterium(Datumsfunktionen.Tag.AktuellerTag.VorherigerTag.Start));
 
          using(FilterDialogBasis lFilterDialog = new FilterDialogMitarbeiterVonBis())
          {

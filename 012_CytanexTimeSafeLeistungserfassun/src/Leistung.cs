@@ -120,7 +120,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     mExterneKostenProLeistung = pRechner.Umrechnen(lSpesenLeistung.DecExternallyCosts, pLeistung.Währung, pLeistung.Rechnung, lRundungsregel);
                     break;
 
-                case Leistungsart.Artikel:
+                case Leistungsart.Material:
 
                     TMaterialService lMaterialLeistung = (TMaterialService)pLeistung;
 
@@ -136,11 +136,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     mArt                      = ((TLumpSum)pLeistung).StrText;
                     break;
 
-                case Leistungsart.Honorar:
+                case Leistungsart.Honorarauftrag:
                     mArt                      = ((TFeeTask)pLeistung).StrText;
                     break;
 
-                case Leistungsart.Honorarrechnung:
+                case Leistungsart.Honorar:
                     mArt                      = ((TFee)pLeistung).StrText;
                     break;
 

@@ -108,10 +108,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 			// The list report may offer plug-ins with different file endings; the single-invoice
 			// report below keeps the default.
-			var pluginSubMenu = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BC.RechnungListe), typeof(TInvoice), pUnterschiedlicheDateiendungenSindErlaubt: true);
+			var pluginSubMenu = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BC.Liste), typeof(TInvoice), pUnterschiedlicheDateiendungenSindErlaubt: true);
 			mKontextMenu.FügeSubKontextMenuHinzu(pluginSubMenu);
 
-            var pluginSubMenuTE = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BC.RechnungEinzeln), typeof(TInvoice));
+            var pluginSubMenuTE = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BC.RechnungEinzel), typeof(TInvoice));
 			mKontextMenu.FügeSubKontextMenuHinzu(pluginSubMenuTE);
 
 			#endregion

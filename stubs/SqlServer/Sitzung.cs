@@ -43,10 +43,12 @@ namespace SqlServerStandIn
             lock (mSperre)
             {
                 bool lNeu = !File.Exists(lDatei);
-                var lVerbindung = new SqliteConnection("Data Source=" + lDatei + ";Version=3;");
+                var lVerbindung = new SqliteConnection("Data Source=" + lDatei + ";Version=3;Journal Mode=Default;");
                 lVerbindung.Open();
-                Ausführen(lVerbindung, "PRAGMA journal_mode=WAL");
                 Ausführen(lVerbindung, "PRAGMA busy_timeout=15000");
+                // WAL stays set in the file (Journal Mode=Default: Open leaves it); changing the mode
+                // would wait for the locks of the other connections.
+                if (lNeu) Ausführen(lVerbindung, "PRAGMA journal_mode=WAL");
                 if (lNeu && mSchemaDatei != null && !pDatenbank.Equals("master", StringComparison.OrdinalIgnoreCase))
                 {
                     try
