@@ -3,25 +3,37 @@
 # (default 8080), and the SQL Server stand-in on 127.0.0.1:14330 (the port of
 # TimeSafeLeistungserfassungDbVerbindung.config) unless one already listens there; a new database
 # gets db/TimeSafe.sql and host/Demodaten.sql (login admin/admin); databases stay in $LAUF/sql.
-# Builds both first. Needs the Debian packages nginx-light and mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
+# SQL_PORT (default 14330) takes the stand-in to another port: the application then runs from
+# $LAUF/app (links to this folder) with a connection file for that port. Builds both first. Needs the Debian packages nginx-light and mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
 set -e
 WEB=$(cd "$(dirname "$0")/.." && pwd)
 PORT=${PORT:-8080}
 FCGI=${FCGI_PORT:-9000}
 LAUF=${LAUF:-/tmp/timesafe-web}
+SQL=${SQL_PORT:-14330}
 mkdir -p "$LAUF/sql"
+ROOT=$WEB
+if [ "$SQL" != 14330 ]; then
+    ROOT=$LAUF/app
+    rm -rf "$ROOT" && mkdir -p "$ROOT"
+    for f in "$WEB"/*; do
+        case "$(basename "$f")" in TimeSafeLeistungserfassungDbVerbindung*.config) ;; *) ln -s "$f" "$ROOT/" ;; esac
+    done
+    sed "s|127.0.0.1,14330|127.0.0.1,$SQL|" "$WEB/TimeSafeLeistungserfassungDbVerbindung.config" \
+        > "$ROOT/TimeSafeLeistungserfassungDbVerbindung.config"
+fi
 dotnet build "$WEB/Client.UI.Web.csproj" -v q -clp:ErrorsOnly -nologo
 dotnet build "$WEB/../stubs/SqlServer/SqlServer.csproj" -v q -clp:ErrorsOnly -nologo
 PIDS=""
-if ! (exec 3<>/dev/tcp/127.0.0.1/14330) 2>/dev/null; then
+if ! (exec 3<>/dev/tcp/127.0.0.1/$SQL) 2>/dev/null; then
     cat "$WEB/../db/TimeSafe.sql" "$WEB/host/Demodaten.sql" > "$LAUF/sql/TimeSafe+Demodaten.sql"
-    mono "$WEB/../stubs/SqlServer/bin/Debug/SqlServer.exe" 14330 "$LAUF/sql" "$LAUF/sql/TimeSafe+Demodaten.sql" \
+    mono "$WEB/../stubs/SqlServer/bin/Debug/SqlServer.exe" $SQL "$LAUF/sql" "$LAUF/sql/TimeSafe+Demodaten.sql" \
         > "$LAUF/sql/server.log" 2>&1 &
     PIDS="$!"
 fi
-sed -e "s|@PORT@|$PORT|g" -e "s|@FCGI@|$FCGI|g" -e "s|@ROOT@|$WEB|g" -e "s|@LAUF@|$LAUF|g" \
+sed -e "s|@PORT@|$PORT|g" -e "s|@FCGI@|$FCGI|g" -e "s|@ROOT@|$ROOT|g" -e "s|@LAUF@|$LAUF|g" \
     "$WEB/host/nginx.conf" > "$LAUF/nginx.conf"
-MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$WEB" /socket=tcp:127.0.0.1:$FCGI \
+MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$ROOT" /socket=tcp:127.0.0.1:$FCGI \
     /loglevels=Standard /logfile="$LAUF/fastcgi.log" > "$LAUF/fastcgi.out" 2>&1 &
 PIDS="$PIDS $!"
 nginx -c "$LAUF/nginx.conf" &

@@ -2069,12 +2069,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             public decimal? ErtragVerrechnetNichtBezahltPauschalen { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Pauschalen]?.ErtragVerrechnetNichtBezahlt); } }
             public decimal? GewinnPauschalen { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Pauschalen]?.Gewinn); } }
 
-            public decimal? AufwandHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.Aufwand); } }
-            public decimal? ErtragHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.Ertrag); } }
-            public decimal? ErtragNichtVerrechnetHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.ErtragNichtVerrechnet); } }
-            public decimal? ErtragVerrechnetBezahltHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.ErtragVerrechnetBezahlt); } }
-            public decimal? ErtragVerrechnetNichtBezahltHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.ErtragVerrechnetNichtBezahlt); } }
-            public decimal? GewinnHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorar]?.Gewinn); } }
+            public decimal? AufwandHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.Aufwand); } }
+            public decimal? ErtragHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.Ertrag); } }
+            public decimal? ErtragNichtVerrechnetHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.ErtragNichtVerrechnet); } }
+            public decimal? ErtragVerrechnetBezahltHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.ErtragVerrechnetBezahlt); } }
+            public decimal? ErtragVerrechnetNichtBezahltHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.ErtragVerrechnetNichtBezahlt); } }
+            public decimal? GewinnHonorare { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Honorare]?.Gewinn); } }
 
             public decimal? AufwandAkontoverrechnung { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Akontoverrechnung]?.Aufwand); } }
             public decimal? ErtragAkontoverrechnung { get { return RechneInZielwährungUm(NachkalkulationsZahlenProjekt?[NachkalkulationsRecord.RecordTyp.Akontoverrechnung]?.Ertrag); } }

@@ -244,9 +244,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 pFilterkriterien.Entferne(FilterkriteriumArt.FC_Projektelement);
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.FC_Projektelement, lZahl);
             }
-            // A customer is not stored under FC_Kunde. An internal customer moves to FC_KundeOben
-            // and an external one to FC_KundeUnten, unless that key is already present. Any other
-            // KundenTyp is simply dropped. FC_Kunde stays only when its Kunde is null.
+            // A customer is not stored under FC_Kunde: the criterion is dropped. KundenTyp knows no
+            // internal/external kind, so none moves to FC_KundeOben or FC_KundeUnten. FC_Kunde stays
+            // only when its Kunde is null.
             if (pFilterkriterien.ContainsKey(FilterkriteriumArt.FC_Kunde))
             {
                 IKunde lKunde = pFilterkriterien[FilterkriteriumArt.FC_Kunde].Kunde;
@@ -255,18 +255,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     //OBEN
                     switch (lKunde.KundenTyp)
                     {
-                        case KundenTyp.Intern:
-                            if (pFilterkriterien.ContainsKey(FilterkriteriumArt.FC_KundeOben) == false)
-                            {
-                                pFilterkriterien.FügeHinzu(FilterkriteriumArt.FC_KundeOben, lKunde.ID);
-                            }
-                            break;
-                        case KundenTyp.Kunde:
-                            if (pFilterkriterien.ContainsKey(FilterkriteriumArt.FC_KundeUnten) == false)
-                            {
-                                pFilterkriterien.FügeHinzu(FilterkriteriumArt.FC_KundeUnten, lKunde.ID);
-                            }
-                            break;
                         default:
                             break;
                     }

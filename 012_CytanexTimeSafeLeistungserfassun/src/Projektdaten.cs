@@ -155,7 +155,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			// Find returns null when no record of type Projekt exists, so scripts must allow for a
 			// null result.
-			get { return this.ZeitkontrolleZahlenAllerStrukturElemente.Find(lZeitkontrolleRecord => lZeitkontrolleRecord.ZahlenArt == ZeitkontrolleRecord.ZahlenArtWert.Projekt); }
+			get { return this.ZeitkontrolleZahlenAllerStrukturElemente.Find(lZeitkontrolleRecord => lZeitkontrolleRecord.ZahlenArt == ZeitkontrolleRecord.ZahlenArtWert.Total); }
 		}
 
         /// <summary>
@@ -234,13 +234,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// <summary>Pauschalen der Nachkalkulation.</summary>
         public NachkalkulationsRecord NachkalkulationPauschalen
         {
-            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Pauschale]; }
+            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Pauschalen]; }
         }
 
         /// <summary>Honorare der Nachkalkulation.</summary>
         public NachkalkulationsRecord NachkalkulationHonorare
         {
-            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Honorar]; }
+            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Honorare]; }
         }
 
         /// <summary>Akontoansprüche der Nachkalkulation (nur verrechnete).</summary>
@@ -258,7 +258,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// <summary>Totale Aufwand/Ertrag-Zahlen der Nachkalkulation. Hängen nicht ab von den gewählten Zahlenbasen .</summary>
         public NachkalkulationsRecord NachkalkulationTotal
         {
-            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Aufwand_Total]; }
+            get { return NachkalkulationsZahlen[NachkalkulationsRecord.RecordTyp.Total]; }
         }
 
 		/// <summary>Zeiten Ertrag im Finanzcontrol.</summary>

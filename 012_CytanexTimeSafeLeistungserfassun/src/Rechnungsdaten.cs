@@ -573,7 +573,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     }
                     return mRechnungsdaten.AkontoeinträgeSchuld;
                 case Leistungsart.Honorar:
-                case Leistungsart.Bonus:
                     return mRechnungsdaten.Honorare;
                 case Leistungsart.Material:
                     // Material and expense entries are set to the report language before being
@@ -1019,10 +1018,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     switch (Währung)
                     {
                         case "CHF":
-                            lBelegart = ESRDaten.BelegartWert.Bankzahlung;
+                            lBelegart = ESRDaten.BelegartWert.CHFGutschrift;
                             break;
                         case "EUR":
-                            lBelegart = ESRDaten.BelegartWert.EURbankzahlung;
+                            lBelegart = ESRDaten.BelegartWert.EURGutschrift;
                             break;
                         default:
                             // A currency other than CHF or EUR has no document type for the coding

@@ -105,5 +105,41 @@ namespace Web.Tests
 
             WebHost.Controller<EinstellungenController>().Passwort(new VMPasswort { OriginalPasswort = "geheim", NeuesPasswort1 = "admin", NeuesPasswort2 = "admin" });
         }
+
+        [Fact]
+        public void ZeitUeberMehrereTageErfassen()
+        {
+            MeldeAn();
+            var lFalsch = (VMZeiteintragMehrfach)Assert.IsType<ViewResult>(WebHost.Controller<LeistungenController>().ZeitMehrfachDetail(
+                new VMZeiteintragMehrfach { TätigkeitID = 1, DatumVon = new DateTime(2026, 3, 11), DatumBis = new DateTime(2026, 3, 9), DauerArt = "Individuell", Dauer = "1:00" })).Model;
+            Assert.False(string.IsNullOrEmpty(lFalsch.Fehler));
+
+            Assert.Equal("Zeit", Ziel(WebHost.Controller<LeistungenController>().ZeitMehrfachDetail(
+                new VMZeiteintragMehrfach { TätigkeitID = 1, DatumVon = new DateTime(2026, 3, 9), DatumBis = new DateTime(2026, 3, 11), DauerArt = "Individuell", Dauer = "1:00", ExternerText = "Schulung" })));
+            foreach (int lTag in new[] { 9, 10, 11 })
+            {
+                var lLeistungen = new VMLeistungen { Datum = new DateTime(2026, 3, lTag) };
+                Assert.Equal("Schulung", Assert.Single(lLeistungen.LiefereZeiteinträge()).ExternerText);
+                Assert.Equal("1:00", lLeistungen.ZeitErfasst);
+            }
+            Assert.Empty(new VMLeistungen { Datum = new DateTime(2026, 3, 12) }.LiefereZeiteinträge());
+        }
+
+        [Fact]
+        public void AufgabeBearbeitenUndErledigen()
+        {
+            MeldeAn();
+            var lListe = new VMAufgaben(Ress.Aufgaben);
+            var lOffen = Assert.Single(lListe.LiefereOffeneAufgaben());
+            var lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(lOffen.AufgabeID)).Model;
+            Assert.Equal("Angebot nachfassen", lDetail.Betreff);
+
+            lDetail.Betreff = "Angebot nachfassen (Tel.)";
+            lDetail.StatusID = 3;
+            lDetail.ErledigtAm = new DateTime(2026, 3, 2);
+            Assert.Equal("Erledigt", Ziel(WebHost.Controller<AufgabenController>().AufgabenDetail(lDetail)));
+            Assert.Empty(lListe.LiefereOffeneAufgaben());
+            Assert.Equal("Angebot nachfassen (Tel.)", Assert.Single(lListe.LiefereErledigteAufgaben()).Betreff);
+        }
     }
 }

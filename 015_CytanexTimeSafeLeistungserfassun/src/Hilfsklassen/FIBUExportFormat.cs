@@ -24,7 +24,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             TopalREST_Debi = 12,
             AbacusDEBIXML = 13,
             BexioFibuREST = 14,
-            Sirowa = 15
+            Sirowa = 15,
+            // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
+            TopalFiBuExtDBOLE = 16,
+            XMLAbraFebiA = 17,
+            CSVArabella = 18,
+            CSVExtfFi = 19,
+            CSVBMD = 20,
+            TopalFiBuExtDBNormFile = 21,
         }
 
         /// <summary>

@@ -17,7 +17,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces
         ProjektDokumenteUndOrdner,
         ProjektOrdner,
         ProjektDokument,
-        Favorit
+        Favorit,
+        // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
+        UnterBeobachtung,
+        Mitarbeiter,
+        GanzTag,
+        Normal,
+        DBMenüeintrag,
+        Ferien,
+        Informationsknoten,
+        Leistung,
+        OrangenerPunkt,
+        Regie,
+        Wurzelknoten,
     }
 
     /// <summary>

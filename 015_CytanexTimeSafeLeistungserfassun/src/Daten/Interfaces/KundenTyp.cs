@@ -7,6 +7,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces
     {
         Organisation,
         Kontakt,
-        Undefiniert
+        Undefiniert,
+        // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
+        Interessent,
+        StammKunde,
     }
 }

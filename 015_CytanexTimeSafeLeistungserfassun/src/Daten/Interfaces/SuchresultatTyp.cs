@@ -10,6 +10,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces
         Mitarbeiter,
         Organisation,
         Kontakt,
-        Undefiniert
+        Undefiniert,
+        // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
+        Neu,
     }
 }

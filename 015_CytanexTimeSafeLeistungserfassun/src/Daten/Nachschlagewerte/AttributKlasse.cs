@@ -40,6 +40,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Contact = Kontakte,
             TContact = Kontakte,
             Task = Aktivität,
+            // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
+            Vorlage = 20,
+            Tätigkeit = 21,
+            CRM = 22,
         }
 
         public AttributKlasse(Entität pWert) : base(pWert) { }
