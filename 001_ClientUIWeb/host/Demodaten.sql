@@ -2,7 +2,9 @@
 -- in tests/Web.Tests laden sie ebenso): ein Kunde mit einem aktiven, für
 -- alle sichtbaren Projekt und einer verrechenbaren Tätigkeit, eine Spesen- und eine Materialart,
 -- ein Feiertagskalender (ohne ihn scheitert der Zeiteintrag über mehrere Tage; hält ihn
--- db/TimeSafe.sql, wird er hier übersprungen) und eine offene Aufgabe des Benutzers admin.
+-- db/TimeSafe.sql, wird er hier übersprungen), die Anstellung von admin (100 %) mit der Sollarbeitszeit
+-- pro Woche (Einstellung 3; für den Eintrag über mehrere Tage mit Sollarbeitszeit) und eine offene
+-- Aufgabe des Benutzers admin.
 SET IDENTITY_INSERT [dbo].[tOrganizations] ON
 INSERT INTO [dbo].[tOrganizations] ([lOrganizationID], [strDesignation], [strResidence], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (1, N'Muster AG', N'Bern', 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tOrganizations] OFF
@@ -24,6 +26,8 @@ SET IDENTITY_INSERT [dbo].[tMasterMaterials] ON
 INSERT INTO [dbo].[tMasterMaterials] ([lMasterMaterialID], [lIncomeAccountID], [lCurrencyID], [strDesignation], [bActive]) VALUES (1, 0, 1, N'Kabel', 1)
 SET IDENTITY_INSERT [dbo].[tMasterMaterials] OFF
 INSERT INTO [dbo].[Feiertagskalender] ([feiertagskalenderid], [bezeichnung], [ersteller], [erstelltam]) SELECT '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01', N'Standard', N'admin', '2020-01-01 00:00:00.000' WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Feiertagskalender])
+INSERT INTO [dbo].[tEmployment] ([lEmployeeID], [dtValidFrom], [decPercent], [feiertagskalenderid]) SELECT 1, '2020-01-01 00:00:00.000', 100, (SELECT MIN([feiertagskalenderid]) FROM [dbo].[Feiertagskalender]) WHERE NOT EXISTS (SELECT 1 FROM [dbo].[tEmployment] WHERE [lEmployeeID] = 1)
+INSERT INTO [dbo].[tSettings] ([lSettingID], [dblValue], [bValue], [strDescription]) SELECT 3, 42, 0, 'SollarbeitszeitProWoche' WHERE NOT EXISTS (SELECT 1 FROM [dbo].[tSettings] WHERE [lSettingID] = 3)
 INSERT INTO [dbo].[Aktivitaetstyp] ([aktivitaetstypid], [aktivitaetstypart], [bezeichnung], [synchronisieren], [mailbenachrichtigung], [aktiv], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d11', 1, N'Aufgabe', 0, 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tTasks] ON
 INSERT INTO [dbo].[tTasks] ([lTaskID], [lCreatorID], [lResponsibleID], [lOrganizationID], [lProjectID], [dtCreation], [strSubject], [dtDueDate], [tinState], [tinPriority], [lDone], [strText], [aktivitaetstypid], [outlooksichtbarkeit]) VALUES (1, 1, 1, 1, 1, '2026-01-01 00:00:00.000', N'Angebot nachfassen', '2026-12-31 00:00:00.000', 6, 1, 0, N'Muster AG anrufen', '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d11', 0)

@@ -11,6 +11,9 @@ using GrapeCity.ActiveReports.Export.Word.Section;
 using Moq;
 using Xunit;
 
+// Windows Forms controls (the filter controls) must not be created on parallel test threads under Mono.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Berichte.Tests
 {
     /// <summary>
