@@ -1,3 +1,4 @@
+using Xunit;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
@@ -6,6 +7,9 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+
+// The stand-ins run in the test process; Mono's test host crashes now and then when test classes run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Services.Tests
 {
