@@ -7,7 +7,9 @@ Each file gets its plainest working form (as 012's tools/erzeuge_resx.py for Win
 - every string the code asks for with GetString exists, empty (tool tips, texts), the font styles
   (FontData.BoldAsString ...) "Default";
 - every object read as a number ((float)resources.GetObject(...): font sizes) is 8.25, the Windows Forms default font size;
-- no layout entries: ApplyResources keeps what the designer code sets.
+- no layout entries: ApplyResources keeps what the designer code sets;
+- menu items, buttons, labels, check boxes and group boxes that the code gives no text show their name
+  without prefix (mMenuItemNeu -> "Neu"); where the code formats that text, "{0}" follows.
 Run from the folder 013_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
@@ -59,6 +61,17 @@ for t, info in sorted(typen.items()):
         einträge[k] = ('string', 'Default' if re.search(r'(Bold|Italic|Underline|Strikeout)AsString\d*$', k) else '')
     for k in re.findall(r'\(float\)\s*\(?(?:%s)\.GetObject\(\s*"([^"]+)"\s*\)' % namen, text):
         einträge[k] = ('System.Single, mscorlib', '8.25')
+    gesetzt = set(re.findall(r'(?:this\.)?(\w+)\.Text\s*=', text))
+    typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text))
+    for c in re.findall(r'(?:%s)\.ApplyResources\(\s*this\.(\w+)\s*,' % namen, text):
+        ty = typ_von.get(c, '').split('.')[-1]
+        formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
+        if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
+            continue
+        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox)', '', c))
+        if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
+            continue
+        einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
     voll = info['ns'] + '.' + t
     with open(os.path.join(ZIEL, voll + '.resx'), 'w', encoding='utf-8') as f:
         f.write(KOPF)
