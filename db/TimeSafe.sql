@@ -1316,7 +1316,7 @@ GO
 
 -- The first user of the Leistungserfassung client: login admin, password admin
 -- (strPwd = Base64 of SHA-256 over the UTF-16 password, as HashUtil.BerechneSha256Hash makes it;
--- strRights = every right set)
+-- strRights = every right set: char 0 = '1' makes admin an Administrator, full access in every area)
 SET IDENTITY_INSERT [dbo].[tEmployees] ON
 INSERT INTO [dbo].[tEmployees] ([lEmployeeID], [lLanguageID], [lPersonalNo], [strLogin], [strPwd], [strLastName], [strFirstName],
     [dtEntryDate], [decExternallyHourlyRate], [bUseHourlyRateAlways], [strRights], [bConsolidateTime], [tinPrefWorkMode],
@@ -1331,6 +1331,18 @@ VALUES (1, 0, 1, N'admin', N'dSPGKr23Yoxana2Pl9jYxcBA7eNlNeUxqKN0i2yufgA=', N'Ad
     0, 0, 0, 30,
     15, 0)
 SET IDENTITY_INSERT [dbo].[tEmployees] OFF
+GO
+
+-- The holiday calendar: tEmployment.feiertagskalenderid is NOT NULL, and an entry over several
+-- days takes the first calendar (BcFeiertagskalender.LiefereErstenKalender)
+INSERT INTO [dbo].[Feiertagskalender] ([feiertagskalenderid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01', N'Standard', N'admin', '2020-01-01 00:00:00.000')
+GO
+
+-- The report definitions of 012 that the web client and the Leistungserfassung client list:
+-- the hour reports 0001 and 0002 and the project report 0010
+INSERT INTO [dbo].[BerichtsDefinition] ([id], [dllname], [titel_de], [titel_de_mandat], [titel_en], [titel_fr], [titel_it], [im_menue_sichtbar], [modifiziert], [klassenname], [nummer], [autostart], [ersteller], [erstelltam]) VALUES ('8d0e6b52-3f4a-4c1e-9b7d-000000000001', N'Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.dll', N'Stundenrapport', N'Stundenrapport', N'Hours report', N'Rapport des heures', N'Rapporto ore', 1, 0, N'B0001_MitarbeiterPräsenzzeit', N'0001', 0, N'admin', '2020-01-01 00:00:00.000')
+INSERT INTO [dbo].[BerichtsDefinition] ([id], [dllname], [titel_de], [titel_de_mandat], [titel_en], [titel_fr], [titel_it], [im_menue_sichtbar], [modifiziert], [klassenname], [nummer], [autostart], [ersteller], [erstelltam]) VALUES ('8d0e6b52-3f4a-4c1e-9b7d-000000000002', N'Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.dll', N'Stundenrapport detailliert', N'Stundenrapport detailliert', N'Detailed hours report', N'Rapport des heures détaillé', N'Rapporto ore dettagliato', 1, 0, N'B0002_MitarbeiterPräsenzzeitDetail', N'0002', 0, N'admin', '2020-01-01 00:00:00.000')
+INSERT INTO [dbo].[BerichtsDefinition] ([id], [dllname], [titel_de], [titel_de_mandat], [titel_en], [titel_fr], [titel_it], [im_menue_sichtbar], [modifiziert], [klassenname], [nummer], [autostart], [ersteller], [erstelltam]) VALUES ('8d0e6b52-3f4a-4c1e-9b7d-000000000010', N'Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.dll', N'Projektrapport', N'Projektrapport', N'Project report', N'Rapport de projet', N'Rapporto di progetto', 1, 0, N'B0010_Projektrapport', N'0010', 0, N'admin', '2020-01-01 00:00:00.000')
 GO
 
 -- FIBU tables (009-011) ---------------------------------------------------------------------

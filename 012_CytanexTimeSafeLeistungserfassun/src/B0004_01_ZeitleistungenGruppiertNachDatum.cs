@@ -358,7 +358,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			// The query result goes through the sorting overload below, so this path also gets
 			// grouped by day.
-			List<TTimeService> elements = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, NavigationsFilterFunktionen.IncludeAlle);
+			List<TTimeService> elements = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
 			SetzeDatenquelle(elements);
 		}

@@ -125,7 +125,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 lErtragNetto = 0;
             }
-            mDecorator.SetzeControlText(Detail.Name, mTextBoxBetrag.Name, lErtragNetto.FormatiereDezimalWert());
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxBetrag.Name, KonvertierFunktionen.FormatiereDezimalWert(lErtragNetto));
             // The same amount goes into the employee subtotal and the grand total. The subtotal is
             // cleared in the employee group footer, while the grand total keeps growing until the
             // report starts again.

@@ -257,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The internal amount is converted with standard rounding, while the external and
             // invoiced amounts below use the rounding that Rundungsart.Liefere returns for this
             // row. Keep the two rules apart when changing either conversion.
-            lDezTemp = mDecorator.Währungsrechner.Umrechnen(lDezTemp, lasRow.TMasterCurrency, lasRow.TInvoice, new Rundungsart(Rundungsart.Konstanten.Standard));
+            lDezTemp = mDecorator.Währungsrechner.Umrechnen(lDezTemp, lasRow.TMasterCurrency, lasRow.TInvoice, new Rundungsart(Rundungsart.Konstanten.Mathematisch0_05));
 			mDecorator.SetzeControlText(Detail.Name, mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(lDezTemp));
             // Each row is converted and rounded before it is added, so a day subtotal is the sum
             // of the rounded row values. It can differ from rounding the sum of the raw values.

@@ -314,7 +314,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          
          // Internal amounts always use commercial rounding in the invoice currency. They never use
          // the per-entry rounding that the external and billed amounts use.
-         wert = mDecorator.Währungsrechner.Umrechnen(wert, spesen.TMasterCurrency, spesen.TInvoice, new Rundungsart(Rundungsart.Konstanten.RechnungsWährungsKaufmännisch));
+         wert = mDecorator.Währungsrechner.Umrechnen(wert, spesen.TMasterCurrency, spesen.TInvoice, new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01));
 
          mDecorator.SetzeControlText(Detail.Name, mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(wert));
          // The running sum adds the converted, rounded value. That keeps the employee subtotal

@@ -219,7 +219,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             decimal lInternValue = this.mDecorator.Währungsrechner.Umrechnen(lValue
                                                                            , lTExpenseService.TMasterCurrency
                                                                            , lTExpenseService.TInvoice
-                                                                           , Daten.Rundungsarten.Instanz[Daten.Rundungsart.Konstanten.ZweiNachkomma]);
+                                                                           , Daten.Rundungsarten.Instanz[Daten.Rundungsart.Konstanten.Mathematisch0_01]);
             this.mDecorator.SetzeControlText(this.Detail.Name, this.mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(lInternValue));
             // Only the converted and rounded value is summed. Group totals therefore equal the sum
             // of the printed lines, not a conversion of the raw sum.

@@ -178,7 +178,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Internal cost is converted into the invoice currency with no rounding. The external
             // and invoiced amounts below use the record's own rounding type instead.
-            lBetrag = mDecorator.Währungsrechner.Umrechnen(lBetrag, lMaterial.TMasterCurrency, lMaterial.TInvoice, new Rundungsart(Rundungsart.Konstanten.KeineRundung));
+            lBetrag = mDecorator.Währungsrechner.Umrechnen(lBetrag, lMaterial.TMasterCurrency, lMaterial.TInvoice, new Rundungsart(Rundungsart.Konstanten.OhneRechnungstotal0_01));
             
             mDecorator.SetzeControlText(Detail.Name, mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(lBetrag));
             mBetragIntern += lBetrag;

@@ -204,7 +204,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         betrag
         , materialeintrag.TMasterCurrency
         , materialeintrag.TInvoice
-        , new Rundungsart(Rundungsart.Konstanten.Kaufmaennisch2)
+        , new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01)
       );
 
       mDecorator.SetzeControlText(

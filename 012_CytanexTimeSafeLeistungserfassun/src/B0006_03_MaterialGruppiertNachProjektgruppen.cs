@@ -163,7 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			}
 			// Internal costs are converted without rounding, unlike the external and invoiced
 			// amounts below, which use the rounding type of the record.
-			lBetrag = mDecorator.Währungsrechner.Umrechnen(lBetrag, lDatenSatz.TMasterCurrency, lDatenSatz.TInvoice, new Rundungsart(Rundungsart.Konstanten.KeineRundung));
+			lBetrag = mDecorator.Währungsrechner.Umrechnen(lBetrag, lDatenSatz.TMasterCurrency, lDatenSatz.TInvoice, new Rundungsart(Rundungsart.Konstanten.OhneRechnungstotal0_01));
 			mDecorator.SetzeControlText(Detail.Name, mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(lBetrag));
 			mBetragIntern += lBetrag;
 

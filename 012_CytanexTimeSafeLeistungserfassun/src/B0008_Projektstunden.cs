@@ -256,8 +256,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // type key compares both members by value.
             lProjektgruppe.SummenProTätigkeitMitarbeiter = pZeiteinträge
                                                 .Where(lZeiteintrag => lZeiteintrag.TStructure.TStructureParent.Equals(pGruppe.Struktur()))
-                                                .Select(lZeiteintrag => new { lZeiteintrag.TActivity, lZeiteintrag.Mitarbeiter })
-                                                .GroupBy(lZeiteintrag => lZeiteintrag)
+                                                .GroupBy(lZeiteintrag => new { lZeiteintrag.TActivity, lZeiteintrag.Mitarbeiter })
                                                 .Select(
                                                     lGruppierteListe =>
                                                     new SummeProTätigkeitMitarbeiter

@@ -255,7 +255,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       this.mDecorator.Filterkriterien = pFilterkriterien;
       // Entries are loaded with the filter stored on the decorator, and then sorted by day so the
       // rows appear in date order before being handed to the report.
-      List<TTimeService> lDatenquelle = BcZeiteintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, IncludeTabelle.ALLE);
+      List<TTimeService> lDatenquelle = BcZeiteintrag.Liefere(this.mDecorator.Kontext, this.mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
       Sortierungsfunktionen.ZeiteintragTagSortierer lTagSortierer = new Sortierungsfunktionen.ZeiteintragTagSortierer();
       lDatenquelle.Sort(lTagSortierer);

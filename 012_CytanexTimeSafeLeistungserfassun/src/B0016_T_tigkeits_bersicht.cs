@@ -441,7 +441,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxFilterZeitraum.Name, mReport.Decorator.Filterkriterien.BildeZeitraumText(" - "));
             mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxFilterWährung.Name, mReport.Decorator.Währung.StrCurrency);
 
-            int? verrechnungsstatus = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.VerrechnungsstatusFilter);
+            int? verrechnungsstatus = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.VerrechnungsstatusFilter, (int?)null);
             // A missing billing status value means no restriction, so the header shows "all".
             if (!verrechnungsstatus.HasValue)
             {

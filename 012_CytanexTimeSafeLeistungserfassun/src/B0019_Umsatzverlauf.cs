@@ -758,7 +758,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // choose to apply no cost centre filter. Only valid cost centres follow it.
                 kostenstellen.Insert(0, new TCostCenter(Strings.ComboBoxAlle, Konstanten.AlleID));
                 kostenstellen.AddRange(BcKostenstelle.Liefere(mDecorator.Kontext,
-                                                              Konstanten.StammdatenStatus.Gültig,
+                                                              Konstanten.StammdatenStatus.Aktiv,
                                                               null));
                 kostenstelleCombobox._Datenquelle = kostenstellen;
 
@@ -769,7 +769,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // the valid cost units.
                 kostenträger.Insert(0, new TCostUnit(Strings.ComboBoxAlle, Konstanten.AlleID));
                 kostenträger.AddRange(BcKostenträger.Liefere(mDecorator.Kontext,
-                                                             Konstanten.StammdatenStatus.Gültig,
+                                                             Konstanten.StammdatenStatus.Aktiv,
                                                              null));
                 kostenträgerCombobox._Datenquelle = kostenträger;
 

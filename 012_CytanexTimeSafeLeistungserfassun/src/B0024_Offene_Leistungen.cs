@@ -506,7 +506,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // The "all" entry goes at index 0 with AlleID, so it is the first choice. Only
                 // cost units with status Aktuell follow.
                 lKostenträger.Insert(0, new TCostUnit(Properties.Strings.ComboBoxAlle, Common.Konstanten.AlleID));
-                lKostenträger.AddRange(BcKostenträger.Liefere(this.mDecorator.Kontext, Common.Konstanten.StammdatenStatus.Aktuell, null));
+                lKostenträger.AddRange(BcKostenträger.Liefere(this.mDecorator.Kontext, Common.Konstanten.StammdatenStatus.Aktiv, null));
                 lcomboKostenträger._Datenquelle = lKostenträger;
 
                 //////////////////////

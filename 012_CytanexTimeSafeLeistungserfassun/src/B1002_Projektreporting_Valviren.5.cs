@@ -44,7 +44,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummePauschalFormatiert => ZeitsummePauschalInMinuten.MinutenToString();
+            public override string ZeitsummePauschalFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummePauschalInMinuten);
 
             public override decimal? ErtragPauschalen {
                 get {
@@ -126,7 +126,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandFormatiert => ZeitsummeNachAufwandInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandInMinuten);
 
             public override long? ZeitsummeNachAufwandVerrechenbarInMinuten {
                 get {
@@ -138,7 +138,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandVerrechenbarFormatiert => ZeitsummeNachAufwandVerrechenbarInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandVerrechenbarFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandVerrechenbarInMinuten);
 
             public override decimal? ErtragZeitNachAufwandVerrechenbar {
                 get {
@@ -160,7 +160,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandNichtVerrechenbarFormatiert => ZeitsummeNachAufwandNichtVerrechenbarInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandNichtVerrechenbarFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandNichtVerrechenbarInMinuten);
 
             public override decimal? ErtragZeitNachAufwandNichtVerrechenbar {
                 get {
@@ -321,7 +321,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummePauschalFormatiert => ZeitsummePauschalInMinuten.MinutenToString();
+            public override string ZeitsummePauschalFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummePauschalInMinuten);
 
             public override long? ZeitsummeNachAufwandInMinuten {
                 get {
@@ -333,7 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandFormatiert => ZeitsummeNachAufwandInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandInMinuten);
 
             public override long? ZeitsummeNachAufwandVerrechenbarInMinuten {
                 get {
@@ -345,7 +345,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandVerrechenbarFormatiert => ZeitsummeNachAufwandVerrechenbarInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandVerrechenbarFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandVerrechenbarInMinuten);
 
             public override decimal? ErtragZeitNachAufwandVerrechenbar {
                 get {
@@ -367,7 +367,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            public override string ZeitsummeNachAufwandNichtVerrechenbarFormatiert => ZeitsummeNachAufwandNichtVerrechenbarInMinuten.MinutenToString();
+            public override string ZeitsummeNachAufwandNichtVerrechenbarFormatiert => KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandNichtVerrechenbarInMinuten);
 
             public override decimal? ErtragZeitNachAufwandNichtVerrechenbar {
                 get {

@@ -80,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             public virtual string ZeitsummePauschalFormatiert
             {
-                get { return ZeitsummePauschalInMinuten.MinutenToString(); }
+                get { return KonvertierFunktionen.MinutenToString(ZeitsummePauschalInMinuten); }
             }
 
             public Decimal? AufwandZeitPauschal { get; private set; }
@@ -89,7 +89,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             public virtual String ZeitsummeNachAufwandFormatiert
             {
-                get { return ZeitsummeNachAufwandInMinuten.MinutenToString(); }
+                get { return KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandInMinuten); }
             }
 
             public virtual long? ZeitsummeNachAufwandVerrechenbarInMinuten { get; private set; }
@@ -109,7 +109,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                         }
                     }
 
-                    return ZeitsummeNachAufwandVerrechenbarInMinuten.MinutenToString();
+                    return KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandVerrechenbarInMinuten);
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             public virtual String ZeitsummeNachAufwandNichtVerrechenbarFormatiert
             {
-                get { return ZeitsummeNachAufwandNichtVerrechenbarInMinuten.MinutenToString(); }
+                get { return KonvertierFunktionen.MinutenToString(ZeitsummeNachAufwandNichtVerrechenbarInMinuten); }
             }
 
             public virtual Decimal? ErtragZeitNachAufwandVerrechenbar { get; private set; }

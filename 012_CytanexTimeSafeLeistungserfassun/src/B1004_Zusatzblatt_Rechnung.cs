@@ -330,10 +330,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 switch (pLeistung.ArtDerLeistung)
                 {
-                    case Leistungsart.Arbeit:
+                    case Leistungsart.Zeit:
                         return ((TTimeService)pLeistung).TActivity.ID;
 
-                    case Leistungsart.Aufwand:
+                    case Leistungsart.Spesen:
                         return -1;
 
                     default:
@@ -348,10 +348,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 switch (pLeistung.ArtDerLeistung)
                 {
-                    case Leistungsart.Arbeit:
+                    case Leistungsart.Zeit:
                         return ((TTimeService)pLeistung).TActivity.Struktur().Ebene;
 
-                    case Leistungsart.Aufwand:
+                    case Leistungsart.Spesen:
                         return -1;
 
                     default:
@@ -366,10 +366,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 switch (pLeistung.ArtDerLeistung)
                 {
-                    case Leistungsart.Arbeit:
+                    case Leistungsart.Zeit:
                         return ((TTimeService)pLeistung).TActivity._LSortIndex;
 
-                    case Leistungsart.Aufwand:
+                    case Leistungsart.Spesen:
                         return -1;
 
                     default:
@@ -381,10 +381,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 switch (pLeistung.ArtDerLeistung)
                 {
-                    case Leistungsart.Arbeit:
+                    case Leistungsart.Zeit:
                         return ((TTimeService) pLeistung).TActivity.Struktur().BezeichnungMitGruppen;
 
-                    case Leistungsart.Aufwand:
+                    case Leistungsart.Spesen:
                         return ((TExpenseService)pLeistung).TMasterExpense.StrDesignation;
 
                     default:
@@ -462,10 +462,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     switch (this.Leistung.ArtDerLeistung)
                     {
-                        case Leistungsart.Arbeit:
+                        case Leistungsart.Zeit:
                             return (decimal)KonvertierFunktionen.IndustrieMinutenAusSekunden((long)((TTimeService) this.Leistung).LDurationInvoiced);
 
-                        case Leistungsart.Aufwand:
+                        case Leistungsart.Spesen:
                             return this.Leistung.Menge;
 
                         default:
@@ -484,10 +484,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     switch (this.Leistung.ArtDerLeistung)
                     {
-                        case Leistungsart.Arbeit:
+                        case Leistungsart.Zeit:
                             return ((TTimeService) this.Leistung).DecHourlyRate;
 
-                        case Leistungsart.Aufwand:
+                        case Leistungsart.Spesen:
                             return ((TExpenseService)this.Leistung).DecExternallyCosts;
 
                         default:

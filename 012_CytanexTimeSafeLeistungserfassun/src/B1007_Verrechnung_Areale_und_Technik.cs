@@ -34,7 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             #region Konstruktor
 
-            private static readonly Rundungsart gRundungsArt = new Rundungsart(Rundungsart.Konstanten.AufZweiStellenNachKommaRunden);
+            private static readonly Rundungsart gRundungsArt = new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01);
 
             private static Rundungsart Rundung
             {

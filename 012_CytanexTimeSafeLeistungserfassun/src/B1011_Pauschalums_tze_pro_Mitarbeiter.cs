@@ -62,7 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     case Leistungsart.Zeit:
                         mDauerInSekunden = ((TTimeService)pLeistung).LDuration;
                         break;
-                    case Leistungsart.Kostenpauschale:
+                    case Leistungsart.Pauschale:
                         mUmsatzPauschalen = pRechner.Umrechnen(pLeistung.NettoBetrag,
                                                    pLeistung.Währung,
                                                    pLeistung.Rechnung,

@@ -151,7 +151,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				{
 					if (pTätigkeit.LExpectedTimeDifference.Value != 0)
 					{
-						ZeitkontrolleRecord lZeitkontrolleRecord = new ZeitkontrolleRecord(pTätigkeit, VerwendetZeit);
+						ZeitkontrolleRecord lZeitkontrolleRecord = new ZeitkontrolleRecord(pTätigkeit, VerwendetZeit, ZeitkontrolleRecord.ZahlenArtWert.Tätigkeit);
 
 						if (lZeitkontrolleRecord._RestaufwandInMinuten != null)
 						{

@@ -466,7 +466,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			Guid lAttributIDZeiten = TProject.LiefereAttributIDFreiesFeldV433(1, Cytanex.TimeSafeLeistungserfassung.Daten.AttributDatentyp.Datentyp.Nummer);
 			// Free field 1 of the project holds the planned number of flat rates. A missing or
 			// non-numeric value becomes 0.
-			long lZeiten = ((object)this.mProjekt.LiefereAttributWert(lAttributIDZeiten).Wert).KonvertiereInInt64() ?? 0;
+			long lZeiten = (long?)((object)this.mProjekt.LiefereAttributWert(lAttributIDZeiten).Wert).KonvertiereInDezimal() ?? 0;
 
 			// Projektattribut "Einzelpreis"
 			Guid lAttributIDEinzelPreis = TProject.LiefereAttributIDFreiesFeldV433(3, Cytanex.TimeSafeLeistungserfassung.Daten.AttributDatentyp.Datentyp.Nummer);
@@ -504,7 +504,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// Free field 2 holds the value for the "Verwendet" column. If it is empty, the
 			// fallback is planned minus counted, for example 10 − 4 = 6. This value can become
 			// negative when more entries were counted than planned.
-			long lVerwendet = ((object)this.mProjekt.LiefereAttributWert(lAttributIDVerwendet).Wert).KonvertiereInInt64() ?? (lZeiten - lAnzahl);
+			long lVerwendet = (long?)((object)this.mProjekt.LiefereAttributWert(lAttributIDVerwendet).Wert).KonvertiereInDezimal() ?? (lZeiten - lAnzahl);
 			decimal lVerwendetPauschal = Convert.ToDecimal(lVerwendet) * lEinzelPreis;
 
 			// Einträge in den Bericht übernehmen

@@ -221,7 +221,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public decimal RundeAuf5Rappen(decimal pWert)
         {
             // The amount is rounded to the 5-Rappen step of the Rundungsart class.
-            return new Rundungsart(Rundungsart.Konstanten.Rappen5).Runde(pWert);
+            return new Rundungsart(Rundungsart.Konstanten.Mathematisch0_05).Runde(pWert);
         }
         #endregion
 
@@ -1853,7 +1853,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     if (mSpeseneintrag == null)
                     {
                         // Vorbelgeung #19708
-                        var lKonten = BO.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.AufwandKonto, false, null);
+                        var lKonten = BO.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Aufwand, false, null);
                         // Only the first account is used, so which one appears depends on the
                         // order in which BcKonto.Liefere returns them.
                         if (lKonten.Count > 0)
@@ -1883,7 +1883,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     if (mSpeseneintrag == null)
                     {
                         // Vorbelgeung #19708
-                        var lKonten = BO.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.AufwandKonto, false, null);
+                        var lKonten = BO.BcKonto.Liefere(mKontext, Kontotyp.Konstanten.Aufwand, false, null);
                         if (lKonten.Count > 0)
                             return lKonten[0].StrDesignation;
                         else

@@ -362,7 +362,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						return;
 					// The asset accounts are read once before the loop. With none defined, no
 					// payment is created at all, instead of a partial booking.
-					List<TMasterAccount> lListeDerAktivkonten = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.Standardaktivkonto, true);
+					List<TMasterAccount> lListeDerAktivkonten = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.Aktiv, true);
 					if (!lListeDerAktivkonten.Any())
 					{
 						MessageBox.Show("Die Zahlungen können nicht erstellt werden, da kein Aktivkonto in den Stammdaten definiert ist!");

@@ -13,6 +13,7 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Export.Excel.Section;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Geschäftslogik = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {

@@ -325,7 +325,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			get
 			{
-				return typeof(Projektleistung);
+				return typeof(B1023_Detail_zu_Projektleistungen_renvelioAT.Projektleistung);
 			}
 		}
 

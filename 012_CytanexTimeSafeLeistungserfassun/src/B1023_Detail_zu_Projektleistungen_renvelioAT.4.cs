@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       /// Commercial rounding is shared by all instances and applied to each category total, the net
       /// total and the total tax.
       /// </summary>
-      private static readonly Rundungsart gRundungsArt = new Rundungsart(Rundungsart.Konstanten.KaufmännischRunden);
+      private static readonly Rundungsart gRundungsArt = new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01);
       private readonly string mZeitraum;
       private decimal mBetragProjektleistungenExklMWST;
       private decimal mBetragMaterialleistungenExklMWST;

@@ -513,7 +513,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				{
 					// The filter value is read inside the lambda, so it is applied lazily when the
 					// sequence is enumerated by AddRange below.
-					lZeiteinträge = lZeiteinträge.Where(lZeiteintrag => lZeiteintrag.TätigkeitsID == lProjekBesuchsberichtTätigkeit.Value);
+					lZeiteinträge = lZeiteinträge.Where(lZeiteintrag => lZeiteintrag.TätigkeitsID == lProjekBesuchsberichtTätigkeit.Value).ToList();
 				}
 			}
 

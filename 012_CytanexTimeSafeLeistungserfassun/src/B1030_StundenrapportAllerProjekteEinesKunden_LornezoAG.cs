@@ -1036,7 +1036,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 List<BerichtAnzeige> lAnzeigeDatenquelle = new List<BerichtAnzeige>();
                 lAnzeigeDatenquelle.Add(BerichtAnzeige.Kosten);
                 lAnzeigeDatenquelle.Add(BerichtAnzeige.Zeit);
-                IFilterControl lFilterControl = lLogikhandler.LiefereFilterControl(FilterkriteriumArt.B1030_Auswertung);
+                FilterControlBasis lFilterControl = lLogikhandler.LiefereFilterControl(FilterkriteriumArt.B1030_Auswertung);
 
                 FilterControlComboBox lComboBoxControl = lFilterControl as FilterControlComboBox;
 

@@ -318,7 +318,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         //Alle Masterkonten laden
         List<TMasterAccount> lErtragskontoListe;
-        lErtragskontoListe = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.ErtragskontoLeistung, false, null);
+        lErtragskontoListe = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.Ertrag, false, null);
         var ProduktListe = Produkt.BildeProdukte(lErtragskontoListe);
         mProduktListe.AddRange(ProduktListe);
         mProdukteUndErtragskontoListe.AddRange(ProduktListe);

@@ -506,7 +506,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // offers no restriction as its first choice. Only cost units with the valid
                 // master-data status follow it.
                 lKostenträgerListe.Insert(0, new TCostUnit(Properties.Strings.ComboBoxAlle, Common.Konstanten.AlleID));
-                lKostenträgerListe.AddRange(BcKostenträger.Liefere(mDecorator.Kontext, Common.Konstanten.StammdatenStatus.Gültig, null));
+                lKostenträgerListe.AddRange(BcKostenträger.Liefere(mDecorator.Kontext, Common.Konstanten.StammdatenStatus.Aktiv, null));
                 lFilterControlKostenträger._Datenquelle = lKostenträgerListe;
 
                 // The data source for the cost unit control has to be set before LadeDaten so the

@@ -207,7 +207,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));
 
             // Bericht Kopf  
-            int? lMitarbeiterID = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter);
+            int? lMitarbeiterID = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null);
             // With no employee filter the header shows "all", and the data covers every employee.
             if (lMitarbeiterID != null)
             {
@@ -228,7 +228,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             // Bericht Kopf  
-            int? lStatusID = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Status);
+            int? lStatusID = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Status, (int?)null);
             // Both a missing status and status 0 count as no filter, and the header then shows
             // "all".
             if ((lStatusID == null) || (lStatusID == 0))

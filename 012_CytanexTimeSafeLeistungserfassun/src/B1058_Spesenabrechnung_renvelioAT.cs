@@ -241,7 +241,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         public static decimal RundeAuf5Rappen(decimal pWert)
         {
-            Rundungsart lRundungsart = new Rundungsart(Rundungsart.Konstanten.KaufmännischAuf_X_Rappen);
+            Rundungsart lRundungsart = new Rundungsart(Rundungsart.Konstanten.Mathematisch0_05);
             return lRundungsart.Runde(pWert);
         }
 
@@ -332,7 +332,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     BcMitarbeiter.Liefere(mDecorator.Kontext, lMitarbeiterKriterium.Zahl);
                 IBenutzer lBenutzerMitarbeiter = new BcBenutzer(mDecorator.Kontext, lMitarbeiter);
 
-                return lBenutzerMitarbeiter.KulturSprache == Kulturen.French;
+                return lBenutzerMitarbeiter.KulturSprache == TLanguage.SprachenDB.Francais;
             }
         }
 
@@ -361,7 +361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterKriterienVorher.FügeHinzu(FilterkriteriumArt.Bis, lVonEnde);
 
             List<TExpenseService>
-                lSpeseneinträgeBisher = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterKriterienVorher,includes:IncludeTabelle.ALLE);
+                lSpeseneinträgeBisher = BcSpeseneintrag.Liefere(mDecorator.Kontext, lFilterKriterienVorher, IncludeTabelle.ALLE);
 
             pBisher = 0.0M;
 
@@ -372,7 +372,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             
 
-            List<TExpenseService> lSpeseneintrage = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien,includes:IncludeTabelle.ALLE);
+            List<TExpenseService> lSpeseneintrage = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
             pNeu = 0.0M;
 
@@ -398,7 +398,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private List<BerichtsDaten> ErzeugeBerichtsdaten()
         {
             BerichtsDaten.SetzeStandarddaten(mDecorator.Kontext, mDecorator.Kontext.SystemEinstellungen.Stammwährung);
-            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, includes: IncludeTabelle.ALLE);
+            List<TExpenseService> lSpesen = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
             List<BerichtsDaten> lResultat = new List<BerichtsDaten>();
             lSpesen.ForEach(lSpeseneintrag => lResultat.Add(new BerichtsDaten(lSpeseneintrag)));
 
@@ -1907,7 +1907,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             /// </summary>
             public decimal? Betrag
                 => mWährungsrechner.Umrechnen(mSpeseneintrag?.DecInternallyCosts, mSpeseneintrag?.TMasterCurrency,
-                    mSpeseneintrag?.Rechnung, new Rundungsart(Rundungsart.Konstanten.ArithmetischAuf_X_Stellen));
+                    mSpeseneintrag?.Rechnung, new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01));
 
             public decimal? Total
             {

@@ -242,7 +242,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // the caller's Filterkriterien are changed by this call.
             pFilterkriterien.FügeHinzu(FilterkriteriumArt.StrukturIDs, lProjekt.Struktur());
             pFilterkriterien.FügeHinzu(FilterkriteriumArt.AbrechnungsstatusID, 1);
-            List<TExpenseService> lExterneSpeseneinträge = BcSpeseneintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Speseneintrag_t_const.cIncludeAlles);
+            List<TExpenseService> lExterneSpeseneinträge = BcSpeseneintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
             List<BerichtsDaten> lDatenquelle = new List<BerichtsDaten>();
             lExterneSpeseneinträge.ForEach(x => lDatenquelle.Add(new BerichtsDaten(x)));
@@ -1602,7 +1602,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     decimal lKosten = mSpeseneintrag._Aufwand ?? 0;
                     // Internal cost is converted without rounding, while Betrag below uses the
                     // entry's own rounding method, so the two columns may round differently.
-                    lKosten = Decorator.Währungsrechner.Umrechnen(lKosten, mSpeseneintrag.TMasterCurrency, mSpeseneintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.KeineRundung]);
+                    lKosten = Decorator.Währungsrechner.Umrechnen(lKosten, mSpeseneintrag.TMasterCurrency, mSpeseneintrag.TInvoice, Rundungsarten.Instanz[Rundungsart.Konstanten.OhneRechnungstotal0_01]);
                     return lKosten;
                 }
             }

@@ -956,7 +956,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 mMonate = new List<Monat>(12);
                 for (int i = 1; i < 13; i++)
                 {
-                    var lMonat = new Monat(pMitarbeiter, i, Stichtag.Year);
+                    var lMonat = new Monat(pMitarbeiter, new DateTime(Stichtag.Year, i, 1), new DateTime(Stichtag.Year, i, DateTime.DaysInMonth(Stichtag.Year, i)));
                     // Only entries on or before the reference date count, and each entry must fall
                     // inside the month's range. Months after the reference date therefore stay at
                     // zero, and the year columns show time up to the reference date only.

@@ -883,7 +883,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // depend on this order.
                 for (int lLaufnummer = 1; lLaufnummer < 13; lLaufnummer++)
                 {
-                    Monat lMonat = new Monat(pMaterialart, lLaufnummer, BerichtsDaten.Stichtag.Year);
+                    Monat lMonat = new Monat(pMaterialart, new DateTime(BerichtsDaten.Stichtag.Year, lLaufnummer, 1), new DateTime(BerichtsDaten.Stichtag.Year, lLaufnummer, DateTime.DaysInMonth(BerichtsDaten.Stichtag.Year, lLaufnummer)));
 
                     // Entries dated after the cut-off are left out even when they fall inside the
                     // month. For example, with a cut-off of 15 March, an entry on 20 March is not

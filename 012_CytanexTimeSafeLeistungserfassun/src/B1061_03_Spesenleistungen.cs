@@ -146,7 +146,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     // Month i of the reference date's year. i runs from 1 to 12, so mMonate[0]
                     // holds January and mMonate[11] holds December.
-                    var lMonat = new Monat(pSpesenart, i, Stichtag.Year);
+                    var lMonat = new Monat(pSpesenart, new DateTime(Stichtag.Year, i, 1), new DateTime(Stichtag.Year, i, DateTime.DaysInMonth(Stichtag.Year, i)));
                     // Only entries on or before the reference date count, so months after it stay
                     // empty. Example: with a reference date of 15 March, March sums the entries
                     // from 1 to 15 March, and April to December get a sum of 0, which is shown as

@@ -25,7 +25,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       // A missing cost unit filter means the report covers all cost units, so the header shows the
       // generic "all" caption instead of a designation.
-      int? lKostenträgerID = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.BerichtKostenträgerFilterID);
+      int? lKostenträgerID = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.BerichtKostenträgerFilterID, (int?)null);
       if (lKostenträgerID == null)
       {
         mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextKostenträger.Name, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ComboBoxAlle);
@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextJahr.Name, mDecorator.Filterkriterien[FilterkriteriumArt.BerichtJahr].Zahl.ToString());
       // Payment status works like the cost unit filter: null means no restriction and shows the
       // "all" caption.
-      int? lRechnungenZahlungsStatusID = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.BerichtRechnungenZahlungsStatusID);
+      int? lRechnungenZahlungsStatusID = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.BerichtRechnungenZahlungsStatusID, (int?)null);
       if (lRechnungenZahlungsStatusID == null)
       {
         mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextZahlungsstatus.Name, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ComboBoxAlle);

@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			/// This is static and set to no rounding, so every Runde call in this class passes its
 			/// amounts through at full precision for all rows.
 			/// </summary>
-			private static Rundungsart mRundungsart = new Rundungsart(Rundungsart.Konstanten.KeineRundung);
+			private static Rundungsart mRundungsart = new Rundungsart(Rundungsart.Konstanten.OhneRechnungstotal0_01);
 			#region Member
 			/// <summary>
 			/// Together with mTzALeistungenAb this splits the services without a gap: up to and

@@ -451,9 +451,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                     case Konstanten.Intern:
                         decimal lSpesenI = lBudgetierungsdaten.Daten.Find(x =>
-                            x.Art == Hilfsklassen.BudgetierungsRecord.RecordTyp.Intern && x.Leistungsart.Value == Daten.Interfaces.Leistungsart.Spesen).Budget ?? decimal.Zero;
+                            x.Art == Hilfsklassen.BudgetierungsRecord.RecordTyp.Aufwand && x.Leistungsart.Value == Daten.Interfaces.Leistungsart.Spesen).Budget ?? decimal.Zero;
                         decimal lMaterialI = lBudgetierungsdaten.Daten.Find(x =>
-                            x.Art == Hilfsklassen.BudgetierungsRecord.RecordTyp.Intern && x.Leistungsart.Value == Daten.Interfaces.Leistungsart.Material).Budget ?? decimal.Zero;
+                            x.Art == Hilfsklassen.BudgetierungsRecord.RecordTyp.Aufwand && x.Leistungsart.Value == Daten.Interfaces.Leistungsart.Material).Budget ?? decimal.Zero;
                         lBudgetWägMaterialSpesenUndLeistungen = lSpesenI + lMaterialI;
                         break;
 

@@ -557,7 +557,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Organisationseinheit
             pArbeitsblatt.Cells[pZeilenNummer, 0].Value = Strings.Organisationseinheit + ":";
-            int? lOrganisationseinheitID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisationseinheit);
+            int? lOrganisationseinheitID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Organisationseinheit, (int?)null);
 
             // Without an organisational unit filter, a fixed "none" text is written instead of
             // looking one up.
@@ -575,7 +575,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Mitarbeiter
             pArbeitsblatt.Cells[pZeilenNummer, 0].Value = Strings.Mitarbeiter + ":";
-            int? mitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter);
+            int? mitarbeiterID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null);
 
             if (!mitarbeiterID.HasValue)
             {
@@ -591,7 +591,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Kostenträger
             pArbeitsblatt.Cells[pZeilenNummer, 0].Value = Strings.Kostenträger + ":";
-            int? kostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kostenträger);
+            int? kostenträgerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Kostenträger, (int?)null);
 
             // A missing cost-unit filter is reported as "all", matching the first entry of the
             // dialog's combo box.
@@ -609,8 +609,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Zeitraum
             pArbeitsblatt.Cells[pZeilenNummer, 0].Value = Strings.B0004Zeitraum;
-            DateTime? lZeitraumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.ZeitraumVon);
-            DateTime? lZeitraumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.ZeitraumBis);
+            DateTime? lZeitraumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.ZeitraumVon, (DateTime?)null);
+            DateTime? lZeitraumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.ZeitraumBis, (DateTime?)null);
 
             // The whole-period text is shown only when both bounds are missing. If only one bound
             // is set, BildeZeitraumText builds the text.

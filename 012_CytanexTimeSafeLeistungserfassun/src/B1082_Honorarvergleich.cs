@@ -933,7 +933,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				"Wollen Sie trotzdem fortfahren?";
 
 			// If the user agrees, the report is built with null styles for the missing entries.
-			if (ZeigeJaNeinMeldung(null, lFehlermeldung) == MsgBoxJaNeinAntwort.Ja)
+			if (ZeigeJaNeinMeldung(null, lFehlermeldung) == global::Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.MsgBoxJaNeinAntwort.Ja)
 			{
 				return lStyles;
 			}

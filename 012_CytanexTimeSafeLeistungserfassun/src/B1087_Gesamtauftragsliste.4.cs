@@ -110,15 +110,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // FirstOrDefault returns null when there is no budget record for this service
                 // type, and reading .Budget then throws. Every service type must have a
                 // Budgetdaten record.
-                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Budgetdaten && x.Leistungsart == Leistungsart.Zeit).Budget); }
+                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Ertrag && x.Leistungsart == Leistungsart.Zeit).Budget); }
             }
             public decimal? BudgetErtragMaterial
             {
-                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Budgetdaten && x.Leistungsart == Leistungsart.Material).Budget); }
+                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Ertrag && x.Leistungsart == Leistungsart.Material).Budget); }
             }
             public decimal? BudgetErtragSpesen
             {
-                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Budgetdaten && x.Leistungsart == Leistungsart.Spesen).Budget); }
+                get { return LiefereNullableWert(mBudgetierungsZahlen.Daten.FirstOrDefault(x => x.Art == BudgetierungsRecord.RecordTyp.Ertrag && x.Leistungsart == Leistungsart.Spesen).Budget); }
             }
             public decimal? BudgetErtragTotal
             {

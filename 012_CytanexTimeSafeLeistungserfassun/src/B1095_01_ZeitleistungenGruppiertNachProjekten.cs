@@ -174,8 +174,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// otherwise they are shown as a time text.
 			if (mDecorator.ZeitInIndustrieminuten)
 			{
-				var lIndustrieminutenDauer = ((long?)lDauer).IndustrieMinutenAusSekunden();
-				var lIndustrieminutenDauerVerrechenbar = ((long?)lDauerVerrechenbar).IndustrieMinutenAusSekunden();
+				var lIndustrieminutenDauer = KonvertierFunktionen.IndustrieMinutenAusSekunden(((long?)lDauer));
+				var lIndustrieminutenDauerVerrechenbar = KonvertierFunktionen.IndustrieMinutenAusSekunden(((long?)lDauerVerrechenbar));
 				lDauerDT = lIndustrieminutenDauer.ToString(mDecorator.IndustrieminutenFormatString);
 				lDauerVerrechenbarDT = lIndustrieminutenDauerVerrechenbar.ToString(mDecorator.IndustrieminutenFormatString);
 			}
@@ -248,7 +248,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				string lSummeDauerKundeDT;
 				if (mDecorator.ZeitInIndustrieminuten)
 				{
-					var lIndustrieminutenSummeDauerKunde = mSummeDauerKunde.IndustrieMinutenAusSekunden();
+					var lIndustrieminutenSummeDauerKunde = KonvertierFunktionen.IndustrieMinutenAusSekunden(mSummeDauerKunde);
 					lSummeDauerKundeDT = lIndustrieminutenSummeDauerKunde.ToString(mDecorator.IndustrieminutenFormatString);
 				}
 				else
@@ -261,7 +261,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 				string lSummeDauerVerrechenbarKundeDT;
 				if (mDecorator.ZeitInIndustrieminuten)
-					lSummeDauerVerrechenbarKundeDT = mSummeDauerVerrechenbarKunde.IndustrieMinutenAusSekunden().ToString(mDecorator.IndustrieminutenFormatString);
+					lSummeDauerVerrechenbarKundeDT = KonvertierFunktionen.IndustrieMinutenAusSekunden(mSummeDauerVerrechenbarKunde).ToString(mDecorator.IndustrieminutenFormatString);
 				else
 					lSummeDauerVerrechenbarKundeDT = mSummeDauerVerrechenbarKunde.SekundenToString();
 
@@ -317,7 +317,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			string lSummeDauerProjektDT;
 			if (mDecorator.ZeitInIndustrieminuten)
 			{
-				var lIndustrieminutenSummeDauerProjekt = mSummeDauerProjekt.IndustrieMinutenAusSekunden();
+				var lIndustrieminutenSummeDauerProjekt = KonvertierFunktionen.IndustrieMinutenAusSekunden(mSummeDauerProjekt);
 				lSummeDauerProjektDT = lIndustrieminutenSummeDauerProjekt.ToString(mDecorator.IndustrieminutenFormatString);
 			}
 			else
@@ -330,7 +330,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			string lSummeDauerVerrechenbarProjektDT;
 			if (mDecorator.ZeitInIndustrieminuten)
-				lSummeDauerVerrechenbarProjektDT = mSummeDauerVerrechenbarProjekt.IndustrieMinutenAusSekunden().ToString(mDecorator.IndustrieminutenFormatString);
+				lSummeDauerVerrechenbarProjektDT = KonvertierFunktionen.IndustrieMinutenAusSekunden(mSummeDauerVerrechenbarProjekt).ToString(mDecorator.IndustrieminutenFormatString);
 			else
 				lSummeDauerVerrechenbarProjektDT = mSummeDauerVerrechenbarProjekt.SekundenToString();
 
@@ -357,8 +357,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			string lSummeDauerVerrechenbarTotalDT;
 			if (mDecorator.ZeitInIndustrieminuten)
 			{
-				var lIndustrieminutenSummeDauerTotal = ((long?)mSummeDauerTotal).IndustrieMinutenAusSekunden();
-				var lIndustrieminutenSummeDauerVerrechenbarTotal = ((long?)mSummeDauerVerrechenbarTotal).IndustrieMinutenAusSekunden();
+				var lIndustrieminutenSummeDauerTotal = KonvertierFunktionen.IndustrieMinutenAusSekunden(((long?)mSummeDauerTotal));
+				var lIndustrieminutenSummeDauerVerrechenbarTotal = KonvertierFunktionen.IndustrieMinutenAusSekunden(((long?)mSummeDauerVerrechenbarTotal));
 				lSummeDauerTotalDT = lIndustrieminutenSummeDauerTotal.ToString(mDecorator.IndustrieminutenFormatString);
 				lSummeDauerVerrechenbarTotalDT = lIndustrieminutenSummeDauerVerrechenbarTotal.ToString(mDecorator.IndustrieminutenFormatString);
 			}

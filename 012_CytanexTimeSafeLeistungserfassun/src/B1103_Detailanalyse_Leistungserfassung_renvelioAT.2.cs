@@ -318,7 +318,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                             return "-";
                         }
 
-                        decimal? lRueckgabeWert = new Rundungsart(Rundungsart.Konstanten.Kaufmännisch).Runde(pBetrag);
+                        decimal? lRueckgabeWert = new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01).Runde(pBetrag);
 
                         if (lRueckgabeWert == null)
                         {

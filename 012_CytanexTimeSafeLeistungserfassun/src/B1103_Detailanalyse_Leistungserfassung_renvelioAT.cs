@@ -95,8 +95,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public bool PrüfeFilterkriterien(Filterkriterien pFilterkriterien)
         {
             var lFilterkriterien = pFilterkriterien;
-            DateTime? lVon = lFilterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumVon);
-            DateTime? lBis = lFilterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumBis);
+            DateTime? lVon = lFilterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumVon, (DateTime?)null);
+            DateTime? lBis = lFilterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumBis, (DateTime?)null);
             if (lVon == null)
             {
                 Meldungen.ZeigeInfoMeldung("Bitte wählen Sie ein Von-Datum aus!");

@@ -492,7 +492,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       // The time entry detail table is loaded with the entries up front, so the row data can read
       // it without a further query per entry.
       var leistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, filk
-        , includeTabellen: IncludeTabelle.ALLE
+        , IncludeTabelle.ALLE
       );
 
       // The phase labels are read from the report's own text boxes, so renaming a phase in the

@@ -252,7 +252,7 @@ Prüfen Sie, ob ihre Daten wirklich Spaltenüberschriften enthalten!";
             {
                 var lImportObjekt = new Cytanex.EAP.Common.Utilities.CsvImportExport.Import(pDateiNameCSV);
                 lImportObjekt.Separator = mCsvTrennzeichen;
-                lImportObjekt.LeerzeilenIgnorieren = true;
+                lImportObjekt.IgnoreEmptyLines = true;
                 // The file is decoded with the ANSI code page of the current culture (1252 for
                 // de-CH), not UTF-8. The template written in ErzeugeFormatvorlage uses
                 // Encoding.Default. Keep both sides on an ANSI code page so umlauts in headers and
@@ -261,7 +261,7 @@ Prüfen Sie, ob ihre Daten wirklich Spaltenüberschriften enthalten!";
                 lImportObjekt.UseTitleRow = pSpaltenüberschriften;
 
                 //Import durchführen
-                var lTable = lImportObjekt.LeseDatenEin();
+                var lTable = lImportObjekt.GetDataTable();
 
                 //VM erstellen
                 foreach (DataRow lRow in lTable.Rows)

@@ -145,9 +145,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					// A column count mismatch only shows a message. The preview stays filled and
 					// the tab is still opened.
 					if (aAnzahlFelderOrganisation != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Organisation, true).Count)
-						Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Organisationen stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\nEventuell ist in dieser Programmversion ein neues Feld hinzugekommen.Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Organisationen an!");
+						Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Organisationen stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\nEventuell ist in dieser Programmversion ein neues Feld hinzugekommen.Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Organisationen an!", null, null);
 					if (aAnzahlFelderKontakte != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Kontakt, true).Count)
-						Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Kontakten stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\nEventuell ist in dieser Programmversion ein neues Feld hinzugekommen.Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Kontakte an");
+						Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Kontakten stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\nEventuell ist in dieser Programmversion ein neues Feld hinzugekommen.Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Kontakte an", null, null);
 					// The configuration is saved here only after both queries have been read.
 					SpeichereKonfiguration();
 

@@ -257,10 +257,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             DataTable lTabelle = new Import(pCSVDatei)
                                  {
                                      Separator = CsvTrennzeichen, 
-                                     LeerzeilenIgnorieren = true, 
+                                     IgnoreEmptyLines = true, 
                                      Encoding = Encoding.GetEncoding(Thread.CurrentThread.CurrentCulture.TextInfo.ANSICodePage), 
                                      UseTitleRow = true
-                                 }.LeseDatenEin();
+                                 }.GetDataTable();
             return lTabelle;
         }
 
@@ -355,7 +355,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     // ProjektTeam löschen, welches initial mit dem Standardmitarbeiter gefüllt wird
                     lProjekt.ProjektTeam.Clear();
-                    BcProjektTeam.Erzeuge(mDecorator.Kontext, lProjektInfo.ProjektLeiter, lProjekt);
+                    BcProjektTeam.Erzeuge(mDecorator.Kontext, lProjektInfo.ProjektLeiter, lProjekt, true);
                 }
 
                 string lMemoText = lDataRow.Field<string>("Memo");

@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			}
 			catch (Exception lException)
 			{
-				Meldungen.ZeigeExceptionMeldung(this, "Beim Speichern der Änderungen ist der folgende Fehler aufgetreten! " + lException.Message);
+				Meldungen.ZeigeExceptionMeldung(this, "Beim Speichern der Änderungen ist der folgende Fehler aufgetreten! " + lException.Message, null, null);
 				// After the message, the exception is passed on to the caller; the cursor is reset
 				// either way.
 				throw;

@@ -143,16 +143,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // as an info message.
                 if (string.IsNullOrEmpty(mAuffangprojektNr))
                     throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinProjekt,
-                        "Das Nummer des Auffang-Projekts ist in der Konfiguration des Plugins nicht definiert!");
+                        "Das Nummer des Auffang-Projekts ist in der Konfiguration des Plugins nicht definiert!", null);
 
                 if (mAuffangprojekt == null)
                     throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinProjekt,
-                        "Das Auffang-Projekts gemäss Plugin-Konfiguration mit der Nummer '" + mAuffangprojektNr + "' ist nicht in der Datenbank vorhanden!");
+                        "Das Auffang-Projekts gemäss Plugin-Konfiguration mit der Nummer '" + mAuffangprojektNr + "' ist nicht in der Datenbank vorhanden!", null);
 
                 // A missing login is allowed, because Initialisiere then uses the logged-in user.
                 if (!string.IsNullOrEmpty(mImportMitarbeiterLogin) && (mImportMitarbeiter == null))
                     throw new MaterialeintragException(MaterialeintragException.ExDetail.KeinProjekt,
-                        "Der Mitarbeiter gemäss Plugin-Konfiguration mit dem Login '" + mImportMitarbeiterLogin + "' ist nicht in der Datenbank vorhanden!");
+                        "Der Mitarbeiter gemäss Plugin-Konfiguration mit dem Login '" + mImportMitarbeiterLogin + "' ist nicht in der Datenbank vorhanden!", null);
             }
 
             #endregion Methoden

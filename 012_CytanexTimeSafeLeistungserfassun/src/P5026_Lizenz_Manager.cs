@@ -233,7 +233,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             List<Attribut> lLizenzAttribute = new List<Attribut>();
 
-            foreach (Attribut lAttribut in BcAttribut.Liefere(mDecorator.Kontext, Entität.Projekt))
+            foreach (Attribut lAttribut in BcAttribut.Liefere(mDecorator.Kontext, AttributKlasse.Entität.Projekt))
             {
                 // Only fields of the configured group count as license fields. The two fields that
                 // store the key and the public key are excluded even when they are in that group,

@@ -220,7 +220,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Needs the decorator's context, so ErzeugeDecorator must already have run.
             mAdressenGridMitFilter.Aktivieren(mDecorator.Kontext, this);
 
-            Infragistics.Win.UltraWinGrid.UltraGrid tGrid = mAdressenGridMitFilter.Liste.LiefereGrid();
+            Infragistics.Win.UltraWinGrid.UltraGrid tGrid = mAdressenGridMitFilter.Liste.Grid;
 
             // Extended selection lets the user pick several rows with Shift and Ctrl for one
             // delete.

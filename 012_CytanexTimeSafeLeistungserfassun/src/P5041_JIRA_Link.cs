@@ -23,7 +23,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// Interpretiert entweder die Tätigkeitsbezeichnung als JIRA-Ticket (Einstieg im Modul Tätigkeit) oder den Projektnamen als JIRA-Project-Ticket (Einstieg im Modul Projekt).
     /// Die Zeiteinträge verwenden intern auch Tätigkeiten. Daher ist dies auch mit möglich.
     /// </summary>
-    internal class P5041_JIRA_Link : IBericht
+    public class P5041_JIRA_Link : IBericht
     {
         #region Member
         private BerichtDecorator mDecorator;

@@ -220,7 +220,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // with the stored text and asks only when they differ.
             if (mBerichtsdefinition.XMLKonfiguration != mKonfiguration.Serialisiere())
             {
-                if (Meldungen.ZeigeJaNeinMeldung(pView: this, pMessage: "Wollen Sie die Änderungen speichern!") == MsgBoxJaNeinAntwort.Ja)
+                if (Meldungen.ZeigeJaNeinMeldung(this, "Wollen Sie die Änderungen speichern!") == MsgBoxJaNeinAntwort.Ja)
                 {
                     Speichere();
                 }

@@ -241,13 +241,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             AktualisiereStatusText("Lese CSV-Daten ...");
             Import lImporter = new Import(pCSVDatei);
             lImporter.Separator = CsvTrennzeichen;
-            lImporter.LeerzeilenIgnorieren = true;
+            lImporter.IgnoreEmptyLines = true;
             // The file is decoded with the ANSI code page of the current culture, for example 1252
             // for German or English cultures, not as UTF-8.
             lImporter.Encoding = System.Text.Encoding.GetEncoding(System.Threading.Thread.CurrentThread.CurrentCulture.TextInfo.ANSICodePage);
             // The first line supplies the column names looked up through the constants above.
             lImporter.UseTitleRow = true;
-            return lImporter.LeseDatenEin();
+            return lImporter.GetDataTable();
         }
 
         private List<TMaterialService> ErzeugeMaterialeinträge(DataTable pTabelleProjektDaten)

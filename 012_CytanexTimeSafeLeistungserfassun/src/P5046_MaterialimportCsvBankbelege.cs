@@ -302,14 +302,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             //CSV-Datei einlesen und als Datentabelle zurückgeben
 			Import lImport = new Import(pCSVDatei);
             lImport.Separator = CsvTrennzeichen;
-            lImport.LeerzeilenIgnorieren = true;
+            lImport.IgnoreEmptyLines = true;
             // Uses the ANSI code page of the current culture, for example 1252 for a German
             // culture.
             lImport.Encoding = System.Text.Encoding.GetEncoding(System.Threading.Thread.CurrentThread.CurrentCulture.TextInfo.ANSICodePage);
             // The first row is read as the header, so "CustomerNO" must appear in that row.
             lImport.UseTitleRow = true;
 
-            return lImport.LeseDatenEin();
+            return lImport.GetDataTable();
         }
 
         private List<TMaterialService> ErzeugeMaterialeinträge(DataTable pBankbelegTabelle, TEmployee pMitarbeiter, DateTime pDatum)

@@ -1731,9 +1731,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     // The attribute definition is looked up on every read, and at most twice per
                     // read. BerichtDecorator must be set beforehand, otherwise Kontext
                     // dereferences null.
-                    if (BcAttribut.Liefere(BerichtDecorator.Kontext, OP3PROZESSID).Datentyp == AttributDatentyp.Datentyp.Timespan)
+                    if (BcAttribut.Liefere(BerichtDecorator.Kontext, OP3PROZESSID).Datentyp == (int)AttributDatentyp.Datentyp.Timespan)
                         return lAttributWert.WertGanzzahl;
-                    if (BcAttribut.Liefere(BerichtDecorator.Kontext, OP3PROZESSID).Datentyp == AttributDatentyp.Datentyp.Decimal)
+                    if (BcAttribut.Liefere(BerichtDecorator.Kontext, OP3PROZESSID).Datentyp == (int)AttributDatentyp.Datentyp.Decimal)
                         return lAttributWert.WertDezimalzahl;
                     // Any data type other than Timespan or Decimal yields null, the same as an
                     // unset value.

@@ -373,7 +373,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
 
       protected override List<Attribut> LiefereZusätzlicheAttributeDB(IKontext pKontext) {
         // Free fields of contacts belong to the AdresseMitarbeiter attribute class.
-        return Server.DomainLayer.Geschäftslogik.BcAttribut.Liefere(pKontext, pAttributKlasse: Daten.AttributKlasse.Entität.AdresseMitarbeiter);
+        return Server.DomainLayer.Geschäftslogik.BcAttribut.Liefere(pKontext, pEntität: Daten.AttributKlasse.Entität.AdresseMitarbeiter);
       }
       #endregion
 

@@ -175,7 +175,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
 
       protected override List<Attribut> LiefereZusätzlicheAttributeDB(IKontext pKontext) {
         // Free fields of organisations belong to the OrganisationMitarbeiter attribute class.
-        return Server.DomainLayer.Geschäftslogik.BcAttribut.Liefere(pKontext, pAttributKlasse: Daten.AttributKlasse.Entität.OrganisationMitarbeiter);
+        return Server.DomainLayer.Geschäftslogik.BcAttribut.Liefere(pKontext, pEntität: Daten.AttributKlasse.Entität.OrganisationMitarbeiter);
       }
 
       #region Properties

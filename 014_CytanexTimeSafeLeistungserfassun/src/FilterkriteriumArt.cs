@@ -798,9 +798,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BildschirmmaskeToolStripButtonNachkalkulationPauschalenZuZeitZählen,
         BildschirmmaskeToolStripButtonSortierung,
         BildschirmmaskeToolStripButtonSummierung,
-        Bis,
-        BisDatum,
-        BisDatumzeitraum,
+        Bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BisDatumzeitraum = 698, // Zählung wie vor den Aliasen oben
         BisMonatJahr,
         Bis_Datum,
         Buchhalter,
@@ -834,12 +834,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         DatumVonLeistungserfassung,
         DatumZeitraum_NurBeginn,
         DatumZeitraum_NurEnde,
-        Datum_Bis,
-        Datum_Bis_optional,
+        Datum_Bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Datum_Bis_optional = 733, // Zählung wie vor den Aliasen oben
         Datum_PerDatum,
         Datum_Rechnung_Per,
-        Datum_Von,
-        Datum_Von_Bis,
+        Datum_Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Datum_Von_Bis = 737, // Zählung wie vor den Aliasen oben
         Datum_Von_optional,
         Datum_ZeitraumBis,
         Datum_ZeitraumVon,
@@ -1066,16 +1066,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterAbGültigkeitFilter,
         MitarbeiterBasis,
         MitarbeiterCombo,
-        MitarbeiterID,
-        MitarbeiterIDListe,
+        MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
         MitarbeiterIDListe2,
         MitarbeiterIdFür1Mitarbeiter,
         MitarbeiterL,
         MitarbeiterListeWarenkorb,
         MitarbeiterNachBenutzer,
         MitarbeiterNamenVersteckt,
-        MitarbeiterObjekt,
-        MitarbeiterObjektID,
+        MitarbeiterObjekt = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterObjektID = 973, // Zählung wie vor den Aliasen oben
         MitarbeiterOid,
         MitarbeiterOptional,
         MitarbeiterSelektiert,
@@ -1212,8 +1212,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektNameNrKunde,
         ProjektNeu,
         ProjektNotizenAnzeigen,
-        ProjektObjekt,
-        ProjektSelectID,
+        ProjektObjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektSelectID = 1111, // Zählung wie vor den Aliasen oben
         ProjektSortierung,
         ProjektStatusAb,
         ProjektStatusFilter,
@@ -1353,9 +1353,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VerrechnungsstatusSelektiert,
         VolltextDerLeistung,
         VolltextZuLeistungenAnzeigen,
-        Von,
-        VonDatum,
-        VonDatumzeitraum,
+        Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        VonDatumzeitraum = 1253, // Zählung wie vor den Aliasen oben
         VonMonatJahr,
         Von_Datum,
         Von_Kostenstelle,

@@ -189,6 +189,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             return long.MaxValue;
         }
+
+        /// <summary>
+        /// Der Wert als Dezimalzahl: Zahlen unverändert, Texte in der aktuellen Kultur gelesen;
+        /// null, falls der Wert fehlt oder keine Zahl darstellt.
+        /// </summary>
+        public static decimal? KonvertiereInDezimal(this object pWert)
+        {
+            string lText = pWert as string;
+            if (lText != null)
+            {
+                decimal lZahl;
+                return decimal.TryParse(lText.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out lZahl) ? lZahl : (decimal?)null;
+            }
+            if (pWert is IConvertible && !(pWert is DBNull) && !(pWert is DateTime) && !(pWert is bool) && !(pWert is char))
+            {
+                return Convert.ToDecimal(pWert, CultureInfo.InvariantCulture);
+            }
+            return null;
+        }
     }
 }
 

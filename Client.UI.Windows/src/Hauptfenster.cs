@@ -112,8 +112,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         }
 
         /// <summary>
-        /// Aktiviert die Navigation und die Suche, zeigt den zuletzt gewählten Bereich und startet die Plug-ins mit
-        /// automatischem Start.
+        /// Aktiviert die Navigation und die Suche.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -122,6 +121,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             mSucheTextBox.Aktivieren(mNavigation);
             // Die Suche (FiltereDaten) erledigt der ArbeitsbereichDecorator mit dem SucheDialog.
             mNavigation.FügeObservableHinzu(mSucheTextBox);
+        }
+
+        /// <summary>
+        /// Zeigt den zuletzt gewählten Bereich und startet die Plug-ins mit automatischem Start, sobald das Fenster
+        /// sichtbar ist.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
             ZeigeView(mNavigation.LiefereLetztenEintrag());
             StarteAutoStarts();
         }

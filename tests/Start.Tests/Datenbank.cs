@@ -64,16 +64,6 @@ namespace Start.Tests
             mServer.ErrorDataReceived += (s, e) => { };
             mServer.BeginErrorReadLine();
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=timesafe;Encrypt=False;Connect Timeout=5", lPort);
-            try
-            {
-                // Anmeldung mit dem TimeSafe-Passwort (Systemeinstellung 101), falls db/TimeSafe.sql sie nicht einträgt.
-                Wert("IF NOT EXISTS (SELECT 1 FROM tSettings WHERE lSettingID = 101) INSERT INTO tSettings (lSettingID, lValue, bValue, strDescription) VALUES (101, 0, 1, 'AuthProviderTSLAktiv')");
-            }
-            catch
-            {
-                Dispose();
-                throw;
-            }
         }
 
         private static BlockingCollection<Action> StarteSitzungsthread()

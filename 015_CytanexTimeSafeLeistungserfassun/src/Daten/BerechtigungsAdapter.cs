@@ -84,60 +84,66 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
         /// <summary>
         /// Die Rechte in einem Bereich; die Zahl steht als Zeichen '0' + Zahl in den Flags.
+        /// Jeder Bereich kennt die Stufen Keine, Lesen und Vollzugriff (das Recht eines Administrators);
+        /// die Aufrufer nennen sie je Bereich anders, diese Namen stehen für dieselbe Zahl.
+        /// Einzelne Bereiche kennen dazu eingeschränkte Stufen mit eigener Zahl.
         /// </summary>
         public enum Zugriffsrecht
         {
             Keine = 0,
+            Kein = Keine,
+            Keines = Keine,
+            Keiner = Keine,
+            Keinen = Keine,
+            keine = Keine,
+            Nichts = Keine,
+            KeinZugriff = Keine,
+            Gesperrt = Keine,
+            Verboten = Keine,
+            RechtKeineAnzeigen = Keine,
+            RechtNichtVorhanden = Keine,
+
             Lesen = 1,
-            Schreiben = 2,
-            Vollzugriff = 3,
+            Leserecht = Lesen,
+            Lesend = Lesen,
+
+            Vollzugriff = 2,
+            Schreiben = Vollzugriff,
+            Ändern = Vollzugriff,
+            ändern = Vollzugriff,
+            SchreibenLesen = Vollzugriff,
+            Schreibzugriff = Vollzugriff,
+            SchreibeUndLese = Vollzugriff,
+            Lesend_und_Schreibend = Vollzugriff,
+            SchreibenMöglich = Vollzugriff,
+            Bearbeiten = Vollzugriff,
+            Mutieren = Vollzugriff,
+            Voll = Vollzugriff,
+            VollenZugriff = Vollzugriff,
+            VollerZugriff = Vollzugriff,
+            VollStaendig = Vollzugriff,
+            Alle = Vollzugriff,
+            AlleDaten = Vollzugriff,
+            RechtAdministrator = Vollzugriff,
+            J = Vollzugriff,
+            Leistungsbereich = Vollzugriff,
+            RechtMussGeprüftWerden = Vollzugriff,
+
+            VollzugriffOhneLöschen = 3,
             UnterNutzerObjekten = 4,
-            Gesperrt = 5,
-            SchreibenMöglich = 6,
-            Lesend_und_Schreibend = 7,
-            VollzugriffOhneLöschen = 8,
-            J = 9,
-            Mutieren = 10,
-            Keines = 11,
-            Voll = 12,
-            LokalerAdmin = 13,
-            BestätigungErforderlich = 14,
-            Ändern = 15,
-            Kein = 16,
-            Alle = 17,
-            VollenZugriff = 18,
-            LeserechtAberKeinenZugriff = 19,
-            Bearbeiten = 20,
-            Nichts = 21,
-            ändern = 22,
-            keine = 23,
-            Leistungsbereich = 24,
-            LeistungsbereichEigeneOE = 25,
-            LeistungsbereichFremdeDaten = 26,
-            LeistungsbereichEigeneDatenUndOE = 27,
-            KeinZugriff = 28,
-            Keiner = 29,
-            SchreibeUndLese = 30,
-            VollStaendig = 31,
-            Leserecht = 32,
-            SchreibenLesen = 33,
-            RechtLesenSchreibenEigene = 34,
-            RechtLesenSchreibenFremde = 35,
-            RechtAdministrator = 36,
-            RechtKeineAnzeigen = 37,
-            Lesend = 38,
-            VollerZugriff = 39,
-            NurLesendFürEigeneProjekte = 40,
-            VollerZugriffFürEigeneProjekte = 41,
-            AlleDaten = 42,
-            EigeneUndLeitungDaten = 43,
-            EigeneDaten = 44,
-            TeamProjekteUndLeitungDaten = 45,
-            Verboten = 46,
-            Keinen = 47,
-            RechtMussGeprüftWerden = 48,
-            RechtNichtVorhanden = 49,
-            Schreibzugriff = 50,
+            LokalerAdmin = 5,
+            BestätigungErforderlich = 6,
+            LeserechtAberKeinenZugriff = 7,
+            LeistungsbereichEigeneOE = 8,
+            LeistungsbereichFremdeDaten = 9,
+            LeistungsbereichEigeneDatenUndOE = 10,
+            RechtLesenSchreibenEigene = 11,
+            RechtLesenSchreibenFremde = 12,
+            NurLesendFürEigeneProjekte = 13,
+            VollerZugriffFürEigeneProjekte = 14,
+            EigeneDaten = 15,
+            EigeneUndLeitungDaten = 16,
+            TeamProjekteUndLeitungDaten = 17,
         }
 
         private const char ZeichenNull = '0';
@@ -200,7 +206,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         /// </summary>
         public List<Berechtigung> LiefereBerechtigungen(Bereich pBereich)
         {
-            return new[] { Zugriffsrecht.Keine, Zugriffsrecht.Lesen, Zugriffsrecht.Schreiben, Zugriffsrecht.Vollzugriff }
+            return new[] { Zugriffsrecht.Keine, Zugriffsrecht.Lesen, Zugriffsrecht.Vollzugriff }
                 .Select(x => new Berechtigung(pBereich, x))
                 .ToList();
         }
@@ -248,13 +254,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         }
 
         /// <summary>
-        /// Die Bezeichnung aus der Ressource "Zugriffsrecht" + Name, sonst der Name.
+        /// Die Bezeichnung aus der Ressource "Zugriffsrecht" + Name, sonst der Name (für die Stufen Keine, Lesen
+        /// und Vollzugriff dieser Name, nicht einer ihrer anderen Namen).
         /// </summary>
         public string Bezeichnung
         {
             get
             {
-                string lName = Recht.ToString();
+                string lName = Recht == BerechtigungsAdapter.Zugriffsrecht.Keine ? nameof(BerechtigungsAdapter.Zugriffsrecht.Keine)
+                    : Recht == BerechtigungsAdapter.Zugriffsrecht.Lesen ? nameof(BerechtigungsAdapter.Zugriffsrecht.Lesen)
+                    : Recht == BerechtigungsAdapter.Zugriffsrecht.Vollzugriff ? nameof(BerechtigungsAdapter.Zugriffsrecht.Vollzugriff)
+                    : Recht.ToString();
                 return Properties.Strings.ResourceManager.GetString("Zugriffsrecht" + lName, Properties.Strings.Culture) ?? lName;
             }
         }

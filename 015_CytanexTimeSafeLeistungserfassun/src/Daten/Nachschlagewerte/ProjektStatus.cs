@@ -9,16 +9,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     public partial class ProjektStatus : Nachschlagewert<ProjektStatus.Konstanten>
     {
         /// <summary>
-        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID (buchbar sind 0, 1 und 4; 2 abgeschlossen, 3 archiviert).
         /// </summary>
         public enum Konstanten
         {
-            Offeriert = 1,
-            Aktiv = 2,
-            Intern = 3,
-            Abgeschlossen = 4,
-            Archiviert = 5,
-            Vorlage = 6,
+            Offeriert = 0,
+            Aktiv = 1,
+            Abgeschlossen = 2,
+            Archiviert = 3,
+            Intern = 4,
+            Vorlage = 5,
             Alle = 7,
             AktivODERIntern = 8,
             OfferiertAktivODERIntern = 9,

@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+{
+	// IBericht members these classes lack, in the form their siblings write them: plug-ins have no
+	// data source and do not run as a report; reports without Excel export refuse it.
+
+	public partial class B1090_02_Mitarbeiter
+	{
+		/// <summary>
+		/// A sub report gets its data from the parent; it only keeps the criteria, as its sibling
+		/// sub reports do.
+		/// </summary>
+		public void SetzeDatenquelle(Filterkriterien pFilterkriterien)
+		{
+			mDecorator.Filterkriterien = pFilterkriterien;
+		}
+
+		public void ExportiereInExcel()
+		{
+			throw new NotSupportedException();
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+{
+	// IBericht members these classes lack, in the form their siblings write them: plug-ins have no
+	// data source and do not run as a report; reports without Excel export refuse it.
+
+	public partial class B2000_DeckblattStandard
+	{
+		public void ExportiereInExcel()
+		{
+			throw new NotSupportedException();
+		}
+	}
+}
