@@ -21,6 +21,23 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
 		public void Export(SectionDocument pDocument, Stream pStream)
 		{
 			Schriften.Registriere();
+			// PDFsharp reads RegionInfo.CurrentRegion, which Mono cannot give for a neutral culture ("de").
+			System.Globalization.CultureInfo lKultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+			if (lKultur.IsNeutralCulture || lKultur.Name.Length == 0)
+				System.Threading.Thread.CurrentThread.CurrentCulture = lKultur.Name.Length == 0
+					? new System.Globalization.CultureInfo("en-US") : System.Globalization.CultureInfo.CreateSpecificCulture(lKultur.Name);
+			try
+			{
+				Schreibe(pDocument, pStream);
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = lKultur;
+			}
+		}
+
+		private void Schreibe(SectionDocument pDocument, Stream pStream)
+		{
 			using (PdfDocument lPdf = new PdfDocument())
 			{
 				lPdf.Options.CompressContentStreams = false;

@@ -141,5 +141,21 @@ namespace Web.Tests
             Assert.Empty(lListe.LiefereOffeneAufgaben());
             Assert.Equal("Angebot nachfassen (Tel.)", Assert.Single(lListe.LiefereErledigteAufgaben()).Betreff);
         }
+
+        [Fact]
+        public void StundenrapportAlsPdf()
+        {
+            MeldeAn();
+            var lTag = new DateTime(2026, 3, 9);
+            var lPdf = Assert.IsType<FileStreamResult>(WebHost.Controller<BerichteController>().StundenRapport(new VMBerichte
+            {
+                BerichtID = new Guid("8d0e6b52-3f4a-4c1e-9b7d-000000000001"), DatumVon = lTag.AddDays(-1), DatumBis = lTag.AddDays(1)
+            }));
+            Assert.Equal("application/pdf", lPdf.ContentType);
+            string lInhalt = new System.IO.StreamReader(lPdf.FileStream, System.Text.Encoding.GetEncoding(1252)).ReadToEnd();
+            Assert.StartsWith("%PDF", lInhalt);
+            Assert.Contains("(08.03.2026)", lInhalt);
+            Assert.Contains("(Administrator)", lInhalt);
+        }
     }
 }
