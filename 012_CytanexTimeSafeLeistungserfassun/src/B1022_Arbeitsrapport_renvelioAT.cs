@@ -14,7 +14,6 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Mitarbeiter = Cytanex.TimeSafeLeistungserfassung.Daten.TEmployee;
 using Projekt = Cytanex.TimeSafeLeistungserfassung.Daten.TProject;
-using Leistung = Cytanex.TimeSafeLeistungserfassung.Daten.TTimeService;
 using BuchungTSZ = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.TimeSafeZeiterfassungRESTClient.BuchungTSZ;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
@@ -222,7 +221,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
         }
 
-        private BerichtsDaten ErzeugeBerichtsDatensatz(Mitarbeiter pMitarbeiter, IEnumerable<Leistung> pZeitleistungen, DateTime pDatumVon, DateTime pDatumBis, bool pVergleicheMitTSZAbsenzen, List<int> pIDsAbsenzenProjekte)
+        private BerichtsDaten ErzeugeBerichtsDatensatz(Mitarbeiter pMitarbeiter, IEnumerable<TTimeService> pZeitleistungen, DateTime pDatumVon, DateTime pDatumBis, bool pVergleicheMitTSZAbsenzen, List<int> pIDsAbsenzenProjekte)
         {
             var lLeistungen = pZeitleistungen.Where(lZeitleistung => lZeitleistung.MitarbeiterID == pMitarbeiter.ID);
 
@@ -323,7 +322,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             return lBuchungenTSZAbsenzen;
         }
 
-        private bool IstLeistungZuAbsenzenProjekt(List<int> pAbsenzenProjekteIDListe, Leistung pZeitleistung)
+        private bool IstLeistungZuAbsenzenProjekt(List<int> pAbsenzenProjekteIDListe, TTimeService pZeitleistung)
         {
             return pAbsenzenProjekteIDListe.Contains(pZeitleistung.ProjektID);
         }
@@ -1092,7 +1091,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             /// This constructor is used for a single recorded service. DauerInSekunden holds the
             /// invoiced duration and EffektiveDauer holds the recorded one.
             /// </summary>
-            public Projektleistung(Leistung pZeitleistung, bool pIstAdministrativeLeistung, long? pTSZAbsenzZeitInMinuten, bool pIstAbsenzLeistung)
+            public Projektleistung(TTimeService pZeitleistung, bool pIstAdministrativeLeistung, long? pTSZAbsenzZeitInMinuten, bool pIstAbsenzLeistung)
             {
                 mZeitleistung = pZeitleistung;
 
@@ -1177,7 +1176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             public Projektleistung Instanz => this;
 
-            private Leistung mZeitleistung;
+            private TTimeService mZeitleistung;
 
             public string TätigkeitBezeichnung
             {

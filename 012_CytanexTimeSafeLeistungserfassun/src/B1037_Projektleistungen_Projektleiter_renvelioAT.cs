@@ -706,7 +706,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             if (string.IsNullOrEmpty(mDecorator.Berichtsdefinition.XMLKonfiguration))
             {
                 mDecorator.Berichtsdefinition.XMLKonfiguration = new B1037_Projektleistungen_Projektleiter_renvelioAT.Konfiguration().Serialisiere();
-                mDecorator.Kontext.Speicher.Speichere();
+                mDecorator.Kontext.Speicher.Speichere(false);
             }
 
             // Must run before the dialog opens, because the dialog can trigger

@@ -321,7 +321,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 FilterControlComboBox lFilterControlComboBoxErtragskonto = (FilterControlComboBox)lDialog[FilterkriteriumArt.Ertragskonto];
                 // Only revenue accounts are offered. They are sorted before the "all" entry is
                 // inserted, so that entry stays first.
-                List<TMasterAccount> lKonten = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.Ertrag);
+                List<TMasterAccount> lKonten = BcKonto.Liefere(mDecorator.Kontext, Kontotyp.Konstanten.Ertrag, false, null);
                 lKonten = BcKonto.Sortiere(lKonten);
 
                 // The "all" entry uses Konstanten.AlleID rather than a real account id, so it can

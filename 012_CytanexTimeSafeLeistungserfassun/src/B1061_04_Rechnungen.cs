@@ -46,7 +46,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				// The view model is disposable and only needed to read the totals, so every value
 				// is copied out inside the using block. It relies on the static BerichtDecorator
 				// being set before any instance is constructed.
-				using (var lRechnungsdaten = BcRechnungswesen.ErzeugeRechnungViewModel(BerichtDecorator.Kontext, pRechnung, istRechnungsansicht:true))
+				using (var lRechnungsdaten = BcRechnungswesen.ErzeugeRechnungViewModel(BerichtDecorator.Kontext, pRechnung, true))
 				{
 					BetragExklMWST = lRechnungsdaten.TotalErtragNettoMitAkonto;
 

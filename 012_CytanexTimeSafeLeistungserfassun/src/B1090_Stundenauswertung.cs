@@ -188,7 +188,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Without a year filter the current year is used. The range always spans the whole
             // calendar year, 1 Jan to 31 Dec.
-            int lJahr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Jahr).GetValueOrDefault(DateTime.Today.Year);
+            int lJahr = pFilterkriterien.LiefereWert(FilterkriteriumArt.Jahr, (int?)null).GetValueOrDefault(DateTime.Today.Year);
             DateTime lDatumVon = new DateTime(lJahr, 1, 1);
             DateTime lDatumBis = new DateTime(lJahr, 12, 31);
 
@@ -200,14 +200,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The employee filter only applies when grouping by employee; for cost units every
             // employee's entries are loaded.
             int? lMitarbeiterID = mBerichtGruppierung == BerichtGruppierung.Konstanten.NachMitarbeiter
-              ? pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID)
+              ? pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, (int?)null)
               : null;
 
 
             // This also checks NachMitarbeiter, so a cost-unit filter is only passed on in the
             // employee grouping, and the cost-unit grouping always covers every cost unit.
             int? lKostenträgerID = mBerichtGruppierung == BerichtGruppierung.Konstanten.NachMitarbeiter
-              ? pFilterkriterien.LiefereWert(FilterkriteriumArt.KostenträgerID)
+              ? pFilterkriterien.LiefereWert(FilterkriteriumArt.KostenträgerID, (int?)null)
               : null;
 
             Filterkriterien lFilterkriterienZeiteinträgeLaden = Filterkriterien.LeereListe;
@@ -1243,6 +1243,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public partial class ZeitenProMonat
         {
+            public ZeitenProMonat()
+            {
+            }
+
+            /// <summary>
+            /// One row of times per month from the given time entries (as KostenProMonat does with
+            /// the amounts); the minute sums are turned into hours right away.
+            /// </summary>
+            public ZeitenProMonat(string pTätigkeitsName, List<TTimeService> pZeiteinträge)
+            {
+                BezeichnungTätigkeit = pTätigkeitsName;
+                Zeiteinträge = pZeiteinträge;
+                SummeDauerInMinuten = BcZeiteintrag.BildeSummeDauerInMinuten(pZeiteinträge);
+                SummeDauerJanInMinuten = LiefereZeitInMinuten(Zeiteinträge, 1);
+                SummeDauerFebInMinuten = LiefereZeitInMinuten(Zeiteinträge, 2);
+                SummeDauerMärInMinuten = LiefereZeitInMinuten(Zeiteinträge, 3);
+                SummeDauerAprInMinuten = LiefereZeitInMinuten(Zeiteinträge, 4);
+                SummeDauerMaiInMinuten = LiefereZeitInMinuten(Zeiteinträge, 5);
+                SummeDauerJunInMinuten = LiefereZeitInMinuten(Zeiteinträge, 6);
+                SummeDauerJulInMinuten = LiefereZeitInMinuten(Zeiteinträge, 7);
+                SummeDauerAugInMinuten = LiefereZeitInMinuten(Zeiteinträge, 8);
+                SummeDauerSepInMinuten = LiefereZeitInMinuten(Zeiteinträge, 9);
+                SummeDauerOktInMinuten = LiefereZeitInMinuten(Zeiteinträge, 10);
+                SummeDauerNovInMinuten = LiefereZeitInMinuten(Zeiteinträge, 11);
+                SummeDauerDezInMinuten = LiefereZeitInMinuten(Zeiteinträge, 12);
+                BildeZeitsummenInStunden();
+            }
+
             #region Eigenschaften
             public ZeitenProMonat Instanz { get { return this; } }
 

@@ -562,7 +562,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 // A project with no VAT rate or a zero rate gets the account without VAT. Any rate
                 // above zero gets the account with VAT.
-                if (lZuAbschlag.LiefereMWStSatz().GetValueOrDefault() == decimal.Zero)
+                if (KonvertierFunktionen.LiefereMWStSatz(lZuAbschlag).GetValueOrDefault() == decimal.Zero)
                 {
                     lZuAbschlag.TMasterAccount = pErtragskontoOhneMWST;
                 }
