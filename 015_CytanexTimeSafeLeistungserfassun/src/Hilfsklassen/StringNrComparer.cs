@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Globalization;
 
-namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 {
     /// <summary>
     /// Sortiert Nummern, die als Text stehen (Kunden-, Projektnummern), natürlich: Ziffernfolgen werden als Zahl
