@@ -4,10 +4,13 @@
 -- ein Feiertagskalender (ohne ihn scheitert der Zeiteintrag über mehrere Tage; hält ihn
 -- db/TimeSafe.sql, wird er hier übersprungen), die Anstellung von admin (100 %) mit der Sollarbeitszeit
 -- pro Woche (Einstellung 3; für den Eintrag über mehrere Tage mit Sollarbeitszeit) und eine offene
--- Aufgabe des Benutzers admin.
+-- Aufgabe des Benutzers admin, ein Kontakt der Muster AG ohne eigene Adresse.
 SET IDENTITY_INSERT [dbo].[tOrganizations] ON
 INSERT INTO [dbo].[tOrganizations] ([lOrganizationID], [strDesignation], [strResidence], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (1, N'Muster AG', N'Bern', 0, 1, N'admin', '2026-01-01 00:00:00.000')
 SET IDENTITY_INSERT [dbo].[tOrganizations] OFF
+SET IDENTITY_INSERT [dbo].[tContacts] ON
+INSERT INTO [dbo].[tContacts] ([lContactID], [lOrganizationID], [strLastName], [strFirstName], [bNoTax], [aktiv], [ersteller], [erstelltam]) VALUES (1, 1, N'Meier', N'Anna', 0, 1, N'admin', '2026-01-01 00:00:00.000')
+SET IDENTITY_INSERT [dbo].[tContacts] OFF
 SET IDENTITY_INSERT [dbo].[tProjects] ON
 INSERT INTO [dbo].[tProjects] ([lProjectID], [lOrganizationID], [lCurrencyID], [strProjectNo], [strProjectName], [dtCreation], [tinState], [bTimeServicesInvoicible], [bExpenseServicesInvoicible], [bVisibleForAll], [bProductive], [bNoTax], [lInvoiceRptDefinitionID], [spracheid], [bDoNotBookToFIBU], [lMasterInvCondID], [tinRundungsart], [mandanteinstellungid], [bankverbindungid], [ertragskontospesenausstammdaten], [ertragskontomaterialausstammdaten]) VALUES (1, 1, 1, 'P-001', 'Website', '2026-01-01 00:00:00.000', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
 SET IDENTITY_INSERT [dbo].[tProjects] OFF

@@ -421,7 +421,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
               lOrganisationDatenbank = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcOrganisation.Erzeuge(lKontext);
             }
             lOrganisation.ÜbernehmeDaten(lKontext, lOrganisationDatenbank, ZusätzlicheAttributeOrganisation);
-            lKontext.Speicher.Speichere(unterdrückeFeatures: true);
+            lKontext.Speicher.Speichere(false);
             // Written back only after a successful save, so newly created organisations receive
             // their generated ID, which their contacts then use.
             lOrganisation.DatenbankID = lOrganisationDatenbank.LOrganizationID;
@@ -455,7 +455,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
               lKontaktDatenbank = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.BcKontakt.Erzeuge(lKontext, lKontakt.OrganisationIdDB);
             }
             lKontakt.ÜbernehmeDaten(lKontext, lKontaktDatenbank, ZusätzlicheAttributeKontakt);
-            lKontext.Speicher.Speichere(unterdrückeFeatures: true);
+            lKontext.Speicher.Speichere(false);
             lKontakt.DatenbankID = lKontaktDatenbank.LContactID;
             lKontakt.ÄndereStatus(DatensatzStatus.Importiert);
             OnDatensatzImportiert(lDatensatzNr, lKontakt);

@@ -392,11 +392,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxMitarbeiter.Name, Strings.ComboBoxAlle);
    }
 
-   // A missing ZusätzlicherFilter3 falls back to 0, which is cast to a billing status constant, so
+   // A missing LeistungenVerrechnungsstatus falls back to 0, which is cast to a billing status constant, so
    // a label is shown even when no status was picked.
-   Verrechnungsstatus.Konstanten pVerrechnungsstatus = (Verrechnungsstatus.Konstanten) mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.ZusätzlicherFilter3, 0);
+   Verrechnungsstatus.Konstanten pVerrechnungsstatus = (Verrechnungsstatus.Konstanten) mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
    var pVerrechnungsstatusBezeichnung = new Verrechnungsstatus(pVerrechnungsstatus).Bezeichnung;
    mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, pVerrechnungsstatusBezeichnung);
+
+   // Unterberichte Zeitleistungen, Material und Spesen: jeder lädt seine Zeilen aus den Filterkriterien.
+   mSubReportControlZeitleistungen.ReportName = "B0010_01_ProjektrapportZeitleistungen";
+   mSubReportControlMaterial.ReportName = "B0010_02_ProjektrapportMaterial";
+   mSubReportControlSpesen.ReportName = "B0010_03_ProjektrapportSpesen";
+   foreach (SubReport lSubReportControl in new[] { mSubReportControlZeitleistungen, mSubReportControlMaterial, mSubReportControlSpesen })
+   {
+    mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+   }
   }
 
   /// <summary>

@@ -220,8 +220,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         private List<BerichtsDaten> ErzeugeBerichtsdaten()
         {            
-            List<TProject> aProjekt= BcProjekt.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, Konstanten.Ladeoptionen.ohneStammdaten);
-            List<TInvoice> aRechnung = BcRechnung.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien,Konstanten.Ladeoptionen.mitallenZeiterfassungsdaten);
+            List<TProject> aProjekt= BcProjekt.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.KEINE);
+            List<TInvoice> aRechnung = BcRechnung.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien,IncludeTabelle.ALLE);
 
             // A project appears once per matching invoice here, so Distinct is needed to give each
             // project a single row; a project with no invoice in aRechnung gets no row at all.

@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // exe kann nicht ausgeführt werden wegen rechten. T E M P  funktioniert aber wegen .Net (Environment.GetEnvironmentVariable("temp")
             lDateiName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), lDateiName);
 
-            lXLSExport.Export(mReport.Document, (object)lDateiName);
+            lXLSExport.Export(mReport.Document, lDateiName);
 
             // Excel-Dokument an Windows übergeben; er öffnet dann die konfigurierte Anwendung dafür. Bei XLS Excel oder was windows dafür ausgewählt hat
             try
@@ -373,7 +373,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // haben wir Zeit-Leistungen
             #region ZEITLEISTUNGEN
             List<ILeistung> lAlleZeitleistungenGemässFilter =
-                BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList();
+                BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList<ILeistung>();
             // Each kind of entry is narrowed by project state before the split into open and
             // billed. Both halves and the totals therefore cover the same set of entries.
             lAlleZeitleistungenGemässFilter = FiltereLeistungen(lFilterStichtag, lAlleZeitleistungenGemässFilter);
@@ -385,7 +385,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // haben wir Pauschal-Leistungen
             #region PAUSCHALENLEISTUNGEN            
 
-            List<ILeistung> lPauschalLeistungenGemässFilter = BcPauschale.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList();
+            List<ILeistung> lPauschalLeistungenGemässFilter = BcPauschale.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList<ILeistung>();
             lPauschalLeistungenGemässFilter = FiltereLeistungen(lFilterStichtag, lPauschalLeistungenGemässFilter);
 
             List<ILeistung> lAllePauschalenUnverrechnetenLeistungen = LiefereOffeneLeistungen(lPauschalLeistungenGemässFilter, lFilterStichtag);
@@ -395,7 +395,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // haben wir Material-Leistungen
             #region MATERIALLEISTUNGEN            
 
-            List<ILeistung> lMaterialLeistungenGemässFilter = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList();
+            List<ILeistung> lMaterialLeistungenGemässFilter = BcMaterialeintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien).ToList<ILeistung>();
             lMaterialLeistungenGemässFilter = FiltereLeistungen(lFilterStichtag, lMaterialLeistungenGemässFilter);
 
             List<ILeistung> lAlleMaterialUnverrechnetenLeistungen = LiefereOffeneLeistungen(lMaterialLeistungenGemässFilter, lFilterStichtag);
@@ -414,7 +414,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lAkontoFilter.Entferne(FilterkriteriumArt.PerDatum); // wegen Datumsfilter am rchnungsstichtag. Hier stichtag aber erfassungsdatum, immer alle Akontos gemäss Projektgültigkeits-Ende
 
             // Akonto-Beträge helfen bei der Berechnung des "Rest Vorbezug (Nettobetrag)"
-            List<ILeistung> lAkontoleistungen = BcAkontoeintrag.Liefere(mDecorator.Kontext, lAkontoFilter).ToList();
+            List<ILeistung> lAkontoleistungen = BcAkontoeintrag.Liefere(mDecorator.Kontext, lAkontoFilter).ToList<ILeistung>();
             // Advances pass the same project-state filter as the other entries, so a project
             // dropped there gets no advance amounts either.
             lAkontoleistungen = FiltereLeistungen(lFilterStichtag, lAkontoleistungen);

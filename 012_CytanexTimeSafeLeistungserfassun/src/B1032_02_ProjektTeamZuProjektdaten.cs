@@ -211,7 +211,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// </summary>
     public Type DatenquelleTyp
     {
-      get { return typeof(ProjektTeamDaten); }
+      get { return typeof(B1032_ProjektdatenErweitert_LornezoAG.ProjektTeamDaten); }
     }
 
     public Type DatenquelleTypBasis

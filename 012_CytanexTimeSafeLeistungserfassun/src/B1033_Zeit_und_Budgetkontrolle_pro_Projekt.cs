@@ -382,7 +382,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 versteckteFilter.FügeHinzu(FilterkriteriumArt.ArtAngezeigtePositionAufAngebotListenBerichten, new Filterkriterium((int)ArtAngezeigtePositionAufAngebotListenBerichten.AusgewählteProjekte));
                 frmFilter.FilterControlsLogik.FügeVersteckteFilterkriterienHinzu(versteckteFilter);
                 // Besonders vorbelegter Filter
-                IFilterControl lFilterControl = lFilterLogik.LiefereFilterControl(FilterkriteriumArt.BeurteilungsdauerBerücksichtigen);
+                FilterControlBasis lFilterControl = lFilterLogik.LiefereFilterControl(FilterkriteriumArt.BeurteilungsdauerBerücksichtigen);
                 // The period filter is preset to on, so by default only projects with activity in
                 // the period are listed.
                 lFilterControl._Filterkriterium = new Filterkriterium(true);

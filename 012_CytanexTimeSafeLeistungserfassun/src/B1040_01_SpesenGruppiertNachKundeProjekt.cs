@@ -113,7 +113,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             
             // Internal cost always uses the fixed internal rounding, while external and invoiced
             // amounts use the rounding derived from the entry itself.
-            lBetragIntern = mDecorator.Währungsrechner.Umrechnen(lBetragIntern, lEintrag.TMasterCurrency, lEintrag.TInvoice, new Rundungsart(Rundungsart.Konstanten.Intern));
+            lBetragIntern = mDecorator.Währungsrechner.Umrechnen(lBetragIntern, lEintrag.TMasterCurrency, lEintrag.TInvoice, new Rundungsart(Rundungsart.Konstanten.Mathematisch0_01));
 
             mDecorator.SetzeControlText(Detail.Name, mTextBoxIntern.Name, KonvertierFunktionen.FormatiereDezimalWert(lBetragIntern));
 

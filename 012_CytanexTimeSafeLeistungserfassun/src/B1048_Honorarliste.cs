@@ -271,7 +271,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.FakturierteHonore, 1);
             // The server query gets a copy of the criteria with the date and the invoiced-fees
             // flag added. Each fee becomes one row.
-            BcHonorar.Liefere(mDecorator.Kontext, lFilterkriterien, Daten.Inhalte.StandardHonorar).ForEach(x => lResultat.Add(new BerichtsDaten(x)));
+            BcHonorar.Liefere(mDecorator.Kontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.ALLE).ForEach(x => lResultat.Add(new BerichtsDaten(x)));
             // The customer group header breaks whenever KundeID changes. That works only if all
             // rows of one customer are adjacent, which this sort by customer name provides. Within
             // a customer, rows are ordered by project name.

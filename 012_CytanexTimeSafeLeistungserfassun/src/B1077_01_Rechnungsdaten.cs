@@ -342,7 +342,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             /// <summary>
             /// Builds the title as the service type's label, one space, then the project.
-            /// Honoraransatz and Honorarsumme_P share the fee label. Any other service type throws
+            /// Honorar and Honorarauftrag share the fee label. Any other service type throws
             /// NotSupportedException, so a new value in Leistungsart needs a case here and in
             /// LiefereBetrag.
             /// </summary>
@@ -353,8 +353,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     case Leistungsart.Akonto:
                         return pRechnungsdaten.AkontoLabel + " " + pProjekt;
 
-                    case Leistungsart.Honoraransatz:
-                    case Leistungsart.Honorarsumme_P:
+                    case Leistungsart.Honorar:
+                    case Leistungsart.Honorarauftrag:
                         return pRechnungsdaten.HonorareLabel + " " + pProjekt;
 
                     case Leistungsart.Material:
@@ -386,8 +386,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     case Leistungsart.Akonto:
                         return pRechnungsdaten.AkontoTotal;
 
-                    case Leistungsart.Honoraransatz:
-                    case Leistungsart.Honorarsumme_P:
+                    case Leistungsart.Honorar:
+                    case Leistungsart.Honorarauftrag:
                         return pRechnungsdaten.HonorareTotal;
 
                     case Leistungsart.Material:

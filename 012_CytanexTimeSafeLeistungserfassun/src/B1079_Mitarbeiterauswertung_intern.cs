@@ -656,7 +656,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Fresh criteria so none of the user's filters, such as the employee or dates,
             // restrict which projects are listed.
             Filterkriterien vFilterkriterien = Filterkriterien.LeereListe;
-            vFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektArt, (int)ProjektArt.Intern);
+            vFilterkriterien.FügeHinzu(FilterkriteriumArt.ProjektStatus, (int)ProjektStatus.Konstanten.Intern);
             // Ordered by name so project blocks appear alphabetically in the export.
             return BcProjekt.Liefere(pKontext, vFilterkriterien, IncludeTabelle.ALLE).OrderBy(x => x.StrProjectName).ToList();
         }

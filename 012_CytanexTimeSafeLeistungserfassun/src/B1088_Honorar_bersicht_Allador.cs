@@ -573,8 +573,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Engagements whose project is cancelled or finished are dropped. Every other status
             // counts as open.
             var lGefilterteHoraufträge = lHoraraufträge
-                .Where(x => x.Projekt.Status.ID != ((int)BcProjektStatus.Konstanten.Storniert))
-                .Where(x => !(x.Projekt.Status.ID == ((int)BcProjektStatus.Konstanten.Fertig)));
+                .Where(x => x.Projekt.Status.ID != ((int)ProjektStatus.Konstanten.Storniert))
+                .Where(x => !(x.Projekt.Status.ID == ((int)ProjektStatus.Konstanten.Abgeschlossen)));
                 
             return lGefilterteHoraufträge.ToList();   
         }

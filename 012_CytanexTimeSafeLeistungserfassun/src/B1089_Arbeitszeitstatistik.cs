@@ -1486,7 +1486,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       DateTime lDatumVon = new DateTime(lJahr, 1, 1);
       DateTime lDatumBis = new DateTime(lJahr, 12, 31);
 
-      var lAlternativesFilterkriterienKonstrukt = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, null);
+      var lAlternativesFilterkriterienKonstrukt = pFilterkriterien.LiefereWert(FilterkriteriumArt.MitarbeiterID, (int?)null);
       // A single selected employee bypasses all company and activity filters. The AlleID value
       // falls through to the list of all employees.
       if ((lAlternativesFilterkriterienKonstrukt != null) && lAlternativesFilterkriterienKonstrukt != Konstanten.AlleID)
@@ -1511,7 +1511,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         }
 
         //Wer ist das im Filter ausgewählte Unternehmen?
-        var lUnternehmensFilterkriterium = pFilterkriterien.LiefereWert(FilterkriteriumArt.UnternehmenswahlMitarbeiter, null);
+        var lUnternehmensFilterkriterium = pFilterkriterien.LiefereWert(FilterkriteriumArt.UnternehmenswahlMitarbeiter, (int?)null);
 
         //Auf einen Bestimmten Unternehmensfilter wurde gesetzt ..Also nur Mitarbeiter in diesem Unternehmen liefern
         if ((lUnternehmensFilterkriterium != null) && (lUnternehmensFilterkriterium == (int)Unternehmenswahl.Konstanten.EigeneUnternehmen))

@@ -350,7 +350,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		    // base currency using the decorator's currency converter, and then sorts them by the
 		    // same grouping. The sorting matters because the group header breaks on every change
 		    // of GruppenID, so unsorted rows would split one group into several.
-		    var Leistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, TTimeService.Zeitposten);
+		    var Leistungen = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
 		    var LeistungenGruppiert = Berichte.Leistungen.GruppiereUndSummiere(Decorator.Kontext, Leistungen.ToList<ILeistung>(), GruppierungSummierung, Decorator.Kontext.SystemEinstellungen.Stammwährung, Decorator.Währungsrechner);
 			LeistungenGruppiert = Berichte.Leistungen.Sortiere(LeistungenGruppiert, GruppierungSummierung);
 			SetzeDatenquelle<LeistungGruppiert>(LeistungenGruppiert);

@@ -170,7 +170,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			var lListe = new List<T>();
 			lListe.Add(pElement);
-			SetzeDatenquelle(lListe);
+			SetzeDatenquelle<T>(lListe);
 		}
 
         public void SetzeDatenquelle<T>(IList<T> pElemente)

@@ -58,7 +58,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     PauschalenBetrag =
                         BcLeistungen.BildeSummeNettoErtrag(mKontext,
                                                            pPauschalenDesProjekts.ToList<ILeistung>(),
-                                                           mWährungsrechner, Verrechnungsstatus.MitVerrechnet);
+                                                           mWährungsrechner, Verrechnungsstatus.Konstanten.Alle);
                 }
 
                 // The rounding mode comes from the invoice settings, so the average hourly rates
@@ -76,9 +76,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 AbweichungProzent = (1.0 * DauerInMinutenVerrechenbar / DauerInMinutenErfasst) - 1.0;
 
                 UmsatzTotalVerrechenbar =
-                    BcLeistungen.BildeSummeNettoErtrag(mKontext, pZeiteinträgeProProjektUndMitarbeiter.ToList<ILeistung>(), mWährungsrechner, Verrechnungsstatus.MitVerrechnet);
+                    BcLeistungen.BildeSummeNettoErtrag(mKontext, pZeiteinträgeProProjektUndMitarbeiter.ToList<ILeistung>(), mWährungsrechner, Verrechnungsstatus.Konstanten.Alle);
                 Selbstkosten =
-                    BcLeistungen.BildeSummeAufwand(mKontext, pZeiteinträgeProProjektUndMitarbeiter.ToList<ILeistung>(), mKontext.SystemEinstellungen.Stammwährung, mWährungsrechner.Zielwährung, Verrechnungsstatus.MitVerrechnet);
+                    BcLeistungen.BildeSummeAufwand(mKontext, pZeiteinträgeProProjektUndMitarbeiter.ToList<ILeistung>(), mKontext.SystemEinstellungen.Stammwährung, mWährungsrechner.Zielwährung, Verrechnungsstatus.Konstanten.Alle);
                 DbEffektiv = UmsatzTotalVerrechenbar - Selbstkosten;
                 // Without revenue there is no meaningful margin ratio, so NaN is stored and the
                 // layout must cope with it. Revenue 1000 and cost 800 give 0.2.

@@ -48,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			{
 				// The three checks are independent, but one entry has one type, so it lands in at
 				// most one category list.
-				if (pBerichtsDatenTätigkeitsSummen.ZeitartSortierungEnum == BerichtsDatenTätigkeitsSummen.ZeitartWert.FfStDk)
+				if (pBerichtsDatenTätigkeitsSummen.ZeitartSortierungEnum == BerichtsDatenTätigkeitsSummen.ZeitartWert.LeStundenVerrechnet)
 				{
 					mDatenProTätigkeitVerrechnet.Add(pBerichtsDatenTätigkeitsSummen);
 				}

@@ -167,8 +167,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // .Value throws on a missing date. PrüfeFilterkriterien must have passed before this
             // runs.
-            var lVon = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumVon).Value;
-            var lBis = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.ZeiterfassungsdatumBis).Value;
+            var lVon = mDecorator.Filterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.ZeiterfassungsdatumVon).Value;
+            var lBis = mDecorator.Filterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.ZeiterfassungsdatumBis).Value;
             // Zeitraum is static, so every row shares this text. It must be set before the rows
             // are built.
             BerichtsDatenTätigkeitsSummen.Zeitraum = mDecorator.Filterkriterien.BildeZeitraumText(" - ");

@@ -257,7 +257,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // always a list. This is the shape DatenquelleTyp declares.
             var lSammel = new List<Rechnungsdaten>();
             lSammel.Add(new Rechnungsdaten(mDecorator.Kontext, lRechnung, mDecorator.KulturAdapter));
-            SetzeDatenquelle(lSammel);
+            SetzeDatenquelle<Rechnungsdaten>(lSammel);
 		}
 
 		/// <summary>

@@ -153,7 +153,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             var lRechnungsdaten = new List<Rechnungsdaten>();
             lRechnungsdaten.Add(new Rechnungsdaten(mDecorator.Kontext, lRechnungsView, mDecorator.KulturAdapter));
 
-            this.SetzeDatenquelle(lRechnungsdaten);
+            this.SetzeDatenquelle<Rechnungsdaten>(lRechnungsdaten);
         }
 
         public void SetzeDatenquelle<T>(IList<T> pElemente)

@@ -172,7 +172,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.Währung = loRechnung.Rechnung.TMasterCurrency;
 			var lDatenquelle = new List<Rechnungsdaten>();
 			lDatenquelle.Add(new Rechnungsdaten(mDecorator.Kontext, loRechnung, mDecorator.KulturAdapter));
-			SetzeDatenquelle(lDatenquelle);
+			SetzeDatenquelle<Rechnungsdaten>(lDatenquelle);
 		}
 
 

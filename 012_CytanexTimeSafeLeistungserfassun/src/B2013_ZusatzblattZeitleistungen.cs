@@ -207,7 +207,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			// The report always gets a one-element list, so ReportStart's element 0 is this
 			// invoice.
-			SetzeDatenquelle(spalten);
+			SetzeDatenquelle<Rechnungsdaten>(spalten);
 		}
 
 		/// <summary>

@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             var liste = new List<Rechnungsdaten>();
             liste.Add(new Rechnungsdaten(mDecorator.Kontext, rechnung, mDecorator.KulturAdapter));
             
-            SetzeDatenquelle(liste);
+            SetzeDatenquelle<Rechnungsdaten>(liste);
         }
 
         public void SetzeDatenquelle<T>(IList<T> pElemente)

@@ -88,7 +88,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // rely on.
             for (int i = 1; i < 13; i++)
             {
-                this.mMonate.Add(new Monat(pMitarbeiter, i, pJahr, pBerichtDecorator));
+                this.mMonate.Add(new Monat(pMitarbeiter, new DateTime(pJahr, i, 1), new DateTime(pJahr, i, DateTime.DaysInMonth(pJahr, i)), pBerichtDecorator));
             }
         }
 
@@ -269,12 +269,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
                 else
                 {
-                    // Balances are taken at the month's end date: the time balance includes the
-                    // forecast, the holiday balance does not.
+                    // Balances are taken at the month's end date.
                     this.ZeitsaldoInSekunden =
-                        BcMitarbeiter.BerechneZeitsaldoInSekunden(pBerichtDecorator.Kontext, pMitarbeiter, pBis, inkl_Prognose: true);
+                        BcMitarbeiter.BerechneZeitsaldoInSekunden(pBerichtDecorator.Kontext, pMitarbeiter, pBis, false);
                     this.FeriensaldoInTagen =
-                        BcMitarbeiter.BerechneFeriensaldoInTagen(pBerichtDecorator.Kontext, pMitarbeiter, pBis, inkl_Prognose: false);
+                        BcMitarbeiter.BerechneFeriensaldoInTagen(pBerichtDecorator.Kontext, pMitarbeiter, pBis, false);
                 }
             }
 

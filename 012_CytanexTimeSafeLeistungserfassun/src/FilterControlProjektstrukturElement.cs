@@ -185,6 +185,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     // For the project type the single choice is the project's own structure
                     // element, independent of _NurAktiveElemtene.
                     return new List<TStructure> { pProjekt.Struktur() };
+                case TStructure.ArtDerStrukturWert.Projektstruktur:
+                    // Groups first, then activities.
+                    List<TStructure> lElemente = new List<TStructure>(this.mNurAktiveElemtene ? BcProjekt.LiefereAktiveGruppen(pKontext, pProjekt) : BcProjekt.LiefereGruppen(pProjekt));
+                    lElemente.AddRange(this.mNurAktiveElemtene ? BcProjekt.LiefereAktiveTätigkeiten(pKontext, pProjekt, null) : BcProjekt.LiefereTätigkeiten(pProjekt));
+                    return lElemente;
                 default:
                     // Any value of ArtDerStrukturWert without a case here fails when the control
                     // is filled.

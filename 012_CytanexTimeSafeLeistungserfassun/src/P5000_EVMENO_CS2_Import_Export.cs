@@ -1683,7 +1683,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // The only value formatted into the SQL is the integer of the enum. Projects that
                 // are already closed are not counted.
                 string lSQLStatement = "SELECT COUNT(*) AS Anzahl FROM tProjects p INNER JOIN tCostUnit cu ON cu.lCostUnitID=p.lCostUnitID WHERE (cu.bActive=0) AND (tinState <> {0})";
-                lSQLStatement = string.Format(lSQLStatement, (int)TProject.TInState.Abgeschlossen);
+                lSQLStatement = string.Format(lSQLStatement, (int)ProjektStatus.Konstanten.Abgeschlossen);
                 IDataReader lDaten = pKontext.Speicher.FühreBefehlAus(lSQLStatement, null);
                 int lAnzahl = 0;
                 // A missing or NULL result counts as zero.
@@ -1700,7 +1700,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // This sets already-closed projects again, which does not change their state. The
                 // reader is closed only to release the command.
                 string lSQLStatement = "UPDATE tProjects SET tinState={0} FROM tProjects p INNER JOIN tCostUnit cu ON cu.lCostUnitID=p.lCostUnitID WHERE cu.bActive=0";
-                lSQLStatement = string.Format(lSQLStatement, (int)TProject.TInState.Abgeschlossen);
+                lSQLStatement = string.Format(lSQLStatement, (int)ProjektStatus.Konstanten.Abgeschlossen);
                 IDataReader lStatus = pKontext.Speicher.FühreBefehlAus(lSQLStatement, null);
                 lStatus.Close();
             }
@@ -2970,8 +2970,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // The range passed in is the first to the last day of the exported month, as built
                 // in BereiteDatenAuf.
                 Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TVon, pDatumVon);
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.TBis, pDatumBis);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pDatumVon);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pDatumBis);
                 return BcZeiteintrag.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
             }
         }

@@ -1104,7 +1104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 							Cytanex.TimeSafeLeistungserfassung.Properties.Strings.BerichtKannNichtErzeugtWerden,
 							lVorschauBerichtsdefinitionClone.Titel,
 							lVorschauBerichtsdefinitionClone.ExceptionBeiErzeugung);
-						Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText);
+						Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText, null, null);
 						return;
 					}
 					lBericht.Decorator.Sprache = pRechnungViewModel.Rechnung.TLanguage.Sprache;
@@ -1161,7 +1161,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 							Cytanex.TimeSafeLeistungserfassung.Properties.Strings.BerichtKannNichtErzeugtWerden,
 							lBlatt.BerichtsDefinition.Titel,
 							lBlatt.BerichtsDefinition.ExceptionBeiErzeugung);
-						Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText);
+						Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText, null, null);
 						return;
 					}
 					// Order matters: initialise, set language and data source, run, then print.
@@ -1214,7 +1214,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						Cytanex.TimeSafeLeistungserfassung.Properties.Strings.BerichtKannNichtErzeugtWerden,
 						lVorschauBerichtsdefinition.Titel,
 						lVorschauBerichtsdefinition.ExceptionBeiErzeugung);
-					Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText);
+					Meldungen.ZeigeExceptionMeldung(mQuelle, lFehlerText, null, null);
 					return;
 				}
 				lBericht.Decorator.Sprache = pRechnung.TLanguage.Sprache;
@@ -1300,7 +1300,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 								Cytanex.TimeSafeLeistungserfassung.Properties.Strings.BerichtKannNichtErzeugtWerden,
 								lBerichtsDefinitionClone.Titel,
 								lBerichtsDefinitionClone.ExceptionBeiErzeugung);
-							Meldungen.ZeigeExceptionMeldung((BasisDialog)pQuelle, lFehlerText);
+							Meldungen.ZeigeExceptionMeldung((BasisDialog)pQuelle, lFehlerText, null, null);
 							return;
 						}
 						lBericht.Decorator.Sprache = this.mRechnungViewModel.Rechnung.TLanguage.Sprache;

@@ -1059,7 +1059,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                                           "In Buchungssätzen gibt es Rechnungen, die ausserhalb des definierten Nummernkreises liegen! Sie können den Nummernkreis in der Konfiguration ändern." + "\r\n\r\n";
                     lMeldung += string.Format("Die Rechnungsnummern müssen zwischen {0} und {1} liegen!", mKonfiguration.StartNummernkreisRechnungsNr ?? int.MinValue, mKonfiguration.EndeNummernkreisRechnungsNr ?? int.MaxValue);
                     mVerbuchungsProtokoll.FügeEintragHinzu(lMeldung, FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
-                    throw new BuchhaltungException(BuchhaltungException.ExDetail.Code1020, null);
+                    throw new BuchhaltungException(BuchhaltungException.ExDetail.Code1020, (Exception)null);
                 }
             }
 

@@ -239,17 +239,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     // configuration is still saved and the preview tab still opens, so the user
                     // can inspect the columns. An empty statement gives a count of 0, which is
                     // also compared here.
-                    if (anzahlOrg != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Organisation, wennLeereSpaltenAusfiltern: true).Count)
+                    if (anzahlOrg != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Organisation, true).Count)
                     {
                         Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Organisationen stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\n" + 
                             "Eventuell ist in dieser Programmversion ein neues Feld hinzugekommen." +
-                            "Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Organisationen an!");
+                            "Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Organisationen an!", null, null);
                     }
-                    if (anzahlKontakte != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Kontakt, wennLeereSpaltenAusfiltern: true).Count)
+                    if (anzahlKontakte != mAdressImportVorschau.LiefereSpalten(AdressImport.VMAdresse.AdressTyp.Kontakt, true).Count)
                     {
                         Meldungen.ZeigeExceptionMeldung(this, "Die Anzahl der eingelesenen Felder in den Kontakten stimmt nicht mit der Anzahl abzufüllender Felder überein!\r\n" +
                             "Eventuell ist in dieser Programmversion ein neues Feld hinzugekommen." +
-                            "Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Kontakte an");
+                            "Prüfen Sie bitte die Daten in der Vorschau und passen Sie das SQL-Statement für die Kontakte an", null, null);
                     }
 
                     // Konfiguration im Bericht speichern
@@ -333,7 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 for (int i = 0; i < data.FieldCount; i++)
                 {
                     var lColumnName = data.GetName(i);
-                    if (lColumnName.IstSchlüssel())
+                    if (Attribut.IstSchlüssel(lColumnName))
                     {
                         lDatenObjekt[Guid.Parse(lColumnName)] = data[i];
                     }
@@ -530,7 +530,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // taken from the object read in ZeigeAnMitFilter.
                 mDecorator.Berichtsdefinition.XMLKonfiguration = lXMLKonfig;
                 // Speichern
-                mDecorator.Kontext.Speicher.Speichere(pTransaktionKapseln: false);
+                mDecorator.Kontext.Speicher.Speichere(false);
             }
             catch (Exception ex)
             {

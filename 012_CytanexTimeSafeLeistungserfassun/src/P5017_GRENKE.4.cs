@@ -161,10 +161,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
 
                 private DataTable LeseCsvDatenEin(String pCSVDatei) {
-                    Cytanex4.Common.Utilities.CsvImportExport.Import lImport = new Cytanex4.Common.Utilities.CsvImportExport.Import(pCSVDatei);
+                    Cytanex.EAP.Common.Utilities.CsvImportExport.Import lImport = new Cytanex.EAP.Common.Utilities.CsvImportExport.Import(pCSVDatei);
                     lImport.Separator = mKonfiguration.CsvTrennzeichen;
                     // Empty lines are skipped by the CSV reader, so they never reach validation.
-                    lImport.LeerzeilenIgnorieren = true;
+                    lImport.IgnoreEmptyLines = true;
                     // The file is decoded with the ANSI code page of the current thread culture.
                     // The same file can therefore decode differently on machines with other
                     // culture settings.
@@ -172,7 +172,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                     // With a title row, the first line is consumed as headers. Column access still
                     // uses the fixed positions.
                     lImport.UseTitleRow = mKonfiguration.ErsteZeileEnthältSpaltenüberschriften;
-                    return lImport.LeseDatenEin();
+                    return lImport.GetDataTable();
                 }
 
                 public String LiefereVorgangscode(DataRow pDataRow) {
@@ -340,7 +340,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
 
                 public enum VorgangAktion {
                     ZahlungErzeugen = 0,
-                    Ignorieren
+                    Ignorieren,
+                    RechnungErzeugen
                 }
 
                 private VerarbeitungsStatus mStatus;
@@ -405,6 +406,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                                 return "Zahlung erzeugen";
                             case VorgangAktion.Ignorieren:
                                 return "Ignorieren";
+                            case VorgangAktion.RechnungErzeugen:
+                                return "Rechnung erzeugen";
                             default:
                                 throw new NotSupportedException($"Der Vorgang '{VorgangsAktion}' wurde nicht behandelt!");
                         }

@@ -446,7 +446,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// </summary>
     private Daten.TMasterAccount Konfiguration_FordertAktivkontoAn(Konfiguration pQuelle, Konfiguration.FordertAktivkontoAnEventArgs pArgumente)
     {
-      return Server.DomainLayer.Geschäftslogik.BcKonto.Liefere(mKontext, Daten.Kontotyp.Konstanten.Debitor, false, null).FirstOrDefault(x => x.StrAccountNo == pArgumente.KontoNr);
+      return Server.DomainLayer.Geschäftslogik.BcKonto.Liefere(mKontext, Daten.Kontotyp.Konstanten.Aktiv, false, null).FirstOrDefault(x => x.StrAccountNo == pArgumente.KontoNr);
     }
 
     #endregion IBericht Members

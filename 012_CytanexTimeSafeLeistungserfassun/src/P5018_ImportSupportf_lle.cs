@@ -344,7 +344,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                                 // aktivität erzeugen
 
                                 TTask lTask = BcAktivität.Erzeuge(this.mDecorator.Kontext, lZuständigerMitarbeiter.ID,
-                                             lAktivitätsTyp, lGemeldetAmPC);
+                                             lAktivitätsTyp, lGemeldetAmPC, null, null);
 
                                 // Nur falls ein Erstellungsmitarbeiter angegeben wurde, ihn übernehmen, ansonsten
                                 // bleibt der Zuständige auch Erstellungsmitarbeiter

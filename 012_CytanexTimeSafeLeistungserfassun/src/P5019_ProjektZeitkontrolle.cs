@@ -234,7 +234,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDropDownProjektstatus._MarkierteEinträge = ProjektStatusListe.Instanz.Where(x => x.Wert == ProjektStatus.Konstanten.InBearbeitung).ToList<object>();
 
             Filterkriterien lFilterStatusAktiv = Filterkriterien.LeereListe;
-            lFilterStatusAktiv.Add(FilterkriteriumArt.KostenträgerStammdatenstatus, new Filterkriterium(Konstanten.StammdatenStatus.Aktiv));
+            lFilterStatusAktiv.Add(FilterkriteriumArt.StammdatenStatus, new Filterkriterium(Konstanten.StammdatenStatus.Aktiv));
 
             List <TCostUnit> lKostenträgerliste = BcKostenträger.Liefere(mDecorator.Kontext, lFilterStatusAktiv);
             lKostenträgerliste = BcKostenträger.Sortiere(lKostenträgerliste);
@@ -256,7 +256,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mComboBoxProjekttyp._Daten = lProjekttypenliste;
             mComboBoxProjekttyp._SelektierteInstanz = lSelektierterProjekttyp;
 
-            List<TEmployee> lProjektleiterliste = BcMitarbeiter.LiefereProjektleiter(mDecorator.Kontext);
+            List<TEmployee> lProjektleiterliste = BcMitarbeiter.LiefereProjektleiter(mDecorator.Kontext, MitarbeiterStatus.Konstanten.Irrelevant);
             lProjektleiterliste = BcMitarbeiter.Sortiere(lProjektleiterliste);
             lProjektleiterliste.Insert(0, new TEmployee(Strings.ComboBoxAlle, Konstanten.AlleID));
             TEmployee lSelektierterProjektleiter = lProjektleiterliste.FirstOrDefault(x => x.ID == mComboBoxProjektleiter._SelektierteID.GetValueOrDefault(Konstanten.AlleID));
@@ -315,13 +315,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     // The ID is not null in this branch; int.MinValue is only there to satisfy the
                     // nullable type.
-                    lFilterKriterien.Add(FilterkriteriumArt.KostenträgerID, new Filterkriterium(mComboBoxKostenträger._SelektierteID ?? int.MinValue));
+                    lFilterKriterien.Add(FilterkriteriumArt.Kostenträger, new Filterkriterium(mComboBoxKostenträger._SelektierteID ?? int.MinValue));
                     mComboBoxKostenträger.AktiviereFilter();
                 }
             }
             else
             {
-                lFilterKriterien.Add(FilterkriteriumArt.KostenträgerID, new Filterkriterium(int.MinValue));
+                lFilterKriterien.Add(FilterkriteriumArt.Kostenträger, new Filterkriterium(int.MinValue));
                 mComboBoxKostenträger.DeAktiviereFilter();
             }
 
@@ -334,13 +334,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
                 else
                 {
-                    lFilterKriterien.Add(FilterkriteriumArt.ProjekttypID, new Filterkriterium(mComboBoxProjekttyp._SelektierteID ?? int.MinValue));
+                    lFilterKriterien.Add(FilterkriteriumArt.Projekttyp, new Filterkriterium(mComboBoxProjekttyp._SelektierteID ?? int.MinValue));
                     mComboBoxProjekttyp.AktiviereFilter();
                 }
             }
             else
             {
-                lFilterKriterien.Add(FilterkriteriumArt.ProjekttypID, new Filterkriterium(int.MinValue));
+                lFilterKriterien.Add(FilterkriteriumArt.Projekttyp, new Filterkriterium(int.MinValue));
                 mComboBoxProjekttyp.DeAktiviereFilter();
             }
 
@@ -353,13 +353,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
                 else
                 {
-                    lFilterKriterien.Add(FilterkriteriumArt.ProjektleiterID, new Filterkriterium(mComboBoxProjektleiter._SelektierteID ?? int.MinValue));
+                    lFilterKriterien.Add(FilterkriteriumArt.Projektleiter, new Filterkriterium(mComboBoxProjektleiter._SelektierteID ?? int.MinValue));
                     mComboBoxProjektleiter.AktiviereFilter();
                 }
             }
             else
             {
-                lFilterKriterien.Add(FilterkriteriumArt.ProjektleiterID, new Filterkriterium(int.MinValue));
+                lFilterKriterien.Add(FilterkriteriumArt.Projektleiter, new Filterkriterium(int.MinValue));
                 mComboBoxProjektleiter.DeAktiviereFilter();
             }
 

@@ -382,7 +382,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 // The permission field must be a yes/no flag defined for the employee class. A
                 // field of another type or class fails with the same message as a missing key.
-                if (freiesFeldBerechtigung.Datentyp == DatentypenBcAttribut.Flag && freiesFeldBerechtigung.KlasseID == (int)AttributklassenDB.Mitarbeiter)
+                if (freiesFeldBerechtigung.Datentyp == (int)AttributDatentyp.Datentyp.JaNein && freiesFeldBerechtigung.KlasseID == (int)AttributKlasse.Entität.Mitarbeiter)
                 {
                     Ergebnis = true;
                 }
@@ -450,7 +450,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 // The filter field must be a selection list defined for the organisation class.
                 // Any other combination sets a message and returns false.
-                if (freiesFeldSorgfaltspflichtigIn.Datentyp == DatentypenBcAttribut.Auswahlliste  && freiesFeldSorgfaltspflichtigIn.KlasseID == (int)AttributklassenDB.Organisationen)
+                if (freiesFeldSorgfaltspflichtigIn.Datentyp == (int)AttributDatentyp.Datentyp.Auswahlliste  && freiesFeldSorgfaltspflichtigIn.KlasseID == (int)AttributKlasse.Entität.Organisationen)
                 {
                     return true;
                 }
@@ -544,7 +544,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 // The file sits in the same folder as the user-specific settings file, which gives
                 // one file per user.
-                return Path.Combine(Path.GetDirectoryName(BenutzerabhängigeEinstellungen.KonfigurationsDatei), DateinamePersönlichePluginKonfiguration);
+                return Path.Combine(Path.GetDirectoryName(WinUI.KontextDaten.BenutzerabhängigeEinstellungen.KonfigurationsDatei), DateinamePersönlichePluginKonfiguration);
 
             }
 

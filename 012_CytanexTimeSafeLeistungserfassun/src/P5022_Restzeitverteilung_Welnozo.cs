@@ -328,7 +328,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 Cursor = Cursors.WaitCursor;
                 string lXML = mKonfiguration.Serialisiere();
                 mDecorator.Berichtsdefinition.XMLKonfiguration = lXML;
-                mDecorator.Kontext.Speicher.Speichere();
+                mDecorator.Kontext.Speicher.Speichere(false);
             }
             catch (Exception lEx)
             {

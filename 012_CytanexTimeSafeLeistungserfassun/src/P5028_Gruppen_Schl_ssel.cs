@@ -282,14 +282,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Rechnungsdaten rechnungsdatenGruppenSchlüssel = new Rechnungsdaten(pKontext, pRechnungsvorschlagGruppenProjekt, new KulturAdapter(sprache));
 
             // This loops over every kind of charge. Time entries are keyed one by one above, and
-            // Ertrag is skipped. Any other kind reaches BerechnePauschalBeträge and
-            // LiefereLeistungstext, which throw for kinds they do not list.
+            // fee tasks (Honorarauftrag, billed through their fees) are skipped. Any other kind
+            // reaches BerechnePauschalBeträge and LiefereLeistungstext, which throw for kinds they
+            // do not list.
             foreach (Leistungsart leistungsart in Enum.GetValues(typeof(Leistungsart)))
             {
                 switch (leistungsart)
                 {
                     case Leistungsart.Zeit:
-                    case Leistungsart.Ertrag:
+                    case Leistungsart.Honorarauftrag:
                         continue;
                     default:
                         BerechnePauschalBeträge(pSchlüsselProjekt1, pSchlüsselProjekt2, rechnungsdatenGruppenSchlüssel, leistungsart, out decimal betrag1, out decimal betrag2);
@@ -420,7 +421,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private static TActivity LiefereTätigkeit(TProject pSchlüsselProjekt, TActivity pTätigkeit, IKontext pKontext)
         {
             Filterkriterien fk = Filterkriterien.LeereListe;
-            fk.FügeHinzu(FilterkriteriumArt.Projekt_Projekt_Projekt, pSchlüsselProjekt.ID);
+            fk.FügeHinzu(FilterkriteriumArt.Projekt, pSchlüsselProjekt.ID);
             IEnumerable<TActivity> gefundeneTätigkeiten = BcTätigkeit.Liefere(pKontext, fk).Where(x => x.StrDesignation == pTätigkeit.StrDesignation);
 
             // If the name is unique, or missing, that match is used (null when there is none). If

@@ -218,15 +218,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public bool PrüfeFilterkriterien(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien)
         {
             // An employee is mandatory because the update is always limited to a single employee.
-            bool mitarbeiterGesetzt = pFilterkriterien.ContainsKey(FilterkriteriumArt.Employee);
+            bool mitarbeiterGesetzt = pFilterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter);
             if (!mitarbeiterGesetzt)
             {
                 Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Meldungen.ZeigeInfoMeldung("Der Mitarbeiter muss ausgewählt sein!");
                 return false;
             }
 
-            DateTime? datumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DateFrom, (DateTime?) null);
-            DateTime? datumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DateTo, (DateTime?)null);
+            DateTime? datumVon = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, (DateTime?) null);
+            DateTime? datumBis = pFilterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, (DateTime?)null);
 
             // Comparisons on nullable DateTime yield false when either side is null, so a missing
             // Von or Bis date passes this check and the range stays open on that side.
@@ -344,8 +344,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The defaults are written before the filter logic is created, so the date controls
             // open with the first day of the current month through today. For example, on the 17th
             // the range starts on the 1st.
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DateFrom, new Filterkriterium(DateTimeExtensions.ErsterTagDesMonats(DateTime.Today)));
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DateTo, new Filterkriterium(DateTime.Today));
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, new Filterkriterium(DateTimeExtensions.ErsterTagDesMonats(DateTime.Today)));
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(DateTime.Today));
 
             // The filter logic is built on the criteria that already hold the date defaults. It
             // must also exist before the button is clicked, because the click handler reads the
@@ -400,7 +400,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             decimal stundensatzNeu = this.LiefereStundensatzAusFilterkriterien(mDecorator.Filterkriterien).Value;
             // The employee criterion was checked for presence in PrüfeFilterkriterien, so Value is
             // expected to succeed here under the same precondition as the rate.
-            int mitarbeiterId = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Employee, (int?)null).Value;
+            int mitarbeiterId = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Mitarbeiter, (int?)null).Value;
             TEmployee mitarbeiter = BcMitarbeiter.Liefere(mDecorator.Kontext, mitarbeiterId);
 
             //Prüfen, ob Mitarbeiter-Flag "Stundensatz immer verwenden" gesetzt ist. Wenn nicht -> messagebox "Flag ist nicht gesetzt", return
@@ -432,7 +432,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 TProject proj = projGroup.Key;
                 // Entries of cancelled projects are left unchanged.
-                if (proj.Status.ID == (int)emProjectStatus.Storniert)
+                if (proj.Status.ID == (int)ProjektStatus.Konstanten.Storniert)
                 {
                     continue;
                 }
@@ -476,20 +476,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public Filterkriterien ErstelleFilterkriterienFürZeitleistungen()
         {
             Filterkriterien filter = Filterkriterien.LeereListe;
-            filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.Employee));
+            filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.Mitarbeiter));
             // The dates are optional. A missing criterion is not copied, and the query is then
             // unbounded on that side.
-            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.DateFrom))
+            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.DatumVon))
             {
-                filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.DateFrom));
+                filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.DatumVon));
             }
 
-            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.DateTo))
+            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.DatumBis))
             {
-                filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.DateTo));
+                filter.FügeHinzu(this.mDecorator.Filterkriterien.LiefereFilterkriterien(FilterkriteriumArt.DatumBis));
             }
             // Only entries marked as billed are selected.
-            filter.FügeHinzu(FilterkriteriumArt.IstVerrechnet, 1);
+            filter.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Verrechnet);
             // Only entries whose payment kind is work are selected, so other payment kinds keep
             // their rate.
             filter.FügeHinzu(FilterkriteriumArt.Bezahlung, (int)emServicePayment.Work);
@@ -589,7 +589,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterDatumVon
             // 
-            this.mFilterDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DateFrom;
+            this.mFilterDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumVon;
             this.mFilterDatumVon._LabelText = "Von:";
             this.mFilterDatumVon._Optional = true;
             this.mFilterDatumVon._Schreibgeschützt = false;
@@ -602,7 +602,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterDatumBis
             // 
-            this.mFilterDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DateTo;
+            this.mFilterDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumBis;
             this.mFilterDatumBis._LabelText = "Bis:";
             this.mFilterDatumBis._Optional = true;
             this.mFilterDatumBis._Schreibgeschützt = false;
@@ -625,7 +625,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mFilterControlMitarbeiter
             // 
             this.mFilterControlMitarbeiter._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mFilterControlMitarbeiter._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Employee;
+            this.mFilterControlMitarbeiter._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mitarbeiter;
             this.mFilterControlMitarbeiter._LabelText = "Mitarbeiter:";
             this.mFilterControlMitarbeiter._OptionAlle = false;
             this.mFilterControlMitarbeiter._OptionAutomatischFüllen = true;

@@ -59,8 +59,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // The entity code tells the text boxes which templates and texts belong to time
             // entries.
-            this.mTextBoxText._EntitätsCode = EntitätsCode.Zeiteintrag;
-            this.mTextBoxInternerText._EntitätsCode = EntitätsCode.Zeiteintrag;
+            this.mTextBoxText._EntitätsCode = EntitätsCode.Zeitleistung;
+            this.mTextBoxInternerText._EntitätsCode = EntitätsCode.Zeitleistung;
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextBoxText);
             RechtschreibungsprüferKontextMenu.Erzeuge(mTextBoxInternerText);
         }
@@ -328,7 +328,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         /// <summary>
         /// Builds the internal remark recorded for the call. Labels are English only for
-        /// Sprachen.English and German for every other language. Example in English: "Call
+        /// TLanguage.SprachenDB.English and German for every other language. Example in English: "Call
         /// Tracking", "Phone number: …", "Date: …", "From/To: 09:00 - 09:15", "Duration: …", one
         /// per line. Date and times use the current culture's short formats. A null phone number
         /// concatenates as empty text.
@@ -341,7 +341,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             const string cDatum = "Datum";
             const string cVonBis = "Von/Bis";
 
-            Sprachen lSprache = (Sprachen)mKontext.AngemeldeterBenutzer.KulturSprache;
+            TLanguage.SprachenDB lSprache = (TLanguage.SprachenDB)mKontext.AngemeldeterBenutzer.KulturSprache;
 
             string lTitel = cTitel;
             string lTelefonNr = cTelefonNr;
@@ -349,7 +349,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             string lVonBis = cVonBis;
             string lDauer = cDauer;
 
-            if (lSprache == Sprachen.English)
+            if (lSprache == TLanguage.SprachenDB.English)
             {
                 lTitel = "Call Tracking";
                 lTelefonNr = "Phone number";
@@ -874,7 +874,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // The template selection opens first. Afterwards focus moves to the label's text box
             // only if that box is editable.
-            using (GuiControllerZeiteinträge lGui = new GuiControllerZeiteinträge(mKontext))
+            using (GuiControllerZeiteintragMehrfach lGui = new GuiControllerZeiteintragMehrfach(mKontext, null))
             {
                 lGui.ZeigeTextvorlagenSelektion(this);
             }
@@ -925,7 +925,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             return this.mLinkLabelText._TextBox;
         }
 
-        public EntitätsCode EntitätsCodeTextvorlage => EntitätsCode.Zeiteintrag;
+        public EntitätsCode EntitätsCodeTextvorlage => EntitätsCode.Zeitleistung;
 
         public TProject Projekt => LiefereSelektiertenEintrag<TTimeService>()?.TProject;
     }

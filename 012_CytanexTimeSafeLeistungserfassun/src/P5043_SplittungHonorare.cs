@@ -212,7 +212,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			if (string.IsNullOrEmpty(mDecorator.Berichtsdefinition.XMLKonfiguration))
 			{
 				mDecorator.Berichtsdefinition.XMLKonfiguration = new Konfiguration().Serialisiere();
-				mDecorator.Kontext.Speicher.Speichere(pIstDatenKorrekt: false);
+				mDecorator.Kontext.Speicher.Speichere(false);
 			}
 			mKonfiguration = Konfiguration.Lesen(mDecorator.Berichtsdefinition.XMLKonfiguration);
 			// Prüfe stops here when the tax key ID or the change date is missing, or does not
@@ -231,7 +231,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				ZeigeFehlermeldungAn(vVMProjekte, mKonfiguration.DatumMehrwertsteuersatzAnpassung.GetValueOrDefault(new DateTime(2024, 1, 1)));
 				return ;
 			}
-			mDecorator.Kontext.Speicher.Speichere(pIstDatenKorrekt: true);
+			mDecorator.Kontext.Speicher.Speichere(false);
 			ZeigeErfolgsmeldung(vVMProjekte.Sum(lVMProjekt => lVMProjekt.AnzahlVararbeiteteHonoraraufträge), vVMProjekte.Sum(lVMProjekt => lVMProjekt.ErzeugtePauschalen));
 			// After success the first open form is asked to close and cancel via the IObservable
 			// event. Nothing is raised if no handler is attached.

@@ -54,7 +54,8 @@ for t, info in sorted(typen.items()):
     text = '\n'.join(info['texte'])
     einträge = collections.OrderedDict()
     for k in re.findall(r'\.GetString\("([^"]+)"\)', text):
-        einträge[k] = ('string', '')
+        # Font flags (BoldAsString, ItalicAsString ...) are DefaultableBoolean values: Default.
+        einträge[k] = ('string', 'Default' if k.endswith('AsString') else '')
     istBericht = 'Sections.Add(' in text
     if istBericht:
         schlüssel = dict(re.findall(r'ApplyResources\((?:this\.)?(\w+),\s*"([^"]+)"\)', text))

@@ -141,6 +141,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class ZeiteinträgeGrid : LeistungenGrid<TTimeService>
     {
+        /// <summary>Whether the context menu offers Linear verteilen (P5022 hides it).</summary>
+        public bool ZeigeMenubefehlLinearVerteilen { get; set; }
     }
 
     /// <summary>

@@ -624,7 +624,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // 
             resources.ApplyResources(this.mCheckBoxInFakturaAdresseVerwenden, "mCheckBoxInFakturaAdresseVerwenden");
             this.mCheckBoxInFakturaAdresseVerwenden.BackColor = System.Drawing.Color.Transparent;
-            this.mCheckBoxInFakturaAdresseVerwenden.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.mBindingSourceOrganisation, "BUseForInvoiceAddress", true));
+            // Checked statt CheckState: Mono wandelt bool beim Binden nicht in CheckState um (das .NET Framework schon).
+            this.mCheckBoxInFakturaAdresseVerwenden.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.mBindingSourceOrganisation, "BUseForInvoiceAddress", true));
             this.mCheckBoxInFakturaAdresseVerwenden.Name = "mCheckBoxInFakturaAdresseVerwenden";
             this.mToolTipButton.SetToolTip(this.mCheckBoxInFakturaAdresseVerwenden, resources.GetString("mCheckBoxInFakturaAdresseVerwenden.ToolTip"));
             this.mCheckBoxInFakturaAdresseVerwenden.UseVisualStyleBackColor = false;

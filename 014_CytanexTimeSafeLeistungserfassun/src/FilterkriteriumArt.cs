@@ -479,9 +479,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         InterneAbrechnungAbgerechnetVon,
         InvoiceExportManuellErlauben,
         Invoice_BuchenMitProjekt,
-        Invoice_IDUngleichGruppe,
-        Invoice_InvoiceNoGleichGruppe,
-        IstAktiv,
+        Invoice_IDUngleichGruppe = RechnungUngleich, // derselbe Wert wie RechnungUngleich (gleiches Filterkriterium unter anderem Namen)
+        Invoice_InvoiceNoGleichGruppe = RechnungsNr, // derselbe Wert wie RechnungsNr (gleiches Filterkriterium unter anderem Namen)
+        IstAktiv = 381, // Zählung wie vor den Aliasen oben
         IstAnzuzeigen,
         KeinKundeZugeordnet,
         KeineOrgKontakt,
@@ -573,8 +573,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Rechnung_Ueberzahlt,
         RechnungsBlattEntität,
         RechnungsBlatt_PrinterdefinitionID,
-        RechnungsNrIDAnsatz,
-        Rechnungsdruck,
+        RechnungsNrIDAnsatz = RechnungsNrGrösserGleich, // derselbe Wert wie RechnungsNrGrösserGleich (gleiches Filterkriterium unter anderem Namen)
+        Rechnungsdruck = 474, // Zählung wie vor den Aliasen oben
         Rechnungsprüfer,
         ReferenzentitätsCode,
         RegietätigkeitAusgewähltGemässInfoliste,
@@ -754,16 +754,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtAnzeigeArt,
         BerichtArtMTOhneSpaltenüberschriften,
         BerichtBerichtIstProjektDetailRechnungAT,
-        BerichtBezugTag,
-        BerichtBezugTagBis,
-        BerichtBis,
+        BerichtBezugTag = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        BerichtBezugTagBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BerichtBis = 654, // Zählung wie vor den Aliasen oben
         BerichtGruppierung1,
         BerichtJahr,
         BerichtKostenträgerFilterID,
         BerichtKriterium,
         BerichtLeistungsabstimmung,
-        BerichtMitarbeiter,
-        BerichtOptionGruppiertNachMitarbeiter,
+        BerichtMitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        BerichtOptionGruppiertNachMitarbeiter = 661, // Zählung wie vor den Aliasen oben
         BerichtOptionGruppiertNachProjektgruppen,
         BerichtOptionSortieren,
         BerichtPauschalenAbrechnungBis,

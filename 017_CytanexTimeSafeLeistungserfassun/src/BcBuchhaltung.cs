@@ -480,7 +480,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // A debtor interface accepts no records whose customer is a department.
             if (mFIBUExportAnbieter.IstDebitorenschnittstelle)
             {
-                if (pBuchungssätze.Any(x => x.Projekt.Kunde.KundenTyp == KundenTyp.Organisation))
+                if (pBuchungssätze.Any(x => x.Projekt.Kunde.KundenTyp == KundenTyp.Abteilung))
                 {
                     throw new BuchhaltungException(BuchhaltungException.ExDetail.DebitorenschnittstelleMitKunden);
                 }

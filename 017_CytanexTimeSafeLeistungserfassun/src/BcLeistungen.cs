@@ -844,6 +844,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return true;
 
                 case Verrechnungsstatus.Konstanten.Unverrechnet:
+                case Verrechnungsstatus.Konstanten.NichtVerrechnet:
                     return pLeistung.Rechnung == null;
 
                 case Verrechnungsstatus.Konstanten.Verrechnet:

@@ -1,8 +1,11 @@
 using System;
+using System.Configuration;
 using System.Linq;
+using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Identity.Client;
+using Microsoft.Identity.Client.Extensibility;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 {
@@ -95,9 +98,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return null;
 
                 // interactive fallback
-                var interactiveResult = await PublicClientApp
+                var interactiveResult = await EntraIDAnmeldedienst.Verwende(PublicClientApp
                     .AcquireTokenInteractive(lScopes)
-                    .WithPrompt(Prompt.SelectAccount)
+                    .WithPrompt(Prompt.SelectAccount))
                     .ExecuteAsync();
 
                 return interactiveResult.Account;
@@ -142,8 +145,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 : mAppRegistrierungDaten.VerzeichnisID;
 
             // Erstelle den PublicClientApplicationBuilder
-            var lPublicClienApplication = PublicClientApplicationBuilder
-                .Create(mAppRegistrierungDaten.AnwendungsID)
+            var lPublicClienApplication = EntraIDAnmeldedienst.Verwende(PublicClientApplicationBuilder
+                .Create(mAppRegistrierungDaten.AnwendungsID))
                 .WithAuthority(AzureCloudInstance.AzurePublic, lAuthority, true)
                 .WithDefaultRedirectUri()
                 .Build();
@@ -160,6 +163,86 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             return lPublicClienApplication;
+        }
+    }
+
+    /// <summary>
+    /// Leitet die Anfragen, die MSAL an den Entra-ID-Anmeldedienst (login.microsoftonline.com) richtet, an die Adresse
+    /// der Einstellung <see cref="Einstellung"/> um (appSettings oder Umgebungsvariable, z.B. den lokalen Stand-in
+    /// http://127.0.0.1:5109). Ohne die Einstellung bleibt alles beim Dienst von Microsoft.
+    /// </summary>
+    public class EntraIDAnmeldedienst : DelegatingHandler, IMsalHttpClientFactory, ICustomWebUi
+    {
+        /// <summary>
+        /// Name der Einstellung mit der Basisadresse des Anmeldedienstes.
+        /// </summary>
+        public const string Einstellung = "EntraIDAnmeldedienst";
+        private const string mMicrosoftHost = "login.microsoftonline.com";
+        private static EntraIDAnmeldedienst mUmleitung;
+        private readonly Uri mAdresse;
+        private readonly HttpClient mHttpClient;
+
+        private EntraIDAnmeldedienst(Uri pAdresse) : base(new HttpClientHandler { AllowAutoRedirect = false })
+        {
+            mAdresse = pAdresse;
+            mHttpClient = new HttpClient(this);
+        }
+
+        /// <summary>
+        /// Basisadresse des Anmeldedienstes ohne abschliessenden Schrägstrich, z.B. https://login.microsoftonline.com.
+        /// </summary>
+        public static string Adresse => (ConfigurationManager.AppSettings[Einstellung] ?? Environment.GetEnvironmentVariable(Einstellung) ?? "https://" + mMicrosoftHost).TrimEnd('/');
+
+        /// <summary>
+        /// Die Umleitung für eine andere Adresse als die von Microsoft, sonst null.
+        /// </summary>
+        private static EntraIDAnmeldedienst Umleitung
+        {
+            get
+            {
+                var lAdresse = new Uri(Adresse);
+                if (lAdresse.Host == mMicrosoftHost)
+                    return null;
+                if (mUmleitung == null || mUmleitung.mAdresse != lAdresse)
+                    mUmleitung = new EntraIDAnmeldedienst(lAdresse);
+                return mUmleitung;
+            }
+        }
+
+        /// <summary>
+        /// Gibt dem Builder der Client-App die Umleitung mit, falls die Einstellung eine andere Adresse nennt.
+        /// </summary>
+        public static T Verwende<T>(T pBuilder) where T : AbstractApplicationBuilder<T>
+        {
+            return Umleitung == null ? pBuilder : pBuilder.WithHttpClientFactory(Umleitung);
+        }
+
+        /// <summary>
+        /// Die interaktive Anmeldung läuft bei umgeleitetem Anmeldedienst ohne Browser über <see cref="AcquireAuthorizationCodeAsync"/>.
+        /// </summary>
+        public static AcquireTokenInteractiveParameterBuilder Verwende(AcquireTokenInteractiveParameterBuilder pBuilder)
+        {
+            return Umleitung == null ? pBuilder : pBuilder.WithCustomWebUi(Umleitung);
+        }
+
+        public HttpClient GetHttpClient() => mHttpClient;
+
+        /// <summary>
+        /// Ruft die Anmeldeseite auf und liefert die Umleitung mit dem Code, die der Anmeldedienst zurückgibt.
+        /// </summary>
+        public async Task<Uri> AcquireAuthorizationCodeAsync(Uri authorizationUri, Uri redirectUri, CancellationToken cancellationToken)
+        {
+            using (var lAntwort = await mHttpClient.GetAsync(authorizationUri, cancellationToken))
+            {
+                return lAntwort.Headers.Location ?? throw new MsalClientException("authentication_ui_failed", await lAntwort.Content.ReadAsStringAsync());
+            }
+        }
+
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage pAnfrage, CancellationToken pAbbruch)
+        {
+            if (pAnfrage.RequestUri.Host == mMicrosoftHost)
+                pAnfrage.RequestUri = new UriBuilder(pAnfrage.RequestUri) { Scheme = mAdresse.Scheme, Host = mAdresse.Host, Port = mAdresse.Port, Path = mAdresse.AbsolutePath.TrimEnd('/') + pAnfrage.RequestUri.AbsolutePath }.Uri;
+            return base.SendAsync(pAnfrage, pAbbruch);
         }
     }
 }

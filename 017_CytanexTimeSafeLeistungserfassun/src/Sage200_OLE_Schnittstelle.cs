@@ -147,7 +147,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			this.mMandantIstOffen = false;
 
 			mLogger.Log(Level.Info, MethodBase.GetCurrentMethod().Name + " - System.Type.GetTypeFromProgID('SBSXas.AXFinanz')");
-			mAPI_FinanzenTyp = Type.GetTypeFromProgID("SBSXas.AXFinanz");
+			mAPI_FinanzenTyp = LiefereComTyp("SBSXas.AXFinanz");
 			if ( mAPI_FinanzenTyp == null )
 			{
 				throw new BuchhaltungException(BuchhaltungException.ExDetail.InitialisierungSage200Schnittstelle, "Sage 200 ist nicht auf diesem Rechner installiert!");
@@ -174,12 +174,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			// Fails with an exception if Initialisiere never ran, because the fields are still
 			// null.
-			Marshal.ReleaseComObject(this.mAPI_Fibu);
-			Marshal.ReleaseComObject(this.mAPI_KORE);
-			Marshal.ReleaseComObject(this.mAPI_Kontrolle);
-			Marshal.ReleaseComObject(this.mAPI_Debi);
-			Marshal.ReleaseComObject(this.mAPI_Adressen);
-			Marshal.ReleaseComObject(this.mAPI_Finanzen);
+			GibFrei(this.mAPI_Fibu);
+			GibFrei(this.mAPI_KORE);
+			GibFrei(this.mAPI_Kontrolle);
+			GibFrei(this.mAPI_Debi);
+			GibFrei(this.mAPI_Adressen);
+			GibFrei(this.mAPI_Finanzen);
 
 			this.mInitialisiert = false;
 			this.mMandantIstOffen = false;
@@ -524,7 +524,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public static string LiefereAPI_Version()
 		{
 			object API_Finanzen = null;
-			Type API_FinanzenTyp = Type.GetTypeFromProgID("SBSXas.AXFinanz");
+			Type API_FinanzenTyp = LiefereComTyp("SBSXas.AXFinanz");
 
 			if ( API_FinanzenTyp == null )
 			{
@@ -534,9 +534,38 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			API_Finanzen = COMObjektHelfer.ErzeugeInstanz(API_FinanzenTyp, 3);
 			string version = (string)API_FinanzenTyp.InvokeMember("GetVersion", BindingFlags.GetProperty, null, API_Finanzen, null);
 
-			Marshal.ReleaseComObject(API_Finanzen);
+			GibFrei(API_Finanzen);
 
 			return version;
+		}
+
+		/// <summary>
+		/// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
+		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly SBSXas.
+		/// </summary>
+		private static Type LiefereComTyp(string pProgID)
+		{
+			Type lTyp = null;
+			try
+			{
+				lTyp = Type.GetTypeFromProgID(pProgID);
+			}
+			catch (NotImplementedException)
+			{
+			}
+			return lTyp ?? Type.GetType(pProgID + ", SBSXas");
+		}
+
+		/// <summary>
+		/// Gibt ein COM-Objekt frei; die verwaltete Klasse aus LiefereComTyp ist kein COM-Objekt und
+		/// braucht keine Freigabe. Null wirft wie bisher.
+		/// </summary>
+		private static void GibFrei(object pObjekt)
+		{
+			if (pObjekt == null || Marshal.IsComObject(pObjekt))
+			{
+				Marshal.ReleaseComObject(pObjekt);
+			}
 		}
 
 		/// <summary>

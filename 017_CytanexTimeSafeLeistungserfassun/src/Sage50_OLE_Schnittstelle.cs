@@ -1839,9 +1839,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 		#region Interne Helper
 		/// <summary>
-		/// Initialisiert Attribute bei fehlerfreiem Methodenlauf
-		/// </summary>
-		/// <summary>
 		/// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
 		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly FibuNT.
 		/// </summary>
@@ -1858,6 +1855,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			return lTyp ?? Type.GetType(pProgID + ", FibuNT");
 		}
 
+		/// <summary>
+		/// Initialisiert Attribute bei fehlerfreiem Methodenlauf
+		/// </summary>
 		private void SetzeFehlerInfoZurück()
 		{
 			// Wenn es keinen Fehler gibt, dann Fehlerattribute zurücksetzen

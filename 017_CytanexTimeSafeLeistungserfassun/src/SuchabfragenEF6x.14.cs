@@ -62,7 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // flag they set.
             if (IstEnhalten(IncludeTabelle.Organisation, pIncludes) ||
                 IstEnhalten(IncludeTabelle.Kontakt, pIncludes) ||
-                IstEnhalten(IncludeTabelle.Organisation, pIncludes))
+                IstEnhalten(IncludeTabelle.Kunde, pIncludes))
             {
                 lProjekts = lProjekts.Include(p => p.TContactDB);
                 lProjekts = lProjekts.Include(c => c.TContactDB.TOrganization);

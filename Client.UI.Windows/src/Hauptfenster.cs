@@ -16,8 +16,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
     /// <summary>
     /// Das Hauptfenster: ein Menu zu den Arbeitsbereichen (Views), den Aktionen des
     /// <see cref="ArbeitsbereichDecorator"/>, den Berichten und Plug-ins, den Einstellungen und die Suche.
+    /// Ein <see cref="BasisDialog"/>: Meldungen ohne eigenen Besitzer zeigt ExceptionBehandlung über dem zuletzt
+    /// geöffneten BasisDialog an.
     /// </summary>
-    public class Hauptfenster : Form
+    public class Hauptfenster : BasisDialog
     {
         private readonly MenuStrip mMenuStrip = new MenuStrip();
         private readonly Navigation mNavigation = new Navigation();
@@ -243,7 +245,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
                     foreach (IBericht lBericht in lGruppe)
                     {
                         IBericht lAufzurufen = lBericht;
-                        lMenuTyp.DropDownItems.Add(lBericht.ToString(), lBericht.SymbolKlein, (s, e) => ZeigeBericht(lAufzurufen));
+                        lMenuTyp.DropDownItems.Add(lBericht.Decorator.Berichtsdefinition.TitelMitOptionalerBerichtNummer, lBericht.SymbolKlein, (s, e) => ZeigeBericht(lAufzurufen));
                     }
                     mMenuBerichte.DropDownItems.Add(lMenuTyp);
                 }

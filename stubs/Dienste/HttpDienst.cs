@@ -116,6 +116,10 @@ namespace Dienste
 			byte[] lDaten = Encoding.UTF8.GetBytes(pAntwort.Inhalt ?? string.Empty);
 			pResponse.StatusCode = pAntwort.Status;
 			pResponse.ContentType = pAntwort.Inhaltstyp + "; charset=utf-8";
+			if (pAntwort.Ort != null)
+			{
+				pResponse.RedirectLocation = pAntwort.Ort;
+			}
 			pResponse.ContentLength64 = lDaten.Length;
 			pResponse.OutputStream.Write(lDaten, 0, lDaten.Length);
 			pResponse.OutputStream.Close();
@@ -201,6 +205,11 @@ namespace Dienste
 		public int Status { get; private set; }
 		public string Inhaltstyp { get; private set; }
 		public string Inhalt { get; private set; }
+
+		/// <summary>
+		/// Ziel einer Umleitung (Location-Header) oder null.
+		/// </summary>
+		public string Ort { get; set; }
 
 		public static Antwort Json(int pStatus, Newtonsoft.Json.Linq.JToken pInhalt)
 		{

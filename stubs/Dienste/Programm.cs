@@ -2,7 +2,7 @@
 // command line change ports and the Ablage folder, starts each service whose port is not 0 on 127.0.0.1 and runs
 // until the process is ended.
 //   mono Dienste.exe [--einstellungen Datei] [--ablage Ordner] [--bexio Port] [--topal Port] [--postfinance Port]
-//                    [--sixpaynet Port] [--smtp Port] [--searchch Port] [--tsz Port] [--jira Port]
+//                    [--sixpaynet Port] [--smtp Port] [--searchch Port] [--tsz Port] [--jira Port] [--entraid Port]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -16,7 +16,7 @@ namespace Dienste
 		/// <summary>
 		/// Die Dienste in der Reihenfolge der Einstellungen.
 		/// </summary>
-		private static readonly string[] mDienstNamen = { "Bexio", "Topal", "PostFinance", "SixPaynet", "SMTP", "SearchCH", "TSZ", "JIRA" };
+		private static readonly string[] mDienstNamen = { "Bexio", "Topal", "PostFinance", "SixPaynet", "SMTP", "SearchCH", "TSZ", "JIRA", "EntraID" };
 
 		public static int Main(string[] pArgumente)
 		{
@@ -89,6 +89,7 @@ namespace Dienste
 				case "searchch": lDienst = new SearchCHDienst(pDaten); break;
 				case "tsz": lDienst = new TSZDienst(pDaten); break;
 				case "jira": lDienst = new JiraDienst(pDaten); break;
+				case "entraid": lDienst = new EntraIDDienst(pDaten); break;
 				default: throw new ArgumentException("Unbekannter Dienst: " + pName);
 			}
 			lDienst.Starte(pPort);

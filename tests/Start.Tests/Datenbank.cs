@@ -151,7 +151,7 @@ namespace Start.Tests
             return Convert.ToInt32(Wert("SELECT lEmployeeID FROM tEmployees WHERE strLogin = @p0", pLogin));
         }
 
-        private static string Wurzel()
+        internal static string Wurzel()
         {
             DirectoryInfo lOrdner = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (lOrdner != null && !File.Exists(Path.Combine(lOrdner.FullName, "db", "TimeSafe.sql")))

@@ -157,5 +157,47 @@ namespace Web.Tests
             Assert.Contains("(08.03.2026)", lInhalt);
             Assert.Contains("(Administrator)", lInhalt);
         }
+
+        [Fact]
+        public void ProjektrapportAlsPdf()
+        {
+            MeldeAn();
+            WebHost.Controller<LeistungenController>().ZeitDetail(
+                new VMZeiteintrag { TätigkeitID = 1, Datum = new DateTime(2026, 4, 6), Von = "08:00", Bis = "09:00", ExternerText = "Projektrapport" });
+            var lPdf = Assert.IsType<FileStreamResult>(WebHost.Controller<BerichteController>().Projektrapport(new VMBerichte
+            {
+                BerichtID = new Guid("8d0e6b52-3f4a-4c1e-9b7d-000000000010"), ProjektID = 1, MitarbeiterID = 1, VerrechnungsstatusID = 5
+            }));
+            Assert.Equal("application/pdf", lPdf.ContentType);
+            string lInhalt = new System.IO.StreamReader(lPdf.FileStream, System.Text.Encoding.GetEncoding(1252)).ReadToEnd();
+            Assert.StartsWith("%PDF", lInhalt);
+            Assert.Contains("(Website)", lInhalt);
+            Assert.Contains("(Administrator)", lInhalt);
+            Assert.Contains("(Projektrapport)", lInhalt);
+        }
+
+        [Fact]
+        public void ProjekteAllerKundenMitKunde()
+        {
+            MeldeAn();
+            var lSeite = (VMLeistungen)Assert.IsType<ViewResult>(WebHost.Controller<LeistungenController>().Projekte(null, null)).Model;
+            var lProjekt = Assert.Single(lSeite.LiefereProjekte());
+            Assert.Equal("Muster AG", lProjekt.Kunde.KundenName);
+        }
+
+        [Fact]
+        public void OrganisationUndKontaktNeuAnlegen()
+        {
+            MeldeAn();
+            var lOrg = (VMOrganisation)Assert.IsType<ViewResult>(WebHost.Controller<AdressenController>().OrganisationDetail((int?)null)).Model;
+            lOrg.Organisation = "Beispiel GmbH";
+            Assert.Equal("Organisationen", Ziel(WebHost.Controller<AdressenController>().OrganisationDetail(lOrg)));
+            Assert.Contains(new VMAdressen().LiefereOrganisationen(), lEintrag => lEintrag.KundenName == "Beispiel GmbH");
+
+            var lKontakt = (VMKontakt)Assert.IsType<ViewResult>(WebHost.Controller<AdressenController>().KontaktDetail((int?)null)).Model;
+            lKontakt.Name = "Huber";
+            Assert.Equal("Kontakte", Ziel(WebHost.Controller<AdressenController>().KontaktDetail(lKontakt)));
+            Assert.Contains(new VMAdressen().LiefereKontakte(), lEintrag => lEintrag.StrLastName == "Huber");
+        }
     }
 }

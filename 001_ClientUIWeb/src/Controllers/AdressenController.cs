@@ -75,6 +75,7 @@ namespace Client.UI.Web.Controllers
                         }
 
                         lEintrag.ÜbernehmeDatenAusKontakt(lKontakt, lKontext);
+                        lEintrag.KontaktID = pKontaktID;
 
                         return View(lEintrag);
                     }
@@ -210,8 +211,9 @@ namespace Client.UI.Web.Controllers
                     {
                         VMOrganisation lEintrag = new VMOrganisation(Ress.Organisation);
                         lEintrag.OrgID = pOrgID;
-                        TOrganization lOrganisation = lEintrag.BestimmeOrganisation(lKontext);
+                        TOrganization lOrganisation = lEintrag.OrganisationIstNeu ? BcOrganisation.Erzeuge(lKontext) : lEintrag.BestimmeOrganisation(lKontext);
                         lEintrag.ÜbernehmeDatenAusOrganisation(lOrganisation, lKontext);
+                        lEintrag.OrgID = pOrgID;
 
                         return View(lEintrag);
                     }
@@ -235,7 +237,7 @@ namespace Client.UI.Web.Controllers
                 }
 
                 pVM.AnalysiereRequest(Request);
-                TOrganization lOrg = pVM.BestimmeOrganisation(lKontext);
+                TOrganization lOrg = pVM.OrganisationIstNeu ? BcOrganisation.Erzeuge(lKontext) : pVM.BestimmeOrganisation(lKontext);
                 pVM.ÜbernehmeDatenInOrganisation(lOrg);
 
                 if (pVM.OrganisationIstNeu)

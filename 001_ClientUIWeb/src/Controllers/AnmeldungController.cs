@@ -216,7 +216,7 @@ namespace Client.UI.Web.Controllers
 
                     var lStatus = Base64UrlEncoder.Encode(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(lStatusInfo)));
 
-                    var lUrlZuMicrosoft = $"https://login.microsoftonline.com/{lEntraDaten.VerzeichnisID}/oauth2/v2.0/authorize?client_id={lEntraDaten.AnwendungsID}&response_type=code&redirect_uri={Uri.EscapeDataString(lUmleitungsUri)}&response_mode=form_post&scope={Uri.EscapeDataString("openid profile User.Read")}&state={lStatus}";
+                    var lUrlZuMicrosoft = $"{EntraIDAnmeldedienst.Adresse}/{lEntraDaten.VerzeichnisID}/oauth2/v2.0/authorize?client_id={lEntraDaten.AnwendungsID}&response_type=code&redirect_uri={Uri.EscapeDataString(lUmleitungsUri)}&response_mode=form_post&scope={Uri.EscapeDataString("openid profile User.Read")}&state={lStatus}";
 
                     return Redirect(lUrlZuMicrosoft);
                 }

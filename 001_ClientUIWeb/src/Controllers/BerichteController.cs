@@ -303,7 +303,7 @@ namespace Client.UI.Web.Controllers
                         lFilterkriterien.Add(FilterkriteriumArt.Bis, new Filterkriterium(pVM.DatumBis.Value));
                     }
                     lFilterkriterien.Add(FilterkriteriumArt.Projekt, new Filterkriterium(BcProjekt.Liefere(lKontext,pVM.ProjektID.Value)));
-                    lFilterkriterien.Add(FilterkriteriumArt.Verrechnungsstatus, new Filterkriterium(pVM.VerrechnungsstatusID));
+                    lFilterkriterien.Add(FilterkriteriumArt.LeistungenVerrechnungsstatus, new Filterkriterium(pVM.VerrechnungsstatusID));
 
                     lBericht.SetzeDatenquelle(lFilterkriterien);
                     return ExportiereBerichtAlsPDF(lBericht);

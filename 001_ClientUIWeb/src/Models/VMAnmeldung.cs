@@ -201,7 +201,7 @@ namespace Client.UI.Web.Models
         /// <param name="pUmleistungsUri">Umleitungs-URI</param>
         internal IConfidentialClientApplication ErzeugeEntraClientApp(EntraIDAppRegistrierungDaten pEntraDaten, string pUmleistungsUri)
         {
-            var lClientAppBuilder = ConfidentialClientApplicationBuilder.Create(pEntraDaten.AnwendungsID);
+            var lClientAppBuilder = EntraIDAnmeldedienst.Verwende(ConfidentialClientApplicationBuilder.Create(pEntraDaten.AnwendungsID));
             string lAuthorityURL = $"https://login.microsoftonline.com/{pEntraDaten.VerzeichnisID}/v2.0";
             if (!string.IsNullOrEmpty(pEntraDaten.ZertifikatFingerabdruck))
             {

@@ -28,6 +28,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         /// Der MWSt-Betrag zum Prozentsatz.
         /// </summary>
         public decimal MWStBetrag { get; set; }
+
+        /// <summary>
+        /// Der MWSt-Schlüssel der Leistungen.
+        /// </summary>
+        public TMasterTaxKey MWSTSchlüssel { get; set; }
     }
 
     /// <summary>
@@ -46,11 +51,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             MWSTSchlüssel = pMWSTSchlüssel;
             Ertragskonto = pErtragskonto;
         }
-
-        /// <summary>
-        /// Der MWSt-Schlüssel der Leistungen.
-        /// </summary>
-        public TMasterTaxKey MWSTSchlüssel { get; set; }
 
         /// <summary>
         /// Das Ertragskonto der Leistungen.

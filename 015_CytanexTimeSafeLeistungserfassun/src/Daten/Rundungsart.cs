@@ -18,7 +18,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 			Mathematisch0_01 = 2,
 			OhneRechnungstotal0_01 = 3,
 			OhneRechnungstotal0_05 = 4,
-			Mathematisch0_05__MWSt0_01 = 5
+			Mathematisch0_05__MWSt0_01 = 5,
+			/// <summary>
+			/// Rundet auf den nächsten vollen Wert auf (nur für Berichte, nicht wählbar).
+			/// </summary>
+			Rundungsart_NachObenAufVollenWertRunden = 6
 		}
 
 		#endregion    Konstanten, Definitionen
@@ -214,6 +218,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 				case Konstanten.OhneRechnungstotal0_05: return pBetrag;
 				case Konstanten.Mathematisch0_05: return RundeAufFünfRappen(pBetrag);
 				case Konstanten.Mathematisch0_05__MWSt0_01: return RundeAufFünfRappen(pBetrag);
+				case Konstanten.Rundungsart_NachObenAufVollenWertRunden: return Math.Ceiling(pBetrag);
 				default: throw new NotImplementedException(string.Format("Rundungsart {0} wurde nicht behandelt!", mRundungsart));
 			}
 		}

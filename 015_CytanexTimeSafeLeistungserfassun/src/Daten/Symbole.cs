@@ -163,13 +163,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     }
 
     /// <summary>
-    /// Alle Rundungsarten, je Konstante ein Objekt.
+    /// Alle wählbaren Rundungsarten, je Konstante ein Objekt (ohne die Rundung nur für Berichte).
     /// </summary>
     public class Rundungsarten : Nachschlageliste<Rundungsart, Rundungsart.Konstanten>
     {
         public static readonly Rundungsarten Instanz = new Rundungsarten();
 
-        private Rundungsarten() : base(pArt => new Rundungsart(pArt)) { }
+        private Rundungsarten() : base(pArt => new Rundungsart(pArt))
+        {
+            RemoveAll(x => x.Art == Rundungsart.Konstanten.Rundungsart_NachObenAufVollenWertRunden);
+        }
     }
 
     /// <summary>

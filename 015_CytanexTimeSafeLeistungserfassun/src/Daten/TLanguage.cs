@@ -27,6 +27,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Francais = 8000,
             DeutschMandat = 12000,
             Italiano = 16000,
+            Holländisch = 20000,
         }
 
         private bool mAlsGelöschtMarkiert;

@@ -248,7 +248,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     {
       Tätigkeit   = 0,
       Gruppe      = 1,
-      Projekt     = 2
+      Projekt     = 2,
+      /// <summary>
+      /// Alle Gruppen und Tätigkeiten eines Projekts (Auswahl in Filtern).
+      /// </summary>
+      Projektstruktur = 3
     }
 
     #endregion

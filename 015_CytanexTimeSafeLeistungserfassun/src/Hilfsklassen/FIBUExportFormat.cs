@@ -32,6 +32,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             CSVExtfFi = 19,
             CSVBMD = 20,
             TopalFiBuExtDBNormFile = 21,
+            // Format des Plugins P5008 (XpertLine-Schnittstelle):
+            SAPLineTXT = 22,
         }
 
         /// <summary>
@@ -84,6 +86,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             Hinzu(FIBUExportFormat.Konstanten.AbacusDEBIXML, "Abacus DEBI XML", "Debitorenbelege als Abacus-XML-Datei");
             Hinzu(FIBUExportFormat.Konstanten.BexioFibuREST, "bexio FIBU (REST)", "Buchungen über die bexio-REST-Schnittstelle");
             Hinzu(FIBUExportFormat.Konstanten.Sirowa, "Sirowa", "Buchungen als Sirowa-Datei");
+            Hinzu(FIBUExportFormat.Konstanten.SAPLineTXT, "XpertLine (SAP-Line TXT)", "Buchungen als XpertLine-Textdatei (SAP-Line)");
         }
 
         private void Hinzu(FIBUExportFormat.Konstanten pWert, string pBezeichnung, string pBeschreibung)

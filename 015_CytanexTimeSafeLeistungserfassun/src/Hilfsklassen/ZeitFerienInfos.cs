@@ -14,6 +14,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         public ZeitFerienInfos Instanz => this;
 
         public TEmployee Mitarbeiter { get; set; }
+
+        /// <summary>
+        /// Die ID des Mitarbeiters; null ohne Mitarbeiter (Summenzeilen).
+        /// </summary>
+        public int? MitarbeiterID => Mitarbeiter?.ID;
         public DateTime Datum { get; set; }
 
         /// <summary>

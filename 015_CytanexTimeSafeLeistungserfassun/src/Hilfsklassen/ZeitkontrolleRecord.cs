@@ -10,9 +10,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
     public class ZeitkontrolleRecord : IDatenObjekt
     {
         /// <summary>
-        /// Kind of row shown: subgroup, activity or total line.
+        /// Kind of row shown: subgroup, activity or total line; Nur_Verwendet for a record that only carries the used time.
         /// </summary>
-        public enum ZahlenArtWert { Untergruppe, Tätigkeit, Total }
+        public enum ZahlenArtWert { Untergruppe, Tätigkeit, Total, Nur_Verwendet }
 
         /// <summary>
         /// Budget and expected difference are read from and written to this object, so edits here

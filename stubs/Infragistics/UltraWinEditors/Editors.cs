@@ -63,10 +63,19 @@ namespace Infragistics.Win.UltraWinEditors
 
         public event EventHandler ValueChanged;
 
+        /// <summary>Nach dem Verlassen des Bearbeitungsmodus (wenn das Feld den Fokus abgibt).</summary>
+        public event EventHandler AfterExitEditMode;
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
             OnValueChanged(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (AfterExitEditMode != null) AfterExitEditMode(this, e);
         }
 
         protected virtual void OnValueChanged(EventArgs e)

@@ -184,7 +184,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout Layout { get; private set; }
         public int Count { get { return mBänder.Count; } }
-        public UltraGridBand this[int pIndex] { get { return mBänder[pIndex]; } }
+        /// <summary>Band 0 besteht immer, auch vor dem Binden einer Datenquelle (es wird dann leer angelegt).</summary>
+        public UltraGridBand this[int pIndex]
+        {
+            get
+            {
+                if (pIndex == 0 && mBänder.Count == 0) Add(new UltraGridBand("Band 0", -1));
+                return mBänder[pIndex];
+            }
+        }
 
         public UltraGridBand this[string pKey]
         {

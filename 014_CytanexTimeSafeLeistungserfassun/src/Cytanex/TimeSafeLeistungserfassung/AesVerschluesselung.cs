@@ -17,8 +17,8 @@ namespace Cytanex.TimeSafeLeistungserfassung
 	{
 
 		// Schlüssel und Initialisierungsvektor können mit ErzeugeKeyUndIV() erstellt werden.
-		private const string Base64AESKey = "AES_KEY_BASE64_PLACEHOLDER";
-		private const string Base64AESIV = "AES_IV_BASE64_PLACEHOLDER";
+		private const string Base64AESKey = "HkSHjqmJYEf/huWtYSh/CkSdChSWdeouejfOzTqz+nM=";
+		private const string Base64AESIV = "4sxMWgShD+qpX1aRPZkzzA==";
 
 
 		public static string Verschlüssle(string pKlartext)

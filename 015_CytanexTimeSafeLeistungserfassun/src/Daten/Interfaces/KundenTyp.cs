@@ -11,5 +11,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces
         // Weitere Werte, wie sie 013 verwendet (am Ende angefügt):
         Interessent,
         StammKunde,
+        Abteilung,
     }
 }

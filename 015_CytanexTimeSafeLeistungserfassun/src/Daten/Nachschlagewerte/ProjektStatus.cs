@@ -84,6 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Budget = 70,
             NichtGestartet = 71,
             Gestartet = 72,
+            Storniert = 73,
             Bestätigt = Aktiv,
         }
 

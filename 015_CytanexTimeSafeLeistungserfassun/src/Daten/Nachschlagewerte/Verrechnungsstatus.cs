@@ -41,7 +41,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Gebucht = 26,
             VerrechnetUndOffen = 27,
             VerrechnetUndBezahlt = 28,
-            Egal = 29,
+            Egal = Alle,
             VerrechenbareEinträge = 30,
             NichtVerrechenbareEinträge = 31,
             VerrechnetVormalsInVorbereitung = 32,

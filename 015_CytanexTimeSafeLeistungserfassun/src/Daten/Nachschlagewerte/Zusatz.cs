@@ -187,20 +187,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     }
 
     /// <summary>
-    /// Ein Format der ESR-Gutschriftsdateien zur Auswahl.
-    /// </summary>
-    public class ESRGutschriftFormat : Nachschlagewert<ESRGutschrift.Format>
-    {
-        public ESRGutschriftFormat(ESRGutschrift.Format pWert) : base(pWert) { }
-    }
-
-    /// <summary>
     /// Alle Formate der ESR-Gutschriftsdateien, je Format ein Objekt.
     /// </summary>
-    public class ESRGutschriftFormate : Nachschlageliste<ESRGutschriftFormat, ESRGutschrift.Format>
+    public class ESRGutschriftFormate : Nachschlageliste<ESRGutschrift, ESRGutschrift.Format>
     {
         public static readonly ESRGutschriftFormate Instanz = new ESRGutschriftFormate();
 
-        private ESRGutschriftFormate() : base(pWert => new ESRGutschriftFormat(pWert)) { }
+        private ESRGutschriftFormate() : base(pWert => new ESRGutschrift(pWert)) { }
     }
 }
