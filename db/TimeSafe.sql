@@ -402,6 +402,15 @@ CREATE TABLE [dbo].[tCostUnit] (
 )
 GO
 
+CREATE TABLE [dbo].[_KSTKTRBudget] (
+    [kstktrbudgetid] uniqueidentifier NOT NULL,
+    [lCostUnitID] int NOT NULL,
+    [jahr] int NOT NULL,
+    [budget] decimal(18,2) NULL,
+    CONSTRAINT [PK__KSTKTRBudget] PRIMARY KEY ([kstktrbudgetid])
+)
+GO
+
 CREATE TABLE [dbo].[tCreditBalanceCorrections] (
     [lCredBalCorrID] int IDENTITY(1,1) NOT NULL,
     [lEmployeeID] int NOT NULL,

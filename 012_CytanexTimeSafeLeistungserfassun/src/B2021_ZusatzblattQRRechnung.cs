@@ -1,4 +1,4 @@
-namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
+﻿namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
     using Cytanex.TimeSafeLeistungserfassung.Common;
     using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
@@ -398,6 +398,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // invoice number is prepended, so a run with number 2021-17 and document name "X"
             // yields "2021-17 X".
             this.Document.Name = ((Rechnungsdaten)mDecorator.AktuellerDatensatz).RechnungsNummer + " " + this.Document.Name;
+
+            // Der Zahlteil: die QR-Rechnung (B2021_01_QRRechnung) mit den QR-Daten der Rechnung und ihrer
+            // Zahlungsreferenz steht in der Fussgruppe am Seitenende.
+            Rechnungsdaten lRechnungsdaten = (Rechnungsdaten)mDecorator.AktuellerDatensatz;
+            B2021_01_QRRechnung lQRRechnung = new B2021_01_QRRechnung();
+            lQRRechnung.ErzeugeDecorator(mDecorator.Kontext, null);
+            lQRRechnung.Initialisiere();
+            lQRRechnung.SetzeDatenquelle(new QRRechnungsdaten(Server.DomainLayer.Geschäftslogik.BcQRRechnung.ErzeugeSwissQRCodeDaten(lRechnungsdaten._RechnungViewModel,
+                Server.DomainLayer.Geschäftslogik.BcQRRechnungZahlung.ErzeugeZahlunsgreferenz(lRechnungsdaten._Rechnung)), lRechnungsdaten));
+            mSubReportQRRechnung.Report = lQRRechnung;
+            EinzahlungsscheinF.Visible = true;
         }
 
         /// <summary>

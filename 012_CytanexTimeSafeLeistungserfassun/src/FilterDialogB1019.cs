@@ -146,7 +146,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterProjektebeneAnzeigen
             // 
-            this.mFilterProjektebeneAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.B1020Indmin;
+            this.mFilterProjektebeneAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektEbeneAnzeigen;
             resources.ApplyResources(this.mFilterProjektebeneAnzeigen, "mFilterProjektebeneAnzeigen");
             this.mFilterProjektebeneAnzeigen._Schreibgeschützt = false;
             this.mFilterProjektebeneAnzeigen.BackColor = System.Drawing.Color.Transparent;

@@ -157,7 +157,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// Multiple active result sets are needed because the data source for a year runs a
 			// budget query inside the loop over the cost unit query, while the outer reader is
 			// still open.
-			SqlConnection lSqlKonnektion = new SqlConnection(new SqlConnectionStringBuilder(mDecorator.Kontext.Parameter.ConnectionString) { MultipleActiveResultSets = true }.ConnectionString);
+			var lSqlKonnektion = DbConnectionFactory.Erzeuge(new System.Data.Common.DbConnectionStringBuilder { ConnectionString = mDecorator.Kontext.Parameter.ConnectionString, ["MultipleActiveResultSets"] = true }.ConnectionString, mDecorator.Kontext.Parameter.IstNET48Client);
 			lSqlKonnektion.Open();
 			this.mDbKontext = new P5016_DbKontext(lSqlKonnektion, true);
 

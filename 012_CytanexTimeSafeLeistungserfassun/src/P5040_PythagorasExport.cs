@@ -352,7 +352,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             try
             {
-                using (var lPythagorasDB = ErzeugePythagorasDB(mDecorator.Kontext.Parameter.ConnectionString))
+                using (var lPythagorasDB = ErzeugePythagorasDB(mDecorator.Kontext.Parameter.ConnectionString, mDecorator.Kontext.Parameter.IstNET48Client))
                 {
                     // Any return before ExportiereCSV leaves an existing export file untouched.
                     // Country checks need the mapping table, so they run inside the database
@@ -1541,9 +1541,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// at once. The connection is opened here, and callers dispose the returned context in a
         /// using block.
         /// </summary>
-        private static PythagorasDB ErzeugePythagorasDB(string pConnectionString)
+        private static PythagorasDB ErzeugePythagorasDB(string pConnectionString, bool pIstNET48Client)
         {
-            DbConnection lConnection = new SqlConnection(new SqlConnectionStringBuilder(pConnectionString) { MultipleActiveResultSets = true }.ConnectionString);
+            DbConnection lConnection = DbConnectionFactory.Erzeuge(new DbConnectionStringBuilder { ConnectionString = pConnectionString, ["MultipleActiveResultSets"] = true }.ConnectionString, pIstNET48Client);
 
             lConnection.Open();
 
@@ -1573,7 +1573,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             P5040_Pythagoras_Länderverwaltung lÄnderverwaltung = new P5040_Pythagoras_Länderverwaltung();
 
-            using (var lPythagorasDB = ErzeugePythagorasDB(mDecorator.Kontext.Parameter.ConnectionString))
+            using (var lPythagorasDB = ErzeugePythagorasDB(mDecorator.Kontext.Parameter.ConnectionString, mDecorator.Kontext.Parameter.IstNET48Client))
             {
                 if (lÄnderverwaltung.ZeigeAn(lPythagorasDB, this) == DialogResult.OK)
                 {

@@ -469,6 +469,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						 ZeigeLizenzDialog();
 						break;
 					}
+				case ViewAktionAngefordertEventArgs.AktionWert.DruckeRechnung:
+				case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungDruckvorschau:
+					{
+						// Each selected invoice runs with all sheets of its print definition (payment slip
+						// included) and is printed or shown in the report viewer.
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							IBericht lBericht = BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung),
+								new RechnungsdruckDefinition(lRechnung.TInvoiceRptDefinition), true);
+							if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.DruckeRechnung)
+							{
+								lBericht.Decorator.Drucke();
+								continue;
+							}
+							using (BerichtViewerDialog lVorschau = BerichtViewerDialog.Neu())
+							{
+								lVorschau.ZeigeBerichtAn(mQuelle.Control.FindForm(), lBericht);
+								lVorschau.DeAktivieren();
+							}
+						}
+						break;
+					}
 			}
 			
 		}

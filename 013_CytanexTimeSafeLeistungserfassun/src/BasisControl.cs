@@ -239,9 +239,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
-            foreach (T lDatum in pDaten)
+            // Listen anderer Objekte (etwa die Buchungssätze der FIBU-Verbuchung) zeigt nur das Grid an.
+            foreach (IDatenObjekt lDatum in System.Linq.Enumerable.OfType<IDatenObjekt>(pDaten))
             {
-                mDatenquelle.Add((IDatenObjekt)lDatum);
+                mDatenquelle.Add(lDatum);
             }
         }
 

@@ -380,9 +380,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AbgeschlosseneAktivitätenBisherigEinbeziehen,
         AbgeschlosseneAktivitätenEinbeziehen,
         AbzurechnendeEinträge,
-        Account_Aktiv,
-        Account_Nummer,
-        Akontoeintrag,
+        Account_Aktiv = BerichtReport_XLogpara01, // derselbe Wert wie BerichtReport_XLogpara01 (gleiches Filterkriterium unter anderem Namen)
+        Account_Nummer = KontoNr, // derselbe Wert wie KontoNr (gleiches Filterkriterium unter anderem Namen)
+        Akontoeintrag = 282, // Zählung wie vor dem Alias oben
         Aktiv,
         AktivitäteAusgewähltGemässInfoliste,
         AktivitätenNurAllgemeinenInhalt,
@@ -407,12 +407,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerechnetFakturaartWert,
         BerechtigungsgruppeDieLetzteAusgewählt,
         BerichtAusgewaehlt_LReportparaMBInteger01,
-        BerichtReport_LReportpara01,
-        BerichtReport_LReportpara02,
-        BerichtReport_LReportpara03,
-        BerichtReport_LReportpara04,
-        BerichtReport_LReportpara05,
-        BerichtReport_LReportpara22,
+        BerichtReport_LReportpara01 = KontoUngleich, // derselbe Wert wie KontoUngleich (gleiches Filterkriterium unter anderem Namen)
+        BerichtReport_LReportpara02 = KontoNr, // derselbe Wert wie KontoNr (gleiches Filterkriterium unter anderem Namen)
+        BerichtReport_LReportpara03 = KontoTyp, // derselbe Wert wie KontoTyp (gleiches Filterkriterium unter anderem Namen)
+        BerichtReport_LReportpara04 = WährungUngleich, // derselbe Wert wie WährungUngleich (gleiches Filterkriterium unter anderem Namen)
+        BerichtReport_LReportpara05 = WährungBezeichnung, // derselbe Wert wie WährungBezeichnung (gleiches Filterkriterium unter anderem Namen)
+        BerichtReport_LReportpara22 = 312, // Zählung wie vor dem Alias oben
         BerichtReport_LReportpara23,
         BerichtReport_LReportpara24,
         BerichtReport_LReportpara26,
@@ -426,25 +426,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtReport_XLogpara01,
         BerichtsDefinitionHauptbericht,
         BerichtsDefinitionMenügruppe,
-        BerichtsDefinitionMenügruppe_DE,
-        BerichtsDefinitionMenügruppe_EN,
-        BerichtsDefinitionMenügruppe_FR,
-        BerichtsDefinitionMenügruppe_IT,
-        BerichtsDefinitionNotId,
-        BerichtsdefinitionIndividuell,
+        BerichtsDefinitionMenügruppe_DE = BerichtMenügruppe_de, // derselbe Wert wie BerichtMenügruppe_de (gleiches Filterkriterium unter anderem Namen)
+        BerichtsDefinitionMenügruppe_EN = BerichtMenügruppe_en, // derselbe Wert wie BerichtMenügruppe_en (gleiches Filterkriterium unter anderem Namen)
+        BerichtsDefinitionMenügruppe_FR = BerichtMenügruppe_fr, // derselbe Wert wie BerichtMenügruppe_fr (gleiches Filterkriterium unter anderem Namen)
+        BerichtsDefinitionMenügruppe_IT = BerichtMenügruppe_it, // derselbe Wert wie BerichtMenügruppe_it (gleiches Filterkriterium unter anderem Namen)
+        BerichtsDefinitionNotId = BerichtsdefinitionUngleich, // derselbe Wert wie BerichtsdefinitionUngleich (gleiches Filterkriterium unter anderem Namen)
+        BerichtsdefinitionIndividuell = 331, // Zählung wie vor dem Alias oben
         BerichtsdefinitionIstHauptbericht,
         BezahltFür,
         Bezeichnung,
-        BezeichnungExakt,
-        BezeichnungZumSuchen,
+        BezeichnungExakt = WährungBezeichnung, // derselbe Wert wie WährungBezeichnung (gleiches Filterkriterium unter anderem Namen)
+        BezeichnungZumSuchen = 336, // Zählung wie vor dem Alias oben
         BuchungssätzeID,
         CostCenter_IgnoriereKostenstellenID,
         CostCenter_KostenstellenNr,
         CostCenter_Status,
         Costunit,
         DLVOR_VerrechnungsStatus,
-        DatenSeitZeitpunktGeändert,
-        DatumID,
+        DatenSeitZeitpunktGeändert = LetzteÄnderungNach, // derselbe Wert wie LetzteÄnderungNach (gleiches Filterkriterium unter anderem Namen)
+        DatumID = 344, // Zählung wie vor dem Alias oben
         DatumÄndernBis,
         DatumÄndernVon,
         Druckerdefinition_StrDeviceName,
@@ -481,22 +481,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Invoice_BuchenMitProjekt,
         Invoice_IDUngleichGruppe = RechnungUngleich, // derselbe Wert wie RechnungUngleich (gleiches Filterkriterium unter anderem Namen)
         Invoice_InvoiceNoGleichGruppe = RechnungsNr, // derselbe Wert wie RechnungsNr (gleiches Filterkriterium unter anderem Namen)
-        IstAktiv = 381, // Zählung wie vor den Aliasen oben
-        IstAnzuzeigen,
+        IstAktiv = StammdatenStatus, // derselbe Wert wie StammdatenStatus (gleiches Filterkriterium unter anderem Namen)
+        IstAnzuzeigen = 382, // Zählung wie vor dem Alias oben
         KeinKundeZugeordnet,
         KeineOrgKontakt,
         KeineOrganisationOderKontakt,
-        KontaktName,
-        KontaktOneProjekt,
-        KontaktVorname,
-        Kontakt_und_Organisation_ID_ist_null,
+        KontaktName = Nachname, // derselbe Wert wie Nachname (gleiches Filterkriterium unter anderem Namen)
+        KontaktOneProjekt = 387, // Zählung wie vor dem Alias oben
+        KontaktVorname = Vorname, // derselbe Wert wie Vorname (gleiches Filterkriterium unter anderem Namen)
+        Kontakt_und_Organisation_ID_ist_null = 389, // Zählung wie vor dem Alias oben
         KontoAusgewähltGemässInfoliste,
         KostenstelleDieLetzteAusgewählt,
         KundenOderRechnungsOderProjektOderBelegNrExaktOderTeilstring,
-        LCreatorID,
-        LResponsibleID,
-        LTaskID,
-        LeerOrgaUndKontakt,
+        LCreatorID = Ersteller, // derselbe Wert wie Ersteller (gleiches Filterkriterium unter anderem Namen)
+        LResponsibleID = 394, // Zählung wie vor dem Alias oben
+        LTaskID = Aktivität, // derselbe Wert wie Aktivität (gleiches Filterkriterium unter anderem Namen)
+        LeerOrgaUndKontakt = 396, // Zählung wie vor dem Alias oben
         LeistungMitPreisOderOhneErfasst,
         LeistungOderHonorarposition,
         Leistungsposten,
@@ -504,15 +504,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LetzteTexteAnzahl,
         LetzteTexteMindestlänge,
         LetztesErfassungsdatumUndDatum,
-        LoginName,
-        MWSTSchlüssel,
-        MWSTSchlüsselID,
-        MWSTSchlüssel_ID,
-        MWStSchlüsselAusgewähltGemässInfoliste,
-        Mahngebühr,
+        LoginName = MitarbeiterLogin, // derselbe Wert wie MitarbeiterLogin (gleiches Filterkriterium unter anderem Namen)
+        MWSTSchlüssel = StammdatenMwStSchlüssel, // derselbe Wert wie StammdatenMwStSchlüssel (gleiches Filterkriterium unter anderem Namen)
+        MWSTSchlüsselID = StammdatenMwStSchlüssel, // derselbe Wert wie StammdatenMwStSchlüssel (gleiches Filterkriterium unter anderem Namen)
+        MWSTSchlüssel_ID = StammdatenMwStSchlüssel, // derselbe Wert wie StammdatenMwStSchlüssel (gleiches Filterkriterium unter anderem Namen)
+        MWStSchlüsselAusgewähltGemässInfoliste = StammdatenMwStSchlüssel, // derselbe Wert wie StammdatenMwStSchlüssel (gleiches Filterkriterium unter anderem Namen)
+        Mahngebühr = 409, // Zählung wie vor dem Alias oben
         MandanteinstellungenFIBUSchnittstellenGuid,
-        MehrwersteuerSchlüsselID,
-        MitEntität,
+        MehrwersteuerSchlüsselID = StammdatenMwStSchlüssel, // derselbe Wert wie StammdatenMwStSchlüssel (gleiches Filterkriterium unter anderem Namen)
+        MitEntität = 412, // Zählung wie vor dem Alias oben
         MitID,
         MitarbeiterAktiv,
         MitarbeiterAusgewähltGemässInfoliste,
@@ -547,8 +547,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         OrganisationOneProjekt,
         OrganisationseinheitDieLetzteAusgewählt,
         Organisationsname,
-        Personalnummer,
-        PersonalstammeintragID,
+        Personalnummer = MitarbeiterPersonalNr, // derselbe Wert wie MitarbeiterPersonalNr (gleiches Filterkriterium unter anderem Namen)
+        PersonalstammeintragID = 448, // Zählung wie vor dem Alias oben
         Postkorb_Nach_Mailbenachrichtigung,
         ProjectCustomerObj,
         ProjektAusgewähltGemässInfoliste,
@@ -578,15 +578,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Rechnungsprüfer,
         ReferenzentitätsCode,
         RegietätigkeitAusgewähltGemässInfoliste,
-        ReportGruppeDeutsch,
-        ReportGruppeEnglisch,
-        ReportGruppeFranzösisch,
-        ReportGruppeItalienisch,
-        ReportGruppe_de_Mandant,
-        ReportId,
-        ReportIdUngleich,
-        ReportReferenz,
-        SchnittstelleIDAusschliessen,
+        ReportGruppeDeutsch = BerichtMenügruppe_de, // derselbe Wert wie BerichtMenügruppe_de (gleiches Filterkriterium unter anderem Namen)
+        ReportGruppeEnglisch = BerichtMenügruppe_en, // derselbe Wert wie BerichtMenügruppe_en (gleiches Filterkriterium unter anderem Namen)
+        ReportGruppeFranzösisch = BerichtMenügruppe_fr, // derselbe Wert wie BerichtMenügruppe_fr (gleiches Filterkriterium unter anderem Namen)
+        ReportGruppeItalienisch = BerichtMenügruppe_it, // derselbe Wert wie BerichtMenügruppe_it (gleiches Filterkriterium unter anderem Namen)
+        ReportGruppe_de_Mandant = BerichtMenügruppe_de_Mandat, // derselbe Wert wie BerichtMenügruppe_de_Mandat (gleiches Filterkriterium unter anderem Namen)
+        ReportId = 483, // Zählung wie vor dem Alias oben
+        ReportIdUngleich = BerichtsdefinitionUngleich, // derselbe Wert wie BerichtsdefinitionUngleich (gleiches Filterkriterium unter anderem Namen)
+        ReportReferenz = BerichtsdefinitionReferenz, // derselbe Wert wie BerichtsdefinitionReferenz (gleiches Filterkriterium unter anderem Namen)
+        SchnittstelleIDAusschliessen = 486, // Zählung wie vor dem Alias oben
         Spese,
         Stammtätigkeit_Bezeichnung,
         StatusHonoraposition,
@@ -681,15 +681,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AktiveEinträge,
         AktiveProjekteAnzeigen,
         AktiverBericht,
-        AktivitätObjektID,
-        AktivitätsProjektStatus,
+        AktivitätObjektID = Aktivität, // derselbe Wert wie Aktivität (gleiches Filterkriterium unter anderem Namen)
+        AktivitätsProjektStatus = 580, // Zählung wie vor dem Alias oben
         AktivitätsTypObjektID,
         AktuellePeriode,
         AktuellerAngemeldeterBenutzer,
         AktuellerBenutzer,
         AktuellesJahr,
-        AlleRechnungenGruppierungen,
-        AlleVerrechnungsstatus,
+        AlleRechnungenGruppierungen = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        AlleVerrechnungsstatus = 587, // Zählung wie vor dem Alias oben
         Allgemein_03_10,
         Allgemein_Ja_Nein,
         AlternierendesLayout,
@@ -716,8 +716,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AuswahlLeistungenVerrechnungsstatus,
         AuswahlMitarbeiter,
         AuswahlSortierung,
-        Auswahlgruppe,
-        AuswertungsJahr,
+        Auswahlgruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        AuswertungsJahr = 615, // Zählung wie vor dem Alias oben
         B0019_Gruppierung,
         B0019_HonorareZuTeilergebisAddieren,
         B0019_Jahr,
@@ -725,17 +725,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         B0019_MaterialZuTeilergebisAddieren,
         B0019_NettoErträge,
         B0019_PauschalenZuTeilergebisAddieren,
-        B0019_Sortierung,
-        B0019_SpesenZuTeilergebisAddieren,
+        B0019_Sortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
+        B0019_SpesenZuTeilergebisAddieren = 624, // Zählung wie vor dem Alias oben
         B0019_ZeitZuTeilergebisAddieren,
-        B1020ExcelOptimierung,
-        B1020Indmin,
-        B1020Projektstatus,
+        B1020ExcelOptimierung = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
+        B1020Indmin = AnzeigeKonvertiereInIndustrieminuten, // derselbe Wert wie AnzeigeKonvertiereInIndustrieminuten (gleiches Filterkriterium unter anderem Namen)
+        B1020Projektstatus = 628, // Zählung wie vor dem Alias oben
         B1022Gruppierung,
         B1030_AnzeigeFreieTextfelder,
         B1030_Auswertung,
-        B1037_OptimieretesExcelVersionFür250Datensätze,
-        B1037_VolltextzuLeistungen,
+        B1037_OptimieretesExcelVersionFür250Datensätze = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
+        B1037_VolltextzuLeistungen = 633, // Zählung wie vor dem Alias oben
         B1049GruppierNachKategorie,
         B1049Nettoerträge,
         B1049ProduktErtragskonto,
@@ -843,9 +843,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Datum_Von_optional,
         Datum_ZeitraumBis,
         Datum_ZeitraumVon,
-        Datum_bis,
-        Datum_von,
-        Datum_von_bis,
+        Datum_bis = LeistungsdatumBis, // derselbe Wert wie LeistungsdatumBis (gleiches Filterkriterium unter anderem Namen)
+        Datum_von = LeistungsdatumVon, // derselbe Wert wie LeistungsdatumVon (gleiches Filterkriterium unter anderem Namen)
+        Datum_von_bis = 743, // Zählung wie vor dem Alias oben
         Datumbis,
         Datumsbereich,
         DatumsbereichVomBis,
@@ -894,8 +894,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         FC_RechnungStatus,
         FC_UserID,
         FakturierteHonore,
-        Ferienanspruch_GruppierungNach,
-        FiKrIDAbteilung,
+        Ferienanspruch_GruppierungNach = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        FiKrIDAbteilung = 793, // Zählung wie vor dem Alias oben
         FiKrIDKunde,
         FilterDatumBis,
         FilterDatumVon,
@@ -910,16 +910,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         FixierungVorhanden,
         FreieFelder_Abteilung,
         FreiesFeldLeadpartner,
-        FreiesTextfeldAuftraggeber,
-        FreiesTextfeldBesonderheiten,
-        Freies_Feld,
+        FreiesTextfeldAuftraggeber = Auftraggeber, // derselbe Wert wie Auftraggeber (gleiches Filterkriterium unter anderem Namen)
+        FreiesTextfeldBesonderheiten = Besonderheiten, // derselbe Wert wie Besonderheiten (gleiches Filterkriterium unter anderem Namen)
+        Freies_Feld = 810, // Zählung wie vor dem Alias oben
         Freies_Feld_Auswahl,
         FälligkeitsdatumBis,
-        FürExcelExportOptimieren,
-        FürMahnung,
+        FürExcelExportOptimieren = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
+        FürMahnung = 814, // Zählung wie vor dem Alias oben
         GeMitarbeiterAuswertung,
-        GeleisteteStunden,
-        Geschäftseinheit,
+        GeleisteteStunden = BerichtVarianteB1044ProjektInklusiveGeleisteterStunden, // derselbe Wert wie BerichtVarianteB1044ProjektInklusiveGeleisteterStunden (gleiches Filterkriterium unter anderem Namen)
+        Geschäftseinheit = 817, // Zählung wie vor dem Alias oben
         Geschäftsfall,
         Geschäftsstelle,
         Gewählt_Bis_Datum,
@@ -930,8 +930,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Gruppe1,
         GruppierenNachMonat,
         GruppiertNachKunde,
-        Gruppierung,
-        GruppierungAusgabe,
+        Gruppierung = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        GruppierungAusgabe = 829, // Zählung wie vor dem Alias oben
         GruppierungInStatistikberichten,
         GruppierungNach,
         GruppierungNachKunde,
@@ -947,8 +947,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         IDCustomer,
         IDProject,
         ImmerDieManuell,
-        Industrieminuten,
-        InkludiereRechnungenMitNullTotal,
+        Industrieminuten = JaNein_IndustrieMinutenAnzeigen, // derselbe Wert wie JaNein_IndustrieMinutenAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        InkludiereRechnungenMitNullTotal = 846, // Zählung wie vor dem Alias oben
         InkludierteTabelle,
         InklusivBis,
         InstitutionID,
@@ -959,12 +959,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         IstPauschaleNichtGesetzt,
         IstVerrechnet,
         IstZeitSummieren,
-        JN_26_PauschalenAusweisen,
-        JaNein1,
+        JN_26_PauschalenAusweisen = Pauschalen, // derselbe Wert wie Pauschalen (gleiches Filterkriterium unter anderem Namen)
+        JaNein1 = 858, // Zählung wie vor dem Alias oben
         JaNein2,
-        JaNeinGruppiertNachMitarbeiter,
-        JaNeinGruppiertNachProjektgruppe,
-        JaNeinSchalter04,
+        JaNeinGruppiertNachMitarbeiter = BerichtOptionGruppiertNachMitarbeiter, // derselbe Wert wie BerichtOptionGruppiertNachMitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        JaNeinGruppiertNachProjektgruppe = BerichtOptionGruppiertNachProjektgruppen, // derselbe Wert wie BerichtOptionGruppiertNachProjektgruppen (gleiches Filterkriterium unter anderem Namen)
+        JaNeinSchalter04 = 862, // Zählung wie vor dem Alias oben
         JaNein_FürExcelExportOptimieren,
         JaNein_IndustrieMinutenAnzeigen,
         JahrBerechneteTage,
@@ -977,8 +977,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Konto_Nr_Von,
         Kontonummer,
         Kostenart,
-        Kostenkontrolle,
-        KostenstelleAnzeigen,
+        Kostenkontrolle = BerichtVarianteB1044NurMitKostenkontrolle, // derselbe Wert wie BerichtVarianteB1044NurMitKostenkontrolle (gleiches Filterkriterium unter anderem Namen)
+        KostenstelleAnzeigen = 876, // Zählung wie vor dem Alias oben
         KostenstelleGanz,
         KostenstelleID,
         KostenträgerAnzeigen,
@@ -989,8 +989,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundeBeim,
         KundeEinzeln,
         KundeGanzerID,
-        KundeL,
-        KundeMitId,
+        KundeL = FiKrIDKunde, // derselbe Wert wie FiKrIDKunde (gleiches Filterkriterium unter anderem Namen)
+        KundeMitId = 888, // Zählung wie vor dem Alias oben
         KundeOderKostenträger,
         KundeSelektion,
         Kunde_nach_Mandant,
@@ -998,8 +998,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenArtAnzeigen,
         KundenCombo,
         KundenFilter_IdentifyProject,
-        KundenID,
-        KundenInstanzListeWarenkorb,
+        KundenID = KundenCombo, // derselbe Wert wie KundenCombo (gleiches Filterkriterium unter anderem Namen)
+        KundenInstanzListeWarenkorb = 897, // Zählung wie vor dem Alias oben
         KundenKunde,
         KundenListeWarenkorb,
         KundenName,
@@ -1012,8 +1012,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LKostenträger,
         LMandantEinstellung,
         LObjektID,
-        Leadpartner,
-        LeistungGruppierung,
+        Leadpartner = FreiesFeldLeadpartner, // derselbe Wert wie FreiesFeldLeadpartner (gleiches Filterkriterium unter anderem Namen)
+        LeistungGruppierung = 911, // Zählung wie vor dem Alias oben
         LeistungenDatumBis,
         LeistungenDatumVon,
         LeistungenGruppierung,
@@ -1038,10 +1038,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Listenobjekt_Mitarbeiter,
         ListensortierungMaskenjournal,
         LogikVariante,
-        Logisch_Boolean_3,
-        Logisch_Boolean_4,
-        Logisch_Boolean_5,
-        Logisch_Boolean_6,
+        Logisch_Boolean_3 = ZeigeMaterialpositionen, // derselbe Wert wie ZeigeMaterialpositionen (gleiches Filterkriterium unter anderem Namen)
+        Logisch_Boolean_4 = ZeigeDetailPositionen, // derselbe Wert wie ZeigeDetailPositionen (gleiches Filterkriterium unter anderem Namen)
+        Logisch_Boolean_5 = ZeigeAnmerkung, // derselbe Wert wie ZeigeAnmerkung (gleiches Filterkriterium unter anderem Namen)
+        Logisch_Boolean_6 = 939, // Zählung wie vor dem Alias oben
         Mandant,
         MandantEinstellungUid,
         MandantID,
@@ -1095,9 +1095,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Mitarbeitergruppe,
         Mitarbeiterstamm,
         MitÜberstunden,
-        MonatJahr_Jahr,
-        MonatJahr_Monat,
-        MultiDropProjektTBP,
+        MonatJahr_Jahr = Filterjahr, // derselbe Wert wie Filterjahr (gleiches Filterkriterium unter anderem Namen)
+        MonatJahr_Monat = Filtermonat, // derselbe Wert wie Filtermonat (gleiches Filterkriterium unter anderem Namen)
+        MultiDropProjektTBP = 995, // Zählung wie vor dem Alias oben
         NBerichtGruppierung,
         NBerichtProjektÜbersichtProjektstatusControlling,
         NBerichtSortierung,
@@ -1120,8 +1120,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NurMitLeistungenImZeitraumVon,
         NurNichtErledigte,
         NurNotizen,
-        NurNotizfeld1,
-        NurSpesenartenMitMWSTSatzMaximal,
+        NurNotizfeld1 = NurNotizen, // derselbe Wert wie NurNotizen (gleiches Filterkriterium unter anderem Namen)
+        NurSpesenartenMitMWSTSatzMaximal = 1019, // Zählung wie vor dem Alias oben
         NurSpesenartenMitMWSTSatzMinimal,
         NurTätigkeitenMitZeitleistungenImZeitraum,
         NurVerrechenbare,
@@ -1131,17 +1131,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ObjStatusVonBis,
         OffenPer,
         OptimiereFürExcelExport,
-        OptimierenFürExcel,
-        Optimierung,
-        OptimierungExportLohn,
-        OptionGruppierungReport,
-        OptionSortierungReport,
-        OrgEinheit,
+        OptimierenFürExcel = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
+        Optimierung = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
+        OptimierungExportLohn = 1031, // Zählung wie vor dem Alias oben
+        OptionGruppierungReport = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        OptionSortierungReport = BerichtOptionSortieren, // derselbe Wert wie BerichtOptionSortieren (gleiches Filterkriterium unter anderem Namen)
+        OrgEinheit = 1034, // Zählung wie vor dem Alias oben
         OrgEinheiten,
         OrgEinheitenCombo,
         OrgUnitID,
-        OrgaEinheitenID,
-        OrganisationID,
+        OrgaEinheitenID = OrgEinheitenCombo, // derselbe Wert wie OrgEinheitenCombo (gleiches Filterkriterium unter anderem Namen)
+        OrganisationID = 1039, // Zählung wie vor dem Alias oben
         Organisationen,
         OrganisationsEinheit,
         OrganisationseinheitAnzeigen,
@@ -1234,8 +1234,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Projektfilter,
         ProjektfilterMindestbetragGesamthonorarInCHF,
         Projektgruppe,
-        ProjektgruppenAusgeben,
-        ProjektgruppenStatus,
+        ProjektgruppenAusgeben = BerichtVarianteB1044ProjektGruppenDetailliert, // derselbe Wert wie BerichtVarianteB1044ProjektGruppenDetailliert (gleiches Filterkriterium unter anderem Namen)
+        ProjektgruppenStatus = 1133, // Zählung wie vor dem Alias oben
         ProjektleistungsStatus,
         ProjektleiterGanz,
         ProjektleiterID,
@@ -1280,9 +1280,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SichtbereichBerichtId,
         SollZeit,
         Sonstiges_Projektstatus,
-        Sonstiges_Zahlungsstatus,
-        Sortierung,
-        SortierungAusgabe,
+        Sonstiges_Zahlungsstatus = RechnungZahlungsStatus, // derselbe Wert wie RechnungZahlungsStatus (gleiches Filterkriterium unter anderem Namen)
+        Sortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
+        SortierungAusgabe = 1180, // Zählung wie vor dem Alias oben
         SortierungBerichte,
         SortierungNach,
         Sortierung_1000,
@@ -1328,10 +1328,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         TextStattTätigkeitAnzeigen,
         TextlängeBegrenzen,
         TimeSafeUserID,
-        Tri_State_0,
-        Tri_State_1,
-        TypDerGruppierung,
-        TzeDatum,
+        Tri_State_0 = JaNein2, // derselbe Wert wie JaNein2 (gleiches Filterkriterium unter anderem Namen)
+        Tri_State_1 = JaNein1, // derselbe Wert wie JaNein1 (gleiches Filterkriterium unter anderem Namen)
+        TypDerGruppierung = B1022Gruppierung, // derselbe Wert wie B1022Gruppierung (gleiches Filterkriterium unter anderem Namen)
+        TzeDatum = 1229, // Zählung wie vor dem Alias oben
         TzeDatum2,
         TätigkeitIDs,
         Universaldatum,
@@ -1340,8 +1340,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         UserDef8,
         UserDef9,
         VORSCHAU,
-        Vemittler,
-        Verantwortung,
+        Vemittler = Vermittler, // derselbe Wert wie Vermittler (gleiches Filterkriterium unter anderem Namen)
+        Verantwortung = 1239, // Zählung wie vor dem Alias oben
         VerbindungTypID,
         VerbindungZuPerson,
         Verrechnet,
@@ -1352,7 +1352,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VerrechnungsstatusLeistung,
         VerrechnungsstatusSelektiert,
         VolltextDerLeistung,
-        VolltextZuLeistungenAnzeigen,
+        VolltextZuLeistungenAnzeigen = B1037_VolltextzuLeistungen, // derselbe Wert wie B1037_VolltextzuLeistungen (gleiches Filterkriterium unter anderem Namen)
         Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatumzeitraum = 1253, // Zählung wie vor den Aliasen oben
@@ -1409,16 +1409,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZielVerrechenbarkeit,
         ZusammenfassenNachMitarbeiter,
         ZuständigerMitarbeiter,
-        ZuständigerMitarbeiterID,
-        ZusätzlicherFilter3,
-        dataSourceKostenträger,
-        dataSourceKunde,
-        dataSourceMandant,
-        dataSourceProjektart,
-        dataSourceProjektbericht1Gruppierung,
-        dataSourceProjektbericht1Sortierung,
-        dataSourceProjektleiter,
-        dataSourceProjektstatus,
+        ZuständigerMitarbeiterID = ZuständigerMitarbeiter, // derselbe Wert wie ZuständigerMitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        ZusätzlicherFilter3 = 1308, // Zählung wie vor dem Alias oben
+        dataSourceKostenträger = LKostenträger, // derselbe Wert wie LKostenträger (gleiches Filterkriterium unter anderem Namen)
+        dataSourceKunde = LObjektID, // derselbe Wert wie LObjektID (gleiches Filterkriterium unter anderem Namen)
+        dataSourceMandant = LMandantEinstellung, // derselbe Wert wie LMandantEinstellung (gleiches Filterkriterium unter anderem Namen)
+        dataSourceProjektart = NProjektTyp, // derselbe Wert wie NProjektTyp (gleiches Filterkriterium unter anderem Namen)
+        dataSourceProjektbericht1Gruppierung = NBerichtGruppierung, // derselbe Wert wie NBerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        dataSourceProjektbericht1Sortierung = NBerichtSortierung, // derselbe Wert wie NBerichtSortierung (gleiches Filterkriterium unter anderem Namen)
+        dataSourceProjektleiter = LEmployeeNo, // derselbe Wert wie LEmployeeNo (gleiches Filterkriterium unter anderem Namen)
+        dataSourceProjektstatus = 1316, // Zählung wie vor dem Alias oben
         filterMitarbeiterAnstellungIstGepflegt,
         kBuchhalter,
         kDBis,
@@ -1428,14 +1428,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         kKunde,
         kMandanten,
         kProjekttypen,
-        kRechnungsjahr,
-        nachkalkulationDurchführen,
+        kRechnungsjahr = Rechnungsjahr, // derselbe Wert wie Rechnungsjahr (gleiches Filterkriterium unter anderem Namen)
+        nachkalkulationDurchführen = 1327, // Zählung wie vor dem Alias oben
         objProjekt,
-        projektErstellungsdatumBis,
-        projektErstellungsdatumVon,
-        projektNachkalkulationBis,
-        projektNachkalkulationVon,
-        zeitkonrolleDurchführen,
+        projektErstellungsdatumBis = DtErfassungsdatumBis, // derselbe Wert wie DtErfassungsdatumBis (gleiches Filterkriterium unter anderem Namen)
+        projektErstellungsdatumVon = DtErfassungsdatumVon, // derselbe Wert wie DtErfassungsdatumVon (gleiches Filterkriterium unter anderem Namen)
+        projektNachkalkulationBis = DtNachkalkulationDatumBis, // derselbe Wert wie DtNachkalkulationDatumBis (gleiches Filterkriterium unter anderem Namen)
+        projektNachkalkulationVon = DtNachkalkulationDatumVon, // derselbe Wert wie DtNachkalkulationDatumVon (gleiches Filterkriterium unter anderem Namen)
+        zeitkonrolleDurchführen = 1333, // Zählung wie vor dem Alias oben
         // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:
         Abgerechnet,
         AdressenFilterArtInteressenten,

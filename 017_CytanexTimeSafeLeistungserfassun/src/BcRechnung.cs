@@ -260,13 +260,42 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pMitEinzahlungsschein">True, wenn die Berichtsdefinition zu dem Einzahlungsschein in den Bericht eingefügt werden soll</param>
         public static string ErzeugePdf(IKontext pKontext, RechnungViewModel pRechnungViewModel, RechnungsdruckDefinition pRechnungsdruckDefinition, bool pMitEinzahlungsschein)
         {
+            IBericht lMaster = ErzeugeBericht(pKontext, pRechnungViewModel, pRechnungsdruckDefinition, pMitEinzahlungsschein);
+            try
+            {
+                string lPdf = lMaster.Decorator.Exportiere(BerichtExportFormat.PDF);
+                lMaster.Decorator.Dispose();
+                ((SectionReport)lMaster).Document.Dispose();
+                ((SectionReport)lMaster).Dispose();
+                lMaster = null;
+                GC.Collect();
+
+                return lPdf;
+            }
+            catch (Exception lException)
+            {
+                throw new RechnungException(RechnungException.ExDetail.RechnungPdfArchivFehlerExport, string.Format("{0}\r\n{1}", Strings.ExRechnungPdfArchivFehlerExport, lException.Message), lException);
+            }
+        }
+
+        /// <summary>
+        /// Lässt alle Blätter der Rechnungsdruck-Definition zur Rechnung laufen (ohne unnötige Blätter und auf Wunsch
+        /// ohne Einzahlungsschein); das erste Blatt hält die Seiten aller Blätter in ihrer Reihenfolge.
+        /// </summary>
+        /// <param name="pKontext">Der Kontext</param>
+        /// <param name="pRechnungViewModel">Die Rechnung</param>
+        /// <param name="pRechnungsdruckDefinition">Die Rechnungsdruck-Definition</param>
+        /// <param name="pMitEinzahlungsschein">True, wenn das Blatt des Einzahlungsscheins mitläuft</param>
+        /// <returns>Der gelaufene Bericht des ersten Blatts, zum Drucken, Anzeigen oder Exportieren.</returns>
+        public static IBericht ErzeugeBericht(IKontext pKontext, RechnungViewModel pRechnungViewModel, RechnungsdruckDefinition pRechnungsdruckDefinition, bool pMitEinzahlungsschein)
+        {
             // Bereinigung der Blätter
             pRechnungsdruckDefinition.EntferneUnnötigeBlätter(pRechnungViewModel);
             // Sheets that are not needed are removed first. Without a payment slip, the slip sheet
             // is removed as well. The definition is changed in place.
             if (!pMitEinzahlungsschein)
             {
-                pRechnungsdruckDefinition.EntferneBlatt(BerichtTyp.Konstanten.Einzahlungsschein);
+                pRechnungsdruckDefinition.EntferneBlatt(BerichtTyp.Konstanten.RechnungsberichtEinzahlungsschein);
             }
             // If no sheet is left, nothing could be exported.
             if (pRechnungsdruckDefinition.Blätter.Count == 0)
@@ -312,27 +341,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
             }
 
-            try
-            {
-                // lMaster is not null here, because at least one sheet ran or the loop threw. With
-                // a single sheet, lBericht and lMaster are the same report.
-                string lPdf = lMaster.Decorator.Exportiere(BerichtExportFormat.PDF);
-                lBericht.Decorator.Dispose();
-                lMaster.Decorator.Dispose();
-                ((SectionReport)lBericht).Document.Dispose();
-                ((SectionReport)lBericht).Dispose();
-                lBericht = null;
-                ((SectionReport)lMaster).Document.Dispose();
-                ((SectionReport)lMaster).Dispose();
-                lMaster = null;
-                GC.Collect();
-
-                return lPdf;
-            }
-            catch (Exception lException)
-            {
-                throw new RechnungException(RechnungException.ExDetail.RechnungPdfArchivFehlerExport, string.Format("{0}\r\n{1}", Strings.ExRechnungPdfArchivFehlerExport, lException.Message), lException);
-            }
+            return lMaster;
         }
 
         public static string BildeESRZeile(IKontext pKontext, TInvoice pRechnung)

@@ -123,6 +123,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             mSucheTextBox.Aktivieren(mNavigation);
             // Die Suche (FiltereDaten) erledigt der ArbeitsbereichDecorator mit dem SucheDialog.
             mNavigation.FügeObservableHinzu(mSucheTextBox);
+            // Eine Ausnahme in einem Fenster (etwa beim Aufbau eines Dialogs) wird gemeldet; ohne diese Behandlung
+            // beendet Mono die Anwendung (Application.Exit), das Hauptfenster verschwände ohne Meldung.
+            Application.ThreadException += Application_ThreadException;
         }
 
         /// <summary>
@@ -138,6 +141,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
+            Application.ThreadException -= Application_ThreadException;
             foreach (IAutoStart lAutoStart in mAutoStarts)
             {
                 lAutoStart.RäumeAuf();
@@ -290,6 +294,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             {
                 ZeigeFehler(ex);
             }
+        }
+
+        private void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            ZeigeFehler(e.Exception);
         }
 
         private void ZeigeFehler(Exception pException)

@@ -523,6 +523,7 @@ namespace GrapeCity.ActiveReports
 				{
 					if (lWert is byte[] lBytes) lBild.ImageBytes = lBytes;
 					else if (lWert is System.Drawing.Image lImage) lBild.Image = lImage;
+					else if (lWert is GrapeCity.ActiveReports.Document.Drawing.Image lArBild) lBild.ImageBytes = lArBild.ToArray();
 					else if (lWert is string lBase64) lBild.ImageBase64String = lBase64;
 					else lBild.ImageBytes = null;
 				}

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft SQL Server (not runnable on these machines): a small TDS server on
 // 127.0.0.1 that answers what System.Data.SqlClient sends and keeps each database in an SQLite
 // file through Mono.Data.Sqlite. Start: mono SqlServer.exe <port> <data folder> [<schema file>] [-v]
+// BACKUP DATABASE writes SQLite copies into <data folder>/Sicherungen and records them in msdb.dbo.backupset.
 using System;
 using System.IO;
 using System.Net;

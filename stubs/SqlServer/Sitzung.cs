@@ -36,10 +36,16 @@ namespace SqlServerStandIn
                 .ToList();
         }
 
-        public SqliteConnection Öffne(string pDatenbank)
+        /// <summary>The SQLite file of a database.</summary>
+        private string Datei(string pDatenbank)
         {
             string lName = new string(pDatenbank.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
-            string lDatei = Path.Combine(mOrdner, lName + ".sqlite");
+            return Path.Combine(mOrdner, lName + ".sqlite");
+        }
+
+        public SqliteConnection Öffne(string pDatenbank)
+        {
+            string lDatei = Datei(pDatenbank);
             lock (mSperre)
             {
                 bool lNeu = !File.Exists(lDatei);
@@ -49,7 +55,12 @@ namespace SqlServerStandIn
                 // WAL stays set in the file (Journal Mode=Default: Open leaves it); changing the mode
                 // would wait for the locks of the other connections.
                 if (lNeu) Ausführen(lVerbindung, "PRAGMA journal_mode=WAL");
-                if (lNeu && mSchemaDatei != null && !pDatenbank.Equals("master", StringComparison.OrdinalIgnoreCase))
+                if (lNeu && pDatenbank.Equals("msdb", StringComparison.OrdinalIgnoreCase))
+                {
+                    Ausführen(lVerbindung, "CREATE TABLE backupset (backup_set_id integer PRIMARY KEY, database_name nvarchar(128) COLLATE NOCASE, " +
+                                           "type char(1), backup_start_date datetime, backup_finish_date datetime)");
+                }
+                else if (lNeu && mSchemaDatei != null && !pDatenbank.Equals("master", StringComparison.OrdinalIgnoreCase))
                 {
                     try
                     {
@@ -64,6 +75,61 @@ namespace SqlServerStandIn
                 }
                 return lVerbindung;
             }
+        }
+
+        /// <summary>
+        /// BACKUP DATABASE pDatenbank TO DISK = pDatei: writes a consistent copy of the database's SQLite
+        /// file (VACUUM INTO) and records it in msdb's backupset as a full backup (type D). A name
+        /// without folder goes to the backup folder "Sicherungen" in the data folder; an existing file
+        /// is replaced.
+        /// </summary>
+        public void Sichere(string pDatenbank, string pDatei)
+        {
+            if (!File.Exists(Datei(pDatenbank)))
+            {
+                throw new SqliteException("Database '" + pDatenbank + "' does not exist. Make sure that the name is entered correctly.");
+            }
+            string lZiel = Path.Combine(mOrdner, "Sicherungen", pDatei);
+            Directory.CreateDirectory(Path.GetDirectoryName(lZiel));
+            DateTime lBeginn = DateTime.Now;
+            using (SqliteConnection lVerbindung = Öffne(pDatenbank))
+            using (var c = lVerbindung.CreateCommand())
+            {
+                File.Delete(lZiel);
+                c.CommandText = "VACUUM INTO @Ziel";
+                c.Parameters.Add(new SqliteParameter("@Ziel", lZiel));
+                c.ExecuteNonQuery();
+            }
+            using (SqliteConnection lMsdb = Öffne("msdb"))
+            using (var c = lMsdb.CreateCommand())
+            {
+                c.CommandText = "INSERT INTO backupset (database_name, type, backup_start_date, backup_finish_date) VALUES (@n, 'D', @b, @e)";
+                c.Parameters.Add(new SqliteParameter("@n", pDatenbank));
+                c.Parameters.Add(new SqliteParameter("@b", Werte.FürSqlite(lBeginn)));
+                c.Parameters.Add(new SqliteParameter("@e", Werte.FürSqlite(DateTime.Now)));
+                c.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The rows of msdb's backupset (backup history), in the column order of the table.</summary>
+        public List<object[]> ListeSicherungen()
+        {
+            var lZeilen = new List<object[]>();
+            using (SqliteConnection lMsdb = Öffne("msdb"))
+            using (var c = lMsdb.CreateCommand())
+            {
+                c.CommandText = "SELECT * FROM backupset";
+                using (var r = c.ExecuteReader())
+                {
+                    while (r.Read())
+                    {
+                        var lZeile = new object[r.FieldCount];
+                        r.GetValues(lZeile);
+                        lZeilen.Add(lZeile);
+                    }
+                }
+            }
+            return lZeilen;
         }
 
         private static void Ausführen(SqliteConnection pVerbindung, string pSql)
@@ -198,6 +264,39 @@ namespace SqlServerStandIn
                     c.ExecuteNonQuery();
                 }
             }
+        }
+
+        /// <summary>Fills the temp table [msdb_backupset] from msdb's backup history.</summary>
+        private void FülleSicherungsListe()
+        {
+            Befehl("CREATE TEMP TABLE IF NOT EXISTS [msdb_backupset] (backup_set_id integer, database_name nvarchar(128) COLLATE NOCASE, " +
+                   "type char(1), backup_start_date datetime, backup_finish_date datetime)");
+            Befehl("DELETE FROM temp.[msdb_backupset]");
+            foreach (object[] lZeile in mVerwaltung.ListeSicherungen())
+            {
+                using (var c = mVerbindung.CreateCommand())
+                {
+                    c.CommandText = "INSERT INTO temp.[msdb_backupset] VALUES (@p0, @p1, @p2, @p3, @p4)";
+                    for (int i = 0; i < lZeile.Length; i++) c.Parameters.Add(new SqliteParameter("@p" + i, lZeile[i]));
+                    c.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>BACKUP DATABASE name|@name TO DISK = 'file'|@file [WITH ...].</summary>
+        private void Sichere(Anweisung a, Dictionary<string, object> pWerte)
+        {
+            var m = Regex.Match(a.Original, @"^\s*BACKUP\s+DATABASE\s+(?<db>@\w+|\[[^\]]+\]|\w+)\s+TO\s+DISK\s*=\s*(?<datei>@\w+|N?'(?:[^']|'')*')", RegexOptions.IgnoreCase);
+            if (!m.Success) throw new SqliteException("Incorrect syntax near 'BACKUP'.");
+            Func<string, string> lWert = w =>
+            {
+                object v;
+                if (w.StartsWith("@")) return pWerte.TryGetValue(w, out v) ? Convert.ToString(v) : null;
+                if (w.StartsWith("[")) return w.Substring(1, w.Length - 2);
+                if (w.EndsWith("'")) return w.Substring(w.IndexOf('\'') + 1, w.Length - w.IndexOf('\'') - 2).Replace("''", "'");
+                return w;
+            };
+            mVerwaltung.Sichere(lWert(m.Groups["db"].Value), lWert(m.Groups["datei"].Value));
         }
 
         public void Dispose()
@@ -344,7 +443,14 @@ namespace SqlServerStandIn
                         continue;
                     }
 
+                    if (a.Befehl == "BACKUP")
+                    {
+                        Sichere(a, lWerte);
+                        pAntwort.Done(lDoneToken, 0x0001, 0, 0);
+                        continue;
+                    }
                     if (a.BrauchtDatenbankListe) FülleDatenbankListe();
+                    if (a.BrauchtSicherungsListe) FülleSicherungsListe();
                     FühreAnweisungAus(a, lWerte, pAntwort, lDoneToken);
                     if (a.Befehl == "CREATE" || a.Befehl == "ALTER" || a.Befehl == "DROP") mKatalog = mVerwaltung.Katalog(mDatenbank, mVerbindung, true);
                 }

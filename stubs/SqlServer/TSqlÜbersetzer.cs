@@ -40,6 +40,8 @@ namespace SqlServerStandIn
         public bool Überspringen;
         /// <summary>The statement reads the database list (sys.databases, master..sysdatabases).</summary>
         public bool BrauchtDatenbankListe;
+        /// <summary>The statement reads the backup history (msdb.dbo.backupset).</summary>
+        public bool BrauchtSicherungsListe;
         public readonly Dictionary<string, string> AliasTypen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared types of the outermost select list by position (see Ergebnistypen); null if unknown.</summary>
         public List<string> ErgebnisTypen;
@@ -77,7 +79,7 @@ namespace SqlServerStandIn
         private static readonly HashSet<string> Anfangswörter = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
             "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "CREATE", "DROP", "ALTER", "EXEC", "EXECUTE",
-            "PRINT", "TRUNCATE", "BEGIN", "END", "COMMIT", "ROLLBACK", "SAVE", "USE", "GRANT", "RETURN"
+            "PRINT", "TRUNCATE", "BEGIN", "END", "COMMIT", "ROLLBACK", "SAVE", "USE", "GRANT", "RETURN", "BACKUP"
         };
 
         private static readonly Dictionary<string, string> Funktionsnamen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -400,6 +402,7 @@ namespace SqlServerStandIn
                 t = ÜbersetzeCreateTable(t);
             }
             ÜbersetzeDatenbankListe(t, a);
+            ÜbersetzeSicherungsListe(t, a);
             EntferneSchema(t);
             // INSERT [t] (...) and DELETE [t] WHERE ... : SQLite wants INTO / FROM.
             int lZiel = NächstesSignifikantes(t, lErstes);
@@ -446,6 +449,24 @@ namespace SqlServerStandIn
                 t.RemoveRange(lStart, i - lStart + 1);
                 t.Insert(lStart, new Token(TokenArt.Name, "[sys_databases]"));
                 a.BrauchtDatenbankListe = true;
+                i = lStart;
+            }
+        }
+
+        /// <summary>
+        /// msdb.dbo.backupset and msdb..backupset become the session's temp table [msdb_backupset]
+        /// (filled from the backups recorded in msdb before the statement).
+        /// </summary>
+        private static void ÜbersetzeSicherungsListe(List<Token> t, Anweisung a)
+        {
+            for (int i = 4; i < t.Count; i++)
+            {
+                if (!(t[i].Art == TokenArt.Wort || t[i].Art == TokenArt.Name) || !t[i].Bezeichner.Equals("backupset", StringComparison.OrdinalIgnoreCase) || !t[i - 1].Ist(".")) continue;
+                int lStart = t[i - 2].Ist(".") ? i - 3 : i - 4;
+                if (!t[lStart].Bezeichner.Equals("msdb", StringComparison.OrdinalIgnoreCase)) continue;
+                t.RemoveRange(lStart, i - lStart + 1);
+                t.Insert(lStart, new Token(TokenArt.Name, "[msdb_backupset]"));
+                a.BrauchtSicherungsListe = true;
                 i = lStart;
             }
         }

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server: one client connection speaking TDS 7.4 (pre-login without
-// encryption, login7, SQL batch, RPC, transaction manager requests, attention).
+// encryption, login7, SQL batch, RPC, transaction manager requests, attention; MARS through SMP).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +24,12 @@ namespace SqlServerStandIn
         private readonly DatenbankVerwaltung mDatenbanken;
         private int mPaketGrösse = 4096;
         private Sitzung mSitzung;
+        /// <summary>MARS: on once the client wraps its packets in SMP (session multiplexing) after a login with MARS.</summary>
+        private bool mSmp;
+        /// <summary>The SMP session of the request being answered.</summary>
+        private ushort mSmpSitzung;
+        /// <summary>Per SMP session: DATA packets received [0] and sent [1].</summary>
+        private readonly Dictionary<ushort, uint[]> mSmpZähler = new Dictionary<ushort, uint[]>();
 
         public TdsVerbindung(Stream pStream, DatenbankVerwaltung pDatenbanken)
         {
@@ -105,7 +111,7 @@ namespace SqlServerStandIn
             bool lErstes = true;
             while (true)
             {
-                byte[] lKopf = LeseGenau(8);
+                byte[] lKopf = LesePaket();
                 if (lKopf == null) return null;
                 int lLänge = (lKopf[2] << 8) | lKopf[3];
                 byte[] lInhalt = LeseGenau(lLänge - 8);
@@ -119,6 +125,46 @@ namespace SqlServerStandIn
                 lDaten.Write(lInhalt, 0, lInhalt.Length);
                 if ((lKopf[1] & 0x01) != 0) return lDaten.ToArray();
             }
+        }
+
+        /// <summary>
+        /// Reads the 8-byte header of the next TDS packet. Under MARS each TDS packet comes in an SMP DATA
+        /// packet (16-byte header: 0x53, flags, session, length, sequence number, window; little endian):
+        /// SYN opens a session, FIN closes it, ACK only moves the client's window; each DATA packet is
+        /// acknowledged with a window of four further packets.
+        /// </summary>
+        private byte[] LesePaket()
+        {
+            while (true)
+            {
+                byte[] lKopf = LeseGenau(8);
+                if (lKopf == null || lKopf[0] != 0x53) return lKopf;
+                mSmp = true;
+                if (LeseGenau(8) == null) return null;
+                ushort lSitzung = BitConverter.ToUInt16(lKopf, 2);
+                uint[] lZähler;
+                if (!mSmpZähler.TryGetValue(lSitzung, out lZähler)) mSmpZähler[lSitzung] = lZähler = new uint[2];
+                if (lKopf[1] == 0x04) mSmpZähler.Remove(lSitzung);
+                if (lKopf[1] != 0x08) continue;
+                lZähler[0]++;
+                mSmpSitzung = lSitzung;
+                SendeSmp(0x02, lSitzung, 0);
+                return LeseGenau(8);
+            }
+        }
+
+        /// <summary>Writes an SMP header (ACK, or DATA before a TDS packet of pLänge bytes).</summary>
+        private void SendeSmp(byte pArt, ushort pSitzung, int pLänge)
+        {
+            uint[] lZähler = mSmpZähler[pSitzung];
+            var lKopf = new byte[16];
+            lKopf[0] = 0x53;
+            lKopf[1] = pArt;
+            BitConverter.GetBytes(pSitzung).CopyTo(lKopf, 2);
+            BitConverter.GetBytes(16 + pLänge).CopyTo(lKopf, 4);
+            BitConverter.GetBytes(pArt == 0x08 ? lZähler[1]++ : lZähler[1]).CopyTo(lKopf, 8);
+            BitConverter.GetBytes(lZähler[0] + 4).CopyTo(lKopf, 12);
+            mStream.Write(lKopf, 0, 16);
         }
 
         private byte[] LeseGenau(int pAnzahl)
@@ -150,6 +196,7 @@ namespace SqlServerStandIn
                 lPaket[3] = (byte)((lAnzahl + 8) & 0xFF);
                 lPaket[6] = lPaketNummer++;
                 Buffer.BlockCopy(pDaten, lPosition, lPaket, 8, lAnzahl);
+                if (mSmp) SendeSmp(0x08, mSmpSitzung, lPaket.Length);
                 mStream.Write(lPaket, 0, lPaket.Length);
                 lPosition += lAnzahl;
             } while (lPosition < pDaten.Length);
@@ -157,7 +204,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// Answers the pre-login with version 11.0 and ENCRYPT_NOT_SUP, so the client goes on without TLS.
+        /// Answers the pre-login with version 11.0, ENCRYPT_NOT_SUP (the client goes on without TLS) and MARS available.
         /// </summary>
         private void SendePreLogin()
         {
@@ -167,7 +214,7 @@ namespace SqlServerStandIn
                 new KeyValuePair<byte, byte[]>(0x01, new byte[] { 0x02 }),
                 new KeyValuePair<byte, byte[]>(0x02, new byte[] { 0x00 }),
                 new KeyValuePair<byte, byte[]>(0x03, new byte[0]),
-                new KeyValuePair<byte, byte[]>(0x04, new byte[] { 0x00 }),
+                new KeyValuePair<byte, byte[]>(0x04, new byte[] { 0x01 }),
             };
             var lDaten = new MemoryStream();
             int lOffset = lOptionen.Count * 5 + 1;

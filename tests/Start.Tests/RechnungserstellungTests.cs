@@ -21,7 +21,7 @@ namespace Start.Tests
         /// definition, Zahlungskondition und Ertragskonto (die Werte 0 bzw. die leere GUID des Projekts) und
         /// eine verrechenbare Zeitleistung.
         /// </summary>
-        private const string mStammdaten = @"
+        internal const string Stammdaten = @"
 INSERT INTO ESRDefinition (esrdefinitionid, bezeichnung, ersteller, erstelltam, qr_zahlungsreferenztyp, qr_zahlungsempfänger_name, qr_zahlungsempfänger_plz, qr_zahlungsempfänger_ort, qr_zahlungsempfänger_isoländercode, qr_qriban_iban) VALUES ('11111111-0000-0000-0000-000000000001', 'QR', 'admin', '2026-01-01', 0, 'Muster GmbH', '3000', 'Bern', 'CH', 'CH4431999123000889012')
 INSERT INTO FIBUSchnittstelle (fibuschnittstelleid, bezeichnung, format, ersteller, erstelltam) VALUES ('11111111-0000-0000-0000-000000000002', 'FIBU', 6, 'admin', '2026-01-01')
 INSERT INTO MandantEinstellung (mandanteinstellungid, esrdefinitionid, fibuschnittstelleid, bezeichnung, naechsterechnungsnr, ersteller, erstelltam) VALUES ('00000000-0000-0000-0000-000000000000', '11111111-0000-0000-0000-000000000001', '11111111-0000-0000-0000-000000000002', 'Mandant', 1000, 'admin', '2026-01-01')
@@ -35,7 +35,7 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         public RechnungserstellungTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + mStammdaten);
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + Stammdaten);
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
@@ -75,7 +77,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 if (mBezeichnung != null)
                     return mBezeichnung;
 
-                string lName = mWert.ToString();
+                // Ein Wert mit mehreren Namen zeigt den zuerst deklarierten (ToString wählt beliebig).
+                string lName = typeof(TKonstante).GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => f.GetValue(null).Equals(mWert))?.Name ?? mWert.ToString();
                 return Properties.Strings.ResourceManager.GetString(GetType().Name + lName, Properties.Strings.Culture) ?? lName;
             }
             set { mBezeichnung = value; }

@@ -14,17 +14,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         public enum Konstanten
         {
             Aktiv = 1,
-            Inaktiv = 2,
             Ausgetreten = 3,
-            AktiveMitarbeiter = 4,
+            Inaktiv = Ausgetreten, // derselbe Status unter anderem Namen
+            AktiveMitarbeiter = Aktiv, // derselbe Status unter anderem Namen
             Alle = 5,
             AlsAbgestelltMarkiert = 6,
-            AktuelleMitarbeiter = 7,
+            AktuelleMitarbeiter = Aktiv, // derselbe Status unter anderem Namen
             Gültig = 8,
-            AktivInaktivGesperrt = 9,
-            Irrelevant = 10,
-            NurAktive = 11,
-            NurNichtAktive = 12,
+            AktivInaktivGesperrt = Alle, // derselbe Status unter anderem Namen
+            Irrelevant = Alle, // derselbe Status unter anderem Namen
+            NurAktive = Aktiv, // derselbe Status unter anderem Namen
+            NurNichtAktive = Ausgetreten, // derselbe Status unter anderem Namen
         }
 
         public MitarbeiterStatus(Konstanten pWert) : base(pWert) { }
