@@ -984,6 +984,14 @@ CREATE TABLE [dbo].[tPayments] (
 )
 GO
 
+-- Summe und Datum der Zahlungen einer Rechnung (tInvoices.summezahlungen, letztezahlung): der Code liest sie nur.
+CREATE TRIGGER [dbo].[trg_tPayments_Rechnung] ON [dbo].[tPayments] AFTER INSERT, UPDATE, DELETE AS
+UPDATE [dbo].[tInvoices] SET
+    [summezahlungen] = (SELECT SUM([decAmount]) FROM [dbo].[tPayments] WHERE [tPayments].[lInvoiceID] = [tInvoices].[lInvoiceID]),
+    [letztezahlung] = (SELECT MAX([dtDate]) FROM [dbo].[tPayments] WHERE [tPayments].[lInvoiceID] = [tInvoices].[lInvoiceID])
+WHERE [lInvoiceID] IN (SELECT [lInvoiceID] FROM inserted UNION SELECT [lInvoiceID] FROM deleted)
+GO
+
 CREATE TABLE [dbo].[tPrinter] (
     [lPrinterID] int IDENTITY(1,1) NOT NULL,
     [strDesignation] nvarchar(500) NOT NULL,

@@ -318,6 +318,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// 
 			this.mBindingSourceTermin.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.TTask);
 			this.mBindingSourceTermin.CurrentItemChanged += new System.EventHandler(this.BindingSourceTermin_CurrentItemChanged);
+			this.mBindingSourceTermin.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.BindingSourceTermin_ListChanged);
 			// 
 			// mOutlookKategorienGrid
 			// 
@@ -700,8 +701,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// 
 			// mBindingSourceProjekt
 			// 
-			this.mBindingSourceProjekt.DataMember = "TProject";
-			this.mBindingSourceProjekt.DataSource = this.mBindingSourceTermin;
+			this.mBindingSourceProjekt.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.TProject);
 			// 
 			// mUltraTextEditorZuständig
 			// 
@@ -712,8 +712,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// 
 			// mBindingSourceZuständig
 			// 
-			this.mBindingSourceZuständig.DataMember = "Zuständig";
-			this.mBindingSourceZuständig.DataSource = this.mBindingSourceTermin;
+			this.mBindingSourceZuständig.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.TEmployee);
 			// 
 			// horizontaleLinie1
 			// 
@@ -1217,6 +1216,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				return;
 			}
 			OnAktionAngefordert(new ViewAktionAngefordertEventArgs(AktionWert.BehandleDatenänderung));
+		}
+
+		/// <summary>
+		/// Project and responsible person follow the bound appointment whenever it is set, reset or
+		/// edited; without one (a new appointment has no project yet) their sources stay empty lists
+		/// of their type.
+		/// </summary>
+		private void BindingSourceTermin_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			TTask termin = LiefereSelektiertenEintrag<TTask>();
+			mBindingSourceProjekt.DataSource = (object)termin?.TProject ?? typeof(TProject);
+			mBindingSourceZuständig.DataSource = (object)termin?.Zuständig ?? typeof(TEmployee);
 		}
 		#endregion
 

@@ -153,6 +153,13 @@ namespace SqlServerStandIn
             {
                 var lKatalog = LeseKatalog(pVerbindung);
                 lÜbersetzer = new TSqlÜbersetzer(n => { Spalte s; return lKatalog.TryGetValue(n, out s) ? s : null; });
+                Match lTrigger = Regex.Match(lBatch, @"^\s*(?:--[^\n]*\n\s*)*CREATE\s+TRIGGER\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s+ON\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s+AFTER\s+([\w\s,]+?)\s+AS\s+(.+)$",
+                    RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (lTrigger.Success)
+                {
+                    ErzeugeTrigger(pVerbindung, lÜbersetzer, lTrigger);
+                    continue;
+                }
                 foreach (Anweisung a in lÜbersetzer.Übersetze(lBatch))
                 {
                     if (a.Überspringen || a.Sql.Length == 0) continue;
@@ -168,6 +175,27 @@ namespace SqlServerStandIn
                 }
             }
             Ausführen(pVerbindung, "COMMIT");
+        }
+
+        /// <summary>
+        /// CREATE TRIGGER name ON table AFTER INSERT, UPDATE, DELETE AS statement (schema file): one SQLite
+        /// row trigger per event; "SELECT column FROM inserted/deleted" becomes the row's NEW/OLD value
+        /// (or no row where the event has none).
+        /// </summary>
+        private void ErzeugeTrigger(SqliteConnection pVerbindung, TSqlÜbersetzer pÜbersetzer, Match pTrigger)
+        {
+            foreach (string lEreignis in pTrigger.Groups[3].Value.Split(',').Select(e => e.Trim().ToUpperInvariant()))
+            {
+                string lRumpf = Regex.Replace(pTrigger.Groups[4].Value, @"SELECT\s+(\[?\w+\]?)\s+FROM\s+(inserted|deleted)\b", m =>
+                {
+                    bool lNeu = m.Groups[2].Value.Equals("inserted", StringComparison.OrdinalIgnoreCase);
+                    if (lNeu ? lEreignis == "DELETE" : lEreignis == "INSERT") return "SELECT NULL WHERE 1 = 0";
+                    return "SELECT " + (lNeu ? "NEW." : "OLD.") + m.Groups[1].Value;
+                }, RegexOptions.IgnoreCase);
+                string lAnweisungen = string.Join("; ", pÜbersetzer.Übersetze(lRumpf).Where(a => !a.Überspringen && a.Sql.Length > 0).Select(a => a.Sql));
+                Ausführen(pVerbindung, "CREATE TRIGGER " + pTrigger.Groups[1].Value + "_" + lEreignis + " AFTER " + lEreignis + " ON " +
+                    pTrigger.Groups[2].Value + " FOR EACH ROW BEGIN " + lAnweisungen + "; END");
+            }
         }
 
         /// <summary>

@@ -276,6 +276,16 @@ namespace Infragistics.Win.UltraWinEditors
             mWertNull = ShowCheckBox && !Checked;
             base.OnValueChanged(eventargs);
         }
+
+        /// <summary>
+        /// Ein leeres Datum geht als null (nicht DBNull) in die Datenquelle, wie beim Binding unter .NET für
+        /// DateTime?-Eigenschaften; Monos Binding schriebe sonst DBNull hinein und scheiterte.
+        /// </summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            foreach (Binding lBinding in DataBindings) lBinding.DataSourceNullValue = null;
+            base.OnBindingContextChanged(e);
+        }
     }
 
     /// <summary>
