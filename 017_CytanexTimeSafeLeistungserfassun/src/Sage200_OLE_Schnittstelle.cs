@@ -147,7 +147,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			this.mMandantIstOffen = false;
 
 			mLogger.Log(Level.Info, MethodBase.GetCurrentMethod().Name + " - System.Type.GetTypeFromProgID('SBSXas.AXFinanz')");
-			mAPI_FinanzenTyp = LiefereComTyp("SBSXas.AXFinanz");
+			mAPI_FinanzenTyp = Sage50_OLE_Schnittstelle.LiefereComTyp("SBSXas.AXFinanz", "SBSXas");
 			if ( mAPI_FinanzenTyp == null )
 			{
 				throw new BuchhaltungException(BuchhaltungException.ExDetail.InitialisierungSage200Schnittstelle, "Sage 200 ist nicht auf diesem Rechner installiert!");
@@ -524,7 +524,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public static string LiefereAPI_Version()
 		{
 			object API_Finanzen = null;
-			Type API_FinanzenTyp = LiefereComTyp("SBSXas.AXFinanz");
+			Type API_FinanzenTyp = Sage50_OLE_Schnittstelle.LiefereComTyp("SBSXas.AXFinanz", "SBSXas");
 
 			if ( API_FinanzenTyp == null )
 			{
@@ -537,23 +537,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			GibFrei(API_Finanzen);
 
 			return version;
-		}
-
-		/// <summary>
-		/// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
-		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly SBSXas.
-		/// </summary>
-		private static Type LiefereComTyp(string pProgID)
-		{
-			Type lTyp = null;
-			try
-			{
-				lTyp = Type.GetTypeFromProgID(pProgID);
-			}
-			catch (NotImplementedException)
-			{
-			}
-			return lTyp ?? Type.GetType(pProgID + ", SBSXas");
 		}
 
 		/// <summary>

@@ -289,7 +289,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		public Boolean ÖffneMandant(String pMandant, String pPasswort)
 		{
 			// Object vom FibuNT.Mandant erzeugen bei Vorliegen einer TimeSafe-Konfiguration.
-			mFibuNTMandantTyp = LiefereComTyp("FibuNT.Mandant");
+			mFibuNTMandantTyp = LiefereComTyp("FibuNT.Mandant", "FibuNT");
 			// Prüfen, ob die SESAM-Installation verfügbar ist.
 			if (mFibuNTMandantTyp == null)
 			{
@@ -1840,9 +1840,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		#region Interne Helper
 		/// <summary>
 		/// Liefert den Typ des COM Servers zur ProgID. Wo COM nicht aktiviert werden kann (Mono),
-		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly FibuNT.
+		/// gilt die verwaltete Klasse gleichen Namens aus der Assembly pAssembly (FibuNT, SBSXas).
 		/// </summary>
-		private static Type LiefereComTyp(string pProgID)
+		internal static Type LiefereComTyp(string pProgID, string pAssembly)
 		{
 			Type lTyp = null;
 			try
@@ -1852,7 +1852,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			catch (NotImplementedException)
 			{
 			}
-			return lTyp ?? Type.GetType(pProgID + ", FibuNT");
+			return lTyp ?? Type.GetType(pProgID + ", " + pAssembly);
 		}
 
 		/// <summary>
