@@ -408,6 +408,7 @@ namespace SqlServerStandIn
             int lZiel = NächstesSignifikantes(t, lErstes);
             if (w == "INSERT" && lZiel < t.Count && !t[lZiel].Ist("INTO")) t.Insert(lZiel, new Token(TokenArt.Wort, "INTO "));
             if (w == "DELETE" && lZiel < t.Count && !t[lZiel].Ist("FROM")) t.Insert(lZiel, new Token(TokenArt.Wort, "FROM "));
+            ÜbersetzeDatumsliterale(t, w);
             ÜbersetzeFunktionen(t, a);
             ÜbersetzeTop(t);
             ÜbersetzeOffsetFetch(t);
@@ -422,6 +423,78 @@ namespace SqlServerStandIn
             a.Tokens = t;
             a.Sql = Verbinde(t).Trim();
             return a;
+        }
+
+        /// <summary>
+        /// A text literal written into a datetime column (INSERT ... (columns) VALUES, UPDATE ... SET column = '...')
+        /// is stored as SQL Server converts it, in the form of a date parameter (Werte.FürSqlite), so that later
+        /// comparisons with parameters (DataAdapter concurrency checks) match.
+        /// </summary>
+        private void ÜbersetzeDatumsliterale(List<Token> t, string w)
+        {
+            if (w == "INSERT")
+            {
+                int lAuf = t.FindIndex(x => x.Ist("("));
+                int lValues = t.FindIndex(x => x.Ist("VALUES"));
+                if (lAuf < 0 || lValues < lAuf) return;
+                List<List<int>> lSpalten = Glieder(t, lAuf, Schliessende(t, lAuf));
+                // VALUES (...), (...): one list of values per row
+                for (int i = NächstesSignifikantes(t, lValues); i < t.Count && t[i].Ist("("); i = NächstesSignifikantes(t, i))
+                {
+                    int lZu = Schliessende(t, i);
+                    List<List<int>> lWerte = Glieder(t, i, lZu);
+                    for (int j = 0; j < lWerte.Count && j < lSpalten.Count; j++)
+                    {
+                        if (lSpalten[j].Count > 0) SetzeDatumsliteral(t, t[lSpalten[j].Last()], lWerte[j]);
+                    }
+                    i = NächstesSignifikantes(t, lZu);
+                    if (i >= t.Count || !t[i].Ist(",")) break;
+                }
+            }
+            else if (w == "UPDATE")
+            {
+                int lSet = t.FindIndex(x => x.Ist("SET"));
+                if (lSet < 0) return;
+                int lEnde = lSet + 1, lTiefe = 0;
+                for (; lEnde < t.Count; lEnde++)
+                {
+                    if (t[lEnde].Ist("(")) lTiefe++;
+                    else if (t[lEnde].Ist(")")) lTiefe--;
+                    else if (lTiefe == 0 && (t[lEnde].Ist("WHERE") || t[lEnde].Ist("FROM") || t[lEnde].Ist("OUTPUT"))) break;
+                }
+                foreach (List<int> lZuweisung in Glieder(t, lSet, lEnde))
+                {
+                    int lGleich = lZuweisung.FindIndex(x => t[x].Ist("="));
+                    if (lGleich > 0) SetzeDatumsliteral(t, t[lZuweisung[lGleich - 1]], lZuweisung.Skip(lGleich + 1).ToList());
+                }
+            }
+        }
+
+        /// <summary>The significant tokens between pAuf and pZu, split at the commas of depth 0.</summary>
+        private static List<List<int>> Glieder(List<Token> t, int pAuf, int pZu)
+        {
+            var lGlieder = new List<List<int>> { new List<int>() };
+            int lTiefe = 0;
+            for (int i = pAuf + 1; i < pZu && i < t.Count; i++)
+            {
+                if (t[i].Ist("(")) lTiefe++;
+                else if (t[i].Ist(")")) lTiefe--;
+                if (lTiefe == 0 && t[i].Ist(",")) lGlieder.Add(new List<int>());
+                else if (t[i].Art != TokenArt.Leer) lGlieder[lGlieder.Count - 1].Add(i);
+            }
+            return lGlieder;
+        }
+
+        private void SetzeDatumsliteral(List<Token> t, Token pSpalte, List<int> pWert)
+        {
+            if (pWert.Count != 1 || t[pWert[0]].Art != TokenArt.Text) return;
+            Spalte s = mSpaltenTyp(pSpalte.Bezeichner);
+            if (s == null || s.Art != SpaltenArt.DateTime) return;
+            string lText = t[pWert[0]].Wert;
+            DateTime d;
+            try { d = Werte.ParseDatum(lText.Substring(1, lText.Length - 2).Replace("''", "'")); }
+            catch (FormatException) { return; }
+            t[pWert[0]] = new Token(TokenArt.Text, "'" + Werte.FürSqlite(d) + "'");
         }
 
         /// <summary>
