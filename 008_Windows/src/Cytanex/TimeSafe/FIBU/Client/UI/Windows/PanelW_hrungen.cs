@@ -4,6 +4,7 @@ using System.Reflection;
 using System.ComponentModel;
 
 using Cytanex.TimeSafe.FIBU.Server.DomainLayer.Facades;
+using Cytanex.TimeSafe.FIBU.Common;
 using Cytanex.TimeSafe.FIBU.Common.DataSets;
 
 using Cytanex.EAP.Client;
@@ -102,6 +103,8 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 				this.Cursor = Cursors.WaitCursor;
 
 				FacStammdaten.Speichern(mDsStammdaten);
+				// The export checks and books with the master data read at start: read them again.
+				FacStammdaten.Lesen(GlobaleDaten.Stammdaten);
 
 				MessageBox.Show(this.ParentForm, "Die Änderungen wurden gespeichert!", "Meldung TimeSafe FIBU-Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
