@@ -627,7 +627,7 @@ CREATE TABLE [dbo].[tInvoices] (
     [strInvoiceRemarks] nvarchar(MAX) NULL,
     [dtLastDunning] datetime NULL,
     [lNoOfDunnings] int NULL,
-    [strCondition] nvarchar(100) NULL,
+    [strCondition] nvarchar(100) NOT NULL,
     [lTermOfPayment] int NOT NULL,
     [lDocumentNo] int NULL,
     [decCurFactor] decimal(9,4) NULL,
