@@ -33,6 +33,9 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 		private FehlerAnzeige()
 		{
 			InitializeComponent();
+			// Mono draws a tool window's caption inside the form's size, which cuts the OK button off
+			// at the bottom: the form grows by what the caption takes.
+			Load += delegate { Height += Math.Max(0, mButtonOK.Bottom + mFehlerIcon.Top - ClientSize.Height); };
 		}
 
 		/// <summary>

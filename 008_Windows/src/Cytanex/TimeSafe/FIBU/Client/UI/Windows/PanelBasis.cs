@@ -25,6 +25,11 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
             this.Details = new UltraGroupBox();
             ((System.ComponentModel.ISupportInitialize)(this.Details)).BeginInit();
             this.SuspendLayout();
+            // The panels' designer code lays their controls out in a group of this size (PanelWährungen's
+            // grid fills 894 x 690 below its tool strip, PanelEinstellungen's grids reach to 870 and are
+            // anchored right): panel and group start with it, so those controls keep their right margin.
+            this.Size = new System.Drawing.Size(896, 734);
+            this.Details.Size = this.Size;
             this.Details.Dock = DockStyle.Fill;
             this.Details.Name = "Details";
             this.Details.TabIndex = 0;
