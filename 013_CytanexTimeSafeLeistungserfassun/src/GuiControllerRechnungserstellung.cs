@@ -80,6 +80,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung:
                     ErstelleRechnungen(pQuelle, true);
                     break;
+                case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau:
+                    ZeigeRechnungsvorschau(pQuelle);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.FilterZurücksetzen:
+                    FilterView.SetzeStandardFilter();
+                    AktualisiereListe();
+                    break;
                 default:
                     base.ViewHatAktionAngefordert(pQuelle, pArgumente);
                     break;
@@ -92,7 +99,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         void ErstelleRechnungen(IView pQuelle, bool pDummyRechnung)
         {
-            List<RechnungViewModel> lVorschläge = pQuelle.LiefereSelektierteEinträge<RechnungViewModel>();
+            List<RechnungViewModel> lVorschläge = LiefereSelektierteVorschläge(pQuelle);
             if (lVorschläge.Count == 0)
             {
                 return;
@@ -119,15 +126,49 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Die Liste gibt ihre selektierten Zeilen als Projekte heraus; die Vorschläge sind ihre Einträge zu diesen Projekten.
+        /// </summary>
+        List<RechnungViewModel> LiefereSelektierteVorschläge(IView pQuelle)
+        {
+            List<TProject> lProjekte = pQuelle.LiefereSelektierteEinträge<TProject>();
+            return pQuelle.LiefereEinträge<RechnungViewModel>().Where(x => lProjekte.Contains(x.Projekt)).ToList();
+        }
+
+        /// <summary>
+        /// Zeigt die Rechnung jedes selektierten Vorschlags mit allen Blättern ihrer Rechnungsdruckdefinition in der
+        /// Vorschau, ohne sie zu erstellen.
+        /// </summary>
+        void ZeigeRechnungsvorschau(IView pQuelle)
+        {
+            foreach (RechnungViewModel lVorschlag in LiefereSelektierteVorschläge(pQuelle))
+            {
+                try
+                {
+                    IBericht lBericht = BcRechnung.ErzeugeBericht(mKontext, lVorschlag, new RechnungsdruckDefinition(lVorschlag.Rechnung.TInvoiceRptDefinition), true);
+                    using (BerichtViewerDialog lVorschau = BerichtViewerDialog.Neu())
+                    {
+                        lVorschau.ZeigeBerichtAn(pQuelle.Control.FindForm(), lBericht);
+                        lVorschau.DeAktivieren();
+                    }
+                }
+                catch (ExceptionBasis ex)
+                {
+                    pQuelle.ZeigeFehlermeldung(ex);
+                }
+            }
+        }
+
+        /// <summary>
         /// Erstellen für die selektierten Vorschläge nach dem Recht, Rechnungen zu erzeugen.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
-            if (pQuelle.LiefereSelektierteEinträge<RechnungViewModel>().Count > 0 && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Neu)
+            if (LiefereSelektierteVorschläge(pQuelle).Count > 0 && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Neu)
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
             }
             return lAktionen;

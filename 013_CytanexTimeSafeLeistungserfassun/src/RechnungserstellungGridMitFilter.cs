@@ -63,6 +63,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             mHeader.Expandiere();
 
+            // "Alle" in each box first; the last used criteria, where a file holds them, replace it.
+            mFilter.SetzeStandardFilter();
             mFilter.SetzeZuletztVerwendeteFilterkriterien(Navigation.Eintrag.Rechnungserstellung);
 
             // Users without read rights on others' accounting data are pinned to their own user
