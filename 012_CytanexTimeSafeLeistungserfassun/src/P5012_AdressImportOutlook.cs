@@ -1554,7 +1554,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 if (mOutlook == null)
                 {
                     // Outlook Instanz Type
-                    Type lOutlookAppType = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
+                    Type lOutlookAppType = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.OutlookApplikation.LiefereOutlookTyp();
                     mOutlook = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(lOutlookAppType);
 
                 }
@@ -1566,7 +1566,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 try
                 {
                     // Outlook Instanz Type
-                    Type lOutlookAppType = Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"));
+                    Type lOutlookAppType = Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.OutlookApplikation.LiefereOutlookTyp();
                     mOutlook = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(lOutlookAppType);
 
                     InitializeMAPI(mOutlook);

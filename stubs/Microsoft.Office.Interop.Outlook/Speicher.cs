@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Outlook: a plain in-memory Outlook (the real one is a host
 // program reached through COM). ApplicationClass holds one store with the default folders; items are
 // created through Items.Add or CreateItem, belong to their folder once saved and can be found again by
-// their EntryID. Nothing is shown or sent.
+// their EntryID. Nothing is shown or sent: a mail handed over for display is kept in its folder (Entwürfe) and,
+// when OUTLOOK_ABLAGE names a folder, written there as Mail-<EntryID>.txt.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -281,12 +282,31 @@ namespace Microsoft.Office.Interop.Outlook
 		public string CC { get; set; }
 		public string BCC { get; set; }
 		public string Subject { get; set; }
-		public string HTMLBody { get; set; } = "<html><body><p><o:p>&nbsp;</o:p></p></body></html>";
 		public OlBodyFormat BodyFormat { get; set; } = OlBodyFormat.olFormatHTML;
 		public Attachments Attachments { get; } = new AttachmentsClass();
 
-		/// <summary>There is no window to show: the mail stays as it is.</summary>
-		public void Display(object Modal) { }
+		private string mHTMLBody = "<html><body><p><o:p>&nbsp;</o:p></p></body></html>";
+		private bool mAngezeigt;
+
+		/// <summary>A change of a displayed mail's text reaches its copy in the Ablage.</summary>
+		public string HTMLBody
+		{
+			get { return mHTMLBody; }
+			set { mHTMLBody = value; if (mAngezeigt) Display(null); }
+		}
+
+		/// <summary>There is no window to show: the mail is kept in its folder (and the Ablage) as the user would see it.</summary>
+		public void Display(object Modal)
+		{
+			mAngezeigt = true;
+			Save();
+			string lOrdner = Environment.GetEnvironmentVariable("OUTLOOK_ABLAGE");
+			if (string.IsNullOrEmpty(lOrdner))
+				return;
+			Directory.CreateDirectory(lOrdner);
+			File.WriteAllText(Path.Combine(lOrdner, "Mail-" + EntryID + ".txt"), string.Format("To: {0}\nCC: {1}\nBCC: {2}\nSubject: {3}\nAttachments: {4}\n\n{5}\n",
+				To, CC, BCC, Subject, string.Join(", ", Attachments.Cast<Attachment>().Select(x => x.FileName)), mHTMLBody));
+		}
 
 		public void Close(OlInspectorClose SaveMode)
 		{

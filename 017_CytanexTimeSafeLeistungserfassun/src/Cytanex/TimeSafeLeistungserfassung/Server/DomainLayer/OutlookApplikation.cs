@@ -37,7 +37,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 				if (mIstInstalliert.HasValue)
 					return mIstInstalliert.Value;
 				//	Prüfen ob MS-Outlook auf diesem Client installiert ist
-				Type lTypeOutlook = Type.GetTypeFromProgID("Outlook.Application");
+				Type lTypeOutlook = LiefereOutlookTyp();
 				mIstInstalliert = (lTypeOutlook != null);	//	nur ein Mal fragen!
 				return mIstInstalliert.Value;
 			}
@@ -65,7 +65,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 						if (mOutlook == null)
 						{
 							//	Liefert eine neue Instanz falls möglich sonst Ausnahme auslösen
-							mOutlook = (Outlook.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046")));
+							mOutlook = (Outlook.Application)Activator.CreateInstance(LiefereOutlookTyp());
 							InitializeMAPI(mOutlook);
 						}
 					}
@@ -82,7 +82,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 					try
 					{
 						//	Liefert eine neue Instanz falls möglich sonst Ausnahme auslösen
-						mOutlook = (Outlook.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046")));
+						mOutlook = (Outlook.Application)Activator.CreateInstance(LiefereOutlookTyp());
 						InitializeMAPI(mOutlook);
 						return mOutlook;
 					}
@@ -201,6 +201,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer
 		#endregion
 
 		#region Class Private Methods
+		/// <summary>
+		/// Der Typ der Outlook-Anwendung über ihre ProgID; wo sie nicht nachgeschlagen werden kann (Mono hat kein COM),
+		/// die Anwendung der Interop-Assembly (stubs/Microsoft.Office.Interop.Outlook), wie Sage50_OLE_Schnittstelle.LiefereComTyp.
+		/// </summary>
+		public static Type LiefereOutlookTyp()
+		{
+			Type lTyp = null;
+			try
+			{
+				lTyp = Type.GetTypeFromProgID("Outlook.Application");
+			}
+			catch (NotImplementedException)
+			{
+			}
+			return lTyp ?? typeof(Outlook.ApplicationClass);
+		}
+
 		/// <summary>
 		/// Touching a default folder forces the MAPI session to log on before the new instance is
 		/// used.
