@@ -196,7 +196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public bool HatBenutzerGenügendRechte => true;
 
-        public BerichtTyp Typ => new BerichtTyp(BerichtTyp.Konstanten.Projektabrechnung);
+        public BerichtTyp Typ => new BerichtTyp(BerichtTyp.Konstanten.Mahnung);
 
         public bool IstIndividuell => false;
 

@@ -491,11 +491,111 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						}
 						break;
 					}
+				case ViewAktionAngefordertEventArgs.AktionWert.MahnungAuslösen:
+					{
+						// Je Rechnung Mahndatum und Gebühren im Dialog; die Mahnung wird gespeichert, auf Wunsch gezeigt und versandt.
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							using (MahngebührenDialog lDialog = MahngebührenDialog.Neu(lRechnung.ID))
+							{
+								if (lDialog.ShowDialog(mQuelle.Control.FindForm()) != DialogResult.OK)
+								{
+									continue;
+								}
+								BcRechnung.ErzeugeMahnung(lRechnung, lDialog.Mahndatum, lDialog.Mahngebühren);
+								mKontext.Speicher.Speichere(true);
+								if (lDialog.SollDruckvorschauAngezeigtWerden)
+								{
+									ZeigeMahnung(lRechnung, false);
+								}
+								if (lDialog.SollMahnungVersendetWerden)
+								{
+									VersendeMahnungen(new List<TInvoice> { lRechnung });
+								}
+							}
+						}
+						mGuiControllerListe?.AktualisiereListe();
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.MahnungDrucken:
+					{
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							ZeigeMahnung(lRechnung, true);
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden:
+					{
+						VersendeMahnungen(mSelektierteEinträge.OfType<TInvoice>().ToList());
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.MahnStatusZurücksetzen:
+					{
+						mSelektierteEinträge.OfType<TInvoice>().ToList().ForEach(BcRechnung.SetzeMahnStatusZurück);
+						mKontext.Speicher.Speichere(true);
+						mGuiControllerListe?.AktualisiereListe();
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt:
+					{
+						// Eine Rechnung geht als PDF (mit Einzahlungsschein) an die E-Mail-Adresse ihres Empfängers.
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							string lPdf = BcRechnung.ErzeugePdf(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung), true);
+							Server.DomainLayer.OutlookApplikation.ErzeugeEMail(BcRechnung.LiefereEMailEmpfänger(lRechnung), null, System.IO.Path.GetFileNameWithoutExtension(lPdf), string.Empty, false, lPdf);
+						}
+						break;
+					}
 			}
 			
 		}
 		private void ZeigeLizenzDialog()
 		{
+		}
+
+		/// <summary>
+		/// Die Mahnung einer Rechnung (die neueste Berichtsdefinition vom Typ Mahnung mit dem Einzahlungsschein der
+		/// Rechnung), gedruckt oder in der Vorschau.
+		/// </summary>
+		private void ZeigeMahnung(TInvoice pRechnung, bool pDrucke)
+		{
+			BerichtsDefinition lMahnung = BcBerichtsdefinition.LiefereAktuellsteBerichtsDefinition(mKontext, BerichtTyp.Konstanten.Mahnung);
+			if (lMahnung == null)
+			{
+				Meldungen.ZeigeInfoMeldung(mQuelle, Strings.MahnungDruckenKeineBerichtsDefinitionMahnung);
+				return;
+			}
+			RechnungViewModel lRechnungViewModel = BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, pRechnung, true);
+			lRechnungViewModel.FürMahnung = true;
+			IBericht lBericht = BcRechnung.ErzeugeBericht(mKontext, lRechnungViewModel,
+				new RechnungsdruckDefinition(pRechnung, lMahnung, BcBerichtsdefinition.LiefereAktuellsteBerichtsDefinition(mKontext, BerichtTyp.Konstanten.Rechnung)), true);
+			if (pDrucke)
+			{
+				lBericht.Decorator.Drucke();
+				return;
+			}
+			using (BerichtViewerDialog lVorschau = BerichtViewerDialog.Neu())
+			{
+				lVorschau.ZeigeBerichtAn(mQuelle.Control.FindForm(), lBericht);
+				lVorschau.DeAktivieren();
+			}
+		}
+
+		/// <summary>
+		/// Die Mahnungen gehen als E-Mail (Outlook) an die Empfänger der Rechnungen.
+		/// </summary>
+		private void VersendeMahnungen(List<TInvoice> pRechnungen)
+		{
+			switch (BcRechnungswesen.ErzeugeMahnungEMail(mKontext, pRechnungen))
+			{
+				case ResultatMahnungVersand.MahnstufeNichtErfolgt:
+					Meldungen.ZeigeInfoMeldung(mQuelle, Strings.MahnungRechnungenOhneMahnung);
+					break;
+				case ResultatMahnungVersand.MahnungSVorlageNichtVorhanden:
+					Meldungen.ZeigeInfoMeldung(mQuelle, Strings.MahnungDruckenKeineBerichtsDefinitionMahnung);
+					break;
+			}
 		}
 
 		private void ZeigePersönlicheEinstellungen()

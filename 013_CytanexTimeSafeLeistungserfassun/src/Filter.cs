@@ -35,10 +35,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             base.Aktivieren(pKontext, pBesitzer);
             Daten.MandantEinstellung lErste = Server.DomainLayer.Geschäftslogik.BcMandanteinstellung.LiefereErsteEinstellung(pKontext);
-            if (lErste != null)
+            // Ohne Mandanteinstellung gibt es keine FIBU-Schnittstelle, über die verbucht werden könnte.
+            if (lErste == null)
             {
-                SetzeFilterkriterium(Common.FilterkriteriumArt.Mandant, new Common.Filterkriterium(lErste.MandantEinstellungID));
+                throw new Common.Exceptions.MandanteinstellungException(Common.Exceptions.MandanteinstellungException.ExDetail.KeineFIBUSchnittstelle, null);
             }
+            SetzeFilterkriterium(Common.FilterkriteriumArt.Mandant, new Common.Filterkriterium(lErste.MandantEinstellungID));
         }
 
         /// <summary>

@@ -122,6 +122,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                 mFIBUExportAnbieter,
                 mFilter,
                 mRechnungenGrid);
+            // Die Aktionen der Rechnungsliste (Druck, Vorschau, Mahnung) erledigt der ArbeitsbereichDecorator.
+            mGuiControllerRechnungen.FordertAktionAn += mGuiControllerRechnungen_FordertAktionAn;
 
             mZahlungenGrid.Aktivieren(pKontext, pBesitzer);
             mGuiControllerZahlungen = new GuiControllerFIBUZahlungen(
@@ -266,6 +268,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             mFilter.MandanteinstellungGeändert -= mFilter_MandanteinstellungGeändert;
 
             // Each controller saves its layout before it is deactivated.
+            mGuiControllerRechnungen.FordertAktionAn -= mGuiControllerRechnungen_FordertAktionAn;
             mGuiControllerRechnungen.SpeichereLayoutEinstellungen();
             mGuiControllerRechnungen.DeAktivieren();
 
@@ -296,6 +299,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 
 
         #region Private Ereignisbehandlung
+
+        private void mGuiControllerRechnungen_FordertAktionAn(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(pQuelle, mGuiControllerRechnungen))
+            {
+                lDecorator.FühreAktionAus(pArgumente);
+            }
+        }
 
         /// <summary>
         /// Führt den Export der aktiven Liste aus.
@@ -387,13 +398,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                 mUltraTabControl.SelectedTab = mUltraTabPageControlLogEinträge.Tab;
 
                 Mauszeiger = Cursors.WaitCursor;
-                // A BuchhaltungException is swallowed here. Other exceptions leave the method
+                // A BuchhaltungException is shown here. Other exceptions leave the method
                 // after the finally block has run.
                 BcBuchhaltung.Verbuchen(mKontext, mFIBUExportAnbieter, bissätze, mFIBUSchnittstelle);
             }
-            catch (BuchhaltungException)
+            catch (BuchhaltungException ex)
             {
                 // Dialog kontinuierlich aktualisieren trotz Fehler.
+                Meldungen.ZeigeBusExceptionMeldung(this, ex);
             }
             catch (Exception) { throw; }
             finally
