@@ -81,7 +81,8 @@ namespace FibuNT
 			{
 				lDaten = Gebucht.Values.First();
 			}
-			else if (!Gebucht.TryGetValue(pMandant ?? string.Empty, out lDaten))
+			// Sage 50 names a client by its folder (the FIBU interface checks that it exists); the last folder name is the client.
+			else if (!Gebucht.TryGetValue(pMandant ?? string.Empty, out lDaten) && !Gebucht.TryGetValue(Path.GetFileName((pMandant ?? string.Empty).TrimEnd('/', '\\')), out lDaten))
 			{
 				return mNichtGefunden;
 			}
@@ -257,11 +258,12 @@ namespace FibuNT
 		}
 
 		/// <summary>
-		/// Die Buchung an der 1-basierten Position (gezählt werden die Haben-Zeilen).
+		/// Die Buchung an der 1-basierten Position (gezählt werden die Haben-Zeilen); 0 ist der Kopf des Belegs, an dem
+		/// SchreibeBeleg den Ursprung (Buchung auf OP) setzt.
 		/// </summary>
 		public object Buchung(int pIndex)
 		{
-			return Zeilen.Where(x => x.Haben).ElementAt(pIndex - 1);
+			return pIndex == 0 ? this : Zeilen.Where(x => x.Haben).ElementAt(pIndex - 1);
 		}
 
 		public short BuchenSt(DateTime pDatum, bool pHaben, string pKontoNr, string pKostenträgerNr, string pText,
