@@ -95,6 +95,41 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
         }
 
+        /// <summary>
+        /// Vor dem Speichern festgehalten: ob der neue Zuständige (bzw. beim Erledigen der Ersteller) benachrichtigt wird.
+        /// </summary>
+        bool mMussEMailVersendetWerden;
+
+        protected override void FühreAktionenVorDemSpeichernDurch(IDatenObjekt pObjekt, IView pQuelle)
+        {
+            base.FühreAktionenVorDemSpeichernDurch(pObjekt, pQuelle);
+            TTask lAktivität = pObjekt as TTask;
+            if (lAktivität != null)
+            {
+                lAktivität.WurdeGeradeAlsErledigtMarkiert = BcAktivität.WurdeGeradeAlsErledigtMarkiert(mKontext, lAktivität);
+            }
+            mMussEMailVersendetWerden = lAktivität != null && BcAktivität.MussEMailVersendetWerden(mKontext, lAktivität);
+        }
+
+        /// <summary>
+        /// Die Benachrichtigung geht mit der Mailvorlage der Systemeinstellungen und der Verknüpfung zur Aktivität als
+        /// E-Mail (Outlook) an den Empfänger.
+        /// </summary>
+        protected override void FühreAktionenNachDemSpeichernDurch(IView pQuelle, IDatenObjekt pObjekt)
+        {
+            base.FühreAktionenNachDemSpeichernDurch(pQuelle, pObjekt);
+            if (!mMussEMailVersendetWerden)
+            {
+                return;
+            }
+            mMussEMailVersendetWerden = false;
+            TTask lAktivität = (TTask)pObjekt;
+            bool lErledigt = lAktivität.WurdeGeradeAlsErledigtMarkiert;
+            Server.DomainLayer.OutlookApplikation.ErzeugeEMail(BcAktivität.ErmittleEMailBenachrichtigungEmpfänger(lAktivität, lErledigt).EMailAdresseGeschäft, null,
+                BcAktivität.LiefereMailvorlageBetreff(mKontext, lErledigt),
+                BcAktivität.LiefereMailvorlageText(mKontext, lErledigt) + Environment.NewLine + BcAktivität.ErzeugeTSLLinkHtmlHyperlink(lAktivität), false);
+        }
+
         #region IGuiControllerAktivitäten
 
         /// <summary>
