@@ -20,8 +20,8 @@ namespace Start.Tests
 {
     /// <summary>
     /// Vom Vorschlag zur Mahnung: die Rechnungserstellung zeigt ohne gespeicherten Filter alle Projekte und erstellt die
-    /// Rechnungen der selektierten Vorschläge; die Mahnung und die Benachrichtigung zu einer Aktivität gehen als E-Mail an
-    /// Outlook (Stand-in).
+    /// Rechnungen der selektierten Vorschläge; die Mahnung (aus den Rechnungen des Projekts) und die Benachrichtigung zu
+    /// einer Aktivität gehen als E-Mail an Outlook (Stand-in).
     /// </summary>
     public class RechnungsablaufTests : IClassFixture<Datenbank>
     {
@@ -102,14 +102,19 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
             FühreAngemeldetAus(() =>
             {
                 using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
-                using (RechnungenGrid lListe = new RechnungenGrid())
-                using (GuiControllerRechnungen lGuiController = new GuiControllerRechnungen(lKontext, lListe))
+                using (Form lFenster = new Form())
+                using (ProjektVerrechnung lVerrechnung = new ProjektVerrechnung())
                 using (Timer lBestätige = new Timer { Interval = 100 })
                 {
-                    TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(lKontext, BcRechnungswesen.ErzeugeRechnungsvorschlag(lKontext, BcProjekt.Liefere(lKontext, 1), DateTime.Today, false), false);
+                    // Die Rechnungen des Projekts stehen in seinem Register Verrechnung.
+                    TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
+                    TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(lKontext, BcRechnungswesen.ErzeugeRechnungsvorschlag(lKontext, lProjekt, DateTime.Today, false), false);
                     lKontext.Speicher.Speichere(true);
-                    lListe.Aktivieren(lKontext, null);
-                    lListe.SetzeDatenquelle(new List<IDatenObjekt> { lRechnung });
+                    lFenster.Controls.Add(lVerrechnung);
+                    lVerrechnung.Aktivieren(lKontext, null);
+                    lVerrechnung.SetzeDatenquelle(new List<TProject> { lProjekt });
+                    RechnungenGrid lListe = lVerrechnung.Controls.OfType<RechnungenGrid>().Single();
+                    Assert.Contains(lRechnung, lListe.LiefereEinträge<TInvoice>());
                     lListe.SelektiereEintrag(lRechnung);
                     int lVorher = Entwürfe().Count;
 
@@ -117,17 +122,18 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
                     int lMeldungen = 0;
                     lBestätige.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList().ForEach(x => { lMeldungen++; x.Close(); });
                     lBestätige.Start();
-                    new ArbeitsbereichDecorator(lListe, lGuiController).FühreAktionAus(new ViewAktionAngefordertEventArgs(lListe, ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden));
+                    lVerrechnung.FühreAktionAus(ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden);
                     Assert.Equal(1, lMeldungen);
                     Assert.Equal(lVorher, Entwürfe().Count);
 
                     BcRechnung.ErzeugeMahnung(lRechnung, DateTime.Today, 20m);
                     lKontext.Speicher.Speichere(true);
-                    new ArbeitsbereichDecorator(lListe, lGuiController).FühreAktionAus(new ViewAktionAngefordertEventArgs(lListe, ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden));
+                    lVerrechnung.FühreAktionAus(ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden);
                     Outlook.MailItem lMail = Entwürfe().Last();
                     Assert.Equal(lVorher + 1, Entwürfe().Count);
                     Assert.Equal("buchhaltung@muster.ch", lMail.To);
                     Assert.Equal(2, lMail.Attachments.Count);
+                    lVerrechnung.DeAktivieren();
                 }
             });
         }
