@@ -80,6 +80,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung:
                     ErstelleRechnungen(pQuelle, true);
                     break;
+                case ViewAktionAngefordertEventArgs.AktionWert.ErstelleUndDruckeRechnung:
+                    ErstelleRechnungen(pQuelle, false, true);
+                    break;
                 case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau:
                     ZeigeRechnungsvorschau(pQuelle);
                     break;
@@ -95,9 +98,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Erzeugt aus jedem selektierten Vorschlag eine Rechnung und speichert sie; eine verletzte Regel bricht ab und
-        /// wird in der Liste gezeigt, die schon erzeugten Rechnungen bleiben gespeichert.
+        /// wird in der Liste gezeigt, die schon erzeugten Rechnungen bleiben gespeichert. Mit pDrucke wird jede gespeicherte
+        /// Rechnung mit allen Blättern ihrer Rechnungsdruckdefinition gedruckt.
         /// </summary>
-        void ErstelleRechnungen(IView pQuelle, bool pDummyRechnung)
+        void ErstelleRechnungen(IView pQuelle, bool pDummyRechnung, bool pDrucke = false)
         {
             List<RechnungViewModel> lVorschläge = LiefereSelektierteVorschläge(pQuelle);
             if (lVorschläge.Count == 0)
@@ -112,6 +116,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(mKontext, lVorschlag, pDummyRechnung);
                     PrüfeRegelnSpeichern(lRechnung);
                     mKontext.Speicher.Speichere(true);
+                    if (pDrucke)
+                    {
+                        BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung), new RechnungsdruckDefinition(lRechnung.TInvoiceRptDefinition), true).Decorator.Drucke();
+                    }
                 }
             }
             catch (ExceptionBasis ex)
@@ -168,6 +176,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleUndDruckeRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
             }
