@@ -40,9 +40,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         void FügeKnopfEin(string pText, ViewAktionAngefordertEventArgs.AktionWert pAktion)
         {
             ToolStripButton lKnopf = new ToolStripButton(pText);
-            lKnopf.Click += (s, e) => OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, pAktion));
+            lKnopf.Click += (s, e) => { SchreibeFeldInBearbeitungZurück(); OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, pAktion)); };
             mAktionen[lKnopf] = pAktion;
             mLeiste.Items.Add(lKnopf);
+        }
+
+        /// <summary>
+        /// Die Leiste nimmt den Fokus nicht: das Feld in Bearbeitung schreibt seinen Wert zurück, wie beim Verlassen.
+        /// </summary>
+        void SchreibeFeldInBearbeitungZurück()
+        {
+            Control lFeld = ActiveControl;
+            while (lFeld is ContainerControl lContainer && lContainer.ActiveControl != null)
+            {
+                lFeld = lContainer.ActiveControl;
+            }
+            if (lFeld == null)
+            {
+                return;
+            }
+            foreach (Binding lBindung in lFeld.DataBindings)
+            {
+                if (lBindung.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+                {
+                    lBindung.WriteValue();
+                }
+            }
         }
 
         /// <summary>

@@ -581,12 +581,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Zeigt den Eintrag (null: einen neuen) modal im Detail-Dialog der Ableitung. Im eigenen Kontext wird der
-        /// Eintrag in einen neuen Kontext geladen, der nach dem Schliessen wieder freigegeben wird.
+        /// Eintrag in einen neuen Kontext geladen, der nach dem Schliessen wieder freigegeben wird; ein neuer, noch nicht
+        /// gespeicherter Eintrag bleibt im Kontext, in dem er erzeugt wurde (nur dieser kann ihn speichern).
         /// </summary>
         public virtual void ZeigeDetail(IDatenObjekt pObjekt, IView pBesitzer, bool pInEigenemKontext = true, bool pDetailsInNeuemControllerAngezeigt = false)
         {
             IKontext lBisherigerKontext = mKontext;
-            bool lEigenerKontext = pInEigenemKontext && !mZeigeDetailsInBestehendemKontext;
+            bool lEigenerKontext = pInEigenemKontext && !mZeigeDetailsInBestehendemKontext && (pObjekt == null || !mKontext.Speicher.IstNeu(pObjekt));
             IView lDetailDialog = null;
             try
             {
