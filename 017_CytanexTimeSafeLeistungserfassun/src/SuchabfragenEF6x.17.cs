@@ -116,7 +116,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // IDUngleich
-            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.BerichtReport_LReportpara29);
+            int? lIDUngleich = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.AusgenommenBerechtigungsgruppe);
             if (lIDUngleich.HasValue)
             {
                 // This excludes the record being edited from the name comparison.
@@ -124,7 +124,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Bezeichnung
-            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BerichtReport_LReportpara30, (string)null);
+            string lBezeichnung = pFilterkriterien.LiefereWert(FilterkriteriumArt.BezeichnungZumSuchen, (string)null);
             if (!string.IsNullOrWhiteSpace(lBezeichnung))
             {
                 // Matching ignores case, and blank names are skipped, as with currencies.
