@@ -1355,6 +1355,22 @@ GO
 INSERT INTO [dbo].[Feiertagskalender] ([feiertagskalenderid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01', N'Standard', N'admin', '2020-01-01 00:00:00.000')
 GO
 
+-- What a new project takes and its save rules demand (BcProjekt.ErzeugeProjekt, PrüfeRegelnSpeichern): the client
+-- setting (the first by creation time; no screen creates one) with the bank connection (table ESRDefinition) and
+-- FIBU interface (TimeSafeCSV) it names, the standard payment condition (setting 18) and invoice print definition (59)
+SET IDENTITY_INSERT [dbo].[tMasterInvConditions] ON
+INSERT INTO [dbo].[tMasterInvConditions] ([lMasterInvCondID], [strDesignation], [lTermOfPayment]) VALUES (1, N'30 Tage', 30)
+SET IDENTITY_INSERT [dbo].[tMasterInvConditions] OFF
+SET IDENTITY_INSERT [dbo].[tInvoiceRptDefinition] ON
+INSERT INTO [dbo].[tInvoiceRptDefinition] ([lInvoiceRptDefinitionID], [strDesignation], [qrrechnungvalidieren], [positiondeckblatt], [positionzusatzblatt], [positionzeitleistungen], [positionspesenleistungen], [positionmaterialleistungen], [positionpauschalen], [positionhonorare], [positionakonto], [positionqrrechnung]) VALUES (1, N'Standard', 0, 1, 2, 3, 4, 5, 6, 7, 8, 9)
+SET IDENTITY_INSERT [dbo].[tInvoiceRptDefinition] OFF
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (18, 1, 0, 'StandardZahlungskondition')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (59, 1, 0, 'StandardRechnungsDruckdefinition')
+INSERT INTO [dbo].[ESRDefinition] ([esrdefinitionid], [bezeichnung], [ersteller], [erstelltam], [qr_zahlungsreferenztyp]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', N'Standard', N'admin', '2020-01-01 00:00:00.000', 0)
+INSERT INTO [dbo].[FIBUSchnittstelle] ([fibuschnittstelleid], [bezeichnung], [format], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d22', N'Standard', 6, N'admin', '2020-01-01 00:00:00.000')
+INSERT INTO [dbo].[MandantEinstellung] ([mandanteinstellungid], [esrdefinitionid], [fibuschnittstelleid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d23', '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d22', N'Standard', N'admin', '2020-01-01 00:00:00.000')
+GO
+
 -- The report definitions of 012 that the web client and the Leistungserfassung client list:
 -- the hour reports 0001 and 0002 and the project report 0010
 INSERT INTO [dbo].[BerichtsDefinition] ([id], [dllname], [titel_de], [titel_de_mandat], [titel_en], [titel_fr], [titel_it], [im_menue_sichtbar], [modifiziert], [klassenname], [nummer], [autostart], [ersteller], [erstelltam]) VALUES ('8d0e6b52-3f4a-4c1e-9b7d-000000000001', N'Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.dll', N'Stundenrapport', N'Stundenrapport', N'Hours report', N'Rapport des heures', N'Rapporto ore', 1, 0, N'B0001_MitarbeiterPräsenzzeit', N'0001', 0, N'admin', '2020-01-01 00:00:00.000')

@@ -47,6 +47,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class ProjektDetailDialog : DetailDialog
     {
+        /// <summary>
+        /// Die Register (ZeigeProjekt, ZeigeProjektVerrechnung, ...) zeigt der Controller mit ZeigeDetailView in der
+        /// Inhaltsfläche des Dialogs; der Dialog selbst hat für sie nichts zu tun.
+        /// </summary>
+        public override void FühreAktionAus(Interfaces.ViewAktionAngefordertEventArgs.AktionWert pAktion, Daten.Interfaces.IDatenObjekt pObjektFürAktion = null)
+        {
+            if (!pAktion.ToString().StartsWith("Zeige"))
+            {
+                base.FühreAktionAus(pAktion, pObjektFürAktion);
+            }
+        }
     }
 
     /// <summary>

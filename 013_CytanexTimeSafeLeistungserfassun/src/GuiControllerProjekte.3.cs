@@ -282,6 +282,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return new ProjektDetailDialog();
         }
 
+        /// <summary>
+        /// Neu nach dem Recht auf Projekte; Editieren und Löschen nach den Rechten auf das Projekt im Detail bzw. auf
+        /// den einen selektierten Eintrag der Liste.
+        /// </summary>
+        public override System.Collections.Generic.List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            var lResult = base.LiefereGültigeAktionen(pQuelle);
+            if (mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Neu);
+            }
+            var lSelektierte = pQuelle.LiefereSelektierteEinträge<IDatenObjekt>();
+            IZugriffsController lZugriff = pQuelle is IListeView
+                ? (lSelektierte.Count == 1 ? mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lSelektierte[0]) : null)
+                : mZugriffsControllerHauptObjekt;
+            if (lZugriff != null && lZugriff.Ändern)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
+            }
+            if (lZugriff != null && lZugriff.Löschen)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
+            }
+            return lResult;
+        }
+
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
             ZeigeDetailView<ProjektAllgemeines>(pDetailDialogView);

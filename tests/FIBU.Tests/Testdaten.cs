@@ -75,7 +75,7 @@ namespace FIBU.Tests
             Zeile(d, "tContacts", "lContactID", 1, "lOrganizationID", 1, "strLastName", "Muster");
             Zeile(d, "tContacts", "lContactID", 2, "lOrganizationID", 2, "strLastName", "Beispiel");
             Zeile(d, "tCostUnit", "lCostUnitID", 1, "strCostUnitNo", "100", "strDesignation", "Beratung", "bActive", true);
-            Zeile(d, "tInvoiceRptDefinition", "lInvoiceRptDefinitionID", 1, "strDesignation", "Standard", "lLanguageID", 1);
+            d.Ausführen("UPDATE [tInvoiceRptDefinition] SET [lLanguageID] = 1 WHERE [lInvoiceRptDefinitionID] = 1"); // die Druckdefinition 1 hält db/TimeSafe.sql
             Zeile(d, "tInvoiceRptFile", "strInvRptFile", "Rechnung.rpt", "lSheetType", 1, "lInvoiceRptDefinitionID", 1);
             Zeile(d, "tProjects", "lProjectID", 1, "lContactID", 1, "lCurrencyID", 1, "lCostUnitID", 1, "strProjectNo", "P-1", "dtCreation", new DateTime(2026, 1, 5), "tinState", (byte)1, "lInvoiceRptDefinitionID", 1);
             Zeile(d, "tProjects", "lProjectID", 2, "lContactID", 2, "lCurrencyID", 1, "strProjectNo", "P-2", "dtCreation", new DateTime(2026, 2, 5), "tinState", (byte)1, "lInvoiceRptDefinitionID", 1);
