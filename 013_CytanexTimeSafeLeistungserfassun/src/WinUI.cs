@@ -23,31 +23,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Die Kontextparameter der Sitzung (Verbindung und angemeldeter Benutzer) mit den Einstellungen des
         /// Benutzers und der Anzahl aktiver Spesen- und Materialarten, von der das Angebot der Leistungsarten abhängt.
         /// Verbindung und Benutzer sind die der Sitzung (<see cref="Programm.Global.KontextDaten"/>), so dass Client
-        /// und Geschäftslogik denselben Stand sehen.
+        /// und Geschäftslogik denselben Stand sehen; da <c>Programm.Global</c> pro Thread besteht, wird die Instanz des
+        /// Threads gehalten, der den Client startet, und gilt so auch in Hintergrund-Threads.
         /// </summary>
         public sealed class WinUIKontextDaten : IKontextParameter
         {
             PersönlicheEinstellungen mBenutzerabhängigeEinstellungen;
+            readonly Programm.Global mSitzung;
 
             internal WinUIKontextDaten()
             {
+                mSitzung = Programm.Global.KontextDaten;
             }
 
             public int? AngemeldeterBenutzerID
             {
-                get { return Programm.Global.KontextDaten.AngemeldeterBenutzerID; }
-                set { Programm.Global.KontextDaten.AngemeldeterBenutzerID = value; }
+                get { return mSitzung.AngemeldeterBenutzerID; }
+                set { mSitzung.AngemeldeterBenutzerID = value; }
             }
 
             public string ConnectionString
             {
-                get { return Programm.Global.KontextDaten.ConnectionString; }
-                set { Programm.Global.KontextDaten.ConnectionString = value; }
+                get { return mSitzung.ConnectionString; }
+                set { mSitzung.ConnectionString = value; }
             }
 
             public bool IstNET48Client
             {
-                get { return Programm.Global.KontextDaten.IstNET48Client; }
+                get { return mSitzung.IstNET48Client; }
             }
 
             /// <summary>
