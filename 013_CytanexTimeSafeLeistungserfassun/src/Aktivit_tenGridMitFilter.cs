@@ -80,15 +80,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             SetzeSichtbarkeitAktivitätsKontext(pKontext.AngemeldeterBenutzer.MitarbeiterDaten.AktivitätsKontextAnzeigen);
             InitialisiereAktivätsKontext(pKontext.AngemeldeterBenutzer.MitarbeiterDaten.AktivitätsKontextAnzeigen);
 
-            // Only a detail dialog owner reloads the list here; the standalone panel gets its data
-            // later, through the controller's own events or Aktualisiere.
-            if (lDetailDialogBesitzer != null && lDetailDialogBesitzer.IstDetailDialog)
-            {
-                // Durch das Setzen der Wochenauswahl des Filters, wird die Liste aktualisiert.
-                mGuiController.AktualisiereListe();
+            // Durch das Setzen der Wochenauswahl des Filters, wird die Liste aktualisiert.
+            mGuiController.AktualisiereListe();
 
-                AktualisiereStatuszeile();
-            }
+            AktualisiereStatuszeile();
         }
 
         private void SetzeSichtbarkeitAktivitätsKontext(bool pZeigeAktivitätsKontext)

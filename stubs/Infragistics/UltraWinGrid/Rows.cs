@@ -447,7 +447,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 foreach (UltraGridColumn lSpalte in lSpalten)
                 {
-                    int lErgebnis = Vergleiche(lSpalte, a.Cells[lSpalte].Value, b.Cells[lSpalte].Value);
+                    // Wie Infragistics erhält ein SortComparer die Zellen (UltraGridCell), sonst wird nach den Werten verglichen.
+                    int lErgebnis = lSpalte.SortComparer != null ? lSpalte.SortComparer.Compare(a.Cells[lSpalte], b.Cells[lSpalte])
+                        : Vergleiche(a.Cells[lSpalte].Value, b.Cells[lSpalte].Value);
                     if (lSpalte.SortIndicator == SortIndicator.Descending) lErgebnis = -lErgebnis;
                     if (lErgebnis != 0) return lErgebnis;
                 }
@@ -457,9 +459,8 @@ namespace Infragistics.Win.UltraWinGrid
             mZeilen.AddRange(lSortiert);
         }
 
-        private static int Vergleiche(UltraGridColumn pSpalte, object pA, object pB)
+        private static int Vergleiche(object pA, object pB)
         {
-            if (pSpalte.SortComparer != null) return pSpalte.SortComparer.Compare(pA, pB);
             bool lALeer = pA == null || pA == DBNull.Value, lBLeer = pB == null || pB == DBNull.Value;
             if (lALeer || lBLeer) return lALeer == lBLeer ? 0 : (lALeer ? -1 : 1);
             IComparable lA = pA as IComparable;
