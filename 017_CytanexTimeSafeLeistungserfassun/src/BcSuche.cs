@@ -24,7 +24,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			List<ISuchresultat> lGesamtresultatliste = new List<ISuchresultat>();
 			
 			Filterkriterien lFilter = Filterkriterien.LeereListe;
-			lFilter.FügeHinzu(FilterkriteriumArt.Suchbegriff, pSuchbegriff);
+			lFilter.FügeHinzu(FilterkriteriumArt.UeberblickSuchtext, pSuchbegriff);
 
 			if(pBereich == Suchbereich.Alles || pBereich == Suchbereich.Projekte)
 			{

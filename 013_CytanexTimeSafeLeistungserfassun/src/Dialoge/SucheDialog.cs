@@ -78,8 +78,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         {
             // Both criteria are set before Aktualisiere, so the one refresh filters by term and
             // area together. The area goes in as its integer value.
-            mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.NamenNummerGruppe, new Filterkriterium(pSuchbegriff));
-            mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.SuchausloeseUndSuchresultatTyp, new Filterkriterium((int)pBereich));
+            mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.AktuellesObjekt, new Filterkriterium(pSuchbegriff));
+            mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.SucheBereich, new Filterkriterium((int)pBereich));
             mSuchresultatGridMitFilter.Aktualisiere();
         }
 
