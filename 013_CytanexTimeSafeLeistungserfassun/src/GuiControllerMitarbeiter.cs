@@ -90,9 +90,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return new DetailDialog();
         }
 
+        /// <summary>
+        /// Die Eingabe-Views des Mitarbeiters stehen nicht in 013 (MitarbeiterErweitert zeigt nur Nummer und Änderungsdaten):
+        /// das Detail zeigt die Eigenschaften des Mitarbeiters zum Bearbeiten.
+        /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<MitarbeiterErweitert>(pDetailDialogView);
+            ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
         }
 
         /// <summary>
