@@ -135,10 +135,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         private void ÜbernehmeAdresse(IView pQuelle)
         {
-            // A list opened for display only never imports, so Enter and double click do nothing
-            // there.
+            // A list opened for display only never imports: Enter and double click hand the choice to
+            // its owner (SucheDialog in search.ch mode ends with OK, its caller takes the hit).
             if (mListeVerwendung == ListeViewVerwendung.Anzeigen)
             {
+                OnAktionAngefordert(pQuelle, new ViewAktionAngefordertEventArgs(pQuelle, ViewAktionAngefordertEventArgs.AktionWert.ÜbernehmeSelektion));
                 return;
             }
 

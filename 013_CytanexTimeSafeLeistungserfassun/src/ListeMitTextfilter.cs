@@ -188,8 +188,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class SuchresultatGridMitFilter : ListeMitTextfilter<SuchresultatGrid>
     {
+        ListeViewVerwendung mVerwendung = ListeViewVerwendung.EinzelSelektion;
+
+        /// <summary>
+        /// Die Treffer kommen von search.ch (<see cref="GuiControllerSearchCH"/>) statt aus der eigenen Datenbank; vor
+        /// Aktivieren zu setzen.
+        /// </summary>
+        public bool SearchCH { get; set; }
+
         protected override IGuiController ErzeugeGuiController(IKontext pKontext, IFilterView pFilterView, IListeView pListeView)
         {
+            if (SearchCH)
+            {
+                return new GuiControllerSearchCH(pKontext, pFilterView, pListeView, mVerwendung);
+            }
             return new GuiControllerSuche(pKontext, pFilterView, pListeView);
         }
 
@@ -200,6 +212,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public void Aktivieren(IView pBesitzer, ListeViewVerwendung pVerwendung, bool pZeigeFilter)
         {
             mHeader.Visible = pZeigeFilter;
+            mVerwendung = pVerwendung;
             Aktivieren(pBesitzer);
             mListe.Initialisiere(pVerwendung);
         }

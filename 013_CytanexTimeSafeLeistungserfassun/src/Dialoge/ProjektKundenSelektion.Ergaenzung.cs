@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
@@ -59,17 +60,40 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         }
 
         /// <summary>
-        /// The search.ch lookup of the original is not rebuilt (no search.ch access here): the link is hidden when
-        /// the dialog is shown, and a click does nothing.
+        /// Looks the customer search's term up on search.ch (setting SearchCH_API_Url); the chosen hit becomes the new
+        /// organisation or contact person on its page, as with the "new customer" links.
         /// </summary>
         private void mLinkLabelNeuerKundeSearchCH_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            mLinkLabelNeuerKundeSearchCH.Visible = false;
+            Filterkriterien lKriterien = mKundenGridMitHeader.Filter.LiefereFilterKriterien();
+            string lSuchbegriff = lKriterien.ContainsKey(FilterkriteriumArt.Suchbegriff) ? lKriterien[FilterkriteriumArt.Suchbegriff].Text : string.Empty;
+            search_chDatensatz lTreffer = null;
+            using (SucheDialog lDialog = new SucheDialog { NurAnzeigeSearchCH = true })
+            {
+                lDialog.Aktivieren(this);
+                lDialog.Suche(lSuchbegriff, Konstanten.Suchbereich.Alles);
+                if (lDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    lTreffer = lDialog.LiefereSelektiertenEintrag<search_chDatensatz>();
+                }
+                lDialog.DeAktivieren();
+            }
+            if (lTreffer == null || lTreffer.SuchresultatTyp == SuchresultatTyp.Neu || lTreffer.SuchresultatTyp == SuchresultatTyp.Undefiniert)
+            {
+                return;
+            }
+            if (lTreffer.SuchresultatTyp == SuchresultatTyp.Organisation)
+            {
+                mLinkLabelNeuerKundeOrganisation_LinkClicked(sender, e);
+                lTreffer.ÜbernehmeDaten(mOrganisation);
+                AktualisiereBindingSource(mOrganisation, mOrganisation.KundenTyp);
+            }
+            else
+            {
+                mLinkLabelNeuerKundeKontakt_LinkClicked(sender, e);
+                lTreffer.ÜbernehmeDaten(mKontaktperson);
+                AktualisiereBindingSource(mKontaktperson, mKontaktperson.KundenTyp);
+            }
         }
 
         /// <summary>Reads the organisation's contacts again.</summary>

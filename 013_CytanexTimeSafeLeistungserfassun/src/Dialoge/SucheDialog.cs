@@ -44,6 +44,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         {
             // Display-only mode activates the grid for viewing, otherwise for a single selection.
             // The flag is read only here, so set NurAnzeigeSearchCH before Aktivieren.
+            mSuchresultatGridMitFilter.SearchCH = mNurAnzeigeSearchCH;
             if (mNurAnzeigeSearchCH)
             {
                 mSuchresultatGridMitFilter.Aktivieren(pBesitzer, ListeViewVerwendung.Anzeigen, false);
@@ -78,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         {
             // Both criteria are set before Aktualisiere, so the one refresh filters by term and
             // area together. The area goes in as its integer value.
-            mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.AktuellesObjekt, new Filterkriterium(pSuchbegriff));
+            mSuchresultatGridMitFilter.SetzeFilterkriterium(mNurAnzeigeSearchCH ? FilterkriteriumArt.SearchCH_Suchbegriff : FilterkriteriumArt.AktuellesObjekt, new Filterkriterium(pSuchbegriff));
             mSuchresultatGridMitFilter.SetzeFilterkriterium(FilterkriteriumArt.SucheBereich, new Filterkriterium((int)pBereich));
             mSuchresultatGridMitFilter.Aktualisiere();
         }
