@@ -67,6 +67,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             get { return mKontext.AngemeldeterBenutzer.ZugriffLeistungen; }
         }
 
+        public override bool HatDetailDialog
+        {
+            get { return true; }
+        }
+
+        protected override IView ErzeugeDetailDialog()
+        {
+            return new DetailDialog();
+        }
+
+        /// <summary>
+        /// Die Detail-View des Zeiteintrags steht nicht in 013: das Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// </summary>
+        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
+        {
+            ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
+        }
+
         /// <summary>
         /// NeuerZeiteintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
         /// </summary>
