@@ -1329,6 +1329,8 @@ INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription
 INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (62, 0, 0, 'ZeiteintragRundungsart')
+-- 9 the rights a new employee starts with (BcMitarbeiter.Erzeuge; tEmployees.strRights is NOT NULL): none set
+INSERT INTO [dbo].[tSettings] ([lSettingID], [strValue], [bValue], [strDescription]) VALUES (9, N'0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000', 0, 'StandardBerechtigungsFlags')
 GO
 
 -- The first user of the Leistungserfassung client: login admin, password admin
@@ -1353,6 +1355,22 @@ GO
 -- The holiday calendar: tEmployment.feiertagskalenderid is NOT NULL, and an entry over several
 -- days takes the first calendar (BcFeiertagskalender.LiefereErstenKalender)
 INSERT INTO [dbo].[Feiertagskalender] ([feiertagskalenderid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01', N'Standard', N'admin', '2020-01-01 00:00:00.000')
+GO
+
+-- What a new project takes and its save rules demand (BcProjekt.ErzeugeProjekt, PrüfeRegelnSpeichern): the client
+-- setting (the first by creation time; no screen creates one) with the bank connection (table ESRDefinition) and
+-- FIBU interface (TimeSafeCSV) it names, the standard payment condition (setting 18) and invoice print definition (59)
+SET IDENTITY_INSERT [dbo].[tMasterInvConditions] ON
+INSERT INTO [dbo].[tMasterInvConditions] ([lMasterInvCondID], [strDesignation], [lTermOfPayment]) VALUES (1, N'30 Tage', 30)
+SET IDENTITY_INSERT [dbo].[tMasterInvConditions] OFF
+SET IDENTITY_INSERT [dbo].[tInvoiceRptDefinition] ON
+INSERT INTO [dbo].[tInvoiceRptDefinition] ([lInvoiceRptDefinitionID], [strDesignation], [qrrechnungvalidieren], [positiondeckblatt], [positionzusatzblatt], [positionzeitleistungen], [positionspesenleistungen], [positionmaterialleistungen], [positionpauschalen], [positionhonorare], [positionakonto], [positionqrrechnung]) VALUES (1, N'Standard', 0, 1, 2, 3, 4, 5, 6, 7, 8, 9)
+SET IDENTITY_INSERT [dbo].[tInvoiceRptDefinition] OFF
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (18, 1, 0, 'StandardZahlungskondition')
+INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (59, 1, 0, 'StandardRechnungsDruckdefinition')
+INSERT INTO [dbo].[ESRDefinition] ([esrdefinitionid], [bezeichnung], [ersteller], [erstelltam], [qr_zahlungsreferenztyp]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', N'Standard', N'admin', '2020-01-01 00:00:00.000', 0)
+INSERT INTO [dbo].[FIBUSchnittstelle] ([fibuschnittstelleid], [bezeichnung], [format], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d22', N'Standard', 6, N'admin', '2020-01-01 00:00:00.000')
+INSERT INTO [dbo].[MandantEinstellung] ([mandanteinstellungid], [esrdefinitionid], [fibuschnittstelleid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d23', '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d22', N'Standard', N'admin', '2020-01-01 00:00:00.000')
 GO
 
 -- The report definitions of 012 that the web client and the Leistungserfassung client list:
