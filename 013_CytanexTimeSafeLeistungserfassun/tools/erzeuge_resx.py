@@ -30,7 +30,7 @@ def lies(pfad):
     with open(pfad, encoding='utf-8-sig', errors='replace') as f:
         return f.read()
 
-typen = collections.defaultdict(lambda: {'ns': None, 'texte': []})
+typen = collections.defaultdict(lambda: {'ns': None, 'texte': collections.OrderedDict()})
 for ordner, _, dateien in os.walk(SRC):
     for name in sorted(dateien):
         if not name.endswith('.cs'):
@@ -39,21 +39,326 @@ for ordner, _, dateien in os.walk(SRC):
         for m in re.finditer(r'ComponentResourceManager\(\s*typeof\s*\(\s*([\w.äöüÄÖÜ]+)\s*\)\s*\)', text):
             t = m.group(1).split('.')[-1]
             ns = re.search(r'namespace\s+([\w.]+)', text)
-            typen[t]['texte'].append(text)
+            typen[t]['texte'][os.path.join(ordner, name)] = text
             if ns and not typen[t]['ns']:
                 typen[t]['ns'] = ns.group(1)
 # the other parts of a partial class read resources too (GetString in a .2.cs)
 for ordner, _, dateien in os.walk(SRC):
     for name in sorted(dateien):
         if name.endswith('.cs') and name.split('.')[0] in typen:
-            typen[name.split('.')[0]]['texte'].append(lies(os.path.join(ordner, name)))
+            typen[name.split('.')[0]]['texte'][os.path.join(ordner, name)] = lies(os.path.join(ordner, name))
 
-os.makedirs(ZIEL, exist_ok=True)
-anzahl = 0
+# --- Layout ---------------------------------------------------------------------------------------
+# Location, Size, Dock, Anchor, Padding, TabIndex of each control that calls ApplyResources, and the
+# form's ClientSize, worked out from the designer code: the control's type, its parent and the order
+# of Controls.Add. A container with a grid, tree, list, tab or split control (or one holding such a
+# control) docks: headers, filters and tool bars at the top, status bars at the bottom, the first
+# of those big controls fills the rest, further ones dock at the top; the other controls of such a
+# container stand in rows above it (the container's Padding keeps the room) and its buttons in a
+# row at the bottom, anchored bottom right. Any other container puts its controls in rows: a label,
+# the fields of the same name (mLabelRandOben, mTextRandOben), then buttons, pictures and unit
+# labels of that name; a button row closes a form. Each container is as big as its children need.
+
+basis = {}
+for ordner, _, dateien in os.walk(SRC):
+    for name in dateien:
+        if name.endswith('.cs'):
+            for k, b in re.findall(r'class\s+(\w+)\s*:\s*([\w.]+)', lies(os.path.join(ordner, name))):
+                basis.setdefault(k, b.split('.')[-1])
+
+# the size that classes laid out in code give themselves (this.Size / this.ClientSize)
+grösse_im_code = {}
+for ordner, _, dateien in os.walk(SRC):
+    for name in dateien:
+        if name.endswith('.cs'):
+            text = lies(os.path.join(ordner, name))
+            k = re.search(r'partial\s+class\s+(\w+)', text)
+            m = re.search(r'this\.(?:Client)?Size\s*=\s*new\s+System\.Drawing\.Size\((\d+),\s*(\d+)\)', text)
+            if k and m:
+                grösse_im_code[k.group(1)] = (int(m.group(1)), int(m.group(2)))
+
+def ist_form(t):
+    while t in basis and t not in ('Form', 'BasisDialog', 'UserControl', 'BasisControl'):
+        t = basis[t]
+    return t in ('Form', 'BasisDialog')
+
+GROSS = r'Grid|Tree|Baum|ListView|ListBox|ExplorerBar|Explorer|Container|Verlauf|Viewer|Calendar|WebBrowser'
+PUNKT = 'System.Drawing.Point, System.Drawing'
+GRÖSSE = 'System.Drawing.Size, System.Drawing'
+DOCK = 'System.Windows.Forms.DockStyle, System.Windows.Forms'
+ANKER = 'System.Windows.Forms.AnchorStyles, System.Windows.Forms'
+RAND = 'System.Windows.Forms.Padding, System.Windows.Forms'
+ZAHL = 'System.Int32, mscorlib'
+
+class Aufbau:
+    """The controls of one type's designer code: types, children in the order of Controls.Add, resource names."""
+    def __init__(self, t, text):
+        self.t = t
+        self.text = text
+        self.typ = dict(re.findall(r'(?:this\.)?(\w+)\s*=\s*new\s+([\w.]+)\s*\(', text))
+        for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text):
+            self.typ.setdefault(f, ty)
+        self.typ = dict((f, ty.split('.')[-1]) for f, ty in self.typ.items())
+        self.kinder = collections.OrderedDict()
+        for p, k in re.findall(r'(?<![\w.])(?:this\.)?((?:\w+\.)*?)Controls\.Add\(\s*(?:this\.)?(\w+)\s*\)', text):
+            p = p.rstrip('.')
+            p = '$this' if p in ('', 'this') else p
+            if k not in self.kinder.setdefault(p, []):
+                self.kinder[p].append(k)
+        for p, liste in re.findall(r'(?<![\w.])(?:this\.)?((?:\w+\.)*?)Controls\.AddRange\(\s*new[^{]*\{([^}]*)\}', text):
+            p = p.rstrip('.')
+            p = '$this' if p in ('', 'this') else p
+            self.kinder.setdefault(p, []).extend(re.findall(r'(?:this\.)?(\w+)', liste))
+        self.res = dict(re.findall(r'ApplyResources\(\s*(?:this\.)?(\w*(?:\.Panel[12])?)\s*,\s*"([^"]+)"', text))
+        self.res['$this'] = '$this'
+        self.explizit = {}
+        for f, x, y in re.findall(r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.Point\((\d+),\s*(\d+)\)', text):
+            self.explizit[f] = [int(x), int(y), 100, 22]
+        for f, w, h in re.findall(r'(?:this\.)?(\w+)\.Size\s*=\s*new\s+System\.Drawing\.Size\((\d+),\s*(\d+)\)', text):
+            if f in self.explizit:
+                self.explizit[f][2:] = [int(w), int(h)]
+
+    def text_von(self, f, einträge):
+        m = re.search(r'(?:this\.)?%s\.Text\s*=\s*"([^"]*)"' % re.escape(f), self.text)
+        if m:
+            return m.group(1)
+        return einträge.get(self.res.get(f, f) + '.Text', ('', ''))[1]
+
+    def art(self, f):
+        ty = self.typ.get(f, '')
+        if f.endswith(('.Panel1', '.Panel2', '.ClientArea')):
+            return 'gruppe'
+        if re.search(r'TabPageControl$|SharedControlsPage$|^TabPage$', ty):
+            return 'seite'
+        if ty.endswith('SplitContainer'):
+            return 'split'
+        if ty.endswith('TabControl'):
+            return 'tab'
+        if ty.endswith(('StatusBar', 'StatusStrip')):
+            return 'fuss'
+        if re.search(r'Header|Filter|ToolStrip$|MenuStrip$|Toolbar', ty) and not re.search(GROSS, ty):
+            return 'kopf'
+        if ty.endswith('Button') or ty == 'ButtonLöschen':
+            return 'knopf'
+        if 'Linie' in ty:
+            return 'linie'
+        if ty.endswith('Label'):
+            return 'label'
+        if re.search(r'CheckBox|CheckEditor|RadioButton|OptionSet', ty):
+            return 'check'
+        if 'PictureBox' in ty:
+            return 'bild'
+        if re.search(GROSS, ty) or self.enthält_gross(f):
+            return 'gross'
+        if f in self.kinder or re.search(r'GroupBox$|Panel$', ty):
+            return 'gruppe'
+        return 'feld'
+
+    def enthält_gross(self, f):
+        if f in self.kinder:
+            return any(self.art(k) in ('gross', 'tab', 'split') for k in self.kinder_von(f))
+        ty = self.typ.get(f, '')
+        return ty in aufbauten and ty != self.t and aufbauten[ty].ist_gross()
+
+    def ist_gross(self):
+        if getattr(self, '_gross', None) is None:
+            self._gross = False
+            self._gross = any(self.art(k) in ('gross', 'tab', 'split') for k in self.kinder_von('$this'))
+        return self._gross
+
+    def kinder_von(self, f):
+        if self.typ.get(f, '').endswith('SplitContainer'):
+            return [f + '.Panel1', f + '.Panel2']
+        if self.typ.get(f, '') == 'UltraPanel' and f + '.ClientArea' in self.kinder:
+            return [f + '.ClientArea']
+        return self.kinder.get(f, [])
+
+
+def zeilen_schlüssel(f):
+    """mLabelRandOben, mTextRandOben, mLabelRandObenEinheit -> 'randoben'; mLabelSucheTagVon -> 'tagvon'."""
+    k = re.sub(r'^m?_?', '', f)
+    k = re.sub(r'^(Ultra)?(Label|TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|Datum|CheckBox|'
+               r'CheckEditor|NumericEditor|Numeric|Currency|Button|PictureBox|Picturebox|Bild|Option|Editor|Grid)(Suche)?', '', k)
+    return re.sub(r'(Einheit)?\d*$', '', k).lower()
+
+
+def gleicher_name(k1, k2):
+    """Whether two controls belong in one row: their names end alike (mLabelPer, mDateTimePickerTagPer)."""
+    s1, s2 = zeilen_schlüssel(k1), zeilen_schlüssel(k2)
+    return len(s1) >= 3 and len(s2) >= 3 and (s1.endswith(s2) or s2.endswith(s1))
+
+
+def grösse_von(a, f, einträge):
+    """The size a control needs (fields and the groups' content)."""
+    art = a.art(f)
+    ty = a.typ.get(f, '')
+    text = a.text_von(f, einträge)
+    breite = 7 * len(text) + 16
+    if art == 'label':
+        return (250 if 'Titel' in f else min(max(breite, 60 if text else 130), 320), 20)
+    if art == 'check':
+        return (min(max(breite + 20, 120), 400), 22)
+    if art == 'knopf':
+        return (max(breite, 90), 26)
+    if art == 'bild':
+        return (22, 22)
+    if art == 'linie':
+        return (300, 8)
+    if ty in aufbauten and ty != a.t:
+        return aufbauten[ty].bedarf(einträge_von.get(ty, {}))
+    if ty in grösse_im_code:
+        return grösse_im_code[ty]
+    if art == 'gruppe':
+        return (8, 8)
+    if f + '.Multiline = true' in a.text:
+        return (360, 80)
+    return (250, 22)
+
+
+def lege_aus(a, f, einträge, ziel):
+    """Lays out the children of container f; writes their entries into ziel and returns the size f needs."""
+    kinder = [k for k in a.kinder_von(f) if a.art(k) != 'seite' or True]
+    arten = dict((k, a.art(k)) for k in kinder)
+    if a.art(f) == 'tab':
+        seiten = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        return (max([w for w, h in seiten] + [300]), max([h for w, h in seiten] + [150]) + 30)
+    if a.art(f) == 'split':
+        teile = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        if re.search(r'%s\.Orientation\s*=\s*System\.Windows\.Forms\.Orientation\.Horizontal' % re.escape(f), a.text):
+            return (max(w for w, h in teile), sum(h for w, h in teile) + 4)
+        return (sum(w for w, h in teile) + 4, max(h for w, h in teile))
+    # sizes of the children
+    bedarf = {}
+    for k in kinder:
+        if arten[k] in ('gruppe', 'tab', 'split', 'gross') and (a.kinder_von(k) or arten[k] in ('tab', 'split')):
+            innen = lege_aus(a, k, einträge, ziel)
+            bedarf[k] = (innen[0] + 8, innen[1] + (20 if 'GroupBox' in a.typ.get(k, '') else 8))
+        else:
+            bedarf[k] = grösse_von(a, k, einträge)
+        if arten[k] == 'gross' and not a.kinder_von(k):
+            bedarf[k] = (max(bedarf[k][0], 500), max(bedarf[k][1], 250))
+    # controls placed in the designer code keep their place: the laid out ones follow below
+    oben = max([a.explizit[k][1] + a.explizit[k][3] + 6 for k in kinder if k in a.explizit and k not in a.res] + [0])
+    if re.match('Header|SucheTextBox', a.t) and arten.get(f) != 'gross' and not (len(kinder) == 1 and arten[kinder[0]] == 'gruppe'):
+        # a header: its controls side by side
+        x, höhe = 4, max([bedarf[k][1] for k in kinder] + [22]) + 8
+        for tab, k in enumerate(reversed(kinder)):
+            w, h = bedarf[k]
+            if k in a.res:
+                ziel[a.res[k] + '.Location'] = (PUNKT, '%d, %d' % (x, (höhe - h) // 2))
+                ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+                ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
+            x += w + 6
+        return (x, höhe)
+    if len(kinder) == 1 and arten[kinder[0]] == 'gruppe':
+        arten[kinder[0]] = 'gross'
+    gedockt = [k for k in kinder if arten[k] in ('kopf', 'fuss', 'gross', 'tab', 'split')]
+    knöpfe = [k for k in kinder if arten[k] == 'knopf' and (gedockt or f == '$this')] if not all(arten[k] == 'knopf' for k in kinder) else []
+    felder = [k for k in kinder if k not in gedockt and k not in knöpfe and k in a.res]
+    for k in [k for k in felder if arten[k] == 'gruppe' and not a.kinder_von(k)]:
+        # an empty panel only keeps a distance (the code sizes it)
+        felder.remove(k)
+        ziel[a.res[k] + '.Size'] = (GRÖSSE, '0, 0')
+    # the rows: label, its fields, then buttons, pictures and unit labels of the same name
+    zeilen = []
+    for k in reversed(felder):
+        zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' for x in z) and not k.endswith('Einheit'))), None)
+        if zeile is None or arten[k] in ('linie', 'gruppe', 'gross'):
+            zeilen.append([k])
+        else:
+            zeile.append(k)
+    # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label
+    def ohne_label(z):
+        return len(z) == 1 and arten[z[0]] in ('feld', 'check')
+    for i in range(len(zeilen) - 1, -1, -1):
+        z = zeilen[i]
+        if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
+            for j in (i - 1, i + 1):
+                if 0 <= j < len(zeilen) and ohne_label(zeilen[j]):
+                    zeilen[j].insert(0, z[0])
+                    del zeilen[i]
+                    break
+    for z in zeilen:
+        z.sort(key=lambda k: (0 if arten[k] == 'label' and not k.endswith('Einheit') else 1 if arten[k] in ('feld', 'gruppe', 'check') else 2))
+    # a filter puts its rows side by side (wrapping at 900 pixels), each with its own label width
+    fluss = 'Filter' in a.t
+    spalte = max([bedarf[z[0]][0] for z in zeilen if arten[z[0]] == 'label' and len(z) > 1] + [0])
+    y, breite, tab, x0, zeilenhöhe = 8 + oben, 0, 0, 8, 0
+    for z in zeilen:
+        if fluss:
+            spalte = bedarf[z[0]][0] if arten[z[0]] == 'label' and len(z) > 1 else 0
+            zeilenbreite = sum(bedarf[k][0] + 8 for k in z)
+            if x0 > 8 and x0 + zeilenbreite > 900:
+                x0, y, zeilenhöhe = 8, y + zeilenhöhe + 6, 0
+        x = x0
+        if arten[z[0]] != 'label' or len(z) == 1:
+            x += spalte + 8 if spalte and arten[z[0]] in ('feld', 'check', 'knopf', 'bild') else 0
+        höhe = max(bedarf[k][1] for k in z)
+        for i, k in enumerate(z):
+            w, h = bedarf[k]
+            if arten[k] == 'linie':
+                w = max(breite - 8, w)
+            ziel[a.res[k] + '.Location'] = (PUNKT, '%d, %d' % (x, y))
+            ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+            ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
+            tab += 1
+            x += (spalte if i == 0 and arten[k] == 'label' and len(z) > 1 else w) + 8
+        breite = max(breite, x)
+        if fluss:
+            x0, zeilenhöhe = x + 8, max(zeilenhöhe, höhe)
+        else:
+            y += höhe + 6
+    if fluss and zeilen:
+        y += zeilenhöhe + 6
+    feldhöhe = y - 8 if zeilen else oben
+    # docked controls: status bars and headers in order, the first big one fills
+    füller = next((k for k in gedockt if arten[k] in ('gross', 'tab', 'split')), None)
+    h_gedockt = 0
+    for k in gedockt:
+        w, h = bedarf[k] if k in bedarf else (300, 30)
+        dock = 'Fill' if k == füller else 'Bottom' if arten[k] == 'fuss' else 'Top'
+        if k in a.res:
+            ziel[a.res[k] + '.Dock'] = (DOCK, dock)
+            ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+            ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
+        tab += 1
+        breite = max(breite, w)
+        h_gedockt += h
+    # the button row
+    knopfhöhe = 38 if knöpfe else 0
+    breite = max(breite, sum(bedarf[k][0] + 8 for k in knöpfe) + 8)
+    höhe = feldhöhe + h_gedockt + knopfhöhe + (8 if zeilen and not gedockt else 0)
+    x = breite
+    for k in knöpfe:
+        w, h = bedarf[k]
+        x -= w + 8
+        if k in a.res:
+            ziel[a.res[k] + '.Location'] = (PUNKT, '%d, %d' % (x, höhe - 32))
+            ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+            ziel[a.res[k] + '.Anchor'] = (ANKER, 'Bottom, Right')
+            ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab + 1000))
+    if gedockt and (zeilen or knöpfe) and f in a.res:
+        ziel[a.res[f] + '.Padding'] = (RAND, '0, %d, 0, %d' % (feldhöhe, knopfhöhe))
+    # a container of buttons only is a button row
+    if kinder and all(arten[k] == 'knopf' for k in kinder):
+        x = 8
+        for k in reversed(kinder):
+            w, h = bedarf[k]
+            if k in a.res:
+                ziel[a.res[k] + '.Location'] = (PUNKT, '%d, 4' % x)
+                ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+            x += w + 8
+        return (x, 34)
+    return (max(breite, 60), max(höhe, 30))
+
+Aufbau.bedarf = lambda self, einträge: self.__dict__.setdefault('_bedarf', lege_aus(self, '$this', einträge, self.__dict__.setdefault('layout', collections.OrderedDict())))
+
+# first the texts of every type (the layout of a type reads the sizes of the controls of other types)
+einträge_von, aufbauten = {}, {}
 for t, info in sorted(typen.items()):
     if not info['ns']:
         continue
-    text = '\n'.join(info['texte'])
+    text = '\n'.join(info['texte'].values())
     einträge = collections.OrderedDict()
     namen = '|'.join(sorted(set(re.findall(r'(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.)?ComponentResourceManager\(', text)) | {'resources'}))
     for k in re.findall(r'(?:%s)\.GetString\(\s*"([^"]+)"\s*\)' % namen, text):
@@ -63,7 +368,7 @@ for t, info in sorted(typen.items()):
         einträge[k] = ('System.Single, mscorlib', '8.25')
     gesetzt = set(re.findall(r'(?:this\.)?(\w+)\.Text\s*=', text))
     typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text))
-    for c in re.findall(r'(?:%s)\.ApplyResources\(\s*this\.(\w+)\s*,' % namen, text):
+    for c in re.findall(r'(?:%s)\.ApplyResources\(\s*(?:this\.)?(\w+)\s*,' % namen, text):
         ty = typ_von.get(c, '').split('.')[-1]
         formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
         if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
@@ -72,7 +377,29 @@ for t, info in sorted(typen.items()):
         if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
             continue
         einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
-    voll = info['ns'] + '.' + t
+    # the tabs of a tab control show the name of their page (mUltraTabPageControlDatenbank -> "Datenbank"), else their own
+    for tab, seite in re.findall(r'(\w+)\.TabPage\s*=\s*(?:this\.)?(\w+)\s*;', text):
+        if re.search(r'ApplyResources\(\s*%s\s*,' % tab, text) and not re.search(r'%s\.Text\s*=' % tab, text):
+            wert = re.sub(r'^m?(Ultra)?TabPageControl', '', seite)
+            einträge[tab + '.Text'] = ('string', wert if re.match(r'^[A-ZÄÖÜ]\w*[a-zäöü]$', wert) else re.sub(r'^ultraTab', 'Seite ', tab))
+    # a header without a title in the code shows the name of its view (StammdatenKostenstellenGridMitHeader -> "Kostenstellen")
+    for kopf in re.findall(r'ApplyResources\(\s*(?:this\.)?(\w+)\s*,', text):
+        if typ_von.get(kopf, '').endswith('HeaderMitTextFilter') and not re.search(r'%s\._Titel\s*=' % kopf, text):
+            einträge[kopf + '._Titel'] = ('string', re.sub(r'^Stammdaten|(Grid)?Mit(Header|Filter)$', '', t))
+    einträge_von[t] = einträge
+    aufbauten[t] = Aufbau(t, text)
+
+os.makedirs(ZIEL, exist_ok=True)
+anzahl = 0
+for t, einträge in sorted(einträge_von.items()):
+    a = aufbauten[t]
+    w, h = a.bedarf(einträge)
+    einträge.update(a.layout)
+    if ist_form(t):
+        einträge['$this.ClientSize'] = (GRÖSSE, '%d, %d' % (min(max(w, 300), 1380), min(max(h, 120), 940)))
+    else:
+        einträge['$this.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+    voll = typen[t]['ns'] + '.' + t
     with open(os.path.join(ZIEL, voll + '.resx'), 'w', encoding='utf-8') as f:
         f.write(KOPF)
         for k, (typ, wert) in einträge.items():

@@ -25,8 +25,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
         public LeistungserfassungCockpit()
         {
+            // Die Breite des Cockpits gilt auch, wenn das Fenster wächst; sie wird vor dem Andocken gesetzt, solange
+            // der SplitContainer nicht kleiner ist.
+            mSplitContainer.Size = new System.Drawing.Size(1200, 800);
+            mSplitContainer.FixedPanel = FixedPanel.Panel1;
+            mSplitContainer.SplitterDistance = 380;
             mSplitContainer.Dock = DockStyle.Fill;
-            mSplitContainer.SplitterDistance = 300;
             mCockpit.Dock = DockStyle.Fill;
             mAlleLeistungen.Dock = DockStyle.Fill;
             mSplitContainer.Panel1.Controls.Add(mCockpit);
