@@ -74,6 +74,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 if (value != null)
                 {
+                    // Der Dialog wächst auf die Grösse der View (höchstens auf den Bildschirm), der Rest wird gerollt.
+                    Size lGrösse = value.Control.Size;
+                    Rectangle lBildschirm = Screen.FromControl(this).WorkingArea;
+                    ClientSize = new Size(System.Math.Min(System.Math.Max(ClientSize.Width, lGrösse.Width), lBildschirm.Width - 40),
+                        System.Math.Min(System.Math.Max(ClientSize.Height, lGrösse.Height + mLeiste.Height), lBildschirm.Height - 60));
+                    mPanelContent.AutoScroll = true;
+                    mPanelContent.AutoScrollMinSize = lGrösse;
                     UIHilfsfunktionen.FügeControlInPanelEin(mPanelContent, value.Control);
                 }
             }

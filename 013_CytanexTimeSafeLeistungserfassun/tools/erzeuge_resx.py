@@ -125,7 +125,8 @@ class Aufbau:
         return einträge.get(self.res.get(f, f) + '.Text', ('', ''))[1]
 
     def art(self, f):
-        ty = self.typ.get(f, '')
+        # a control declared in a part of the class that is lost: its name tells its type (mLabelEndet)
+        ty = self.typ.get(f) or re.sub(r'^m?(Ultra)?(Label|Button|CheckBox|PictureBox|Text|Combo).*', r'\2', f)
         if f.endswith(('.Panel1', '.Panel2', '.ClientArea')):
             return 'gruppe'
         if re.search(r'TabPageControl$|SharedControlsPage$|^TabPage$', ty):
@@ -179,13 +180,15 @@ def zeilen_schlüssel(f):
     k = re.sub(r'^m?_?', '', f)
     k = re.sub(r'^(Ultra)?(Label|TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|Datum|CheckBox|'
                r'CheckEditor|NumericEditor|Numeric|Currency|Button|PictureBox|Picturebox|Bild|Option|Editor|Grid)(Suche)?', '', k)
-    return re.sub(r'(Einheit)?\d*$', '', k).lower()
+    return re.sub(r'Einheit$', '', k).lower()
 
 
 def gleicher_name(k1, k2):
-    """Whether two controls belong in one row: their names end alike (mLabelPer, mDateTimePickerTagPer)."""
+    """Whether two controls belong in one row: their names end alike, but for a plural ending (mLabelPer,
+    mDateTimePickerTagPer; mLabelSprache, mComboSprachen)."""
     s1, s2 = zeilen_schlüssel(k1), zeilen_schlüssel(k2)
-    return len(s1) >= 3 and len(s2) >= 3 and (s1.endswith(s2) or s2.endswith(s1))
+    return any(len(a) >= 3 and len(b) >= 3 and (a.endswith(b) or b.endswith(a))
+               for a in (s1, s1[:-1], s1[:-2]) for b in (s2, s2[:-1], s2[:-2]))
 
 
 def grösse_von(a, f, einträge):
@@ -221,6 +224,9 @@ def lege_aus(a, f, einträge, ziel):
     arten = dict((k, a.art(k)) for k in kinder)
     if a.art(f) == 'tab':
         seiten = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        for k in kinder:
+            if k in a.res:
+                ziel[a.res[k] + '.AutoScroll'] = ('System.Boolean, mscorlib', 'True')  # when the form is smaller
         return (max([w for w, h in seiten] + [300]), max([h for w, h in seiten] + [150]) + 30)
     if a.art(f) == 'split':
         teile = [lege_aus(a, k, einträge, ziel) for k in kinder]
@@ -239,6 +245,8 @@ def lege_aus(a, f, einträge, ziel):
             bedarf[k] = (max(bedarf[k][0], 500), max(bedarf[k][1], 250))
     # controls placed in the designer code keep their place: the laid out ones follow below
     oben = max([a.explizit[k][1] + a.explizit[k][3] + 6 for k in kinder if k in a.explizit and k not in a.res] + [0])
+    if a.typ.get(f, '').endswith('GroupBox') and a.text_von(f, einträge):
+        oben = max(oben, 12)  # below the caption
     if re.match('Header|SucheTextBox', a.t) and arten.get(f) != 'gross' and not (len(kinder) == 1 and arten[kinder[0]] == 'gruppe'):
         # a header: its controls side by side
         x, höhe = 4, max([bedarf[k][1] for k in kinder] + [22]) + 8
@@ -252,6 +260,11 @@ def lege_aus(a, f, einträge, ziel):
         return (x, höhe)
     if len(kinder) == 1 and arten[kinder[0]] == 'gruppe':
         arten[kinder[0]] = 'gross'
+    if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
+        # many fields: a grid among them stands in a row of its own (docked it would get no room)
+        for k in kinder:
+            if arten[k] in ('gross', 'tab', 'split'):
+                arten[k] = 'gruppe'
     gedockt = [k for k in kinder if arten[k] in ('kopf', 'fuss', 'gross', 'tab', 'split')]
     knöpfe = [k for k in kinder if arten[k] == 'knopf' and (gedockt or f == '$this')] if not all(arten[k] == 'knopf' for k in kinder) else []
     felder = [k for k in kinder if k not in gedockt and k not in knöpfe and k in a.res]
@@ -262,7 +275,7 @@ def lege_aus(a, f, einträge, ziel):
     # the rows: label, its fields, then buttons, pictures and unit labels of the same name
     zeilen = []
     for k in reversed(felder):
-        zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' for x in z) and not k.endswith('Einheit'))), None)
+        zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' and not x.endswith('Einheit') for x in z) and not k.endswith('Einheit'))), None)
         if zeile is None or arten[k] in ('linie', 'gruppe', 'gross'):
             zeilen.append([k])
         else:
