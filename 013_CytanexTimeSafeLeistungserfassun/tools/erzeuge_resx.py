@@ -187,6 +187,8 @@ def gleicher_name(k1, k2):
     """Whether two controls belong in one row: their names end alike, but for a plural ending (mLabelPer,
     mDateTimePickerTagPer; mLabelSprache, mComboSprachen)."""
     s1, s2 = zeilen_schlüssel(k1), zeilen_schlüssel(k2)
+    if re.search(r'\d$', s1 + s2):  # mTextBoxAdresse1, mTextBoxAdresse2
+        return len(s1) >= 3 and len(s2) >= 3 and (s1.endswith(s2) or s2.endswith(s1))
     return any(len(a) >= 3 and len(b) >= 3 and (a.endswith(b) or b.endswith(a))
                for a in (s1, s1[:-1], s1[:-2]) for b in (s2, s2[:-1], s2[:-2]))
 
@@ -390,6 +392,12 @@ for t, info in sorted(typen.items()):
         if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
             continue
         einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
+    # tool bar buttons that the code shows as an image only show their text too (the images are blank placeholders)
+    for c in re.findall(r'(?:this\.)?(\w+)\.DisplayStyle\s*=\s*System\.Windows\.Forms\.ToolStripItemDisplayStyle\.Image;', text):
+        if re.search(r'ApplyResources\(\s*(?:this\.)?%s\s*,' % c, text):
+            einträge[c + '.DisplayStyle'] = ('System.Windows.Forms.ToolStripItemDisplayStyle, System.Windows.Forms', 'ImageAndText')
+            if c + '.Text' not in einträge and not re.search(r'%s\.Text\s*=' % c, text):
+                einträge[c + '.Text'] = ('string', re.sub(r'^m?(ToolStrip)?(Button|MenuItem)?', '', c))
     # the tabs of a tab control show the name of their page (mUltraTabPageControlDatenbank -> "Datenbank"), else their own
     for tab, seite in re.findall(r'(\w+)\.TabPage\s*=\s*(?:this\.)?(\w+)\s*;', text):
         if re.search(r'ApplyResources\(\s*%s\s*,' % tab, text) and not re.search(r'%s\.Text\s*=' % tab, text):
@@ -409,7 +417,9 @@ for t, einträge in sorted(einträge_von.items()):
     w, h = a.bedarf(einträge)
     einträge.update(a.layout)
     if ist_form(t):
-        einträge['$this.ClientSize'] = (GRÖSSE, '%d, %d' % (min(max(w, 300), 1380), min(max(h, 120), 940)))
+        # a form with a list is at least 700 x 450
+        mindestens = (700, 450) if a.ist_gross() else (300, 120)
+        einträge['$this.ClientSize'] = (GRÖSSE, '%d, %d' % (min(max(w, mindestens[0]), 1380), min(max(h, mindestens[1]), 940)))
     else:
         einträge['$this.Size'] = (GRÖSSE, '%d, %d' % (w, h))
     voll = typen[t]['ns'] + '.' + t

@@ -30,7 +30,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             FormBorderStyle = FormBorderStyle.Sizable;
             Name = "PersönlicheEinstellungenDialog";
 
-            Panel lKnöpfe = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+            Panel lKnöpfe = new Panel { Width = ClientSize.Width, Dock = DockStyle.Bottom, Height = 40 };
             mButtonOK.Text = "OK";
             mButtonOK.DialogResult = DialogResult.OK;
             mButtonAbbrechen.Text = "Abbrechen";
