@@ -200,7 +200,7 @@ def grösse_von(a, f, einträge):
     text = a.text_von(f, einträge)
     breite = 7 * len(text) + 16
     if art == 'label':
-        return (250 if 'Titel' in f else min(max(breite, 60 if text else 130), 320), 20)
+        return (250 if 'Titel' in f and a.t != 'SucheTextBox' else min(max(breite, 60 if text else 130), 320), 20)
     if art == 'check':
         return (min(max(breite + 20, 120), 400), 22)
     if art == 'knopf':
@@ -250,16 +250,22 @@ def lege_aus(a, f, einträge, ziel):
     if a.typ.get(f, '').endswith('GroupBox') and a.text_von(f, einträge):
         oben = max(oben, 12)  # below the caption
     if re.match('Header|SucheTextBox', a.t) and arten.get(f) != 'gross' and not (len(kinder) == 1 and arten[kinder[0]] == 'gruppe'):
-        # a header: its controls side by side
-        x, höhe = 4, max([bedarf[k][1] for k in kinder] + [22]) + 8
+        # a header: its controls side by side, docked left; the search box's field spans it (its title label is
+        # mostly hidden; a docked TextBox does not show in the menu bar under Mono)
+        höhe = max([bedarf[k][1] for k in kinder] + [22]) + (8 if 'Header' in a.t else 0)
+        breite = sum(bedarf[k][0] + 6 for k in kinder) + 4
         for tab, k in enumerate(reversed(kinder)):
-            w, h = bedarf[k]
-            if k in a.res:
-                ziel[a.res[k] + '.Location'] = (PUNKT, '%d, %d' % (x, (höhe - h) // 2))
-                ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (w, h))
+            if k in a.res and k == kinder[0] and arten[k] == 'feld' and 'Header' not in a.t:
+                ziel[a.res[k] + '.Location'] = (PUNKT, '0, 0')
+                ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (bedarf[k][0], bedarf[k][1]))
+                ziel[a.res[k] + '.Anchor'] = (ANKER, 'Top, Left, Right')
                 ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
-            x += w + 6
-        return (x, höhe)
+                breite = bedarf[k][0]
+            elif k in a.res:
+                ziel[a.res[k] + '.Dock'] = (DOCK, 'Left')
+                ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % bedarf[k])
+                ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
+        return (breite, höhe)
     if len(kinder) == 1 and arten[kinder[0]] == 'gruppe':
         arten[kinder[0]] = 'gross'
     if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
