@@ -7,9 +7,13 @@ Each file gets its plainest working form (as 012's tools/erzeuge_resx.py for Win
 - every string the code asks for with GetString exists, empty (tool tips, texts), the font styles
   (FontData.BoldAsString ...) "Default";
 - every object read as a number ((float)resources.GetObject(...): font sizes) is 8.25, the Windows Forms default font size;
-- no layout entries: ApplyResources keeps what the designer code sets;
-- menu items, buttons, labels, check boxes and group boxes that the code gives no text show their name
-  without prefix (mMenuItemNeu -> "Neu"); where the code formats that text, "{0}" follows.
+- the layout (Location, Size, Dock, Anchor, Padding, TabIndex, AutoScroll, the form's ClientSize and the
+  control's Size) worked out from the designer code, see "Layout" below: ApplyResources sets each
+  property named "<control>.<property>";
+- menu items, buttons, labels, check boxes, group boxes and tabs that the code gives no text show their name
+  without prefix (mMenuItemNeu -> "Neu", a tab the name of its page); where the code formats that text,
+  "{0}" follows; tool bar buttons that the code shows as an image only show their text as well (the images
+  are blank placeholders); a header (HeaderMitTextFilter) without a title shows the name of its view or page.
 Run from the folder 013_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
@@ -57,21 +61,18 @@ for ordner, _, dateien in os.walk(SRC):
 # container stand in rows above it (the container's Padding keeps the room) and its buttons in a
 # row at the bottom, anchored bottom right. Any other container puts its controls in rows: a label,
 # the fields of the same name (mLabelRandOben, mTextRandOben), then buttons, pictures and unit
-# labels of that name; a button row closes a form. Each container is as big as its children need.
+# labels of that name; a filter puts those rows side by side; a button row closes a form. A header
+# (HeaderMitTextFilter, SucheTextBox) docks its controls left. Each container is as big as its
+# children need; tab pages scroll.
 
-basis = {}
-for ordner, _, dateien in os.walk(SRC):
-    for name in dateien:
-        if name.endswith('.cs'):
-            for k, b in re.findall(r'class\s+(\w+)\s*:\s*([\w.]+)', lies(os.path.join(ordner, name))):
-                basis.setdefault(k, b.split('.')[-1])
-
-# the size that classes laid out in code give themselves (this.Size / this.ClientSize)
-grösse_im_code = {}
+# base classes (is a type a form?) and the size that classes laid out in code give themselves
+basis, grösse_im_code = {}, {}
 for ordner, _, dateien in os.walk(SRC):
     for name in dateien:
         if name.endswith('.cs'):
             text = lies(os.path.join(ordner, name))
+            for k, b in re.findall(r'class\s+(\w+)\s*:\s*([\w.]+)', text):
+                basis.setdefault(k, b.split('.')[-1])
             k = re.search(r'partial\s+class\s+(\w+)', text)
             m = re.search(r'this\.(?:Client)?Size\s*=\s*new\s+System\.Drawing\.Size\((\d+),\s*(\d+)\)', text)
             if k and m:
@@ -222,7 +223,7 @@ def grösse_von(a, f, einträge):
 
 def lege_aus(a, f, einträge, ziel):
     """Lays out the children of container f; writes their entries into ziel and returns the size f needs."""
-    kinder = [k for k in a.kinder_von(f) if a.art(k) != 'seite' or True]
+    kinder = a.kinder_von(f)
     arten = dict((k, a.art(k)) for k in kinder)
     if a.art(f) == 'tab':
         seiten = [lege_aus(a, k, einträge, ziel) for k in kinder]
@@ -249,7 +250,7 @@ def lege_aus(a, f, einträge, ziel):
     oben = max([a.explizit[k][1] + a.explizit[k][3] + 6 for k in kinder if k in a.explizit and k not in a.res] + [0])
     if a.typ.get(f, '').endswith('GroupBox') and a.text_von(f, einträge):
         oben = max(oben, 12)  # below the caption
-    if re.match('Header|SucheTextBox', a.t) and arten.get(f) != 'gross' and not (len(kinder) == 1 and arten[kinder[0]] == 'gruppe'):
+    if re.match('Header|SucheTextBox', a.t) and not (len(kinder) == 1 and arten[kinder[0]] == 'gruppe'):
         # a header: its controls side by side, docked left; the search box's field spans it (its title label is
         # mostly hidden; a docked TextBox does not show in the menu bar under Mono)
         höhe = max([bedarf[k][1] for k in kinder] + [22]) + (8 if 'Header' in a.t else 0)
@@ -412,7 +413,11 @@ for t, info in sorted(typen.items()):
     # a header without a title in the code shows the name of its view (StammdatenKostenstellenGridMitHeader -> "Kostenstellen")
     for kopf in re.findall(r'ApplyResources\(\s*(?:this\.)?(\w+)\s*,', text):
         if typ_von.get(kopf, '').endswith('HeaderMitTextFilter') and not re.search(r'%s\._Titel\s*=' % kopf, text):
-            einträge[kopf + '._Titel'] = ('string', re.sub(r'^Stammdaten|(Grid)?Mit(Header|Filter)$', '', t))
+            # a header on a tab page shows the page's name (mUltraTabPageControlAufgaben -> "Aufgaben")
+            seite = re.search(r'(\w+)\.Controls\.Add\(\s*(?:this\.)?%s\s*\)' % kopf, text)
+            seite = re.sub(r'^m?(Ultra)?TabPageControl', '', seite.group(1)) if seite else ''
+            einträge[kopf + '._Titel'] = ('string', seite if re.match(r'^[A-ZÄÖÜ]\w*[a-zäöü]$', seite) else
+                                          re.sub(r'^Stammdaten|(Grid)?Mit(Header|Filter)$', '', t))
     einträge_von[t] = einträge
     aufbauten[t] = Aufbau(t, text)
 
