@@ -103,12 +103,12 @@ class Aufbau:
         self.kinder = collections.OrderedDict()
         for p, k in re.findall(r'(?<![\w.])(?:this\.)?((?:\w+\.)*?)Controls\.Add\(\s*(?:this\.)?(\w+)\s*\)', text):
             p = p.rstrip('.')
-            p = '$this' if p in ('', 'this') else p
+            p = '$this' if p in ('', 'this', 'base') else p
             if k not in self.kinder.setdefault(p, []):
                 self.kinder[p].append(k)
         for p, liste in re.findall(r'(?<![\w.])(?:this\.)?((?:\w+\.)*?)Controls\.AddRange\(\s*new[^{]*\{([^}]*)\}', text):
             p = p.rstrip('.')
-            p = '$this' if p in ('', 'this') else p
+            p = '$this' if p in ('', 'this', 'base') else p
             self.kinder.setdefault(p, []).extend(re.findall(r'(?:this\.)?(\w+)', liste))
         self.res = dict(re.findall(r'ApplyResources\(\s*(?:this\.)?(\w*(?:\.Panel[12])?)\s*,\s*"([^"]+)"', text))
         self.res['$this'] = '$this'
@@ -360,7 +360,9 @@ def lege_aus(a, f, einträge, ziel):
             ziel[a.res[k] + '.Anchor'] = (ANKER, 'Bottom, Right')
             ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab + 1000))
     if gedockt and (zeilen or knöpfe) and f in a.res:
-        ziel[a.res[f] + '.Padding'] = (RAND, '0, %d, 0, %d' % (feldhöhe, knopfhöhe))
+        # the caller makes a container taller than its content by 20 (group box) or 8: the buttons keep that distance
+        zusatz = 0 if f == '$this' else 20 if 'GroupBox' in a.typ.get(f, '') else 8
+        ziel[a.res[f] + '.Padding'] = (RAND, '0, %d, 0, %d' % (feldhöhe, knopfhöhe + zusatz if knöpfe else 0))
     # a container of buttons only is a button row
     if kinder and all(arten[k] == 'knopf' for k in kinder):
         x = 8
