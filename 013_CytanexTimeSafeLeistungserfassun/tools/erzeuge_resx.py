@@ -110,7 +110,11 @@ class Aufbau:
             p = p.rstrip('.')
             p = '$this' if p in ('', 'this', 'base') else p
             self.kinder.setdefault(p, []).extend(re.findall(r'(?:this\.)?(\w+)', liste))
+        for p, k in re.findall(r'(?:this\.)?(\w+)\.Tiles\.Add\(\s*(?:this\.)?(\w+)\s*\)', text):
+            self.kinder.setdefault(p, []).append(k)  # the tiles of an UltraTilePanel
         self.res = dict(re.findall(r'ApplyResources\(\s*(?:this\.)?(\w*(?:\.Panel[12])?)\s*,\s*"([^"]+)"', text))
+        # helpers that call ApplyResources for a control: InitialisiereLabel(this.label1, "label1", resources)
+        self.res.update(re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"(\w+)"\s*,\s*resources\b', text))
         self.res['$this'] = '$this'
         self.explizit = {}
         for f, x, y in re.findall(r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.Point\((\d+),\s*(\d+)\)', text):
@@ -136,6 +140,8 @@ class Aufbau:
             return 'split'
         if ty.endswith('TabControl'):
             return 'tab'
+        if ty == 'UltraTilePanel':
+            return 'kacheln'
         if ty.endswith(('StatusBar', 'StatusStrip')):
             return 'fuss'
         if re.search(r'Header|Filter|ToolStrip$|MenuStrip$|Toolbar', ty) and not re.search(GROSS, ty):
@@ -231,6 +237,13 @@ def lege_aus(a, f, einträge, ziel):
             if k in a.res:
                 ziel[a.res[k] + '.AutoScroll'] = ('System.Boolean, mscorlib', 'True')  # when the form is smaller
         return (max([w for w, h in seiten] + [300]), max([h for w, h in seiten] + [150]) + 30)
+    if a.art(f) == 'kacheln':
+        # the tile panel puts its tiles side by side in NormalModeDimensions.Width columns, all of one size
+        kacheln = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        m = re.search(r'%s\.NormalModeDimensions\s*=\s*new\s+System\.Drawing\.Size\((\d+)' % re.escape(f), a.text)
+        spalten = max(1, min(int(m.group(1)) if m else 1, len(kacheln)))
+        zeilen = (len(kacheln) + spalten - 1) // spalten
+        return (spalten * (max(w for w, h in kacheln) + 20), zeilen * (max(h for w, h in kacheln) + 28))
     if a.art(f) == 'split':
         teile = [lege_aus(a, k, einträge, ziel) for k in kinder]
         if re.search(r'%s\.Orientation\s*=\s*System\.Windows\.Forms\.Orientation\.Horizontal' % re.escape(f), a.text):
@@ -239,7 +252,7 @@ def lege_aus(a, f, einträge, ziel):
     # sizes of the children
     bedarf = {}
     for k in kinder:
-        if arten[k] in ('gruppe', 'tab', 'split', 'gross') and (a.kinder_von(k) or arten[k] in ('tab', 'split')):
+        if arten[k] in ('gruppe', 'tab', 'split', 'gross', 'kacheln') and (a.kinder_von(k) or arten[k] in ('tab', 'split')):
             innen = lege_aus(a, k, einträge, ziel)
             bedarf[k] = (innen[0] + 8, innen[1] + (20 if 'GroupBox' in a.typ.get(k, '') else 8))
         else:
@@ -267,7 +280,7 @@ def lege_aus(a, f, einträge, ziel):
                 ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % bedarf[k])
                 ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
         return (breite, höhe)
-    if len(kinder) == 1 and arten[kinder[0]] == 'gruppe':
+    if len(kinder) == 1 and arten[kinder[0]] in ('gruppe', 'kacheln'):
         arten[kinder[0]] = 'gross'
     if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
         # many fields: a grid among them stands in a row of its own (docked it would get no room)
@@ -285,7 +298,7 @@ def lege_aus(a, f, einträge, ziel):
     zeilen = []
     for k in reversed(felder):
         zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' and not x.endswith('Einheit') for x in z) and not k.endswith('Einheit'))), None)
-        if zeile is None or arten[k] in ('linie', 'gruppe', 'gross'):
+        if zeile is None or arten[k] in ('linie', 'gruppe', 'gross') or bedarf[k][0] > 600:
             zeilen.append([k])
         else:
             zeile.append(k)
@@ -314,7 +327,7 @@ def lege_aus(a, f, einträge, ziel):
                 x0, y, zeilenhöhe = 8, y + zeilenhöhe + 6, 0
         x = x0
         if arten[z[0]] != 'label' or len(z) == 1:
-            x += spalte + 8 if spalte and arten[z[0]] in ('feld', 'check', 'knopf', 'bild') else 0
+            x += spalte + 8 if spalte and arten[z[0]] in ('feld', 'check', 'knopf', 'bild') and bedarf[z[0]][0] <= 600 else 0
         höhe = max(bedarf[k][1] for k in z)
         for i, k in enumerate(z):
             w, h = bedarf[k]
