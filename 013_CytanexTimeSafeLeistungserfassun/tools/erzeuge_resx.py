@@ -304,7 +304,7 @@ def lege_aus(a, f, einträge, ziel):
             zeile.append(k)
     # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label
     def ohne_label(z):
-        return len(z) == 1 and arten[z[0]] in ('feld', 'check')
+        return len(z) == 1 and arten[z[0]] in ('feld', 'check') and bedarf[z[0]][0] <= 600
     for i in range(len(zeilen) - 1, -1, -1):
         z = zeilen[i]
         if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
@@ -405,7 +405,8 @@ for t, info in sorted(typen.items()):
         einträge[k] = ('System.Single, mscorlib', '8.25')
     gesetzt = set(re.findall(r'(?:this\.)?(\w+)\.Text\s*=', text))
     typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text))
-    for c in re.findall(r'(?:%s)\.ApplyResources\(\s*(?:this\.)?(\w+)\s*,' % namen, text):
+    for c in re.findall(r'(?:%s)\.ApplyResources\(\s*(?:this\.)?(\w+)\s*,' % namen, text) + \
+            re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"\w+"\s*,\s*resources\b', text):
         ty = typ_von.get(c, '').split('.')[-1]
         formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
         if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
