@@ -187,7 +187,7 @@ def zeilen_schlüssel(f):
     k = re.sub(r'^m?_?', '', f)
     k = re.sub(r'^(Ultra)?(Label|TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|Datum|CheckBox|'
                r'CheckEditor|NumericEditor|Numeric|Currency|Button|PictureBox|Picturebox|Bild|Option|Editor|Grid)(Suche)?', '', k)
-    return re.sub(r'Einheit$', '', k).lower()
+    return re.sub(r'(Einheit|Titel)$', '', k).lower()
 
 
 def gleicher_name(k1, k2):
@@ -207,7 +207,7 @@ def grösse_von(a, f, einträge):
     text = a.text_von(f, einträge)
     breite = 7 * len(text) + 16
     if art == 'label':
-        return (250 if 'Titel' in f and a.t != 'SucheTextBox' else min(max(breite, 60 if text else 130), 320), 20)
+        return (250 if f.endswith('LabelTitel') and a.t != 'SucheTextBox' else min(max(breite, 60 if text else 130), 320), 20)
     if art == 'check':
         return (min(max(breite + 20, 120), 400), 22)
     if art == 'knopf':
@@ -294,11 +294,16 @@ def lege_aus(a, f, einträge, ziel):
         # an empty panel only keeps a distance (the code sizes it)
         felder.remove(k)
         ziel[a.res[k] + '.Size'] = (GRÖSSE, '0, 0')
+    if felder:
+        # headers and tool bars above fields stand in a row of their own (docked they would come below the fields)
+        leisten = [k for k in gedockt if arten[k] == 'kopf' and k in a.res]
+        gedockt = [k for k in gedockt if k not in leisten]
+        felder = [k for k in kinder if k in felder or k in leisten]
     # the rows: label, its fields, then buttons, pictures and unit labels of the same name
     zeilen = []
     for k in reversed(felder):
-        zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' and not x.endswith('Einheit') for x in z) and not k.endswith('Einheit'))), None)
-        if zeile is None or arten[k] in ('linie', 'gruppe', 'gross') or bedarf[k][0] > 600:
+        zeile = next((z for z in zeilen if gleicher_name(z[0], k) and not (arten[k] == 'label' and any(arten[x] == 'label' and not x.endswith(('Einheit', 'Titel')) for x in z) and not k.endswith(('Einheit', 'Titel')))), None)
+        if zeile is None or arten[k] in ('linie', 'gruppe', 'gross', 'kopf') or bedarf[k][0] > 600:
             zeilen.append([k])
         else:
             zeile.append(k)
@@ -314,7 +319,10 @@ def lege_aus(a, f, einträge, ziel):
                     del zeilen[i]
                     break
     for z in zeilen:
-        z.sort(key=lambda k: (0 if arten[k] == 'label' and not k.endswith('Einheit') else 1 if arten[k] in ('feld', 'gruppe', 'check') else 2))
+        # the caption first (mUltraLabelFeriensaldoTitel before the label showing the value), then the fields, the rest
+        titel = any(x.endswith('Titel') for x in z)
+        z.sort(key=lambda k: 0 if k.endswith('Titel') or arten[k] == 'label' and not titel and not k.endswith('Einheit')
+               else 1 if arten[k] in ('feld', 'gruppe', 'check', 'label') and not k.endswith('Einheit') else 2)
     # a filter puts its rows side by side (wrapping at 900 pixels), each with its own label width
     fluss = 'Filter' in a.t
     spalte = max([bedarf[z[0]][0] for z in zeilen if arten[z[0]] == 'label' and len(z) > 1] + [0])
@@ -346,6 +354,9 @@ def lege_aus(a, f, einträge, ziel):
     if fluss and zeilen:
         y += zeilenhöhe + 6
     feldhöhe = y - 8 if zeilen else oben
+    for k in [k for k in felder if arten[k] == 'kopf']:
+        ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % (max(breite - 16, bedarf[k][0]), bedarf[k][1]))
+        ziel[a.res[k] + '.Anchor'] = (ANKER, 'Top, Left, Right')
     # docked controls: status bars and headers in order, the first big one fills
     füller = next((k for k in gedockt if arten[k] in ('gross', 'tab', 'split')), None)
     h_gedockt = 0
