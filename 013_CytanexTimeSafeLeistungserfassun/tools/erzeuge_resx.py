@@ -142,6 +142,8 @@ class Aufbau:
             return 'tab'
         if ty == 'UltraTilePanel':
             return 'kacheln'
+        if ty == 'UltraToolbarsDockArea':
+            return 'andock'  # docked by its DockedPosition
         if ty.endswith(('StatusBar', 'StatusStrip')):
             return 'fuss'
         if re.search(r'Header|Filter|ToolStrip$|MenuStrip$|Toolbar', ty) and not re.search(GROSS, ty):
@@ -229,7 +231,7 @@ def grösse_von(a, f, einträge):
 
 def lege_aus(a, f, einträge, ziel):
     """Lays out the children of container f; writes their entries into ziel and returns the size f needs."""
-    kinder = a.kinder_von(f)
+    kinder = [k for k in a.kinder_von(f) if a.art(k) != 'andock']
     arten = dict((k, a.art(k)) for k in kinder)
     if a.art(f) == 'tab':
         seiten = [lege_aus(a, k, einträge, ziel) for k in kinder]
@@ -282,6 +284,8 @@ def lege_aus(a, f, einträge, ziel):
         return (breite, höhe)
     if len(kinder) == 1 and arten[kinder[0]] in ('gruppe', 'kacheln'):
         arten[kinder[0]] = 'gross'
+        if not a.kinder_von(kinder[0]) and a.typ.get(kinder[0], '').endswith('Panel'):
+            bedarf[kinder[0]] = (780, 520)  # the panel that the code fills (a detail dialog's content)
     if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
         # many fields: a grid among them stands in a row of its own (docked it would get no room)
         for k in kinder:
