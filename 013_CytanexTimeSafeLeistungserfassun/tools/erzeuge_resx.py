@@ -286,6 +286,7 @@ def lege_aus(a, f, einträge, ziel):
         arten[kinder[0]] = 'gross'
         if not a.kinder_von(kinder[0]) and a.typ.get(kinder[0], '').endswith('Panel'):
             bedarf[kinder[0]] = (780, 520)  # the panel that the code fills (a detail dialog's content)
+            ziel[a.res[kinder[0]] + '.AutoScroll'] = ('System.Boolean, mscorlib', 'True')
     if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
         # many fields: a grid among them stands in a row of its own (docked it would get no room)
         for k in kinder:
@@ -426,7 +427,7 @@ for t, info in sorted(typen.items()):
         formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
         if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
             continue
-        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox)', '', c))
+        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))
         if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
             continue
         einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
