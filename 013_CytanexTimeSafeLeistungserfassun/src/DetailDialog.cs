@@ -79,8 +79,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     Rectangle lBildschirm = Screen.FromControl(this).WorkingArea;
                     ClientSize = new Size(System.Math.Min(System.Math.Max(ClientSize.Width, lGrösse.Width), lBildschirm.Width - 40),
                         System.Math.Min(System.Math.Max(ClientSize.Height, lGrösse.Height + mLeiste.Height), lBildschirm.Height - 60));
-                    mPanelContent.AutoScroll = true;
-                    mPanelContent.AutoScrollMinSize = lGrösse;
                     UIHilfsfunktionen.FügeControlInPanelEin(mPanelContent, value.Control);
                 }
             }

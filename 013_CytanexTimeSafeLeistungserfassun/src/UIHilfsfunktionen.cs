@@ -96,6 +96,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             pPanel.SuspendLayout();
             pPanel.Controls.Clear();
+            // Ist das Panel kleiner als das Control, wird gerollt.
+            pPanel.AutoScroll = true;
+            pPanel.AutoScrollMinSize = pControl.Size;
             pControl.Dock = DockStyle.Fill;
             pPanel.Controls.Add(pControl);
             pPanel.ResumeLayout(true);

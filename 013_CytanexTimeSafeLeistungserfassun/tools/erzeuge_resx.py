@@ -286,7 +286,6 @@ def lege_aus(a, f, einträge, ziel):
         arten[kinder[0]] = 'gross'
         if not a.kinder_von(kinder[0]) and a.typ.get(kinder[0], '').endswith('Panel'):
             bedarf[kinder[0]] = (780, 520)  # the panel that the code fills (a detail dialog's content)
-            ziel[a.res[kinder[0]] + '.AutoScroll'] = ('System.Boolean, mscorlib', 'True')
     if sum(bedarf[k][1] for k in kinder if arten[k] in ('feld', 'check', 'gruppe')) > 300:
         # many fields: a grid among them stands in a row of its own (docked it would get no room)
         for k in kinder:
