@@ -218,7 +218,7 @@ def grösse_von(a, f, einträge):
         return (22, 22)
     if art == 'linie':
         return (300, 8)
-    if ty in aufbauten and ty != a.t:
+    if ty in aufbauten and ty != a.t and aufbauten[ty].kinder_von('$this'):
         return aufbauten[ty].bedarf(einträge_von.get(ty, {}))
     if ty in grösse_im_code:
         return grösse_im_code[ty]
