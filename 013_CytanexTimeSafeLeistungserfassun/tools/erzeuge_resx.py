@@ -55,15 +55,15 @@ for ordner, _, dateien in os.walk(SRC):
 # --- Layout ---------------------------------------------------------------------------------------
 # Location, Size, Dock, Anchor, Padding, TabIndex of each control that calls ApplyResources, and the
 # form's ClientSize, worked out from the designer code: the control's type, its parent and the order
-# of Controls.Add. A container with a grid, tree, list, tab or split control (or one holding such a
-# control) docks: headers, filters and tool bars at the top, status bars at the bottom, the first
-# of those big controls fills the rest, further ones dock at the top; the other controls of such a
-# container stand in rows above it (the container's Padding keeps the room) and its buttons in a
-# row at the bottom, anchored bottom right. Any other container puts its controls in rows: a label,
-# the fields of the same name (mLabelRandOben, mTextRandOben), then buttons, pictures and unit
-# labels of that name; a filter puts those rows side by side; a button row closes a form. A header
-# (HeaderMitTextFilter, SucheTextBox) docks its controls left. Each container is as big as its
-# children need; tab pages scroll.
+# of Controls.Add. A container with a grid, tree, list, tab, split or tile control (or one holding
+# such a control) docks: headers, filters and tool bars at the top, status bars at the bottom, the
+# first of those big controls fills the rest, further ones dock at the top; the other controls of
+# such a container stand in rows above it (the container's Padding keeps the room; a header then
+# stands in the first row) and its buttons in a row at the bottom, anchored bottom right. Any other
+# container puts its controls in rows: a label, the fields of the same name (mLabelRandOben,
+# mTextRandOben), then buttons, pictures and unit labels of that name; a filter puts those rows side
+# by side; a button row closes a form. A header (HeaderMitTextFilter, SucheTextBox) docks its
+# controls left. Each container is as big as its children need; tab pages scroll.
 
 # base classes (is a type a form?) and the size that classes laid out in code give themselves
 basis, grösse_im_code = {}, {}
