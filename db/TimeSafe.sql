@@ -1359,9 +1359,9 @@ GO
 
 -- What a new project takes and its save rules demand (BcProjekt.ErzeugeProjekt, PrüfeRegelnSpeichern): the client
 -- setting (the first by creation time; no screen creates one) with the bank connection (table ESRDefinition) and
--- FIBU interface (TimeSafeCSV) it names, the standard payment condition (setting 18) and invoice print definition (59)
+-- FIBU interface (TimeSafeCSV) it names, the standard payment condition (setting 18; with the FIBU code that FIBU exports demand of every condition) and invoice print definition (59)
 SET IDENTITY_INSERT [dbo].[tMasterInvConditions] ON
-INSERT INTO [dbo].[tMasterInvConditions] ([lMasterInvCondID], [strDesignation], [lTermOfPayment]) VALUES (1, N'30 Tage', 30)
+INSERT INTO [dbo].[tMasterInvConditions] ([lMasterInvCondID], [strDesignation], [lTermOfPayment], [fibucode]) VALUES (1, N'30 Tage', 30, N'30')
 SET IDENTITY_INSERT [dbo].[tMasterInvConditions] OFF
 SET IDENTITY_INSERT [dbo].[tInvoiceRptDefinition] ON
 INSERT INTO [dbo].[tInvoiceRptDefinition] ([lInvoiceRptDefinitionID], [strDesignation], [qrrechnungvalidieren], [positiondeckblatt], [positionzusatzblatt], [positionzeitleistungen], [positionspesenleistungen], [positionmaterialleistungen], [positionpauschalen], [positionhonorare], [positionakonto], [positionqrrechnung]) VALUES (1, N'Standard', 0, 1, 2, 3, 4, 5, 6, 7, 8, 9)
