@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports;
@@ -288,6 +289,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
                 pFilterkriterien.Entferne(FilterkriteriumArt.FC_RechnungStatus);
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.FC_RechnungStatus, lZahl);
+            }
+            // Alle übrigen Objekte (Mitarbeiter, Projekte, Status ...) ebenso durch ihre ID ersetzen.
+            foreach (FilterkriteriumArt lArt in pFilterkriterien.Where(x => x.Value?.ListenObjekt != null).Select(x => x.Key).ToList())
+            {
+                pFilterkriterien[lArt] = new Filterkriterium(pFilterkriterien[lArt].Zahl);
             }
 
         }

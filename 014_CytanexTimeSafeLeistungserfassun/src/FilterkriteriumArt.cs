@@ -806,16 +806,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Buchhalter,
         BuchungenDatumBis,
         BuchungenDatumVon,
-        ComboBoxGruppierungTBA,
-        ComboBoxMitarbeiterTBA,
-        ComboBoxVerrechnungsstatus,
-        ContextTableEntities,
+        ComboBoxGruppierungTBA = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        ComboBoxMitarbeiterTBA = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        ComboBoxVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        ContextTableEntities = 707, // Zählung wie vor dem Alias oben
         CustomInvoiceReport,
         DateFrom,
         DateRangeBegin,
         DateRangeEnd,
-        DateTimePickerZeitVon,
-        DateTo,
+        DateTimePickerZeitVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DateTo = 713, // Zählung wie vor dem Alias oben
         DatenObjkte,
         Datum,
         Datum01,
@@ -1013,8 +1013,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LMandantEinstellung,
         LObjektID,
         Leadpartner = FreiesFeldLeadpartner, // derselbe Wert wie FreiesFeldLeadpartner (gleiches Filterkriterium unter anderem Namen)
-        LeistungGruppierung = 911, // Zählung wie vor dem Alias oben
-        LeistungenDatumBis,
+        LeistungGruppierung = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        LeistungenDatumBis = 912, // Zählung wie vor dem Alias oben
         LeistungenDatumVon,
         LeistungenGruppierung,
         LeistungenSortierung,
@@ -1097,8 +1097,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitÜberstunden,
         MonatJahr_Jahr = Filterjahr, // derselbe Wert wie Filterjahr (gleiches Filterkriterium unter anderem Namen)
         MonatJahr_Monat = Filtermonat, // derselbe Wert wie Filtermonat (gleiches Filterkriterium unter anderem Namen)
-        MultiDropProjektTBP = 995, // Zählung wie vor dem Alias oben
-        NBerichtGruppierung,
+        MultiDropProjektTBP = ProjektNeu, // derselbe Wert wie ProjektNeu (gleiches Filterkriterium unter anderem Namen)
+        NBerichtGruppierung = 996, // Zählung wie vor dem Alias oben
         NBerichtProjektÜbersichtProjektstatusControlling,
         NBerichtSortierung,
         NProjektTyp,
@@ -1257,8 +1257,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Projektverantwortlicher,
         Provision,
         Präsenzzeittyp,
-        RadioGroupVerrechnungsstatus,
-        RechnungCheckBox,
+        RadioGroupVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        RechnungCheckBox = 1156, // Zählung wie vor dem Alias oben
         RechnungZahlungsStatus,
         RechnungsFilterRechnungsStatus,
         RechnungsFilterRechnungsStatusColor,
@@ -1426,8 +1426,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         kJaNein,
         kJaNein2,
         kKunde,
-        kMandanten,
-        kProjekttypen,
+        kMandanten = MandantID, // derselbe Wert wie MandantID (gleiches Filterkriterium unter anderem Namen)
+        kProjekttypen = 1325, // Zählung wie vor dem Alias oben
         kRechnungsjahr = Rechnungsjahr, // derselbe Wert wie Rechnungsjahr (gleiches Filterkriterium unter anderem Namen)
         nachkalkulationDurchführen = 1327, // Zählung wie vor dem Alias oben
         objProjekt,

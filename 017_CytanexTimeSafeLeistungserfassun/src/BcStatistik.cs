@@ -45,14 +45,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		}
 
 		/// <summary>
-		/// Lesen is true only for exactly the Lesen right. A user with Schreiben gets false here
-		/// even though they may write.
+		/// Lesen is true for the Lesen and the Schreiben right.
 		/// </summary>
 		public bool Lesen
 		{
 			get
 			{
-				return (mKontext.AngemeldeterBenutzer.Berechtigungen[BerechtigungsAdapter.Bereich.Statistik].Recht == BerechtigungsAdapter.Zugriffsrecht.Lesen);
+				return (mKontext.AngemeldeterBenutzer.Berechtigungen[BerechtigungsAdapter.Bereich.Statistik].Recht == BerechtigungsAdapter.Zugriffsrecht.Lesen || mKontext.AngemeldeterBenutzer.Berechtigungen[BerechtigungsAdapter.Bereich.Statistik].Recht == BerechtigungsAdapter.Zugriffsrecht.Schreiben);
 			}
 		}
 
