@@ -219,6 +219,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                             this.mTextBoxFeriensaldoWertExterneZeiterfassung.Name,
                             ferieninfos.FeriensaldoFormatiert);
                     }
+                    // Unterbericht (je nach Zeiterfassung oben gewählt): lädt seine Zeilen aus den Filterkriterien.
+                    mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
                 }
                 catch (Exception lException)
                 {

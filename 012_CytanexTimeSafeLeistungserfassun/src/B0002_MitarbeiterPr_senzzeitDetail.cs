@@ -196,6 +196,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          Decorator.SetzeControlSichtbar(BerichtKopf.Name, mLabelTitelAnstellung.Name, !lZeiterfassungsSystem.IstExternesSystem);
          Decorator.SetzeControlSichtbar(BerichtKopf.Name, mTextBoxAnstellung.Name, !lZeiterfassungsSystem.IstExternesSystem);
          Decorator.SetzeSectionSichtbar(GruppenFussUnterbericht.Name, !lZeiterfassungsSystem.IstExternesSystem);
+
+         // Unterbericht Zeitleistungen pro Tag: lädt seine Zeilen aus den Filterkriterien.
+         mSubReportControl.ReportName = typeof(B0002_01_ZeitleistungenGruppiertNachDatum).Name;
+         mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
       }
 
       public void BerichtEreignis_BerichtKopf_Format()

@@ -73,6 +73,12 @@ namespace GrapeCity.ActiveReports.Export.Excel.Section
 				}
 				int lSpalte = lSpalten.IndexOf((float)Math.Round(lEintrag.Item2.X, 2)) + 1;
 				IXLCell lZelle = pBlatt.Cell(lZeile, lSpalte);
+				// Texts at the same place (overlapping controls) go to a new row instead of overwriting.
+				if (!lZelle.IsEmpty())
+				{
+					lZeile++;
+					lZelle = pBlatt.Cell(lZeile, lSpalte);
+				}
 				object lWert = lEintrag.Item2.Wert;
 				if (lWert != null && Datenzugriff.IstZahl(lWert))
 					lZelle.Value = Convert.ToDouble(lWert);
