@@ -145,6 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void ZeigeAnMitFilter(IBerichtVorschau pVorschaufenster)
         {
+            ZeigeAnMitFilter(pVorschaufenster, Filterkriterien.LeereListe);
         }
 
         /// <summary>

@@ -1003,9 +1003,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenKunde,
         KundenListeWarenkorb,
         KundenName,
-        KundenprojektBerichtsstichdatum,
-        KundenprojektSelektiert,
-        KunihrLetztenMeldungenAm,
+        KundenprojektBerichtsstichdatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        KundenprojektSelektiert = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        KunihrLetztenMeldungenAm = 903, // Zählung wie vor dem Alias oben
         LBerichtProjektÜbersichtZeitkontrolleErfolgenZwingend,
         LEmployeeNo,
         LIKE,
@@ -1076,10 +1076,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterNamenVersteckt,
         MitarbeiterObjekt = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterObjektID = 973, // Zählung wie vor den Aliasen oben
-        MitarbeiterOid,
-        MitarbeiterOptional,
-        MitarbeiterSelektiert,
-        MitarbeiterSollArbeitszeitInStunden,
+        MitarbeiterOid = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterOptional = 975, // Zählung wie vor dem Alias oben
+        MitarbeiterSelektiert = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterSollArbeitszeitInStunden = 977, // Zählung wie vor dem Alias oben
         MitarbeiterStatusBasisFilter,
         MitarbeiterStatusCombo,
         MitarbeiterZusätzlichSichtbar,
@@ -1097,7 +1097,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitÜberstunden,
         MonatJahr_Jahr = Filterjahr, // derselbe Wert wie Filterjahr (gleiches Filterkriterium unter anderem Namen)
         MonatJahr_Monat = Filtermonat, // derselbe Wert wie Filtermonat (gleiches Filterkriterium unter anderem Namen)
-        MultiDropProjektTBP = ProjektNeu, // derselbe Wert wie ProjektNeu (gleiches Filterkriterium unter anderem Namen)
+        MultiDropProjektTBP = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         NBerichtGruppierung = 996, // Zählung wie vor dem Alias oben
         NBerichtProjektÜbersichtProjektstatusControlling,
         NBerichtSortierung,
@@ -1210,8 +1210,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektLeiterFilter,
         ProjektListe,
         ProjektNameNrKunde,
-        ProjektNeu,
-        ProjektNotizenAnzeigen,
+        ProjektNeu = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektNotizenAnzeigen = 1109, // Zählung wie vor dem Alias oben
         ProjektObjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektSelectID = 1111, // Zählung wie vor den Aliasen oben
         ProjektSortierung,
@@ -1346,12 +1346,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VerbindungZuPerson,
         Verrechnet,
         Verrechnungsstatus,
-        VerrechnungsstatusAuswahl,
-        VerrechnungsstatusFilter,
+        VerrechnungsstatusAuswahl = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        VerrechnungsstatusFilter = 1245, // Zählung wie vor dem Alias oben
         VerrechnungsstatusID,
         VerrechnungsstatusLeistung,
-        VerrechnungsstatusSelektiert,
-        VolltextDerLeistung,
+        VerrechnungsstatusSelektiert = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        VolltextDerLeistung = 1249, // Zählung wie vor dem Alias oben
         VolltextZuLeistungenAnzeigen = B1037_VolltextzuLeistungen, // derselbe Wert wie B1037_VolltextzuLeistungen (gleiches Filterkriterium unter anderem Namen)
         Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)

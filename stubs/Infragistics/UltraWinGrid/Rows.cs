@@ -207,7 +207,15 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (Column.Eigenschaft != null && Row.ListObject != null) return Column.Eigenschaft.GetValue(Row.ListObject);
+                if (Column.Eigenschaft != null && Row.ListObject != null)
+                {
+                    // A list of mixed types (e.g. organisations and contacts as customers) reads each
+                    // object through the property of its own type.
+                    if (Column.Eigenschaft.ComponentType.IsInstanceOfType(Row.ListObject))
+                        return Column.Eigenschaft.GetValue(Row.ListObject);
+                    PropertyDescriptor lEigene = TypeDescriptor.GetProperties(Row.ListObject)[Column.Eigenschaft.Name];
+                    return lEigene != null ? lEigene.GetValue(Row.ListObject) : null;
+                }
                 return Row.UngebundenerWert(Column);
             }
             set
