@@ -240,7 +240,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 FügeGruppeZurListeHinzu(lProjekt, lListe, lZeiteinträge);
             }
 
-            SetzeDatenquelle(lListe);
+            SetzeDatenquelle<Projektgruppe>(lListe);
         }
 
         private Projektgruppe FügeGruppeZurListeHinzu(IProjektGruppe pGruppe, List<Projektgruppe> pListe, List<TTimeService> pZeiteinträge)
