@@ -667,8 +667,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AbrechnungsJahr_all,
         AbrechnungsStatus,
         Abrechnungsjahr,
-        Abrechnungsstatus,
-        AbrechnungsstatusID,
+        Abrechnungsstatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
+        AbrechnungsstatusID = 566, // Zählung wie vor dem Alias oben
         AbsenzenVerrechnungsstatus,
         Abteilung,
         AbteilungID,
@@ -711,14 +711,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Auswahl,
         AuswahlErtragskonto,
         AuswahlGruppierungDetails,
-        AuswahlKostenträger,
-        AuswahlKunde,
+        AuswahlKostenträger = Kostenträger, // derselbe Wert wie Kostenträger (gleiches Filterkriterium unter anderem Namen)
+        AuswahlKunde = 610, // Zählung wie vor dem Alias oben
         AuswahlLeistungenVerrechnungsstatus,
         AuswahlMitarbeiter,
         AuswahlSortierung,
         Auswahlgruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
-        AuswertungsJahr = 615, // Zählung wie vor dem Alias oben
-        B0019_Gruppierung,
+        AuswertungsJahr = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        B0019_Gruppierung = 616, // Zählung wie vor dem Alias oben
         B0019_HonorareZuTeilergebisAddieren,
         B0019_Jahr,
         B0019_Mandant,
@@ -757,8 +757,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtBezugTag = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         BerichtBezugTagBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         BerichtBis = 654, // Zählung wie vor den Aliasen oben
-        BerichtGruppierung1,
-        BerichtJahr,
+        BerichtGruppierung1 = AuswahlGruppierungDetails, // derselbe Wert wie AuswahlGruppierungDetails (gleiches Filterkriterium unter anderem Namen)
+        BerichtJahr = 656, // Zählung wie vor dem Alias oben
         BerichtKostenträgerFilterID,
         BerichtKriterium,
         BerichtLeistungsabstimmung,
@@ -768,8 +768,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtOptionSortieren,
         BerichtPauschalenAbrechnungBis,
         BerichtRechnungenZahlungsStatusID,
-        BerichtSortierung1,
-        BerichtTaetigkeitenAnzeigen,
+        BerichtSortierung1 = AuswahlSortierung, // derselbe Wert wie AuswahlSortierung (gleiches Filterkriterium unter anderem Namen)
+        BerichtTaetigkeitenAnzeigen = 667, // Zählung wie vor dem Alias oben
         BerichtVarianteB1044NurMitKostenkontrolle,
         BerichtVarianteB1044ProjektGruppenDetailliert,
         BerichtVarianteB1044ProjektInklusiveGeleisteterStunden,
@@ -968,8 +968,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         JaNein_FürExcelExportOptimieren,
         JaNein_IndustrieMinutenAnzeigen,
         JahrBerechneteTage,
-        Jahrgang,
-        KONTAKT,
+        Jahrgang = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        KONTAKT = 867, // Zählung wie vor dem Alias oben
         KontaktObjektID,
         KontoMitKontotyp,
         Konto_Bebuchbare_Konten,
@@ -1034,8 +1034,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LieferungBeschränktAufMitarbeiterId,
         LieferungBeschränktAufMitarbeiterStatusId,
         Listenobjekt_Kunde,
-        Listenobjekt_Mandant,
-        Listenobjekt_Mitarbeiter,
+        Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
+        Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
         ListensortierungMaskenjournal,
         LogikVariante,
         Logisch_Boolean_3 = ZeigeMaterialpositionen, // derselbe Wert wie ZeigeMaterialpositionen (gleiches Filterkriterium unter anderem Namen)
@@ -1242,8 +1242,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektleiterListeWarenkorb,
         Projektnummer,
         Projektstammdaten_Id,
-        Projektstatus,
-        ProjektstatusID,
+        Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektstatusID = 1141, // Zählung wie vor dem Alias oben
         ProjektstatusMehrfach,
         ProjektstatusMehrfachAuswahl,
         ProjektstatusMehrfachAuswahlKonstanten,
