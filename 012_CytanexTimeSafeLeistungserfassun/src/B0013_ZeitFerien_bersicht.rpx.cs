@@ -260,6 +260,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Clears any record left from an earlier run so the header does not start from stale
             // data when the report is rendered again.
             mDecorator.AktuellerDatensatz = null;
+            // Unterbericht: lädt seine Zeilen aus den Filterkriterien.
+            mSubReportControl.ReportName = typeof(B0013_01_SollIstZeitFerienbezugSaldiProMitarbeiter).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));

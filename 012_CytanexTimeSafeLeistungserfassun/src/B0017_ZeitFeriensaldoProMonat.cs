@@ -100,6 +100,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			// Clears any record left from an earlier run before the header values are set.
 			mDecorator.AktuellerDatensatz = null;
+			// Unterbericht: lädt seine Zeilen aus den Filterkriterien.
+			mSubReportControl.ReportName = typeof(B0017_01_ZeitFeriensaldoProMonat).Name;
+			mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 			// Allgemeine Werte
 			mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
 			mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));

@@ -329,6 +329,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Rücksetzen des gelesenen Datensatzes
             mDecorator.AktuellerDatensatz = null;
+            // Unterberichte (B1009_01): laden ihre Zeilen aus den Filterkriterien.
+            foreach (SubReport lSubReportControl in new[] { mSubReportControlZeitGruppiert, mSubReportControlZeitNachTätigkeit })
+            {
+                mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+            }
             // ReportStart fills the header and footer once per run from the current filter
             // criteria; the texts set in the designer are only placeholders for layout.
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name,

@@ -175,6 +175,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             ((BerichtDecorator)mDecorator).AktuellerDatensatz = null;
 
+            // Unterberichte: die Zeitleistungen je Tag und Mitarbeiter und die Summen, je Control anders gruppiert.
+            mDecorator.ErzeugeUnterbericht(mSubReportZeitleistungenDetails)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+            foreach (var lSumme in new[] {
+                Tuple.Create(mSubReportMitarbeiterTätigkeit, LeistungGruppiert.GruppiertUndSummiertNach.MitarbeiterTätigkeit),
+                Tuple.Create(mSubReportTätigkeitMitarbeiter, LeistungGruppiert.GruppiertUndSummiertNach.TätigkeitMitarbeiter),
+                Tuple.Create(mSubReportTätigkeitProjekt, LeistungGruppiert.GruppiertUndSummiertNach.TätigkeitsbezeichnungProjekt),
+                Tuple.Create(mSubReportProjektMitarbeiter, LeistungGruppiert.GruppiertUndSummiertNach.ProjektMitarbeiter) })
+            {
+                if (mDecorator.ErzeugeUnterbericht(lSumme.Item1) is B0018_03_ZeitleistungenGruppiertSummiert lUnterbericht)
+                {
+                    lUnterbericht.GruppierungSummierung = lSumme.Item2;
+                    lUnterbericht.SetzeDatenquelle(mDecorator.Filterkriterien);
+                }
+            }
+
             //Kunden-Logo einstellen
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
             //Fusszeilentext einstellen

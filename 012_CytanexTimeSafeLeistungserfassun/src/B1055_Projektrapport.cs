@@ -387,6 +387,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// ---> Rücksetzen des Decorators und des Reports (Veraltete Daten aus einem evtl. ersten Filter löschen)
 			mDecorator.AktuellerDatensatz = null;
 
+			// Unterberichte Zeitleistungen, Material und Spesen (die des Projektrapports B0010): jeder lädt seine Zeilen aus den Filterkriterien.
+			mSubReportControlZeitleistungen.ReportName = typeof(B0010_01_ProjektrapportZeitleistungen).Name;
+			mSubReportControlMaterial.ReportName = typeof(B0010_02_ProjektrapportMaterial).Name;
+			mSubReportControlSpesen.ReportName = typeof(B0010_03_ProjektrapportSpesen).Name;
+			foreach (GrapeCity.ActiveReports.SectionReportModel.SubReport lSubReportControl in new[] { mSubReportControlZeitleistungen, mSubReportControlMaterial, mSubReportControlSpesen })
+			{
+				mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+			}
+
 			// Bild in BerichtKopf
 			mDecorator.SetzeBild(BerichtKopf.Name
 				                    ,mKundenlogo.Name

@@ -261,6 +261,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public void BerichtEreignis_ReportStart(GrapeCity.ActiveReports.SectionReport rpt)
 		{
 			mDecorator.AktuellerDatensatz = null;
+			// Unterberichte Pikettbereitschaft und -einsätze: laden ihre Zeilen aus den Filterkriterien.
+			foreach (SubReport lSubReportControl in new[] { mSubReportPikettBereitschaft, mSubReportPikettEinsätze })
+			{
+				mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+			}
 		}
 
 		public void BerichtEreignis_BerichtKopf_Format()

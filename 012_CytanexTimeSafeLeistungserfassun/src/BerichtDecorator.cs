@@ -44,6 +44,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     private byte[] mUrsprünglichesLayout;
     private IList mListeDatenobjekte;
     private int mDatensatzIndex;
+    private bool mUngebundenGelaufen;
     private TMasterCurrency mWährung;
     private IWährungsrechner mWährungsrechner;
     private TLanguage.SprachenDB? mSprache;
@@ -280,6 +281,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
     private void Report_ReportStart(object sender, EventArgs e)
     {
+      mUngebundenGelaufen = false;
       AktuellerDatensatz = null;
       mDatensatzIndex = 0;
       mListeDatenobjekte = LiefereDatenobjekte(mReport.DataSource);
@@ -288,6 +290,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
     private void Report_FetchData(object sender, SectionReport.FetchEventArgs eArgs)
     {
+      // Without a data source (unbound) the detail runs once; its sections fill themselves (sub reports).
+      if (mReport.DataSource == null && !mUngebundenGelaufen)
+      {
+        eArgs.EOF = false;
+        mUngebundenGelaufen = true;
+      }
       if (mEreignisse != null)
       {
         mEreignisse.BerichtEreignis_FetchData(eArgs.EOF);

@@ -84,6 +84,27 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         }
 
         [Fact]
+        public void Taetigkeitsuebersicht_ohne_Datenquelle_druckt_die_Zeiten_ihrer_Unterberichte()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1009_Tätigkeitsübersicht lBericht = new B1009_Tätigkeitsübersicht();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                lBericht.SetzeDatenquelle(MärzVonAdmin());
+                lBericht.Run();
+
+                using (MemoryStream lStream = new MemoryStream())
+                {
+                    new GrapeCity.ActiveReports.Export.Word.Section.RtfExport().Export(lBericht.Document, lStream);
+                    string lText = Encoding.UTF8.GetString(lStream.ToArray());
+                    Assert.Contains("Programmierung", lText);
+                    Assert.Contains("4:15", lText);
+                }
+            }
+        }
+
+        [Fact]
         public void Projektstunden_laufen_ueber_die_Projektgruppen_des_Projekts()
         {
             using (IKontext lKontext = ErzeugeKontext())
