@@ -101,6 +101,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
             // Cleared at each start so a rerun of the same instance does not carry over the record
             // from the previous run.
             mAktuellerDatensatz = null;
+            // Unterbericht: nach Mitarbeiter gruppiert, wenn so gewählt, sonst nach Datum; lädt seine Zeilen aus den Filterkriterien.
+            mSubReportControl.ReportName = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Gruppierung, 0) == (int)BerichtGruppierung.Konstanten.Mitarbeiter
+                ? typeof(B0004_02_ZeitleistungenGruppiertNachMitarbeiter).Name : typeof(B0004_01_ZeitleistungenGruppiertNachDatum).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));

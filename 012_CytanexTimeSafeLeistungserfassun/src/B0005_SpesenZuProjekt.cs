@@ -137,6 +137,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
 
             // Zurücksetzen (für den Fall, dass versehentlich FetchData() einmal zuviel aufgerufen  wird)
             mAktuellerDatensatz = null;
+            // Unterbericht: nach Mitarbeiter gruppiert, wenn so gewählt, sonst nach Datum; lädt seine Zeilen aus den Filterkriterien.
+            mSubReportControl.ReportName = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.ComboBoxGruppierungTBA, 0) == (int)BerichtGruppierung.Konstanten.MitarbeiterProjekt
+                ? typeof(B0005_02_SpesenGruppiertNachMitarbeiter).Name : typeof(B0005_01_SpesenGruppiertNachDatum).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 
             // Kundenlogo setzen
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);

@@ -84,6 +84,9 @@ public class B0006_MaterialZuProjekt : GrapeCity.ActiveReports.SectionReport, IB
     public void BerichtEreignis_ReportStart(SectionReport rpt)
     {
         mAktuellerDatensatz = null;
+        // Unterbericht Material nach Datum: lädt seine Zeilen aus den Filterkriterien.
+        mSubReportControl.ReportName = typeof(B0006_01_MaterialGruppiertNachDatum).Name;
+        mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
         
         mDecorator.SetzeBild
         (
