@@ -667,8 +667,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AbrechnungsJahr_all,
         AbrechnungsStatus,
         Abrechnungsjahr,
-        Abrechnungsstatus,
-        AbrechnungsstatusID,
+        Abrechnungsstatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
+        AbrechnungsstatusID = 566, // Zählung wie vor dem Alias oben
         AbsenzenVerrechnungsstatus,
         Abteilung,
         AbteilungID,
@@ -711,14 +711,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Auswahl,
         AuswahlErtragskonto,
         AuswahlGruppierungDetails,
-        AuswahlKostenträger,
-        AuswahlKunde,
+        AuswahlKostenträger = Kostenträger, // derselbe Wert wie Kostenträger (gleiches Filterkriterium unter anderem Namen)
+        AuswahlKunde = 610, // Zählung wie vor dem Alias oben
         AuswahlLeistungenVerrechnungsstatus,
         AuswahlMitarbeiter,
         AuswahlSortierung,
         Auswahlgruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
-        AuswertungsJahr = 615, // Zählung wie vor dem Alias oben
-        B0019_Gruppierung,
+        AuswertungsJahr = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        B0019_Gruppierung = 616, // Zählung wie vor dem Alias oben
         B0019_HonorareZuTeilergebisAddieren,
         B0019_Jahr,
         B0019_Mandant,
@@ -757,8 +757,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtBezugTag = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         BerichtBezugTagBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         BerichtBis = 654, // Zählung wie vor den Aliasen oben
-        BerichtGruppierung1,
-        BerichtJahr,
+        BerichtGruppierung1 = AuswahlGruppierungDetails, // derselbe Wert wie AuswahlGruppierungDetails (gleiches Filterkriterium unter anderem Namen)
+        BerichtJahr = 656, // Zählung wie vor dem Alias oben
         BerichtKostenträgerFilterID,
         BerichtKriterium,
         BerichtLeistungsabstimmung,
@@ -768,8 +768,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtOptionSortieren,
         BerichtPauschalenAbrechnungBis,
         BerichtRechnungenZahlungsStatusID,
-        BerichtSortierung1,
-        BerichtTaetigkeitenAnzeigen,
+        BerichtSortierung1 = AuswahlSortierung, // derselbe Wert wie AuswahlSortierung (gleiches Filterkriterium unter anderem Namen)
+        BerichtTaetigkeitenAnzeigen = 667, // Zählung wie vor dem Alias oben
         BerichtVarianteB1044NurMitKostenkontrolle,
         BerichtVarianteB1044ProjektGruppenDetailliert,
         BerichtVarianteB1044ProjektInklusiveGeleisteterStunden,
@@ -806,16 +806,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Buchhalter,
         BuchungenDatumBis,
         BuchungenDatumVon,
-        ComboBoxGruppierungTBA,
-        ComboBoxMitarbeiterTBA,
-        ComboBoxVerrechnungsstatus,
-        ContextTableEntities,
+        ComboBoxGruppierungTBA = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        ComboBoxMitarbeiterTBA = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        ComboBoxVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        ContextTableEntities = 707, // Zählung wie vor dem Alias oben
         CustomInvoiceReport,
         DateFrom,
         DateRangeBegin,
         DateRangeEnd,
-        DateTimePickerZeitVon,
-        DateTo,
+        DateTimePickerZeitVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DateTo = 713, // Zählung wie vor dem Alias oben
         DatenObjkte,
         Datum,
         Datum01,
@@ -968,8 +968,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         JaNein_FürExcelExportOptimieren,
         JaNein_IndustrieMinutenAnzeigen,
         JahrBerechneteTage,
-        Jahrgang,
-        KONTAKT,
+        Jahrgang = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        KONTAKT = 867, // Zählung wie vor dem Alias oben
         KontaktObjektID,
         KontoMitKontotyp,
         Konto_Bebuchbare_Konten,
@@ -1003,9 +1003,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenKunde,
         KundenListeWarenkorb,
         KundenName,
-        KundenprojektBerichtsstichdatum,
-        KundenprojektSelektiert,
-        KunihrLetztenMeldungenAm,
+        KundenprojektBerichtsstichdatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        KundenprojektSelektiert = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        KunihrLetztenMeldungenAm = 903, // Zählung wie vor dem Alias oben
         LBerichtProjektÜbersichtZeitkontrolleErfolgenZwingend,
         LEmployeeNo,
         LIKE,
@@ -1013,8 +1013,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LMandantEinstellung,
         LObjektID,
         Leadpartner = FreiesFeldLeadpartner, // derselbe Wert wie FreiesFeldLeadpartner (gleiches Filterkriterium unter anderem Namen)
-        LeistungGruppierung = 911, // Zählung wie vor dem Alias oben
-        LeistungenDatumBis,
+        LeistungGruppierung = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        LeistungenDatumBis = 912, // Zählung wie vor dem Alias oben
         LeistungenDatumVon,
         LeistungenGruppierung,
         LeistungenSortierung,
@@ -1034,8 +1034,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LieferungBeschränktAufMitarbeiterId,
         LieferungBeschränktAufMitarbeiterStatusId,
         Listenobjekt_Kunde,
-        Listenobjekt_Mandant,
-        Listenobjekt_Mitarbeiter,
+        Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
+        Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
         ListensortierungMaskenjournal,
         LogikVariante,
         Logisch_Boolean_3 = ZeigeMaterialpositionen, // derselbe Wert wie ZeigeMaterialpositionen (gleiches Filterkriterium unter anderem Namen)
@@ -1076,10 +1076,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterNamenVersteckt,
         MitarbeiterObjekt = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterObjektID = 973, // Zählung wie vor den Aliasen oben
-        MitarbeiterOid,
-        MitarbeiterOptional,
-        MitarbeiterSelektiert,
-        MitarbeiterSollArbeitszeitInStunden,
+        MitarbeiterOid = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterOptional = 975, // Zählung wie vor dem Alias oben
+        MitarbeiterSelektiert = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterSollArbeitszeitInStunden = 977, // Zählung wie vor dem Alias oben
         MitarbeiterStatusBasisFilter,
         MitarbeiterStatusCombo,
         MitarbeiterZusätzlichSichtbar,
@@ -1097,8 +1097,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitÜberstunden,
         MonatJahr_Jahr = Filterjahr, // derselbe Wert wie Filterjahr (gleiches Filterkriterium unter anderem Namen)
         MonatJahr_Monat = Filtermonat, // derselbe Wert wie Filtermonat (gleiches Filterkriterium unter anderem Namen)
-        MultiDropProjektTBP = 995, // Zählung wie vor dem Alias oben
-        NBerichtGruppierung,
+        MultiDropProjektTBP = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        NBerichtGruppierung = 996, // Zählung wie vor dem Alias oben
         NBerichtProjektÜbersichtProjektstatusControlling,
         NBerichtSortierung,
         NProjektTyp,
@@ -1210,8 +1210,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektLeiterFilter,
         ProjektListe,
         ProjektNameNrKunde,
-        ProjektNeu,
-        ProjektNotizenAnzeigen,
+        ProjektNeu = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektNotizenAnzeigen = 1109, // Zählung wie vor dem Alias oben
         ProjektObjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektSelectID = 1111, // Zählung wie vor den Aliasen oben
         ProjektSortierung,
@@ -1242,8 +1242,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektleiterListeWarenkorb,
         Projektnummer,
         Projektstammdaten_Id,
-        Projektstatus,
-        ProjektstatusID,
+        Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektstatusID = 1141, // Zählung wie vor dem Alias oben
         ProjektstatusMehrfach,
         ProjektstatusMehrfachAuswahl,
         ProjektstatusMehrfachAuswahlKonstanten,
@@ -1257,8 +1257,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Projektverantwortlicher,
         Provision,
         Präsenzzeittyp,
-        RadioGroupVerrechnungsstatus,
-        RechnungCheckBox,
+        RadioGroupVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        RechnungCheckBox = 1156, // Zählung wie vor dem Alias oben
         RechnungZahlungsStatus,
         RechnungsFilterRechnungsStatus,
         RechnungsFilterRechnungsStatusColor,
@@ -1346,12 +1346,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VerbindungZuPerson,
         Verrechnet,
         Verrechnungsstatus,
-        VerrechnungsstatusAuswahl,
-        VerrechnungsstatusFilter,
+        VerrechnungsstatusAuswahl = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        VerrechnungsstatusFilter = 1245, // Zählung wie vor dem Alias oben
         VerrechnungsstatusID,
         VerrechnungsstatusLeistung,
-        VerrechnungsstatusSelektiert,
-        VolltextDerLeistung,
+        VerrechnungsstatusSelektiert = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        VolltextDerLeistung = 1249, // Zählung wie vor dem Alias oben
         VolltextZuLeistungenAnzeigen = B1037_VolltextzuLeistungen, // derselbe Wert wie B1037_VolltextzuLeistungen (gleiches Filterkriterium unter anderem Namen)
         Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
@@ -1426,8 +1426,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         kJaNein,
         kJaNein2,
         kKunde,
-        kMandanten,
-        kProjekttypen,
+        kMandanten = MandantID, // derselbe Wert wie MandantID (gleiches Filterkriterium unter anderem Namen)
+        kProjekttypen = 1325, // Zählung wie vor dem Alias oben
         kRechnungsjahr = Rechnungsjahr, // derselbe Wert wie Rechnungsjahr (gleiches Filterkriterium unter anderem Namen)
         nachkalkulationDurchführen = 1327, // Zählung wie vor dem Alias oben
         objProjekt,
