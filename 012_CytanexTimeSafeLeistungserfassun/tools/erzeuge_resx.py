@@ -32,7 +32,7 @@ for name in sorted(os.listdir(SRC)):
     if not name.endswith('.cs'):
         continue
     text = lies(os.path.join(SRC, name))
-    for m in re.finditer(r'ComponentResourceManager\(typeof\(([\w.äöüÄÖÜ]+)\)\)', text):
+    for m in re.finditer(r'ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.äöüÄÖÜ]+)\s*\)\s*\)', text):
         t = m.group(1).split('.')[-1]
         ns = re.search(r'namespace\s+([\w.]+)', text)
         typen[t]['texte'].append(text)
