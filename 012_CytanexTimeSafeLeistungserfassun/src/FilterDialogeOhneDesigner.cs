@@ -11,19 +11,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	public class FilterDialogMitControls : FilterDialogBasis
 	{
 		private const int cAbstandOben = 20;
-		private const int cZeilenhöhe = 28;
+		private const int cAbstand = 4;
 
 		/// <summary>
 		/// Legt das Control für pArt mit der Beschriftung pText in die nächste Zeile.
 		/// </summary>
 		protected T FügeHinzu<T>(T pControl, FilterkriteriumArt pArt, string pText) where T : FilterControlBasis
 		{
-			int lZeile = mGroupBoxKriterien.Controls.Count;
+			int lOben = cAbstandOben;
+			foreach (System.Windows.Forms.Control lVorher in mGroupBoxKriterien.Controls)
+				lOben = System.Math.Max(lOben, lVorher.Bottom + cAbstand);
 			pControl._FilterkriteriumArt = pArt;
 			pControl.Name = "mFilterControl" + pArt;
 			pControl.BackColor = Color.Transparent;
-			pControl.Location = new Point(10, cAbstandOben + lZeile * cZeilenhöhe);
-			pControl.Width = 360;
+			pControl.Location = new Point(10, lOben);
+			pControl.Width = System.Math.Max(360, pControl.Width);
 			if (pControl is FilterControlComboBox lComboBox)
 			{
 				lComboBox._LabelText = pText;
@@ -37,7 +39,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			else if (pControl is FilterControlTextBox lText)
 				lText._LabelText = pText;
 			mGroupBoxKriterien.Controls.Add(pControl);
-			mGroupBoxKriterien.Height = System.Math.Max(mGroupBoxKriterien.Height, cAbstandOben + (lZeile + 1) * cZeilenhöhe + 10);
+			// Der Dialog wächst mit der Kriterien-Box (sie ist an allen Seiten verankert).
+			ClientSize += new Size(System.Math.Max(0, pControl.Right + 10 - mGroupBoxKriterien.Width), System.Math.Max(0, pControl.Bottom + 10 - mGroupBoxKriterien.Height));
 			return pControl;
 		}
 

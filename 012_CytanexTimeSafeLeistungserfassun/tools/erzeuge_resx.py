@@ -6,7 +6,17 @@ Each file gets its plainest working form:
 - report controls (ActiveReports sections) are laid out side by side across the print width of their
   section (Left/Top/Width/Height, inches), labels without a text in code show their name;
 - every string the code asks for with GetString exists, empty ($this.Script, OutputFormat, ToolTip ...);
-- Windows Forms forms/controls get no layout entries: they keep what the designer code sets.
+- Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
+  stood in their lost .resx, worked out from the designer code (control type, parent and order of
+  Controls.Add, TabIndex, names): in each container labels and their fields stand in rows (a label with the
+  field of the same name or the next field), other controls one to a row, group boxes and panels as big as
+  their children; the main grid, tree, list or tab control (in a form without one: its last group box or
+  panel) fills the room below the rows, anchored on all sides; buttons stand in a row at the bottom right,
+  group boxes holding only buttons at the bottom, pictures at the top left with the rows beside them. Each form's $this.ClientSize
+  (a user control's $this.Size) holds all its controls. Derived forms (the filter dialogs on
+  FilterDialogBasis) are laid out with the controls of their base. Only Location, Size and Anchor are
+  written, for keys the code applies and properties it does not set itself; buttons, labels, check boxes,
+  tabs and the filter controls' captions (_LabelText ...) that the code gives no text show their name.
 Run from the folder 012_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
@@ -48,6 +58,345 @@ def beschriftung(schlüssel):
     s = re.sub(r'\d+$', '', s)
     return s
 
+# --- Layout of Windows Forms forms and controls ---------------------------------------------------
+DEKLARATION = re.compile(r'^[ \t]*(?:(?:public|internal|private|protected|partial|sealed|abstract|static)\s+)*'
+                         r'class\s+(\w+)(?:\s*:\s*([\w.]+))?', re.M)
+klassen = collections.defaultdict(str)
+basis = {}
+for name in sorted(os.listdir(SRC)):
+    if name.endswith('.cs'):
+        text = lies(os.path.join(SRC, name))
+        treffer = list(DEKLARATION.finditer(text))
+        for i, m in enumerate(treffer):
+            klassen[m.group(1)] += text[m.start():treffer[i + 1].start() if i + 1 < len(treffer) else len(text)]
+            if m.group(2):
+                basis.setdefault(m.group(1), m.group(2).split('.')[-1])
+
+nutzer = collections.defaultdict(set)
+for k, text in klassen.items():
+    for m in re.finditer(r'ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)', text):
+        nutzer[m.group(1).split('.')[-1]].add(k)
+
+def initialisierung(text):
+    """The bodies of InitializeComponent (where the designer code sets layout)."""
+    teile = []
+    for m in re.finditer(r'void\s+InitializeComponent\s*\(\s*\)\s*\{', text):
+        tiefe, i = 1, m.end()
+        while tiefe and i < len(text):
+            tiefe += {'{': 1, '}': -1}.get(text[i], 0)
+            i += 1
+        teile.append(text[m.end():i])
+    return '\n'.join(teile)
+
+ELTERN = r'(?:(?:this\.)?(\w+)(?:\.ClientArea)?\.)?Controls\.'
+def struktur(text):
+    # Casts as in ((System.Windows.Forms.Control)this.mGroupBoxKriterien).Controls.Add(...) away.
+    text = re.sub(r'\(\s*System\.Windows\.Forms\.Control\s*\)\s*(?=this\.)', '', text)
+    text = re.sub(r'\((this\.\w+)\)(?=\.)', r'\1', text)
+    s = {'klasse': {}, 'kinder': collections.defaultdict(list), 'schlüssel': {}, 'gesetzt': set(),
+         'tabindex': {}, 'text': {}}
+    for v, k in re.findall(r'(?:this\.)?(\w+)\s*=\s*new\s+(?:global::)?([\w.]+)\s*\(', text):
+        s['klasse'].setdefault(v, k.split('.')[-1])
+    for m in re.finditer(ELTERN + r'Add(?:Range\(\s*new\s+[\w.]+\s*\[\]\s*\{([^}]*)\}|\(\s*(?:this\.)?(\w+)\s*\))', text):
+        eltern = m.group(1) or 'this'
+        for k in ([m.group(3)] if m.group(3) else [x.strip().replace('this.', '') for x in m.group(2).split(',') if x.strip()]):
+            for liste in s['kinder'].values():
+                if k in liste:
+                    liste.remove(k)
+            s['kinder'][eltern].append(k)
+    for v, k in re.findall(r'ApplyResources\(\s*(?:this\.)?(\w+)\s*,\s*"([^"]+)"', text):
+        s['schlüssel'][v] = k
+    init = initialisierung(text) or text
+    for v, e in re.findall(r'(?:this\.)?(\w+)\.(Location|Size|ClientSize|Dock|Anchor)\s*=[^=]', init):
+        s['gesetzt'].add((v, e))
+    for e in re.findall(r'^\s*(Location|Size|ClientSize|Dock|Anchor)\s*=[^=]', init, re.M):
+        s['gesetzt'].add(('this', e))
+    for v, e in re.findall(r'(?:this\.)?(\w+)\.(Text|_LabelText|_LabelTitel|_LabelKundeText|_LabelProjektText)\s*=[^=]', init):
+        s['gesetzt'].add((v, e))
+    for v, t in re.findall(r'(?:this\.)?(\w+)\.Text\s*=\s*"([^"]*)"', text):
+        s['text'][v] = t
+    for v, n in re.findall(r'(?:this\.)?(\w+)\.TabIndex\s*=\s*(\d+)', init):
+        s['tabindex'][v] = int(n)
+    return s
+
+def gesamtstruktur(klasse, gesehen=()):
+    """The structure of a class with that of its base classes (derived forms add to their base's controls)."""
+    s = struktur(klassen.get(klasse, ''))
+    b = basis.get(klasse)
+    if b in klassen and b not in gesehen:
+        g = gesamtstruktur(b, gesehen + (klasse,))
+        for v, k in s['klasse'].items():
+            g['klasse'].setdefault(v, k)
+        for eltern, liste in s['kinder'].items():
+            for k in liste:
+                for l in g['kinder'].values():
+                    if k in l:
+                        l.remove(k)
+                g['kinder'][eltern].append(k)
+        for n in ('schlüssel', 'tabindex', 'text'):
+            g[n].update(s[n])
+        g['gesetzt'] |= s['gesetzt']
+        return g
+    return s
+
+def kette(klasse):
+    gesehen = set()
+    while klasse and klasse not in gesehen:
+        gesehen.add(klasse)
+        yield klasse
+        klasse = basis.get(klasse)
+
+def istForm(klasse):
+    return any(k in ('Form', 'BasisDialog', 'FilterDialogBasis') for k in kette(klasse))
+
+def steuerart(klasse):
+    if klasse in ('UltraTabControl', 'TabControl'):
+        return 'tab'
+    if klasse.startswith('FilterControl'):
+        return 'feld'
+    if re.search(r'Grid$|Tree$|TreeView|ListView|ListBox|PropertyGrid|RichTextBox|Viewer', klasse):
+        return 'fill'
+    if klasse.endswith('Button') and 'Radio' not in klasse:
+        return 'knopf'
+    if klasse in ('Label', 'UltraLabel', 'LinkLabel', 'UltraFormattedLinkLabel'):
+        return 'label'
+    if klasse in ('CheckBox', 'UltraCheckEditor', 'RadioButton'):
+        return 'check'
+    if klasse in ('GroupBox', 'UltraGroupBox', 'Panel', 'UltraPanel', 'UltraExpandableGroupBox', 'UltraTabPageControl',
+                  'UltraTabSharedControlsPage', 'FlowLayoutPanel', 'TableLayoutPanel'):
+        return 'behälter'
+    if klasse == 'HorizontaleLinie':
+        return 'linie'
+    if klasse == 'PictureBox':
+        return 'bild'
+    return 'feld'
+
+FELDGRÖSSE = {'Projektselektion': (300, 22), 'TätigkeitsGruppenSelektion': (300, 22), 'NumericUpDown': (80, 22)}
+
+def name_text(name):
+    """A caption from a control's name: prefixes off, words apart (mFilterControlMitarbeiter -> Mitarbeiter)."""
+    s = re.sub(r'^(m|ultra)?(FilterControl|filterControl|Filter)?(JaNein|ComboBoxMehrfachAuswahl|MehrfachAuswahl|ComboBox|Combo|'
+               r'Label|Lbl|lbl|label|Button|btn|CheckEditor|CheckBox|Check|TextBox|TextEditor|Text)?', '', name)
+    s = re.sub(r'Titel$', '', s) if s != 'Titel' else s
+    if not s or s[0].isdigit() or s[0] == '_':
+        return name
+    s = s.rstrip('0123456789')
+    return re.sub(r'(?<=[a-zäöü])(?=[A-ZÄÖÜ])', ' ', s[0].upper() + s[1:])
+
+def textbreite(text):
+    return 7 * len(text) + 10
+
+größen = {}
+def natürlich(klasse):
+    """The size a control of a 012 class takes by itself (its own layout, or the size its code sets)."""
+    if klasse not in größen:
+        größen[klasse] = None
+        for k in kette(klasse):
+            m = re.search(r'^\s*(?:this\.)?(?:Client)?Size\s*=\s*new\s+(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)', klassen.get(k, ''), re.M)
+            if m:
+                größen[klasse] = (int(m.group(1)), int(m.group(2)))
+                return größen[klasse]
+        for k in kette(klasse):
+            if k not in klassen:
+                break
+            s = gesamtstruktur(k)
+            if 'this' in s['schlüssel'] and s['kinder'].get('this') and not istForm(k):
+                größen[klasse] = Layout(k, s).größe
+                break
+    return größen[klasse]
+
+class Layout:
+    """Positions of all controls of one class: self.lage[var] = [x, y, breite, höhe, anker]."""
+    ABSTAND = 4
+
+    def __init__(self, klasse, s):
+        self.s, self.lage = s, {}
+        self.form = istForm(klasse)
+        self.größe = self.behälter('this', (8, 8, 8, 8) if self.form else (0, 0, 0, 0), oberste=True)
+
+    def klasse(self, v):
+        return self.s['klasse'].get(v, '')
+
+    def text(self, v):
+        return self.s['text'].get(v) or name_text(v)
+
+    def kinder(self, v):
+        return [k for k in self.s['kinder'].get(v, []) if k in self.s['klasse']]
+
+    def reihenfolge(self, kinder):
+        if kinder and all(k in self.s['tabindex'] for k in kinder):
+            return sorted(kinder, key=lambda k: self.s['tabindex'][k])
+        return list(reversed(kinder))
+
+    def grundgröße(self, v):
+        k, a = self.klasse(v), steuerart(self.klasse(v))
+        if a == 'behälter':
+            return self.behälter(v, self.ränder(v)) if self.kinder(v) else (20, 8)
+        if a == 'tab':
+            seiten = [self.behälter(p, (6, 6, 6, 6)) for p in self.kinder(v) if self.klasse(p) == 'UltraTabPageControl']
+            return (max([b for b, h in seiten] + [300]), max([h for b, h in seiten] + [100]) + 32)
+        n = natürlich(k)
+        if n:
+            return n
+        if a == 'knopf':
+            return (max(90, textbreite(self.text(v)) + 14), 26)
+        if a == 'label':
+            return (max(60, textbreite(self.text(v))), 20)
+        if a == 'check':
+            return (max(120, textbreite(self.text(v)) + 20), 22)
+        if a == 'linie':
+            return (200, 8)
+        if a == 'bild':
+            return (32, 32)
+        if a == 'fill':
+            return (500, 250)
+        return FELDGRÖSSE.get(k, (220, 22))
+
+    def stamm(self, v):
+        return re.sub(r'^(m|ultra)?(Label|label|lbl|Lbl)', '', v).replace('Titel', '').lower().rstrip('0123456789')
+
+    def ränder(self, v):
+        return (8, 20, 8, 8) if 'GroupBox' in self.klasse(v) else (6, 6, 6, 6)
+
+    def behälter(self, v, ränder, oberste=False, mindestbreite=0):
+        links, oben, rechts, unten = ränder
+        kinder = self.reihenfolge(self.kinder(v))
+        arten = dict((k, steuerart(self.klasse(k))) for k in kinder)
+        bilder = [k for k in kinder if arten[k] == 'bild']
+        knöpfe = [k for k in kinder if arten[k] == 'knopf']
+        leisten = [k for k in kinder if arten[k] == 'behälter' and self.kinder(k)
+                   and all(steuerart(self.klasse(c)) == 'knopf' for c in self.kinder(k))]
+        fill = [k for k in kinder if arten[k] in ('fill', 'tab')][:1]
+        if not fill and oberste and self.form:
+            fill = [k for k in kinder if arten[k] == 'behälter' and k not in leisten][-1:]
+        rest = [k for k in kinder if k not in bilder + knöpfe + leisten + fill]
+        # A form of group boxes and panels only, its main one first in Controls (docked last): docked
+        # at the top, bottom and in the middle, as the filter dialogs' head, foot and criteria box.
+        abstand = self.ABSTAND
+        andocken = oberste and self.form and fill and not (bilder or knöpfe) \
+            and all(arten[k] == 'behälter' for k in rest) \
+            and all(self.kinder(v).index(fill[0]) < self.kinder(v).index(k) for k in rest + leisten)
+        if andocken:
+            links = oben = rechts = unten = abstand = 0
+        größe = dict((k, self.grundgröße(k)) for k in kinder)
+        # Labels with the field of the same name, else with the next field.
+        felder = [k for k in rest if arten[k] in ('feld', 'check')]
+        partner = {}
+        for l in (k for k in rest if arten[k] == 'label'):
+            st = self.stamm(l)
+            f = [x for x in felder if x not in partner.values() and len(st) > 2 and st in x.lower()]
+            if f:
+                partner[l] = f[0]
+        for i, l in enumerate(rest):
+            if arten[l] == 'label' and l not in partner and i + 1 < len(rest) and rest[i + 1] in felder \
+                    and rest[i + 1] not in partner.values():
+                partner[l] = rest[i + 1]
+        spalte = min(220, max([110] + [größe[l][0] for l in partner]))
+        zeilen, gesetzt = [], set()
+        for k in rest:
+            if k in gesetzt:
+                continue
+            l = k if k in partner else next((x for x, f in partner.items() if f == k), None)
+            if l:
+                zeilen.append([l, partner[l]])
+                gesetzt |= {l, partner[l]}
+            else:
+                zeilen.append([k])
+                gesetzt.add(k)
+        def zeilenbreite(z):
+            return spalte + 5 + größe[z[1]][0] if len(z) == 2 else größe[z[0]][0]
+        bildbreite = sum(größe[b][0] + 8 for b in bilder)
+        innen = max([zeilenbreite(z) + bildbreite for z in zeilen]
+                    + [größe[k][0] for k in fill + leisten]
+                    + [sum(größe[k][0] + 6 for k in knöpfe) - 6, bildbreite, 0])
+        if oberste and self.form:
+            innen = max(innen, 390 - links - rechts)
+        innen = max(innen, mindestbreite - links - rechts)
+        breite = links + innen + rechts
+        x = links
+        for b in bilder:
+            self.setze(b, x, oben, größe[b][0], größe[b][1], 'Top, Left')
+            x += größe[b][0] + 8
+        links, innen = links + bildbreite, innen - bildbreite
+        y = oben
+        for i, z in enumerate(zeilen):
+            if len(z) == 2:
+                l, f = z
+                h = max(20, größe[f][1])
+                self.setze(l, links, y + (h - 20) // 2, spalte, 20, 'Top, Left')
+                self.setze(f, links + spalte + 5, y + (h - größe[f][1]) // 2, größe[f][0], größe[f][1], 'Top, Left, Right')
+            else:
+                k = z[0]
+                b, h = größe[k]
+                strecken = arten[k] in ('label', 'linie', 'behälter')
+                if strecken:
+                    b = innen
+                self.setze(k, links, y, b, h, 'Top' if andocken else 'Top, Left, Right' if strecken or arten[k] == 'feld' else 'Top, Left')
+            y += h + abstand
+        y = max(y, oben + max([größe[b][1] + abstand for b in bilder] + [0]))
+        links, innen = links - bildbreite, innen + bildbreite
+        for k in fill:
+            self.setze(k, links, y, innen, größe[k][1], 'Fill' if andocken else 'Top, Bottom, Left, Right')
+            y += größe[k][1] + abstand
+        for k in leisten:
+            self.setze(k, links, y, innen, größe[k][1], 'Bottom' if andocken else 'Bottom, Left, Right')
+            y += größe[k][1] + abstand
+        if knöpfe:
+            x = links + innen - (sum(größe[k][0] + 6 for k in knöpfe) - 6)
+            for k in knöpfe:
+                self.setze(k, x, y, größe[k][0], größe[k][1], 'Bottom, Right')
+                x += größe[k][0] + 6
+            y += 26 + abstand
+        return (breite, max(y - abstand, oben) + unten)
+
+    def setze(self, v, x, y, b, h, anker):
+        self.lage[v] = [x, y, b, h, anker]
+        # Group boxes and panels that are stretched lay out their children again in the new width.
+        if steuerart(self.klasse(v)) == 'behälter' and self.kinder(v):
+            self.behälter(v, self.ränder(v), mindestbreite=b)
+
+def layout_einträge(klasse, text_eigen):
+    """resx entries for the Windows Forms layout of one class (keys its own code applies)."""
+    s = gesamtstruktur(klasse)
+    eigen = struktur(text_eigen)['schlüssel']
+    lay = Layout(klasse, s)
+    e = collections.OrderedDict()
+    for v, k in eigen.items():
+        gesetzt = lambda p: (v, p) in s['gesetzt']
+        a = steuerart(lay.klasse(v))
+        if v == 'this':
+            p = 'ClientSize' if lay.form else 'Size'
+            if not gesetzt('ClientSize') and not gesetzt('Size'):
+                e[k + '.' + p] = ('System.Drawing.Size, System.Drawing', '%d, %d' % lay.größe)
+            continue
+        if v in lay.lage and not gesetzt('Dock') and lay.klasse(v) not in ('UltraTabPageControl', 'UltraTabSharedControlsPage'):
+            x, y, b, h, anker = lay.lage[v]
+            if anker in ('Top', 'Bottom', 'Fill'):
+                e[k + '.Dock'] = ('System.Windows.Forms.DockStyle, System.Windows.Forms', anker)
+                if not gesetzt('Size'):
+                    e[k + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % (b, h))
+                continue
+            if not gesetzt('Location'):
+                e[k + '.Location'] = ('System.Drawing.Point, System.Drawing', '%d, %d' % (x, y))
+            if not gesetzt('Size'):
+                e[k + '.Size'] = ('System.Drawing.Size, System.Drawing', '%d, %d' % (b, h))
+            if not gesetzt('Anchor'):
+                e[k + '.Anchor'] = ('System.Windows.Forms.AnchorStyles, System.Windows.Forms', anker)
+        if a in ('knopf', 'label', 'check') and not gesetzt('Text') and v in lay.lage:
+            e[k + '.Text'] = ('string', name_text(v))
+        if lay.klasse(v) == 'UltraTab' and not gesetzt('Text'):
+            e[k + '.Text'] = ('string', name_text(v))
+        if lay.klasse(v).startswith('FilterControl'):
+            for p in ('_LabelText', '_LabelTitel', '_LabelKundeText', '_LabelProjektText'):
+                if not any(re.search(r'string\s+' + p + r'\b', klassen.get(c, '')) for c in kette(lay.klasse(v))):
+                    continue
+                if not gesetzt(p):
+                    t = p[6:-4] if p in ('_LabelKundeText', '_LabelProjektText') else name_text(v)
+                    while len(t) > 17 and ' ' in t and lay.klasse(v) != 'FilterControlJaNein':
+                        t = t.split(' ', 1)[1]
+                    e[k + '.' + p] = ('string', t + ('' if lay.klasse(v) == 'FilterControlJaNein' else ':'))
+    return e
+
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
 for t, info in sorted(typen.items()):
@@ -79,6 +428,10 @@ for t, info in sorted(typen.items()):
                     einträge[k + '.Size'] = ('System.Drawing.SizeF, System.Drawing', zahl(b) + ', ' + zahl(höhe))
                 if art == 'Label' and c + '.Text' not in gesetzt:
                     einträge[k + '.Text'] = ('string', beschriftung(k))
+    else:
+        for klasse in sorted(nutzer[t]):
+            for k, w in layout_einträge(klasse, klassen[klasse]).items():
+                einträge.setdefault(k, w)
     if not info['ns']:
         continue
     voll = info['ns'] + '.' + t
