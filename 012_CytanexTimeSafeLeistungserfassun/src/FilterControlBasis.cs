@@ -98,6 +98,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 WertHatGeändert(this, pArgumente);
             }
 
+        /// <summary>
+        /// Beschriftung und Feld stehen nebeneinander; gibt ein Dialog dem Control die Höhe zweier Zeilen (Layout im
+        /// Code), steht die Beschriftung über dem Feld, beide so breit wie das Control.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+            {
+            base.OnLayout(e);
+            if (Controls.Count != 2 || Height < 34)
+                return;
+            Control lBeschriftung = Controls[0] is Infragistics.Win.Misc.UltraLabel ? Controls[0] : Controls[1];
+            Control lFeld = lBeschriftung == Controls[0] ? Controls[1] : Controls[0];
+            if (!(lBeschriftung is Infragistics.Win.Misc.UltraLabel))
+                return;
+            lBeschriftung.SetBounds(0, 0, Width, 15);
+            lFeld.SetBounds(0, Height - lFeld.Height, Width, lFeld.Height);
+            }
+
         public class WertHatGeändertEventArgs : EventArgs
             {
             public WertHatGeändertEventArgs()
