@@ -8,15 +8,20 @@ Each file gets its plainest working form:
 - every string the code asks for with GetString exists, empty ($this.Script, OutputFormat, ToolTip ...);
 - Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
   stood in their lost .resx, worked out from the designer code (control type, parent and order of
-  Controls.Add, TabIndex, names): in each container labels and their fields stand in rows (a label with the
-  field of the same name or the next field), other controls one to a row, group boxes and panels as big as
-  their children; the main grid, tree, list or tab control (in a form without one: its last group box or
-  panel) fills the room below the rows, anchored on all sides; buttons stand in a row at the bottom right,
-  group boxes holding only buttons at the bottom, pictures at the top left with the rows beside them. Each form's $this.ClientSize
-  (a user control's $this.Size) holds all its controls. Derived forms (the filter dialogs on
-  FilterDialogBasis) are laid out with the controls of their base. Only Location, Size and Anchor are
-  written, for keys the code applies and properties it does not set itself; buttons, labels, check boxes,
-  tabs and the filter controls' captions (_LabelText ...) that the code gives no text show their name.
+  Controls.Add, TabIndex, names, sizes the code sets): in each container labels and their fields stand in
+  rows (a label with the field of the same name, else the next field; filter controls carry their own
+  caption), other controls one to a row, pictures at the top left with the rows beside them; group boxes,
+  panels and tab pages are as big as their children, a tab control as its biggest page; the main grid,
+  tree, list or tab control (in a form without one: its last group box or panel) fills the room below the
+  rows, anchored on all sides; buttons stand in a row at the bottom right (anchored there), group boxes
+  holding only buttons at the bottom. A form of group boxes only whose main one comes first in Controls
+  (the filter dialogs' head, criteria and foot) docks them Top, Fill and Bottom. Each form's
+  $this.ClientSize (a user control's $this.Size) holds all its controls. Derived forms (the filter dialogs
+  on FilterDialogBasis) are laid out with the controls of their base.
+  Written are Location, Size, Anchor or Dock for the keys the code applies, where the code does not set the
+  property itself; buttons, labels, check boxes, tabs and the filter controls' captions (_LabelText ...)
+  that the code gives no text show their name (a filter control with a numbered name its criterion); a
+  project selection's combo (_Breite) gets its control's width.
 Run from the folder 012_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
@@ -61,14 +66,24 @@ def beschriftung(schlüssel):
 # --- Layout of Windows Forms forms and controls ---------------------------------------------------
 DEKLARATION = re.compile(r'^[ \t]*(?:(?:public|internal|private|protected|partial|sealed|abstract|static)\s+)*'
                          r'class\s+(\w+)(?:\s*:\s*([\w.]+))?', re.M)
+def klammer_ende(text, i):
+    """The end of the block whose opening brace is the first at or after i."""
+    i = text.find('{', i)
+    if i < 0:
+        return len(text)
+    tiefe, i = 1, i + 1
+    while tiefe and i < len(text):
+        tiefe += {'{': 1, '}': -1}.get(text[i], 0)
+        i += 1
+    return i
+
 klassen = collections.defaultdict(str)
 basis = {}
 for name in sorted(os.listdir(SRC)):
     if name.endswith('.cs'):
         text = lies(os.path.join(SRC, name))
-        treffer = list(DEKLARATION.finditer(text))
-        for i, m in enumerate(treffer):
-            klassen[m.group(1)] += text[m.start():treffer[i + 1].start() if i + 1 < len(treffer) else len(text)]
+        for m in DEKLARATION.finditer(text):
+            klassen[m.group(1)] += text[m.start():klammer_ende(text, m.end())]
             if m.group(2):
                 basis.setdefault(m.group(1), m.group(2).split('.')[-1])
 
@@ -79,14 +94,8 @@ for k, text in klassen.items():
 
 def initialisierung(text):
     """The bodies of InitializeComponent (where the designer code sets layout)."""
-    teile = []
-    for m in re.finditer(r'void\s+InitializeComponent\s*\(\s*\)\s*\{', text):
-        tiefe, i = 1, m.end()
-        while tiefe and i < len(text):
-            tiefe += {'{': 1, '}': -1}.get(text[i], 0)
-            i += 1
-        teile.append(text[m.end():i])
-    return '\n'.join(teile)
+    return '\n'.join(text[m.end():klammer_ende(text, m.end())]
+                     for m in re.finditer(r'void\s+InitializeComponent\s*\(\s*\)\s*', text))
 
 ELTERN = r'(?:(?:this\.)?(\w+)(?:\.ClientArea)?\.)?Controls\.'
 def struktur(text):
@@ -117,6 +126,10 @@ def struktur(text):
         s['text'][v] = t
     for v, n in re.findall(r'(?:this\.)?(\w+)\.TabIndex\s*=\s*(\d+)', init):
         s['tabindex'][v] = int(n)
+    s['größe'] = dict((v, (int(b), int(h))) for v, b, h in re.findall(
+        r'(?:this\.)?(\w+)\.Size\s*=\s*new\s+(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)', init))
+    s['kriterium'] = dict(re.findall(r'(?:this\.)?(\w+)\._FilterkriteriumArt\s*=\s*[\w.]*FilterkriteriumArt\.(\w+)', text))
+    s['seite'] = dict(re.findall(r'(\w+)\.TabPage\s*=\s*(?:this\.)?(\w+)', text))
     return s
 
 def gesamtstruktur(klasse, gesehen=()):
@@ -133,7 +146,7 @@ def gesamtstruktur(klasse, gesehen=()):
                     if k in l:
                         l.remove(k)
                 g['kinder'][eltern].append(k)
-        for n in ('schlüssel', 'tabindex', 'text'):
+        for n in ('schlüssel', 'tabindex', 'text', 'seite', 'größe', 'kriterium'):
             g[n].update(s[n])
         g['gesetzt'] |= s['gesetzt']
         return g
@@ -167,7 +180,7 @@ def steuerart(klasse):
         return 'behälter'
     if klasse == 'HorizontaleLinie':
         return 'linie'
-    if klasse == 'PictureBox':
+    if klasse in ('PictureBox', 'UltraPictureBox'):
         return 'bild'
     return 'feld'
 
@@ -175,7 +188,7 @@ FELDGRÖSSE = {'Projektselektion': (300, 22), 'TätigkeitsGruppenSelektion': (30
 
 def name_text(name):
     """A caption from a control's name: prefixes off, words apart (mFilterControlMitarbeiter -> Mitarbeiter)."""
-    s = re.sub(r'^(m|ultra)?(FilterControl|filterControl|Filter)?(JaNein|ComboBoxMehrfachAuswahl|MehrfachAuswahl|ComboBox|Combo|'
+    s = re.sub(r'^(m|ultra)?(FilterControl|filterControl|Filter|UltraTabPageControl|TabPageControl|TabPage)?(JaNein|ComboBoxMehrfachAuswahl|MehrfachAuswahl|ComboBox|Combo|'
                r'Label|Lbl|lbl|label|Button|btn|CheckEditor|CheckBox|Check|TextBox|TextEditor|Text)?', '', name)
     s = re.sub(r'Titel$', '', s) if s != 'Titel' else s
     if not s or s[0].isdigit() or s[0] == '_':
@@ -233,9 +246,9 @@ class Layout:
         if a == 'behälter':
             return self.behälter(v, self.ränder(v)) if self.kinder(v) else (20, 8)
         if a == 'tab':
-            seiten = [self.behälter(p, (6, 6, 6, 6)) for p in self.kinder(v) if self.klasse(p) == 'UltraTabPageControl']
+            seiten = [self.behälter(p, self.ränder(p)) for p in self.kinder(v) if self.klasse(p) == 'UltraTabPageControl']
             return (max([b for b, h in seiten] + [300]), max([h for b, h in seiten] + [100]) + 32)
-        n = natürlich(k)
+        n = self.s['größe'].get(v) or natürlich(k)
         if n:
             return n
         if a == 'knopf':
@@ -280,11 +293,12 @@ class Layout:
             links = oben = rechts = unten = abstand = 0
         größe = dict((k, self.grundgröße(k)) for k in kinder)
         # Labels with the field of the same name, else with the next field.
-        felder = [k for k in rest if arten[k] in ('feld', 'check')]
+        felder = [k for k in rest if arten[k] in ('feld', 'check') and not self.klasse(k).startswith('FilterControl')]
         partner = {}
         for l in (k for k in rest if arten[k] == 'label'):
             st = self.stamm(l)
             f = [x for x in felder if x not in partner.values() and len(st) > 2 and st in x.lower()]
+            f.sort(key=lambda x: (not x.lower().endswith(st), len(x)))
             if f:
                 partner[l] = f[0]
         for i, l in enumerate(rest):
@@ -351,9 +365,14 @@ class Layout:
 
     def setze(self, v, x, y, b, h, anker):
         self.lage[v] = [x, y, b, h, anker]
-        # Group boxes and panels that are stretched lay out their children again in the new width.
+        # Group boxes and panels that are stretched lay out their children again in the new width; a tab
+        # control's pages take its size below the tabs.
         if steuerart(self.klasse(v)) == 'behälter' and self.kinder(v):
             self.behälter(v, self.ränder(v), mindestbreite=b)
+        if steuerart(self.klasse(v)) == 'tab':
+            for p in self.kinder(v):
+                if self.klasse(p) == 'UltraTabPageControl':
+                    self.setze(p, 0, 26, b, h - 26, 'Top, Left')
 
 def layout_einträge(klasse, text_eigen):
     """resx entries for the Windows Forms layout of one class (keys its own code applies)."""
@@ -369,7 +388,7 @@ def layout_einträge(klasse, text_eigen):
             if not gesetzt('ClientSize') and not gesetzt('Size'):
                 e[k + '.' + p] = ('System.Drawing.Size, System.Drawing', '%d, %d' % lay.größe)
             continue
-        if v in lay.lage and not gesetzt('Dock') and lay.klasse(v) not in ('UltraTabPageControl', 'UltraTabSharedControlsPage'):
+        if v in lay.lage and not gesetzt('Dock'):
             x, y, b, h, anker = lay.lage[v]
             if anker in ('Top', 'Bottom', 'Fill'):
                 e[k + '.Dock'] = ('System.Windows.Forms.DockStyle, System.Windows.Forms', anker)
@@ -384,14 +403,19 @@ def layout_einträge(klasse, text_eigen):
                 e[k + '.Anchor'] = ('System.Windows.Forms.AnchorStyles, System.Windows.Forms', anker)
         if a in ('knopf', 'label', 'check') and not gesetzt('Text') and v in lay.lage:
             e[k + '.Text'] = ('string', name_text(v))
+        if lay.klasse(v) == 'Projektselektion' and v in lay.lage:
+            e[k + '._Breite'] = ('System.Int32, mscorlib', str(lay.lage[v][2] - 2))
         if lay.klasse(v) == 'UltraTab' and not gesetzt('Text'):
-            e[k + '.Text'] = ('string', name_text(v))
+            t = name_text(s['seite'].get(v, v))
+            e[k + '.Text'] = ('string', v if t == s['seite'].get(v) else t)
         if lay.klasse(v).startswith('FilterControl'):
             for p in ('_LabelText', '_LabelTitel', '_LabelKundeText', '_LabelProjektText'):
                 if not any(re.search(r'string\s+' + p + r'\b', klassen.get(c, '')) for c in kette(lay.klasse(v))):
                     continue
                 if not gesetzt(p):
                     t = p[6:-4] if p in ('_LabelKundeText', '_LabelProjektText') else name_text(v)
+                    if t == v and v in s['kriterium']:
+                        t = name_text(s['kriterium'][v])
                     while len(t) > 17 and ' ' in t and lay.klasse(v) != 'FilterControlJaNein':
                         t = t.split(' ', 1)[1]
                     e[k + '.' + p] = ('string', t + ('' if lay.klasse(v) == 'FilterControlJaNein' else ':'))
