@@ -275,6 +275,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		}
 
 		/// <summary>
+		/// Der im Projektbaum gewählte Knoten (Projekt, Gruppe, Tätigkeit).
+		/// </summary>
+		public override T LiefereSelektiertenEintrag<T>() => this.mProjektselektionMitBaum.LiefereSelektiertenEintrag<T>();
+
+		/// <summary>
 		/// Wichtige Aktualisierungen tätigen, wenn andere Views diese anstossen
 		/// </summary>
 		public override void Aktualisiere()

@@ -52,6 +52,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return BcMaterialeintrag.Erzeuge(mKontext);
         }
 
+        /// <summary>
+        /// Ein neuer Materialeintrag gehört zum Projekt (zur Gruppe) des Ausgangsobjekts, eines Knotens des Projektbaums.
+        /// </summary>
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            TStructure lStruktur = pAusObjekt is TStructure ? mKontext.Speicher.Liefere<TStructure>(pAusObjekt) : null;
+            if (lStruktur == null)
+            {
+                return ErzeugeEintrag();
+            }
+            return lStruktur.IstTätigkeit ? BcMaterialeintrag.Erzeuge(mKontext, lStruktur.TProject) : BcMaterialeintrag.Erzeuge(mKontext, lStruktur);
+        }
+
         protected override void Lösche(TMaterialService pEintrag)
         {
             BcMaterialeintrag.Lösche(mKontext, pEintrag);

@@ -52,6 +52,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return BcSpeseneintrag.Erzeuge(mKontext);
         }
 
+        /// <summary>
+        /// Ein neuer Speseneintrag gehört zum Projekt (zur Gruppe) des Ausgangsobjekts, eines Knotens des Projektbaums.
+        /// </summary>
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            TStructure lStruktur = pAusObjekt is TStructure ? mKontext.Speicher.Liefere<TStructure>(pAusObjekt) : null;
+            if (lStruktur == null)
+            {
+                return ErzeugeEintrag();
+            }
+            return lStruktur.IstTätigkeit ? BcSpeseneintrag.Erzeuge(mKontext, lStruktur.TProject) : BcSpeseneintrag.Erzeuge(mKontext, lStruktur);
+        }
+
         protected override void Lösche(TExpenseService pEintrag)
         {
             BcSpeseneintrag.Lösche(mKontext, pEintrag);

@@ -52,6 +52,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return mStempelfunktionenAktiv ? BcZeiteintrag.Erzeuge(mKontext, (TActivity)null, true) : BcZeiteintrag.Erzeuge(mKontext);
         }
 
+        /// <summary>
+        /// Ein neuer Zeiteintrag erhält die Tätigkeit des Ausgangsobjekts (Tätigkeit oder Tätigkeitsknoten des Projektbaums).
+        /// </summary>
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            TActivity lTätigkeit = pAusObjekt as TActivity ?? (pAusObjekt as TStructure)?.TActivity;
+            return lTätigkeit == null ? ErzeugeEintrag() : BcZeiteintrag.Erzeuge(mKontext, lTätigkeit, mStempelfunktionenAktiv);
+        }
+
         protected override void Lösche(TTimeService pEintrag)
         {
             BcZeiteintrag.Lösche(mKontext, pEintrag);

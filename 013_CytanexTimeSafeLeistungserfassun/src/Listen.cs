@@ -291,6 +291,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class LeistungenMitarbeiterGrid : EinfacheListe<ILeistung>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche der Controller der Leistungen zulässt.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerSpeseneintrag, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerMaterialeintrag,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+        }
     }
 
     /// <summary>

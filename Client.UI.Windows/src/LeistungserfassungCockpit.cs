@@ -157,17 +157,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         }
 
         /// <summary>
-        /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) und
-        /// liest danach die Liste neu.
+        /// Ein neuer Zeiteintrag aus den Listen des Cockpits (Aufgaben, Favoriten, letzte Tätigkeiten) entsteht wie einer
+        /// aus der Liste der Leistungen.
+        /// </summary>
+        protected override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag)
+            {
+                ErzeugeLeistung<TTimeService>(pQuelle);
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) zur
+        /// Tätigkeit, die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, und liest danach die Liste neu.
         /// </summary>
         private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
         {
             IView lQuelle = pQuelle ?? this;
+            IDatenObjekt lAusObjekt = (IDatenObjekt)lQuelle.LiefereSelektiertenEintrag<TActivity>() ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>();
             using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(mKontext))
             {
                 if (lGuiController.FühreAktionVorNeuemEintragAus(lQuelle))
                 {
-                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(), lQuelle);
+                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(lAusObjekt), lQuelle);
                 }
             }
             mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
