@@ -53,16 +53,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ein neuer Speseneintrag gehört zum Projekt (zur Gruppe) des Ausgangsobjekts, eines Knotens des Projektbaums.
+        /// Ein neuer Speseneintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit).
         /// </summary>
         public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
         {
-            TStructure lStruktur = pAusObjekt is TStructure ? mKontext.Speicher.Liefere<TStructure>(pAusObjekt) : null;
-            if (lStruktur == null)
-            {
-                return ErzeugeEintrag();
-            }
-            return lStruktur.IstTätigkeit ? BcSpeseneintrag.Erzeuge(mKontext, lStruktur.TProject) : BcSpeseneintrag.Erzeuge(mKontext, lStruktur);
+            TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject;
+            return lProjekt == null ? ErzeugeEintrag() : BcSpeseneintrag.Erzeuge(mKontext, mKontext.Speicher.Liefere<TProject>(lProjekt));
         }
 
         protected override void Lösche(TExpenseService pEintrag)

@@ -348,7 +348,18 @@ namespace Infragistics.Win.UltraWinEditors
         private bool mSetzen;
         private string mFormatString;
 
-        public UltraNumericEditor() { TextAlign = HorizontalAlignment.Right; }
+        public UltraNumericEditor()
+        {
+            TextAlign = HorizontalAlignment.Right;
+            // Mono's Binding wandelt den Wert nicht in den Typ einer Nullable-Eigenschaft (double → decimal?), .NET schon.
+            DataBindings.CollectionChanged += (s, e) => { Binding lBindung = e.Element as Binding; if (e.Action == CollectionChangeAction.Add && lBindung != null) lBindung.Parse += WertZumZieltyp; };
+        }
+
+        private static void WertZumZieltyp(object sender, ConvertEventArgs e)
+        {
+            Type lZiel = System.Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+            if (e.Value is IConvertible && !(e.Value is DBNull) && typeof(IConvertible).IsAssignableFrom(lZiel) && lZiel != typeof(string)) e.Value = Convert.ChangeType(e.Value, lZiel, CultureInfo.CurrentCulture);
+        }
 
         public NumericType NumericType { get; set; } = NumericType.Integer;
         public string MaskInput { get; set; }
