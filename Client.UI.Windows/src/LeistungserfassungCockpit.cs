@@ -5,6 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 {
@@ -178,7 +179,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         {
             IView lQuelle = pQuelle ?? this;
             IDatenObjekt lAusObjekt = (IDatenObjekt)lQuelle.LiefereSelektiertenEintrag<TActivity>() ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>();
-            using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(mKontext))
+            // Ein eigener Kontext, damit ein ungespeichert geschlossener Eintrag nicht mit dem nächsten gespeichert wird.
+            using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+            using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(lKontext))
             {
                 if (lGuiController.FühreAktionVorNeuemEintragAus(lQuelle))
                 {
