@@ -77,9 +77,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return new KontaktDetailDialog();
         }
 
+        /// <summary>
+        /// Die allgemeine Detail-View des Kontakts steht nicht in 013 (KontaktErweitert zeigt nur Ersteller und
+        /// Änderungen): das Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<KontaktErweitert>(pDetailDialogView);
+            ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
         }
 
         /// <summary>
