@@ -52,6 +52,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return BcMaterialeintrag.Erzeuge(mKontext);
         }
 
+        /// <summary>
+        /// Ein neuer Materialeintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit).
+        /// </summary>
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject;
+            return lProjekt == null ? ErzeugeEintrag() : BcMaterialeintrag.Erzeuge(mKontext, mKontext.Speicher.Liefere<TProject>(lProjekt));
+        }
+
         protected override void Lösche(TMaterialService pEintrag)
         {
             BcMaterialeintrag.Lösche(mKontext, pEintrag);

@@ -52,6 +52,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return BcSpeseneintrag.Erzeuge(mKontext);
         }
 
+        /// <summary>
+        /// Ein neuer Speseneintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit).
+        /// </summary>
+        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
+        {
+            TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject;
+            return lProjekt == null ? ErzeugeEintrag() : BcSpeseneintrag.Erzeuge(mKontext, mKontext.Speicher.Liefere<TProject>(lProjekt));
+        }
+
         protected override void Lösche(TExpenseService pEintrag)
         {
             BcSpeseneintrag.Lösche(mKontext, pEintrag);

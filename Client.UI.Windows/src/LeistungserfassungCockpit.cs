@@ -5,6 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 {
@@ -157,17 +158,35 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         }
 
         /// <summary>
-        /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) und
-        /// liest danach die Liste neu.
+        /// Ein neuer Zeiteintrag aus den Listen des Cockpits (Aufgaben, Favoriten, letzte Tätigkeiten) entsteht wie einer
+        /// aus der Liste der Leistungen.
+        /// </summary>
+        protected override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag)
+            {
+                ErzeugeLeistung<TTimeService>(pQuelle);
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) zur
+        /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, und liest danach die Liste neu.
         /// </summary>
         private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
         {
             IView lQuelle = pQuelle ?? this;
-            using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(mKontext))
+            IDatenObjekt lAusObjekt = (IDatenObjekt)lQuelle.LiefereSelektiertenEintrag<TActivity>() ?? lQuelle.LiefereSelektiertenEintrag<TFavorite>()?.TActivity
+                ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>();
+            // Ein eigener Kontext, damit ein ungespeichert geschlossener Eintrag nicht mit dem nächsten gespeichert wird.
+            using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+            using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(lKontext))
             {
                 if (lGuiController.FühreAktionVorNeuemEintragAus(lQuelle))
                 {
-                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(), lQuelle);
+                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(lAusObjekt), lQuelle);
                 }
             }
             mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
