@@ -113,6 +113,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 foreach (RechnungViewModel lVorschlag in lVorschläge)
                 {
+                    // Die Vorschläge der Liste tragen alle dieselbe nächste Nummer; jede Rechnung erhält ihre beim Erstellen.
+                    lVorschlag.Rechnung.LInvoiceNo = BcRechnung.LiefereNeueRechnungsNr(lVorschlag, pDummyRechnung);
                     TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(mKontext, lVorschlag, pDummyRechnung);
                     PrüfeRegelnSpeichern(lRechnung);
                     mKontext.Speicher.Speichere(true);
