@@ -9,17 +9,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     public partial class ERechnungKommunikationskanal : Nachschlagewert<ERechnungKommunikationskanal.Konstanten>
     {
         /// <summary>
-        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID. Der Code nennt den Kanal per E-Mail auch Mail, E_Mail und
+        /// PDFDateiMailversand, den Webservice auch ElektronischerWebservice: gleiche Kanäle, gleiche ID.
         /// </summary>
         public enum Konstanten
         {
             EMail = 1,
             WebService = 2,
             Datei = 3,
-            ElektronischerWebservice = 4,
-            PDFDateiMailversand = 5,
-            Mail = 6,
-            E_Mail = 7,
+            ElektronischerWebservice = WebService,
+            PDFDateiMailversand = EMail,
+            Mail = EMail,
+            E_Mail = EMail,
         }
 
         public ERechnungKommunikationskanal(Konstanten pWert) : base(pWert) { }
