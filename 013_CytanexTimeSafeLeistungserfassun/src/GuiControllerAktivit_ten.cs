@@ -92,6 +92,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
                 return;
             }
+            // Zuständig, Projekt und Adresse der Aktivität (TerminAllgemeines) werden im Selektionsdialog gewählt.
+            if (FühreAktionenAus && pQuelle is IObjektSelektion && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionMitarbeiter
+                || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionProjekte || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionAdressen))
+            {
+                using (IObjektSelektionsDialogView lDialog = Dialoge.ObjektSelektionsDialogFactory.ErzeugeDialog(pArgumente.Aktion))
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                {
+                    lDialog.Aktivieren(lKontext, pQuelle);
+                    if (lDialog.ZeigeAn(pQuelle) == System.Windows.Forms.DialogResult.OK && lDialog.SelektiertesObjekt != null)
+                    {
+                        ((IObjektSelektion)pQuelle).SetzeSelektiertesObjekt(lDialog.SelektiertesObjekt, pArgumente.Aktion);
+                    }
+                }
+                return;
+            }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
         }
 
