@@ -57,6 +57,9 @@ namespace Infragistics.Win.Misc
 
         public void EndInit() { }
 
+        /// <summary>Ein mit ResumeLayout(false) ausstehendes Layout wird beim Erstellen nachgeholt, wie unter .NET.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
         /// <summary>Ohne Rahmen (BorderStyle None) wird nur der Inhalt gezeichnet.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
