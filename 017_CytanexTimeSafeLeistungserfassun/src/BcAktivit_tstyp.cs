@@ -294,7 +294,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // pArt is nullable, but .Value is read directly, so passing null throws
             // InvalidOperationException. That exception is not wrapped, because this overload has
             // no try/catch.
-            lFilter.FügeHinzu(FilterkriteriumArt.Aktivitätstyp, (Int32)pArt.Value);
+            // SucheAktivitätstypen liest die Art unter diesem Namen.
+            lFilter.FügeHinzu(FilterkriteriumArt.BerichtAusgewaehlt_LReportparaMBInteger01, (Int32)pArt.Value);
             lFilter.FügeHinzu(FilterkriteriumArt.Aktiv, (Int32)pStatus);
 
             return BcAktivitätstyp.Liefere(pKontext, lFilter);
