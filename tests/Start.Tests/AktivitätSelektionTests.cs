@@ -81,5 +81,21 @@ namespace Start.Tests
             });
             Assert.Equal(lHuber, lGewählt);
         }
+
+        [Fact]
+        public void Aktivitätstypen_NachKlassifizierung_LiefertDieTypenDieserKlasse()
+        {
+            List<string> lAufgaben = null, lTermine = null;
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    lAufgaben = BcAktivitätstyp.Liefere(lKontext, AktivitätstypKlassifizierung.Entität.Aufgabe, Konstanten.StammdatenStatus.Aktiv).Select(x => x.Bezeichnung).ToList();
+                    lTermine = BcAktivitätstyp.Liefere(lKontext, AktivitätstypKlassifizierung.Entität.Termin, Konstanten.StammdatenStatus.Aktiv).Select(x => x.Bezeichnung).ToList();
+                }
+            });
+            Assert.Equal(new[] { "Aufgabe" }, lAufgaben);
+            Assert.Empty(lTermine);
+        }
     }
 }
