@@ -758,16 +758,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtBezugTagBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         BerichtBis = 654, // Zählung wie vor den Aliasen oben
         BerichtGruppierung1 = AuswahlGruppierungDetails, // derselbe Wert wie AuswahlGruppierungDetails (gleiches Filterkriterium unter anderem Namen)
-        BerichtJahr = 656, // Zählung wie vor dem Alias oben
-        BerichtKostenträgerFilterID,
-        BerichtKriterium,
+        BerichtJahr = PerDatum, // derselbe Wert wie PerDatum (gleiches Filterkriterium unter anderem Namen)
+        BerichtKostenträgerFilterID = Kostenträger, // derselbe Wert wie Kostenträger (gleiches Filterkriterium unter anderem Namen)
+        BerichtKriterium = 658, // Zählung wie vor den Aliasen oben
         BerichtLeistungsabstimmung,
         BerichtMitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         BerichtOptionGruppiertNachMitarbeiter = 661, // Zählung wie vor den Aliasen oben
         BerichtOptionGruppiertNachProjektgruppen,
         BerichtOptionSortieren,
         BerichtPauschalenAbrechnungBis,
-        BerichtRechnungenZahlungsStatusID,
+        BerichtRechnungenZahlungsStatusID = Zahlungsstatus, // derselbe Wert wie Zahlungsstatus (gleiches Filterkriterium unter anderem Namen)
         BerichtSortierung1 = AuswahlSortierung, // derselbe Wert wie AuswahlSortierung (gleiches Filterkriterium unter anderem Namen)
         BerichtTaetigkeitenAnzeigen = 667, // Zählung wie vor dem Alias oben
         BerichtVarianteB1044NurMitKostenkontrolle,
@@ -801,8 +801,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         BisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         BisDatumzeitraum = 698, // Zählung wie vor den Aliasen oben
-        BisMonatJahr,
-        Bis_Datum,
+        BisMonatJahr = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Bis_Datum = 700, // Zählung wie vor dem Alias oben
         Buchhalter,
         BuchungenDatumBis,
         BuchungenDatumVon,
@@ -825,14 +825,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         DatumAutokilometerBis,
         DatumAutokilometerVon,
         DatumBisAutokilometer,
-        DatumBisLeistungserfassung,
-        DatumErstelltBis,
+        DatumBisLeistungserfassung = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        DatumErstelltBis = 724, // Zählung wie vor dem Alias oben
         DatumErstelltVon,
         DatumNichterledigtBis,
         DatumPer,
         DatumVonAutokilometer,
-        DatumVonLeistungserfassung,
-        DatumZeitraum_NurBeginn,
+        DatumVonLeistungserfassung = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DatumZeitraum_NurBeginn = 730, // Zählung wie vor dem Alias oben
         DatumZeitraum_NurEnde,
         Datum_Bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         Datum_Bis_optional = 733, // Zählung wie vor den Aliasen oben
@@ -897,9 +897,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Ferienanspruch_GruppierungNach = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         FiKrIDAbteilung = 793, // Zählung wie vor dem Alias oben
         FiKrIDKunde,
-        FilterDatumBis,
-        FilterDatumVon,
-        FilterMitarbeiterAktiv,
+        FilterDatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        FilterDatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        FilterMitarbeiterAktiv = 797, // Zählung wie vor dem Alias oben
         FilterMitarbeiterRolle,
         FilterProjektStatus,
         FilterTextEnthält,
@@ -939,8 +939,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Gruppierung_1000,
         HR_Abteilung,
         HR_AktuellInaktivAlle,
-        HR_Mitarbeiter,
-        HR_NettoErträge,
+        HR_Mitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        HR_NettoErträge = 838, // Zählung wie vor dem Alias oben
         HatSpesenFilter,
         HatSpesenartenFilter,
         IDContact,
@@ -953,8 +953,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         InklusivBis,
         InstitutionID,
         InternenTextAnzeigen,
-        InternerAbrechnungsStatus,
-        InvoiceState,
+        InternerAbrechnungsStatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
+        InvoiceState = 852, // Zählung wie vor dem Alias oben
         Invoice_statusOpenPaid,
         IstPauschaleNichtGesetzt,
         IstVerrechnet,
@@ -967,7 +967,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         JaNeinSchalter04 = 862, // Zählung wie vor dem Alias oben
         JaNein_FürExcelExportOptimieren,
         JaNein_IndustrieMinutenAnzeigen,
-        JahrBerechneteTage,
+        JahrBerechneteTage = ProjektErstelljahr, // derselbe Wert wie ProjektErstelljahr (gleiches Filterkriterium unter anderem Namen)
         Jahrgang = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
         KONTAKT = 867, // Zählung wie vor dem Alias oben
         KontaktObjektID,
@@ -1027,8 +1027,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Leistungserfasser,
         LeistungserfassungKontrolleOrganisationsbedingteEinschraenkung,
         Leistungstyp,
-        LesenMitarbeiterID,
-        LetzteAbrechnungBisDatum,
+        LesenMitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        LetzteAbrechnungBisDatum = 926, // Zählung wie vor dem Alias oben
         LetzteAbrechnungJahrMonatGruppieren,
         LetzterAbstimmlaufZeitpunktVon,
         LieferungBeschränktAufMitarbeiterId,
@@ -1238,8 +1238,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektgruppenStatus = 1133, // Zählung wie vor dem Alias oben
         ProjektleistungsStatus,
         ProjektleiterGanz,
-        ProjektleiterID,
-        ProjektleiterListeWarenkorb,
+        ProjektleiterID = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
+        ProjektleiterListeWarenkorb = 1137, // Zählung wie vor dem Alias oben
         Projektnummer,
         Projektstammdaten_Id,
         Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
@@ -1311,8 +1311,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SummenInÜbersichtVerstecken,
         Summierung,
         SummierungAusgabe,
-        TAT_Aktion,
-        TAT_LeistungenVerrechnungsstatus,
+        TAT_Aktion = FilterMitarbeiterRolle, // derselbe Wert wie FilterMitarbeiterRolle (gleiches Filterkriterium unter anderem Namen)
+        TAT_LeistungenVerrechnungsstatus = 1210, // Zählung wie vor dem Alias oben
         TBis,
         TInvoiceStatus,
         TProjectId,
@@ -1356,14 +1356,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         VonDatumzeitraum = 1253, // Zählung wie vor den Aliasen oben
-        VonMonatJahr,
-        Von_Datum,
+        VonMonatJahr = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Von_Datum = 1255, // Zählung wie vor dem Alias oben
         Von_Kostenstelle,
         VorgabeOEID,
         WertInBeispielProject,
         WählbaresObjekt5,
-        ZKontoAbgeschlossenStatus,
-        Zahl,
+        ZKontoAbgeschlossenStatus = Status, // derselbe Wert wie Status (gleiches Filterkriterium unter anderem Namen)
+        Zahl = 1261, // Zählung wie vor dem Alias oben
         ZahlungsdatenOffenPer,
         ZeigTabelleSortieren,
         ZeigeAnmerkung,
