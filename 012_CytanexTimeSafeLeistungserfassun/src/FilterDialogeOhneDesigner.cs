@@ -130,6 +130,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			Datum(FilterkriteriumArt.ZeitraumBis, "Bis");
 			_WerdenFilterEinstellungenGespeichert = true;
 		}
+
+		/// <summary>Der Bericht schreibt eine Datei statt einer Vorschau (wie FilterDialogB1079).</summary>
+		public override void Drucke(FilterDialogBasis.Ausgaben pAusgabe)
+		{
+			Filterkriterien lFilterkriterien = FilterControlsLogik.LiefereFilterkriterien();
+			if (Bericht.PrüfeFilterkriterien(lFilterkriterien) == false)
+			{
+				return;
+			}
+
+			Bericht.Initialisiere();
+			Bericht.SetzeDatenquelle(lFilterkriterien);
+		}
 	}
 
 	/// <summary>Filter B1072 Budgetkontrolle Projekte/Pauschalen: Projekt, Projektgruppen-Status (vom Bericht gefüllt).</summary>
@@ -155,6 +168,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			FügeHinzu(new FilterControlTextBox(), FilterkriteriumArt.ZielVerrechenbarkeit, "Ziel Verrechenbarkeit");
 			FügeHinzu(new FilterControlJaNein(), FilterkriteriumArt.NurTätigkeitenMitZeitleistungenImZeitraum, "Nur Tätigkeiten mit Zeitleistungen im Zeitraum");
 			_WerdenFilterEinstellungenGespeichert = true;
+		}
+
+		/// <summary>Der Bericht schreibt eine Datei statt einer Vorschau (wie FilterDialogB1079).</summary>
+		public override void Drucke(FilterDialogBasis.Ausgaben pAusgabe)
+		{
+			Filterkriterien lFilterkriterien = FilterControlsLogik.LiefereFilterkriterien();
+			if (Bericht.PrüfeFilterkriterien(lFilterkriterien) == false)
+			{
+				return;
+			}
+
+			Bericht.Initialisiere();
+			Bericht.SetzeDatenquelle(lFilterkriterien);
 		}
 	}
 

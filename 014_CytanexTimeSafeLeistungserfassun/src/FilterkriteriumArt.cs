@@ -653,13 +653,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VID_ZuPrüfendeKontakt,
         VID_ZuPrüfendeKunde,
         // Weitere Werte, wie sie die Berichte (012) verwenden:
-        A03_DatumVon,
-        A04_DatumBis,
-        AND_IN_MEHRFACHAUSWAHL_A,
+        A03_DatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        A04_DatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        AND_IN_MEHRFACHAUSWAHL_A = 553, // Zählung wie vor den Aliasen oben
         AblagekategorienMaterialbestellung,
-        AbrNachDatum,
-        AbrVonDatum,
-        AbrechnenBis,
+        AbrNachDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        AbrVonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        AbrechnenBis = 557, // Zählung wie vor den Aliasen oben
         AbrechnenPer,
         AbrechnenPerDatum,
         AbrechnungIntern,
@@ -956,8 +956,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         InternerAbrechnungsStatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
         InvoiceState = 852, // Zählung wie vor dem Alias oben
         Invoice_statusOpenPaid,
-        IstPauschaleNichtGesetzt,
-        IstVerrechnet,
+        IstPauschaleNichtGesetzt = PauschalenAusweisen, // derselbe Wert wie PauschalenAusweisen (gleiches Filterkriterium unter anderem Namen)
+        IstVerrechnet = 855, // Zählung wie vor dem Alias oben
         IstZeitSummieren,
         JN_26_PauschalenAusweisen = Pauschalen, // derselbe Wert wie Pauschalen (gleiches Filterkriterium unter anderem Namen)
         JaNein1 = 858, // Zählung wie vor dem Alias oben
@@ -1157,9 +1157,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         OrganisationseinheitOptional,
         Organisationsstamm,
         P01_Organisationseinheit,
-        P10_Kunde,
-        P16_Projekt,
-        P27_AbteilungVorgesetzter,
+        P10_Kunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
+        P16_Projekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        P27_AbteilungVorgesetzter = 1057, // Zählung wie vor den Aliasen oben
         Pauschalen,
         PauschalenAusweisen,
         PauschalenIstZuAbschlag,
@@ -1181,8 +1181,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProgrammVariante,
         Programmvariante,
         ProjTypID,
-        Project,
-        ProjectFilter,
+        Project = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjectFilter = 1080, // Zählung wie vor dem Alias oben
         ProjectStatus,
         ProjectType,
         ProjektAbgeschlossen,
@@ -1397,11 +1397,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Zeitraum,
         Zeitraum2,
         ZeitraumBeginn,
-        ZeitraumBis,
-        ZeitraumBisDatum,
+        ZeitraumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        ZeitraumBisDatum = 1296, // Zählung wie vor dem Alias oben
         ZeitraumEnde,
-        ZeitraumVon,
-        ZeitraumVonDatum,
+        ZeitraumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ZeitraumVonDatum = 1299, // Zählung wie vor dem Alias oben
         Zeitraum_Bis,
         Zeitraum_Von,
         Zeitraum_bis,
