@@ -739,9 +739,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         B1049GruppierNachKategorie,
         B1049Nettoerträge,
         B1049ProduktErtragskonto,
-        B1079_InternerStundensatz,
-        B1079_NurTätigkeitenMitZeitleistungenImZeitraum,
-        BAttributDefAktiv,
+        B1079_InternerStundensatz = IndividuellesTextFeld1, // derselbe Wert wie IndividuellesTextFeld1 (gleiches Filterkriterium unter anderem Namen)
+        B1079_NurTätigkeitenMitZeitleistungenImZeitraum = IndividuellesJaNeinFeld1, // derselbe Wert wie IndividuellesJaNeinFeld1 (gleiches Filterkriterium unter anderem Namen)
+        BAttributDefAktiv = 639, // Zählung wie vor den Aliasen oben
         BBerichtErtragAufwandHonorareZuZeitErtragAufwandZählen,
         BBerichtErtragAufwandPauschalenZuZeitErtragAufwandZählen,
         BBerichtProjektÜbersichtNachkalkulationErfolgenZwingend,
