@@ -379,10 +379,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             // Verrechnungsstatus
-            var lFilterControlVerrechnungsstatus = (FilterControlComboBox)mFilterDialog[FilterkriteriumArt.Verrechnungsstatus];
+            var lFilterControlVerrechnungsstatus = (FilterControlComboBox)mFilterDialog[FilterkriteriumArt.LeistungenVerrechnungsstatus];
             if (lFilterControlVerrechnungsstatus._Filterkriterium != null)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, lFilterControlVerrechnungsstatus._Filterkriterium);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, lFilterControlVerrechnungsstatus._Filterkriterium);
             }
 
             // Datum Von
@@ -532,7 +532,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // A missing billing status is read as 0 and then cast to the enum, so the header shows
             // whatever label belongs to the value 0.
-            var lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, 0);
+            var lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, new Verrechnungsstatus(lVerrechnungsstatus).Bezeichnung);      
         }
 

@@ -761,7 +761,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtJahr = PerDatum, // derselbe Wert wie PerDatum (gleiches Filterkriterium unter anderem Namen)
         BerichtKostenträgerFilterID = Kostenträger, // derselbe Wert wie Kostenträger (gleiches Filterkriterium unter anderem Namen)
         BerichtKriterium = 658, // Zählung wie vor den Aliasen oben
-        BerichtLeistungsabstimmung,
+        BerichtLeistungsabstimmung = ZeitleistungenAnzeigen, // derselbe Wert wie ZeitleistungenAnzeigen (gleiches Filterkriterium unter anderem Namen)
         BerichtMitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         BerichtOptionGruppiertNachMitarbeiter = 661, // Zählung wie vor den Aliasen oben
         BerichtOptionGruppiertNachProjektgruppen,
@@ -804,8 +804,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BisMonatJahr = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         Bis_Datum = 700, // Zählung wie vor dem Alias oben
         Buchhalter,
-        BuchungenDatumBis,
-        BuchungenDatumVon,
+        BuchungenDatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BuchungenDatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ComboBoxGruppierungTBA = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         ComboBoxMitarbeiterTBA = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         ComboBoxVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
@@ -1071,8 +1071,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterIDListe2,
         MitarbeiterIdFür1Mitarbeiter,
         MitarbeiterL,
-        MitarbeiterListeWarenkorb,
-        MitarbeiterNachBenutzer,
+        MitarbeiterListeWarenkorb = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterNachBenutzer = 970, // Zählung wie vor dem Alias oben
         MitarbeiterNamenVersteckt,
         MitarbeiterObjekt = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterObjektID = 973, // Zählung wie vor den Aliasen oben
@@ -1205,8 +1205,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektGruppeProjektleiterStundenverantwortlicherAbschlussdatumAlleGruppen,
         ProjektID,
         ProjektId,
-        ProjektInstanz,
-        ProjektKundenkodierungphase,
+        ProjektInstanz = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektKundenkodierungphase = 1104, // Zählung wie vor dem Alias oben
         ProjektLeiterFilter,
         ProjektListe,
         ProjektNameNrKunde,
