@@ -50,7 +50,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Irrelevant = Alle, // derselbe Status unter anderem Namen
             KeinenVerrechnungsstatusSetzen = Alle, // derselbe Status unter anderem Namen
             Nicht_verrechnet = NichtVerrechnet, // derselbe Status unter anderem Namen
-            Unbekannt = 38,
+            Unbekannt = Alle, // derselbe Status unter anderem Namen
             Unabhängig = Alle, // derselbe Status unter anderem Namen
             NochNichtVerrechnet = NichtVerrechnet, // derselbe Status unter anderem Namen
             Unbeachtlich = 41,
