@@ -926,8 +926,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Gewählt_Von_Datum,
         GewählteAktion,
         Gewählter_Mitarbeiter,
-        Gruppe,
-        Gruppe1,
+        Gruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        Gruppe1 = 825, // Zählung wie vor dem Alias oben
         GruppierenNachMonat,
         GruppiertNachKunde,
         Gruppierung = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)

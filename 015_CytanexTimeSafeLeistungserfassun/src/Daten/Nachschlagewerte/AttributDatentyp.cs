@@ -27,10 +27,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Kommazahl = 12,
             Verweis = 13,
             Unbekannt = 14,
-            TextCode = 15,
+            TextCode = TextEinzeilig, // derselbe Wert wie TextEinzeilig (einzeiliger Text unter anderem Namen)
             Nummer = 16,
-            V433String = 17,
-            Bool = 18,
+            V433String = TextEinzeilig, // derselbe Wert wie TextEinzeilig (einzeiliger Text unter anderem Namen)
+            Bool = JaNein, // derselbe Wert wie JaNein (unter anderem Namen)
             Double = 19,
             B = 20,
             Ja_Nein = 21,

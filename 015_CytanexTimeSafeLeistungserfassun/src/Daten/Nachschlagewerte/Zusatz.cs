@@ -152,7 +152,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                         return typeof(TimeSpan);
                     case Datentyp.JaNein:
                     case Datentyp.Ja_Nein:
-                    case Datentyp.Bool:
                         return typeof(bool);
                     default:
                         return typeof(string);
