@@ -1270,8 +1270,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         RechnungsempfaengerAdressenDefault,
         Rechnungsjahr,
         RestzeitverteilungMitEinbezugFaktoren,
-        SeitenFussAusblenden,
-        Seiteneinzug,
+        SeitenFussAusblenden = JaNein_FürExcelExportOptimieren, // derselbe Wert wie JaNein_FürExcelExportOptimieren (gleiches Filterkriterium unter anderem Namen)
+        Seiteneinzug = 1169, // Zählung wie vor dem Alias oben
         SelektierteObjekte,
         SelektierteOrganisation,
         SelektierterKunde,
@@ -1308,8 +1308,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Stundensatz,
         StundenzettelBis,
         StundenzettelVom,
-        SummenInÜbersichtVerstecken,
-        Summierung,
+        SummenInÜbersichtVerstecken = JaNeinSchalter04, // derselbe Wert wie JaNeinSchalter04 (gleiches Filterkriterium unter anderem Namen)
+        Summierung = 1207, // Zählung wie vor dem Alias oben
         SummierungAusgabe,
         TAT_Aktion,
         TAT_LeistungenVerrechnungsstatus,
