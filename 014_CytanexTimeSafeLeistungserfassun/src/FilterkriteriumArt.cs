@@ -778,8 +778,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtZeitraumVon,
         BerichtZeitraumZeitpunktAbhängig,
         BerichtsLayoutID,
-        Berichtsart,
-        Berichtsperiode1,
+        Berichtsart = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        Berichtsperiode1 = 677, // Zählung wie vor dem Alias oben
         Berichtsperiode2,
         Berichtsperiode3,
         Berichtsperiode4,
@@ -789,10 +789,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtsperiodeStart,
         Berichttyp,
         Besonderheiten,
-        BeurteilungsdauerBerücksichtigen,
-        BeurteilungsdauerBis,
-        BeurteilungsdauerVon,
-        Bezahlung,
+        BeurteilungsdauerBerücksichtigen = NurMitLeistungenImZeitraumVon, // derselbe Wert wie NurMitLeistungenImZeitraumVon (gleiches Filterkriterium unter anderem Namen)
+        BeurteilungsdauerBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BeurteilungsdauerVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Bezahlung = 690, // Zählung wie vor den Aliasen oben
         BildschirmmaskeToolStripButtonGruppierung,
         BildschirmmaskeToolStripButtonNachkalkulationHonoraretZuZeitZählen,
         BildschirmmaskeToolStripButtonNachkalkulationPauschalenZuZeitZählen,
@@ -871,8 +871,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Einteilungsart,
         EinzelnerMitarbeiterFilter,
         Employee,
-        EmployeeID,
-        Enddatum,
+        EmployeeID = Benutzer, // derselbe Wert wie Benutzer (gleiches Filterkriterium unter anderem Namen)
+        Enddatum = 770, // Zählung wie vor dem Alias oben
         EndeDatum,
         EndterminBis,
         ErtragAufwandHonorareZuZeitErtragAufwandZählen,
@@ -969,8 +969,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         JaNein_IndustrieMinutenAnzeigen,
         JahrBerechneteTage,
         Jahrgang = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
-        KONTAKT = 867, // Zählung wie vor dem Alias oben
-        KontaktObjektID,
+        KONTAKT = Kontakt, // derselbe Wert wie Kontakt (gleiches Filterkriterium unter anderem Namen)
+        KontaktObjektID = 868, // Zählung wie vor den Aliasen oben
         KontoMitKontotyp,
         Konto_Bebuchbare_Konten,
         Konto_Nr_Bis,
@@ -1107,9 +1107,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NachkalkulationErlösZuZeitZählenPauschalen,
         NachkalkulationHonorareZuZeitZählen,
         NachkalkulationPauschalenZuZeitZählen,
-        NachkalkulierenBis,
-        NachkalkulierenVon,
-        Namen,
+        NachkalkulierenBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        NachkalkulierenVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Namen = 1007, // Zählung wie vor den Aliasen oben
         NettoErträge,
         NettoerträgeAnzeigen,
         NichtVerbucht,
