@@ -732,8 +732,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         B1020Indmin = AnzeigeKonvertiereInIndustrieminuten, // derselbe Wert wie AnzeigeKonvertiereInIndustrieminuten (gleiches Filterkriterium unter anderem Namen)
         B1020Projektstatus = 628, // Zählung wie vor dem Alias oben
         B1022Gruppierung,
-        B1030_AnzeigeFreieTextfelder,
-        B1030_Auswertung,
+        B1030_AnzeigeFreieTextfelder = DetailsAnzeigen, // derselbe Wert wie DetailsAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        B1030_Auswertung = Anzeige, // derselbe Wert wie Anzeige (gleiches Filterkriterium unter anderem Namen)
         B1037_OptimieretesExcelVersionFür250Datensätze = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
         B1037_VolltextzuLeistungen = 633, // Zählung wie vor dem Alias oben
         B1049GruppierNachKategorie,

@@ -1059,6 +1059,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         {
             switch(pAttributDatentyp)
             {
+                case AttributDatentyp.Datentyp.Text:
                 case AttributDatentyp.Datentyp.TextEinzeilig:
                     return TEmployee.mStrFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.Datum:

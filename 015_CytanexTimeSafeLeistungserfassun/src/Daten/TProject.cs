@@ -1817,6 +1817,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             {
                 // pFeldIndex is 1-based, 1 to 4. Other values throw IndexOutOfRangeException, and
                 // data types without a table throw NotImplementedException.
+                case AttributDatentyp.Datentyp.Text:
                 case AttributDatentyp.Datentyp.TextEinzeilig: return mStrFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.Datum: return mDtFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.JaNein: return mBFreeDefIDs[pFeldIndex - 1];
