@@ -1037,7 +1037,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
         ListensortierungMaskenjournal,
-        LogikVariante,
+        LogikVariante = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_3 = ZeigeMaterialpositionen, // derselbe Wert wie ZeigeMaterialpositionen (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_4 = ZeigeDetailPositionen, // derselbe Wert wie ZeigeDetailPositionen (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_5 = ZeigeAnmerkung, // derselbe Wert wie ZeigeAnmerkung (gleiches Filterkriterium unter anderem Namen)
@@ -1053,8 +1053,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MarkierteElements,
         MasterAccountFromClient,
         MasterAccountNumber,
-        Materialnachzug,
-        Maximalbetrag,
+        Materialnachzug = JaNein1, // derselbe Wert wie JaNein1 (gleiches Filterkriterium unter anderem Namen)
+        Maximalbetrag = 952, // Zählung wie vor dem Alias oben
         MehrfachAuswahlProjektstatus,
         MehrfachauswahlProjektstatus,
         MitAbsenzen,
