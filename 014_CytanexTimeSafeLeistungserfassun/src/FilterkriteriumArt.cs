@@ -705,8 +705,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AuchNichtAktiveMitarbeiter,
         AuchZeitfilterSaldierungsmitarbeiterNichtVorhanden,
         AufgabenMitNiedrigerPrioritätAnzeigen,
-        Aufgabenstatus,
-        Auftraggeber,
+        Aufgabenstatus = AufgabenStatus, // derselbe Wert wie AufgabenStatus (gleiches Filterkriterium unter anderem Namen)
+        Auftraggeber = 604, // Zählung wie vor dem Alias oben
         AusblendenProjekteOhneAufwaendeUndIstErträge,
         Auswahl,
         AuswahlErtragskonto,
@@ -1186,8 +1186,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjectStatus,
         ProjectType,
         ProjektAbgeschlossen,
-        ProjektAllgemein,
-        ProjektArt,
+        ProjektAllgemein = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektArt = 1085, // Zählung wie vor dem Alias oben
         ProjektCombo,
         ProjektDatum,
         ProjektEbeneAnzeigen,
