@@ -826,9 +826,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         DatumAutokilometerVon,
         DatumBisAutokilometer,
         DatumBisLeistungserfassung,
-        DatumErstelltBis,
-        DatumErstelltVon,
-        DatumNichterledigtBis,
+        DatumErstelltBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        DatumErstelltVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DatumNichterledigtBis = 726, // Zählung wie vor den Aliasen oben
         DatumPer,
         DatumVonAutokilometer,
         DatumVonLeistungserfassung,
