@@ -687,7 +687,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AktuellePeriode,
         AktuellerAngemeldeterBenutzer,
         AktuellerBenutzer,
-        AktuellesJahr,
+        AktuellesJahr = Zeitraum, // derselbe Wert wie Zeitraum (gleiches Filterkriterium unter anderem Namen)
         AlleRechnungenGruppierungen = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         AlleVerrechnungsstatus = 587, // Zählung wie vor dem Alias oben
         Allgemein_03_10,
@@ -1214,8 +1214,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektNotizenAnzeigen = 1109, // Zählung wie vor dem Alias oben
         ProjektObjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektSelectID = 1111, // Zählung wie vor den Aliasen oben
-        ProjektSortierung,
-        ProjektStatusAb,
+        ProjektSortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
+        ProjektStatusAb = 1113, // Zählung wie vor dem Alias oben
         ProjektStatusFilter,
         ProjektStatusListe,
         ProjektTyp,
