@@ -1069,8 +1069,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
         MitarbeiterIDListe2,
-        MitarbeiterIdFür1Mitarbeiter,
-        MitarbeiterL,
+        MitarbeiterIdFür1Mitarbeiter = BerichtMitarbeiter, // derselbe Wert wie BerichtMitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterL = 968, // Zählung wie vor dem Alias oben
         MitarbeiterListeWarenkorb,
         MitarbeiterNachBenutzer,
         MitarbeiterNamenVersteckt,
