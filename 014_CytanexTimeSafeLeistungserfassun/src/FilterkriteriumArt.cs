@@ -687,7 +687,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AktuellePeriode,
         AktuellerAngemeldeterBenutzer,
         AktuellerBenutzer,
-        AktuellesJahr,
+        AktuellesJahr = Zeitraum, // derselbe Wert wie Zeitraum (gleiches Filterkriterium unter anderem Namen)
         AlleRechnungenGruppierungen = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         AlleVerrechnungsstatus = 587, // Zählung wie vor dem Alias oben
         Allgemein_03_10,
@@ -705,8 +705,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AuchNichtAktiveMitarbeiter,
         AuchZeitfilterSaldierungsmitarbeiterNichtVorhanden,
         AufgabenMitNiedrigerPrioritätAnzeigen,
-        Aufgabenstatus,
-        Auftraggeber,
+        Aufgabenstatus = AufgabenStatus, // derselbe Wert wie AufgabenStatus (gleiches Filterkriterium unter anderem Namen)
+        Auftraggeber = 604, // Zählung wie vor dem Alias oben
         AusblendenProjekteOhneAufwaendeUndIstErträge,
         Auswahl,
         AuswahlErtragskonto,
@@ -732,8 +732,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         B1020Indmin = AnzeigeKonvertiereInIndustrieminuten, // derselbe Wert wie AnzeigeKonvertiereInIndustrieminuten (gleiches Filterkriterium unter anderem Namen)
         B1020Projektstatus = 628, // Zählung wie vor dem Alias oben
         B1022Gruppierung,
-        B1030_AnzeigeFreieTextfelder,
-        B1030_Auswertung,
+        B1030_AnzeigeFreieTextfelder = DetailsAnzeigen, // derselbe Wert wie DetailsAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        B1030_Auswertung = Anzeige, // derselbe Wert wie Anzeige (gleiches Filterkriterium unter anderem Namen)
         B1037_OptimieretesExcelVersionFür250Datensätze = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
         B1037_VolltextzuLeistungen = 633, // Zählung wie vor dem Alias oben
         B1049GruppierNachKategorie,
@@ -778,8 +778,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtZeitraumVon,
         BerichtZeitraumZeitpunktAbhängig,
         BerichtsLayoutID,
-        Berichtsart,
-        Berichtsperiode1,
+        Berichtsart = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        Berichtsperiode1 = 677, // Zählung wie vor dem Alias oben
         Berichtsperiode2,
         Berichtsperiode3,
         Berichtsperiode4,
@@ -789,10 +789,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtsperiodeStart,
         Berichttyp,
         Besonderheiten,
-        BeurteilungsdauerBerücksichtigen,
-        BeurteilungsdauerBis,
-        BeurteilungsdauerVon,
-        Bezahlung,
+        BeurteilungsdauerBerücksichtigen = NurMitLeistungenImZeitraumVon, // derselbe Wert wie NurMitLeistungenImZeitraumVon (gleiches Filterkriterium unter anderem Namen)
+        BeurteilungsdauerBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        BeurteilungsdauerVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Bezahlung = 690, // Zählung wie vor den Aliasen oben
         BildschirmmaskeToolStripButtonGruppierung,
         BildschirmmaskeToolStripButtonNachkalkulationHonoraretZuZeitZählen,
         BildschirmmaskeToolStripButtonNachkalkulationPauschalenZuZeitZählen,
@@ -826,9 +826,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         DatumAutokilometerVon,
         DatumBisAutokilometer,
         DatumBisLeistungserfassung = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
-        DatumErstelltBis = 724, // Zählung wie vor dem Alias oben
-        DatumErstelltVon,
-        DatumNichterledigtBis,
+        DatumErstelltBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        DatumErstelltVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DatumNichterledigtBis = 726, // Zählung wie vor den Aliasen oben
         DatumPer,
         DatumVonAutokilometer,
         DatumVonLeistungserfassung = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
@@ -871,8 +871,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Einteilungsart,
         EinzelnerMitarbeiterFilter,
         Employee,
-        EmployeeID,
-        Enddatum,
+        EmployeeID = Benutzer, // derselbe Wert wie Benutzer (gleiches Filterkriterium unter anderem Namen)
+        Enddatum = 770, // Zählung wie vor dem Alias oben
         EndeDatum,
         EndterminBis,
         ErtragAufwandHonorareZuZeitErtragAufwandZählen,
@@ -926,8 +926,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Gewählt_Von_Datum,
         GewählteAktion,
         Gewählter_Mitarbeiter,
-        Gruppe,
-        Gruppe1,
+        Gruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
+        Gruppe1 = 825, // Zählung wie vor dem Alias oben
         GruppierenNachMonat,
         GruppiertNachKunde,
         Gruppierung = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
@@ -969,8 +969,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         JaNein_IndustrieMinutenAnzeigen,
         JahrBerechneteTage = ProjektErstelljahr, // derselbe Wert wie ProjektErstelljahr (gleiches Filterkriterium unter anderem Namen)
         Jahrgang = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
-        KONTAKT = 867, // Zählung wie vor dem Alias oben
-        KontaktObjektID,
+        KONTAKT = Kontakt, // derselbe Wert wie Kontakt (gleiches Filterkriterium unter anderem Namen)
+        KontaktObjektID = 868, // Zählung wie vor den Aliasen oben
         KontoMitKontotyp,
         Konto_Bebuchbare_Konten,
         Konto_Nr_Bis,
@@ -1037,7 +1037,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
         ListensortierungMaskenjournal,
-        LogikVariante,
+        LogikVariante = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_3 = ZeigeMaterialpositionen, // derselbe Wert wie ZeigeMaterialpositionen (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_4 = ZeigeDetailPositionen, // derselbe Wert wie ZeigeDetailPositionen (gleiches Filterkriterium unter anderem Namen)
         Logisch_Boolean_5 = ZeigeAnmerkung, // derselbe Wert wie ZeigeAnmerkung (gleiches Filterkriterium unter anderem Namen)
@@ -1053,8 +1053,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MarkierteElements,
         MasterAccountFromClient,
         MasterAccountNumber,
-        Materialnachzug,
-        Maximalbetrag,
+        Materialnachzug = JaNein1, // derselbe Wert wie JaNein1 (gleiches Filterkriterium unter anderem Namen)
+        Maximalbetrag = 952, // Zählung wie vor dem Alias oben
         MehrfachAuswahlProjektstatus,
         MehrfachauswahlProjektstatus,
         MitAbsenzen,
@@ -1069,8 +1069,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
         MitarbeiterIDListe2,
-        MitarbeiterIdFür1Mitarbeiter,
-        MitarbeiterL,
+        MitarbeiterIdFür1Mitarbeiter = BerichtMitarbeiter, // derselbe Wert wie BerichtMitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterL = 968, // Zählung wie vor dem Alias oben
         MitarbeiterListeWarenkorb = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterNachBenutzer = 970, // Zählung wie vor dem Alias oben
         MitarbeiterNamenVersteckt,
@@ -1107,9 +1107,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NachkalkulationErlösZuZeitZählenPauschalen,
         NachkalkulationHonorareZuZeitZählen,
         NachkalkulationPauschalenZuZeitZählen,
-        NachkalkulierenBis,
-        NachkalkulierenVon,
-        Namen,
+        NachkalkulierenBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        NachkalkulierenVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Namen = 1007, // Zählung wie vor den Aliasen oben
         NettoErträge,
         NettoerträgeAnzeigen,
         NichtVerbucht,
@@ -1186,8 +1186,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjectStatus,
         ProjectType,
         ProjektAbgeschlossen,
-        ProjektAllgemein,
-        ProjektArt,
+        ProjektAllgemein = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektArt = 1085, // Zählung wie vor dem Alias oben
         ProjektCombo,
         ProjektDatum,
         ProjektEbeneAnzeigen,
@@ -1214,8 +1214,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektNotizenAnzeigen = 1109, // Zählung wie vor dem Alias oben
         ProjektObjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektSelectID = 1111, // Zählung wie vor den Aliasen oben
-        ProjektSortierung,
-        ProjektStatusAb,
+        ProjektSortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
+        ProjektStatusAb = 1113, // Zählung wie vor dem Alias oben
         ProjektStatusFilter,
         ProjektStatusListe,
         ProjektTyp,
@@ -1270,8 +1270,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         RechnungsempfaengerAdressenDefault,
         Rechnungsjahr,
         RestzeitverteilungMitEinbezugFaktoren,
-        SeitenFussAusblenden,
-        Seiteneinzug,
+        SeitenFussAusblenden = JaNein_FürExcelExportOptimieren, // derselbe Wert wie JaNein_FürExcelExportOptimieren (gleiches Filterkriterium unter anderem Namen)
+        Seiteneinzug = 1169, // Zählung wie vor dem Alias oben
         SelektierteObjekte,
         SelektierteOrganisation,
         SelektierterKunde,
@@ -1308,8 +1308,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Stundensatz,
         StundenzettelBis,
         StundenzettelVom,
-        SummenInÜbersichtVerstecken,
-        Summierung,
+        SummenInÜbersichtVerstecken = JaNeinSchalter04, // derselbe Wert wie JaNeinSchalter04 (gleiches Filterkriterium unter anderem Namen)
+        Summierung = 1207, // Zählung wie vor dem Alias oben
         SummierungAusgabe,
         TAT_Aktion = FilterMitarbeiterRolle, // derselbe Wert wie FilterMitarbeiterRolle (gleiches Filterkriterium unter anderem Namen)
         TAT_LeistungenVerrechnungsstatus = 1210, // Zählung wie vor dem Alias oben
