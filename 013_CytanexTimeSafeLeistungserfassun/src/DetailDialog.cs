@@ -37,7 +37,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             ResumeLayout(true);
         }
 
-        void FügeKnopfEin(string pText, ViewAktionAngefordertEventArgs.AktionWert pAktion)
+        protected void FügeKnopfEin(string pText, ViewAktionAngefordertEventArgs.AktionWert pAktion)
         {
             ToolStripButton lKnopf = new ToolStripButton(pText);
             lKnopf.Click += (s, e) => { SchreibeFeldInBearbeitungZurück(); OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, pAktion)); };

@@ -48,6 +48,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     public class ProjektDetailDialog : DetailDialog
     {
         /// <summary>
+        /// Die Register Projekt und Leistungen und die neuen Leistungen, die der Controller in den Leistungen anlegt;
+        /// der Dialog ist breit genug für ihre Knöpfe.
+        /// </summary>
+        public ProjektDetailDialog()
+        {
+            FügeKnopfEin("Projekt", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt);
+            FügeKnopfEin("Leistungen", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektLeistungen);
+            FügeKnopfEin("Neuer Akontoeintrag", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerAkontoeintrag);
+            FügeKnopfEin("Neuer Honorarauftrag", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerHonorarauftrag);
+            FügeKnopfEin("Neue Pauschale", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuePauschale);
+            ClientSize = new System.Drawing.Size(1280, 600);
+        }
+
+        /// <summary>
         /// Die Register (ZeigeProjekt, ZeigeProjektVerrechnung, ...) zeigt der Controller mit ZeigeDetailView in der
         /// Inhaltsfläche des Dialogs; der Dialog selbst hat für sie nichts zu tun.
         /// </summary>

@@ -79,9 +79,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return new HonorarauftragDetailDialog();
         }
 
+        /// <summary>
+        /// Die Detail-View des Honorarauftrags steht nicht in 013 (HonorarauftragDetailErweitert zeigt ihn nur an): das
+        /// Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<HonorarauftragDetailErweitert>(pDetailDialogView);
+            ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
         }
 
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

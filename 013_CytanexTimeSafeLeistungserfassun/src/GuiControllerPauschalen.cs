@@ -79,9 +79,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return new PauschalenDetailDialog();
         }
 
+        /// <summary>
+        /// Die Pauschale wird in ihrem Detail bearbeitet (PauschaleDetailErweitert zeigt sie nur an).
+        /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<PauschaleDetailErweitert>(pDetailDialogView);
+            ZeigeDetailView<PauschaleDetail>(pDetailDialogView);
         }
 
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
