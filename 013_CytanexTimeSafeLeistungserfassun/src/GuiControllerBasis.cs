@@ -751,11 +751,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             ViewHatAktionAngefordert(pQuelle, new ViewAktionAngefordertEventArgs(pQuelle, pAktion));
         }
 
+        bool mSetztGültigeAktionen;
+
+        /// <summary>
+        /// Die Quelle gibt die Aktionen an ihre Beobachter weiter, zu denen der Controller ihrer Listen gehört: er gibt
+        /// sie ihr nur einmal zurück.
+        /// </summary>
         public virtual void SetzeGültigeAktionen(IView pQuelle, List<ViewAktionAngefordertEventArgs.AktionWert> pAktionen)
         {
-            if (pQuelle != null)
+            if (pQuelle != null && !mSetztGültigeAktionen)
             {
-                pQuelle.SetzeGültigeAktionen(pQuelle, pAktionen);
+                mSetztGültigeAktionen = true;
+                try
+                {
+                    pQuelle.SetzeGültigeAktionen(pQuelle, pAktionen);
+                }
+                finally
+                {
+                    mSetztGültigeAktionen = false;
+                }
             }
         }
 
