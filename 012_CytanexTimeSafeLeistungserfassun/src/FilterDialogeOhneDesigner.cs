@@ -122,7 +122,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	}
 
 	/// <summary>Filter B1065 Arbeitsübersicht: Organisationseinheit, Mitarbeiter, Kostenträger (vom Bericht gefüllt), Zeitraum.</summary>
-	public class FilterDialogB1065 : FilterDialogMitControls
+	public class FilterDialogB1065 : FilterDialogMitDateiausgabe
 	{
 		public FilterDialogB1065()
 		{
@@ -133,7 +133,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			Datum(FilterkriteriumArt.ZeitraumBis, "Bis");
 			_WerdenFilterEinstellungenGespeichert = true;
 		}
+	}
 
+	/// <summary>Filterdialog eines Berichts, der eine Datei schreibt statt einer Vorschau (B1065, B1080).</summary>
+	public class FilterDialogMitDateiausgabe : FilterDialogMitControls
+	{
 		/// <summary>Der Bericht schreibt eine Datei statt einer Vorschau (wie FilterDialogB1079).</summary>
 		public override void Drucke(FilterDialogBasis.Ausgaben pAusgabe)
 		{
@@ -159,7 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 	}
 
 	/// <summary>Filter B1080 Mitarbeiterauswertung extern: Organisationseinheit, Mitarbeiter, Sichtbarkeit, Zeitraum, Optionen.</summary>
-	public class FilterDialogB1080 : FilterDialogMitControls
+	public class FilterDialogB1080 : FilterDialogMitDateiausgabe
 	{
 		public FilterDialogB1080()
 		{
@@ -171,19 +175,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			FügeHinzu(new FilterControlTextBox(), FilterkriteriumArt.ZielVerrechenbarkeit, "Ziel Verrechenbarkeit");
 			FügeHinzu(new FilterControlJaNein(), FilterkriteriumArt.NurTätigkeitenMitZeitleistungenImZeitraum, "Nur Tätigkeiten mit Zeitleistungen im Zeitraum");
 			_WerdenFilterEinstellungenGespeichert = true;
-		}
-
-		/// <summary>Der Bericht schreibt eine Datei statt einer Vorschau (wie FilterDialogB1079).</summary>
-		public override void Drucke(FilterDialogBasis.Ausgaben pAusgabe)
-		{
-			Filterkriterien lFilterkriterien = FilterControlsLogik.LiefereFilterkriterien();
-			if (Bericht.PrüfeFilterkriterien(lFilterkriterien) == false)
-			{
-				return;
-			}
-
-			Bericht.Initialisiere();
-			Bericht.SetzeDatenquelle(lFilterkriterien);
 		}
 	}
 
