@@ -298,9 +298,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void ExportiereInCSVDatei(Filterkriterien pFilterkriterien)
         {
             // The invoiced flag is removed when it is set to no, so the absence of the criterion
-            // means invoiced contracts are left out. FirstOrDefault on a missing key yields a
-            // default pair, and reading Value from it throws.
-            if (!pFilterkriterien.Where(o => o.Key == FilterkriteriumArt.ZeigeMitFakturiert).FirstOrDefault().Value.JaNein)
+            // means invoiced contracts are left out (the filter dialog offers no such flag).
+            if (pFilterkriterien.Where(o => o.Key == FilterkriteriumArt.ZeigeMitFakturiert).FirstOrDefault().Value?.JaNein != true)
             {
                 pFilterkriterien.Entferne(FilterkriteriumArt.ZeigeMitFakturiert);
             }

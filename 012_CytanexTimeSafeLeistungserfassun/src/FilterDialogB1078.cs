@@ -75,7 +75,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			
 			// Without a preset customer the combo shows only active customers and the
 			// show-inactive flag stays as it is.
-			if (this.mFilterControlKunde._Filterkriterium.Kunde == null)
+			if (this.mFilterControlKunde._Filterkriterium?.Kunde == null)
 			{
 				this.mFilterControlKunde._Datenquelle = this.AktiveKunden;
 			}

@@ -1033,7 +1033,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LetzterAbstimmlaufZeitpunktVon,
         LieferungBeschränktAufMitarbeiterId,
         LieferungBeschränktAufMitarbeiterStatusId,
-        Listenobjekt_Kunde,
+        Listenobjekt_Kunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
         ListensortierungMaskenjournal,
@@ -1125,8 +1125,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NurSpesenartenMitMWSTSatzMinimal,
         NurTätigkeitenMitZeitleistungenImZeitraum,
         NurVerrechenbare,
-        NurVerrechenbareLeistungen,
-        NurVerrechenbareTätigkeiten,
+        NurVerrechenbareLeistungen = ZeigTabelleSortieren, // derselbe Wert wie ZeigTabelleSortieren (gleiches Filterkriterium unter anderem Namen)
+        NurVerrechenbareTätigkeiten = 1024, // Zählung wie vor dem Alias oben
         Nur_Aktive_Projekte,
         ObjStatusVonBis,
         OffenPer,
@@ -1298,8 +1298,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Status,
         StatusIDs,
         Statusgrund_nach_Mandant,
-        Stichtag,
-        Stichtag24,
+        Stichtag = Datum_Bis_optional, // derselbe Wert wie Datum_Bis_optional (gleiches Filterkriterium unter anderem Namen)
+        Stichtag24 = 1197, // Zählung wie vor dem Alias oben
         Stichtag25,
         StichtagOffenePosten,
         StrukturIDs,
