@@ -680,6 +680,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            // Die Dauer steht in Sekunden im Datensatz (DauerInSekunden); angezeigt wird sie in Stunden:Minuten
+            // und für die Summen der Gruppenfüsse gezählt, die kein Datenfeld haben.
+            long lDauer = Convert.ToInt64(mTextBoxDauer.Value);
+            mDauerKundeInSekunden += lDauer;
+            mDauerTotalInSekunden += lDauer;
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, lDauer);
+        }
+
+        private long mDauerKundeInSekunden;
+        private long mDauerTotalInSekunden;
+
+        public void BerichtEreignis_GruppenFussKunde_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussKunde.Name, mTextBoxDauerKunde.Name, mDauerKundeInSekunden);
+            mDauerKundeInSekunden = 0;
+        }
+
+        public void BerichtEreignis_GruppenFussTotal_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussTotal.Name, mTextBoxDauerTotal.Name, mDauerTotalInSekunden);
+            mDauerTotalInSekunden = 0;
         }
 
         /// <summary>

@@ -316,6 +316,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Boolean lMitarbeiterIDVorhanden = !mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.MitarbeiterID);
 
             mLabelBerichtsKopfProjekt.Visible = mLabelStundenAlle.Visible = mLabelBetragAlle.Visible = mLabelTotal.Visible = mTextBoxBerichtKopfTotalStunden.Visible = mTextBoxBerichtKopfBetrag.Visible = lMitarbeiterIDVorhanden;
+            // Die Totale im Berichtskopf (alle Mitarbeitenden) summieren alle Datensätze.
+            List<BerichtsDaten> lDaten = (DataSource as IEnumerable<BerichtsDaten>)?.ToList() ?? new List<BerichtsDaten>();
+            mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxBerichtKopfTotalStunden.Name, lDaten.Sum(x => x.DauerInSekunden));
+            mDecorator.SetzeControlWert(BerichtKopf.Name, mTextBoxBerichtKopfBetrag.Name, lDaten.Sum(x => x.Betrag));
             label1.Visible = mTextBoxZeitraumGruppenKopfMitarbeiter.Visible = label3.Visible = mTextBoxVerrechnungsstatusGruppenKopfMitarbeiter.Visible = mLinieGruppenKopfMitarbeiter.Visible = label5.Visible = mLogoGruppenKopfMitarbeiter.Visible = SeitenFuss.Visible = !lSummenInÜbersichtVersteckt;
 
             // Der Kopfteil muss dann für den Mitarbeiter umstellbar sein.
@@ -390,6 +394,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            // Die Stunden stehen in Sekunden im Datensatz (DauerInSekunden); angezeigt in Stunden:Minuten.
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, Convert.ToInt64(mTextBoxDauer.Value));
+        }
+
+        public void BerichtEreignis_GruppenFussMitarbeiter_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussMitarbeiter.Name, mTextBoxFussMitarbeiterStunden.Name, Convert.ToInt64(mTextBoxFussMitarbeiterStunden.Value));
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()

@@ -656,9 +656,12 @@ namespace GrapeCity.ActiveReports
 			string lVorlage = null;
 			if (pControl is TextBox lTextBox)
 			{
-				lWert = lTextBox.Value;
+				// The value goes on to the export only while the text shown is its own (not a text set after it).
 				if (lTextBox.TextAusWert)
+				{
+					lWert = lTextBox.Value;
 					lText = Datenzugriff.Formatiere(lWert, lTextBox.OutputFormat);
+				}
 				if (lTextBox.SummaryType == SummaryType.PageCount)
 					lVorlage = lTextBox.SummaryRunning == SummaryRunning.None ? "{PageCount}" : "{PageNumber}";
 			}
