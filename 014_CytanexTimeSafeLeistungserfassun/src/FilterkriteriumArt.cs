@@ -1358,8 +1358,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VonDatumzeitraum = 1253, // Zählung wie vor den Aliasen oben
         VonMonatJahr = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         Von_Datum = 1255, // Zählung wie vor dem Alias oben
-        Von_Kostenstelle,
-        VorgabeOEID,
+        Von_Kostenstelle = Kostenstelle, // derselbe Wert wie Kostenstelle (gleiches Filterkriterium unter anderem Namen)
+        VorgabeOEID = 1257, // Zählung wie vor dem Alias oben
         WertInBeispielProject,
         WählbaresObjekt5,
         ZKontoAbgeschlossenStatus = Status, // derselbe Wert wie Status (gleiches Filterkriterium unter anderem Namen)
