@@ -87,9 +87,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             List<TAccPayment> listeAkonti = BcAkontoeintrag.Liefere(pKontext, filterkriterien, IncludeTabelle.Währung);
 
             List<ILeistung> leistungen;
-            // Total passes the stored entries as they are. Netto and Brutto wrap each entry in an
-            // AkontoLeistung that carries the type, so the summing sees the chosen amount. Any
-            // other value throws instead of giving a wrong total.
+            // Total passes the stored entries as they are. Netto and Brutto, and the kinds the
+            // callers pass (AkontoLeistung tells them apart by the invoice they belong to), wrap each
+            // entry in an AkontoLeistung that carries the type. Any other value throws instead of
+            // giving a wrong total.
             switch (pAkontoTyp)
             {
                 case Konstanten.AkontoTyp.AkontoTotal:
@@ -97,6 +98,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     break;
                 case Konstanten.AkontoTyp.AkontoNetto:
                 case Konstanten.AkontoTyp.AkontoBrutto:
+                case Konstanten.AkontoTyp.Gutschrift:
+                case Konstanten.AkontoTyp.Abdecken:
+                case Konstanten.AkontoTyp.Fakturaabzug:
+                case Konstanten.AkontoTyp.Akontorechnung:
+                case Konstanten.AkontoTyp.Unbekannt:
                     leistungen = new List<ILeistung>();
                     foreach (TAccPayment akonto in listeAkonti)
                     {
