@@ -125,7 +125,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region Projekt
 
-            TStructure? lProjektorDB = pFilterkriterien.LiefereWert<TStructure?>(FilterkriteriumArt.Projekt);
+            // The project's structure stands under Projekt or, as the other services' queries read it, under Projektelement.
+            TStructure? lProjektorDB = pFilterkriterien.LiefereWert<TStructure?>(FilterkriteriumArt.Projekt) ?? pFilterkriterien.LiefereWert<TStructure?>(FilterkriteriumArt.Projektelement);
             // A ProjektID criterion, when present, takes precedence over the ID taken from the
             // Projekt criterion. The Projekt ID is only passed in as the fallback value.
             int? lProjektID = BcProjekt.LiefereProjektID(lProjektorDB);
