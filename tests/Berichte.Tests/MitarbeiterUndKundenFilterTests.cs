@@ -12,7 +12,7 @@ namespace Berichte.Tests
     /// <summary>
     /// B1054 und B1078: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen (vorher endete B1054 vor
     /// dem Dialog, B1078 verlangte nach der Wahl eines Kunden weiter einen Kunden); der Spesenertrag eines
-    /// Projekts (B1078, P5014) zählt nur dessen Spesen.
+    /// Projekts (B1078, P5014) zählt nur dessen Spesen; der Akontoertrag nimmt die Akontoarten, die seine Aufrufer übergeben.
     /// </summary>
     public class MitarbeiterUndKundenFilterTests
     {
@@ -29,8 +29,7 @@ namespace Berichte.Tests
             }
         }
 
-        [Fact]
-        public void Spesenertrag_eines_Projekts_zaehlt_nur_seine_Spesen()
+        private static string ErzeugeDatenbank()
         {
             string lWurzel = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(lWurzel, "db", "TimeSafe.sql")))
@@ -52,11 +51,29 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
                 lBefehl.ExecuteNonQuery();
             }
             System.Data.SqlClient.SqlConnection.ClearAllPools();
-            using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            return lVerbindung;
+        }
+
+        [Fact]
+        public void Spesenertrag_eines_Projekts_zaehlt_nur_seine_Spesen()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(ErzeugeDatenbank(), 1, false))
             {
                 BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
                 TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
                 Assert.Equal(42.50m, BcProjekt.LiefereSpesenErtrag(lKontext, lProjekt, lProjekt.TMasterCurrency, null, null));
+            }
+        }
+
+        [Fact]
+        public void Akontoertrag_nimmt_die_Akontoarten_seiner_Aufrufer()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(ErzeugeDatenbank(), 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
+                // B1078 fragt die gutgeschriebenen Akonti ab; ohne Akontoeinträge sind sie 0.
+                Assert.Equal(0m, BcProjekt.LiefereAkontoErtrag(lKontext, lProjekt, Konstanten.AkontoTyp.Gutschrift, lProjekt.TMasterCurrency));
             }
         }
     }
