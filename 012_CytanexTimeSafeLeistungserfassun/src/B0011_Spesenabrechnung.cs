@@ -125,6 +125,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // current system settings on each run.
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));
+
+            // Unterbericht Spesenleistungen (B0011_01, nach Mitarbeiter gruppiert): die Speseneinträge der Filterkriterien, je Mitarbeiter nach Datum.
+            mSubReportSpesenleistungen.ReportName = typeof(B0011_01_Spesenabrechnung).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportSpesenleistungen)?.SetzeDatenquelle<TExpenseService>(
+                BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Daten.Interfaces.IncludeTabelle.ALLE).OrderBy(x => x.MitarbeiterID).ThenBy(x => x.Datum).ToList());
         }
 
         public void BerichtEreignis_BerichtKopf_Format()

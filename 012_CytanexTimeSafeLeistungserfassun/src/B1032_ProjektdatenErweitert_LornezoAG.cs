@@ -229,7 +229,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         public void BerichtEreignis_GruppenKopfUnterberichtAllgemeines_Format()
         {
-
+            // Unterberichte Allgemeines, Team und Aufgaben: die Daten des (einen) Datensatzes.
+            BerichtsDaten lDaten = mDecorator.AktuellerDatensatz as BerichtsDaten;
+            mSubReportAllgemeines.ReportName = typeof(B1032_01_AllgemeinesZuProjektdaten).Name;
+            mSubReportTeam.ReportName = typeof(B1032_02_ProjektTeamZuProjektdaten).Name;
+            mSubReportAufgaben.ReportName = typeof(B1032_03_AufgabenZuProjektdaten).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportAllgemeines)?.SetzeDatenquelle<Projektdaten>(lDaten == null ? null : new List<Projektdaten> { lDaten.ProjektDaten });
+            mDecorator.ErzeugeUnterbericht(mSubReportTeam)?.SetzeDatenquelle<ProjektTeamDaten>(lDaten?.TeamDaten);
+            mDecorator.ErzeugeUnterbericht(mSubReportAufgaben)?.SetzeDatenquelle<Aufgabe>(lDaten?.Aufgaben);
         }
 
         /// <summary>

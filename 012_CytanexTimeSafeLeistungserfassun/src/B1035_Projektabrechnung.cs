@@ -361,6 +361,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			{
 				this.mReport.Decorator.SetzeControlText("BerichtKopf", this.mTextBoxFilterProjekt.Name, Cytanex.TimeSafeLeistungserfassung.Properties.Strings.ComboBoxAlle);
 			}
+
+			// Unterberichte (B1035_01): Zeit je Projekt und Auflistung nach Tätigkeit je Projekt und Mitarbeiter; laden ihre Zeilen aus den Filterkriterien.
+			foreach (var lUnterbericht in new[] { Tuple.Create(mSubReportControlZeitGruppiert, BerichtGruppierung.Konstanten.Projekt), Tuple.Create(mSubReportControlZeitNachTätigkeit, BerichtGruppierung.Konstanten.Projektmitarbeiter) })
+			{
+				lUnterbericht.Item1.ReportName = typeof(B1035_01_ZeitleistungenGruppiert).Name;
+				if (this.mDecorator.ErzeugeUnterbericht(lUnterbericht.Item1) is B1035_01_ZeitleistungenGruppiert lBericht)
+				{
+					lBericht.GruppierungNach = lUnterbericht.Item2;
+					lBericht.SetzeDatenquelle(this.mDecorator.Filterkriterien);
+				}
+			}
 		}
 
 		public void BerichtEreignis_BerichtKopf_Format()

@@ -534,6 +534,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // whatever label belongs to the value 0.
             var lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, new Verrechnungsstatus(lVerrechnungsstatus).Bezeichnung);      
+
+            // Unterberichte Zeitleistungen (die im Dialog angezeigten), Material und Spesen (die des Projektrapports B0010): jeder lädt seine Zeilen aus den Filterkriterien.
+            mSubReportControlZeitleistungen.ReportName = typeof(B1106_01_ProjektrapportZeitleistungen).Name;
+            mSubReportControlMaterial.ReportName = typeof(B0010_02_ProjektrapportMaterial).Name;
+            mSubReportControlSpesen.ReportName = typeof(B0010_03_ProjektrapportSpesen).Name;
+            foreach (GrapeCity.ActiveReports.SectionReportModel.SubReport lSubReportControl in new[] { mSubReportControlZeitleistungen, mSubReportControlMaterial, mSubReportControlSpesen })
+            {
+                mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+            }
         }
 
         /// <summary>

@@ -476,6 +476,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         }
 
+        /// <summary>
+        /// Unterberichte je Projekt (B1061_01 bis _04): die Filterkriterien mit dem Projekt und dem Stichtag unter den Namen, die sie lesen.
+        /// </summary>
+        public void BerichtEreignis_GruppenKopfProjekt_Format()
+        {
+            if (!(mDecorator.AktuellerDatensatz is BerichtsDaten lDaten))
+            {
+                return;
+            }
+            var lKriterien = new Filterkriterien(mDecorator.Filterkriterien);
+            foreach (var lArt in new[] { FilterkriteriumArt.Projekt, FilterkriteriumArt.Projektstammdaten_Id, FilterkriteriumArt.ProjektId, FilterkriteriumArt.Stichtag, FilterkriteriumArt.InklusivBis })
+            {
+                lKriterien.Entferne(lArt);
+                lKriterien.FügeHinzu(lArt, lArt == FilterkriteriumArt.Stichtag || lArt == FilterkriteriumArt.InklusivBis ? new Filterkriterium(BerichtsDaten.Stichtag) : new Filterkriterium(lDaten.ProjektID));
+            }
+            foreach (var lSubReportControl in new[] { mSubReportControlZeitleistungen, mSubReportControlMaterialleistungen, mSubReportControlSpesenleistungen, mSubReportControlRechnungen })
+            {
+                mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle(lKriterien);
+            }
+        }
+
         public void BerichtEreignis_SeitenFuss_Format()
         {
 

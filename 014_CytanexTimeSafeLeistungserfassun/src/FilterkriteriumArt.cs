@@ -922,10 +922,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Geschäftseinheit = 817, // Zählung wie vor dem Alias oben
         Geschäftsfall,
         Geschäftsstelle,
-        Gewählt_Bis_Datum,
-        Gewählt_Von_Datum,
-        GewählteAktion,
-        Gewählter_Mitarbeiter,
+        Gewählt_Bis_Datum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Gewählt_Von_Datum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        GewählteAktion = 822, // Zählung wie vor den Aliasen oben
+        Gewählter_Mitarbeiter = MitarbeiterCombo, // derselbe Wert wie MitarbeiterCombo (gleiches Filterkriterium unter anderem Namen)
         Gruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Gruppe1 = 825, // Zählung wie vor dem Alias oben
         GruppierenNachMonat,
@@ -1320,8 +1320,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         TagUhrzeit,
         Tagestrennung,
         TaskMasterID,
-        TeamleadStundenrapportZeitleistungenFilter,
-        Termine_Bis,
+        TeamleadStundenrapportZeitleistungenFilter = ZeitleistungenAnzeigen, // derselbe Wert wie ZeitleistungenAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        Termine_Bis = 1219, // Zählung wie vor dem Alias oben
         Termine_Von,
         TextBoxProvision,
         TextBoxTätigkeitenIncl,
