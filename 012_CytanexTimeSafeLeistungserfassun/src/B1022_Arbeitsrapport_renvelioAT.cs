@@ -586,6 +586,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         }
 
+        // Unterberichte je Mitarbeiter: die Leistungen seines Datensatzes, nach Projekt oder nach Datum gruppiert.
+        public void BerichtEreignis_GruppenKopfLeistungenGruppiertNachProjekt_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportLeistungenArbeitsrapportGruppiertNachProjekt)?.SetzeDatenquelle<Projektleistung>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.LeistungenGruppiertNachProjekt);
+        }
+
+        public void BerichtEreignis_GruppenKopfLeistungenGruppiertNachDatum_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportLeistungenArbeitsrapportGruppiertNachDatum)?.SetzeDatenquelle<Projektleistung>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.LeistungenGruppiertNachDatum);
+        }
+
         #endregion BerichtEreignis_GruppenKopf_Format
 
         #region BerichtEreignis_Detail_Format

@@ -1135,6 +1135,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// Unterbericht je Projekt: bei Gruppierung nach Projektgruppe die Zeitleistungen des Projekts nach Projektgruppen
+        /// (B1030_02); für die anderen Gruppierungen nennt der Code keinen Unterbericht, er bleibt leer.
+        /// </summary>
+        public void BerichtEreignis_GruppenKopfUnterbericht_Format()
+        {
+            this.mSubReportZeitleistungenGruppiert.Report = null;
+            BerichtsDaten lDaten = this.mDecorator.AktuellerDatensatz as BerichtsDaten;
+            if (lDaten != null && this.mGruppierung == BerichtGruppierung.Konstanten.Projektgruppe)
+            {
+                this.mSubReportZeitleistungenGruppiert.ReportName = typeof(B1030_02_ZeitleistungenGruppiertNachProjektgruppen).Name;
+                this.mDecorator.ErzeugeUnterbericht(this.mSubReportZeitleistungenGruppiert)?.SetzeDatenquelle<TTimeService>(lDaten.ZeitleistungenGruppiertNachProjektgruppe);
+            }
+        }
+
         public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()
         {
         }

@@ -383,6 +383,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public void BerichtEreignis_DetailFormat()
 		{
 		}
+
+		// Unterberichte Kontakte und Projekte: die Listen des einen Datensatzes.
+		public void BerichtEreignis_GruppenKopfKontakte_Format()
+		{
+			mDecorator.ErzeugeUnterbericht(mSubReportControlKontakte)?.SetzeDatenquelle<Kontakt>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Kontakte);
+		}
+
+		public void BerichtEreignis_GruppenKopfProjekte_Format()
+		{
+			mDecorator.ErzeugeUnterbericht(mSubReportControlProjekte)?.SetzeDatenquelle<Projekt>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Projekte);
+		}
 		
 		public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()
 		{

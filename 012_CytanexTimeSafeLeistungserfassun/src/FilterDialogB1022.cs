@@ -172,7 +172,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlJaNeinVollltext
             // 
-            this.mFilterControlJaNeinVollltext._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.B1020ExcelOptimierung;
+            this.mFilterControlJaNeinVollltext._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.VolltextDerLeistung;
             resources.ApplyResources(this.mFilterControlJaNeinVollltext, "mFilterControlJaNeinVollltext");
             this.mFilterControlJaNeinVollltext._Schreibgeschützt = false;
             this.mFilterControlJaNeinVollltext.BackColor = System.Drawing.Color.Transparent;
