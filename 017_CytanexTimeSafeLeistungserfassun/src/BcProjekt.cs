@@ -105,12 +105,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     case KundenTyp.Organisation:
                         {
-                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, vKunde.ID);
+                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Organisation, vKunde.ID);
                             break;
                         }
                     case KundenTyp.Kontakt:
                         {
-                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunde, vKunde.ID);
+                            pFilterkriterien.FügeHinzu(FilterkriteriumArt.Kontakt, vKunde.ID);
                             break;
                         }
                     case KundenTyp.Undefiniert:
