@@ -925,7 +925,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Gewählt_Bis_Datum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         Gewählt_Von_Datum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         GewählteAktion = 822, // Zählung wie vor den Aliasen oben
-        Gewählter_Mitarbeiter = MitarbeiterCombo, // derselbe Wert wie MitarbeiterCombo (gleiches Filterkriterium unter anderem Namen)
+        Gewählter_Mitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         Gruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Gruppe1 = 825, // Zählung wie vor dem Alias oben
         GruppierenNachMonat,
@@ -1065,7 +1065,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitLeistungstarif,
         MitarbeiterAbGültigkeitFilter,
         MitarbeiterBasis,
-        MitarbeiterCombo,
+        MitarbeiterCombo = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
         MitarbeiterIDListe2,
