@@ -182,6 +182,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Format = DateTimePickerFormat.Short;
             ShowCheckBox = true;
+            // Ein Datumsfeld beginnt mit dem heutigen Datum ohne Uhrzeit (DateTimePicker: jetzt mit Uhrzeit).
+            base.Value = DateTime.Today;
         }
 
         /// <summary>Wert: DateTime oder null.</summary>
