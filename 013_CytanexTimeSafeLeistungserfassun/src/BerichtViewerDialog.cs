@@ -32,7 +32,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         protected BerichtViewerDialog()
         {
             Text = "Vorschau";
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Size = new Size(1000, 800);
             mViewer = new Viewer { Name = "mViewer", Dock = DockStyle.Fill };
             mWerkzeugleiste = new ToolStrip { Name = "mWerkzeugleiste", Dock = DockStyle.Top };
