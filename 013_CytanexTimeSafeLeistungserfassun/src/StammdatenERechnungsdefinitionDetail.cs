@@ -8,6 +8,7 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
@@ -124,11 +125,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             this.mComboBoxKommunikationskanal._Daten = lERechnungsdefinition.EinlieferformatAdapter.Kommunikationskanäle;
 
             // The provider is rebuilt from the stored format, channel and configuration XML and
-            // then initialised with the entity.
-            mERechnungAnbieter = ERechnungAnbieterFactory.Liefere(mKontext, lERechnungsdefinition.EinlieferformatAdapter, lERechnungsdefinition.KommunikationskanalAdapter, lERechnungsdefinition.KonfigurationXml);
-            mERechnungAnbieter.Initialisiere(lERechnungsdefinition, true);
+            // then initialised with the entity. A new definition's format 'Kein' has none: the
+            // user chooses the format in its combo box first (mComboBoxEinlieferformat_SelectedIndexChanged).
+            mERechnungAnbieter = null;
+            if (lERechnungsdefinition.EinlieferformatAdapter.Wert != ERechnungEinlieferformat.Konstanten.Kein)
+            {
+                mERechnungAnbieter = ERechnungAnbieterFactory.Liefere(mKontext, lERechnungsdefinition.EinlieferformatAdapter, lERechnungsdefinition.KommunikationskanalAdapter, lERechnungsdefinition.KonfigurationXml);
+                mERechnungAnbieter.Initialisiere(lERechnungsdefinition, true);
+            }
 
-            mPropertyGridEinstellungen.SelectedObject = mERechnungAnbieter.Konfiguration;
+            mPropertyGridEinstellungen.SelectedObject = mERechnungAnbieter?.Konfiguration;
 
             // Both country combos share the same list instance.
             this.mComboBoxRechnungsstellerISOLändercode._Daten = mComboBankISO_Ländercode._Daten = Hilfsklassen.ISOLändercodes.Instanz;
@@ -184,8 +190,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // The PropertyGrid edits the provider's configuration object, not the entity, so it
             // must be serialized into KonfigurationXml here or grid changes are lost.
-            var lSerialize = mERechnungAnbieter.Konfiguration.Serialisiere();
-            this.LiefereSelektiertenEintrag<ERechnungsdefinition>().KonfigurationXml = lSerialize;
+            if (mERechnungAnbieter != null)
+            {
+                var lSerialize = mERechnungAnbieter.Konfiguration.Serialisiere();
+                this.LiefereSelektiertenEintrag<ERechnungsdefinition>().KonfigurationXml = lSerialize;
+            }
 
             // The radio buttons are not data-bound; the payment method reaches the entity only
             // through this call.
@@ -247,17 +256,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
 
             // Pushes the new format selection into the entity so EinlieferformatAdapter already
-            // reflects it when its channels are read below.
+            // reflects it when its channels are read below (Mono's EndEdit writes no control
+            // values back, so the format is also taken from the combo).
             this.mBindingSourceERechnungsdefinition.EndEdit();
 
             var lERechnungsdefinition = this.LiefereSelektiertenEintrag<ERechnungsdefinition>();
+            lERechnungsdefinition.EinlieferformatAdapter = lEinlieferformat._SelektierteInstanz as ERechnungEinlieferformat;
 
             // Assigning the bare type first resets the combo to its empty state, as the designer
             // does, before the channel list of the newly chosen format is loaded.
             this.mComboBoxKommunikationskanal._Daten = typeof(ERechnungKommunikationskanal);
             this.mComboBoxKommunikationskanal._Daten = lERechnungsdefinition.EinlieferformatAdapter.Kommunikationskanäle;
-            // Commits the channel value the reloaded combo now shows, so the entity matches the
-            // new format.
+            // The reloaded combo shows the format's channel, which is committed, so the entity
+            // matches the new format.
+            this.mComboBoxKommunikationskanal._SelektierteInstanz = lERechnungsdefinition.KommunikationskanalAdapter = lERechnungsdefinition.EinlieferformatAdapter.Kommunikationskanäle.FirstOrDefault();
             this.mBindingSourceERechnungsdefinition.EndEdit();
 
             AktualisiereKonfiguration();
