@@ -13,12 +13,12 @@ using GrapeCity.ActiveReports.Document.Section;
 namespace GrapeCity.ActiveReports.Document.Section
 {
 	/// <summary>
-	/// Draws a page with System.Drawing at pProZoll units per inch from the graphics' origin; font sizes
-	/// (points) are multiplied by pSchriftfaktor (the zoom of a viewer, 1 on a printer).
+	/// Draws a page with System.Drawing at pProZoll units per inch from the graphics' origin; fonts are
+	/// sized in those units too (a point font on Mono's printer graphics comes out 96/72 too large).
 	/// </summary>
 	internal static class Seitenzeichner
 	{
-		public static void Zeichne(Graphics pGrafik, Page pSeite, float pProZoll, float pSchriftfaktor)
+		public static void Zeichne(Graphics pGrafik, Page pSeite, float pProZoll)
 		{
 			pGrafik.SmoothingMode = SmoothingMode.AntiAlias;
 			foreach (Druckelement lElement in pSeite.mElemente)
@@ -27,7 +27,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 				switch (lElement)
 				{
 					case Textelement lText:
-						ZeichneText(pGrafik, lText, lRechteck, pProZoll, pSchriftfaktor);
+						ZeichneText(pGrafik, lText, lRechteck, pProZoll);
 						break;
 					case Linienelement lLinie:
 						using (Pen lStift = Stift(lLinie.Farbe, lLinie.Stärke, lLinie.Art, pProZoll))
@@ -58,7 +58,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 			return lStift;
 		}
 
-		private static void ZeichneText(Graphics pGrafik, Textelement pText, RectangleF pRechteck, float pProZoll, float pSchriftfaktor)
+		private static void ZeichneText(Graphics pGrafik, Textelement pText, RectangleF pRechteck, float pProZoll)
 		{
 			if (pText.Hintergrund.A > 0)
 				using (SolidBrush lHintergrund = new SolidBrush(pText.Hintergrund))
@@ -70,7 +70,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 			float lPunkt = pProZoll / 72F;
 			RectangleF lInnen = new RectangleF(pRechteck.X + pText.Abstand.Left * lPunkt, pRechteck.Y + pText.Abstand.Top * lPunkt,
 				Math.Max(1F, pRechteck.Width - (pText.Abstand.Left + pText.Abstand.Right) * lPunkt), Math.Max(1F, pRechteck.Height - (pText.Abstand.Top + pText.Abstand.Bottom) * lPunkt));
-			using (Font lSchrift = new Font(lStil.Schriftart, (lStil.Grösse > 0 ? lStil.Grösse : 10F) * pSchriftfaktor, lArt, GraphicsUnit.Point))
+			using (Font lSchrift = new Font(lStil.Schriftart, (lStil.Grösse > 0 ? lStil.Grösse : 10F) * lPunkt, lArt, GraphicsUnit.World))
 			using (SolidBrush lPinsel = new SolidBrush(lStil.Farbe))
 			using (StringFormat lFormat = new StringFormat())
 			{
@@ -151,12 +151,14 @@ namespace GrapeCity.ActiveReports.Document
 				}
 				lDruck.PrintPage += (s, e) =>
 				{
-					// Printer graphics count in hundredths of an inch from the printable area's corner;
-					// the page's origin is the paper's corner.
-					e.Graphics.PageUnit = GraphicsUnit.Display;
-					e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
+					// Drawn in points from the paper's corner (the hard margins count in hundredths of an inch):
+					// Mono's printing places text in points whatever the page unit, and hands every page the
+					// same graphics, whose transform stays from the page before.
+					e.Graphics.PageUnit = GraphicsUnit.Point;
+					e.Graphics.ResetTransform();
+					e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * 0.72F, -e.PageSettings.HardMarginY * 0.72F);
 					if (lSeite < lBis)
-						Seitenzeichner.Zeichne(e.Graphics, Pages[lSeite], 100F, 1F);
+						Seitenzeichner.Zeichne(e.Graphics, Pages[lSeite], 72F);
 					lSeite++;
 					e.HasMorePages = lSeite < lBis;
 				};
@@ -260,7 +262,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 				GraphicsState lZustand = lGrafik.Save();
 				lGrafik.TranslateTransform(AutoScrollPosition.X + cAbstand * lPixel, AutoScrollPosition.Y + lY * lPixel);
 				lGrafik.FillRectangle(Brushes.White, 0, 0, lSeite.Width * lPixel, lSeite.Height * lPixel);
-				Seitenzeichner.Zeichne(lGrafik, lSeite, lPixel, mZoom);
+				Seitenzeichner.Zeichne(lGrafik, lSeite, lPixel);
 				lGrafik.Restore(lZustand);
 				lY += lSeite.Height + cAbstand;
 			}
