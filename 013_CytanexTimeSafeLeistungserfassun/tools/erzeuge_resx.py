@@ -294,8 +294,8 @@ def lege_aus(a, f, einträge, ziel):
     gedockt = [k for k in kinder if arten[k] in ('kopf', 'fuss', 'gross', 'tab', 'split')]
     knöpfe = [k for k in kinder if arten[k] == 'knopf' and (gedockt or f == '$this')] if not all(arten[k] == 'knopf' for k in kinder) else []
     felder = [k for k in kinder if k not in gedockt and k not in knöpfe and k in a.res]
-    for k in [k for k in felder if arten[k] == 'gruppe' and not a.kinder_von(k)]:
-        # an empty panel only keeps a distance (the code sizes it)
+    for k in [k for k in felder if arten[k] == 'gruppe' and not a.kinder_von(k) and a.art(k) == 'gruppe']:
+        # an empty panel only keeps a distance (the code sizes it); a grid in a row keeps its size
         felder.remove(k)
         ziel[a.res[k] + '.Size'] = (GRÖSSE, '0, 0')
     if felder:
