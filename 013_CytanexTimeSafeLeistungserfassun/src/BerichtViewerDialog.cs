@@ -107,17 +107,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mBericht = null;
         }
 
-        /// <summary>
-        /// Mono centres the window on its owner even where that puts it partly off the screen (Windows keeps it
-        /// on the screen), which hid the tool bar's first buttons.
-        /// </summary>
-        protected override void OnShown(EventArgs e)
-        {
-            base.OnShown(e);
-            Rectangle lBildschirm = Screen.FromControl(this).WorkingArea;
-            Location = new Point(Math.Max(lBildschirm.X, Math.Min(Left, lBildschirm.Right - Width)), Math.Max(lBildschirm.Y, Math.Min(Top, lBildschirm.Bottom - Height)));
-        }
-
         private void Drucke()
         {
             mBericht?.Decorator?.Drucke();
