@@ -1,14 +1,6 @@
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// General register of a project (GuiControllerProjekte: project detail dialog). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
-    /// </summary>
-    public class ProjektAllgemeines : EigenschaftenDetail
-    {
-    }
-
-    /// <summary>
     /// Billing register of a project (GuiControllerProjekte; also told of WährungÄndert). Its designer source is not in 013;
     /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object) above the project's invoices
     /// (<see cref="RechnungenGrid"/>). The invoice actions of their menu come back from GuiControllerProjekte through

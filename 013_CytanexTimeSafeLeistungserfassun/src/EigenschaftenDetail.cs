@@ -26,14 +26,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>The object shown (null without data).</summary>
-        public object Objekt => mEigenschaften.SelectedObject;
+        public object Objekt { get; private set; }
+
+        /// <summary>What the grid shows for the object: the object itself, or a description of its properties.</summary>
+        protected virtual object LiefereAnzeige(object pObjekt)
+        {
+            return pObjekt;
+        }
 
         public override void SetzeDatenquelle<T>(List<T> pDaten)
         {
             bool lUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
             base.SetzeDatenquelle(pDaten);
-            mEigenschaften.SelectedObject = pDaten != null && pDaten.Count > 0 ? (object)pDaten[0] : null;
+            Objekt = pDaten != null && pDaten.Count > 0 ? (object)pDaten[0] : null;
+            mEigenschaften.SelectedObject = Objekt == null ? null : LiefereAnzeige(Objekt);
             mEreignisseUnterdrücken = lUnterdrückt;
         }
 
@@ -42,13 +49,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             bool lUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
             base.EntferneDatenquelle();
+            Objekt = null;
             mEigenschaften.SelectedObject = null;
             mEreignisseUnterdrücken = lUnterdrückt;
         }
 
         public override T LiefereSelektiertenEintrag<T>()
         {
-            return mEigenschaften.SelectedObject as T ?? base.LiefereSelektiertenEintrag<T>();
+            return Objekt as T ?? base.LiefereSelektiertenEintrag<T>();
         }
 
         public override void Aktualisiere()
@@ -73,7 +81,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
-            OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, mEigenschaften.SelectedObject as IDatenObjekt));
+            OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, Objekt as IDatenObjekt));
         }
     }
 }

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Design;
+
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
+{
+    /// <summary>
+    /// General register of a project (GuiControllerProjekte: project detail dialog). Its designer source is not in 013;
+    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its customer field (Kunde) opens the
+    /// customer wizard: the field's button asks for ZeigeKundenselektion, and GuiControllerProjekte hands the chosen
+    /// customer back through IObjektSelektion.
+    /// </summary>
+    public class ProjektAllgemeines : EigenschaftenDetail, IObjektSelektion
+    {
+        protected override object LiefereAnzeige(object pObjekt)
+        {
+            return pObjekt is TProject lProjekt ? new Kundenfeld(lProjekt, this) : pObjekt;
+        }
+
+        /// <summary>
+        /// The customer chosen in the wizard (in the wizard's own context) becomes the project's customer in this
+        /// context; the null customer ("no customer") clears it.
+        /// </summary>
+        public void SetzeSelektiertesObjekt(IDatenObjekt pSelektiertesObjekt, ViewAktionAngefordertEventArgs.AktionWert pAngeforderteAktion)
+        {
+            TProject lProjekt = Objekt as TProject;
+            IKunde lKunde = pSelektiertesObjekt as IKunde;
+            if (lProjekt == null || lKunde == null)
+            {
+                return;
+            }
+            lProjekt.Kunde = lKunde.KundenTyp == KundenTyp.Undefiniert ? null : mKontext.Speicher.Lade(lKunde) as IKunde;
+            Aktualisiere();
+            OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, lProjekt));
+        }
+
+        public Filterkriterien LiefereFilterkriterien()
+        {
+            return Filterkriterien.LeereListe;
+        }
+
+        /// <summary>The project's properties as the grid shows them, its customer with the button of the wizard.</summary>
+        class Kundenfeld : CustomTypeDescriptor
+        {
+            readonly ProjektAllgemeines mView;
+
+            public Kundenfeld(TProject pProjekt, ProjektAllgemeines pView)
+                : base(TypeDescriptor.GetProvider(pProjekt).GetTypeDescriptor(pProjekt))
+            {
+                mView = pView;
+            }
+
+            public override PropertyDescriptorCollection GetProperties()
+            {
+                return GetProperties(null);
+            }
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] pAttribute)
+            {
+                List<PropertyDescriptor> lEigenschaften = new List<PropertyDescriptor>();
+                foreach (PropertyDescriptor lEigenschaft in base.GetProperties(pAttribute))
+                {
+                    lEigenschaften.Add(lEigenschaft.Name == nameof(TProject.Kunde) ? new KundeEigenschaft(lEigenschaft, mView) : lEigenschaft);
+                }
+                return new PropertyDescriptorCollection(lEigenschaften.ToArray());
+            }
+        }
+
+        class KundeEigenschaft : PropertyDescriptor
+        {
+            readonly PropertyDescriptor mEigenschaft;
+            readonly ProjektAllgemeines mView;
+
+            public KundeEigenschaft(PropertyDescriptor pEigenschaft, ProjektAllgemeines pView)
+                : base(pEigenschaft)
+            {
+                mEigenschaft = pEigenschaft;
+                mView = pView;
+            }
+
+            public override Type ComponentType => mEigenschaft.ComponentType;
+            public override bool IsReadOnly => false;
+            public override Type PropertyType => mEigenschaft.PropertyType;
+            public override bool CanResetValue(object pKomponente) => false;
+            public override object GetValue(object pKomponente) => mEigenschaft.GetValue(pKomponente);
+            public override void ResetValue(object pKomponente) { }
+            public override void SetValue(object pKomponente, object pWert) { }
+            public override bool ShouldSerializeValue(object pKomponente) => false;
+            public override object GetEditor(Type pEditorBasisTyp) => new KundenEditor(mView);
+        }
+
+        class KundenEditor : UITypeEditor
+        {
+            readonly ProjektAllgemeines mView;
+
+            public KundenEditor(ProjektAllgemeines pView)
+            {
+                mView = pView;
+            }
+
+            public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext pKontext) => UITypeEditorEditStyle.Modal;
+
+            public override object EditValue(ITypeDescriptorContext pKontext, IServiceProvider pDienste, object pWert)
+            {
+                mView.OnAktionAngefordert(new ViewAktionAngefordertEventArgs(mView, ViewAktionAngefordertEventArgs.AktionWert.ZeigeKundenselektion, mView.Objekt as TProject));
+                return (mView.Objekt as TProject)?.Kunde;
+            }
+        }
+    }
+}
