@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
@@ -73,6 +76,49 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             base.FühreAktionAus(pAktion, pObjektFürAktion);
+        }
+
+        /// <summary>The object's properties as the grid shows them, each passed through pErsetze (see LiefereAnzeige).</summary>
+        protected class Anzeige : CustomTypeDescriptor
+        {
+            readonly Func<PropertyDescriptor, PropertyDescriptor> mErsetze;
+
+            public Anzeige(object pObjekt, Func<PropertyDescriptor, PropertyDescriptor> pErsetze)
+                : base(TypeDescriptor.GetProvider(pObjekt).GetTypeDescriptor(pObjekt))
+            {
+                mErsetze = pErsetze;
+            }
+
+            public override PropertyDescriptorCollection GetProperties()
+            {
+                return GetProperties(null);
+            }
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] pAttribute)
+            {
+                return new PropertyDescriptorCollection(base.GetProperties(pAttribute).Cast<PropertyDescriptor>().Select(mErsetze).ToArray());
+            }
+        }
+
+        /// <summary>A property of the object as the grid shows it; reads and writes through the object's own property.</summary>
+        protected class Eigenschaft : PropertyDescriptor
+        {
+            protected readonly PropertyDescriptor mEigenschaft;
+
+            public Eigenschaft(PropertyDescriptor pEigenschaft)
+                : base(pEigenschaft)
+            {
+                mEigenschaft = pEigenschaft;
+            }
+
+            public override Type ComponentType => mEigenschaft.ComponentType;
+            public override bool IsReadOnly => mEigenschaft.IsReadOnly;
+            public override Type PropertyType => mEigenschaft.PropertyType;
+            public override bool CanResetValue(object pKomponente) => false;
+            public override object GetValue(object pKomponente) => mEigenschaft.GetValue(pKomponente);
+            public override void ResetValue(object pKomponente) { }
+            public override void SetValue(object pKomponente, object pWert) => mEigenschaft.SetValue(pKomponente, pWert);
+            public override bool ShouldSerializeValue(object pKomponente) => false;
         }
 
         void Eigenschaften_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)

@@ -88,7 +88,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<MaterialeintragDetailErweitert>(pDetailDialogView);
+            ZeigeDetailView<MaterialeintragDetail>(pDetailDialogView);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 
@@ -20,7 +19,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
         protected override object LiefereAnzeige(object pObjekt)
         {
-            return pObjekt is TProject lProjekt ? new Kundenfeld(lProjekt, this) : pObjekt;
+            return new Anzeige(pObjekt, x => x.Name == nameof(TProject.Kunde) ? new KundeEigenschaft(x, this) : x);
         }
 
         /// <summary>
@@ -45,53 +44,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return Filterkriterien.LeereListe;
         }
 
-        /// <summary>The project's properties as the grid shows them, its customer with the button of the wizard.</summary>
-        class Kundenfeld : CustomTypeDescriptor
+        /// <summary>The customer field: its button opens the wizard, which sets the customer (SetzeSelektiertesObjekt).</summary>
+        class KundeEigenschaft : Eigenschaft
         {
-            readonly ProjektAllgemeines mView;
-
-            public Kundenfeld(TProject pProjekt, ProjektAllgemeines pView)
-                : base(TypeDescriptor.GetProvider(pProjekt).GetTypeDescriptor(pProjekt))
-            {
-                mView = pView;
-            }
-
-            public override PropertyDescriptorCollection GetProperties()
-            {
-                return GetProperties(null);
-            }
-
-            public override PropertyDescriptorCollection GetProperties(Attribute[] pAttribute)
-            {
-                List<PropertyDescriptor> lEigenschaften = new List<PropertyDescriptor>();
-                foreach (PropertyDescriptor lEigenschaft in base.GetProperties(pAttribute))
-                {
-                    lEigenschaften.Add(lEigenschaft.Name == nameof(TProject.Kunde) ? new KundeEigenschaft(lEigenschaft, mView) : lEigenschaft);
-                }
-                return new PropertyDescriptorCollection(lEigenschaften.ToArray());
-            }
-        }
-
-        class KundeEigenschaft : PropertyDescriptor
-        {
-            readonly PropertyDescriptor mEigenschaft;
             readonly ProjektAllgemeines mView;
 
             public KundeEigenschaft(PropertyDescriptor pEigenschaft, ProjektAllgemeines pView)
                 : base(pEigenschaft)
             {
-                mEigenschaft = pEigenschaft;
                 mView = pView;
             }
 
-            public override Type ComponentType => mEigenschaft.ComponentType;
-            public override bool IsReadOnly => false;
-            public override Type PropertyType => mEigenschaft.PropertyType;
-            public override bool CanResetValue(object pKomponente) => false;
-            public override object GetValue(object pKomponente) => mEigenschaft.GetValue(pKomponente);
-            public override void ResetValue(object pKomponente) { }
             public override void SetValue(object pKomponente, object pWert) { }
-            public override bool ShouldSerializeValue(object pKomponente) => false;
             public override object GetEditor(Type pEditorBasisTyp) => new KundenEditor(mView);
         }
 
