@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
@@ -26,14 +29,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>The object shown (null without data).</summary>
-        public object Objekt => mEigenschaften.SelectedObject;
+        public object Objekt { get; private set; }
+
+        /// <summary>What the grid shows for the object: the object itself, or a description of its properties.</summary>
+        protected virtual object LiefereAnzeige(object pObjekt)
+        {
+            return pObjekt;
+        }
 
         public override void SetzeDatenquelle<T>(List<T> pDaten)
         {
             bool lUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
             base.SetzeDatenquelle(pDaten);
-            mEigenschaften.SelectedObject = pDaten != null && pDaten.Count > 0 ? (object)pDaten[0] : null;
+            Objekt = pDaten != null && pDaten.Count > 0 ? (object)pDaten[0] : null;
+            mEigenschaften.SelectedObject = Objekt == null ? null : LiefereAnzeige(Objekt);
             mEreignisseUnterdrücken = lUnterdrückt;
         }
 
@@ -42,13 +52,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             bool lUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
             base.EntferneDatenquelle();
+            Objekt = null;
             mEigenschaften.SelectedObject = null;
             mEreignisseUnterdrücken = lUnterdrückt;
         }
 
         public override T LiefereSelektiertenEintrag<T>()
         {
-            return mEigenschaften.SelectedObject as T ?? base.LiefereSelektiertenEintrag<T>();
+            return Objekt as T ?? base.LiefereSelektiertenEintrag<T>();
         }
 
         public override void Aktualisiere()
@@ -67,13 +78,56 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             base.FühreAktionAus(pAktion, pObjektFürAktion);
         }
 
+        /// <summary>The object's properties as the grid shows them, each passed through pErsetze (see LiefereAnzeige).</summary>
+        protected class Anzeige : CustomTypeDescriptor
+        {
+            readonly Func<PropertyDescriptor, PropertyDescriptor> mErsetze;
+
+            public Anzeige(object pObjekt, Func<PropertyDescriptor, PropertyDescriptor> pErsetze)
+                : base(TypeDescriptor.GetProvider(pObjekt).GetTypeDescriptor(pObjekt))
+            {
+                mErsetze = pErsetze;
+            }
+
+            public override PropertyDescriptorCollection GetProperties()
+            {
+                return GetProperties(null);
+            }
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] pAttribute)
+            {
+                return new PropertyDescriptorCollection(base.GetProperties(pAttribute).Cast<PropertyDescriptor>().Select(mErsetze).ToArray());
+            }
+        }
+
+        /// <summary>A property of the object as the grid shows it; reads and writes through the object's own property.</summary>
+        protected class Eigenschaft : PropertyDescriptor
+        {
+            protected readonly PropertyDescriptor mEigenschaft;
+
+            public Eigenschaft(PropertyDescriptor pEigenschaft)
+                : base(pEigenschaft)
+            {
+                mEigenschaft = pEigenschaft;
+            }
+
+            public override Type ComponentType => mEigenschaft.ComponentType;
+            public override bool IsReadOnly => mEigenschaft.IsReadOnly;
+            public override Type PropertyType => mEigenschaft.PropertyType;
+            public override bool CanResetValue(object pKomponente) => false;
+            public override object GetValue(object pKomponente) => mEigenschaft.GetValue(pKomponente);
+            public override void ResetValue(object pKomponente) { }
+            public override void SetValue(object pKomponente, object pWert) => mEigenschaft.SetValue(pKomponente, pWert);
+            public override bool ShouldSerializeValue(object pKomponente) => false;
+        }
+
         void Eigenschaften_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
         {
             if (mEreignisseUnterdrücken)
             {
                 return;
             }
-            OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, mEigenschaften.SelectedObject as IDatenObjekt));
+            OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, Objekt as IDatenObjekt));
         }
     }
 }
