@@ -39,7 +39,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
         private GrapeCity.ActiveReports.SectionReportModel.Line mLineSeitenFuss;
         private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfUnterbericht;
         private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussUnterbericht;
-        private GrapeCity.ActiveReports.SectionReportModel.SubReport mSubReportControl;
+        protected GrapeCity.ActiveReports.SectionReportModel.SubReport mSubReportControl;
         private GrapeCity.ActiveReports.SectionReportModel.Label mLabelMitarbeiter;
         private GrapeCity.ActiveReports.SectionReportModel.Line mLineBerichtKopf;
         protected GrapeCity.ActiveReports.SectionReportModel.PageHeader SeitenKopf;

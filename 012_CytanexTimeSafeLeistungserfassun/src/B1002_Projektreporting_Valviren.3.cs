@@ -66,7 +66,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       p._Datenquelle = list;
 
       //Projekttypen sollen nicht auf dem Dialog angezeigt werden
-      ((FilterControlComboBox)zDialog[FilterkriteriumArt.ProjektTypen]).Visible = false;
+      ((FilterControlComboBox)zDialog[FilterkriteriumArt.ProjektTypen])?.Visible = false; // FilterDialogKundeProjektstatusProjekttypVonBisSortierung has none
         
 				// The data source must be set before loading, otherwise the combo box is filled
 				// without the custom list.

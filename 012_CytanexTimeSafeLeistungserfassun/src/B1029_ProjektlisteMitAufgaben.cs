@@ -681,9 +681,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 .LiefereFilterControl(FilterkriteriumArt.AktiveProjekteAnzeigen).
                 _Filterkriterium = new Filterkriterium(true);
 
-            // Andere Projekte anzeigen (Ja auf jeden Fall anzeigen)
+            // Andere Projekte anzeigen (Ja auf jeden Fall anzeigen); FilterDialogB1029 has no such
+            // control, then the report reads its default (yes).
             lFilterControlsLogik
-                .LiefereFilterControl(FilterkriteriumArt.AnderePorjekteAnzeigen).
+                .LiefereFilterControl(FilterkriteriumArt.AnderePorjekteAnzeigen)?.
                 _Filterkriterium = new Filterkriterium(true);
 
             // The data must be loaded before the dialog is shown, so the data sources and preset

@@ -197,6 +197,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // over from the previous run.
             this.mAktuellerDatensatz = null;
 
+            // Unterbericht: die Spesen nach Kunde und Projekt gruppiert; lädt seine Zeilen aus den Filterkriterien.
+            mSubReportControl.ReportName = typeof(B1040_01_SpesenGruppiertNachKundeProjekt).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+
             // All header text boxes are emptied first; the following steps fill only the fields
             // they know, so any other box stays blank.
             this.mDecorator.SetzeTextBoxenText(this.SeitenKopf.Name, string.Empty);

@@ -145,7 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlJaNeinNotizenAnzeigen
             // 
-            this.mFilterControlJaNeinNotizenAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.NurMitLeistungenImZeitraumVon;
+            this.mFilterControlJaNeinNotizenAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektNotizenAnzeigen;
             resources.ApplyResources(this.mFilterControlJaNeinNotizenAnzeigen, "mFilterControlJaNeinNotizenAnzeigen");
             this.mFilterControlJaNeinNotizenAnzeigen._Schreibgeschützt = false;
             this.mFilterControlJaNeinNotizenAnzeigen.BackColor = System.Drawing.Color.Transparent;
@@ -153,7 +153,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlJaNeinProjekteOhneAufgabenAnzeigen
             // 
-            this.mFilterControlJaNeinProjekteOhneAufgabenAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.FürExcelExportOptimieren;
+            this.mFilterControlJaNeinProjekteOhneAufgabenAnzeigen._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.AktiveProjekteAnzeigen;
             resources.ApplyResources(this.mFilterControlJaNeinProjekteOhneAufgabenAnzeigen, "mFilterControlJaNeinProjekteOhneAufgabenAnzeigen");
             this.mFilterControlJaNeinProjekteOhneAufgabenAnzeigen._Schreibgeschützt = false;
             this.mFilterControlJaNeinProjekteOhneAufgabenAnzeigen.BackColor = System.Drawing.Color.Transparent;

@@ -924,8 +924,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Geschäftsstelle,
         Gewählt_Bis_Datum,
         Gewählt_Von_Datum,
-        GewählteAktion,
-        Gewählter_Mitarbeiter,
+        GewählteAktion = Tätigkeit, // derselbe Wert wie Tätigkeit (gleiches Filterkriterium unter anderem Namen)
+        Gewählter_Mitarbeiter = 823, // Zählung wie vor dem Alias oben
         Gruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Gruppe1 = 825, // Zählung wie vor dem Alias oben
         GruppierenNachMonat,
@@ -1000,8 +1000,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenFilter_IdentifyProject,
         KundenID = KundenCombo, // derselbe Wert wie KundenCombo (gleiches Filterkriterium unter anderem Namen)
         KundenInstanzListeWarenkorb = 897, // Zählung wie vor dem Alias oben
-        KundenKunde,
-        KundenListeWarenkorb,
+        KundenKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
+        KundenListeWarenkorb = 899, // Zählung wie vor dem Alias oben
         KundenName,
         KundenprojektBerichtsstichdatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         KundenprojektSelektiert = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
@@ -1055,15 +1055,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MasterAccountNumber,
         Materialnachzug = JaNein1, // derselbe Wert wie JaNein1 (gleiches Filterkriterium unter anderem Namen)
         Maximalbetrag = 952, // Zählung wie vor dem Alias oben
-        MehrfachAuswahlProjektstatus,
-        MehrfachauswahlProjektstatus,
+        MehrfachAuswahlProjektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        MehrfachauswahlProjektstatus = 954, // Zählung wie vor dem Alias oben
         MitAbsenzen,
         MitFeiertagen,
         MitFerien,
         MitGleitzeit,
         MitKrankheit,
-        MitLeistungstarif,
-        MitarbeiterAbGültigkeitFilter,
+        MitLeistungstarif = ZeigTabelleSortieren, // derselbe Wert wie ZeigTabelleSortieren (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterAbGültigkeitFilter = 961, // Zählung wie vor dem Alias oben
         MitarbeiterBasis,
         MitarbeiterCombo,
         MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
@@ -1203,8 +1203,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektFreieFelderTeam,
         ProjektGanz,
         ProjektGruppeProjektleiterStundenverantwortlicherAbschlussdatumAlleGruppen,
-        ProjektID,
-        ProjektId,
+        ProjektID = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektId = 1102, // Zählung wie vor dem Alias oben
         ProjektInstanz = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektKundenkodierungphase = 1104, // Zählung wie vor dem Alias oben
         ProjektLeiterFilter,
@@ -1218,8 +1218,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektStatusAb = 1113, // Zählung wie vor dem Alias oben
         ProjektStatusFilter,
         ProjektStatusListe,
-        ProjektTyp,
-        ProjektTypFilter,
+        ProjektTyp = Projekttyp, // derselbe Wert wie Projekttyp (gleiches Filterkriterium unter anderem Namen)
+        ProjektTypFilter = 1117, // Zählung wie vor dem Alias oben
         ProjektTypSichtbar,
         ProjektTyp_Bezeichnung,
         ProjektTypen,
@@ -1230,14 +1230,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektartGanz,
         Projektauswahl,
         Projektdatum,
-        ProjekteProjekt,
-        Projektfilter,
+        ProjekteProjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        Projektfilter = 1129, // Zählung wie vor dem Alias oben
         ProjektfilterMindestbetragGesamthonorarInCHF,
         Projektgruppe,
         ProjektgruppenAusgeben = BerichtVarianteB1044ProjektGruppenDetailliert, // derselbe Wert wie BerichtVarianteB1044ProjektGruppenDetailliert (gleiches Filterkriterium unter anderem Namen)
         ProjektgruppenStatus = 1133, // Zählung wie vor dem Alias oben
-        ProjektleistungsStatus,
-        ProjektleiterGanz,
+        ProjektleistungsStatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektleiterGanz = 1135, // Zählung wie vor dem Alias oben
         ProjektleiterID = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
         ProjektleiterListeWarenkorb = 1137, // Zählung wie vor dem Alias oben
         Projektnummer,

@@ -656,7 +656,8 @@ namespace GrapeCity.ActiveReports
 			string lVorlage = null;
 			if (pControl is TextBox lTextBox)
 			{
-				lWert = lTextBox.Value;
+				// A text the report's code set (Format event) replaces the bound value, in the Excel export too.
+				lWert = lTextBox.TextAusWert ? lTextBox.Value : null;
 				if (lTextBox.TextAusWert)
 					lText = Datenzugriff.Formatiere(lWert, lTextBox.OutputFormat);
 				if (lTextBox.SummaryType == SummaryType.PageCount)

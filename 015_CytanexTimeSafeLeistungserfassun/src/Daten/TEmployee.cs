@@ -1061,6 +1061,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             {
                 case AttributDatentyp.Datentyp.Text:
                 case AttributDatentyp.Datentyp.TextEinzeilig:
+                case AttributDatentyp.Datentyp.Double: // a text field whose text the reports convert (B1019)
                     return TEmployee.mStrFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.Datum:
                     return TEmployee.mDtFreeDefIDs[pFeldIndex - 1];

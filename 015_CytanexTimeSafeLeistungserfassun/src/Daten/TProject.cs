@@ -1816,8 +1816,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             switch (pAttributDatentyp)
             {
                 // pFeldIndex is 1-based, 1 to 4. Other values throw IndexOutOfRangeException, and
-                // data types without a table throw NotImplementedException.
+                // data types without a table throw NotImplementedException. A numeric free field is a
+                // text field whose text the reports parse (B1025).
                 case AttributDatentyp.Datentyp.Text:
+                case AttributDatentyp.Datentyp.Numerisch:
                 case AttributDatentyp.Datentyp.TextEinzeilig: return mStrFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.Datum: return mDtFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.JaNein: return mBFreeDefIDs[pFeldIndex - 1];
