@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Berichte.Tests
+{
+    /// <summary>
+    /// Projektberichte (B1029, B1040) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
+    /// SQL-Server-Stellvertreters, SQLSTANDIN_PORT).
+    /// </summary>
+    public class ProjektberichteSchluesselTests
+    {
+        private const string cDaten = @"
+INSERT INTO tOrganizations (lOrganizationID, strDesignation, bUseForInvoiceAddress, aktiv, ersteller, erstelltam) VALUES (1, N'Muster AG', 0, 1, N'admin', '2026-01-01')
+INSERT INTO tProjects (lProjectID, lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten) VALUES (1, 1, 1, 'P-001', 'Website', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
+INSERT INTO tProjects (lProjectID, lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten) VALUES (2, 1, 1, 'P-002', 'Umbau', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
+INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive, lSortIndex) VALUES (1, 1, 1, NULL, N'Website', 1, 0)
+INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive, lSortIndex) VALUES (2, 2, 2, NULL, N'Umbau', 1, 0)
+INSERT INTO tMasterExpenses (lMasterExpenseID, lIncomeAccountID, lCurrencyID, strDesignation, decInternallyCosts, decExternallyCosts, bActive, bUseForInternAccounting) VALUES (1, 0, 1, N'Reisekosten', 0, 0, 1, 0)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, decInternallyCosts, decExternallyCosts, bForInvoice, strRemarks) VALUES (1, 1, 1, 1, 0, '2026-03-02', 1, 42.5, 42.5, 1, N'Bahn Bern')
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, decInternallyCosts, decExternallyCosts, bForInvoice, strRemarks) VALUES (2, 1, 1, 1, 0, '2026-03-03', 2, 18.2, 18.2, 1, N'Bahn Zuerich')";
+
+        private static IKontext ErzeugeKontext()
+        {
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=Berichte{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+                Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = cDaten;
+                lBefehl.ExecuteNonQuery();
+            }
+            IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false);
+            BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+            return lKontext;
+        }
+
+        [Fact]
+        public void Spesen_zu_Projekt_druckt_die_Spesen_des_im_Dialog_gewaehlten_Projekts_im_Unterbericht()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1040_SpesenZuProjekt_PellemexAG lBericht = new B1040_SpesenZuProjekt_PellemexAG();
+                lBericht.ErzeugeDecorator(lKontext, new BerichtsDefinition { LayzLoadFetchGroup = new BerichtsDefinitionLazyLoadFetchGroup() });
+                lBericht.Initialisiere();
+                // Der Dialog setzt das Projekt unter Projekt; der Bericht liest ProjektID.
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(BcProjekt.Liefere(lKontext, 2)));
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                string lDatei = lBericht.Decorator.Exportiere(Path.GetTempPath(), "B1040-" + Guid.NewGuid().ToString("N"), BerichtExportFormat.XLSX);
+                try
+                {
+                    using (ZipArchive lMappe = ZipFile.OpenRead(lDatei))
+                    using (StreamReader lLeser = new StreamReader(lMappe.GetEntry("xl/sharedStrings.xml").Open(), Encoding.UTF8))
+                    {
+                        string lTexte = lLeser.ReadToEnd();
+                        Assert.Contains("Bahn Zuerich", lTexte);
+                        Assert.Contains("36.40", lTexte);
+                        Assert.DoesNotContain("Bahn Bern", lTexte);
+                    }
+                }
+                finally
+                {
+                    File.Delete(lDatei);
+                }
+            }
+        }
+
+        [Fact]
+        public void Projektliste_mit_Aufgaben_findet_im_Dialog_die_Optionen_die_der_Bericht_vorbelegt_und_liest()
+        {
+            using (FilterDialogB1029 lDialog = new FilterDialogB1029())
+            {
+                var lArten = lDialog.FilterControls.Select(x => x._FilterkriteriumArt).ToList();
+                Assert.Contains(FilterkriteriumArt.ProjektNotizenAnzeigen, lArten);
+                Assert.Contains(FilterkriteriumArt.AktiveProjekteAnzeigen, lArten);
+                Assert.Contains(FilterkriteriumArt.ProjektStatus, lArten);
+            }
+        }
+    }
+}
