@@ -824,6 +824,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        // Unterbericht: die Aufgaben des aktuellen Projekts.
+        public void BerichtEreignis_GruppenKopfAufgaben_Format()
+        {
+            if (mDecorator.AktuellerDatensatz is BerichtsDaten lDatensatz)
+            {
+                mDecorator.ErzeugeUnterbericht(mSubReportControlAufgaben)?.SetzeDatenquelle(lDatensatz.Aufgaben);
+            }
+        }
+
         public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()
         {
         }

@@ -19,7 +19,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             WartetAufJemandAnderen = 4,
             Zurückgestellt = 5,
             Offen = 6,
-            Alle = 7,
+            Alle = -9999, // the "all" entry of a status list (Konstanten.AlleID), which B1029 keeps from its task query
             NichtDefiniert = 8,
             Abgeschlossen = 9,
             Wartend = 10,
