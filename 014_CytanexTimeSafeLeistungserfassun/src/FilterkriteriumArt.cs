@@ -1404,9 +1404,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeitraumVonDatum = 1299, // Zählung wie vor dem Alias oben
         Zeitraum_Bis,
         Zeitraum_Von,
-        Zeitraum_bis,
-        Zeitraum_von,
-        ZielVerrechenbarkeit,
+        Zeitraum_bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Zeitraum_von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ZielVerrechenbarkeit = 1304, // Zählung wie vor den Aliasen oben
         ZusammenfassenNachMitarbeiter,
         ZuständigerMitarbeiter,
         ZuständigerMitarbeiterID = ZuständigerMitarbeiter, // derselbe Wert wie ZuständigerMitarbeiter (gleiches Filterkriterium unter anderem Namen)
