@@ -1204,9 +1204,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
 
                 lErtragStundenGeleistet = BerechneNettoErtragStundenGeleistet(pZeiteinträgeZuStruktur);
-                // Billable value sums the net revenue in the base currency while leaving out
-                // entries whose billing status is not billable, so it can be lower than the worked
-                // value for the same entries.
+                // The billed value sums, in the base currency, the net revenue of the entries that are
+                // no longer billable (already invoiced), so it can be lower than the worked value.
                 lErtragStundenVerrechenbar = BcLeistungen.BildeSummeNettoErtrag(pKontext, pZeiteinträgeZuStruktur.ToList<ILeistung>(), pKontext.SystemEinstellungen.Stammwährung, Verrechnungsstatus.Konstanten.NichtVerrechenbar);
 
                 return new BerichtsDaten(lProjektNummer, lProjektLeiter, lProjektTeam, lStrukturBezeichnung,

@@ -848,6 +848,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     return pLeistung.Rechnung == null;
 
                 case Verrechnungsstatus.Konstanten.Verrechnet:
+                case Verrechnungsstatus.Konstanten.NichtVerrechenbar: // no longer billable: billed (B1044 shows this sum as its billed hours)
                     return pLeistung.Rechnung != null;
 
                 case Verrechnungsstatus.Konstanten.VerrechnetUndOffen:

@@ -13,7 +13,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Projektberichte (B1029, B1040) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
+    /// Projektberichte (B1029, B1040, B1044) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
     /// SQL-Server-Stellvertreters, SQLSTANDIN_PORT).
     /// </summary>
     public class ProjektberichteSchluesselTests
@@ -75,6 +75,14 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
                     File.Delete(lDatei);
                 }
             }
+        }
+
+        [Fact]
+        public void Honorarkostenkontrolle_zaehlt_als_verrechnet_nur_Eintraege_mit_Rechnung()
+        {
+            // B1044 summiert seine verrechneten Stunden mit dem Verrechnungsstatus NichtVerrechenbar.
+            Assert.True(BcLeistungen.LeistungErfülltKriterien(null, new TTimeService { Rechnung = new TInvoice() }, Verrechnungsstatus.Konstanten.NichtVerrechenbar));
+            Assert.False(BcLeistungen.LeistungErfülltKriterien(null, new TTimeService(), Verrechnungsstatus.Konstanten.NichtVerrechenbar));
         }
 
         [Fact]
