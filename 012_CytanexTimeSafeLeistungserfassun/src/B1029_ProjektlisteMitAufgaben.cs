@@ -681,9 +681,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 .LiefereFilterControl(FilterkriteriumArt.AktiveProjekteAnzeigen).
                 _Filterkriterium = new Filterkriterium(true);
 
-            // Andere Projekte anzeigen (Ja auf jeden Fall anzeigen)
+            // Andere Projekte anzeigen (Ja auf jeden Fall anzeigen); FilterDialogB1029 has no such
+            // control, then the report reads its default (yes).
             lFilterControlsLogik
-                .LiefereFilterControl(FilterkriteriumArt.AnderePorjekteAnzeigen).
+                .LiefereFilterControl(FilterkriteriumArt.AnderePorjekteAnzeigen)?.
                 _Filterkriterium = new Filterkriterium(true);
 
             // The data must be loaded before the dialog is shown, so the data sources and preset
@@ -821,6 +822,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+        }
+
+        // Unterbericht: die Aufgaben des aktuellen Projekts.
+        public void BerichtEreignis_GruppenKopfAufgaben_Format()
+        {
+            if (mDecorator.AktuellerDatensatz is BerichtsDaten lDatensatz)
+            {
+                mDecorator.ErzeugeUnterbericht(mSubReportControlAufgaben)?.SetzeDatenquelle(lDatensatz.Aufgaben);
+            }
         }
 
         public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()
