@@ -296,9 +296,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return lListe;
         }
 
+        /// <summary>
+        /// Der erste Eintrag der Zeilen (nicht über eine Ableitung, die ihre Zeilen umwandelt: diese ruft hier mit dem Typ
+        /// ihrer Zeilen auf).
+        /// </summary>
         public override T LiefereSelektiertenEintrag<T>()
         {
-            List<T> lSelektierte = LiefereSelektierteEinträge<T>();
+            List<T> lSelektierte = LiefereSelektierteZeilen<T>();
             if (lSelektierte.Count > 0)
             {
                 return lSelektierte[0];
@@ -310,6 +314,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Die selektierten Zeilen; ohne Selektion die aktive Zeile.
         /// </summary>
         public override List<T> LiefereSelektierteEinträge<T>()
+        {
+            return LiefereSelektierteZeilen<T>();
+        }
+
+        List<T> LiefereSelektierteZeilen<T>() where T : class
         {
             List<T> lListe = new List<T>();
             if (Grid == null)

@@ -17,8 +17,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class GuiControllerAktivitäten : GuiControllerStammdatenListe<TTask>, IGuiControllerAktivitäten
     {
+        /// <summary>
+        /// Ohne Liste (Detail, neue Aktivität aus einer anderen View): ein Filter hält die Kriterien, die der Aufrufer
+        /// für die neue Aktivität setzt.
+        /// </summary>
         public GuiControllerAktivitäten(IKontext pKontext)
-            : this(pKontext, null, null)
+            : this(pKontext, new AktivitätenFilter(), null)
         {
         }
 
@@ -49,7 +53,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         protected override TTask ErzeugeNeuenEintrag()
         {
-            return BcAktivität.Erzeuge(mKontext, mKontext.AngemeldeterBenutzer.ID, BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext)).Find(x => x.Aktiv), null, null, null);
+            // Das Projekt, die Organisation oder der Kontakt des Filters wird der neuen Aktivität zugeordnet.
+            Filterkriterien lKriterien = FilterView?.LiefereFilterKriterien() ?? new Filterkriterien();
+            return BcAktivität.Erzeuge(mKontext, mKontext.AngemeldeterBenutzer.ID, BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext)).Find(x => x.Aktiv),
+                lKriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt), lKriterien.LiefereWert<int?>(FilterkriteriumArt.Organisation), lKriterien.LiefereWert<int?>(FilterkriteriumArt.Kontakt));
         }
 
         protected override void Lösche(TTask pEintrag)
