@@ -78,7 +78,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 result = ef.Suchabfragen.SucheAkontoeinträge(pFilterkriterien, pInclude);
 
-                Verrechnungsstatus.Konstanten verrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert<int>(FilterkriteriumArt.LeistungenVerrechnungsstatus);
+                Verrechnungsstatus.Konstanten verrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Keiner);
                 // Keiner means no billing-status filter. Any other status is applied in memory
                 // after the database query.
                 if (verrechnungsstatus != Verrechnungsstatus.Konstanten.Keiner)
