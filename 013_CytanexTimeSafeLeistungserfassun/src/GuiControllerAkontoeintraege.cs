@@ -222,6 +222,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 TAccPayment lAkonto = pDatenObjekt as TAccPayment;
                 lAkonto.TProject.Akontoeinträge.Remove(lAkonto);
+                mKontext.Speicher.Entferne(lAkonto);
             }
             // The base handling runs after the removal, so it no longer sees a cancelled new entry
             // in the project.

@@ -613,9 +613,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 lDetailDialog.AktualisiereTitel(LiefereDetailDialogTitel(lObjekt));
                 FügeObservableHinzu(lDetailDialog);
                 ZeigeHauptDetailView(lDetailDialog);
-                FühreAktionNachDemAnzeigenAus(lDetailDialog, lObjekt);
                 lDetailDialog.SetzeGültigeAktionen(lDetailDialog, LiefereGültigeAktionen(lDetailDialog));
                 lDetailDialog.Zeige(pBesitzer, this);
+                FühreAktionNachDemAnzeigenAus(lDetailDialog, lObjekt);
             }
             finally
             {
