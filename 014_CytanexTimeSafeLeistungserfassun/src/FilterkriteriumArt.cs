@@ -555,8 +555,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektHatNurBudgetsOderStrukturbudgets,
         ProjektHatStrukturelementBudgetsAberKeineProjektbudgets,
         ProjektIDEmpty,
-        ProjektIdOhneProjekt,
-        ProjektMandantEinstellungsID,
+        ProjektIdOhneProjekt = ProjektUngleich, // derselbe Wert wie ProjektUngleich (gleiches Filterkriterium unter anderem Namen)
+        ProjektMandantEinstellungsID = 456, // Zählung wie vor dem Alias oben
         ProjektNurFakturierbareProjekte,
         ProjektNurMandantenProjekte,
         ProjektSuchbegriff,
