@@ -152,7 +152,7 @@ class Aufbau:
             return 'knopf'
         if 'Linie' in ty:
             return 'linie'
-        if ty.endswith('Label'):
+        if ty.endswith('Label') or ty.startswith('LinkLabel'):
             return 'label'
         if re.search(r'CheckBox|CheckEditor|RadioButton|OptionSet', ty):
             return 'check'
@@ -311,17 +311,27 @@ def lege_aus(a, f, einträge, ziel):
             zeilen.append([k])
         else:
             zeile.append(k)
-    # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label
-    def ohne_label(z):
-        return len(z) == 1 and arten[z[0]] in ('feld', 'check') and bedarf[z[0]][0] <= 600
-    for i in range(len(zeilen) - 1, -1, -1):
-        z = zeilen[i]
-        if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
-            for j in (i - 1, i + 1):
-                if 0 <= j < len(zeilen) and ohne_label(zeilen[j]):
-                    zeilen[j].insert(0, z[0])
-                    del zeilen[i]
-                    break
+    # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label; one left
+    # over then with the nearest field without a label (buttons after it allowed)
+    def ohne_label(z, weit):
+        return (len(z) == 1 or weit and all(arten[x] in ('knopf', 'bild') for x in z[1:])) and \
+            arten[z[0]] in ('feld', 'check') and bedarf[z[0]][0] <= 600
+    for weit in (False, True):
+        for i in range(len(zeilen) - 1, -1, -1):
+            z = zeilen[i]
+            if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
+                nah = sorted(range(len(zeilen)), key=lambda j: abs(j - i)) if weit else (i - 1, i + 1)
+                j = next((j for j in nah if 0 <= j < len(zeilen) and j != i and ohne_label(zeilen[j], weit)), None)
+                if j is None:
+                    continue
+                zeilen[j].insert(0, z[0])
+                if not a.text_von(z[0], einträge):
+                    # without a text of its own it shows the name of that field (mComboErtragskonto -> "Ertragskonto")
+                    text = re.sub(r'^m?_?(Ultra)?(TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|ZahlFeld|'
+                                  r'Label|CheckBox|CheckEditor|Check|NumericEditor|Numeric|Currency|Editor)?', '', zeilen[j][1])
+                    ziel[a.res[z[0]] + '.Text'] = ('string', text)
+                    bedarf[z[0]] = (max(bedarf[z[0]][0], 7 * len(text) + 16), bedarf[z[0]][1])
+                del zeilen[i]
     for z in zeilen:
         # the caption first (mUltraLabelFeriensaldoTitel before the label showing the value), then the fields, the rest
         titel = any(x.endswith('Titel') for x in z)
@@ -424,9 +434,9 @@ for t, info in sorted(typen.items()):
             re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"\w+"\s*,\s*resources\b', text):
         ty = typ_von.get(c, '').split('.')[-1]
         formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
-        if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
+        if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet|LinkLabelTextbox)$', ty):
             continue
-        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))
+        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|LinkLabel|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))
         if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
             continue
         einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
