@@ -248,6 +248,12 @@ def lege_aus(a, f, einträge, ziel):
         return (spalten * (max(w for w, h in kacheln) + 20), zeilen * (max(h for w, h in kacheln) + 28))
     if a.art(f) == 'split':
         teile = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        if f in a.res and re.search(r'%s\.FixedPanel\s*=\s*System\.Windows\.Forms\.FixedPanel\.Panel1' % re.escape(f), a.text) and \
+                not re.search(r'%s\.SplitterDistance\s*=' % re.escape(f), a.text):
+            # a fixed first panel that the code does not size is as wide as its content; a group bar (UltraExplorerBar) as
+            # its group texts that the code sets ("Materialeinträge (12)" beside the group's icon)
+            gruppen = any(a.typ.get(k, '') == 'UltraExplorerBar' for k in a.kinder_von(f + '.Panel1'))
+            ziel[a.res[f] + '.SplitterDistance'] = (ZAHL, str(200 if gruppen else teile[0][0]))
         if re.search(r'%s\.Orientation\s*=\s*System\.Windows\.Forms\.Orientation\.Horizontal' % re.escape(f), a.text):
             return (max(w for w, h in teile), sum(h for w, h in teile) + 4)
         return (sum(w for w, h in teile) + 4, max(h for w, h in teile))
