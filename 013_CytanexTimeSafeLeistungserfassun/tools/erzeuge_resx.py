@@ -11,7 +11,8 @@ Each file gets its plainest working form (as 012's tools/erzeuge_resx.py for Win
   control's Size) worked out from the designer code, see "Layout" below: ApplyResources sets each
   property named "<control>.<property>";
 - menu items, buttons, labels, check boxes, group boxes and tabs that the code gives no text show their name
-  without prefix (mMenuItemNeu -> "Neu", a tab the name of its page); where the code formats that text,
+  without prefix (mMenuItemNeu -> "Neu", mLinkLabelText -> "Text", a tab the name of its page; a label without a name of
+  its own, label3, the name of the field it stands with); where the code formats that text,
   "{0}" follows; tool bar buttons that the code shows as an image only show their text as well (the images
   are blank placeholders); a header (HeaderMitTextFilter) without a title shows the name of its view or page.
 Run from the folder 013_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
