@@ -30,6 +30,11 @@ namespace UserControls.Tests
             return Einträge.ConvertAll(x => x as T).FindAll(x => x != null);
         }
 
+        public override T LiefereSelektiertenEintrag<T>()
+        {
+            return LiefereSelektierteEinträge<T>().Find(x => true);
+        }
+
         public override List<T> LiefereSelektierteEinträge<T>()
         {
             return Selektion.ConvertAll(x => x as T).FindAll(x => x != null);
