@@ -44,6 +44,13 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public void EndInit() { Aufbauen(); }
 
+        /// <summary>Die Knöpfe der Gruppen sind so breit wie die Leiste.</summary>
+        protected override void OnClientSizeChanged(EventArgs e)
+        {
+            base.OnClientSizeChanged(e);
+            foreach (Control lKnopf in Controls) lKnopf.Width = Math.Max(ClientSize.Width - 6, 60);
+        }
+
         internal void Aufbauen()
         {
             SuspendLayout();
