@@ -11,7 +11,8 @@ Each file gets its plainest working form (as 012's tools/erzeuge_resx.py for Win
   control's Size) worked out from the designer code, see "Layout" below: ApplyResources sets each
   property named "<control>.<property>";
 - menu items, buttons, labels, check boxes, group boxes and tabs that the code gives no text show their name
-  without prefix (mMenuItemNeu -> "Neu", a tab the name of its page); where the code formats that text,
+  without prefix (mMenuItemNeu -> "Neu", mLinkLabelText -> "Text", a tab the name of its page; a label without a name of
+  its own, label3, the name of the field it stands with); where the code formats that text,
   "{0}" follows; tool bar buttons that the code shows as an image only show their text as well (the images
   are blank placeholders); a header (HeaderMitTextFilter) without a title shows the name of its view or page.
 Run from the folder 013_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
@@ -152,7 +153,7 @@ class Aufbau:
             return 'knopf'
         if 'Linie' in ty:
             return 'linie'
-        if ty.endswith('Label'):
+        if ty.endswith('Label') or ty.startswith('LinkLabel'):
             return 'label'
         if re.search(r'CheckBox|CheckEditor|RadioButton|OptionSet', ty):
             return 'check'
@@ -248,6 +249,12 @@ def lege_aus(a, f, einträge, ziel):
         return (spalten * (max(w for w, h in kacheln) + 20), zeilen * (max(h for w, h in kacheln) + 28))
     if a.art(f) == 'split':
         teile = [lege_aus(a, k, einträge, ziel) for k in kinder]
+        if f in a.res and re.search(r'%s\.FixedPanel\s*=\s*System\.Windows\.Forms\.FixedPanel\.Panel1' % re.escape(f), a.text) and \
+                not re.search(r'%s\.SplitterDistance\s*=' % re.escape(f), a.text):
+            # a fixed first panel that the code does not size is as wide as its content; a group bar (UltraExplorerBar) as
+            # its group texts that the code sets ("Materialeinträge (12)" beside the group's icon)
+            gruppen = any(a.typ.get(k, '') == 'UltraExplorerBar' for k in a.kinder_von(f + '.Panel1'))
+            ziel[a.res[f] + '.SplitterDistance'] = (ZAHL, str(200 if gruppen else teile[0][0]))
         if re.search(r'%s\.Orientation\s*=\s*System\.Windows\.Forms\.Orientation\.Horizontal' % re.escape(f), a.text):
             return (max(w for w, h in teile), sum(h for w, h in teile) + 4)
         return (sum(w for w, h in teile) + 4, max(h for w, h in teile))
@@ -311,17 +318,27 @@ def lege_aus(a, f, einträge, ziel):
             zeilen.append([k])
         else:
             zeile.append(k)
-    # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label
-    def ohne_label(z):
-        return len(z) == 1 and arten[z[0]] in ('feld', 'check') and bedarf[z[0]][0] <= 600
-    for i in range(len(zeilen) - 1, -1, -1):
-        z = zeilen[i]
-        if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
-            for j in (i - 1, i + 1):
-                if 0 <= j < len(zeilen) and ohne_label(zeilen[j]):
-                    zeilen[j].insert(0, z[0])
-                    del zeilen[i]
-                    break
+    # a label without a name of its own (label3, ultraLabel7) goes with the field beside it that has no label; one left
+    # over then with the nearest field without a label (buttons after it allowed)
+    def ohne_label(z, weit):
+        return (len(z) == 1 or weit and all(arten[x] in ('knopf', 'bild') for x in z[1:])) and \
+            arten[z[0]] in ('feld', 'check') and bedarf[z[0]][0] <= 600
+    for weit in (False, True):
+        for i in range(len(zeilen) - 1, -1, -1):
+            z = zeilen[i]
+            if len(z) == 1 and arten[z[0]] == 'label' and re.match(r'^(label|ultraLabel)\d+$', z[0]):
+                nah = sorted(range(len(zeilen)), key=lambda j: abs(j - i)) if weit else (i - 1, i + 1)
+                j = next((j for j in nah if 0 <= j < len(zeilen) and j != i and ohne_label(zeilen[j], weit)), None)
+                if j is None:
+                    continue
+                zeilen[j].insert(0, z[0])
+                if not a.text_von(z[0], einträge):
+                    # without a text of its own it shows the name of that field (mComboErtragskonto -> "Ertragskonto")
+                    text = re.sub(r'^m?_?(Ultra)?(TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|ZahlFeld|'
+                                  r'Label|CheckBox|CheckEditor|Check|NumericEditor|Numeric|Currency|Editor)?', '', zeilen[j][1])
+                    ziel[a.res[z[0]] + '.Text'] = ('string', text)
+                    bedarf[z[0]] = (max(bedarf[z[0]][0], 7 * len(text) + 16), bedarf[z[0]][1])
+                del zeilen[i]
     for z in zeilen:
         # the caption first (mUltraLabelFeriensaldoTitel before the label showing the value), then the fields, the rest
         titel = any(x.endswith('Titel') for x in z)
@@ -424,9 +441,9 @@ for t, info in sorted(typen.items()):
             re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"\w+"\s*,\s*resources\b', text):
         ty = typ_von.get(c, '').split('.')[-1]
         formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
-        if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet)$', ty):
+        if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet|LinkLabelTextbox)$', ty):
             continue
-        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))
+        wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|LinkLabel|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))
         if not wert or re.match(r'^(label|button|checkBox|groupBox|toolStrip\w*|ultra\w*|mltra\w*)\d*$', c):
             continue
         einträge[c + '.Text'] = ('string', wert + (' {0}' if formatiert else ''))
