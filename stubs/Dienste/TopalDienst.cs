@@ -76,6 +76,12 @@ namespace Dienste
 					{
 						VergibBelegNr(lTransaktionen.Groups[1].Value, lObjekt);
 					}
+					if (Regex.IsMatch(lPfad, @"^clients/\d+/parties$", RegexOptions.IgnoreCase) && ((int?)lObjekt["partyNum"] ?? 0) <= 0)
+					{
+						// Eine neue Adresse (id und partyNum -1) erhält ihre Nummer von Topal.
+						lObjekt["id"] = null;
+						lObjekt["partyNum"] = (mSpeicher.LiefereSammlung(lPfad) ?? new JArray()).OfType<JObject>().Select(x => (int?)x["partyNum"] ?? 0).DefaultIfEmpty(0).Max() + 1;
+					}
 					JObject lErstellt = mSpeicher.Erstelle(lPfad, lObjekt);
 					Match lDebitor = Regex.Match(lPfad, @"^(clients/\d+/parties/\d+)/debtor$", RegexOptions.IgnoreCase);
 					if (lDebitor.Success)

@@ -111,21 +111,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         }
 
         /// <summary>
-        /// Die Debitoren-Personenkontonummer der Rechnung, bis ein Exportanbieter eine andere setzt
-        /// (z.B. die in der FIBU neu angelegte).
+        /// Die Debitoren-Personenkontonummer der Rechnung; die in der FIBU neu angelegte wird beim Kunden
+        /// gesetzt (über die Rechnung), damit ein späterer Export sie findet.
         /// </summary>
         public int? DebitorenPersonenkontoNr
         {
-            get { return mDebitorenPersonenkontoNrGesetzt ? mDebitorenPersonenkontoNr : Rechnung.DebitorenPersonenkontoNr; }
-            set
-            {
-                mDebitorenPersonenkontoNr = value;
-                mDebitorenPersonenkontoNrGesetzt = true;
-            }
+            get { return Rechnung.DebitorenPersonenkontoNr; }
+            set { Rechnung.DebitorenPersonenkontoNr = value; }
         }
-
-        private int? mDebitorenPersonenkontoNr;
-        private bool mDebitorenPersonenkontoNrGesetzt;
 
         public string KostenträgerNr
         {
