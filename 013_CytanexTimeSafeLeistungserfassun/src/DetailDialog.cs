@@ -23,6 +23,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             SuspendLayout();
             mPanelContent.Dock = DockStyle.Fill;
             mLeiste.Dock = DockStyle.Top;
+            // Knöpfe, die nicht in eine Zeile passen, kommen in die nächste (nicht in einen Überlauf).
+            mLeiste.LayoutStyle = ToolStripLayoutStyle.Flow;
             FügeKnopfEin("Neu", ViewAktionAngefordertEventArgs.AktionWert.Neu);
             FügeKnopfEin("Speichern", ViewAktionAngefordertEventArgs.AktionWert.Speichern);
             FügeKnopfEin("Speichern und Neu", ViewAktionAngefordertEventArgs.AktionWert.SpeichernNeu);

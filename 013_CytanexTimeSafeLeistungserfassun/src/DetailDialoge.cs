@@ -48,13 +48,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     public class ProjektDetailDialog : DetailDialog
     {
         /// <summary>
-        /// Die Register Projekt und Leistungen und die neuen Leistungen, die der Controller in den Leistungen anlegt;
-        /// der Dialog ist breit genug für ihre Knöpfe.
+        /// Die Register Projekt, Leistungen und Verrechnung (mit den Rechnungen des Projekts) und die neuen Leistungen, die der Controller in den Leistungen anlegt;
+        /// die Leiste bricht ihre Knöpfe um.
         /// </summary>
         public ProjektDetailDialog()
         {
             FügeKnopfEin("Projekt", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt);
             FügeKnopfEin("Leistungen", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektLeistungen);
+            FügeKnopfEin("Verrechnung", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektVerrechnung);
             FügeKnopfEin("Neuer Akontoeintrag", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerAkontoeintrag);
             FügeKnopfEin("Neuer Honorarauftrag", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerHonorarauftrag);
             FügeKnopfEin("Neue Pauschale", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuePauschale);
