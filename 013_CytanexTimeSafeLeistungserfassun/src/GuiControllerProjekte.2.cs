@@ -410,6 +410,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					case ViewAktionAngefordertEventArgs.AktionWert.Exportieren:
 					case ViewAktionAngefordertEventArgs.AktionWert.DruckeRechnung:
 					case ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden:
+					case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungDruckvorschau:
+					case ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt:
 						pQuelle.Mauszeiger = Cursors.WaitCursor;
 
 						if (pQuelle is ProjektDetailDialog || pQuelle is RechnungenGrid)
