@@ -127,7 +127,8 @@ INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('100', 'B
                             lKonfiguration.GetType().GetProperty(lEinstellung.Key).SetValue(lKonfiguration, lEinstellung.Value);
                         }
                         string lXml = lKonfiguration.Serialisiere();
-                        mDatenbank.Wert("UPDATE FIBUSchnittstelle SET format = @p0, konfigurationxml = @p1 UPDATE tMasterInvConditions SET fibucode = @p2", (int)pFormat, lXml,
+                        // Jede FIBU legt ihr eigenes Personenkonto an; die Nummer einer anderen gilt in ihr nicht.
+                        mDatenbank.Wert("UPDATE FIBUSchnittstelle SET format = @p0, konfigurationxml = @p1 UPDATE tMasterInvConditions SET fibucode = @p2 UPDATE tOrganizations SET debitorenpknr = NULL", (int)pFormat, lXml,
                             pFormat == FIBUExportFormat.Konstanten.TopalREST_Debi ? "30N" : "30");
                         BcRechnungswesen.ErzeugeRechnung(lKontext, BcRechnungswesen.ErzeugeRechnungsvorschlag(lKontext, BcProjekt.Liefere(lKontext, 1), DateTime.Today, false), false);
                     }
