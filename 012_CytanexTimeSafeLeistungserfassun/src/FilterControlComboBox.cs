@@ -88,9 +88,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             set
                 {
                 // The designer sets the element type (typeof(...)) before the list is known; only a
-                // list is bound.
+                // list is bound. Without an "all" entry one concrete entry is always chosen: the first.
                 mDatenquelle = value;
                 mComboBox._Daten = value is Type ? null : value;
+                if (!mOptionAlle && mComboBox._SelektierteInstanz == null && mComboBox.Rows.Count > 0)
+                    mComboBox._SelektierteInstanz = mComboBox.Rows[0].ListObject;
                 }
             }
 
