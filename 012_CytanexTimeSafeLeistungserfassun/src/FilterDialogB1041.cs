@@ -128,7 +128,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          // 
          // mFilterControlDatumVon
          // 
-         this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.Datum;
+         this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.DatumVon;
          resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
          this.mFilterControlDatumVon._Optional = false;
          this.mFilterControlDatumVon._Schreibgeschützt = false;
