@@ -438,9 +438,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private IEnumerable<int> LiefereInterneProjektIDsOhneAbsenzen(int pAbsenzenProjektID)
         {
-            // Internal projects are selected by this project type value. The absence project is
+            // Internal projects are selected by their project status (4, Intern). The absence project is
             // removed from the result so that its time is not counted as internal.
-            var lInternalFilter = new Filterkriterien {{FilterkriteriumArt.ProjektTyp, new Filterkriterium(4)}};
+            var lInternalFilter = new Filterkriterien {{FilterkriteriumArt.ProjektStatus, new Filterkriterium(4)}};
             var lAlleInternenProjekteOhneAbsenzen = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lInternalFilter, IncludeTabelle.Projekt)
                                                       .Where(lProjekt => lProjekt.LProjectID != pAbsenzenProjektID)
                                                       .Select(x => x.LProjectID);
@@ -458,7 +458,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             var lFilter = new  Filterkriterien();
 
-            lFilter.Add(FilterkriteriumArt.ProjektTyp, Filterkriterium.Erzeuge(lAktiveIDs));
+            lFilter.Add(FilterkriteriumArt.ProjektStatus, Filterkriterium.Erzeuge(lAktiveIDs));
             lFilter.Add(FilterkriteriumArt.WertInBeispielProject, new Filterkriterium("Absenzen"));
             var lAbsenzenProjektListe = Server.DomainLayer.Geschäftslogik.BcProjekt.Liefere(mKontext, lFilter, IncludeTabelle.Projekt);
             // When several projects match, the first one is used. When none matches, the result is

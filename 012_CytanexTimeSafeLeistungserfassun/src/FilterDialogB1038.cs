@@ -103,7 +103,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          // mFilterControlMitarbeiter
          // 
          this.mFilterControlMitarbeiter._Datenquelle = typeof(IListenObjekt);
-         this.mFilterControlMitarbeiter._FilterkriteriumArt = FilterkriteriumArt.Benutzer;
+         this.mFilterControlMitarbeiter._FilterkriteriumArt = FilterkriteriumArt.Mitarbeiter;
          resources.ApplyResources(this.mFilterControlMitarbeiter, "mFilterControlMitarbeiter");
          this.mFilterControlMitarbeiter._OptionAlle = false;
          this.mFilterControlMitarbeiter._OptionAutomatischFüllen = true;

@@ -855,9 +855,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         DetailFelderSichtbar,
         Detailliert,
         DetailsAnzeigen,
-        DienstleistungBis,
-        DienstleistungVon,
-        DruckAbgeschlossen,
+        DienstleistungBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        DienstleistungVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DruckAbgeschlossen = 755, // Zählung wie vor den Aliasen oben
         DtBis,
         DtErfassungsdatumBis,
         DtErfassungsdatumVon,
@@ -871,7 +871,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Einteilungsart,
         EinzelnerMitarbeiterFilter,
         Employee,
-        EmployeeID = Benutzer, // derselbe Wert wie Benutzer (gleiches Filterkriterium unter anderem Namen)
+        EmployeeID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         Enddatum = 770, // Zählung wie vor dem Alias oben
         EndeDatum,
         EndterminBis,
