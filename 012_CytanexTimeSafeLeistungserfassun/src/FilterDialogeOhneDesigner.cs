@@ -99,7 +99,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		}
 	}
 
-	/// <summary>Filter B1063: Kostenträger, Jahr (per) und Zahlungsstatus; die Listen setzt der Bericht.</summary>
+	/// <summary>Filter B1063: Kostenträger, Jahr (per), Zahlungsstatus, Von und Bis; die Listen setzt der Bericht.</summary>
 	public class FilterDialogB1063 : FilterDialogMitControls
 	{
 		public FilterDialogB1063()
@@ -107,6 +107,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			Auswahl(FilterkriteriumArt.Kostenträger, "Kostenträger")._OptionAutomatischFüllen = false;
 			Auswahl(FilterkriteriumArt.PerDatum, "Jahr")._OptionAutomatischFüllen = false;
 			Auswahl(FilterkriteriumArt.Zahlungsstatus, "Zahlungsstatus")._OptionAutomatischFüllen = false;
+			Datum(FilterkriteriumArt.DatumVon, "Von");
+			Datum(FilterkriteriumArt.DatumBis, "Bis");
 		}
 	}
 
