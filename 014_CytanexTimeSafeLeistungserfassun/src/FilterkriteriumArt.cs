@@ -1319,7 +1319,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         TVon,
         TagUhrzeit,
         Tagestrennung,
-        TaskMasterID,
+        TaskMasterID = Stammtätigkeit, // derselbe Wert wie Stammtätigkeit (gleiches Filterkriterium unter anderem Namen)
         TeamleadStundenrapportZeitleistungenFilter = ZeitleistungenAnzeigen, // derselbe Wert wie ZeitleistungenAnzeigen (gleiches Filterkriterium unter anderem Namen)
         Termine_Bis = 1219, // Zählung wie vor dem Alias oben
         Termine_Von,
