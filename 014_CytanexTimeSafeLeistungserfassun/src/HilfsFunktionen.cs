@@ -136,6 +136,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             {
                 System.Diagnostics.Process.Start(pDateiname, pArgumente);
             }
+            catch (Exception) when (Environment.OSVersion.Platform == PlatformID.Unix && String.IsNullOrEmpty(pArgumente))
+            {
+                // Mono (6.6 bis 6.10) gibt Dateien und URLs nicht an xdg-open weiter ("Access denied"), das Programm zur Datei startet hier xdg-open
+                System.Diagnostics.Process.Start("xdg-open", "\"" + pDateiname + "\"");
+            }
             catch (Exception)
             {
                 throw new Exception(String.Format("Dateiname: '{0}'{1}Argumente: '{2}'", pDateiname, Environment.NewLine, pArgumente));
