@@ -60,10 +60,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 string tDateiname;
 
                 string tVerzeichnis = Path.GetTempPath();
-                // The short date depends on the current culture and may contain characters such as
-                // dots or slashes. BildeFreienDateinamen then returns a name that is not yet
+                // The date is written with dots in every culture (a short date may hold slashes).
+                // BildeFreienDateinamen then returns a name that is not yet
                 // taken, so repeated exports on the same day do not overwrite each other.
-                string tDateinameOhneEndung = "Honoraraufträge" + DateTime.Now.Date.ToShortDateString();
+                string tDateinameOhneEndung = "Honoraraufträge" + DateTime.Now.Date.ToString("dd.MM.yyyy");
                 tDateiname = HilfsFunktionen.BildeFreienDateinamen(Path.Combine(tVerzeichnis, tDateinameOhneEndung + ".csv"));
                 
                 // wählen des Seperator
@@ -157,6 +157,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 throw new Exception("Es wurde kein Berichtsdecorator erzeugt!");
             }
+            mDecorator.Initialisiere(this);
         }
 
         /// <summary>
