@@ -39,7 +39,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
-            mListeView.SetzeDatenquelle(BcRechnung.Liefere(mKontext, FilterView.LiefereFilterKriterien()));
+            Filterkriterien lFilterkriterien = FilterView.LiefereFilterKriterien();
+            // Wie BcBuchhaltung.LiefereRechnungen: "nur Daten ohne Belegnummer" lässt verbuchte Rechnungen weg.
+            if (FIBUExportAnbieter.Konfiguration.NurDatenOhneBelegNr)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurDatenOhneBeleg, true);
+            }
+            mListeView.SetzeDatenquelle(BcRechnung.Liefere(mKontext, lFilterkriterien));
             mListeView.AktualisiereDarstellung(false);
         }
 

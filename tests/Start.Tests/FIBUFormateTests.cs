@@ -42,9 +42,11 @@ namespace Start.Tests
             {
                 mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
             }
-            // Debitorenkonto, Kundennummer, Kostenträger (Sage 200) und der FIBU-Code der Zahlungskondition (Topal: 30N, Sage 200: 30).
+            // Debitorenkonto, Kundennummer, Kostenträger (Sage 200) und der FIBU-Code der Zahlungskondition (Topal: 30N, Sage 200: 30);
+            // je Format eine neue Leistung, damit seine Rechnung einen Betrag hat (verbuchte Rechnungen werden nicht nochmals angeboten).
             mDatenbank.Wert(@"UPDATE tMasterCurrencies SET strDebtorAccountNo = '1100' UPDATE tOrganizations SET strClientNo = '1001'
-INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('100', 'Beratung', 1) UPDATE tProjects SET lCostUnitID = (SELECT MAX(lCostUnitID) FROM tCostUnit)");
+INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('100', 'Beratung', 1) UPDATE tProjects SET lCostUnitID = (SELECT MAX(lCostUnitID) FROM tCostUnit)
+INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 0, 1, '2026-12-10 08:00', '2026-12-10 10:00', 7200, 7200, 120, 1, 1)");
         }
 
         public void Dispose()
