@@ -979,6 +979,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                     return mDtFreeDefIDs[pFeldIndex - 1];
 
                 case AttributDatentyp.Datentyp.JaNein:
+                case AttributDatentyp.Datentyp.Ja_Nein:
+                case AttributDatentyp.Datentyp.B:
                     return mBFreeDefIDs[pFeldIndex - 1];
 
                 default:
