@@ -1020,10 +1020,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LeistungenSortierung,
         LeistungsPerDatum,
         LeistungsartMitGeloeschten,
-        LeistungsdatumAb,
-        LeistungsdatumBis,
-        LeistungsdatumVon,
-        Leistungserbringer,
+        LeistungsdatumAb = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        LeistungsdatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        LeistungsdatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Leistungserbringer = 921, // Zählung wie vor dem Alias oben
         Leistungserfasser,
         LeistungserfassungKontrolleOrganisationsbedingteEinschraenkung,
         Leistungstyp,
