@@ -1,5 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
@@ -14,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         {
             using (BerichtViewerDialog lBerichtsVorschau = BerichtViewerDialog.Neu())
             {
-                pBericht.ZeigeAnMitFilter(lBerichtsVorschau);
+                pBericht.ZeigeAnMitFilter(lBerichtsVorschau, Filterkriterien.LeereListe);
                 lBerichtsVorschau.DeAktivieren();
             }
         }
