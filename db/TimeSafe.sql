@@ -1242,6 +1242,15 @@ CREATE TABLE [dbo].[tToolsLoaded] (
 )
 GO
 
+CREATE TABLE [dbo].[RiskProfileLänderbwertung] (
+    [ID] uniqueidentifier NOT NULL,
+    [LandName] nvarchar(255) NULL,
+    [BlackGreyListStatus] int NULL,
+    [PciRisikoFaktor] int NULL,
+    CONSTRAINT [PK_RiskProfileLänderbwertung] PRIMARY KEY ([ID])
+)
+GO
+
 CREATE TABLE [dbo].[Verbindung] (
     [verbindungid] uniqueidentifier NOT NULL,
     [verbindungstypid] uniqueidentifier NOT NULL,
