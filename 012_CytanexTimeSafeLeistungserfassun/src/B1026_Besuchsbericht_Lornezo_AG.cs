@@ -521,7 +521,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			lZeiterfassungenListe.AddRange(lZeiteinträge.Select(x => new Zeiteintrag(x)));
 
 			var lProjektID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekt);
-			var lStatusID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Status);
+			var lStatusID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.AufgabenStatus);
 			// The open-task cut-off reuses the period start (DatumVon), not DatumBis, so tasks
 			// still open at the beginning of the visit period are listed; DatumBis is never passed
 			// to the task query.
@@ -535,7 +535,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// AlleID means no status restriction, so no status criterion is added for it.
 			if (lStatusID != null && lStatusID.Value != Konstanten.AlleID)
 			{
-				lAktivitätenFilterkriterien.FügeHinzu(FilterkriteriumArt.Status, lStatusID.Value);
+				lAktivitätenFilterkriterien.FügeHinzu(FilterkriteriumArt.AufgabenStatus, lStatusID.Value);
 			}
 			if (lDatumNichterledigtBis != null)
 			{
@@ -640,7 +640,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				lAktivitätenStatus = lAktivitätenStatus.OrderBy(x => x.Bezeichnung).ToList();
 				lAktivitätenStatus.Insert(0, new AufgabenStatus(Strings.ComboBoxAlle, Konstanten.AlleID));
 
-				var lFilterControlStatus = lFilterControlsLogik.LiefereFilterControl(FilterkriteriumArt.Status) as FilterControlComboBox;
+				var lFilterControlStatus = lFilterControlsLogik.LiefereFilterControl(FilterkriteriumArt.AufgabenStatus) as FilterControlComboBox;
 				if (lFilterControlStatus != null)
 				{
 					lFilterControlStatus._Datenquelle = lAktivitätenStatus;
@@ -786,6 +786,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 		public void BerichtEreignis_DetailFormat()
 		{
+		}
+
+		// Unterberichte Zeitleistungen und Aufgaben: die Listen des einen Datensatzes.
+		public void BerichtEreignis_GruppenKopfZeitleistungen_Format()
+		{
+			mDecorator.ErzeugeUnterbericht(mSubReportControlZeitleistungen)?.SetzeDatenquelle<Zeiteintrag>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Zeiteinträge);
+		}
+
+		public void BerichtEreignis_GruppenKopfAufgaben_Format()
+		{
+			mDecorator.ErzeugeUnterbericht(mSubReportControlAufgaben)?.SetzeDatenquelle<Aufgabe>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Aufgaben);
 		}
 
 		public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()

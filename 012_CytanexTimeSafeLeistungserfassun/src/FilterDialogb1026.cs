@@ -87,6 +87,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlInternenTextAnzeigen);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlTätigkeit);
+			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlInternenTextAnzeigen);
+			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlTätigkeit);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlDatumBis);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlAufgabenStatus);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlProjekt);

@@ -592,9 +592,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         StatusHonoraposition,
         Statusfilter,
         StrDesignation,
-        StrukturAktiv,
-        StrukturGruppeAktiv,
-        SuchbegriffFürMitarbeiter,
+        StrukturAktiv = NurAktiveAktivitäten, // derselbe Wert wie NurAktiveAktivitäten (gleiches Filterkriterium unter anderem Namen)
+        StrukturGruppeAktiv = NurAktiveOberebenen, // derselbe Wert wie NurAktiveOberebenen (gleiches Filterkriterium unter anderem Namen)
+        SuchbegriffFürMitarbeiter = 494, // Zählung wie vor dem Alias oben
         SuchenNachVornameNachnameOderNachNachname,
         SuchfilterKostenträger_Kostenträgernummer,
         SuchfilterKostenträger_Status,
@@ -1337,9 +1337,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Universaldatum,
         Universalzahl2,
         UnternehmenswahlMitarbeiter,
-        UserDef8,
-        UserDef9,
-        VORSCHAU,
+        UserDef8 = InternenTextAnzeigen, // derselbe Wert wie InternenTextAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        UserDef9 = Tätigkeit, // derselbe Wert wie Tätigkeit (gleiches Filterkriterium unter anderem Namen)
+        VORSCHAU = 1237, // Zählung wie vor dem Alias oben
         Vemittler = Vermittler, // derselbe Wert wie Vermittler (gleiches Filterkriterium unter anderem Namen)
         Verantwortung = 1239, // Zählung wie vor dem Alias oben
         VerbindungTypID,

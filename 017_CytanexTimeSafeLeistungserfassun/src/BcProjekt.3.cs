@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return null;
 
             Filterkriterien lFiltern = Filterkriterien.LeereListe;
-            lFiltern.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.ID);
+            lFiltern.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturAktiv, true);
             // Only active structure entries directly below the project are returned.
             List<TStructure> lErgebnis = (pKontext.Speicher as SpeicherEF6x).Suchabfragen.SucheStrukturen(lFiltern, null, IncludeTabelle.Struktur);
@@ -87,7 +87,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return null;
 
             Filterkriterien lFiltern = Filterkriterien.LeereListe;
-            lFiltern.FügeHinzu(FilterkriteriumArt.Projektelement, pProjekt.ID);
+            lFiltern.FügeHinzu(FilterkriteriumArt.Projekt, pProjekt.ID);
             lFiltern.FügeHinzu(FilterkriteriumArt.StrukturGruppeAktiv, true);
             // Returns only active groups directly below the project, without loading any related
             // tables.
