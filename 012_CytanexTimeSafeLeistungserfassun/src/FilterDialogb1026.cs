@@ -87,8 +87,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlInternenTextAnzeigen);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlTätigkeit);
-			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlInternenTextAnzeigen);
-			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlTätigkeit);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlDatumBis);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlAufgabenStatus);
 			this.mGroupBoxKriterien.Controls.Add(this.mFilterControlProjekt);
@@ -141,7 +139,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mFilterControlTätigkeit
 			// 
 			this.mFilterControlTätigkeit._Datenquelle = typeof(IListenObjekt);
-			this.mFilterControlTätigkeit._FilterkriteriumArt = FilterkriteriumArt.Tätigkeit;
+			this.mFilterControlTätigkeit._FilterkriteriumArt = FilterkriteriumArt.UserDef9;
 			resources.ApplyResources(this.mFilterControlTätigkeit, "mFilterControlTätigkeit");
 			this.mFilterControlTätigkeit._OptionAlle = true;
 			this.mFilterControlTätigkeit._OptionAutomatischFüllen = false;
@@ -153,7 +151,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			// mFilterControlInternenTextAnzeigen
 			// 
-			this.mFilterControlInternenTextAnzeigen._FilterkriteriumArt = FilterkriteriumArt.InternenTextAnzeigen;
+			this.mFilterControlInternenTextAnzeigen._FilterkriteriumArt = FilterkriteriumArt.UserDef8;
 			resources.ApplyResources(this.mFilterControlInternenTextAnzeigen, "mFilterControlInternenTextAnzeigen");
 			this.mFilterControlInternenTextAnzeigen._Schreibgeschützt = false;
 			this.mFilterControlInternenTextAnzeigen.BackColor = System.Drawing.Color.Transparent;

@@ -1337,9 +1337,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Universaldatum,
         Universalzahl2,
         UnternehmenswahlMitarbeiter,
-        UserDef8 = InternenTextAnzeigen, // derselbe Wert wie InternenTextAnzeigen (gleiches Filterkriterium unter anderem Namen)
-        UserDef9 = Tätigkeit, // derselbe Wert wie Tätigkeit (gleiches Filterkriterium unter anderem Namen)
-        VORSCHAU = 1237, // Zählung wie vor dem Alias oben
+        UserDef8,
+        UserDef9,
+        VORSCHAU,
         Vemittler = Vermittler, // derselbe Wert wie Vermittler (gleiches Filterkriterium unter anderem Namen)
         Verantwortung = 1239, // Zählung wie vor dem Alias oben
         VerbindungTypID,
