@@ -592,9 +592,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         StatusHonoraposition,
         Statusfilter,
         StrDesignation,
-        StrukturAktiv,
-        StrukturGruppeAktiv,
-        SuchbegriffFürMitarbeiter,
+        StrukturAktiv = NurAktiveAktivitäten, // derselbe Wert wie NurAktiveAktivitäten (gleiches Filterkriterium unter anderem Namen)
+        StrukturGruppeAktiv = NurAktiveOberebenen, // derselbe Wert wie NurAktiveOberebenen (gleiches Filterkriterium unter anderem Namen)
+        SuchbegriffFürMitarbeiter = 494, // Zählung wie vor dem Alias oben
         SuchenNachVornameNachnameOderNachNachname,
         SuchfilterKostenträger_Kostenträgernummer,
         SuchfilterKostenträger_Status,
@@ -1020,10 +1020,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LeistungenSortierung,
         LeistungsPerDatum,
         LeistungsartMitGeloeschten,
-        LeistungsdatumAb,
-        LeistungsdatumBis,
-        LeistungsdatumVon,
-        Leistungserbringer,
+        LeistungsdatumAb = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        LeistungsdatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        LeistungsdatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Leistungserbringer = 921, // Zählung wie vor dem Alias oben
         Leistungserfasser,
         LeistungserfassungKontrolleOrganisationsbedingteEinschraenkung,
         Leistungstyp,
