@@ -39,7 +39,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
-            mListeView.SetzeDatenquelle(BcZahlungen.Sortiere(BcZahlungen.Liefere(mKontext, FilterView.LiefereFilterKriterien())));
+            Filterkriterien lFilterkriterien = FilterView.LiefereFilterKriterien();
+            // Wie BcBuchhaltung.LiefereZahlungen: "nur Daten ohne Belegnummer" lässt verbuchte Zahlungen weg.
+            if (FIBUExportAnbieter.Konfiguration.NurDatenOhneBelegNr)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.NurDatenOhneBeleg, true);
+            }
+            mListeView.SetzeDatenquelle(BcZahlungen.Sortiere(BcZahlungen.Liefere(mKontext, lFilterkriterien)));
             mListeView.AktualisiereDarstellung(false);
         }
 

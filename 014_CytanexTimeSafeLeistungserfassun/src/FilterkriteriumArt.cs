@@ -644,8 +644,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NurInFIBUZuBuchendeProjekte,
         RechnungNichtVerbucht,
         Rechnungsstatus,
-        ZahlungMitBelegBuchen,
-        Zahlung_ID,
+        ZahlungMitBelegBuchen = NurDatenOhneBeleg, // derselbe Wert wie NurDatenOhneBeleg (gleiches Filterkriterium unter anderem Namen)
+        Zahlung_ID = 545, // Zählung wie vor dem Alias oben
         // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
         TVT_Kontakt,
         TVT_Organisation,

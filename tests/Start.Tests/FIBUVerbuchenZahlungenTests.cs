@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// Die Zahlungsliste des Dialogs FIBU verbuchen: eine verbuchte Zahlung wird nicht mehr angeboten.
+    /// </summary>
+    public class FIBUVerbuchenZahlungenTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public FIBUVerbuchenZahlungenTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten
+                + " UPDATE tMasterCurrencies SET strDebtorAccountNo = '1100' UPDATE tMasterInvConditions SET fibucode = '30'"
+                + " INSERT INTO tMasterAccounts (strAccountNo, strDesignation, tinType, aktiv) VALUES ('1020', 'Bank', 3, 1)");
+        }
+
+        [Fact]
+        public void AktualisiereListe_NachVerbuchen_ZahlungNichtMehrAngeboten()
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    using (FIBUFilter lFilter = new FIBUFilter())
+                    using (FIBUZahlungenGrid lListe = new FIBUZahlungenGrid())
+                    {
+                        TInvoice lRechnung = BcRechnungswesen.ErzeugeRechnung(lKontext, BcRechnungswesen.ErzeugeRechnungsvorschlag(lKontext, BcProjekt.Liefere(lKontext, 1), DateTime.Today, false), false);
+                        TPayment lZahlung = BcZahlungen.Erzeuge(lKontext, lRechnung, DateTime.Today, lRechnung._Offen, BcKonto.Liefere(lKontext, Kontotyp.Konstanten.Aktiv, pNurAktive: true).Single());
+                        lKontext.Speicher.Speichere(true);
+                        IFIBUExportAnbieter lAnbieter = FIBUExportAnbieterFactory.LiefereExportAnbieter(lKontext, FIBUExportFormate.Instanz[FIBUExportFormat.Konstanten.TimeSafeCSV], string.Empty);
+                        FIBUExportKonfigurationTimeSafeCSV lKonfiguration = (FIBUExportKonfigurationTimeSafeCSV)lAnbieter.Konfiguration;
+                        lKonfiguration.Ziel = Path.Combine(mDatenbank.Ordner, "export.csv");
+                        lKonfiguration.DateiNachExportAnzeigen = false;
+                        lFilter.Aktivieren(lKontext, null);
+                        lListe.Aktivieren(lKontext, null);
+                        GuiControllerFIBUZahlungen lGuiController = new GuiControllerFIBUZahlungen(lKontext, lAnbieter, lFilter, lListe);
+
+                        lGuiController.AktualisiereListe();
+                        Assert.Contains(((IView)lListe).LiefereEinträge<TPayment>(), x => x.ID == lZahlung.ID);
+
+                        BcBuchhaltung.Verbuchen(lKontext, lAnbieter, BcBuchhaltung.BildeBuchungssätze(lKontext, lAnbieter, new List<TInvoice> { lRechnung }, new List<TPayment> { lZahlung }), null);
+                        lGuiController.AktualisiereListe();
+                        Assert.DoesNotContain(((IView)lListe).LiefereEinträge<TPayment>(), x => x.ID == lZahlung.ID);
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+        }
+    }
+}
