@@ -280,14 +280,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             //Eingänge bezogener Filter
             var lKriterien = Filterkriterien.LeereListe;
+            // Die Rechnungssuche liest den Kunden als Organisation bzw. Kontakt (Datum: DatumÄndernVon/-Bis):
             if (lKunde != null)
-                lKriterien.FügeHinzu(FilterkriteriumArt.Kunde, lKunde);
+                lKriterien.FügeHinzu(lKunde.KundenTyp == KundenTyp.Organisation ? FilterkriteriumArt.Organisation : FilterkriteriumArt.Kontakt, lKunde.ID);
             if (lSelectedProjectType != Konstanten.AlleID)
                 lKriterien.FügeHinzu(FilterkriteriumArt.ProjTypID, lSelectedProjectType);
             if (mVonDatum.HasValue)
-                lKriterien.FügeHinzu(FilterkriteriumArt.VonDatum, mVonDatum.Value);
+                lKriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernVon, mVonDatum.Value);
             if (mBisDatum.HasValue)
-                lKriterien.FügeHinzu(FilterkriteriumArt.BisDatum, mBisDatum.Value);
+                lKriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernBis, mBisDatum.Value);
 
             var lRechnungen = BcRechnung.Liefere(mDecorator.Kontext, lKriterien, IncludeTabelle.ALLE);
 

@@ -1180,7 +1180,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Primärgruppierung,
         ProgrammVariante,
         Programmvariante,
-        ProjTypID,
+        ProjTypID = Projekttyp, // derselbe Wert wie Projekttyp (gleiches Filterkriterium unter anderem Namen)
         Project = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjectFilter = 1080, // Zählung wie vor dem Alias oben
         ProjectStatus,
