@@ -1021,10 +1021,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             Detail.CanShrink = true;
             Detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
-                mTextBoxAkontoGutschriftenTotal,
-                mTextBoxProjektNr,
-                mTextBoxZeitleistungen,
                 mTextBoxHonorarkosten,
+                mTextBoxZeitleistungen,
+                mTextBoxProjektNr,
+                mTextBoxAkontoGutschriftenTotal,
                 mTextBoxKunde,
                 textBox1,
                 mTextBoxNotizenKunde});
@@ -1051,9 +1051,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             GruppenFussSpaltenüberschriften.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
                 mLabelTotal,
-                mTextBoxDifferenzSumme,
                 mTextBoxHonorarkostenSumme,
                 mTextBoxZeitleistungenSumme,
+                mTextBoxDifferenzSumme,
                 mLinieGruppenFuss});
             GruppenFussSpaltenüberschriften.Height = 0.3541666F;
             GruppenFussSpaltenüberschriften.Name = "GruppenFussSpaltenüberschriften";
