@@ -569,8 +569,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektstatusAlsListeAlsText,
         RechnungNachMandantennummerFI,
         Rechnung_NichtFibuBuchung,
-        Rechnung_ProformaErstellt,
-        Rechnung_Ueberzahlt,
+        Rechnung_ProformaErstellt = NurDatenOhneBeleg, // derselbe Wert wie NurDatenOhneBeleg (gleiches Filterkriterium unter anderem Namen)
+        Rechnung_Ueberzahlt = 470, // Zählung wie vor dem Alias oben
         RechnungsBlattEntität,
         RechnungsBlatt_PrinterdefinitionID,
         RechnungsNrIDAnsatz = RechnungsNrGrösserGleich, // derselbe Wert wie RechnungsNrGrösserGleich (gleiches Filterkriterium unter anderem Namen)

@@ -266,12 +266,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.LInvoiceRptDefinitionID == lRechnungsdruckDefinitionID);
             }
 
-            // Der FIBU-Export (Konfiguration NurDatenOhneBelegNr) nimmt nur Rechnungen, die noch keine Belegnummer haben.
-            if (pFilterkriterien.LiefereWert(FilterkriteriumArt.NurDatenOhneBeleg, false))
-            {
-                lQuery = lQuery.Where(o => o.LDocumentNo == null);
-            }
-
             bool? lProformaErstellt = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_ProformaErstellt, (bool?)null);
             if (lProformaErstellt.GetValueOrDefault(false))
             {
