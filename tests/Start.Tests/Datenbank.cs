@@ -52,17 +52,28 @@ namespace Start.Tests
                 RedirectStandardError = true
             };
             mServer = Process.Start(lStart);
-            string lZeile = mServer.StandardOutput.ReadLine();
-            if (lZeile == null || !lZeile.Contains("listening"))
-            {
-                throw new InvalidOperationException("SQL Server stand-in did not start: " + lZeile + mServer.StandardError.ReadToEnd());
-            }
-            // Die Ausgaben des Servers werden weiter gelesen, damit er nie an einer vollen Pipe hängt.
+            // Die Ausgaben des Servers werden gelesen, damit er nie an einer vollen Pipe hängt; bereit ist er, sobald
+            // sein Port Verbindungen annimmt (auf seine erste Zeile zu warten hing unter Mono in seltenen Fällen).
             Thread lLeser = new Thread(() => { while (mServer.StandardOutput.ReadLine() != null) { } });
             lLeser.IsBackground = true;
             lLeser.Start();
             mServer.ErrorDataReceived += (s, e) => { };
             mServer.BeginErrorReadLine();
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    using (var lProbe = new System.Net.Sockets.TcpClient())
+                    {
+                        lProbe.Connect(System.Net.IPAddress.Loopback, lPort);
+                    }
+                    break;
+                }
+                catch (System.Net.Sockets.SocketException) when (i < 300 && !mServer.HasExited)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
             Verbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=TimeSafe;User ID=TimeSafe_usr;Password=timesafe;Encrypt=False;Connect Timeout=5", lPort);
         }
 
