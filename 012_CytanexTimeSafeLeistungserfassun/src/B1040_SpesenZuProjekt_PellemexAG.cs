@@ -202,13 +202,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.ErzeugeUnterbericht(mSubReportControl)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 
             // All header text boxes are emptied first; the following steps fill only the fields
-            // they know, so any other box stays blank.
-            this.mDecorator.SetzeTextBoxenText(this.SeitenKopf.Name, string.Empty);
+            // they know, so any other box stays blank. The header fields stand in the report header
+            // (BerichtKopf) of B0005's layout, with which this report runs (Initialisiere).
+            this.mDecorator.SetzeTextBoxenText(this.BerichtKopf.Name, string.Empty);
 
             // LOGO
 
             this.mDecorator.SetzeBild(
-                this.SeitenKopf.Name,
+                this.BerichtKopf.Name,
                 mKundenlogo.Name,
                 this.mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
 
@@ -230,7 +231,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // Es wurden alle Projekte ausgewählt
 
                 this.mDecorator.SetzeControlText(
-                    this.SeitenKopf.Name,
+                    this.BerichtKopf.Name,
                     mTextBoxProjekt.Name,
                     Strings.ComboBoxAlle);
             }
@@ -241,7 +242,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 TProject projekt = BcProjekt.Liefere(this.mDecorator.Kontext, projektsel.Value);
 
                 this.mDecorator.SetzeControlText(
-                    this.SeitenKopf.Name,
+                    this.BerichtKopf.Name,
                     mTextBoxProjekt.Name,
                     projekt.NameMitProjektNummer);
             }
@@ -265,14 +266,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 if (ma == null)
                 {
                     this.mDecorator.SetzeControlText(
-                        this.SeitenKopf.Name,
+                        this.BerichtKopf.Name,
                         mTextBoxMitarbeiter.Name,
                         "-");
                 }
                 else
                 {
                     this.mDecorator.SetzeControlText(
-                        this.SeitenKopf.Name,
+                        this.BerichtKopf.Name,
                         mTextBoxMitarbeiter.Name,
                         ma.GanzerName);
                 }
@@ -280,7 +281,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             else
             {
                 this.mDecorator.SetzeControlText(
-                    this.SeitenKopf.Name,
+                    this.BerichtKopf.Name,
                     mTextBoxMitarbeiter.Name,
                     Strings.ComboBoxAlle);
             }
@@ -298,7 +299,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Verrechnungsstatus verrechnungsstatus = new Verrechnungsstatus(verrechnungsstatusID);
 
             this.mDecorator.SetzeControlText(
-                this.SeitenKopf.Name,
+                this.BerichtKopf.Name,
                 mTextBoxVerrechnungsstatus.Name,
                 verrechnungsstatus.Bezeichnung);
 
@@ -309,7 +310,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // ZEITRAUM
 
             this.mDecorator.SetzeControlText(
-                this.SeitenKopf.Name,
+                this.BerichtKopf.Name,
                 mTextBoxZeitraum.Name,
                 this.mDecorator.Filterkriterien.BildeZeitraumText(" - "));
 
