@@ -140,7 +140,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // filterControlComboBoxMehrfachAuswahl2
             // 
-            this.filterControlComboBoxMehrfachAuswahl2._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.RechnungsempfaengerAdressen;
+            this.filterControlComboBoxMehrfachAuswahl2._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mitarbeiter;
             resources.ApplyResources(this.filterControlComboBoxMehrfachAuswahl2, "filterControlComboBoxMehrfachAuswahl2");
             this.filterControlComboBoxMehrfachAuswahl2._OptionAutomatischFüllen = true;
             this.filterControlComboBoxMehrfachAuswahl2._Schreibgeschützt = false;
@@ -164,7 +164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // filterControlComboBoxMehrfachAuswahl1
             // 
-            this.filterControlComboBoxMehrfachAuswahl1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.RechnungsempfaengerAdressenDefault;
+            this.filterControlComboBoxMehrfachAuswahl1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Stammtätigkeiten;
             resources.ApplyResources(this.filterControlComboBoxMehrfachAuswahl1, "filterControlComboBoxMehrfachAuswahl1");
             this.filterControlComboBoxMehrfachAuswahl1._OptionAutomatischFüllen = true;
             this.filterControlComboBoxMehrfachAuswahl1._Schreibgeschützt = false;

@@ -22,6 +22,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public delegate void AfterCloseUpMarkierungGeändertEventHandler(object pSender, EventArgs pArgs);
 
         List<object> mMarkierungBeimÖffnen = new List<object>();
+        bool mBenutzerHatAlleEinträgeUnmarkiert;
 
         public DropDownMehrfachAuswahl()
         {
@@ -60,6 +61,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             set
             {
                 List<object> lWerte = value ?? new List<object>();
+                mBenutzerHatAlleEinträgeUnmarkiert = false;
                 foreach (ValueListItem lEintrag in Items)
                 {
                     lEintrag.CheckState = lWerte.Any(x => IstGleich(x, lEintrag.DataValue)) ? CheckState.Checked : CheckState.Unchecked;
@@ -69,12 +71,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// <c>True</c>, wenn die Liste Einträge hat und keiner markiert ist.
+        /// <c>True</c>, wenn die Liste Einträge hat und der Benutzer beim letzten Schliessen alle Markierungen
+        /// entfernt hat (eine nie gesetzte oder vom Code geleerte Markierung zählt nicht).
         /// </summary>
         [Browsable(false)]
         public bool BenutzerHatAlleEinträgeUnmarkiert
         {
-            get { return Items.Count > 0 && Items.All(x => x.CheckState != CheckState.Checked); }
+            get { return mBenutzerHatAlleEinträgeUnmarkiert && Items.Count > 0 && Items.All(x => x.CheckState != CheckState.Checked); }
         }
 
         /// <summary>
@@ -83,7 +86,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public void DataBind()
         {
             List<object> lMarkiert = _MarkierteEinträge;
+            bool lAlleUnmarkiert = mBenutzerHatAlleEinträgeUnmarkiert;
             _MarkierteEinträge = lMarkiert;
+            mBenutzerHatAlleEinträgeUnmarkiert = lAlleUnmarkiert;
         }
 
 
@@ -102,6 +107,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             AktualisiereText();
             List<object> lMarkiert = _MarkierteEinträge;
             bool lGeändert = lMarkiert.Count != mMarkierungBeimÖffnen.Count || lMarkiert.Any(x => !mMarkierungBeimÖffnen.Any(y => IstGleich(x, y)));
+            mBenutzerHatAlleEinträgeUnmarkiert = lMarkiert.Count == 0 && (lGeändert || mBenutzerHatAlleEinträgeUnmarkiert);
             if (lGeändert)
             {
                 _AfterCloseUpMarkierungGeändert?.Invoke(this, EventArgs.Empty);

@@ -1067,8 +1067,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterBasis,
         MitarbeiterCombo = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
-        MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
-        MitarbeiterIDListe2,
+        MitarbeiterIDListe = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterIDListe2 = 966, // Zählung wie vor den Aliasen oben
         MitarbeiterIdFür1Mitarbeiter = BerichtMitarbeiter, // derselbe Wert wie BerichtMitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterL = 968, // Zählung wie vor dem Alias oben
         MitarbeiterListeWarenkorb = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
@@ -1333,8 +1333,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         TypDerGruppierung = B1022Gruppierung, // derselbe Wert wie B1022Gruppierung (gleiches Filterkriterium unter anderem Namen)
         TzeDatum = 1229, // Zählung wie vor dem Alias oben
         TzeDatum2,
-        TätigkeitIDs,
-        Universaldatum,
+        TätigkeitIDs = Stammtätigkeiten, // derselbe Wert wie Stammtätigkeiten (gleiches Filterkriterium unter anderem Namen)
+        Universaldatum = 1232, // Zählung wie vor dem Alias oben
         Universalzahl2,
         UnternehmenswahlMitarbeiter,
         UserDef8,
@@ -1384,9 +1384,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Zeiteinträge_FremdschlüsselTätigkeit,
         Zeiteinträge_MitarbeiterID,
         Zeiteinträge_VonDatum,
-        ZeiterfassungsdatumBis,
-        ZeiterfassungsdatumVon,
-        ZeitgleistetBis,
+        ZeiterfassungsdatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        ZeiterfassungsdatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ZeitgleistetBis = 1284, // Zählung wie vor den Aliasen oben
         ZeitgleistetVon,
         ZeitleistungenAnzeigen,
         ZeitleistungenGruppierenNachKunde,
