@@ -33,7 +33,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public event AfterCloseUpMarkierungGeändertEventHandler _AfterCloseUpMarkierungGeändert;
 
         /// <summary>
-        /// Trennt im Textfeld die Texte der markierten Einträge.
+        /// Trennt im Textfeld die Texte der markierten Einträge (leer: das ListSeparator der CheckedListSettings).
         /// </summary>
         [DefaultValue(", ")]
         public string _Trennzeichen { get; set; } = ", ";
@@ -116,7 +116,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         void AktualisiereText()
         {
-            Text = string.Join(_Trennzeichen, Items.Where(x => x.CheckState == CheckState.Checked).Select(x => x.DisplayText));
+            Text = string.Join(string.IsNullOrEmpty(_Trennzeichen) ? CheckedListSettings.ListSeparator : _Trennzeichen, Items.Where(x => x.CheckState == CheckState.Checked).Select(x => x.DisplayText));
         }
 
         static bool IstGleich(object pX, object pY)

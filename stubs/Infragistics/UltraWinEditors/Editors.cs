@@ -548,6 +548,32 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnCreateControl();
             EinträgeAufbauen();
+            if (IstMehrfachauswahl) DrawMode = DrawMode.OwnerDrawFixed;
+        }
+
+        /// <summary>Mehrfachauswahl (CheckedListSettings.CheckBoxStyle = CheckBox): jeder Eintrag zeigt sein Häkchen.</summary>
+        private bool IstMehrfachauswahl { get { return mCheckedListSettings.CheckBoxStyle == CheckStyle.CheckBox; } }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            ValueListItem lEintrag = e.Index >= 0 && e.Index < base.Items.Count ? base.Items[e.Index] as ValueListItem : null;
+            if (!IstMehrfachauswahl || lEintrag == null) { base.OnDrawItem(e); return; }
+            e.DrawBackground();
+            int lKante = e.Bounds.Height - 4;
+            ControlPaint.DrawCheckBox(e.Graphics, e.Bounds.X + 2, e.Bounds.Y + 2, lKante, lKante, lEintrag.CheckState == CheckState.Checked ? ButtonState.Checked : ButtonState.Normal);
+            TextRenderer.DrawText(e.Graphics, lEintrag.DisplayText, e.Font, new Point(e.Bounds.X + lKante + 6, e.Bounds.Y + 1), e.ForeColor);
+        }
+
+        /// <summary>In der Mehrfachauswahl hakt ein Klick auf einen Eintrag ihn an oder ab (ItemCheckArea.Item), statt ihn zu wählen.</summary>
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            ValueListItem lEintrag = base.SelectedItem as ValueListItem;
+            if (IstMehrfachauswahl && lEintrag != null)
+            {
+                lEintrag.CheckState = lEintrag.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+                base.SelectedIndex = -1;
+            }
+            base.OnSelectionChangeCommitted(e);
         }
     }
 
