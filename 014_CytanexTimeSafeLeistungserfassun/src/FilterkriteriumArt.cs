@@ -670,8 +670,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Abrechnungsstatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
         AbrechnungsstatusID = 566, // Zählung wie vor dem Alias oben
         AbsenzenVerrechnungsstatus,
-        Abteilung,
-        AbteilungID,
+        Abteilung = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        AbteilungID = 569, // Zählung wie vor dem Alias oben
         AbzueglicheMaterialaufwand,
         AbzueglicheMaterialspesen,
         ActivityBase,
