@@ -41,8 +41,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 //***** ComboBox für Gruppieren befüllen
                 List<Daten.BerichtGruppierung> lBerichtGruppierungen = new List<Daten.BerichtGruppierung>
                 { new Daten.BerichtGruppierung("Mitarbeiter", -2),
-					new Daten.BerichtGruppierung("Mitarbeiter, Projekttyp", -(int)Daten.BerichtGruppierung.Konstanten.Mitarbeiter_Projekttyp),
-					new Daten.BerichtGruppierung("Mitarbeiter, Projekttyp, Tätigkeit", -(int)Daten.BerichtGruppierung.Konstanten.Mitarbeiter_Projekttyp_TaetigkeitName) };
+					new Daten.BerichtGruppierung("Mitarbeiter, Projekttyp", -6),
+					new Daten.BerichtGruppierung("Mitarbeiter, Projekttyp, Tätigkeit", -15) };
                 var cb = lFilterControlsStandardLogik.LiefereFilterControl(Common.FilterkriteriumArt.BerichtGruppierung) as FilterControlComboBox;
                 cb._Datenquelle = lBerichtGruppierungen;
 
@@ -205,8 +205,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		private void Detail_Format(object sender, EventArgs e)
 		{
 			int? lGruppierId = mDecorator.Filterkriterien.LiefereWert<int?>(Common.FilterkriteriumArt.BerichtGruppierung, null);
-			// The grouping values in the combo box are stored negative (-2, -56, -55), so negating
-			// them gives the grouping constants for comparison. A missing
+			// The grouping values in the combo box are stored negative (-2, -6, -15), so negating
+			// them gives 2, 6 and 15 for comparison with the grouping constants. A missing
 			// grouping stays null, because the lifted multiplication yields null.
 			lGruppierId *= -1;
 			BerichtsDatenTätigkeitsSummen lDatensatz = (BerichtsDatenTätigkeitsSummen)mReport.Decorator.AktuellerDatensatz;
