@@ -99,8 +99,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             TSetting lEintrag = Eintrag(pEinstellung);
             if (lEintrag == null)
             {
-                lEintrag = new TSetting { LSettingID = (int)pEinstellung, StrDescription = pEinstellung.ToString() };
+                lEintrag = new TSetting { LSettingID = (int)pEinstellung, StrDescription = pEinstellung.ToString(),
+                    LayzLoadFetchGroup = new TSettingLazyLoadFetchGroup { LSettingID = (int)pEinstellung } };
                 mEinträge[lEintrag.LSettingID] = lEintrag;
+                mKontext?.Speicher?.FügeHinzu(lEintrag);
             }
             return lEintrag;
         }
