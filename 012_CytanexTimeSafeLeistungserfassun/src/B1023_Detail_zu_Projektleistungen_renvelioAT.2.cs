@@ -101,6 +101,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mSubReportControlMaterialleistungen.Visible = lDatenVorhanden;
             mDecorator.SetzeSectionSichtbar(GruppenKopfMaterialleistungen.Name, lDatenVorhanden);
 
+            // Summe mit Material- und Pikettzeilen nur, wenn Materialleistungen angezeigt werden
+            mDecorator.SetzeSectionSichtbar(GruppenFussTotalInklMaterial.Name, mZeigeMaterialleistungen);
+            mDecorator.SetzeSectionSichtbar(GruppenFussTotal.Name, !mZeigeMaterialleistungen);
+
             // Header Filterung nach Projekttyp
             int? lProjekttypId = mDecorator.Filterkriterien.LiefereWert<int?>(FilterkriteriumArt.Projekttyp, null);
             if (lProjekttypId == null)
@@ -183,6 +187,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_GruppierungKopf_Format()
         {
+        }
+
+        public void BerichtEreignis_GruppenKopfPikettentschädigungen_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportControlPikettentschädigungen)?.SetzeDatenquelle<TMaterialService>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.MaterialleistungenPikettentschädigungenProEinsatz);
+        }
+
+        public void BerichtEreignis_GruppenKopfPikettBereitschaft_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportControlMaterialleistungenPikettBereitschaft)?.SetzeDatenquelle<TMaterialService>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.MaterialleistungenPikettBereitschaft);
         }
 
         public void BerichtEreignis_GruppierungFuss_Format()

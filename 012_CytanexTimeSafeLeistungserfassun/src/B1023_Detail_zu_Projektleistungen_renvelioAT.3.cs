@@ -63,8 +63,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
         private GrapeCity.ActiveReports.SectionReportModel.GroupHeader GruppenKopfTotal;
         /// <summary>
         /// Holds a second copy of the summary bound to the same total fields as
-        /// GruppenFussTotalInklMaterial, without the material and Pikett rows. It starts hidden, so
-        /// the two summaries never both print unless code changes Visible.
+        /// GruppenFussTotalInklMaterial, without the material and Pikett rows. It starts hidden;
+        /// ReportStart shows one of the two summaries, this one when material is not shown.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussTotal;
         private GrapeCity.ActiveReports.SectionReportModel.Line Line2;
