@@ -428,7 +428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public partial class ProjektauswertungDaten
 		{
 			private static IKontext mKontext;
-			private TProject mProjekt;
+			private static TProject mProjekt;
 			public List<TTimeService> Zeitleistungen { get; private set; } = new List<TTimeService>();
 			private List<TTimeService> mZeitleistungenProjekt;
 			private decimal? mBudgetPhase3Bis5;
@@ -437,6 +437,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			public static void SetzeStatischeDaten(IKontext pKontext, TProject pProjekt, List<TTimeService> pZeitleistungenProjekt, decimal? pBudgetPhase3Bis5, decimal? pAnteilZeitbudgetPhase3Bis5)
 			{
 				mKontext = pKontext;
+				mProjekt = pProjekt;
 			}
 
 			#region Konstruktoren

@@ -77,7 +77,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mFilterControlMandant
             // 
             this.mFilterControlMandant._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mFilterControlMandant._FilterkriteriumArt = global::Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mandant;
+            this.mFilterControlMandant._FilterkriteriumArt = global::Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.MandantEinstellung;
             resources.ApplyResources(this.mFilterControlMandant, "mFilterControlMandant");
             this.mFilterControlMandant._OptionAlle = true;
             this.mFilterControlMandant._OptionAutomatischFüllen = true;

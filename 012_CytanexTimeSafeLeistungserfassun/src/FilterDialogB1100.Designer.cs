@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mLeadpartner
             // 
             this.mLeadpartner._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mLeadpartner._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Statusgrund_nach_Mandant;
+            this.mLeadpartner._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Freies_Feld_Auswahl;
             resources.ApplyResources(this.mLeadpartner, "mLeadpartner");
             this.mLeadpartner._OptionAlle = true;
             this.mLeadpartner._OptionAutomatischFüllen = true;
@@ -128,7 +128,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mFilterControlKunde
             // 
             this.mFilterControlKunde._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mFilterControlKunde._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Kunde_nach_Mandant;
+            this.mFilterControlKunde._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.KundeBeim;
             resources.ApplyResources(this.mFilterControlKunde, "mFilterControlKunde");
             this.mFilterControlKunde._OptionAlle = true;
             this.mFilterControlKunde._OptionAutomatischFüllen = true;
@@ -141,7 +141,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mFilterControlMandant
             // 
             this.mFilterControlMandant._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mFilterControlMandant._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mandant_Alle;
+            this.mFilterControlMandant._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mandant;
             resources.ApplyResources(this.mFilterControlMandant, "mFilterControlMandant");
             this.mFilterControlMandant._OptionAlle = true;
             this.mFilterControlMandant._OptionAutomatischFüllen = true;
@@ -154,7 +154,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mComboJahr
             // 
             this.mComboJahr._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mComboJahr._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.AbrechnungsJahr_all;
+            this.mComboJahr._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Jahr;
             resources.ApplyResources(this.mComboJahr, "mComboJahr");
             this.mComboJahr._OptionAlle = false;
             this.mComboJahr._OptionAutomatischFüllen = true;

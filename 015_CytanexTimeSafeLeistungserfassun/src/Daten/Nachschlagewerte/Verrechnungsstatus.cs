@@ -30,7 +30,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Abgerechnet = 15,
             AbrechnungAusstehend = 16,
             BeliebigerVerrechnungsstatus = Alle, // derselbe Status unter anderem Namen
-            Schlusssatz = 18,
+            Schlusssatz = Verrechnet, // derselbe Status unter anderem Namen (B1097: Summe der verrechneten Leistungen)
             Verrechenbar = 19,
             NichtSelektiert = 20,
             Bezahlt = VerrechnetBezahlt, // derselbe Status unter anderem Namen
