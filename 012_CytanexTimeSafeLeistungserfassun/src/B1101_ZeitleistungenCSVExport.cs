@@ -232,6 +232,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 throw new Exception("Es wurde kein Berichtsdecorator erzeugt!");
             }
+
+            mDecorator.Initialisiere(this);
         }
 
         public void ReInitialisiere()
