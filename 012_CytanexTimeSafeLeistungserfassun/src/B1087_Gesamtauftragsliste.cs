@@ -230,7 +230,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lBerichtsDaten.Add(lBerichtsDatum);
             }
 
-            SetzeDatenquelle(lBerichtsDaten);
+            SetzeDatenquelle<BerichtsDaten>(lBerichtsDaten);
         }
 
         /// <summary>
