@@ -94,7 +94,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mComboAbteilung.Name = "mComboAbteilung";
             this.mComboAbteilung.ValueMember = "Instanz";
             this.mFilterControlMitarbeiter._Datenquelle = typeof(IListenObjekt);
-            this.mFilterControlMitarbeiter._FilterkriteriumArt = FilterkriteriumArt.Mitarbeiter_stammnr;
+            this.mFilterControlMitarbeiter._FilterkriteriumArt = FilterkriteriumArt.MitarbeiterID;
             manager.ApplyResources(this.mFilterControlMitarbeiter, "mFilterControlMitarbeiter");
             this.mFilterControlMitarbeiter._OptionAlle = true;
             this.mFilterControlMitarbeiter._OptionAutomatischFüllen = true;
@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mFilterControlMitarbeiter.Name = "mFilterControlMitarbeiter";
             this.mFilterControlMitarbeiter.ValueMember = "Instanz";
             this.mFilterControlMitarbeiterStatus._Datenquelle = typeof(IListenObjekt);
-            this.mFilterControlMitarbeiterStatus._FilterkriteriumArt = FilterkriteriumArt.Mitarbeiter_Status;
+            this.mFilterControlMitarbeiterStatus._FilterkriteriumArt = FilterkriteriumArt.AuchNichtAktiveMitarbeiter;
             manager.ApplyResources(this.mFilterControlMitarbeiterStatus, "mFilterControlMitarbeiterStatus");
             this.mFilterControlMitarbeiterStatus._OptionAlle = true;
             this.mFilterControlMitarbeiterStatus._OptionAutomatischFüllen = true;

@@ -9,7 +9,7 @@ namespace Berichte.Tests
 {
     /// <summary>
     /// Berichte, die ihre Konfiguration (XML der Berichtsdefinition, freie Felder) brauchen: ihre Filterdialoge bieten die
-    /// Schlüssel, die die Berichte lesen (B1087, B1100); B1097 zeigt eine Phase ohne Projektgruppe als leere Zeile.
+    /// Schlüssel, die die Berichte lesen (B1087, B1089, B1100); B1097 zeigt eine Phase ohne Projektgruppe als leere Zeile.
     /// </summary>
     public class KonfigurierteBerichteTests
     {
@@ -19,6 +19,8 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB1100), FilterkriteriumArt.KundeBeim)]
         [InlineData(typeof(FilterDialogB1100), FilterkriteriumArt.Mandant)]
         [InlineData(typeof(FilterDialogB1100), FilterkriteriumArt.Jahr)]
+        [InlineData(typeof(FilterDialogB1089), FilterkriteriumArt.MitarbeiterID)]
+        [InlineData(typeof(FilterDialogB1089), FilterkriteriumArt.AuchNichtAktiveMitarbeiter)]
         public void Filterdialog_bietet_den_Schluessel_den_sein_Bericht_liest(Type pDialog, FilterkriteriumArt pArt)
         {
             using (FilterDialogBasis lDialog = (FilterDialogBasis)Activator.CreateInstance(pDialog))
