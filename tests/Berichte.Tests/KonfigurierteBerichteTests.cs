@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
 
 namespace Berichte.Tests
@@ -40,6 +41,14 @@ namespace Berichte.Tests
             B1097_Projektauswertung_RALRAREX_Architekten.ProjektauswertungDaten lPhase = new B1097_Projektauswertung_RALRAREX_Architekten.ProjektauswertungDaten();
 
             Assert.Null(lPhase.BudgetGeleistet);
+        }
+
+        [Fact]
+        public void Projektauswertung_zaehlt_als_verrechnet_die_Leistungen_mit_Rechnung()
+        {
+            // B1097 summiert die verrechneten Leistungen seiner Rechnungen mit dem Status Schlusssatz.
+            Assert.True(BcLeistungen.LeistungErfülltKriterien(null, new TMaterialService { Rechnung = new TInvoice() }, Verrechnungsstatus.Konstanten.Schlusssatz));
+            Assert.False(BcLeistungen.LeistungErfülltKriterien(null, new TMaterialService(), Verrechnungsstatus.Konstanten.Schlusssatz));
         }
     }
 }
