@@ -120,7 +120,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlMindestbetragGesamthonorar
             // 
-            this.mFilterControlMindestbetragGesamthonorar._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(114));
+            this.mFilterControlMindestbetragGesamthonorar._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektfilterMindestbetragGesamthonorarInCHF;
             resources.ApplyResources(this.mFilterControlMindestbetragGesamthonorar, "mFilterControlMindestbetragGesamthonorar");
             this.mFilterControlMindestbetragGesamthonorar._Schreibgeschützt = false;
             this.mFilterControlMindestbetragGesamthonorar.BackColor = System.Drawing.Color.Transparent;
@@ -166,7 +166,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // filterControlComboBox1
             // 
             this.filterControlComboBox1._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.filterControlComboBox1._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(115));
+            this.filterControlComboBox1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektFreieFelderStandort;
+            this.filterControlComboBox1._LabelText = "Standort:";
             resources.ApplyResources(this.filterControlComboBox1, "filterControlComboBox1");
             this.filterControlComboBox1._OptionAlle = true;
             this.filterControlComboBox1._OptionAutomatischFüllen = true;
@@ -179,7 +180,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mLeadpartner
             // 
             this.mLeadpartner._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-            this.mLeadpartner._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(237));
+            this.mLeadpartner._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektFreieFelderTeam;
+            this.mLeadpartner._LabelText = "Team:";
             resources.ApplyResources(this.mLeadpartner, "mLeadpartner");
             this.mLeadpartner._OptionAlle = true;
             this.mLeadpartner._OptionAutomatischFüllen = true;

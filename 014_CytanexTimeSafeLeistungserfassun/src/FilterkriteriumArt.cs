@@ -1193,12 +1193,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektEbeneAnzeigen,
         ProjektErstelljahr,
         ProjektFilter,
-        ProjektFilterKunde,
-        ProjektFilterProjekt,
-        ProjektFilterProjektleiter,
-        ProjektFilter_DatumJahr,
-        ProjektFilter_ProjektStatusListe,
-        ProjektFiltern,
+        ProjektFilterKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
+        ProjektFilterProjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektFilterProjektleiter = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
+        ProjektFilter_DatumJahr = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        ProjektFilter_ProjektStatusListe = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektFiltern = 1096, // Zählung wie vor den Aliasen oben
         ProjektFreieFelderStandort,
         ProjektFreieFelderTeam,
         ProjektGanz,
