@@ -265,6 +265,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
          // this instance directly.
          if (pDatenObjekt is IListenObjekt)
              mListenObjekt = (IListenObjekt)pDatenObjekt;
+         // An object with a Guid key keeps it too (the reports read a chosen free-field entry by it).
+         if (pDatenObjekt is IDatenObjektMitGuidID)
+             mUniqueIdentifier = ((IDatenObjektMitGuidID)pDatenObjekt).GuidID;
 
          // The else-if chain stores only the first matching type, in this order; an object
          // implementing several of them fills only one typed field.

@@ -21,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Verbindung = 6,
             Adressen = 7,
             Zeitleistung = 8,
-            Interner_Eintrag = 9,
+            Interner_Eintrag = Projekte, // B1081: die freien Felder des Projekts (Standort, Team) unter anderem Namen
             AdresseMitarbeiter = 10,
             OrganisationMitarbeiter = 11,
             ProjektAktivität = 12,

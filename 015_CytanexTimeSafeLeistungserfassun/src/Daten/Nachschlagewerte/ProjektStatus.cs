@@ -37,7 +37,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Schulungsauftrag = 22,
             Testprojekt = 23,
             Verkauft = 24,
-            Projekt_Geöffnet = 25,
+            Projekt_Geöffnet = Aktiv, // derselbe gespeicherte Status unter anderem Namen (B1081: geöffnete Projekte)
             nichtMehrAktiv = 26,
             vollstaendigerstattet = 27,
             Intern_mit_Zeiterfassung = 28,
