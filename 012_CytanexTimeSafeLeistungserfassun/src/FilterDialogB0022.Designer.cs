@@ -91,7 +91,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDatumPer
             // 
-            this.mFilterControlDatumPer._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Von));
+            this.mFilterControlDatumPer._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.StichtagOffenePosten));
             resources.ApplyResources(this.mFilterControlDatumPer, "mFilterControlDatumPer");
             this.mFilterControlDatumPer._Optional = false;
             this.mFilterControlDatumPer._Schreibgeschützt = false;

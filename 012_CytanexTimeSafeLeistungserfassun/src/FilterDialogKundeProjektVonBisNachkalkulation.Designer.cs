@@ -108,7 +108,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlProjekt
             // 
-            this.mFilterControlProjekt._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Projektfilter));
+            this.mFilterControlProjekt._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.ProjektId));
             this.mFilterControlProjekt._Kunde = null;
             resources.ApplyResources(this.mFilterControlProjekt, "mFilterControlProjekt");
             this.mFilterControlProjekt._NurAbsenzenProjekte = false;
@@ -121,7 +121,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mDatumVon
             // 
-            this.mDatumVon._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.LeistungenDatumVon));
+            this.mDatumVon._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Von));
             resources.ApplyResources(this.mDatumVon, "mDatumVon");
             this.mDatumVon._Optional = true;
             this.mDatumVon._Schreibgeschützt = false;
@@ -131,7 +131,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mDatumBis
             // 
-            this.mDatumBis._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.LeistungenDatumBis));
+            this.mDatumBis._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Bis));
             resources.ApplyResources(this.mDatumBis, "mDatumBis");
             this.mDatumBis._Optional = true;
             this.mDatumBis._Schreibgeschützt = false;
@@ -141,7 +141,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen
             // 
-            this.mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.BildschirmmaskeToolStripButtonNachkalkulationPauschalenZuZeitZählen));
+            this.mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.NachkalkulationErlösZuZeitZählenPauschalen));
             resources.ApplyResources(this.mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen, "mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen");
             this.mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen._Schreibgeschützt = false;
             this.mFilterControlJaNeinNachkalkulationPauschalenZuZeitZählen.BackColor = System.Drawing.Color.Transparent;
@@ -150,7 +150,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen
             // 
-            this.mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.BildschirmmaskeToolStripButtonNachkalkulationHonoraretZuZeitZählen));
+            this.mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen._FilterkriteriumArt = ((Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt)(Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.NachkalkulationErlösZuZeitZählenHonorare));
             resources.ApplyResources(this.mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen, "mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen");
             this.mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen._Schreibgeschützt = false;
             this.mFilterControlJaNeinNachkalkulationHonorareZuZeitZählen.BackColor = System.Drawing.Color.Transparent;

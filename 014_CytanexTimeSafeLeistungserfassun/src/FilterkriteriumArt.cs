@@ -699,9 +699,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AnzeigeAuchVollInaktiveMitarbeiter,
         AnzeigeKonvertiereInIndustrieminuten,
         ArbeitsrapportFakturiertStatus,
-        ArbeitszeitAbDatum,
-        ArbeitszeitBisDatum,
-        ArtAngezeigtePositionAufAngebotListenBerichten,
+        ArbeitszeitAbDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ArbeitszeitBisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        ArtAngezeigtePositionAufAngebotListenBerichten = 599, // Zählung wie vor den Aliasen oben
         AuchNichtAktiveMitarbeiter,
         AuchZeitfilterSaldierungsmitarbeiterNichtVorhanden,
         AufgabenMitNiedrigerPrioritätAnzeigen,
