@@ -297,7 +297,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			// Tri_State_0 selects the customer view and Tri_State_1 the detailed service view.
 			// Both criteria, as well as Datum, must be present in the filter.
-			System.DateTime lDatum = ((Filterkriterium)mDecorator.Filterkriterien[FilterkriteriumArt.Datum]).Datum;
+			System.DateTime lDatum = ((Filterkriterium)mDecorator.Filterkriterien[FilterkriteriumArt.DatumBis]).Datum;
 			Boolean lKundensicht = ((Filterkriterium)mDecorator.Filterkriterien[FilterkriteriumArt.Tri_State_0]).JaNein;
 			Boolean lDetailAnzeige = ((Filterkriterium)mDecorator.Filterkriterien[FilterkriteriumArt.Tri_State_1]).JaNein;
 
@@ -335,6 +335,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			List<B1012_01_Leistungen.BerichtsDaten> lErgebnisListe = ErzeugeBerichtsdaten(lDatum, lKundensicht, lDetailAnzeige);
 
 			this.SetzeDatenquelle(lErgebnisListe);
+
+			// Unterberichte: die Listen der Leistungen und die Summenzeile (Projektstand) zeigt B1012_01, die Rechnungen B1012_02.
+			foreach (var lUnterbericht in new[] { Tuple.Create(mSubReportControlDienstleistungen, (System.Collections.IList)Dienstleistungen), Tuple.Create(mSubReportControlFahrpauschalen, (System.Collections.IList)Fahrpauschalen),
+				Tuple.Create(mSubReportControlSonstigeSpesen, (System.Collections.IList)SonstigeSpesen), Tuple.Create(mSubReportControlPauschalen, (System.Collections.IList)Pauschalen), Tuple.Create(mSubReportControlProjektstand, (System.Collections.IList)lErgebnisListe),
+				Tuple.Create(mSubReportControlInterneLeistungen, (System.Collections.IList)InterneLeistungen), Tuple.Create(mSubReportControlRechnungen, (System.Collections.IList)Rechnungen) })
+			{
+				lUnterbericht.Item1.ReportName = lUnterbericht.Item1 == mSubReportControlRechnungen ? "B1012_02_Rechnungen" : "B1012_01_Leistungen";
+				IBericht lBericht = mDecorator.ErzeugeUnterbericht(lUnterbericht.Item1);
+				if (lBericht != null)
+					lBericht.DatenQuelle = lUnterbericht.Item2;
+			}
 			#endregion
 		}
 
@@ -602,7 +613,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// loaded. The cut-off date is instead passed to each row as pDatumBis. The filter
 			// criteria stored on the decorator remain unchanged.
 			Filterkriterien lAnpassteFilterkriterien = new Filterkriterien(mDecorator.Filterkriterien);
-			lAnpassteFilterkriterien.Entferne(FilterkriteriumArt.Datum);
+			lAnpassteFilterkriterien.Entferne(FilterkriteriumArt.DatumBis);
 			List<TLumpSum> lPauschalen = BcPauschale.Liefere(this.mDecorator.Kontext, lAnpassteFilterkriterien, IncludeTabelle.ALLE);
 			foreach (TLumpSum lPauschale in lPauschalen)
 			{
@@ -811,7 +822,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			{
 				// FügeHinzu sets today as the default date. Whether an existing date is kept
 				// depends on FügeHinzu.
-				pFilterkriterien.FügeHinzu(FilterkriteriumArt.Datum, new Filterkriterium(System.DateTime.Today));
+				pFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(System.DateTime.Today));
 			}
 		}
 

@@ -1361,7 +1361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Von_Kostenstelle = Kostenstelle, // derselbe Wert wie Kostenstelle (gleiches Filterkriterium unter anderem Namen)
         VorgabeOEID = 1257, // Zählung wie vor dem Alias oben
         WertInBeispielProject,
-        WählbaresObjekt5,
+        WählbaresObjekt5 = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ZKontoAbgeschlossenStatus = Status, // derselbe Wert wie Status (gleiches Filterkriterium unter anderem Namen)
         Zahl = 1261, // Zählung wie vor dem Alias oben
         ZahlungsdatenOffenPer,

@@ -1820,6 +1820,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 // text field whose text the reports parse (B1025).
                 case AttributDatentyp.Datentyp.Text:
                 case AttributDatentyp.Datentyp.Numerisch:
+                case AttributDatentyp.Datentyp.Nummer:
                 case AttributDatentyp.Datentyp.TextEinzeilig: return mStrFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.Datum: return mDtFreeDefIDs[pFeldIndex - 1];
                 case AttributDatentyp.Datentyp.JaNein: return mBFreeDefIDs[pFeldIndex - 1];
