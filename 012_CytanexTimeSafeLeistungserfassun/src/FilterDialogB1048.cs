@@ -91,7 +91,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mGroupBoxKriterien.Controls.Add(this.mFilterControlJaNeinGruppiertNachKunde);
             this.mGroupBoxKriterien.Controls.Add(this.mFilterControlDatumVon);
             resources.ApplyResources(this.mGroupBoxKriterien, "mGroupBoxKriterien");
-			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumBisLeistungserfassung;
+			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.PerDatum;
             resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
 			this.mFilterControlDatumVon._Optional = false;
 			this.mFilterControlDatumVon._Schreibgeschützt = false;

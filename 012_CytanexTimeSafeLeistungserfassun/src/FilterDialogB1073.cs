@@ -120,7 +120,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			// mFilterControlDatumVon
 			// 
-			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Datum_Bis_optional;
+			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.PerDatum;
 			resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
 			this.mFilterControlDatumVon._Optional = false;
 			this.mFilterControlDatumVon._Schreibgeschützt = false;

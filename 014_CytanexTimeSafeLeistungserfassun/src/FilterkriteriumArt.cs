@@ -895,8 +895,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         FC_UserID,
         FakturierteHonore,
         Ferienanspruch_GruppierungNach = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
-        FiKrIDAbteilung = 793, // Zählung wie vor dem Alias oben
-        FiKrIDKunde,
+        FiKrIDAbteilung = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        FiKrIDKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
         FilterDatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         FilterDatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         FilterMitarbeiterAktiv = 797, // Zählung wie vor dem Alias oben
@@ -944,9 +944,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         HatSpesenFilter,
         HatSpesenartenFilter,
         IDContact,
-        IDCustomer,
-        IDProject,
-        ImmerDieManuell,
+        IDCustomer = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
+        IDProject = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ImmerDieManuell = 844, // Zählung wie vor den Aliasen oben
         Industrieminuten = JaNein_IndustrieMinutenAnzeigen, // derselbe Wert wie JaNein_IndustrieMinutenAnzeigen (gleiches Filterkriterium unter anderem Namen)
         InkludiereRechnungenMitNullTotal = 846, // Zählung wie vor dem Alias oben
         InkludierteTabelle,
@@ -1005,8 +1005,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenName,
         KundenprojektBerichtsstichdatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         KundenprojektSelektiert = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
-        KunihrLetztenMeldungenAm = 903, // Zählung wie vor dem Alias oben
-        LBerichtProjektÜbersichtZeitkontrolleErfolgenZwingend,
+        KunihrLetztenMeldungenAm = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        LBerichtProjektÜbersichtZeitkontrolleErfolgenZwingend = 904, // Zählung wie vor den Aliasen oben
         LEmployeeNo,
         LIKE,
         LKostenträger,
@@ -1070,7 +1070,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterIDListe = 965, // Zählung wie vor den Aliasen oben
         MitarbeiterIDListe2,
         MitarbeiterIdFür1Mitarbeiter = BerichtMitarbeiter, // derselbe Wert wie BerichtMitarbeiter (gleiches Filterkriterium unter anderem Namen)
-        MitarbeiterL = 968, // Zählung wie vor dem Alias oben
+        MitarbeiterL = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterListeWarenkorb = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterNachBenutzer = 970, // Zählung wie vor dem Alias oben
         MitarbeiterNamenVersteckt,
@@ -1372,8 +1372,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeigeMaterialpositionen,
         ZeigeMitFakturiert,
         ZeigeTätigkeitNichtAlsÜberschrift,
-        ZeigeZusatzpositionen,
-        ZeilenabstandInTage,
+        ZeigeZusatzpositionen = DetailsAnzeigen, // derselbe Wert wie DetailsAnzeigen (gleiches Filterkriterium unter anderem Namen)
+        ZeilenabstandInTage = 1271, // Zählung wie vor dem Alias oben
         ZeitAb,
         ZeitBis,
         ZeitVon,
@@ -1430,7 +1430,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         kProjekttypen = 1325, // Zählung wie vor dem Alias oben
         kRechnungsjahr = Rechnungsjahr, // derselbe Wert wie Rechnungsjahr (gleiches Filterkriterium unter anderem Namen)
         nachkalkulationDurchführen = 1327, // Zählung wie vor dem Alias oben
-        objProjekt,
+        objProjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         projektErstellungsdatumBis = DtErfassungsdatumBis, // derselbe Wert wie DtErfassungsdatumBis (gleiches Filterkriterium unter anderem Namen)
         projektErstellungsdatumVon = DtErfassungsdatumVon, // derselbe Wert wie DtErfassungsdatumVon (gleiches Filterkriterium unter anderem Namen)
         projektNachkalkulationBis = DtNachkalkulationDatumBis, // derselbe Wert wie DtNachkalkulationDatumBis (gleiches Filterkriterium unter anderem Namen)
