@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDatumVon
             // 
-            this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.kDVon;
+            this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.DatumVon;
             resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
             this.mFilterControlDatumVon._Optional = false;
             this.mFilterControlDatumVon._Schreibgeschützt = false;
@@ -93,7 +93,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDruckAbschluss
             // 
-            this.mFilterControlDruckAbschluss._FilterkriteriumArt = FilterkriteriumArt.kJaNein;
+            this.mFilterControlDruckAbschluss._FilterkriteriumArt = FilterkriteriumArt.DruckAbgeschlossen;
             resources.ApplyResources(this.mFilterControlDruckAbschluss, "mFilterControlDruckAbschluss");
             this.mFilterControlDruckAbschluss._Schreibgeschützt = false;
             this.mFilterControlDruckAbschluss.BackColor = System.Drawing.Color.Transparent;
@@ -101,7 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDatumBis
             // 
-            this.mFilterControlDatumBis._FilterkriteriumArt = FilterkriteriumArt.kDBis;
+            this.mFilterControlDatumBis._FilterkriteriumArt = FilterkriteriumArt.DatumBis;
             resources.ApplyResources(this.mFilterControlDatumBis, "mFilterControlDatumBis");
             this.mFilterControlDatumBis._Optional = false;
             this.mFilterControlDatumBis._Schreibgeschützt = false;
@@ -110,7 +110,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlProjektAbschluss
             // 
-            this.mFilterControlProjektAbschluss._FilterkriteriumArt = FilterkriteriumArt.kJaNein2;
+            this.mFilterControlProjektAbschluss._FilterkriteriumArt = FilterkriteriumArt.ProjektAbgeschlossen;
             resources.ApplyResources(this.mFilterControlProjektAbschluss, "mFilterControlProjektAbschluss");
             this.mFilterControlProjektAbschluss._Schreibgeschützt = false;
             this.mFilterControlProjektAbschluss.BackColor = System.Drawing.Color.Transparent;

@@ -123,7 +123,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mFilterControlMitarbeiter
 			// 
 			this.mFilterControlMitarbeiter._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-			this.mFilterControlMitarbeiter._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Listenobjekt_Mitarbeiter;
+			this.mFilterControlMitarbeiter._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Mitarbeiter;
 			resources.ApplyResources(this.mFilterControlMitarbeiter, "mFilterControlMitarbeiter");
 			this.mFilterControlMitarbeiter._OptionAlle = false;
 			this.mFilterControlMitarbeiter._OptionAutomatischFüllen = true;
@@ -135,7 +135,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			// mFilterControlDatumVon
 			// 
-			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Datum_Von_optional;
+			this.mFilterControlDatumVon._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumVon;
 			resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
 			this.mFilterControlDatumVon._Optional = true;
 			this.mFilterControlDatumVon._Schreibgeschützt = false;
@@ -144,7 +144,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			// mFilterControlDatumBis
 			// 
-			this.mFilterControlDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Datum_Bis_optional;
+			this.mFilterControlDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumBis;
 			resources.ApplyResources(this.mFilterControlDatumBis, "mFilterControlDatumBis");
 			this.mFilterControlDatumBis._Optional = true;
 			this.mFilterControlDatumBis._Schreibgeschützt = false;

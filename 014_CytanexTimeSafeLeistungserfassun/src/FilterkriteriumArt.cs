@@ -1402,8 +1402,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeitraumEnde,
         ZeitraumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ZeitraumVonDatum = 1299, // Zählung wie vor dem Alias oben
-        Zeitraum_Bis,
-        Zeitraum_Von,
+        Zeitraum_Bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Zeitraum_Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         Zeitraum_bis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         Zeitraum_von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ZielVerrechenbarkeit = 1304, // Zählung wie vor den Aliasen oben

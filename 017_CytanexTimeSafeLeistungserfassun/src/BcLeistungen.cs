@@ -845,9 +845,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 case Verrechnungsstatus.Konstanten.Unverrechnet:
                 case Verrechnungsstatus.Konstanten.NichtVerrechnet:
+                case Verrechnungsstatus.Konstanten.AbrechnungAusstehend: // B1076: not yet billed
                     return pLeistung.Rechnung == null;
 
                 case Verrechnungsstatus.Konstanten.Verrechnet:
+                case Verrechnungsstatus.Konstanten.Abgerechnet: // B1076: already billed
                 case Verrechnungsstatus.Konstanten.NichtVerrechenbar: // no longer billable: billed (B1044 shows this sum as its billed hours)
                 case Verrechnungsstatus.Konstanten.NICHT_VERRECHENBAR: // the same, as B1012 names it for its other expenses
                     return pLeistung.Rechnung != null;
