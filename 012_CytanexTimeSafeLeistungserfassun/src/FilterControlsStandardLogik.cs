@@ -599,7 +599,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     AktualisiereComboBox(FilterkriteriumArt.Mitarbeiter);
                     break;
                 case FilterkriteriumArt.Kunde:
-                    FilterControlProjekt lFilterControlProjekt = mFilterControls.Find(x => x._FilterkriteriumArt == FilterkriteriumArt.Projekt) as FilterControlProjekt;
+                    FilterControlProjekt lFilterControlProjekt = mFilterControls.OfType<FilterControlProjekt>().FirstOrDefault();
                     if (lFilterControlProjekt != null)
                     {
                         // The defaults are applied first and the live status control second, so
@@ -1217,7 +1217,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private void FülleProjekte(IEnumerable<Cytanex.TimeSafeLeistungserfassung.Daten.ProjektStatus> pProjektStatus, IKunde pKunde, TProject pSelektiereProjekt)
         {
-            FilterControlProjekt lFilterControl = mFilterControls.Find(x => x._FilterkriteriumArt == FilterkriteriumArt.Projekt) as FilterControlProjekt;
+            // Die Projektauswahl des Dialogs, unter welchem Schlüssel auch immer sie ihr Projekt setzt (B0007, B0015).
+            FilterControlProjekt lFilterControl = mFilterControls.OfType<FilterControlProjekt>().FirstOrDefault();
             if (lFilterControl == null)
             {
                 return;
