@@ -386,6 +386,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            // Unterbericht: die Tätigkeiten der Gruppe dieser Zeile mit ihren Zeitvorgaben.
+            mSubReportControl.ReportName = "B0007_01_ProjektZeitvorgabeEinerGruppe";
+            TStructure lGruppe = mDecorator.AktuellerDatensatz as TStructure;
+            IBericht lUnterbericht = lGruppe == null ? null : mDecorator.ErzeugeUnterbericht(mSubReportControl);
+            if (lUnterbericht != null)
+                lUnterbericht.SetzeDatenquelle<TActivity>(lGruppe._Tätigkeiten());
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()
