@@ -1048,10 +1048,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mTextBoxBetragSummeKunde
             // 
+            this.mTextBoxBetragSummeKunde.DataField = "BetragInStammwährung";
             this.mTextBoxBetragSummeKunde.Height = 0.2F;
             this.mTextBoxBetragSummeKunde.Left = 7.177001F;
             this.mTextBoxBetragSummeKunde.Name = "mTextBoxBetragSummeKunde";
             this.mTextBoxBetragSummeKunde.OutputFormat = resources.GetString("mTextBoxBetragSummeKunde.OutputFormat");
+            this.mTextBoxBetragSummeKunde.SummaryGroup = "GruppenKopfKunde";
+            this.mTextBoxBetragSummeKunde.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
             this.mTextBoxBetragSummeKunde.Style = "font-family: Arial; font-size: 8pt; font-weight: bold; text-align: right; vertical-align: middle";
             this.mTextBoxBetragSummeKunde.Text = "120'000";
             this.mTextBoxBetragSummeKunde.Top = 0.05F;
