@@ -386,7 +386,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
-            // Unterbericht: die Tätigkeiten der Gruppe dieser Zeile mit ihren Zeitvorgaben.
+            // Unterbericht: die Tätigkeiten der Gruppe dieser Zeile.
             mSubReportControl.ReportName = "B0007_01_ProjektZeitvorgabeEinerGruppe";
             TStructure lGruppe = mDecorator.AktuellerDatensatz as TStructure;
             IBericht lUnterbericht = lGruppe == null ? null : mDecorator.ErzeugeUnterbericht(mSubReportControl);
