@@ -918,6 +918,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.ultraButton2.Size = new System.Drawing.Size(148, 28);
 			this.ultraButton2.TabIndex = 344;
 			this.ultraButton2.Text = "Abbrechen";
+			this.ultraButton2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			// 
 			// ultraLabel1
 			// 

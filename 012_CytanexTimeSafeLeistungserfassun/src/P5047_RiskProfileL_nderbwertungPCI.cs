@@ -155,7 +155,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public RiskProfileLänderbwertung _RiskProfileLänderbwertung { get; set; }
 
-        public string Land => _RiskProfileLänderbwertung.LandName;
+        public string Land
+        {
+            get => _RiskProfileLänderbwertung.LandName;
+            set => _RiskProfileLänderbwertung.LandName = value;
+        }
 
       public string PciScoreRange
       {
