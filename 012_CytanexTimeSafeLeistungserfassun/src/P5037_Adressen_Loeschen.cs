@@ -250,7 +250,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             var tOrganisationen = new List<TOrganization>();
             var tKontakte = new List<TContact>();
-            foreach (var tAdresse in tAlleSelektiertenEinträge)
+            // Die Adressenliste hält Organisationen und Kontakte als VMAdresse.
+            foreach (var tAdresse in tAlleSelektiertenEinträge.Select(x => (x as Cytanex.TimeSafeLeistungserfassung.Daten.VMAdresse)?.LiefereAdresse() ?? (object)x))
             {
                 if (tAdresse is TOrganization)
                 {
