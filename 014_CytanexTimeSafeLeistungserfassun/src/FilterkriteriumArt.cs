@@ -570,8 +570,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         RechnungNachMandantennummerFI,
         Rechnung_NichtFibuBuchung,
         Rechnung_ProformaErstellt = NurDatenOhneBeleg, // derselbe Wert wie NurDatenOhneBeleg (gleiches Filterkriterium unter anderem Namen)
-        Rechnung_Ueberzahlt = 470, // Zählung wie vor dem Alias oben
-        RechnungsBlattEntität,
+        Rechnung_Belastung = NurFIBUStammdatenMitReportOhneBetragWennNotwendig, // derselbe Wert wie NurFIBUStammdatenMitReportOhneBetragWennNotwendig (gleiches Filterkriterium unter anderem Namen)
+        Rechnung_Ueberzahlt = NurFIBUStammdatenOhneAuszahlung, // derselbe Wert wie NurFIBUStammdatenOhneAuszahlung (gleiches Filterkriterium unter anderem Namen)
+        RechnungsBlattEntität = 471, // Zählung wie vor den Aliasen oben
         RechnungsBlatt_PrinterdefinitionID,
         RechnungsNrIDAnsatz = RechnungsNrGrösserGleich, // derselbe Wert wie RechnungsNrGrösserGleich (gleiches Filterkriterium unter anderem Namen)
         Rechnungsdruck = 474, // Zählung wie vor den Aliasen oben

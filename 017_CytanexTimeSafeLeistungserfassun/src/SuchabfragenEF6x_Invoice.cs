@@ -280,18 +280,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.TProject.BDoNotBookToFIBU == false);
             }
 
-            bool? lUeberzahlt = pFilterkriterien.LiefereWert(FilterkriteriumArt.NurFIBUStammdatenOhneAuszahlung, (bool?)null);
+            bool? lUeberzahlt = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_Ueberzahlt, (bool?)null);
             if (lUeberzahlt.GetValueOrDefault(false))
             {
                 // Keeps every invoice with a non-zero amount, positive or negative.
                 lQuery = lQuery.Where(o => (o.DecAmount > 0) || (o.DecAmount < 0));
             } 
 
-            bool? lBelastungen = pFilterkriterien.LiefereWert(FilterkriteriumArt.NurFIBUStammdatenMitReportOhneBetragWennNotwendig, (bool?)null);
+            bool? lBelastungen = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnung_Belastung, (bool?)null);
             if (lBelastungen.GetValueOrDefault(false))
             {
                 // Keeps only invoices whose amount is exactly zero. If combined with
-                // NurFIBUStammdatenOhneAuszahlung, the two conditions exclude each other and the result is
+                // Rechnung_Ueberzahlt, the two conditions exclude each other and the result is
                 // empty.
                 lQuery = lQuery.Where(o => o.DecAmount == 0);
             }
