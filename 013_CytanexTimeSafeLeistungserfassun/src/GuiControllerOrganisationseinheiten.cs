@@ -92,7 +92,36 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
                 return;
             }
+            if (FühreAktionenAus && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.FügeMitgliederHinzu
+                || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.EntferneMitglieder))
+            {
+                VerschiebeMitglieder(pQuelle, pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.FügeMitgliederHinzu);
+                return;
+            }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Hinzufügen und Entfernen im Detail: die selektierten Mitarbeiter erhalten die Organisationseinheit (beim
+        /// Entfernen keine) und wechseln die Liste; gespeichert wird mit der Organisationseinheit.
+        /// </summary>
+        void VerschiebeMitglieder(IView pQuelle, bool pHinzufügen)
+        {
+            if (mZugriffsControllerHauptObjekt != null && !mZugriffsControllerHauptObjekt.Ändern)
+            {
+                return;
+            }
+            TDepartment lOrganisationseinheit = pQuelle.LiefereSelektiertenEintrag<TDepartment>();
+            IView lVon = pHinzufügen ? pQuelle.NichtMitgliederView : pQuelle.MitgliederView;
+            IView lNach = pHinzufügen ? pQuelle.MitgliederView : pQuelle.NichtMitgliederView;
+            foreach (TEmployee lMitarbeiter in lVon.LiefereSelektierteEinträge<TEmployee>())
+            {
+                lMitarbeiter.TDepartment = pHinzufügen ? lOrganisationseinheit : null;
+                lVon.LöscheEintrag(lMitarbeiter);
+                lNach.FügeEintragHinzu(lMitarbeiter);
+            }
+            lVon.EntferneSelektion();
+            lNach.AktualisiereDarstellung();
         }
     }
 }

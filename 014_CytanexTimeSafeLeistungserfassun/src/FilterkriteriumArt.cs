@@ -1499,8 +1499,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeigeLeistungenDesOriginales,
         ZeigeNurEinenBestimmtenKundenTyp,
         ZeigeNurKontakteEinerBestimmtenOrganisation,
-        ZugeordneteOrganisationseinheit,
-        ZusätzlichesAttribut_alle,
+        ZugeordneteOrganisationseinheit = OrganisationseinheitDieLetzteAusgewählt, // derselbe Wert wie OrganisationseinheitDieLetzteAusgewählt (gleiches Filterkriterium unter anderem Namen)
+        ZusätzlichesAttribut_alle = 1397, // Zählung wie vor dem Alias oben
         // Weitere Werte, wie sie der Web-Client (001) verwendet:
         EinschließungEntlasseneMitarbeiter,
         ZugriffsbeschraenkungMitarbeiter,

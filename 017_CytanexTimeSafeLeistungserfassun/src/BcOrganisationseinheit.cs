@@ -251,11 +251,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             Filterkriterien fk = Filterkriterien.LeereListe;
-            fk.FügeHinzu(FilterkriteriumArt.Bezeichnung, pOrganisationseinheit.StrDesignation);
+            fk.FügeHinzu(FilterkriteriumArt.OrganisationseinheitBezeichnung, pOrganisationseinheit.StrDesignation);
 
             if (!pKontext.Speicher.IstNeu(pOrganisationseinheit))
             {
-                fk.FügeHinzu(FilterkriteriumArt.ID, pOrganisationseinheit.ID);
+                fk.FügeHinzu(FilterkriteriumArt.OrganisationseinheitUngleich, pOrganisationseinheit.ID);
             }
 
             return Liefere(pKontext, fk).Count == 0;
