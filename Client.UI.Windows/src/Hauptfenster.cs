@@ -40,7 +40,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             FügeAktionenHinzu(lMenuNeu,
                 ("Projekt", Aktion.NeuesProjekt), ("Projektvorlage", Aktion.NeueProjektvorlage), ("Kontakt", Aktion.NeuerKontakt),
                 ("Organisation", Aktion.NeueOrganisation), ("Aktivität", Aktion.NeueAktivität), ("Mitarbeiter", Aktion.NeuerMitarbeiter),
-                ("Organisationseinheit", Aktion.NeueOrganisationseinheit), ("Berechtigungsgruppe", Aktion.NeueBerechtigungsgruppe));
+                ("Organisationseinheit", Aktion.NeueOrganisationseinheit), ("Berechtigungsgruppe", Aktion.NeueBerechtigungsgruppe),
+                ("Tätigkeit", Aktion.NeueStammdatenTätigkeit));
             lMenuDatei.DropDownItems.Add(lMenuNeu);
             lMenuDatei.DropDownItems.Add(new ToolStripSeparator());
             lMenuDatei.DropDownItems.Add("Beenden", null, (s, e) => Close());
