@@ -76,7 +76,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
                 ("Bankverbindungen", () => new StammdatenBankverbindungenGridMitHeader()),
                 ("Verbindungstypen", () => new StammdatenVerbindungstypenGridMitHeader()),
                 ("Feiertagskalender", () => new StammdatenFeiertagskalenderGridMitHeader()),
-                ("Feiertage", () => new StammdatenFeiertageGridMitFilter()));
+                ("Feiertage", () => new StammdatenFeiertageGridMitFilter()),
+                ("Freie Felder", () => new StammdatenFreieFelder()));
             lMenuAnsicht.DropDownItems.Add(lMenuStammdaten);
 
             ToolStripMenuItem lMenuRechnungswesen = new ToolStripMenuItem("Rechnungswesen");

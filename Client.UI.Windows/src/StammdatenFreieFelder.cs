@@ -1,0 +1,89 @@
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+
+namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
+{
+    /// <summary>
+    /// Die freien Felder (zusätzliche Attribute) aller Klassen: die <see cref="StammdatenZusätzlicheAttributeGrid"/> mit
+    /// ihrem <see cref="GuiControllerStammdatenZusätzlicheAttribute"/> zum Anzeigen und Bearbeiten. Der Filter ist leer,
+    /// BcAttribut liefert damit alle Attribute; gefiltert wird in der Filterzeile der Liste.
+    /// </summary>
+    public class StammdatenFreieFelder : BasisControl, IArbeitsbereichView
+    {
+        private readonly HeaderMitTextFilter mHeader = new HeaderMitTextFilter("Freie Felder") { Dock = DockStyle.Top, _Filter = false };
+        private readonly StammdatenZusätzlicheAttributeGrid mGrid = new StammdatenZusätzlicheAttributeGrid { Dock = DockStyle.Fill };
+        private IGuiController mGuiController;
+        private bool mIstAktiv;
+
+        public StammdatenFreieFelder()
+        {
+            Controls.Add(mGrid);
+            Controls.Add(mHeader);
+        }
+
+        public override void Aktivieren(IKontext pKontext, IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            mHeader.Aktivieren(pKontext, pBesitzer);
+            mGrid.Aktivieren(pKontext, pBesitzer);
+            mGuiController = new GuiControllerStammdatenZusätzlicheAttribute(pKontext, new BasisFilter(), mGrid, ListeViewVerwendung.AnzeigenBearbeiten);
+            mGuiController.AktualisiereListe();
+        }
+
+        /// <summary>
+        /// Liest die Liste in einem neuen Kontext, nicht aus den Objekten des alten.
+        /// </summary>
+        public override void Aktualisiere()
+        {
+            mKontext?.Dispose();
+            mKontext = KontextFactory.Neu(WinUI.KontextDaten);
+            mGuiController.Kontext = mKontext;
+            mGuiController.AktualisiereListe();
+            base.Aktualisiere();
+        }
+
+        public override void DeAktivieren()
+        {
+            if (mGuiController != null)
+            {
+                mGuiController.SpeichereLayoutEinstellungen();
+                mGuiController.DeAktivieren();
+                mGuiController.Dispose();
+            }
+            base.DeAktivieren();
+        }
+
+        public override void SetzeFokus()
+        {
+            mGrid.SetzeFokus();
+        }
+
+        public override void FügeObservableHinzu(IObservable pObservable)
+        {
+            base.FügeObservableHinzu(pObservable);
+            mGuiController.FügeObservableHinzu(pObservable);
+        }
+
+        public bool IstAktiv
+        {
+            get { return mIstAktiv; }
+            set
+            {
+                mIstAktiv = value;
+                if (mGuiController != null)
+                {
+                    mGuiController.FühreAktionenAus = value;
+                }
+                if (!value)
+                {
+                    mGrid.EntferneDatenquelle();
+                }
+            }
+        }
+
+        public bool SindDatenGültig { get { return true; } }
+    }
+}
