@@ -13,7 +13,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
     /// </summary>
     public class StammdatenFreieFelder : BasisControl, IArbeitsbereichView
     {
-        private readonly HeaderMitTextFilter mHeader = new HeaderMitTextFilter("Freie Felder") { Dock = DockStyle.Top, _Filter = false };
+        private readonly HeaderMitTextFilter mHeader = new HeaderMitTextFilter("Freie Felder")
+        {
+            Dock = DockStyle.Top, _Filter = false, _ErweiterterFilter = false,
+            _Schriftart = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold)
+        };
         private readonly StammdatenZusätzlicheAttributeGrid mGrid = new StammdatenZusätzlicheAttributeGrid { Dock = DockStyle.Fill };
         private IGuiController mGuiController;
         private bool mIstAktiv;
