@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
@@ -114,10 +116,75 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
     /// <summary>
     /// Detail of an additional attribute (GuiControllerStammdatenZusätzlicheAttribute). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its choice values
+    /// (AttributAuswahlListeElemente) are edited in a collection editor.
     /// </summary>
     public class StammdatenZusätzlichesAttributDetail : EigenschaftenDetail
     {
+        protected override object LiefereAnzeige(object pObjekt)
+        {
+            return new Anzeige(pObjekt, x => x.Name == nameof(Daten.Attribut.AttributAuswahlListeElemente) ? new AuswahlListeEigenschaft(x, this) : x);
+        }
+
+        class AuswahlListeEigenschaft : Eigenschaft
+        {
+            readonly StammdatenZusätzlichesAttributDetail mView;
+
+            public AuswahlListeEigenschaft(System.ComponentModel.PropertyDescriptor pEigenschaft, StammdatenZusätzlichesAttributDetail pView)
+                : base(pEigenschaft)
+            {
+                mView = pView;
+            }
+
+            public override void SetValue(object pKomponente, object pWert) { }
+            public override object GetEditor(System.Type pEditorBasisTyp) => new AuswahlListeEditor(mView);
+        }
+
+        /// <summary>
+        /// New elements get the next reference value (the value a free field's AttributWert stores); elements left out
+        /// are deleted as BcAttributAuswahlListeElement deletes them.
+        /// </summary>
+        class AuswahlListeEditor : System.ComponentModel.Design.CollectionEditor
+        {
+            readonly StammdatenZusätzlichesAttributDetail mView;
+            int mNächsterReferenzWert;
+
+            public AuswahlListeEditor(StammdatenZusätzlichesAttributDetail pView)
+                : base(typeof(System.Collections.Generic.List<Daten.AttributAuswahlListeElement>))
+            {
+                mView = pView;
+            }
+
+            Daten.Attribut Attribut => (Daten.Attribut)mView.Objekt;
+
+            protected override object[] GetItems(object pWert)
+            {
+                mNächsterReferenzWert = Attribut.AttributAuswahlListeElemente.Select(x => x.ReferenzWert).DefaultIfEmpty(0).Max() + 1;
+                return Attribut.AttributAuswahlListeElemente.Where(x => !x._AlsGelöschtMarkiert).OrderBy(x => x.Sortierindex).ToArray<object>();
+            }
+
+            protected override object CreateInstance(System.Type pTyp)
+            {
+                return new Daten.AttributAuswahlListeElement { AttributAuswahlListeElementID = System.Guid.NewGuid(), Attributid = Attribut.AttributID, Aktiv = true, ReferenzWert = mNächsterReferenzWert++ };
+            }
+
+            protected override object SetItems(object pWert, object[] pElemente)
+            {
+                var lElemente = pElemente.Cast<Daten.AttributAuswahlListeElement>().ToList();
+                foreach (Daten.AttributAuswahlListeElement lElement in Attribut.AttributAuswahlListeElemente.Where(x => !x._AlsGelöschtMarkiert).Except(lElemente).ToList())
+                {
+                    Server.DomainLayer.Geschäftslogik.BcAttributAuswahlListeElement.Lösche(mView.Kontext, lElement);
+                }
+                foreach (Daten.AttributAuswahlListeElement lElement in lElemente.Where(x => x.Attribut == null))
+                {
+                    lElement.Attribut = Attribut;
+                    lElement.Sortierindex = lElemente.IndexOf(lElement);
+                    Attribut.AttributAuswahlListeElemente.Add(lElement);
+                }
+                mView.OnAktionAngefordert(new Interfaces.ViewAktionAngefordertEventArgs(mView, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, Attribut));
+                return pWert;
+            }
+        }
     }
 
     /// <summary>
