@@ -123,7 +123,44 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
         protected override object LiefereAnzeige(object pObjekt)
         {
-            return new Anzeige(pObjekt, x => x.Name == nameof(Daten.Attribut.AttributAuswahlListeElemente) ? new AuswahlListeEigenschaft(x, this) : x);
+            return new Anzeige(pObjekt, x => x.Name == nameof(Daten.Attribut.AttributAuswahlListeElemente) ? new AuswahlListeEigenschaft(x, this)
+                : x.Name == nameof(Daten.Attribut.KlasseAdapter) ? new AuswahlEigenschaft(x, Daten.Attribut.Klassen)
+                : x.Name == nameof(Daten.Attribut.DatentypAdapter) ? new AuswahlEigenschaft(x, Daten.AttributDatentypen.Instanz) : x);
+        }
+
+        /// <summary>The class and the data type are chosen by their designation.</summary>
+        class AuswahlEigenschaft : Eigenschaft
+        {
+            readonly Auswahl mAuswahl;
+
+            public AuswahlEigenschaft(System.ComponentModel.PropertyDescriptor pEigenschaft, System.Collections.Generic.IEnumerable<Daten.Interfaces.IListenObjekt> pWerte)
+                : base(pEigenschaft)
+            {
+                mAuswahl = new Auswahl(pWerte.ToList());
+            }
+
+            public override System.ComponentModel.TypeConverter Converter => mAuswahl;
+        }
+
+        class Auswahl : System.ComponentModel.TypeConverter
+        {
+            readonly System.Collections.Generic.List<Daten.Interfaces.IListenObjekt> mWerte;
+
+            public Auswahl(System.Collections.Generic.List<Daten.Interfaces.IListenObjekt> pWerte)
+            {
+                mWerte = pWerte;
+            }
+
+            public override bool GetStandardValuesSupported(System.ComponentModel.ITypeDescriptorContext pKontext) => true;
+            public override bool GetStandardValuesExclusive(System.ComponentModel.ITypeDescriptorContext pKontext) => true;
+            public override StandardValuesCollection GetStandardValues(System.ComponentModel.ITypeDescriptorContext pKontext) => new StandardValuesCollection(mWerte);
+            public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext pKontext, System.Type pTyp) => pTyp == typeof(string);
+            public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext pKontext, System.Globalization.CultureInfo pKultur, object pWert) => mWerte.FirstOrDefault(x => x.DisplayMember == pWert as string);
+
+            public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext pKontext, System.Globalization.CultureInfo pKultur, object pWert, System.Type pZielTyp)
+            {
+                return pZielTyp == typeof(string) ? (pWert as Daten.Interfaces.IListenObjekt)?.DisplayMember ?? string.Empty : base.ConvertTo(pKontext, pKultur, pWert, pZielTyp);
+            }
         }
 
         class AuswahlListeEigenschaft : Eigenschaft
@@ -162,6 +199,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mNächsterReferenzWert = Attribut.AttributAuswahlListeElemente.Select(x => x.ReferenzWert).DefaultIfEmpty(0).Max() + 1;
                 return Attribut.AttributAuswahlListeElemente.Where(x => !x._AlsGelöschtMarkiert).OrderBy(x => x.Sortierindex).ToArray<object>();
             }
+
+            protected override string GetDisplayText(object pWert) => ((Daten.AttributAuswahlListeElement)pWert).AnzeigeWert_de ?? base.GetDisplayText(pWert);
 
             protected override object CreateInstance(System.Type pTyp)
             {
