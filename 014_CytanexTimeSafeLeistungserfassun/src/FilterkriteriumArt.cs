@@ -214,8 +214,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KundenNr,
         Vermittler,
         EntitätTSL,
-        ZusätzlichesAttributDatentyp,
-        NurFürBenutzerSichtbareProjekt,
+        ZusätzlichesAttributDatentyp = DatentypAlsZahl, // derselbe Wert wie DatentypAlsZahl (gleiches Filterkriterium unter anderem Namen)
+        NurFürBenutzerSichtbareProjekt = 134, // Zählung wie vor dem Alias oben
         Spesenart,
         MandantEinstellung,
         Bankverbindung,
@@ -327,14 +327,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         /// This member name is spelled differently from the other ZusätzlichesAttribut members, and
         /// code must refer to it exactly as written.
         /// </summary>
-        ZusätlichesAttributBezeichnung_de,
-        ZusätzlichesAttributFlagAnzeigeInListe,
-        Umrechnungsfaktor,
+        ZusätlichesAttributBezeichnung_de = Bezeichnung_de, // derselbe Wert wie Bezeichnung_de (gleiches Filterkriterium unter anderem Namen)
+        ZusätzlichesAttributFlagAnzeigeInListe = FlagAnzeigeInListe, // derselbe Wert wie FlagAnzeigeInListe (gleiches Filterkriterium unter anderem Namen)
+        Umrechnungsfaktor = 233, // Zählung wie vor dem Alias oben
         Systemeinstellung,
         Faktor,
         SpesenAktiv,
-        ZusätzlichesAttribut,
-        IstRechnungsErsteller,
+        ZusätzlichesAttribut = AttributIDUngleich, // derselbe Wert wie AttributIDUngleich (gleiches Filterkriterium unter anderem Namen)
+        IstRechnungsErsteller = 238, // Zählung wie vor dem Alias oben
         ZusätzlichesAttributUngleich,
         NurVonInternenUndAktivenProjekte,
         MaxRecordCount,
@@ -631,8 +631,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZuAbschlagVorlageAktiv,
         ZugeordneteRechnung,
         ZusatzeintragAnzahlMaxmial,
-        ZusätzlichesAttributEntität,
-        ÜbergeordneteVerbindung,
+        ZusätzlichesAttributEntität = EntitaetAlsZahl, // derselbe Wert wie EntitaetAlsZahl (gleiches Filterkriterium unter anderem Namen)
+        ÜbergeordneteVerbindung = 531, // Zählung wie vor dem Alias oben
         AttributID,
         AttributIDUngleich,
         Bezeichnung_de,

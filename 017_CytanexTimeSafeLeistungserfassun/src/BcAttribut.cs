@@ -206,12 +206,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // returned.
             if (pEntität.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.EntitaetAlsZahl, (int)pEntität.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributEntität, (int)pEntität.Value);
             }
 
             if (pDatentyp.HasValue)
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatentypAlsZahl, (int)pDatentyp.Value);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributDatentyp, (int)pDatentyp.Value);
             }
 
             return Liefere(pKontext, lFilterkriterien);
@@ -253,7 +253,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     // are shown in lists.
                     if (pFlagAnzeigeInListe.HasValue)
                     {
-                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.FlagAnzeigeInListe, pFlagAnzeigeInListe.Value);
+                        lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributFlagAnzeigeInListe, pFlagAnzeigeInListe.Value);
                     }
 
                     // Loads every attribute that matches the list flag across all classes, then
@@ -310,7 +310,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static List<string> LiefereGruppen(IKontext pKontext, AttributKlasse.Entität pEntität, TLanguage.SprachenDB pSprache)
         {
             Filterkriterien lKriterien = Filterkriterien.LeereListe;
-            lKriterien.FügeHinzu(FilterkriteriumArt.EntitaetAlsZahl, (int)pEntität);
+            lKriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributEntität, (int)pEntität);
 
             List<Attribut> lAttribute = Liefere(pKontext, lKriterien);
 
@@ -564,13 +564,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
             // KlasseAdapter is used without a null check, so a non-empty name needs a class set.
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.EntitaetAlsZahl, (int)pAttribut.KlasseAdapter.Wert);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Bezeichnung_de, pAttribut.Bezeichnung_de);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttributEntität, (int)pAttribut.KlasseAdapter.Wert);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätlichesAttributBezeichnung_de, pAttribut.Bezeichnung_de);
 
             // Falls das Attribut schon in der DB vorhanden ist, dann das eigene Attribut beim Suchen ausschließen.
             if (!pKontext.Speicher.IstNeu(pAttribut))
             {
-                lFilterkriterien.FügeHinzu(FilterkriteriumArt.AttributIDUngleich, pAttribut.AttributID);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.ZusätzlichesAttribut, pAttribut.AttributID);
             }
 
             // Suche die Gegenstücke mit der gleichen Attributklasse und der gleichen Bezeichnung
