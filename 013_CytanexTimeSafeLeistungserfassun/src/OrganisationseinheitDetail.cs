@@ -54,7 +54,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Selects by the ID of the unit just bound, so this must follow the DataSource
             // assignment above.
             mMitarbeiterFilter.SetzeFilterkriterium(
-                FilterkriteriumArt.NichtMitgliedVonOrganisationseinheit,
+                FilterkriteriumArt.IDDerOrganisationseinheit,
                 new Filterkriterium(LiefereSelektiertenEintrag<Daten.TDepartment>().ID));
 
             mMitarbeiterVerfügbar.Aktivieren(mKontext, mBesitzer);

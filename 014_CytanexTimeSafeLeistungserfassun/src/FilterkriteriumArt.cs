@@ -1506,5 +1506,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         EinschließungEntlasseneMitarbeiter,
         ZugriffsbeschraenkungMitarbeiter,
         ZugriffsArt,
+        IDDerOrganisationseinheit = NichtMitgliedVonOrganisationseinheit, // derselbe Wert wie NichtMitgliedVonOrganisationseinheit (OrganisationseinheitDetail: die Mitarbeiter ausserhalb der Einheit)
     }
 }
