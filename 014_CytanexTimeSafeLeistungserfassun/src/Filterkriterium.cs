@@ -336,6 +336,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
       public Filterkriterium(List<IDatenObjekt> pDatenObjekte)
       {
          mDatenObjekte = pDatenObjekte;
+         // Ein einziges Objekt ist zugleich die Zahl (ID), wie beim Filterkriterium eines Datenobjekts.
+         if (pDatenObjekte != null && pDatenObjekte.Count == 1)
+            mZahl = pDatenObjekte[0].ID;
       }
 
       public Filterkriterium(TProject pProjekt)

@@ -268,7 +268,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         {
             try
             {
-                BerichtAnzeige.ZeigeAn(pBericht);
+                BerichtAnzeige.ZeigeAn(pBericht, mNavigation.AktiveView);
             }
             catch (Exception ex)
             {
