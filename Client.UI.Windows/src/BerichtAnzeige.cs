@@ -17,7 +17,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
     /// </summary>
     internal static class BerichtAnzeige
     {
-        public static void ZeigeAn(IBericht pBericht, IView pView = null)
+        public static void ZeigeAn(IBericht pBericht, IView pView)
         {
             using (BerichtViewerDialog lBerichtsVorschau = BerichtViewerDialog.Neu())
             {
