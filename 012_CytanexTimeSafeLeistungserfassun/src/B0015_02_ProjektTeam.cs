@@ -205,7 +205,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             // Copying into a new List fixes the team entries at this moment before they are
             // wrapped.
-            SetzeDatenquelle(new List<TProjectTeam>(projekt.ProjektTeam));
+            SetzeDatenquelle((IList<TProjectTeam>) new List<TProjectTeam>(projekt.ProjektTeam));
         }
 
         public void SetzeDatenquelle<T>(IList<T> pElemente)
@@ -231,7 +231,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             int mProjektId = Decorator.Filterkriterien[FilterkriteriumArt.ProjektId].Zahl;
             TProject mProjekt = BcProjekt.Liefere(mDecorator.Kontext, mProjektId);
 
-            SetzeDatenquelle(new List<TProjectTeam>(mProjekt.ProjektTeam));
+            SetzeDatenquelle((IList<TProjectTeam>) new List<TProjectTeam>(mProjekt.ProjektTeam));
         }
 
         /// <summary>

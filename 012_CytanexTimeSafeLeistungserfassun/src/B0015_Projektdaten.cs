@@ -17,7 +17,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     /// <summary>
     /// Project data report. It prints one project record, with one group header per section
     /// (general data, team, billing, invoices, budget, time control, cost review, notes). The
-    /// sections stay empty until the decorator fills them.
+    /// first section's Format handler links the sub reports.
     /// </summary>
     public class B0015_Projektdaten : GrapeCity.ActiveReports.SectionReport, IBericht, IBerichtEreignisse
     {
@@ -202,6 +202,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_GruppenKopfUnterberichtAllgemeines_Format()
         {
+            // Unterberichte: jeder erhält den (einen) Datensatz des Projekts, die Rechnungen dessen Rechnungsliste.
+            Projektdaten lProjektdaten = (Projektdaten) mDecorator.AktuellerDatensatz;
+            mSubReportAllgemeines.ReportName = typeof(B0015_01_ProjektdatenAllgemeines).Name;
+            mSubReportTeam.ReportName = typeof(B0015_02_ProjektTeam).Name;
+            mSubReportVerrechnung.ReportName = typeof(B0015_03_ProjektdatenVerrechnung).Name;
+            mSubReportRechnungen.ReportName = typeof(B0015_04_Rechnungen).Name;
+            mSubReportBudgetierung.ReportName = typeof(B0015_05_ProjektBudgetierung).Name;
+            mSubReportZeitkontrolle.ReportName = typeof(B0015_06_ProjektZeitkontrolle).Name;
+            mSubReportNachkalkulation.ReportName = typeof(B0015_07_ProjektNachkalkulation).Name;
+            mSubReportNachkalkulationErträgeDetails.ReportName = typeof(B0015_08_ProjektNachkalkulationErträgeDetails).Name;
+            foreach (SubReport lSubReportControl in new[] { mSubReportAllgemeines, mSubReportTeam, mSubReportVerrechnung, mSubReportBudgetierung, mSubReportZeitkontrolle, mSubReportNachkalkulation, mSubReportNachkalkulationErträgeDetails })
+            {
+                mDecorator.ErzeugeUnterbericht(lSubReportControl)?.SetzeDatenquelle<Projektdaten>(lProjektdaten);
+            }
+            mDecorator.ErzeugeUnterbericht(mSubReportRechnungen)?.SetzeDatenquelle<Rechnungsdaten>(lProjektdaten.Rechnungsdaten);
         }
         #endregion Allgemeines
 
