@@ -423,7 +423,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static long LiefereIstArbeitszeitInSekunden(IKontext pKontext, int pTätigkeitsID, DateTime? pVon = null, DateTime? pBis = null)
         {
             Filterkriterien wFilterkriterien = Filterkriterien.LeereListe;
-            wFilterkriterien.FügeHinzu(FilterkriteriumArt.Aktivität, pTätigkeitsID);
+            wFilterkriterien.FügeHinzu(FilterkriteriumArt.Tätigkeit, pTätigkeitsID);
 
             if (pVon != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumVon, pVon.Value); }
             if (pBis != null) { wFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, pBis.Value); }
