@@ -36,6 +36,8 @@ namespace Start.Tests
                 {
                     Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
                 }
+                // Der zuletzt gezeigte Eintrag gilt für die folgenden Tests nicht (sie öffnen das Hauptfenster mit ihren Daten).
+                int lLetzterEintrag = WinUI.KontextDaten.BenutzerabhängigeEinstellungen.LetzterNavigationseintrag;
                 try
                 {
                     using (Hauptfenster lHauptfenster = new Hauptfenster())
@@ -63,6 +65,8 @@ namespace Start.Tests
                 }
                 finally
                 {
+                    WinUI.KontextDaten.BenutzerabhängigeEinstellungen.LetzterNavigationseintrag = lLetzterEintrag;
+                    WinUI.KontextDaten.BenutzerabhängigeEinstellungen.Speichern();
                     Anmeldung.Abmelden();
                 }
             });
