@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
@@ -12,7 +13,8 @@ using Xunit;
 namespace Start.Tests
 {
     /// <summary>
-    /// FIBU verbuchen mit "nur Daten ohne Belegnummer": eine verbuchte Rechnung (mit Belegnummer) wird nicht nochmals angeboten.
+    /// FIBU verbuchen mit "nur Daten ohne Belegnummer": eine verbuchte Rechnung (mit Belegnummer) wird nicht nochmals angeboten;
+    /// eine Rechnung mit Betrag wird einmal angeboten (die Rechnungen mit Betrag 0 kommen aus einer zweiten Abfrage, die nur sie liefert).
     /// </summary>
     public class FIBUVerbuchteRechnungenTests : IClassFixture<Datenbank>
     {
@@ -44,6 +46,8 @@ namespace Start.Tests
                         lKontext.Speicher.Speichere(true);
                         var lKonfiguration = FIBUExportAnbieterFactory.LiefereExportAnbieter(lKontext, FIBUExportFormate.Instanz[FIBUExportFormat.Konstanten.AbacusXML_V2012_5531], string.Empty).Konfiguration;
                         Assert.True(lKonfiguration.NurDatenOhneBelegNr);
+                        Assert.NotEqual(0m, lRechnung.DecAmount);
+                        Assert.Single(BcBuchhaltung.LiefereRechnungen(lKontext, lKonfiguration, Filterkriterien.LeereListe).Where(x => x.ID == lRechnung.ID));
                         Assert.Contains(BcBuchhaltung.LiefereRechnungen(lKontext, lKonfiguration, Filterkriterien.LeereListe), x => x.ID == lRechnung.ID);
                         lRechnung.LDocumentNo = 1000;
                         lKontext.Speicher.Speichere(true);
