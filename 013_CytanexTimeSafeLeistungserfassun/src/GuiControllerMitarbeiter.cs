@@ -100,6 +100,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Ein bestehender Mitarbeiter wird für den Detail-Dialog initialisiert (Eintrittsdatum und Passwortbestätigung).
+        /// </summary>
+        public override IDatenObjekt LadeObjekt(IKontext pKontext, IDatenObjekt pObjekt, bool pKopiereTransienteWerte)
+        {
+            IDatenObjekt lObjekt = base.LadeObjekt(pKontext, pObjekt, pKopiereTransienteWerte);
+            (lObjekt as TEmployee)?.Initialisiere();
+            return lObjekt;
+        }
+
+        /// <summary>
+        /// Das im Detail eingegebene Eintrittsdatum wird über BcMitarbeiter.ÄndereEintrittsdatum zum Eintrittsdatum des Mitarbeiters.
+        /// </summary>
+        protected override void FühreAktionenVorDemSpeichernDurch(IDatenObjekt pObjekt, IView pQuelle)
+        {
+            TEmployee lMitarbeiter = pObjekt as TEmployee;
+            if (lMitarbeiter != null && lMitarbeiter._Eintrittsdatum.HasValue && lMitarbeiter._Eintrittsdatum.Value != lMitarbeiter.DtEntryDate)
+            {
+                BcMitarbeiter.ÄndereEintrittsdatum(mKontext, lMitarbeiter, lMitarbeiter._Eintrittsdatum.Value);
+            }
+        }
+
+        /// <summary>
         /// NeuerMitarbeiter wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

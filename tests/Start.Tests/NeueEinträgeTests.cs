@@ -140,6 +140,7 @@ namespace Start.Tests
             int lID = Convert.ToInt32(mDatenbank.Wert("SELECT lEmployeeID FROM tEmployees WHERE strLogin = @p0", "mmuster"));
             Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tEmployment WHERE lEmployeeID = @p0", lID)));
             Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tIntHourlyRate WHERE lEmployeeID = @p0", lID)));
+            Assert.Equal(new DateTime(2026, 12, 1), Convert.ToDateTime(mDatenbank.Wert("SELECT dtEntryDate FROM tEmployees WHERE lEmployeeID = @p0", lID)));
         }
 
         [Fact]
