@@ -550,8 +550,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			}
 			
 		}
+		/// <summary>
+		/// Die geltende Lizenz und die Eingabe einer neuen Produkt-Nr.; eine angenommene gilt danach auch hier.
+		/// </summary>
 		private void ZeigeLizenzDialog()
 		{
+			using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+			using (LizenzDialog lDialog = new LizenzDialog())
+			{
+				lDialog.Aktivieren(lKontext, mQuelle);
+				lDialog.ShowDialog(mQuelle);
+				lDialog.DeAktivieren();
+				mKontext.Lizenz = lDialog.Lizenz;
+			}
 		}
 
 		/// <summary>

@@ -1,10 +1,17 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
+using Aktion = Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces.ViewAktionAngefordertEventArgs.AktionWert;
+using Timer = System.Windows.Forms.Timer;
 
 namespace Start.Tests
 {
@@ -140,6 +147,57 @@ namespace Start.Tests
                     Assert.Equal(string.Format(Strings.LizenzUngültigBenutzer, lAnzahlBenutzer + 1, lAnzahlBenutzer), lAnmeldung.Anmeldefehler);
                 }
             });
+        }
+
+        [Fact]
+        public void Lizenzierung_FalscherSchlüssel_WirdAbgewiesenUndNichtGespeichert()
+        {
+            List<string> lMeldungen = new List<string>();
+            int lVorher = Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tLicenseKey"));
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = NeuerKontext())
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    using (Timer lBediene = new Timer { Interval = 200 })
+                    {
+                        lHauptfenster.Show();
+                        bool lBedient = false;
+                        lBediene.Tick += (s, e) =>
+                        {
+                            LizenzDialog lDialog = Application.OpenForms.OfType<LizenzDialog>().FirstOrDefault();
+                            Form lMeldung = Application.OpenForms.OfType<Form>().FirstOrDefault(x => x != lHauptfenster && x != lDialog);
+                            if (lMeldung != null)
+                            {
+                                lMeldungen.Add((string)lMeldung.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(lMeldung));
+                                lMeldung.Close();
+                                lDialog.BeginInvoke(new Action(lDialog.Close));
+                            }
+                            else if (lDialog != null && !lBedient)
+                            {
+                                lBedient = true;
+                                lDialog.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<TextBox>().Single().Text = "FALSCH-123";
+                                lDialog.BeginInvoke(new Action(((Button)lDialog.AcceptButton).PerformClick));
+                            }
+                        };
+                        lBediene.Start();
+                        lHauptfenster.Navigation.FordereAktionAn(Aktion.ZeigeLizenzierung);
+                        lBediene.Stop();
+                        lHauptfenster.Close();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+
+            Assert.Equal(new[] { Strings.LizenzMeldungEingabeUngültig + Environment.NewLine + Strings.LizenzUngültigFehlerhaft }, lMeldungen);
+            Assert.Equal(lVorher, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tLicenseKey")));
         }
 
         [Fact]
