@@ -31,6 +31,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 
             mTextLizenz.Multiline = true;
             mTextLizenz.ReadOnly = true;
+            mTextLizenz.TabStop = false;
             mTextLizenz.ScrollBars = ScrollBars.Vertical;
             mTextLizenz.Dock = DockStyle.Fill;
             mTextSchlüssel.Dock = DockStyle.Fill;
