@@ -311,7 +311,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die selektierten Zeilen; ohne Selektion die aktive Zeile.
+        /// Die selektierten Zeilen; die aktive Zeile allein ist keine Selektion (das Grid aktiviert beim Binden die erste).
         /// </summary>
         public override List<T> LiefereSelektierteEinträge<T>()
         {
@@ -329,14 +329,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 T lEintrag = lZeile.ListObject as T;
                 if (lEintrag != null && !lZeile.IsGroupByRow)
-                {
-                    lListe.Add(lEintrag);
-                }
-            }
-            if (lListe.Count == 0 && Grid.ActiveRow != null && !Grid.ActiveRow.IsGroupByRow && !Grid.ActiveRow.IsFilterRow)
-            {
-                T lEintrag = Grid.ActiveRow.ListObject as T;
-                if (lEintrag != null)
                 {
                     lListe.Add(lEintrag);
                 }
