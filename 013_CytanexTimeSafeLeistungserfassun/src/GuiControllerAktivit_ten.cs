@@ -118,7 +118,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Vor dem Speichern festgehalten: ob der neue Zuständige (bzw. beim Erledigen der Ersteller) benachrichtigt wird.
+        /// Vor dem Speichern, nach den Regeln (erst sie sichern den Aktivitätstyp, dessen Mailbenachrichtigung gelesen wird)
+        /// festgehalten: ob der neue Zuständige (bzw. beim Erledigen der Ersteller) benachrichtigt wird.
         /// </summary>
         bool mMussEMailVersendetWerden;
 
@@ -130,6 +131,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lAktivität.WurdeGeradeAlsErledigtMarkiert = BcAktivität.WurdeGeradeAlsErledigtMarkiert(mKontext, lAktivität);
             }
+        }
+
+        public override void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
+        {
+            base.PrüfeRegelnSpeichern(pObjekt);
+            TTask lAktivität = pObjekt as TTask;
             mMussEMailVersendetWerden = lAktivität != null && BcAktivität.MussEMailVersendetWerden(mKontext, lAktivität);
         }
 
