@@ -142,7 +142,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             public override System.ComponentModel.TypeConverter Converter => mAuswahl;
         }
 
-        class Auswahl : System.ComponentModel.TypeConverter
+        /// <summary>The values offered by their designation (also an activity type's classifications).</summary>
+        internal class Auswahl : System.ComponentModel.TypeConverter
         {
             readonly System.Collections.Generic.List<Daten.Interfaces.IListenObjekt> mWerte;
 
@@ -232,5 +233,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class StammdatenFIBUSchnittstelleDetail : EigenschaftenDetail
     {
+    }
+
+    /// <summary>
+    /// Detail of an activity type (GuiControllerStammdatenAktivitätstypen). Its designer source is not in 013;
+    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). The classification is chosen by
+    /// its designation.
+    /// </summary>
+    public class AktivitätstypDetail : EigenschaftenDetail
+    {
+        protected override object LiefereAnzeige(object pObjekt)
+        {
+            return new Anzeige(pObjekt, x => x.Name == nameof(Daten.Aktivitaetstyp.AktivitätstypKlassifizierung) ? new KlassifizierungEigenschaft(x) : x);
+        }
+
+        class KlassifizierungEigenschaft : Eigenschaft
+        {
+            readonly StammdatenZusätzlichesAttributDetail.Auswahl mAuswahl =
+                new StammdatenZusätzlichesAttributDetail.Auswahl(Daten.AktivitätstypKlassifizierungen.Instanz.ToList<Daten.Interfaces.IListenObjekt>());
+
+            public KlassifizierungEigenschaft(System.ComponentModel.PropertyDescriptor pEigenschaft)
+                : base(pEigenschaft)
+            {
+            }
+
+            public override System.ComponentModel.TypeConverter Converter => mAuswahl;
+        }
     }
 }

@@ -78,7 +78,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
                 ("Verbindungstypen", () => new StammdatenVerbindungstypenGridMitHeader()),
                 ("Feiertagskalender", () => new StammdatenFeiertagskalenderGridMitHeader()),
                 ("Feiertage", () => new StammdatenFeiertageGridMitFilter()),
-                ("Freie Felder", () => new StammdatenFreieFelder()));
+                ("Freie Felder", () => new StammdatenFreieFelder()),
+                ("Aktivitätstypen", () => new StammdatenAktivitätstypen()));
             lMenuAnsicht.DropDownItems.Add(lMenuStammdaten);
 
             ToolStripMenuItem lMenuRechnungswesen = new ToolStripMenuItem("Rechnungswesen");
