@@ -87,6 +87,27 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         }
 
         [Fact]
+        public void Rechnungserstellung_NichtsSelektiert_KeineRechnung()
+        {
+            int lRechnungen = Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tInvoices"));
+            FühreAngemeldetAus(lKontext =>
+            {
+                using (Form lFenster = new Form())
+                using (RechnungserstellungGridMitFilter lView = new RechnungserstellungGridMitFilter())
+                {
+                    lFenster.Controls.Add(lView);
+                    lFenster.Show();
+                    lView.Aktivieren(lKontext, null);
+                    RechnungserstellungGrid lGrid = lView.Controls.Find("mGrid", true).OfType<RechnungserstellungGrid>().Single();
+                    Assert.NotEmpty(lGrid.LiefereEinträge<RechnungViewModel>());
+                    ((ToolStripMenuItem)typeof(RechnungserstellungGrid).GetField("mMenuItemRechnungErstellen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lGrid)).PerformClick();
+                    lView.DeAktivieren();
+                }
+            });
+            Assert.Equal(lRechnungen, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tInvoices")));
+        }
+
+        [Fact]
         public void NeueERechnungsdefinition_KanalMail_IstDerKanalDerEMailAnbieter()
         {
             FühreAngemeldetAus(lKontext =>
