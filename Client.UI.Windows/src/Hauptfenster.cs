@@ -78,8 +78,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
                 ("Verbindungstypen", () => new StammdatenVerbindungstypenGridMitHeader()),
                 ("Feiertagskalender", () => new StammdatenFeiertagskalenderGridMitHeader()),
                 ("Feiertage", () => new StammdatenFeiertageGridMitFilter()),
-                ("Freie Felder", () => new StammdatenFreieFelder()),
-                ("Aktivitätstypen", () => new StammdatenAktivitätstypen()));
+                ("Freie Felder", () => new StammdatenListe("Freie Felder", new StammdatenZusätzlicheAttributeGrid(), (k, g) =>
+                    new GuiControllerStammdatenZusätzlicheAttribute(k, new BasisFilter(), g, ListeViewVerwendung.AnzeigenBearbeiten))),
+                ("Aktivitätstypen", () => new StammdatenListe("Aktivitätstypen", new AktivitätstypenGrid(), (k, g) =>
+                    new GuiControllerStammdatenAktivitätstypen(k, new BasisFilter(), g, ListeViewVerwendung.Anzeigen))));
             lMenuAnsicht.DropDownItems.Add(lMenuStammdaten);
 
             ToolStripMenuItem lMenuRechnungswesen = new ToolStripMenuItem("Rechnungswesen");

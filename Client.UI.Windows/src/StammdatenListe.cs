@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
@@ -7,23 +8,29 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 {
     /// <summary>
-    /// Die Aktivitätstypen: das <see cref="AktivitätstypenGrid"/> mit dem <see cref="GuiControllerStammdatenAktivitätstypen"/>;
-    /// die Liste zeigt an (Neu, Löschen und Drucken im Kontextmenu), bearbeitet wird im Detail-Dialog. Der Filter ist
-    /// leer, BcAktivitätstyp liefert damit alle Aktivitätstypen.
+    /// Eine Stammdaten-Liste ohne eigene Ansicht im Hauptfenster: ein Grid mit seinem Controller (Freie Felder:
+    /// <see cref="StammdatenZusätzlicheAttributeGrid"/> zum Anzeigen und Bearbeiten; Aktivitätstypen:
+    /// <see cref="AktivitätstypenGrid"/>, bearbeitet im Detail-Dialog). Der Filter ist leer, die Bc-Klasse liefert damit alle
+    /// Einträge.
     /// </summary>
-    public class StammdatenAktivitätstypen : BasisControl, IArbeitsbereichView
+    public class StammdatenListe : BasisControl, IArbeitsbereichView
     {
-        private readonly HeaderMitTextFilter mHeader = new HeaderMitTextFilter("Aktivitätstypen")
-        {
-            Dock = DockStyle.Top, _Filter = false, _ErweiterterFilter = false,
-            _Schriftart = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold)
-        };
-        private readonly AktivitätstypenGrid mGrid = new AktivitätstypenGrid { Dock = DockStyle.Fill };
+        private readonly HeaderMitTextFilter mHeader;
+        private readonly BasisGrid mGrid;
+        private readonly Func<IKontext, BasisGrid, IGuiController> mErzeugeController;
         private IGuiController mGuiController;
         private bool mIstAktiv;
 
-        public StammdatenAktivitätstypen()
+        public StammdatenListe(string pTitel, BasisGrid pGrid, Func<IKontext, BasisGrid, IGuiController> pErzeugeController)
         {
+            mHeader = new HeaderMitTextFilter(pTitel)
+            {
+                Dock = DockStyle.Top, _Filter = false, _ErweiterterFilter = false,
+                _Schriftart = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold)
+            };
+            mGrid = pGrid;
+            mGrid.Dock = DockStyle.Fill;
+            mErzeugeController = pErzeugeController;
             Controls.Add(mGrid);
             Controls.Add(mHeader);
         }
@@ -33,7 +40,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             base.Aktivieren(pKontext, pBesitzer);
             mHeader.Aktivieren(pKontext, pBesitzer);
             mGrid.Aktivieren(pKontext, pBesitzer);
-            mGuiController = new GuiControllerStammdatenAktivitätstypen(pKontext, new BasisFilter(), mGrid, ListeViewVerwendung.Anzeigen);
+            mGuiController = mErzeugeController(pKontext, mGrid);
             mGuiController.AktualisiereListe();
         }
 
