@@ -586,7 +586,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
             KeineMehrwertsteuer = 1,
             SelektierterSchlüssel = 2,
             // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
-            MwSt_Inklusiv,
             Nein,
             NichtAnwendbar,
             // Weitere Werte, wie sie die Oberfläche (012/013/001) verwendet:

@@ -531,10 +531,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         public static MwStVerwendung LiefereMwStVerwendung(TProject pProjekt)
         {
             if (pProjekt == null)
-                return MwStVerwendung.StammdatenSchlüssel;
+                return MwStVerwendung.SelektierterSchlüssel;
 
-            // A null tax key means inclusive VAT unless BNoTax is set. Any set key means regular
-            // VAT.
+            // Without a tax key of its own the project uses the master data's key unless BNoTax is
+            // set. A set key is the project's own (selected) key.
             if (pProjekt.TMasterTaxKey == null)
             {
                 if (pProjekt.BNoTax)
@@ -543,12 +543,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 else
                 {
-                    return MwStVerwendung.MwSt_Inklusiv;
+                    return MwStVerwendung.StammdatenSchlüssel;
                 }
             }
             else
             {
-                return MwStVerwendung.StammdatenSchlüssel;
+                return MwStVerwendung.SelektierterSchlüssel;
             }
         }
 
@@ -570,7 +570,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Two settings with regular VAT still count as different when their tax keys
                 // differ.
                 bool istGleich = (projektVerwendung == kontaktVerwendung)
-                    && !(projektVerwendung == MwStVerwendung.StammdatenSchlüssel && pProjekt.TMasterTaxKey != kontakt.TMasterTaxKey);
+                    && !(projektVerwendung == MwStVerwendung.SelektierterSchlüssel && pProjekt.TMasterTaxKey != kontakt.TMasterTaxKey);
                 bool istUnterschiedlich = !istGleich;
                 return istUnterschiedlich;
             }
@@ -587,7 +587,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             switch (pVerwendung)
             {
-                case MwStVerwendung.MwSt_Inklusiv:
+                case MwStVerwendung.StammdatenSchlüssel:
                     {
                         pProjekt.BNoTax = false;
                         pProjekt.TMasterTaxKey = null;
@@ -599,7 +599,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         pProjekt.TMasterTaxKey = null;
                     }
                     break;
-                case MwStVerwendung.StammdatenSchlüssel:
+                case MwStVerwendung.SelektierterSchlüssel:
                     {
                         pProjekt.BNoTax = false;
                         // An existing key is kept; the system default is loaded only when none is
