@@ -341,13 +341,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			this.mTextBoxBetrag.CanShrink = true;
 			resources.ApplyResources(this.mTextBoxBetrag, "mTextBoxBetrag");
+			this.mTextBoxBetrag.Location = new System.Drawing.PointF(8.853F, 0F);
+			this.mTextBoxBetrag.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxBetrag.Name = "mTextBoxBetrag";
+			this.mTextBoxBetrag.DataField = "DecAmountInvoiced";
 			// 
 			// mTextBoxText
 			// 
 			this.mTextBoxText.CanShrink = true;
 			this.mTextBoxText.DataField = "StrRemarks";
 			resources.ApplyResources(this.mTextBoxText, "mTextBoxText");
+			this.mTextBoxText.Location = new System.Drawing.PointF(2.53F, 0.2F);
+			this.mTextBoxText.Size = new System.Drawing.SizeF(5.059F, 0.2F);
 			this.mTextBoxText.Name = "mTextBoxText";
 			// 
 			// mTextBoxArt
@@ -355,6 +360,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxArt.CanShrink = true;
 			this.mTextBoxArt.DataField = "Spesenart";
 			resources.ApplyResources(this.mTextBoxArt, "mTextBoxArt");
+			this.mTextBoxArt.Location = new System.Drawing.PointF(2.53F, 0F);
+			this.mTextBoxArt.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxArt.Name = "mTextBoxArt";
 			// 
 			// mTextBoxMenge
@@ -362,6 +369,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxMenge.CanShrink = true;
 			this.mTextBoxMenge.DataField = "DecQuantity";
 			resources.ApplyResources(this.mTextBoxMenge, "mTextBoxMenge");
+			this.mTextBoxMenge.Location = new System.Drawing.PointF(3.794F, 0F);
+			this.mTextBoxMenge.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxMenge.MultiLine = false;
 			this.mTextBoxMenge.Name = "mTextBoxMenge";
 			// 
@@ -370,6 +379,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxDatum.CanShrink = true;
 			this.mTextBoxDatum.DataField = "Datum";
 			resources.ApplyResources(this.mTextBoxDatum, "mTextBoxDatum");
+			this.mTextBoxDatum.Location = new System.Drawing.PointF(0F, 0F);
+			this.mTextBoxDatum.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxDatum.Name = "mTextBoxDatum";
 			// 
 			// mTextBoxProjekt
@@ -377,6 +388,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxProjekt.CanShrink = true;
 			this.mTextBoxProjekt.DataField = "_ProjektbezeichnungMitGruppen";
 			resources.ApplyResources(this.mTextBoxProjekt, "mTextBoxProjekt");
+			this.mTextBoxProjekt.Location = new System.Drawing.PointF(6.324F, 0F);
+			this.mTextBoxProjekt.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxProjekt.Name = "mTextBoxProjekt";
 			// 
 			// mTextBoxIntText
@@ -384,6 +397,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxIntText.CanShrink = true;
 			this.mTextBoxIntText.DataField = "StrIntRemarks";
 			resources.ApplyResources(this.mTextBoxIntText, "mTextBoxIntText");
+			this.mTextBoxIntText.Location = new System.Drawing.PointF(1.265F, 0.2F);
+			this.mTextBoxIntText.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxIntText.Name = "mTextBoxIntText";
 			// 
 			// mTextBoxAbgerechnetPer
@@ -391,6 +406,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxAbgerechnetPer.CanShrink = true;
 			this.mTextBoxAbgerechnetPer.DataField = "_AbgerechnetPer";
 			resources.ApplyResources(this.mTextBoxAbgerechnetPer, "mTextBoxAbgerechnetPer");
+			this.mTextBoxAbgerechnetPer.Location = new System.Drawing.PointF(7.589F, 0F);
+			this.mTextBoxAbgerechnetPer.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxAbgerechnetPer.Name = "mTextBoxAbgerechnetPer";
 			// 
 			// mTextBoxKunde
@@ -398,13 +415,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxKunde.CanShrink = true;
 			this.mTextBoxKunde.DataField = "TProject.Kunde.KundenName";
 			resources.ApplyResources(this.mTextBoxKunde, "mTextBoxKunde");
+			this.mTextBoxKunde.Location = new System.Drawing.PointF(5.059F, 0F);
+			this.mTextBoxKunde.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxKunde.Name = "mTextBoxKunde";
 			// 
 			// mTextBoxIntKosten
 			// 
 			this.mTextBoxIntKosten.CanShrink = true;
 			resources.ApplyResources(this.mTextBoxIntKosten, "mTextBoxIntKosten");
+			this.mTextBoxIntKosten.Location = new System.Drawing.PointF(1.265F, 0F);
+			this.mTextBoxIntKosten.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxIntKosten.Name = "mTextBoxIntKosten";
+			this.mTextBoxIntKosten.DataField = "DecInternallyCosts";
 			// 
 			// Detail
 			// 
@@ -435,11 +457,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mTextBoxSummeProMitarbeiter
 			// 
 			resources.ApplyResources(this.mTextBoxSummeProMitarbeiter, "mTextBoxSummeProMitarbeiter");
+			this.mTextBoxSummeProMitarbeiter.Location = new System.Drawing.PointF(8.853F, 0.04F);
+			this.mTextBoxSummeProMitarbeiter.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxSummeProMitarbeiter.Name = "mTextBoxSummeProMitarbeiter";
+			this.mTextBoxSummeProMitarbeiter.DataField = "DecAmountInvoiced";
+			this.mTextBoxSummeProMitarbeiter.SummaryGroup = "GruppenKopfMitarbeiter";
+			this.mTextBoxSummeProMitarbeiter.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			// 
 			// mLabelTotalMitarbeiter
 			// 
 			resources.ApplyResources(this.mLabelTotalMitarbeiter, "mLabelTotalMitarbeiter");
+			this.mLabelTotalMitarbeiter.Location = new System.Drawing.PointF(0F, 0.04F);
+			this.mLabelTotalMitarbeiter.Size = new System.Drawing.SizeF(3.794F, 0.2F);
 			this.mLabelTotalMitarbeiter.Name = "mLabelTotalMitarbeiter";
 			// 
 			// mLineZwischentotal1
@@ -553,11 +582,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mTextBoxBetragTotal
 			// 
 			resources.ApplyResources(this.mTextBoxBetragTotal, "mTextBoxBetragTotal");
+			this.mTextBoxBetragTotal.Location = new System.Drawing.PointF(8.853F, 0.112F);
+			this.mTextBoxBetragTotal.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxBetragTotal.Name = "mTextBoxBetragTotal";
+			this.mTextBoxBetragTotal.DataField = "DecAmountInvoiced";
+			this.mTextBoxBetragTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
 			// 
 			// mLabelTotal
 			// 
 			resources.ApplyResources(this.mLabelTotal, "mLabelTotal");
+			this.mLabelTotal.Location = new System.Drawing.PointF(0F, 0.112F);
+			this.mLabelTotal.Size = new System.Drawing.SizeF(3.794F, 0.2F);
 			this.mLabelTotal.Name = "mLabelTotal";
 			// 
 			// mLineTotal2
@@ -595,12 +630,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mTextBoxMengeProMitarbeiter
 			// 
 			resources.ApplyResources(this.mTextBoxMengeProMitarbeiter, "mTextBoxMengeProMitarbeiter");
+			this.mTextBoxMengeProMitarbeiter.Location = new System.Drawing.PointF(3.794F, 0.04F);
+			this.mTextBoxMengeProMitarbeiter.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxMengeProMitarbeiter.Name = "mTextBoxMengeProMitarbeiter";
+			this.mTextBoxMengeProMitarbeiter.DataField = "DecQuantity";
+			this.mTextBoxMengeProMitarbeiter.SummaryGroup = "GruppenKopfMitarbeiter";
+			this.mTextBoxMengeProMitarbeiter.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			// 
 			// mTextBoxMengeTotal
 			// 
 			resources.ApplyResources(this.mTextBoxMengeTotal, "mTextBoxMengeTotal");
+			this.mTextBoxMengeTotal.Location = new System.Drawing.PointF(3.794F, 0.112F);
+			this.mTextBoxMengeTotal.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxMengeTotal.Name = "mTextBoxMengeTotal";
+			this.mTextBoxMengeTotal.DataField = "DecQuantity";
+			this.mTextBoxMengeTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
 			// 
 			// B0011_01_Spesenabrechnung
 			// 

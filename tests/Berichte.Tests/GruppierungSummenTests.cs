@@ -83,5 +83,42 @@ namespace Berichte.Tests
             Assert.True(lTotal > 0, "Total fehlt nach der letzten Gruppe");
             Assert.Contains(Betrag(420m), lText.Substring(lTotal));
         }
+
+        [Fact]
+        public void Spesenabrechnung_zeigt_die_Werte_unter_ihren_Spalten_und_summiert_Menge_und_Betrag()
+        {
+            TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
+            TEmployee lBeat = new TEmployee("Beispiel", 2) { StrFirstName = "Beat", LEmployeeID = 2 };
+            B0011_01_Spesenabrechnung lBericht = new B0011_01_Spesenabrechnung();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            lBericht.SetzeDatenquelle<TExpenseService>(new List<TExpenseService>
+            {
+                new TExpenseService { TEmployee = lAnna, DtDate = new DateTime(2024, 5, 2), DecQuantity = 2, DecInternallyCosts = 7.25m, BetragVerrechenbarDB = 30m },
+                new TExpenseService { TEmployee = lAnna, DtDate = new DateTime(2024, 5, 3), DecQuantity = 1, BetragVerrechenbarDB = 12.5m },
+                new TExpenseService { TEmployee = lBeat, DtDate = new DateTime(2024, 5, 2), DecQuantity = 3, BetragVerrechenbarDB = 45m }
+            });
+
+            // Each value stands under the column heading of its name.
+            foreach (string lSpalte in new[] { "Datum", "Art", "Menge", "Kunde", "Projekt", "AbgerechnetPer", "Betrag" })
+                Assert.Equal(lBericht.Sections["GruppenKopfSpaltenüberschriften"].Controls["mLabelSpaltenüberschrift" + lSpalte].Left,
+                             lBericht.Sections["Detail"].Controls["mTextBox" + lSpalte].Left);
+
+            lBericht.Run();
+
+            string lText;
+            using (MemoryStream lStream = new MemoryStream())
+            {
+                new RtfExport().Export(lBericht.Document, lStream);
+                lText = Encoding.UTF8.GetString(lStream.ToArray());
+            }
+            // Anna: 3 units, 30.00 + 12.50 with 7.25 internal costs; Beat: 3 units, 45.00; total 6 units, 87.50.
+            int lPosAnna = lText.IndexOf("Muster Anna", StringComparison.Ordinal);
+            int lPosBeat = lText.IndexOf("Beispiel Beat", StringComparison.Ordinal);
+            Assert.Contains("7.25", lText);
+            Assert.InRange(lText.IndexOf("42.5", lPosAnna, StringComparison.Ordinal), lPosAnna, lPosBeat);
+            Assert.Equal("6", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxMengeTotal"));
+            Assert.Equal("87.5", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragTotal"));
+        }
     }
 }
