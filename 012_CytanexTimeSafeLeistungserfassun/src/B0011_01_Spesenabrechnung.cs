@@ -352,7 +352,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxText.DataField = "StrRemarks";
 			resources.ApplyResources(this.mTextBoxText, "mTextBoxText");
 			this.mTextBoxText.Location = new System.Drawing.PointF(2.53F, 0.2F);
-			this.mTextBoxText.Size = new System.Drawing.SizeF(5.059F, 0.2F);
+			this.mTextBoxText.Size = new System.Drawing.SizeF(1.265F, 0.2F);
 			this.mTextBoxText.Name = "mTextBoxText";
 			// 
 			// mTextBoxArt
