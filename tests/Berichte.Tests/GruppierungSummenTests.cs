@@ -14,8 +14,9 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Time entries grouped by employee (B0004_02, the sub report of the project time reports): each
-    /// employee's group ends with the sum of its entries, the report with the grand total.
+    /// Time entries grouped by employee (B0004_02, the sub report of the project time reports) and expense
+    /// entries (B0011_01, the sub report of Spesenabrechnung): each employee's group ends with the sum of its
+    /// entries, the report with the grand total.
     /// </summary>
     public class GruppierungSummenTests
     {
