@@ -146,8 +146,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private static void ZeigDetailDialogZuvorderst(P5039_ZeiteintragDetailDialog pDetailDialog, IWin32Window pBesitzer)
         {
-            // Erzwingt eine Zuvorderst-Platzierung der Form im Windowstack:
-            SetForegroundWindow(pDetailDialog.Handle);
+            // Erzwingt eine Zuvorderst-Platzierung der Form im Windowstack (unter Mono/Linux gibt es kein user32.dll,
+            // dort holen Show und BringToFront die Form nach vorn):
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                SetForegroundWindow(pDetailDialog.Handle);
 
             // Form sichtbar setzen, falls diese bereits minimiert ist:
             pDetailDialog.Show(pBesitzer);
@@ -173,7 +175,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Stellt den WindowState der Form wieder auf FormWindowState.Normal her:
             if (pDetailDialog.WindowState == FormWindowState.Minimized)
             {
-                ShowWindow(pDetailDialog.Handle, SW_RESTORE);
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    pDetailDialog.WindowState = FormWindowState.Normal; // Mono/Linux: kein user32.dll
+                else
+                    ShowWindow(pDetailDialog.Handle, SW_RESTORE);
             }
 
             // Anschliessend kann die Form wie gewünscht auf den Vordergrund geholt werden:

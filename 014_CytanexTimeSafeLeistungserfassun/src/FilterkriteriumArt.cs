@@ -1175,8 +1175,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         PersonalBereich,
         PersonalSelektion,
         PersonenKatalog,
-        PhoneNumber,
-        Planungsrelevanz,
+        PhoneNumber = TelefonNr, // derselbe Wert wie TelefonNr (gleiches Filterkriterium unter anderem Namen)
+        Planungsrelevanz = 1073, // Zählung wie vor dem Alias oben
         PluginRechnungswesen,
         Primärgruppierung,
         ProgrammVariante,
@@ -1184,8 +1184,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjTypID = Projekttyp, // derselbe Wert wie Projekttyp (gleiches Filterkriterium unter anderem Namen)
         Project = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjectFilter = 1080, // Zählung wie vor dem Alias oben
-        ProjectStatus,
-        ProjectType,
+        ProjectStatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjectType = 1082, // Zählung wie vor dem Alias oben
         ProjektAbgeschlossen,
         ProjektAllgemein = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektArt = 1085, // Zählung wie vor dem Alias oben
