@@ -10,6 +10,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Moq;
 using Xunit;
@@ -173,6 +174,33 @@ namespace Berichte.Tests
                 Assert.Equal(2, lEinträge.Count);
                 Assert.Equal(150m, lEinträge[0].StundensatzDB);
                 Assert.Equal(120m, lEinträge[1].StundensatzDB);
+            }
+        }
+
+        [Fact]
+        public void Telefonerfassung_findet_zur_Nummer_eines_Kontakts_den_Kunden_und_sein_einziges_aktives_Projekt()
+        {
+            // Anna Meier (Muster AG) has a direct number; Muster AG also has an archived project beside the active P-001;
+            // another customer has a number of its own.
+            string lVerbindung = ErzeugeDemoDatenbank(
+                "UPDATE [dbo].[tContacts] SET [strPhoneDirect] = N'044 123 45 67' WHERE [lContactID] = 1\n" +
+                "INSERT INTO [dbo].[tOrganizations] ([strDesignation], [strPhone], [bUseForInvoiceAddress], [aktiv], [ersteller], [erstelltam]) VALUES (N'Beispiel GmbH', N'031 987 65 43', 0, 1, N'admin', '2026-01-01 00:00:00.000')\n" +
+                "SET IDENTITY_INSERT [dbo].[tProjects] ON\n" +
+                "INSERT INTO [dbo].[tProjects] ([lProjectID], [lOrganizationID], [lCurrencyID], [strProjectNo], [strProjectName], [dtCreation], [tinState], [bTimeServicesInvoicible], [bExpenseServicesInvoicible], [bVisibleForAll], [bProductive], [bNoTax], [lInvoiceRptDefinitionID], [spracheid], [bDoNotBookToFIBU], [lMasterInvCondID], [tinRundungsart], [mandanteinstellungid], [bankverbindungid], [ertragskontospesenausstammdaten], [ertragskontomaterialausstammdaten]) " +
+                "VALUES (2, 1, 1, 'P-002', 'Altprojekt', '2025-01-01 00:00:00.000', 3, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)\n" +
+                "SET IDENTITY_INSERT [dbo].[tProjects] OFF");
+
+            using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            using (P5039_Telefon_Erfassung lPlugin = new P5039_Telefon_Erfassung())
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                // What the plug-in looks up when a call from that number has ended.
+                object lBestimmung = typeof(P5039_Telefon_Erfassung).GetMethod("BestimmeKundeProjekt", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(lPlugin, new object[] { "0441234567", lKontext });
+
+                ValueTuple<IKunde, TProject> lKundeProjekt = (ValueTuple<IKunde, TProject>)lBestimmung;
+                Assert.Equal("Muster AG", lKundeProjekt.Item1.KundenName);
+                Assert.Equal("P-001", lKundeProjekt.Item2.StrProjectNo);
             }
         }
     }
