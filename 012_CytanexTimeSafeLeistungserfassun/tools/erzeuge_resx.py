@@ -9,8 +9,9 @@ Each file gets its plainest working form:
 - Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
   stood in their lost .resx, worked out from the designer code (control type, parent and order of
   Controls.Add, TabIndex, names, sizes the code sets): in each container labels and their fields stand in
-  rows (a label with the field of the same name, else the next field; filter controls carry their own
-  caption), other controls one to a row, pictures at the top left with the rows beside them; group boxes,
+  rows (a label with the field of the same name, else the next field; a link label with the text box it
+  opens, a check box with the field of its name, a label that the code places right of a field in that
+  field's row; filter controls carry their own caption), other controls one to a row, pictures at the top left with the rows beside them; group boxes,
   panels and tab pages are as big as their children, a tab control as its biggest page; the main grid,
   tree, list or tab control (in a form without one: its last group box or panel) fills the room below the
   rows, anchored on all sides; buttons stand in a row at the bottom right (anchored there), group boxes
@@ -130,6 +131,10 @@ def struktur(text):
         r'(?:this\.)?(\w+)\.Size\s*=\s*new\s+(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)', init))
     s['kriterium'] = dict(re.findall(r'(?:this\.)?(\w+)\._FilterkriteriumArt\s*=\s*[\w.]*FilterkriteriumArt\.(\w+)', text))
     s['seite'] = dict(re.findall(r'(\w+)\.TabPage\s*=\s*(?:this\.)?(\w+)', text))
+    s['textfeld'] = dict(re.findall(r'(?:this\.)?(\w+)\._TextBox\s*=\s*(?:this\.)?(\w+)', text))
+    s['neben'] = {}
+    for v, f in re.findall(r'(?:this\.)?(\w+)\.Left\s*=\s*(?:this\.)?(\w+)\.Left\s*\+\s*(?:this\.)?\2\.Width\b', text):
+        s['neben'].setdefault(v, f)
     return s
 
 def gesamtstruktur(klasse, gesehen=()):
@@ -146,7 +151,7 @@ def gesamtstruktur(klasse, gesehen=()):
                     if k in l:
                         l.remove(k)
                 g['kinder'][eltern].append(k)
-        for n in ('schlüssel', 'tabindex', 'text', 'seite', 'größe', 'kriterium'):
+        for n in ('schlüssel', 'tabindex', 'text', 'seite', 'größe', 'kriterium', 'textfeld', 'neben'):
             g[n].update(s[n])
         g['gesetzt'] |= s['gesetzt']
         return g
@@ -171,7 +176,7 @@ def steuerart(klasse):
         return 'fill'
     if klasse.endswith('Button') and 'Radio' not in klasse:
         return 'knopf'
-    if klasse in ('Label', 'UltraLabel', 'LinkLabel', 'UltraFormattedLinkLabel'):
+    if klasse in ('Label', 'UltraLabel', 'LinkLabel', 'UltraFormattedLinkLabel', 'LinkLabelTextbox'):
         return 'label'
     if klasse in ('CheckBox', 'UltraCheckEditor', 'RadioButton'):
         return 'check'
@@ -189,7 +194,7 @@ FELDGRÖSSE = {'Projektselektion': (300, 22), 'TätigkeitsGruppenSelektion': (30
 def name_text(name):
     """A caption from a control's name: prefixes off, words apart (mFilterControlMitarbeiter -> Mitarbeiter)."""
     s = re.sub(r'^(m|ultra)?(FilterControl|filterControl|Filter|UltraTabPageControl|TabPageControl|TabPage)?(JaNein|ComboBoxMehrfachAuswahl|MehrfachAuswahl|ComboBox|Combo|'
-               r'Label|Lbl|lbl|label|Button|btn|CheckEditor|CheckBox|Check|TextBox|TextEditor|Text)?', '', name)
+               r'LinkLabel|Label|Lbl|lbl|label|Button|btn|CheckEditor|CheckBox|Check|TextBox|TextEditor|Text)?', '', name)
     s = re.sub(r'Titel$', '', s) if s != 'Titel' else s
     if not s or s[0].isdigit() or s[0] == '_':
         return name
@@ -292,10 +297,17 @@ class Layout:
         if andocken:
             links = oben = rechts = unten = abstand = 0
         größe = dict((k, self.grundgröße(k)) for k in kinder)
-        # Labels with the field of the same name, else with the next field.
+        # Labels with the field of the same name, else with the next field; a link label with the text box it
+        # opens (_TextBox), a check box with the field of its own name (mCheckBoxAndereDauer, mTextBoxAndereDauer).
         felder = [k for k in rest if arten[k] in ('feld', 'check') and not self.klasse(k).startswith('FilterControl')]
-        partner = {}
-        for l in (k for k in rest if arten[k] == 'label'):
+        partner = dict((l, f) for l, f in self.s['textfeld'].items() if l in rest and f in felder)
+        for c in (k for k in felder if arten[k] == 'check'):
+            st = re.sub(r'^(m|ultra)?(CheckBox|CheckEditor|Check)', '', c).lower()
+            f = [x for x in felder if arten[x] == 'feld' and x not in partner.values() and len(st) > 2 and x.lower().endswith(st)]
+            if f:
+                partner[c] = f[0]
+        felder = [k for k in felder if k not in partner]
+        for l in (k for k in rest if arten[k] == 'label' and k not in partner):
             st = self.stamm(l)
             f = [x for x in felder if x not in partner.values() and len(st) > 2 and st in x.lower()]
             f.sort(key=lambda x: (not x.lower().endswith(st), len(x)))
@@ -306,19 +318,22 @@ class Layout:
                     and rest[i + 1] not in partner.values():
                 partner[l] = rest[i + 1]
         spalte = min(220, max([110] + [größe[l][0] for l in partner]))
-        zeilen, gesetzt = [], set()
+        # A label that the code places right of a field (X.Left = F.Left + F.Width + n) stands in that field's row.
+        neben = dict((l, f) for l, f in self.s['neben'].items() if l in rest and arten[l] == 'label' and l not in partner
+                     and f in partner.values())
+        zeilen, gesetzt = [], set(neben)
         for k in rest:
             if k in gesetzt:
                 continue
             l = k if k in partner else next((x for x, f in partner.items() if f == k), None)
             if l:
-                zeilen.append([l, partner[l]])
+                zeilen.append([l, partner[l]] + [x for x, f in neben.items() if f == partner[l]][:1])
                 gesetzt |= {l, partner[l]}
             else:
                 zeilen.append([k])
                 gesetzt.add(k)
         def zeilenbreite(z):
-            return spalte + 5 + größe[z[1]][0] if len(z) == 2 else größe[z[0]][0]
+            return spalte + 5 + sum(größe[k][0] + 8 for k in z[1:]) - 8 if len(z) > 1 else größe[z[0]][0]
         bildbreite = sum(größe[b][0] + 8 for b in bilder)
         innen = max([zeilenbreite(z) + bildbreite for z in zeilen]
                     + [größe[k][0] for k in fill + leisten]
@@ -334,11 +349,13 @@ class Layout:
         links, innen = links + bildbreite, innen - bildbreite
         y = oben
         for i, z in enumerate(zeilen):
-            if len(z) == 2:
-                l, f = z
+            if len(z) > 1:
+                l, f = z[:2]
                 h = max(20, größe[f][1])
                 self.setze(l, links, y + (h - 20) // 2, spalte, 20, 'Top, Left')
-                self.setze(f, links + spalte + 5, y + (h - größe[f][1]) // 2, größe[f][0], größe[f][1], 'Top, Left, Right')
+                self.setze(f, links + spalte + 5, y + (h - größe[f][1]) // 2, größe[f][0], größe[f][1], 'Top, Left' if z[2:] else 'Top, Left, Right')
+                for n in z[2:]:
+                    self.setze(n, links + spalte + 5 + größe[f][0] + 8, y + (h - 20) // 2, größe[n][0], 20, 'Top, Left')
             else:
                 k = z[0]
                 b, h = größe[k]
