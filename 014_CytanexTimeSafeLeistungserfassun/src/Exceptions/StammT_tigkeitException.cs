@@ -16,7 +16,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         {
             BezeichnungNichtEindeutig, KeineBezeichnung, Regelnprüfen, SortierungsIndex, WirdVerwendet,
             UngültigerStundensatz, BerechtigungLöschen, BerechtigungNeu, BerechtigungÄndern, KeinErtragskonto, KeineWährung,
-            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet (mit der Meldung des gleichbedeutenden Werts oben):
             BezeichnungFehlt,
             ErfolgskontoFehlt,
             KeineRechteGelöscht,
@@ -64,24 +64,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.BezeichnungNichtEindeutig:
                     return string.Format(Strings.ExStammTätigkeitExceptionBezeichnungNichtEindeutig);
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungFehlt:
                     return string.Format(Strings.ExStammTätigkeitExceptionKeineBezeichnung);
                 case ExDetail.KeinErtragskonto:
+                case ExDetail.ErfolgskontoFehlt:
                     return string.Format(Strings.ExStammTätigkeitKeinErtragskonto);
                 case ExDetail.KeineWährung:
+                case ExDetail.WährungFehlt:
                     return string.Format(Strings.ExStammTätigkeitKeineWährung);
                 case ExDetail.SortierungsIndex:
+                case ExDetail.SortierindexWerteBereich:
                     return string.Format(Strings.ExStammTätigkeitExceptionSortierungsIndex);
                 case ExDetail.UngültigerStundensatz:
                     return string.Format(Strings.ExStammTätigkeitExceptionUngültigerStundensatz);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.VerweiseExistieren:
                     return string.Format(Strings.ExStammTätigkeitExceptionWirdVerwendet);
                 case ExDetail.Regelnprüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineRechteGelöscht:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungÄndern:
+                case ExDetail.KeineRechteGeändert:
                     return string.Format(Strings.ExBerechtigungÄndern);
                 default:
                     return typeof(OrganisationseinheitException).Name + " " + pDetail.ToString();

@@ -236,9 +236,14 @@ namespace Infragistics.Win.UltraWinGrid
             ListeAufbauen();
         }
 
+        /// <summary>
+        /// Ohne gewählte Zeile geht null (nicht DBNull) in die Datenquelle, wie beim Binding unter .NET für
+        /// Objekt-Eigenschaften; Monos Binding schriebe sonst DBNull hinein und scheiterte.
+        /// </summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
             mGrid.BindingContext = BindingContext;
+            foreach (Binding lBinding in DataBindings) lBinding.DataSourceNullValue = null;
             base.OnBindingContextChanged(e);
         }
 
