@@ -48,12 +48,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     public class ProjektDetailDialog : DetailDialog
     {
         /// <summary>
-        /// Die Register Projekt, Leistungen und Verrechnung (mit den Rechnungen des Projekts) und die neuen Leistungen, die der Controller in den Leistungen anlegt;
+        /// Die Register Projekt, Projektexplorer (Gruppen und Tätigkeiten des Projekts), Leistungen und Verrechnung (mit den Rechnungen des Projekts) und die neuen Leistungen, die der Controller in den Leistungen anlegt;
         /// die Leiste bricht ihre Knöpfe um.
         /// </summary>
         public ProjektDetailDialog()
         {
             FügeKnopfEin("Projekt", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt);
+            FügeKnopfEin("Projektexplorer", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektExplorer);
             FügeKnopfEin("Leistungen", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektLeistungen);
             FügeKnopfEin("Verrechnung", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjektVerrechnung);
             FügeKnopfEin("Neuer Akontoeintrag", Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerAkontoeintrag);

@@ -1520,7 +1520,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						break;
 					case ViewAktionAngefordertEventArgs.AktionWert.NeueTätigkeit:
 						pQuelle.Mauszeiger = Cursors.WaitCursor;
-						var stammTätigkeit = pQuelle.LiefereSelektiertenEintrag<IDatenObjekt>() as TMasterActivity;
+						// The menu entry's activity comes with the request (its Tag), the view's selection is the tree node.
+						var stammTätigkeit = (pArgumente.Objekt ?? pQuelle.LiefereSelektiertenEintrag<IDatenObjekt>()) as TMasterActivity;
 
 						if (stammTätigkeit == null)
 						{

@@ -284,7 +284,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Neu nach dem Recht auf Projekte; Editieren und Löschen nach den Rechten auf das Projekt im Detail bzw. auf
-        /// den einen selektierten Eintrag der Liste.
+        /// den einen selektierten Eintrag der Liste; im Detail mit Editieren auch das Hinzufügen von Tätigkeiten.
         /// </summary>
         public override System.Collections.Generic.List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -300,6 +300,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (lZugriff != null && lZugriff.Ändern)
             {
                 lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
+                if (!(pQuelle is IListeView))
+                {
+                    // Im Detail: die Tätigkeiten des Projekts (Kontextmenu des Projektexplorers).
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.FügeTätigkeitenHinzu);
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueTätigkeit);
+                }
             }
             if (lZugriff != null && lZugriff.Löschen)
             {

@@ -57,6 +57,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             public override void SetValue(object pKomponente, object pWert) { }
             public override object GetEditor(Type pEditorBasisTyp) => new KundenEditor(mView);
+            public override TypeConverter Converter => new KundenKonverter();
+        }
+
+        /// <summary>
+        /// Shows the customer by name and offers no list (the reference converter's list holds only "(none)" and hides
+        /// the wizard's button).
+        /// </summary>
+        class KundenKonverter : TypeConverter
+        {
+            public override object ConvertTo(ITypeDescriptorContext pKontext, System.Globalization.CultureInfo pKultur, object pWert, Type pZielTyp)
+            {
+                return pZielTyp == typeof(string) ? (pWert as IKunde)?.KundenName ?? string.Empty : base.ConvertTo(pKontext, pKultur, pWert, pZielTyp);
+            }
         }
 
         class KundenEditor : UITypeEditor
