@@ -1,5 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
+using Cytanex4.Common.Exceptions;
 
 using System.Collections.Generic;
 using System.Drawing;
@@ -82,6 +83,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     || pGültigeAktionen.Contains(lEintrag.Value)
                     || lEintrag.Value != ViewAktionAngefordertEventArgs.AktionWert.Neu && lEintrag.Value != ViewAktionAngefordertEventArgs.AktionWert.Löschen && pGültigeAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
             }
+        }
+
+        /// <summary>
+        /// Die Meldung zeigt die aktive Detail-View: sie markiert das Feld der verletzten Regel.
+        /// </summary>
+        public override void ZeigeFehlermeldung(ExceptionBasis pException)
+        {
+            if (AktiveDetailView == null)
+            {
+                base.ZeigeFehlermeldung(pException);
+                return;
+            }
+            AktiveDetailView.ZeigeFehlermeldung(pException);
         }
 
         public override void AktualisiereTitel(string pTitel)

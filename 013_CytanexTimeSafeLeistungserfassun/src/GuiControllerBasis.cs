@@ -232,11 +232,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Zeigt in der Detail-View die Stelle, an der die Regel verletzt wurde.
+        /// Zeigt die Detail-View, in der die Regel verletzt wurde (Ableitungen wechseln die Seite); die Meldung zeigt danach
+        /// die Quelle (Speichern), ein Detail-Dialog mit seiner aktiven Detail-View.
         /// </summary>
         protected virtual void ZeigeDetailViewZuException(IView pQuelle, ExceptionBasis pException)
         {
-            mDetailViewFactory.ZeigeFehlermeldung(pException);
         }
 
         /// <summary>
