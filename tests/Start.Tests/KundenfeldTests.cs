@@ -77,7 +77,10 @@ namespace Start.Tests
                         List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = new List<ViewAktionAngefordertEventArgs.AktionWert>();
                         lView.FordertAktionAn += (q, a) => lAktionen.Add(a.Aktion);
 
-                        UITypeEditor lEditor = (UITypeEditor)Eintrag(lView.Controls.OfType<PropertyGrid>().Single(), "Kunde").PropertyDescriptor.GetEditor(typeof(UITypeEditor));
+                        PropertyDescriptor lFeld = Eintrag(lView.Controls.OfType<PropertyGrid>().Single(), "Kunde").PropertyDescriptor;
+                        // Ohne Liste: sonst zeigt das Raster unter Mono die Liste statt des Knopfs des Assistenten.
+                        Assert.False(lFeld.Converter.GetStandardValuesSupported());
+                        UITypeEditor lEditor = (UITypeEditor)lFeld.GetEditor(typeof(UITypeEditor));
                         Assert.Equal(UITypeEditorEditStyle.Modal, lEditor.GetEditStyle(null));
                         lEditor.EditValue(null, null, lProjekt.Kunde);
                         Assert.Equal(ViewAktionAngefordertEventArgs.AktionWert.ZeigeKundenselektion, lAktionen.Single());

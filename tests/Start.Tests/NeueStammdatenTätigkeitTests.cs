@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
@@ -14,7 +16,7 @@ namespace Start.Tests
 {
     /// <summary>
     /// Datei → Neu → Tätigkeit öffnet das Detail einer neuen Stammtätigkeit; mit Bezeichnung und Ertragskonto wird sie
-    /// gespeichert.
+    /// gespeichert, ohne Ertragskonto meldet das Speichern einmal das fehlende Konto und Schliessen verlässt das Detail.
     /// </summary>
     public class NeueStammdatenTätigkeitTests : IClassFixture<Datenbank>
     {
@@ -79,6 +81,74 @@ namespace Start.Tests
                 }
             });
             Assert.Equal(lKonto, Convert.ToInt32(mDatenbank.Wert("SELECT lIncomeAccountID FROM tMasterActivities WHERE strDesignation = @p0", "Support")));
+        }
+
+        [Fact]
+        public void NeuTätigkeit_OhneErtragskonto_MeldetFehlendesKontoUndDetailLässtSichSchliessen()
+        {
+            List<string> lMeldungen = new List<string>();
+            bool lSchliessenGeklickt = false, lBliebOffen = false;
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    using (Timer lBediene = new Timer { Interval = 200 })
+                    {
+                        lHauptfenster.Show();
+                        Application.DoEvents();
+                        DetailDialog lDialog = null;
+                        HashSet<Form> lGesehen = new HashSet<Form>();
+                        lBediene.Tick += (s, e) =>
+                        {
+                            foreach (Form lMeldung in Application.OpenForms.OfType<Form>().Where(x => x != lHauptfenster && !(x is DetailDialog) && lGesehen.Add(x)).ToList())
+                            {
+                                lMeldungen.Add((string)lMeldung.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(lMeldung));
+                                lMeldung.Close();
+                            }
+                            if (lDialog != null)
+                            {
+                                // Bleibt das Detail nach Schliessen offen, wird es beendet (sonst hinge der Test).
+                                if (lSchliessenGeklickt && Application.OpenForms.OfType<DetailDialog>().Any())
+                                {
+                                    lBliebOffen = true;
+                                    lDialog.Dispose();
+                                }
+                                return;
+                            }
+                            lDialog = Application.OpenForms.OfType<DetailDialog>().FirstOrDefault();
+                            if (lDialog == null)
+                            {
+                                return;
+                            }
+                            lDialog.Controls.Find("mTextboxBezeichnung", true).Single().Text = "Ohne Konto";
+                            lDialog.BeginInvoke(new Action(() =>
+                            {
+                                ToolStripItemCollection lKnöpfe = lDialog.Controls.OfType<ToolStrip>().Single().Items;
+                                lKnöpfe.OfType<ToolStripButton>().Single(x => x.Text == "Speichern").PerformClick();
+                                lKnöpfe.OfType<ToolStripButton>().Single(x => x.Text == "Schliessen").PerformClick();
+                                lSchliessenGeklickt = true;
+                            }));
+                        };
+                        lBediene.Start();
+                        ToolStripMenuItem lNeu = (ToolStripMenuItem)((ToolStripMenuItem)lHauptfenster.MainMenuStrip.Items[0]).DropDownItems[0];
+                        lNeu.DropDownItems.OfType<ToolStripItem>().Single(x => x.Text == "Tätigkeit").PerformClick();
+                        lBediene.Stop();
+                        lHauptfenster.Close();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+            Assert.Equal(new[] { "ExStammTätigkeitKeinErtragskonto" }, lMeldungen);
+            Assert.True(lSchliessenGeklickt);
+            Assert.False(lBliebOffen);
         }
     }
 }
