@@ -1216,7 +1216,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 					return mDtFreeDefIDs[pFeldIndex - 1];
 
 				case AttributDatentyp.Datentyp.JaNein:
-				case AttributDatentyp.Datentyp.Ja_Nein:
 					return mBFreeDefIDs[pFeldIndex - 1];
 
 				default:

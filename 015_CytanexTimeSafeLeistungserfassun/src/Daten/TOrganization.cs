@@ -979,7 +979,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                     return mDtFreeDefIDs[pFeldIndex - 1];
 
                 case AttributDatentyp.Datentyp.JaNein:
-                case AttributDatentyp.Datentyp.Ja_Nein:
                 case AttributDatentyp.Datentyp.B:
                     return mBFreeDefIDs[pFeldIndex - 1];
 

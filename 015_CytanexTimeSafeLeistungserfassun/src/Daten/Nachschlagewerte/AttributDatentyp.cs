@@ -33,7 +33,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Bool = JaNein, // derselbe Wert wie JaNein (unter anderem Namen)
             Double = 19,
             B = 20,
-            Ja_Nein = 21,
+            Ja_Nein = JaNein, // derselbe Wert wie JaNein (unter anderem Namen)
             Datentabelle = 22,
             AuswahlSpesenart = 23,
             String = 24,

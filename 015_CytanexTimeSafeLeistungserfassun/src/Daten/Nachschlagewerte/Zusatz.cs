@@ -151,7 +151,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                     case Datentyp.Timespan:
                         return typeof(TimeSpan);
                     case Datentyp.JaNein:
-                    case Datentyp.Ja_Nein:
                         return typeof(bool);
                     default:
                         return typeof(string);
