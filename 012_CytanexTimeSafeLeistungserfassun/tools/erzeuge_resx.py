@@ -22,7 +22,8 @@ Each file gets its plainest working form:
   Written are Location, Size, Anchor or Dock for the keys the code applies, where the code does not set the
   property itself; buttons, labels, check boxes, tabs and the filter controls' captions (_LabelText ...)
   that the code gives no text show their name (a filter control with a numbered name its criterion); a
-  project selection's combo (_Breite) gets its control's width.
+  project selection's combo (_Breite) gets its control's width; a text box that the code gives scroll bars is
+  multi-line, three rows high.
 Run from the folder 012_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
@@ -133,6 +134,9 @@ def struktur(text):
     s['seite'] = dict(re.findall(r'(\w+)\.TabPage\s*=\s*(?:this\.)?(\w+)', text))
     s['textfeld'] = dict(re.findall(r'(?:this\.)?(\w+)\._TextBox\s*=\s*(?:this\.)?(\w+)', text))
     s['neben'] = {}
+    # A text box that the code gives scroll bars is multi-line (Multiline stood in the lost .resx).
+    s['mehrzeilig'] = set(v for v in re.findall(r'(?:this\.)?(\w+)\.Scrollbars\s*=\s*[\w.]*ScrollBars\.(?:Both|Vertical)', text)
+                          if not re.search(r'%s\.Multiline\s*=' % v, text))
     for v, f in re.findall(r'(?:this\.)?(\w+)\.Left\s*=\s*(?:this\.)?(\w+)\.Left\s*\+\s*(?:this\.)?\2\.Width\b', text):
         s['neben'].setdefault(v, f)
     return s
@@ -154,6 +158,7 @@ def gesamtstruktur(klasse, gesehen=()):
         for n in ('schlüssel', 'tabindex', 'text', 'seite', 'größe', 'kriterium', 'textfeld', 'neben'):
             g[n].update(s[n])
         g['gesetzt'] |= s['gesetzt']
+        g['mehrzeilig'] |= s['mehrzeilig']
         return g
     return s
 
@@ -268,6 +273,8 @@ class Layout:
             return (32, 32)
         if a == 'fill':
             return (500, 250)
+        if v in self.s['mehrzeilig']:
+            return (220, 60)
         return FELDGRÖSSE.get(k, (220, 22))
 
     def stamm(self, v):
@@ -420,6 +427,8 @@ def layout_einträge(klasse, text_eigen):
                 e[k + '.Anchor'] = ('System.Windows.Forms.AnchorStyles, System.Windows.Forms', anker)
         if a in ('knopf', 'label', 'check') and not gesetzt('Text') and v in lay.lage:
             e[k + '.Text'] = ('string', name_text(v))
+        if v in s['mehrzeilig']:
+            e[k + '.Multiline'] = ('System.Boolean, mscorlib', 'True')
         if lay.klasse(v) == 'Projektselektion' and v in lay.lage:
             e[k + '._Breite'] = ('System.Int32, mscorlib', str(lay.lage[v][2] - 2))
         if lay.klasse(v) == 'UltraTab' and not gesetzt('Text'):

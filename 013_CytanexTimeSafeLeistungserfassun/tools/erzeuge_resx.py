@@ -64,7 +64,8 @@ for ordner, _, dateien in os.walk(SRC):
 # container puts its controls in rows: a label, the fields of the same name (mLabelRandOben,
 # mTextRandOben), then buttons, pictures and unit labels of that name; a filter puts those rows side
 # by side; a button row closes a form. A header (HeaderMitTextFilter, SucheTextBox) docks its
-# controls left. Each container is as big as its children need; tab pages scroll.
+# controls left. A control that is one field whose width its code sets (Projektselektion) is that
+# field. Each container is as big as its children need; tab pages scroll.
 
 # base classes (is a type a form?) and the size that classes laid out in code give themselves
 basis, grösse_im_code = {}, {}
@@ -220,7 +221,10 @@ def grösse_von(a, f, einträge):
     if art == 'linie':
         return (300, 8)
     if ty in aufbauten and ty != a.t and aufbauten[ty].kinder_von('$this'):
-        return aufbauten[ty].bedarf(einträge_von.get(ty, {}))
+        w, h = aufbauten[ty].bedarf(einträge_von.get(ty, {}))
+        # a selection whose combo the code makes wider (mProjektSelektion._Breite = 298) holds it
+        m = re.search(r'(?:this\.)?%s\._Breite\s*=\s*(\d+)' % re.escape(f), a.text)
+        return (max(w, int(m.group(1)) + 2) if m else w, h)
     if ty in grösse_im_code:
         return grösse_im_code[ty]
     if art == 'gruppe':
@@ -289,6 +293,14 @@ def lege_aus(a, f, einträge, ziel):
                 ziel[a.res[k] + '.Size'] = (GRÖSSE, '%d, %d' % bedarf[k])
                 ziel[a.res[k] + '.TabIndex'] = (ZAHL, str(tab))
         return (breite, höhe)
+    if f == '$this' and not ist_form(a.t) and len(kinder) == 1 and arten[kinder[0]] == 'feld' and kinder[0] in a.res \
+            and re.search(r'%s\.Width\s*=' % re.escape(kinder[0]), a.text):
+        # a control that is one field whose width its code sets (Projektselektion._Breite: its combo) is that field,
+        # without a margin
+        ziel[a.res[kinder[0]] + '.Location'] = (PUNKT, '0, 0')
+        ziel[a.res[kinder[0]] + '.Size'] = (GRÖSSE, '%d, %d' % bedarf[kinder[0]])
+        ziel[a.res[kinder[0]] + '.TabIndex'] = (ZAHL, '0')
+        return bedarf[kinder[0]]
     if len(kinder) == 1 and arten[kinder[0]] in ('gruppe', 'kacheln'):
         arten[kinder[0]] = 'gross'
         if not a.kinder_von(kinder[0]) and a.typ.get(kinder[0], '').endswith('Panel'):

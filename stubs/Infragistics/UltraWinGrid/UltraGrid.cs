@@ -178,8 +178,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (!mListeAufbau && base.SelectedIndex < 0 && base.DropDownStyle != ComboBoxStyle.DropDownList) WertGeändert();
         }
 
+        /// <summary>Die offene Liste: wie beim echten Steuerelement ist immer nur eine Liste offen.</summary>
+        private static UltraCombo sOffeneListe;
+
         protected override void OnDropDown(EventArgs e)
         {
+            if (sOffeneListe != null && sOffeneListe != this && !sOffeneListe.IsDisposed && sOffeneListe.IsDroppedDown) sOffeneListe.DroppedDown = false;
+            sOffeneListe = this;
             CancelEventArgs lArgs = new CancelEventArgs();
             if (BeforeDropDown != null) BeforeDropDown(this, lArgs);
             base.OnDropDown(e);
