@@ -75,11 +75,46 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Additional attributes register of a project (GuiControllerProjekte). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Additional attributes register of a project (GuiControllerProjekte) and detail of an employee
+    /// (GuiControllerMitarbeiter). Its designer source is not in 013; shown as an <see cref="EigenschaftenDetail"/> (the
+    /// properties of its object), followed by the yes/no free fields of its class, each set or cleared as the bulk change
+    /// of a free field assigns it (<see cref="ViewModels.VMAttributEntitätJaNein"/>).
     /// </summary>
     public class ZusätzlicheAttribute : EigenschaftenDetail
     {
+        protected override object LiefereAnzeige(object pObjekt)
+        {
+            Daten.Interfaces.IZusätzlicheAttributDefinition lObjekt = pObjekt as Daten.Interfaces.IZusätzlicheAttributDefinition;
+            if (lObjekt == null)
+            {
+                return pObjekt;
+            }
+            return new Anzeige(pObjekt, x => x, Server.DomainLayer.Geschäftslogik.BcAttribut.Liefere(mKontext, lObjekt.AttributKlasseEntität, Daten.AttributDatentyp.Datentyp.JaNein)
+                .Select(x => new FreiesFeldJaNein(x, lObjekt, this)).ToArray());
+        }
+
+        class FreiesFeldJaNein : System.ComponentModel.PropertyDescriptor
+        {
+            readonly ViewModels.VMAttributEntitätJaNein mZuweisung;
+            readonly ZusätzlicheAttribute mView;
+
+            public FreiesFeldJaNein(Daten.Attribut pAttribut, Daten.Interfaces.IZusätzlicheAttributDefinition pObjekt, ZusätzlicheAttribute pView)
+                : base(pAttribut.AttributID.ToString(), new System.Attribute[] { new System.ComponentModel.DisplayNameAttribute(pAttribut.Bezeichnung),
+                    new System.ComponentModel.CategoryAttribute("Freie Felder") })
+            {
+                mZuweisung = new ViewModels.VMAttributEntitätJaNein(pAttribut, pObjekt);
+                mView = pView;
+            }
+
+            public override System.Type ComponentType => mZuweisung.Entität.GetType();
+            public override bool IsReadOnly => false;
+            public override System.Type PropertyType => typeof(bool);
+            public override bool CanResetValue(object pKomponente) => false;
+            public override object GetValue(object pKomponente) => mZuweisung.IstZugewiesen;
+            public override void ResetValue(object pKomponente) { }
+            public override void SetValue(object pKomponente, object pWert) => mZuweisung.WeiseZu(mView.Kontext, (bool)pWert);
+            public override bool ShouldSerializeValue(object pKomponente) => false;
+        }
     }
 
     /// <summary>

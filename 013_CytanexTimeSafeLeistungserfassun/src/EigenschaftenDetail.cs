@@ -78,15 +78,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             base.FühreAktionAus(pAktion, pObjektFürAktion);
         }
 
-        /// <summary>The object's properties as the grid shows them, each passed through pErsetze (see LiefereAnzeige).</summary>
+        /// <summary>
+        /// The object's properties as the grid shows them, each passed through pErsetze, followed by pZusätzlich
+        /// (see LiefereAnzeige).
+        /// </summary>
         protected class Anzeige : CustomTypeDescriptor
         {
             readonly Func<PropertyDescriptor, PropertyDescriptor> mErsetze;
+            readonly PropertyDescriptor[] mZusätzlich;
 
-            public Anzeige(object pObjekt, Func<PropertyDescriptor, PropertyDescriptor> pErsetze)
+            public Anzeige(object pObjekt, Func<PropertyDescriptor, PropertyDescriptor> pErsetze, params PropertyDescriptor[] pZusätzlich)
                 : base(TypeDescriptor.GetProvider(pObjekt).GetTypeDescriptor(pObjekt))
             {
                 mErsetze = pErsetze;
+                mZusätzlich = pZusätzlich;
             }
 
             public override PropertyDescriptorCollection GetProperties()
@@ -96,7 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             public override PropertyDescriptorCollection GetProperties(Attribute[] pAttribute)
             {
-                return new PropertyDescriptorCollection(base.GetProperties(pAttribute).Cast<PropertyDescriptor>().Select(mErsetze).ToArray());
+                return new PropertyDescriptorCollection(base.GetProperties(pAttribute).Cast<PropertyDescriptor>().Select(mErsetze).Concat(mZusätzlich).ToArray());
             }
         }
 

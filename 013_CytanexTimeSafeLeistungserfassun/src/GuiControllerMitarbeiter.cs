@@ -92,11 +92,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Die Eingabe-Views des Mitarbeiters stehen nicht in 013 (MitarbeiterErweitert zeigt nur Nummer und Änderungsdaten):
-        /// das Detail zeigt die Eigenschaften des Mitarbeiters zum Bearbeiten.
+        /// das Detail zeigt die Eigenschaften des Mitarbeiters und seine Ja/Nein-Felder der freien Felder zum Bearbeiten.
         /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
-            ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
+            ZeigeDetailView<ZusätzlicheAttribute>(pDetailDialogView);
         }
 
         /// <summary>
