@@ -1366,6 +1366,13 @@ GO
 INSERT INTO [dbo].[Feiertagskalender] ([feiertagskalenderid], [bezeichnung], [ersteller], [erstelltam]) VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01', N'Standard', N'admin', '2020-01-01 00:00:00.000')
 GO
 
+-- What BcMitarbeiter.Erzeuge gives every new employee and its save rules demand (employment, internal hourly rate,
+-- holiday claim; rate and claim from the unset system settings), for admin from its entry date
+INSERT INTO [dbo].[tEmployment] ([lEmployeeID], [dtValidFrom], [decPercent], [feiertagskalenderid]) VALUES (1, '2026-01-01 00:00:00.000', 100, '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d01')
+INSERT INTO [dbo].[tIntHourlyRate] ([lEmployeeID], [dtValidFrom], [decHourlyRate]) VALUES (1, '2026-01-01 00:00:00.000', 0)
+INSERT INTO [dbo].[tCreditBalanceCorrections] ([lEmployeeID], [decHolidayClaim], [decCarry], [dtDate]) VALUES (1, 0, 0, '2026-01-01 00:00:00.000')
+GO
+
 -- What a new project takes and its save rules demand (BcProjekt.ErzeugeProjekt, PrüfeRegelnSpeichern): the client
 -- setting (the first by creation time; no screen creates one) with the bank connection (table ESRDefinition) and
 -- FIBU interface (TimeSafeCSV) it names, the standard payment condition (setting 18; with the FIBU code that FIBU exports demand of every condition) and invoice print definition (59)
