@@ -635,6 +635,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mHauptObjekt = null;
                 mZugriffsControllerHauptObjekt = null;
             }
+            if (lEigenerKontext && pObjekt != null)
+            {
+                // The list's context still holds its old copy of the entry shown in the detail: one deleted there is
+                // only marked as deleted, any other is reloaded by the rules of the derivation.
+                mKontext.Speicher.Aktualisiere(pObjekt);
+                if (!pObjekt._AlsGelöschtMarkiert)
+                {
+                    Aktualisiere(pObjekt);
+                }
+            }
             AktualisiereListe();
         }
 

@@ -170,6 +170,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mListeView.SetzeDatenquelle(LiefereEinträge(FilterView.LiefereFilterKriterien()));
             mListeView.AktualisiereDarstellung(false);
             mListeView.SelektiereEintrag(lAktuellerEintrag);
+            OnAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert));
         }
 
         /// <summary>
