@@ -951,8 +951,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Legt die Auswahlliste einer Spalte neu an: je Wert ein Eintrag mit seinem Text, mit pNullText zuerst ein
-        /// leerer Eintrag.
+        /// Legt die Auswahlliste einer Spalte neu an: je Wert ein Eintrag mit seinem Text (bei Stammdaten ihr DisplayMember),
+        /// mit pNullText zuerst ein leerer Eintrag.
         /// </summary>
         protected void BindeValueListsAnGrid<T>(string pValueListBezeichnung, List<T> pWerte, string pGridSpaltenKey, string pNullText, ValueListSortStyle pSortierungsArt)
         {
@@ -972,7 +972,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             foreach (T lWert in pWerte)
             {
-                lListe.ValueListItems.Add(lWert, lWert.ToString());
+                lListe.ValueListItems.Add(lWert, lWert is IListenObjekt ? ((IListenObjekt)lWert).DisplayMember : lWert.ToString());
             }
             lListe.SortStyle = pSortierungsArt;
             if (Grid.DisplayLayout.Bands[0].Columns.Exists(pGridSpaltenKey))

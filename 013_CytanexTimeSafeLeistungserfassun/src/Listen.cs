@@ -205,10 +205,39 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Liste für die Spesenarten (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TMasterExpense).
+    /// Liste für die Spesenarten: dieselbe Liste wie die der Materialarten (Bezeichnung, Ansätze intern/extern, aktiv,
+    /// Ertragskonto, MWST-Schlüssel und Währung aus Auswahllisten; Kontextmenu Neu, Löschen, Drucken), über TMasterExpense.
     /// </summary>
-    public class StammdatenSpesenArtenGrid : EinfacheListe<TMasterExpense>
+    public class StammdatenSpesenArtenGrid : StammdatenMaterialArtenGrid
     {
+        protected override System.Type Datentyp
+        {
+            get { return typeof(TMasterExpense); }
+        }
+
+        /// <summary>
+        /// Setzt die Zelle, die zum Fehler der Spesenart gehört (Bezeichnung, Ertragskonto, Währung).
+        /// </summary>
+        public override void SetzeAktiveZelle(Cytanex4.Common.Exceptions.ExceptionBasis pException)
+        {
+            Common.Exceptions.SpesenartException lException = pException as Common.Exceptions.SpesenartException;
+            if (lException == null)
+            {
+                return;
+            }
+            switch (lException.Detail)
+            {
+                case Common.Exceptions.SpesenartException.ExDetail.ErtragskontoFehlt:
+                    SetzeAktiveZelle(nameof(TMasterExpense.TMasterAccount));
+                    break;
+                case Common.Exceptions.SpesenartException.ExDetail.StammwährungFehlt:
+                    SetzeAktiveZelle(nameof(TMasterExpense.TMasterCurrency));
+                    break;
+                default:
+                    SetzeAktiveZelle(StandardSpaltenKey);
+                    break;
+            }
+        }
     }
 
     /// <summary>

@@ -31,10 +31,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		public StammdatenMaterialArtenGrid()
 		{
 			InitializeComponent();
+			mBindingSource.DataSource = Datentyp;
 			Grid = mGrid;
 			BindingSource = mBindingSource;
 		}
 		#endregion
+
+		/// <summary>
+		/// Der Typ der Einträge (die Spesenarten zeigen dieselbe Liste über TMasterExpense).
+		/// </summary>
+		protected virtual Type Datentyp
+		{
+			get { return typeof(TMasterMaterial); }
+		}
 
 		#region Überschriebene Funktionen der Basisklasse BasisListe
 
@@ -58,12 +67,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mKontextMenu.FügeAktionEin(ViewAktionAngefordertEventArgs.AktionWert.ZeigeDruckvorschau, mMenuItemZeigeDruckvorschau);
 			mKontextMenu.FügeAktionEin(ViewAktionAngefordertEventArgs.AktionWert.Drucke, mMenuItemDrucken);
 
-			// Two report submenus are added for TMasterMaterial, differing in report type and in
+			// Two report submenus are added for the entries' type, differing in report type and in
 			// the last flag passed.
-			var berichtContextMenus = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BerichtTyp.Konstanten.EinzelruckdruckTabelle), typeof(TMasterMaterial), true);
+			var berichtContextMenus = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BerichtTyp.Konstanten.EinzelruckdruckTabelle), Datentyp, true);
 			mKontextMenu.FügeSubKontextMenuHinzu(berichtContextMenus);
 
-			var berichtContextMenusGruppen_Ueberschriften = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BerichtTyp.Konstanten.EinzelruckdruckTabelleGruppen_Ueberschriften), typeof(TMasterMaterial), false);
+			var berichtContextMenusGruppen_Ueberschriften = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BerichtTyp.Konstanten.EinzelruckdruckTabelleGruppen_Ueberschriften), Datentyp, false);
 			mKontextMenu.FügeSubKontextMenuHinzu(berichtContextMenusGruppen_Ueberschriften);
 			// Caps designation input at 100 characters in the grid editor.
 			mGrid.DisplayLayout.Bands[0].Columns[MembersOf<TMasterMaterial>.GetName(x => x.StrDesignation)].MaxLength = 100;
@@ -94,7 +103,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mEreignisseUnterdrücken = true;
 			base.EntferneDatenquelle();
 
-			mBindingSource.DataSource = typeof(TMasterMaterial);
+			mBindingSource.DataSource = Datentyp;
 			mGrid.Rows.DeallocateCells(true);
 		}
 
