@@ -16,7 +16,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         {
             KeineBezeichnung, UngültigeBeträgeIntern, UngültigeBeträgeExtern, UngültigesErtragskonto, UngültigesAufwandskonto, UngültigerMwStSchlüssel, UngültigeWährung
             , WirdVerwendet, BerechtigungNeu, BerechtigungLöschen, RegelnPrüfen,
-            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet (mit der Meldung des gleichbedeutenden Werts oben):
             BezeichnungFehlt,
             ErtragskontoFehlt,
             KeineBerechtigung,
@@ -55,6 +55,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungFehlt:
                     return string.Format(Strings.ExSpesenArtKeineBezeichnung);
                 // The internal and external amount codes show the same message, so the user cannot
                 // tell them apart. Only the detail code tells which amount failed.
@@ -63,18 +64,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.UngültigeBeträgeExtern:
                     return string.Format(Strings.ExSpesenArtUngültigeBeträge);
                 case ExDetail.UngültigesErtragskonto:
+                case ExDetail.ErtragskontoFehlt:
                     return string.Format(Strings.ExUngültigesErtragskonto);
                 case ExDetail.UngültigesAufwandskonto:
                     return string.Format(Strings.ExUngültigesAufwandskonto);
                 case ExDetail.UngültigerMwStSchlüssel:
                     return string.Format(Strings.ExUngültigerMwStSchlüssel);
                 case ExDetail.UngültigeWährung:
+                case ExDetail.StammwährungFehlt:
                     return string.Format(Strings.ExUngültigeWährung);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.SpesenartHatSpeseneinträge:
                     return string.Format(Strings.ExSpesenArtWirdVerwendet);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineBerechtigung:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
