@@ -470,7 +470,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private void mZahlFeldStundensatz_Validating(object sender, CancelEventArgs e)
         {
-            if (mEreignisseUnterdrücken)
+            // Closing the dialog validates this detail even while it shows no activity (as BeendeBearbeiten checks).
+            if (mEreignisseUnterdrücken || LiefereSelektiertenEintrag<TActivity>() == null)
             {
                 return;
             }
