@@ -41,7 +41,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/5109) 2>/dev/null; then
 fi
 sed -e "s|@PORT@|$PORT|g" -e "s|@FCGI@|$FCGI|g" -e "s|@ROOT@|$ROOT|g" -e "s|@LAUF@|$LAUF|g" \
     "$WEB/host/nginx.conf" > "$LAUF/nginx.conf"
-MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$ROOT" /socket=tcp:127.0.0.1:$FCGI \
+LANG=de_CH.UTF-8 MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$ROOT" /socket=tcp:127.0.0.1:$FCGI \
     /loglevels=Standard /logfile="$LAUF/fastcgi.log" > "$LAUF/fastcgi.out" 2>&1 &
 PIDS="$PIDS $!"
 nginx -c "$LAUF/nginx.conf" &
