@@ -33,9 +33,17 @@ namespace Infragistics.Win
 
         public string GetText(object pDatenwert)
         {
-            ValueListItem lEintrag = mItems.FirstOrDefault(i => Equals(i.DataValue, pDatenwert));
+            ValueListItem lEintrag = mItems.FirstOrDefault(i => GleicherWert(i.DataValue, pDatenwert));
             return lEintrag == null ? null : lEintrag.DisplayText;
         }
+
+        /// <summary>Ob zwei Datenwerte gleich sind; Zahlen verschiedener Typen (byte, int ...) nach ihrem Wert.</summary>
+        internal static bool GleicherWert(object pWert1, object pWert2)
+        {
+            return Equals(pWert1, pWert2) || (IstZahl(pWert1) && IstZahl(pWert2) && Convert.ToDouble(pWert1) == Convert.ToDouble(pWert2));
+        }
+
+        private static bool IstZahl(object pWert) { TypeCode lTyp = Convert.GetTypeCode(pWert); return lTyp >= TypeCode.SByte && lTyp <= TypeCode.Decimal; }
 
         /// <summary>Einträge in der Reihenfolge der Sortierung.</summary>
         internal IEnumerable<ValueListItem> SortierteEinträge
@@ -96,7 +104,7 @@ namespace Infragistics.Win
 
         public void AddRange(ValueListItem[] pEinträge) { foreach (ValueListItem lEintrag in pEinträge) base.Add(lEintrag); }
 
-        public ValueListItem ValueListItemFromDataValue(object pDatenwert) { return this.FirstOrDefault(i => Equals(i.DataValue, pDatenwert)); }
+        public ValueListItem ValueListItemFromDataValue(object pDatenwert) { return this.FirstOrDefault(i => ValueList.GleicherWert(i.DataValue, pDatenwert)); }
     }
 
     /// <summary>Die Wertelisten eines Grid-Layouts.</summary>
