@@ -368,7 +368,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             if (BindingSource != null)
             {
-                BindingSource.Add(pObjekt);
+                // Mono's BindingSource takes the type of the first entry (an EF proxy) as the list's type and refuses a new
+                // entry of the entity type: it goes into the bound list itself.
+                BindingSource.List.Add(pObjekt);
+                BindingSource.ResetBindings(false);
             }
             SelektiereEintrag(pObjekt);
         }

@@ -197,6 +197,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return true;
         }
 
+        /// <summary>
+        /// <c>False</c>: Änderungen und Löschungen in der Liste werden nicht hier gespeichert, sondern mit dem Objekt des
+        /// Detail-Dialogs, in dessen Kontext die Liste steht.
+        /// </summary>
+        protected virtual bool SpeichertListenänderungen
+        {
+            get { return true; }
+        }
+
         protected virtual void FühreAktionenVorDemSpeichernDurch(IDatenObjekt pObjekt, IView pQuelle)
         {
         }
@@ -291,7 +300,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 FühreAktionenVorDemSpeichernDurch(lObjekt, mListeView);
                 PrüfeRegelnSpeichern(lObjekt);
-                mKontext.Speicher.Speichere(true);
+                if (SpeichertListenänderungen)
+                {
+                    mKontext.Speicher.Speichere(true);
+                }
                 FühreAktionenNachDemSpeichernDurch(mListeView, lObjekt);
                 pArgumente.DatenSindOK = true;
             }
@@ -541,7 +553,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
-            mKontext.Speicher.Speichere(true);
+            if (SpeichertListenänderungen)
+            {
+                mKontext.Speicher.Speichere(true);
+            }
             if (mListeView != null && ReferenceEquals(pQuelle, mListeView))
             {
                 AktualisiereListe();

@@ -92,6 +92,29 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Im Detail zeigt und ändert der Benutzer MWST-Schlüssel und Ertragskonto des Eintrags nach seinen Rechten darauf.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            IZugriffsControllerLeistungen lZugriff = mZugriffsControllerHauptObjekt as IZugriffsControllerLeistungen;
+            if (lZugriff != null && lZugriff.LesenMWSTSchlüsselErtragskonto)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.LesenMWSTSchlüsselErtragskonto);
+                if (lZugriff.ÄndernMWSTSchlüssel)
+                {
+                    lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ÄndernMWSTSchlüssel);
+                    lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.LöscheZuweisungZuMWSTSchlüssel);
+                }
+                if (lZugriff.ÄndernErtragskonto)
+                {
+                    lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ÄndernErtragskonto);
+                }
+            }
+            return lAktionen;
+        }
+
+        /// <summary>
         /// NeuerSpeseneintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

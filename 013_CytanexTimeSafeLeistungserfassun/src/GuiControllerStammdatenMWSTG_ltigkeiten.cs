@@ -64,6 +64,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return Strings.GültigkeitLöschen;
         }
 
+        /// <summary>
+        /// Die Gültigkeiten werden mit ihrem MWST-Schlüssel gespeichert (ein neuer ist hier noch unvollständig).
+        /// </summary>
+        protected override bool SpeichertListenänderungen
+        {
+            get { return false; }
+        }
+
         protected override IZugriffsController Zugriff
         {
             get { return mKontext.AngemeldeterBenutzer.LiefereZugriffsController(mMWSTSchlüssel); }
@@ -71,9 +79,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
-            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueGültigkeit)
+            if (FühreAktionenAus && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueGültigkeit || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.LöscheGültigkeit))
             {
-                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueGültigkeit
+                    ? ViewAktionAngefordertEventArgs.AktionWert.Neu : ViewAktionAngefordertEventArgs.AktionWert.Löschen));
                 return;
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);

@@ -252,6 +252,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class StammdatenMWSTGültigkeitentGrid : EinfacheListe<TTaxKeyValidity>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche der Controller der Gültigkeiten ausführt.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeueGültigkeit,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.LöscheGültigkeit })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+        }
     }
 
     /// <summary>

@@ -212,10 +212,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 			Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
 			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Account_Nummer, pKonto.StrAccountNo);
-			// For an account that is already stored, its ID is added to the number filter.
+			// An account that is already stored is left out, so it does not find itself.
 			if (!pKontext.Speicher.IstNeu(pKonto))
 			{
-				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Konto, pKonto.ID);
+				lFilterkriterien.FügeHinzu(FilterkriteriumArt.KontoUngleich, pKonto.ID);
 			}
 			var lKonten = BcKonto.Liefere(pKontext, lFilterkriterien);
 			// The number is unique only if the filtered query returns no account.

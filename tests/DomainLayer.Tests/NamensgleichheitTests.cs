@@ -82,7 +82,7 @@ namespace DomainLayer.Tests
         }
 
         [Fact]
-        public void Pruefungen_vor_dem_Speichern_suchen_nach_Login_Personalnummer_MWSt_Schluessel_Berichtsreferenz_Waehrung_und_Kontakt_und_Anmeldung_nur_fuer_aktive()
+        public void Pruefungen_vor_dem_Speichern_suchen_nach_Login_Personalnummer_MWSt_Schluessel_Kontonummer_Berichtsreferenz_Waehrung_und_Kontakt_und_Anmeldung_nur_fuer_aktive()
         {
             using (IKontext lKontext = KontextFactory.Neu(ErzeugeDemoDatenbank(), 1, false))
             {
@@ -94,6 +94,12 @@ namespace DomainLayer.Tests
 
                 // Ein MWSt-Schlüssel, den weder Stammdaten noch Leistungen nennen, ist nicht in Verwendung.
                 Assert.False(BcMWSTSchlüssel.IstInVerwendung(lKontext, new TMasterTaxKey { LMasterTaxKeyID = 77 }));
+                // Ein gespeichertes Konto ist mit seiner eigenen Nummer eindeutig (es selbst bleibt aus der Suche), ein zweites nicht.
+                TMasterAccount lKonto = new TMasterAccount { StrAccountNo = "2200", StrDesignation = "MWST", TinType = 4, Aktiv = true };
+                lKontext.Speicher.FügeHinzu(lKonto);
+                lKontext.Speicher.Speichere(false);
+                Assert.True(BcKonto.IstKontoNrEindeutig(lKontext, lKonto));
+                Assert.False(BcKonto.IstKontoNrEindeutig(lKontext, new TMasterAccount { StrAccountNo = "2200" }));
                 // Eine Berichtsreferenz, die keine gespeicherte Berichtsdefinition trägt, ist eindeutig.
                 Assert.True(BcBerichtsdefinition.IstReferenzEindeutig(lKontext, new BerichtsDefinition { Referenz = "Eigene" }));
                 // Die Stammwährung CHF gibt es, EUR noch nicht; ein "Hans Muster" ist kein Duplikat des Demo-Kontakts.

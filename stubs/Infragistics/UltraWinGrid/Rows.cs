@@ -273,7 +273,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static object Umwandeln(object pWert, Type pTyp)
         {
-            if (pWert == null || pWert == DBNull.Value)
+            // Ein leerer Text in einer Zelle mit Werttyp (Datum, Zahl) ist wie bei Infragistics (Nullable Automatic) kein Wert.
+            if (pWert == null || pWert == DBNull.Value || pWert as string == string.Empty && pTyp.IsValueType)
                 return (pTyp.IsValueType && System.Nullable.GetUnderlyingType(pTyp) == null) ? (object)DBNull.Value : null;
             Type lZiel = System.Nullable.GetUnderlyingType(pTyp) ?? pTyp;
             if (lZiel.IsInstanceOfType(pWert) || lZiel == typeof(object)) return pWert;
