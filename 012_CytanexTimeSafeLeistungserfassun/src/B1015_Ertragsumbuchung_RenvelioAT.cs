@@ -366,7 +366,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // When no billing status is set, the text falls back to the label for all, matching
             // the default used in the filter dialog.
-            String lVerrechnungsText = new Dato.Verrechnungsstatus((Dato.Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (Int32) Dato.Verrechnungsstatus.Konstanten.Alle)).Bezeichnung;
+            String lVerrechnungsText = new Dato.Verrechnungsstatus((Dato.Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (Int32) Dato.Verrechnungsstatus.Konstanten.Alle)).Bezeichnung;
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxFilterVerrechnungsstatus.Name, lVerrechnungsText);
             mDecorator.SetzeControlText(GruppenKopfMitarbeiter.Name, mTextBoxVerrechnungsstatusGruppenKopfMitarbeiter.Name, lVerrechnungsText);
 

@@ -379,7 +379,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.AktuellerDatensatz = null;
 
             // Zeitraum unter Berichtskopf eintragen
-            this.mReport.Decorator.SetzeControlText(this.BerichtKopf.Name, this.mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - "));
+            this.mReport.Decorator.SetzeControlText(this.BerichtKopf.Name, this.mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - ", FilterkriteriumArt.DatumÄndernVon, FilterkriteriumArt.DatumÄndernBis));
             // Mandantbezeichnung unter Berichtskopf eintragen
             this.mReport.Decorator.SetzeControlText(this.BerichtKopf.Name, this.mTextBoxMandantbezeichnung.Name, FilterMandantbezeichnung);
 

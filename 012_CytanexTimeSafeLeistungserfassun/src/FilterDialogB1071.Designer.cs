@@ -82,7 +82,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDatumVon
             // 
-            this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.kDVon;
+            this.mFilterControlDatumVon._FilterkriteriumArt = FilterkriteriumArt.DatumÄndernVon;
             resources.ApplyResources(this.mFilterControlDatumVon, "mFilterControlDatumVon");
             this.mFilterControlDatumVon._Optional = true;
             this.mFilterControlDatumVon._Schreibgeschützt = false;
@@ -104,7 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mFilterControlDatumBis
             // 
-            this.mFilterControlDatumBis._FilterkriteriumArt = FilterkriteriumArt.kDBis;
+            this.mFilterControlDatumBis._FilterkriteriumArt = FilterkriteriumArt.DatumÄndernBis;
             resources.ApplyResources(this.mFilterControlDatumBis, "mFilterControlDatumBis");
             this.mFilterControlDatumBis._Optional = true;
             this.mFilterControlDatumBis._Schreibgeschützt = false;

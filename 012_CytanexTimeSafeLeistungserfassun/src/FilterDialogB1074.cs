@@ -145,7 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// 
 			// mFilterControlDatumBis
 			// 
-			this.mFilterControlDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Datum_Bis_optional;
+			this.mFilterControlDatumBis._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.DatumÄndernBis;
 			resources.ApplyResources(this.mFilterControlDatumBis, "mFilterControlDatumBis");
 			this.mFilterControlDatumBis._Optional = true;
 			this.mFilterControlDatumBis._Schreibgeschützt = false;

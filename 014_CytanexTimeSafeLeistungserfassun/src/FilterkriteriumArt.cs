@@ -670,7 +670,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Abrechnungsjahr,
         Abrechnungsstatus = AbrechnungsStatus, // derselbe Wert wie AbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
         AbrechnungsstatusID = 566, // Zählung wie vor dem Alias oben
-        AbsenzenVerrechnungsstatus,
+        AbsenzenVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
         Abteilung = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
         AbteilungID = 569, // Zählung wie vor dem Alias oben
         AbzueglicheMaterialaufwand,
@@ -678,9 +678,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ActivityBase,
         AdressenAktiv,
         Akquisition,
-        AktiveDatenliefern,
-        AktiveEinträge,
-        AktiveProjekteAnzeigen,
+        AktiveDatenliefern = StammdatenNurAktive, // derselbe Wert wie StammdatenNurAktive (gleiches Filterkriterium unter anderem Namen)
+        AktiveEinträge = MitarbeiterStatus, // derselbe Wert wie MitarbeiterStatus (gleiches Filterkriterium unter anderem Namen)
+        AktiveProjekteAnzeigen = 577, // Zählung wie vor dem Alias oben
         AktiverBericht,
         AktivitätObjektID = Aktivität, // derselbe Wert wie Aktivität (gleiches Filterkriterium unter anderem Namen)
         AktivitätsProjektStatus = 580, // Zählung wie vor dem Alias oben
@@ -713,8 +713,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         AuswahlErtragskonto,
         AuswahlGruppierungDetails,
         AuswahlKostenträger = Kostenträger, // derselbe Wert wie Kostenträger (gleiches Filterkriterium unter anderem Namen)
-        AuswahlKunde = 610, // Zählung wie vor dem Alias oben
-        AuswahlLeistungenVerrechnungsstatus,
+        AuswahlKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
+        AuswahlLeistungenVerrechnungsstatus = 611, // Zählung wie vor dem Alias oben
         AuswahlMitarbeiter,
         AuswahlSortierung,
         Auswahlgruppe = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
@@ -731,8 +731,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         B0019_ZeitZuTeilergebisAddieren,
         B1020ExcelOptimierung = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
         B1020Indmin = AnzeigeKonvertiereInIndustrieminuten, // derselbe Wert wie AnzeigeKonvertiereInIndustrieminuten (gleiches Filterkriterium unter anderem Namen)
-        B1020Projektstatus = 628, // Zählung wie vor dem Alias oben
-        B1022Gruppierung,
+        B1020Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        B1022Gruppierung = 629, // Zählung wie vor dem Alias oben
         B1030_AnzeigeFreieTextfelder = DetailsAnzeigen, // derselbe Wert wie DetailsAnzeigen (gleiches Filterkriterium unter anderem Namen)
         B1030_Auswertung = Anzeige, // derselbe Wert wie Anzeige (gleiches Filterkriterium unter anderem Namen)
         B1037_OptimieretesExcelVersionFür250Datensätze = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
@@ -752,8 +752,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Bearbeitungszeitraum,
         BearbeitungszeitraumBis,
         BegrenzungAnzeigeText,
-        BerichtAnzeigeArt,
-        BerichtArtMTOhneSpaltenüberschriften,
+        BerichtAnzeigeArt = MitarbeiterStatus, // derselbe Wert wie MitarbeiterStatus (gleiches Filterkriterium unter anderem Namen)
+        BerichtArtMTOhneSpaltenüberschriften = 650, // Zählung wie vor dem Alias oben
         BerichtBerichtIstProjektDetailRechnungAT,
         BerichtBezugTag = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         BerichtBezugTagBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
@@ -821,17 +821,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Datum,
         Datum01,
         Datum02,
-        DatumAb,
-        DatumAn,
-        DatumAutokilometerBis,
-        DatumAutokilometerVon,
-        DatumBisAutokilometer,
+        DatumAb = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DatumAn = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        DatumAutokilometerBis = SpesenEintragBisDatum, // derselbe Wert wie SpesenEintragBisDatum (gleiches Filterkriterium unter anderem Namen)
+        DatumAutokilometerVon = SpesenEintragVonDatum, // derselbe Wert wie SpesenEintragVonDatum (gleiches Filterkriterium unter anderem Namen)
+        DatumBisAutokilometer = AbrechnungIternEnde, // derselbe Wert wie AbrechnungIternEnde (gleiches Filterkriterium unter anderem Namen)
         DatumBisLeistungserfassung = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         DatumErstelltBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         DatumErstelltVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         DatumNichterledigtBis = 726, // Zählung wie vor den Aliasen oben
         DatumPer,
-        DatumVonAutokilometer,
+        DatumVonAutokilometer = AbrechnungIntern, // derselbe Wert wie AbrechnungIntern (gleiches Filterkriterium unter anderem Namen)
         DatumVonLeistungserfassung = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         DatumZeitraum_NurBeginn = 730, // Zählung wie vor dem Alias oben
         DatumZeitraum_NurEnde,
@@ -841,8 +841,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Datum_Rechnung_Per,
         Datum_Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         Datum_Von_Bis = 737, // Zählung wie vor den Aliasen oben
-        Datum_Von_optional,
-        Datum_ZeitraumBis,
+        Datum_Von_optional = DatumÄndernVon, // derselbe Wert wie DatumÄndernVon (gleiches Filterkriterium unter anderem Namen)
+        Datum_ZeitraumBis = 739, // Zählung wie vor dem Alias oben
         Datum_ZeitraumVon,
         Datum_bis = LeistungsdatumBis, // derselbe Wert wie LeistungsdatumBis (gleiches Filterkriterium unter anderem Namen)
         Datum_von = LeistungsdatumVon, // derselbe Wert wie LeistungsdatumVon (gleiches Filterkriterium unter anderem Namen)
@@ -900,8 +900,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         FiKrIDKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
         FilterDatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         FilterDatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
-        FilterMitarbeiterAktiv = 797, // Zählung wie vor dem Alias oben
-        FilterMitarbeiterRolle,
+        FilterMitarbeiterAktiv = StammdatenNurAktive, // derselbe Wert wie StammdatenNurAktive (gleiches Filterkriterium unter anderem Namen)
+        FilterMitarbeiterRolle = 798, // Zählung wie vor dem Alias oben
         FilterProjektStatus,
         FilterTextEnthält,
         Filterjahr,
@@ -915,7 +915,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         FreiesTextfeldBesonderheiten = Besonderheiten, // derselbe Wert wie Besonderheiten (gleiches Filterkriterium unter anderem Namen)
         Freies_Feld = 810, // Zählung wie vor dem Alias oben
         Freies_Feld_Auswahl,
-        FälligkeitsdatumBis,
+        FälligkeitsdatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         FürExcelExportOptimieren = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
         FürMahnung = 814, // Zählung wie vor dem Alias oben
         GeMitarbeiterAuswertung,
@@ -938,8 +938,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         GruppierungNachKunde,
         GruppierungNachKundenDurchfuehren,
         Gruppierung_1000,
-        HR_Abteilung,
-        HR_AktuellInaktivAlle,
+        HR_Abteilung = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        HR_AktuellInaktivAlle = MitarbeiterStatus, // derselbe Wert wie MitarbeiterStatus (gleiches Filterkriterium unter anderem Namen)
         HR_Mitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         HR_NettoErträge = 838, // Zählung wie vor dem Alias oben
         HatSpesenFilter,
@@ -973,11 +973,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         KONTAKT = Kontakt, // derselbe Wert wie Kontakt (gleiches Filterkriterium unter anderem Namen)
         KontaktObjektID = 868, // Zählung wie vor den Aliasen oben
         KontoMitKontotyp,
-        Konto_Bebuchbare_Konten,
-        Konto_Nr_Bis,
-        Konto_Nr_Von,
-        Kontonummer,
-        Kostenart,
+        Konto_Bebuchbare_Konten = BerichtReport_XLogpara01, // derselbe Wert wie BerichtReport_XLogpara01 (gleiches Filterkriterium unter anderem Namen)
+        Konto_Nr_Bis = 871, // Zählung wie vor dem Alias oben
+        Konto_Nr_Von = KontoNr, // derselbe Wert wie KontoNr (gleiches Filterkriterium unter anderem Namen)
+        Kontonummer = KontoNr, // derselbe Wert wie KontoNr (gleiches Filterkriterium unter anderem Namen)
+        Kostenart = 874, // Zählung wie vor dem Alias oben
         Kostenkontrolle = BerichtVarianteB1044NurMitKostenkontrolle, // derselbe Wert wie BerichtVarianteB1044NurMitKostenkontrolle (gleiches Filterkriterium unter anderem Namen)
         KostenstelleAnzeigen = 876, // Zählung wie vor dem Alias oben
         KostenstelleGanz,
@@ -1422,9 +1422,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         dataSourceProjektstatus = 1316, // Zählung wie vor dem Alias oben
         filterMitarbeiterAnstellungIstGepflegt,
         kBuchhalter,
-        kDBis,
-        kDVon,
-        kJaNein,
+        kDBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        kDVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        kJaNein = 1321, // Zählung wie vor dem Alias oben
         kJaNein2,
         kKunde,
         kMandanten = MandantID, // derselbe Wert wie MandantID (gleiches Filterkriterium unter anderem Namen)

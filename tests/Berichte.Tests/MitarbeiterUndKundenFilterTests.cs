@@ -10,7 +10,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// B1054 und B1078: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen (vorher endete B1054 vor
+    /// B1054, B1078 und B0011: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen (vorher endete B1054 vor
     /// dem Dialog, B1078 verlangte nach der Wahl eines Kunden weiter einen Kunden); der Spesenertrag eines
     /// Projekts (B1078, P5014) zählt nur dessen Spesen; der Akontoertrag nimmt die Akontoarten, die seine Aufrufer übergeben.
     /// </summary>
@@ -20,6 +20,7 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB1054), FilterkriteriumArt.NurVerrechenbareLeistungen)]
         [InlineData(typeof(FilterDialogB1078), FilterkriteriumArt.Kunde)]
         [InlineData(typeof(FilterDialogB1078), FilterkriteriumArt.Stichtag)]
+        [InlineData(typeof(FilterDialogMitarbeiterVonBisGruppierungAbrechnungsStatus), FilterkriteriumArt.DatumVon)]
         public void Filterdialog_bietet_den_Schluessel_den_sein_Bericht_liest(Type pDialog, FilterkriteriumArt pArt)
         {
             using (FilterDialogBasis lDialog = (FilterDialogBasis)Activator.CreateInstance(pDialog))
