@@ -4,7 +4,11 @@ ComponentResourceManager (ApplyResources, GetString) but that are not in the sou
 
 Each file gets its plainest working form:
 - report controls (ActiveReports sections) are laid out side by side across the print width of their
-  section (Left/Top/Width/Height, inches), labels without a text in code show their name;
+  section (Left/Top/Width/Height, inches), labels without a text in code show their name; those of
+  form-like sections (labels beside their values, records of several fields, headings over sub reports)
+  in rows of 0.2" within the printable width (paper less margins): a label left, its value right of it
+  (an address four rows high), the fields of a record in columns under the column headings of the
+  report, other controls and sub reports one to a row, pictures at the top right (see formular);
 - every string the code asks for with GetString exists, empty ($this.Script, OutputFormat, ToolTip ...);
 - Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
   stood in their lost .resx, worked out from the designer code (control type, parent and order of
@@ -27,6 +31,7 @@ Each file gets its plainest working form:
 Run from the folder 012_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
+from difflib import SequenceMatcher
 from xml.sax.saxutils import escape
 
 SRC = 'src'
@@ -447,6 +452,135 @@ def layout_einträge(klasse, text_eigen):
                     e[k + '.' + p] = ('string', t + ('' if lay.klasse(v) == 'FilterControlJaNein' else ':'))
     return e
 
+# --- Layout of report sections -------------------------------------------------------------------
+WERTE = ('TextBox', 'CheckBox', 'RichTextBox')
+
+def stamm_bericht(v):
+    """A report control's name without its kind (mLabelKunde, mTextBoxKunde -> kunde; label9 -> '')."""
+    s = re.sub(r'^m?(label|textbox|tetxtbox|text|checkbox|picture|richtextbox)(spaltenüberschrift)?', '', v.lower())
+    return '' if s.isdigit() else s
+
+def gemeinsam(a, b):
+    """Length of the longest part two names share."""
+    return SequenceMatcher(None, a, b, autojunk=False).find_longest_match(0, len(a), 0, len(b)).size
+
+def zuordnung(links, rechts, maß, mindestens):
+    """Each of links with one of rechts, the most alike first (maß at least mindestens)."""
+    z = {}
+    for l, r in sorted(((l, r) for l in links for r in rechts), key=lambda p: -maß(*p)):
+        if l not in z and r not in z.values() and maß(l, r) >= mindestens:
+            z[l] = r
+    return z
+
+def formular(controls, klasse, datenfeld):
+    """The rows of a form-like section, [[label or None, values ...] or [other control]], and the column
+    of each value that stands in one (a field of several records, as Budget of BudgetierungZeit.Budget:
+    the values of one record are a unit); None for other sections. Form-like: two labels beside their values
+    (a label with the value of the most alike name or field, else with a value beside it), two records in
+    columns, or headings over sub reports."""
+    # A label bound to a field other than a label's text (Monat, not LabelRechnungsNr) shows a value itself: a row of its own.
+    labels = [c for c in controls if klasse.get(c) == 'Label' and 'Label' in datenfeld.get(c, 'Label')]
+    werte = [c for c in controls if klasse.get(c) in WERTE]
+    teil = lambda w: datenfeld.get(w, '').rpartition('.')
+    spalten = collections.Counter(teil(w)[2] for w in werte if teil(w)[0])
+    sätze = collections.Counter(teil(w)[0] for w in werte if teil(w)[0])
+    spalte = dict((w, teil(w)[2]) for w in werte if teil(w)[0] and spalten[teil(w)[2]] > 1 and sätze[teil(w)[0]] > 1)
+    einheiten = collections.OrderedDict()
+    for w in werte:
+        einheiten.setdefault(teil(w)[0] if w in spalte else w, []).append(w)
+    ähnlich = lambda l, w: max(gemeinsam(stamm_bericht(l), stamm_bericht(w)), gemeinsam(stamm_bericht(l), teil(w)[2].lower()))
+    maß = lambda l, e: max([ähnlich(l, w) for w in einheiten[e]] + [gemeinsam(stamm_bericht(l), e.lower()) if e not in werte else 0]) \
+        if stamm_bericht(l) else 0
+    paar = zuordnung(labels, list(einheiten), maß, 4)
+    # A label without a name takes the value beside it, as a value without a name (textBox1) the label beside it.
+    for i, l in enumerate(controls):
+        for n in (controls[i + 1:i + 2] + controls[max(i - 1, 0):i]) if l in labels and l not in paar else []:
+            if n in einheiten and n not in paar.values() and not (stamm_bericht(l) and stamm_bericht(n)):
+                paar[l] = n
+                break
+    # A label's own value: beside it or of its name (mLabelKunde, mTextBoxKunde); labels without a name (label1) have none.
+    eigen = sum(1 for l, e in paar.items() if stamm_bericht(l) and any(abs(controls.index(l) - controls.index(w)) == 1
+                or ähnlich(l, w) == len(stamm_bericht(l)) for w in einheiten[e]))
+    unterberichte = [c for c in controls if klasse.get(c) == 'SubReport']
+    if eigen < 2 and sum(1 for e in paar.values() if len(einheiten[e]) > 1) < 2 and not (unterberichte and labels and not werte):
+        return None
+    zeilen = dict((l, [l] + einheiten[e]) for l, e in paar.items())
+    # Further values go with the label whose whole name their name holds (Feriensaldo: FeriensaldoWert, FeriensaldoEinheit).
+    for e in (e for e in einheiten if e not in paar.values()):
+        l = max(labels, key=lambda l: maß(l, e), default=None)
+        if l and maß(l, e) == len(stamm_bericht(l)):
+            zeilen.setdefault(l, [l]).extend(einheiten[e])
+        else:
+            zeilen[e] = [None] + einheiten[e]
+    for c in controls:
+        if c not in werte and not any(c in z for z in zeilen.values()):
+            zeilen[c] = [c]
+    # Rows in the order of their labels (records in columns, or rows without a label: of their values), sub reports
+    # below the first row (their heading).
+    erste = lambda z: controls.index(z[0] if z[0] and z[-1] not in spalte else z[1])
+    liste = sorted(zeilen.values(), key=erste)
+    kopf = min([erste(z) for z in liste if klasse.get(z[0]) != 'SubReport'] or [-1])
+    liste.sort(key=lambda z: max(erste(z), kopf + 0.5) if klasse.get(z[0]) == 'SubReport' else erste(z))
+    return liste, spalte
+
+def formularlage(sektionen, klasse, datenfeld, linien, breite, text):
+    """Left, Top, Width, Height of the controls of the form-like sections of one report (rows of 0.2" within
+    breite, below the lines the code draws across them, pictures at the top right) and of the column headings
+    (a section of labels only) over their columns."""
+    # Sections named ...Spaltenüberschriften head or foot the columns of a table: never forms.
+    formulare = dict((s, f) for s, f in ((s, formular(c, klasse, datenfeld)) for s, c in sektionen if 'Spaltenüberschrift' not in s) if f)
+    felder = list(collections.OrderedDict.fromkeys(f for _, spalte in formulare.values() for f in spalte.values()))
+    köpfe, reihe = {}, []
+    for s, controls in sektionen:
+        if s not in formulare and len(controls) > 1 and all(klasse.get(c) == 'Label' for c in controls):
+            z = zuordnung(controls, felder, lambda l, f: gemeinsam(stamm_bericht(l), f.lower()), 4)
+            if len(z) > 1 and len(controls) - len(z) < 2:
+                köpfe[s] = (controls, z)
+                reihe += [z[c] for c in controls if c in z]
+    lage, spalten = {}, {}
+    teil = lambda w: datenfeld.get(w, '').rpartition('.')[2]
+    for s, (zeilen, spalte) in formulare.items():
+        bilder = [z[0] for z in zeilen if klasse.get(z[0]) == 'Picture']
+        bildbreite = breite / 4 if bilder else 0
+        zeilenbreite = breite - (bildbreite + 0.1 if bilder else 0)
+        links = min(max([1.0] + [0.08 * len(text(z[0])) + 0.15 for z in zeilen if len(z) > 1 and z[0]]), zeilenbreite / 2)
+        eigene = sorted(set(spalte.values()), key=lambda f: (reihe.index(f) if f in reihe else len(reihe), felder.index(f)))
+        sb = (zeilenbreite - links) / max(1, len(eigene))
+        for i, b in enumerate(bilder):
+            lage[b] = (breite - bildbreite, i * 1.0, bildbreite, 1.0)
+        def zeile(oben):
+            # A line that the code draws across a row: the row stands below it.
+            for l in sorted(linien.get(s, [])):
+                if oben < l < oben + 0.19:
+                    oben = l
+            return oben
+        y = 0
+        for z in (z for z in zeilen if z[0] not in bilder):
+            y = zeile(y)
+            if len(z) == 1:
+                lage[z[0]] = (0, y, breite if klasse.get(z[0]) == 'SubReport' else zeilenbreite, 0.2)
+                y += 0.2
+                continue
+            if z[0]:
+                lage[z[0]] = (0, y, links, 0.2)
+            for w in (w for w in z[1:] if w in spalte):
+                lage[w] = spalten[spalte[w]] = (links + eigene.index(spalte[w]) * sb, y, sb, 0.2)
+            gestapelt = [w for w in z[1:] if w not in spalte]
+            if len(gestapelt) < len(z) - 1:
+                y += 0.2
+            for w in gestapelt:
+                # An address (AdresseKunde, Rechnungsadresse) holds several lines: four rows, as the engine
+                # moves no control below one that grows.
+                höhe = 0.8 if re.search(r'^Adresse(?!\d|Name)|[Aa]dresse$', teil(w)) else 0.2
+                y = zeile(y)
+                lage[w] = (links, y, zeilenbreite - links, höhe)
+                y += höhe
+        spalten[None] = (0, 0, links, 0.2)
+    for controls, z in köpfe.values():
+        for c in controls:
+            lage[c] = (spalten[z.get(c)][0], 0, spalten[z.get(c)][2], 0.2)
+    return formulare, lage
+
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
 for t, info in sorted(typen.items()):
@@ -462,9 +596,22 @@ for t, info in sorted(typen.items()):
         gesetzt = set(re.findall(r'(?:this\.)?(\w+\.(?:Left|Top|Width|Height|Text|Location|Size))\s*=', text))
         breite = re.search(r'PrintWidth\s*=\s*([\d.]+)F', text)
         druckbreite = float(breite.group(1)) if breite else 7.0
+        datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"([^"]*)"', text))
+        unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
+            - set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=(?!\s*false\b)', text))
+        # Form-like sections stay within the printable width of the page (paper less margins, 1" each if not set).
+        papier = re.search(r'PaperWidth\s*=\s*([\d.]+)F', text)
+        ränder = [float(r) for r in re.findall(r'Margins\.(?:Left|Right)\s*=\s*([\d.]+)F', text)[:2]]
+        formbreite = min(druckbreite, (float(papier.group(1)) if papier else 8.5) - sum(ränder + [1.0] * (2 - len(ränder))))
+        sektionen, linien = [], {}
         for sektion, liste in re.findall(r'(?:this\.)?(\w+)\.Controls\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', text):
             controls = [c.strip().replace('this.', '') for c in liste.split(',') if c.strip()]
-            controls = [c for c in controls if klasse.get(c) not in ('Line', 'CrossSectionLine') and c in schlüssel]
+            sektionen.append((sektion, [c for c in controls if klasse.get(c) not in ('Line', 'CrossSectionLine') and c in schlüssel]))
+            linien[sektion] = [float(y) for c in controls if klasse.get(c) == 'Line'
+                               for y in re.findall(r'\b%s\.Y1\s*=\s*([\d.]+)F;\s*(?:this\.)?%s\.Y2\s*=\s*\1F' % (c, c), text)]
+        formulare, lage = formularlage([(s, [c for c in controls if c not in unsichtbar]) for s, controls in sektionen],
+                                       klasse, datenfeld, linien, formbreite, lambda c: beschriftung(schlüssel[c]))
+        for sektion, controls in sektionen:
             if not controls:
                 continue
             w = druckbreite / len(controls)
@@ -472,9 +619,14 @@ for t, info in sorted(typen.items()):
                 k = schlüssel[c]
                 art = klasse.get(c, '')
                 höhe, b = (1.0, min(w, 2.0)) if art == 'Picture' else (0.2, w)
-                if i > 0 and c + '.Left' not in gesetzt and c + '.Location' not in gesetzt:
-                    einträge[k + '.Left'] = ('System.Single, mscorlib', zahl(i * w))
-                if not (gesetzt & {c + '.Width', c + '.Height', c + '.Size'}):
+                links, oben = i * w, 0
+                if c in lage:
+                    links, oben, b, höhe = lage[c]
+                if (links > 0 and (sektion not in formulare or c in lage)) and c + '.Left' not in gesetzt and c + '.Location' not in gesetzt:
+                    einträge[k + '.Left'] = ('System.Single, mscorlib', zahl(links))
+                if oben > 0 and c + '.Top' not in gesetzt and c + '.Location' not in gesetzt:
+                    einträge[k + '.Top'] = ('System.Single, mscorlib', zahl(oben))
+                if (sektion not in formulare or c in lage) and not (gesetzt & {c + '.Width', c + '.Height', c + '.Size'}):
                     einträge[k + '.Size'] = ('System.Drawing.SizeF, System.Drawing', zahl(b) + ', ' + zahl(höhe))
                 if art == 'Label' and c + '.Text' not in gesetzt:
                     einträge[k + '.Text'] = ('string', beschriftung(k))

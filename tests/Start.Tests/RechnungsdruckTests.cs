@@ -61,7 +61,7 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
                     {
                         TInvoice lRechnung = LiefereRechnung(lKontext);
                         string lInhalt = LiesPdf(BcRechnung.ErzeugePdf(lKontext, BcRechnungswesen.BearbeiteRechnung(lKontext, lRechnung), true));
-                        Assert.Contains("(Website) Tj", lInhalt);
+                        Assert.Contains("(P-001 - Website) Tj", lInhalt);
                         Assert.Contains("(240) Tj", lInhalt);
                         Assert.Equal(2, Anzahl(lInhalt, "/Type/Page/"));
                         // Der Zahlteil der QR-Rechnung ist ein Bild (SwissQRBillGenerator).
