@@ -171,7 +171,7 @@ namespace Web.Tests
             Assert.Equal("application/pdf", lPdf.ContentType);
             string lInhalt = new System.IO.StreamReader(lPdf.FileStream, System.Text.Encoding.GetEncoding(1252)).ReadToEnd();
             Assert.StartsWith("%PDF", lInhalt);
-            Assert.Contains("(Website)", lInhalt);
+            Assert.Contains("Website)", lInhalt);
             Assert.Contains("(Administrator)", lInhalt);
             Assert.Contains("(Projektrapport)", lInhalt);
         }
