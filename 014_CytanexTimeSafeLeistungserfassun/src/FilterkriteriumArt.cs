@@ -1032,8 +1032,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         LetzteAbrechnungBisDatum = 926, // Zählung wie vor dem Alias oben
         LetzteAbrechnungJahrMonatGruppieren,
         LetzterAbstimmlaufZeitpunktVon,
-        LieferungBeschränktAufMitarbeiterId,
-        LieferungBeschränktAufMitarbeiterStatusId,
+        LieferungBeschränktAufMitarbeiterId = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        LieferungBeschränktAufMitarbeiterStatusId = 930, // Zählung wie vor dem Alias oben
         Listenobjekt_Kunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mandant = Mandant, // derselbe Wert wie Mandant (gleiches Filterkriterium unter anderem Namen)
         Listenobjekt_Mitarbeiter = 933, // Zählung wie vor dem Alias oben
@@ -1053,12 +1053,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Mandant_Alle,
         MarkierteElements,
         MasterAccountFromClient,
-        MasterAccountNumber,
+        MasterAccountNumber = KontoNr, // derselbe Wert wie KontoNr (gleiches Filterkriterium unter anderem Namen)
         Materialnachzug = JaNein1, // derselbe Wert wie JaNein1 (gleiches Filterkriterium unter anderem Namen)
         Maximalbetrag = 952, // Zählung wie vor dem Alias oben
         MehrfachAuswahlProjektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
-        MehrfachauswahlProjektstatus = 954, // Zählung wie vor dem Alias oben
-        MitAbsenzen,
+        MehrfachauswahlProjektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        MitAbsenzen = 955, // Zählung wie vor den Aliasen oben
         MitFeiertagen,
         MitFerien,
         MitGleitzeit,
@@ -1082,8 +1082,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitarbeiterSelektiert = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         MitarbeiterSollArbeitszeitInStunden = 977, // Zählung wie vor dem Alias oben
         MitarbeiterStatusBasisFilter,
-        MitarbeiterStatusCombo,
-        MitarbeiterZusätzlichSichtbar,
+        MitarbeiterStatusCombo = MitarbeiterStatus, // derselbe Wert wie MitarbeiterStatus (gleiches Filterkriterium unter anderem Namen)
+        MitarbeiterZusätzlichSichtbar = 980, // Zählung wie vor dem Alias oben
         Mitarbeiter_AlsEigeneFilterListe,
         Mitarbeiter_FiltereNachFreiesFeld_AttributAuswahlListeElement,
         Mitarbeiter_IncludeMitarbeiterInaktiv,
@@ -1125,12 +1125,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         NurSpesenartenMitMWSTSatzMaximal = 1019, // Zählung wie vor dem Alias oben
         NurSpesenartenMitMWSTSatzMinimal,
         NurTätigkeitenMitZeitleistungenImZeitraum,
-        NurVerrechenbare,
+        NurVerrechenbare = InRechnungStellbar, // derselbe Wert wie InRechnungStellbar (gleiches Filterkriterium unter anderem Namen)
         NurVerrechenbareLeistungen = ZeigTabelleSortieren, // derselbe Wert wie ZeigTabelleSortieren (gleiches Filterkriterium unter anderem Namen)
         NurVerrechenbareTätigkeiten = 1024, // Zählung wie vor dem Alias oben
         Nur_Aktive_Projekte,
-        ObjStatusVonBis,
-        OffenPer,
+        ObjStatusVonBis = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        OffenPer = 1027, // Zählung wie vor dem Alias oben
         OptimiereFürExcelExport,
         OptimierenFürExcel = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
         Optimierung = OptimiereFürExcelExport, // derselbe Wert wie OptimiereFürExcelExport (gleiches Filterkriterium unter anderem Namen)
@@ -1139,13 +1139,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         OptionSortierungReport = BerichtOptionSortieren, // derselbe Wert wie BerichtOptionSortieren (gleiches Filterkriterium unter anderem Namen)
         OrgEinheit = 1034, // Zählung wie vor dem Alias oben
         OrgEinheiten,
-        OrgEinheitenCombo,
-        OrgUnitID,
+        OrgEinheitenCombo = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        OrgUnitID = 1037, // Zählung wie vor dem Alias oben
         OrgaEinheitenID = OrgEinheitenCombo, // derselbe Wert wie OrgEinheitenCombo (gleiches Filterkriterium unter anderem Namen)
         OrganisationID = 1039, // Zählung wie vor dem Alias oben
         Organisationen,
-        OrganisationsEinheit,
-        OrganisationseinheitAnzeigen,
+        OrganisationsEinheit = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        OrganisationseinheitAnzeigen = 1042, // Zählung wie vor dem Alias oben
         OrganisationseinheitBaum,
         OrganisationseinheitFilter,
         OrganisationseinheitGanzRekursiv,
@@ -1189,8 +1189,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektAbgeschlossen,
         ProjektAllgemein = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektArt = 1085, // Zählung wie vor dem Alias oben
-        ProjektCombo,
-        ProjektDatum,
+        ProjektCombo = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektDatum = 1087, // Zählung wie vor dem Alias oben
         ProjektEbeneAnzeigen,
         ProjektErstelljahr,
         ProjektFilter,
@@ -1199,8 +1199,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektFilterProjektleiter = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
         ProjektFilter_DatumJahr = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
         ProjektFilter_ProjektStatusListe = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
-        ProjektFiltern = 1096, // Zählung wie vor den Aliasen oben
-        ProjektFreieFelderStandort,
+        ProjektFiltern = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        ProjektFreieFelderStandort = 1097, // Zählung wie vor den Aliasen oben
         ProjektFreieFelderTeam,
         ProjektGanz,
         ProjektGruppeProjektleiterStundenverantwortlicherAbschlussdatumAlleGruppen,
@@ -1218,7 +1218,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektSortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
         ProjektStatusAb = 1113, // Zählung wie vor dem Alias oben
         ProjektStatusFilter,
-        ProjektStatusListe,
+        ProjektStatusListe = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
         ProjektTyp = Projekttyp, // derselbe Wert wie Projekttyp (gleiches Filterkriterium unter anderem Namen)
         ProjektTypFilter = 1117, // Zählung wie vor dem Alias oben
         ProjektTypSichtbar,
@@ -1229,8 +1229,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Projekt_Projekt_Schlüssel2,
         Projekt_Projekttyp,
         ProjektartGanz,
-        Projektauswahl,
-        Projektdatum,
+        Projektauswahl = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
+        Projektdatum = 1127, // Zählung wie vor dem Alias oben
         ProjekteProjekt = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         Projektfilter = 1129, // Zählung wie vor dem Alias oben
         ProjektfilterMindestbetragGesamthonorarInCHF,
@@ -1240,18 +1240,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektleistungsStatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
         ProjektleiterGanz = 1135, // Zählung wie vor dem Alias oben
         ProjektleiterID = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
-        ProjektleiterListeWarenkorb = 1137, // Zählung wie vor dem Alias oben
-        Projektnummer,
+        ProjektleiterListeWarenkorb = Projektleiter, // derselbe Wert wie Projektleiter (gleiches Filterkriterium unter anderem Namen)
+        Projektnummer = 1138, // Zählung wie vor den Aliasen oben
         Projektstammdaten_Id,
         Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
         ProjektstatusID = 1141, // Zählung wie vor dem Alias oben
-        ProjektstatusMehrfach,
-        ProjektstatusMehrfachAuswahl,
-        ProjektstatusMehrfachAuswahlKonstanten,
-        ProjektstrukturElement,
+        ProjektstatusMehrfach = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektstatusMehrfachAuswahl = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektstatusMehrfachAuswahlKonstanten = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
+        ProjektstrukturElement = 1145, // Zählung wie vor den Aliasen oben
         Projektstrukturelement,
-        ProjekttypCombo,
-        ProjekttypID,
+        ProjekttypCombo = Projekttyp, // derselbe Wert wie Projekttyp (gleiches Filterkriterium unter anderem Namen)
+        ProjekttypID = 1148, // Zählung wie vor dem Alias oben
         ProjekttypListe,
         ProjekttypMitId,
         Projekttypstamm,
@@ -1280,7 +1280,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SichtbarkeitMitarbeiter,
         SichtbereichBerichtId,
         SollZeit,
-        Sonstiges_Projektstatus,
+        Sonstiges_Projektstatus = ProjektStatus, // derselbe Wert wie ProjektStatus (gleiches Filterkriterium unter anderem Namen)
         Sonstiges_Zahlungsstatus = RechnungZahlungsStatus, // derselbe Wert wie RechnungZahlungsStatus (gleiches Filterkriterium unter anderem Namen)
         Sortierung = BerichtSortierung, // derselbe Wert wie BerichtSortierung (gleiches Filterkriterium unter anderem Namen)
         SortierungAusgabe = 1180, // Zählung wie vor dem Alias oben
@@ -1293,9 +1293,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         StartDatum,
         StartEndeZeitFelderAnzeigen,
         Startdatum,
-        StartedAfter,
-        StartedBefore,
-        StatistikProjektStatus,
+        StartedAfter = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        StartedBefore = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        StatistikProjektStatus = 1192, // Zählung wie vor den Aliasen oben
         Status,
         StatusIDs,
         Statusgrund_nach_Mandant,
@@ -1325,8 +1325,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Termine_Bis = 1219, // Zählung wie vor dem Alias oben
         Termine_Von,
         TextBoxProvision,
-        TextBoxTätigkeitenIncl,
-        TextStattTätigkeitAnzeigen,
+        TextBoxTätigkeitenIncl = FilterTextEnthält, // derselbe Wert wie FilterTextEnthält (gleiches Filterkriterium unter anderem Namen)
+        TextStattTätigkeitAnzeigen = 1223, // Zählung wie vor dem Alias oben
         TextlängeBegrenzen,
         TimeSafeUserID,
         Tri_State_0 = JaNein2, // derselbe Wert wie JaNein2 (gleiches Filterkriterium unter anderem Namen)
@@ -1378,13 +1378,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeitAb,
         ZeitBis,
         ZeitVon,
-        Zeit_BisDatum,
-        Zeit_VonDatum,
-        ZeiteintragID,
-        Zeiteinträge_BisDatum,
-        Zeiteinträge_FremdschlüsselTätigkeit,
-        Zeiteinträge_MitarbeiterID,
-        Zeiteinträge_VonDatum,
+        Zeit_BisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Zeit_VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ZeiteintragID = 1277, // Zählung wie vor den Aliasen oben
+        Zeiteinträge_BisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        Zeiteinträge_FremdschlüsselTätigkeit = Projektelement, // derselbe Wert wie Projektelement (gleiches Filterkriterium unter anderem Namen)
+        Zeiteinträge_MitarbeiterID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        Zeiteinträge_VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ZeiterfassungsdatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         ZeiterfassungsdatumVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ZeitgleistetBis = 1284, // Zählung wie vor den Aliasen oben
@@ -1422,9 +1422,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         dataSourceProjektstatus = 1316, // Zählung wie vor dem Alias oben
         filterMitarbeiterAnstellungIstGepflegt,
         kBuchhalter,
-        kDBis,
-        kDVon,
-        kJaNein,
+        kDBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        kDVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        kJaNein = 1321, // Zählung wie vor den Aliasen oben
         kJaNein2,
         kKunde,
         kMandanten = MandantID, // derselbe Wert wie MandantID (gleiches Filterkriterium unter anderem Namen)
