@@ -128,5 +128,30 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             AktualisiereListe();
         }
+
+        /// <summary>
+        /// Neue Kontakte, Organisationen, Projekte und Aktivitäten überlässt die Adressen-View ihrer Liste: sie entstehen über
+        /// den ArbeitsbereichDecorator wie in den übrigen Views, eine neue Adresse erscheint danach in der Liste.
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            switch (pArgumente.Aktion)
+            {
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerKontakt:
+                case ViewAktionAngefordertEventArgs.AktionWert.NeueOrganisation:
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuesProjekt:
+                case ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität:
+                    if (FühreAktionenAus)
+                    {
+                        using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(pQuelle, this))
+                        {
+                            lDecorator.FühreAktionAus(pArgumente);
+                        }
+                        AktualisiereListe();
+                    }
+                    return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
     }
 }

@@ -392,7 +392,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     break;
 
                 default:
-                    OnAktionAngefordert(lQuelle, pArgumente);
+                    // Aktionen des Besitzers der Liste (etwa des Hauptmenus) erhalten dessen Beobachter von ihm selbst: sie
+                    // gehen nicht ein zweites Mal an die Beobachter des Controllers.
+                    if (mListeView == null || !ReferenceEquals(lQuelle, mListeView.Besitzer))
+                    {
+                        OnAktionAngefordert(lQuelle, pArgumente);
+                    }
                     break;
             }
         }

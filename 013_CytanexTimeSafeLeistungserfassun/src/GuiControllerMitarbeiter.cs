@@ -123,12 +123,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// NeuerMitarbeiter wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// NeueAktivität, welche die Mitarbeiter-View ihrer Liste überlässt, erledigt der ArbeitsbereichDecorator wie in den übrigen Views.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
             if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerMitarbeiter)
             {
                 base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität)
+            {
+                using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(pQuelle, this))
+                {
+                    lDecorator.FühreAktionAus(pArgumente);
+                }
                 return;
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);

@@ -90,6 +90,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     FilterView.SetzeStandardFilter();
                     AktualisiereListe();
                     break;
+                case ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften:
+                    ZeigeProjekt(pQuelle);
+                    break;
+                case ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge:
+                    pQuelle.SelektiereAlleEinträge();
+                    break;
                 default:
                     base.ViewHatAktionAngefordert(pQuelle, pArgumente);
                     break;
@@ -166,6 +172,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     pQuelle.ZeigeFehlermeldung(ex);
                 }
             }
+        }
+
+        /// <summary>
+        /// Eigenschaften zeigen das Projekt des selektierten Vorschlags im Detail; danach werden die Vorschläge neu berechnet.
+        /// </summary>
+        void ZeigeProjekt(IView pQuelle)
+        {
+            TProject lProjekt = pQuelle.LiefereSelektiertenEintrag<TProject>();
+            if (lProjekt == null)
+            {
+                return;
+            }
+            using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+            using (GuiControllerProjekte lGuiController = new GuiControllerProjekte(lKontext))
+            {
+                lGuiController.ZeigeDetail(BcProjekt.Liefere(lKontext, lProjekt.ID), pQuelle, false, false);
+            }
+            AktualisiereListe();
         }
 
         /// <summary>

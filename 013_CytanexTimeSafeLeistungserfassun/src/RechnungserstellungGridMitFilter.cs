@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
-    public partial class RechnungserstellungGridMitFilter : BasisControl
+    public partial class RechnungserstellungGridMitFilter : BasisControl, IArbeitsbereichView
     {
         #region Felder  
         private IGuiController mGuiController = null;

@@ -104,6 +104,59 @@ namespace Start.Tests
             return lMeldungen;
         }
 
+        /// <summary>
+        /// Datei → Neu öffnet jedes Detail genau einmal, auch in den Ansichten, die Neu-Aktionen ihrer Liste überlassen
+        /// (Adressen, Mitarbeiter), bisher nicht als Arbeitsbereich aktiv waren (Rechnungserstellung) oder ihren Controller
+        /// beobachten (Spesenabrechnung).
+        /// </summary>
+        [Fact]
+        public void Neu_InJederAnsicht_ÖffnetDasDetailEinmal()
+        {
+            List<string> lAnzahlen = new List<string>();
+            // Die Rechnungserstellung berechnet Vorschläge: das Projekt der Demodaten erhält Mandant, Rechnungsdruckdefinition und
+            // Zahlungskondition einer neuen Datenbank, wie ein dort erfasstes Projekt.
+            mDatenbank.Wert("UPDATE tProjects SET mandanteinstellungid = '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d23', lInvoiceRptDefinitionID = 1, lMasterInvCondID = 1");
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    using (Timer lSchliessen = new Timer { Interval = 100 })
+                    {
+                        lHauptfenster.Show();
+                        Application.DoEvents();
+                        int lGeöffnet = 0;
+                        lSchliessen.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x != lHauptfenster).ToList().ForEach(x => { lGeöffnet++; x.Close(); });
+                        lSchliessen.Start();
+                        foreach (string lAnsicht in new[] { "Adressen", "Rechnungserstellung", "Mitarbeiter", "Spesenabrechnung" })
+                        {
+                            lHauptfenster.Navigation.Zeige(lHauptfenster.Navigation.Einträge.First(x => x.Titel == lAnsicht));
+                            foreach (Aktion lAktion in new[] { Aktion.NeuesProjekt, Aktion.NeueProjektvorlage, Aktion.NeuerKontakt, Aktion.NeueOrganisation,
+                                Aktion.NeueAktivität, Aktion.NeuerMitarbeiter, Aktion.NeueOrganisationseinheit, Aktion.NeueBerechtigungsgruppe, Aktion.NeueStammdatenTätigkeit })
+                            {
+                                lGeöffnet = 0;
+                                lHauptfenster.Navigation.FordereAktionAn(lAktion);
+                                lAnzahlen.Add(lAnsicht + " " + lAktion + ": " + lGeöffnet);
+                            }
+                        }
+                        lSchliessen.Stop();
+                        lHauptfenster.Close();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+
+            Assert.Equal(36, lAnzahlen.Count);
+            Assert.All(lAnzahlen, x => Assert.EndsWith(": 1", x));
+        }
+
         [Fact]
         public void NeueOrganisation_ImDetailErfasst_WirdGespeichert()
         {
