@@ -103,8 +103,6 @@ namespace Infragistics.Win
         public new void Add(ValueListItem pEintrag) { base.Add(pEintrag); }
 
         public void AddRange(ValueListItem[] pEinträge) { foreach (ValueListItem lEintrag in pEinträge) base.Add(lEintrag); }
-
-        public ValueListItem ValueListItemFromDataValue(object pDatenwert) { return this.FirstOrDefault(i => ValueList.GleicherWert(i.DataValue, pDatenwert)); }
     }
 
     /// <summary>Die Wertelisten eines Grid-Layouts.</summary>
