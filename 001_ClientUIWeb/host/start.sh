@@ -5,7 +5,8 @@
 # stand-in (stubs/Dienste, 127.0.0.1:5109, Web.config EntraIDAnmeldedienst) likewise; a new database
 # gets db/TimeSafe.sql and host/Demodaten.sql (login admin/admin); databases stay in $LAUF/sql.
 # SQL_PORT (default 14330) takes the stand-in to another port: the application then runs from
-# $LAUF/app (links to this folder) with a connection file for that port. Builds both first. Needs the Debian packages nginx-light and mono-fastcgi-server4. Stops what it started on Ctrl+C / exit.
+# $LAUF/app (links to this folder) with a connection file for that port. Builds both first. Needs the Debian packages nginx-light, mono-fastcgi-server4 and locales (the locale
+# de_CH.UTF-8, which the application runs under, is generated here if missing). Stops what it started on Ctrl+C / exit.
 set -e
 WEB=$(cd "$(dirname "$0")/.." && pwd)
 PORT=${PORT:-8080}
@@ -26,6 +27,7 @@ fi
 dotnet build "$WEB/Client.UI.Web.csproj" -v q -clp:ErrorsOnly -nologo
 dotnet build "$WEB/../stubs/SqlServer/SqlServer.csproj" -v q -clp:ErrorsOnly -nologo
 dotnet build "$WEB/../stubs/Dienste/Dienste.csproj" -v q -clp:ErrorsOnly -nologo
+locale -a | grep -qix 'de_CH\.utf-\?8' || localedef -i de_CH -f UTF-8 de_CH.UTF-8
 PIDS=""
 if ! (exec 3<>/dev/tcp/127.0.0.1/$SQL) 2>/dev/null; then
     cat "$WEB/../db/TimeSafe.sql" "$WEB/host/Demodaten.sql" > "$LAUF/sql/TimeSafe+Demodaten.sql"

@@ -43,6 +43,7 @@ namespace DomainLayer.Tests
                 TEmployee = BcMitarbeiter.Liefere(pKontext, 1), TStructure = BcProjekt.Liefere(pKontext, 1).Strukturen.Single(s => s.LStructureID == 2),
                 VonDB = new DateTime(2026, 3, 2, 8, 0, 0), DtTo = new DateTime(2026, 3, 2, 9, 0, 0), LDuration = 3600, LDurationInvoiced = 3600
             };
+            lStunde.TMasterCurrency = lStunde.TActivity.TMasterCurrency; // wie BcZeiteintrag.Erzeuge (die Tätigkeit bringt ihr Ertragskonto)
             pKontext.Speicher.FügeHinzu(lStunde);
             pKontext.Speicher.Speichere(false);
             lStunde.DtEdited = new DateTime(2026, 3, 2, 17, 0, 0);

@@ -22,8 +22,7 @@ namespace Start.Tests
         public AkontoeintragVerwerfenTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) +
-                "\nINSERT INTO tMasterAccounts (lMasterAccountID, strAccountNo, strDesignation, tinType, aktiv) VALUES (1, '3400', 'Ertrag', 1, 1)");
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")));
         }
 
         [Fact]

@@ -24,7 +24,6 @@ namespace Start.Tests
         {
             mDatenbank = pDatenbank;
             mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
-INSERT INTO tMasterAccounts (lMasterAccountID, strAccountNo, strDesignation, tinType, aktiv) VALUES (1, '3400', 'Ertrag', 1, 1)
 INSERT INTO tAccPayments (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText) VALUES (1, 1, 1, 1000, '2026-03-02', 'Akonto')
 INSERT INTO tLumpSums (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText, zuabschlag, automatischgeneriert) VALUES (1, 1, 1, 500, '2026-03-02', 'Pauschale', 0, 0)");
         }

@@ -18,10 +18,11 @@ namespace Start.Tests
     {
         /// <summary>
         /// Zu den Demodaten des Web-Clients: Mandant mit QR-Bankverbindung und FIBU-Schnittstelle, Rechnungsdruck-
-        /// definition, Zahlungskondition und Ertragskonto (die Werte 0 bzw. die leere GUID des Projekts) und
+        /// definition, Zahlungskondition und Ertragskonto (die Werte 0 bzw. die leere GUID, auf die das Projekt hier zeigt) und
         /// eine verrechenbare Zeitleistung.
         /// </summary>
         internal const string Stammdaten = @"
+UPDATE tProjects SET mandanteinstellungid = '00000000-0000-0000-0000-000000000000', bankverbindungid = '00000000-0000-0000-0000-000000000000', lInvoiceRptDefinitionID = 0, lMasterInvCondID = 0 WHERE lProjectID = 1
 INSERT INTO ESRDefinition (esrdefinitionid, bezeichnung, ersteller, erstelltam, qr_zahlungsreferenztyp, qr_zahlungsempfänger_name, qr_zahlungsempfänger_plz, qr_zahlungsempfänger_ort, qr_zahlungsempfänger_isoländercode, qr_qriban_iban) VALUES ('11111111-0000-0000-0000-000000000001', 'QR', 'admin', '2026-01-01', 0, 'Muster GmbH', '3000', 'Bern', 'CH', 'CH4431999123000889012')
 INSERT INTO FIBUSchnittstelle (fibuschnittstelleid, bezeichnung, format, ersteller, erstelltam) VALUES ('11111111-0000-0000-0000-000000000002', 'FIBU', 6, 'admin', '2026-01-01')
 INSERT INTO MandantEinstellung (mandanteinstellungid, esrdefinitionid, fibuschnittstelleid, bezeichnung, naechsterechnungsnr, ersteller, erstelltam) VALUES ('00000000-0000-0000-0000-000000000000', '11111111-0000-0000-0000-000000000001', '11111111-0000-0000-0000-000000000002', 'Mandant', 1000, 'admin', '2026-01-01')
