@@ -305,9 +305,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				return false;
 			}
 			Filterkriterien filter = Filterkriterien.LeereListe;
-			// One filter by account ID is reused for every dependent type. The checks stop at the
+			// One filter by account ID is reused for every dependent type, under each name a search
+			// reads it (the activity and bank-connection searches have their own). The checks stop at the
 			// first match, so the cheaper lookups should stay first.
-			filter.FügeHinzu(FilterkriteriumArt.IntAccountNoID, pKonto.ID);
+			filter.FügeHinzu(FilterkriteriumArt.Konto, pKonto.ID);
+			filter.FügeHinzu(FilterkriteriumArt.KontoAusgewähltGemässInfoliste, pKonto.ID);
+			filter.FügeHinzu(FilterkriteriumArt.BerichtReport_ParameterID, pKonto.ID);
 
 			//Tätigkeit:
 			if (BcTätigkeitStammdaten.Liefere(pKontext, filter).Count > 0)

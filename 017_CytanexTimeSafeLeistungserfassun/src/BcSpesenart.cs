@@ -203,8 +203,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pSpesenart">Spesenart-Objekt</param>
         public static void Aktualisiere(IKontext pKontext, TMasterExpense pSpesenart)
         {
-            // A null type is a no-op, so Lösche and PrüfeRegelnLöschen can pass it through.
-            if (pSpesenart == null)
+            // A null type is a no-op, so Lösche and PrüfeRegelnLöschen can pass it through; a new,
+            // unsaved type has nothing in the database to refresh.
+            if (pSpesenart == null || pKontext.Speicher.IstNeu(pSpesenart))
             {
                 return;
             }
