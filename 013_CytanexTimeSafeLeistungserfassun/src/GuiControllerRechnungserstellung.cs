@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
@@ -91,6 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     AktualisiereListe();
                     break;
                 case ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften:
+                case ViewAktionAngefordertEventArgs.AktionWert.BehandleDoppelklick:
                     ZeigeProjekt(pQuelle);
                     break;
                 case ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge:
@@ -117,6 +119,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             pQuelle.Mauszeiger = Cursors.WaitCursor;
             try
             {
+                // Eine Rechnung ohne Betrag nur, wenn der Nettoertrag jedes Vorschlags 0 ist.
+                if (pDummyRechnung && !BcRechnungswesen.KönnenDummyRechnungenErstelltWerden(mKontext, lVorschläge.Select(x => x.Projekt).ToList(), lVorschläge[0].PerDatum))
+                {
+                    throw new RechnungException(RechnungException.ExDetail.RegelnPrüfen);
+                }
                 foreach (RechnungViewModel lVorschlag in lVorschläge)
                 {
                     // Die Vorschläge der Liste tragen alle dieselbe nächste Nummer; jede Rechnung erhält ihre beim Erstellen.

@@ -187,7 +187,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mComboBoxSpesenart._SelektierteInstanz as Daten.TMasterExpense,
                 mTextBoxMenge, mTextBoxIntKosten, mTextBoxExtKosten);
 
-            mBindingSourceSpeseneintrag.ResetCurrentItem();
+            // ResetBindings, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new values into the fields.
+            mBindingSourceSpeseneintrag.ResetBindings(false);
 
             OnAktionAngefordert(new IUserControls.ViewAktionAngefordertEventArgs(IUserControls.ViewAktionAngefordertEventArgs.AktionWert.AktualisiereGültigeAktionen));
         }

@@ -47,6 +47,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     return;
                 }
+                // The quantity first: setting the external costs computes the billable amount from it.
+                if (pSpeseneintrag.DecQuantity == 0m)
+                {
+                    pSpeseneintrag.DecQuantity = 1m;
+                }
                 pSpeseneintrag.DecInternallyCosts = pSpesenart.DecInternallyCosts;
                 pSpeseneintrag.DecExternallyCosts = pSpesenart.DecExternallyCosts;
                 if (pSpesenart.TMasterCurrency != null)
@@ -60,10 +65,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (pSpesenart.TMasterTaxKey != null)
                 {
                     pSpeseneintrag.TMasterTaxKey = pSpesenart.TMasterTaxKey;
-                }
-                if (pSpeseneintrag.DecQuantity == 0m)
-                {
-                    pSpeseneintrag.DecQuantity = 1m;
                 }
             }
 
