@@ -135,8 +135,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
         /// <summary>
-        /// Das gewählte Objekt als Filterkriterium; ohne Auswahl null. Beim Setzen wird der Eintrag
-        /// gewählt, der dem Listenobjekt des Kriteriums oder seiner Zahl entspricht.
+        /// Das gewählte Objekt als Filterkriterium; ohne Auswahl oder mit dem Eintrag "Alle"
+        /// (Konstanten.AlleID) null. Beim Setzen wird der Eintrag gewählt, der dem Listenobjekt des
+        /// Kriteriums oder seiner Zahl entspricht.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override Filterkriterium _Filterkriterium
@@ -144,7 +145,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             get
                 {
                 object lAuswahl = mComboBox._SelektierteInstanz;
-                if (lAuswahl == null)
+                if (lAuswahl == null || (lAuswahl as IListenObjekt)?.ValueMember == Konstanten.AlleID)
                     return null;
                 if (lAuswahl is IDatenObjekt)
                     return new Filterkriterium((IDatenObjekt)lAuswahl);

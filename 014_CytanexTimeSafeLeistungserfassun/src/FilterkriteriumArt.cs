@@ -1087,12 +1087,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Mitarbeiter_AlsEigeneFilterListe,
         Mitarbeiter_FiltereNachFreiesFeld_AttributAuswahlListeElement,
         Mitarbeiter_IncludeMitarbeiterInaktiv,
-        Mitarbeiter_InkludiertZeitraumBis,
-        Mitarbeiter_InkludiertZeitraumVon,
+        Mitarbeiter_InkludiertZeitraumBis = MitarbeiterStatus, // derselbe Wert wie MitarbeiterStatus (gleiches Filterkriterium unter anderem Namen)
+        Mitarbeiter_InkludiertZeitraumVon = 985, // Zählung wie vor dem Alias oben
         Mitarbeiter_Status,
-        Mitarbeiter_UnterOrganisationseinheit,
-        Mitarbeiter_VonBis,
-        Mitarbeiter_stammnr,
+        Mitarbeiter_UnterOrganisationseinheit = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        Mitarbeiter_VonBis = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        Mitarbeiter_stammnr = 989, // Zählung wie vor den Aliasen oben
         Mitarbeitergruppe,
         Mitarbeiterstamm,
         MitÜberstunden,

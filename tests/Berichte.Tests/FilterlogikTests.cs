@@ -49,5 +49,17 @@ namespace Berichte.Tests
 
             Assert.Equal(new DateTime(2024, 3, 5), lKriterien[FilterkriteriumArt.StartDatum].Datum);
         }
+
+        [Fact]
+        public void Eintrag_Alle_gibt_wie_keine_Auswahl_kein_Kriterium_weiter()
+        {
+            FilterControlComboBox lMitarbeiter = new FilterControlComboBox { _FilterkriteriumArt = FilterkriteriumArt.Mitarbeiter };
+            TEmployee lAlle = new TEmployee("Alle", Konstanten.AlleID);
+            lMitarbeiter._Datenquelle = new List<TEmployee> { lAlle, new TEmployee("Huber", 2) };
+            lMitarbeiter._SelektierteInstanz = lAlle;
+            var lLogik = new FilterControlsStandardLogik(null, new List<FilterControlBasis> { lMitarbeiter }, new Filterkriterien());
+
+            Assert.False(lLogik.LiefereFilterkriterien().ContainsKey(FilterkriteriumArt.Mitarbeiter));
+        }
     }
 }
