@@ -395,7 +395,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void BerichtEreignis_DetailFormat()
         {
             // Die Stunden stehen in Sekunden im Datensatz (DauerInSekunden); angezeigt in Stunden:Minuten.
-            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, Convert.ToInt64(mTextBoxDauer.Value));
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, ((BerichtsDaten)mDecorator.AktuellerDatensatz).DauerInSekunden);
         }
 
         public void BerichtEreignis_GruppenFussMitarbeiter_Format()

@@ -125,6 +125,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       public void BerichtEreignis_DetailFormat()
       {
+         // Die Dauern stehen in Sekunden im Datensatz (DauerInSekunden); angezeigt in Stunden:Minuten.
+         mDecorator.SetzeControlText(Detail.Name, mTextBoxTätigkeitLe.Name, Convert.ToInt64(mTextBoxTätigkeitLe.Value));
+      }
+
+      public void BerichtEreignis_GruppenKopfProjekt_Format()
+      {
+         mDecorator.SetzeControlText(GruppenKopfProjekt.Name, mTextBoxDauerLe.Name, Convert.ToInt64(mTextBoxDauerLe.Value));
       }
 
       public void BerichtEreignis_GruppenFussSpaltenüberschrift_Format()
@@ -137,6 +144,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       public void BerichtEreignis_BerichtFuss_Format()
       {
+         mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxTotalLe.Name, Convert.ToInt64(mTextBoxTotalLe.Value));
       }
 
       #endregion

@@ -164,10 +164,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             ((ARControl)t).Visible = lZeigDatum;
         }
+
+        // Die Dauern stehen in Sekunden im Datensatz; angezeigt in Stunden:Minuten.
+        mDecorator.SetzeControlText(GruppenKopfDatum.Name, mTextBoxDauerZe.Name, Convert.ToInt64(mTextBoxDauerZe.Value));
+        mDecorator.SetzeControlText(GruppenKopfDatum.Name, mTextBoxLeistungZuDatum.Name, Convert.ToInt64(mTextBoxLeistungZuDatum.Value));
     }
 
     public void BerichtEreignis_DetailFormat()
     {
+        mDecorator.SetzeControlText(Detail.Name, mTextBoxTätigkeitLe.Name, Convert.ToInt64(mTextBoxTätigkeitLe.Value));
+        mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer222.Name, Convert.ToInt64(mTextBoxDauer222.Value));
     }
     public void BerichtEreignis_GruppenFussSpaltenüberschrift_Format()
     {
@@ -181,6 +187,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
     public void BerichtEreignis_BerichtFuss_Format()
     {
+        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxLeistungTotal.Name, Convert.ToInt64(mTextBoxLeistungTotal.Value));
+        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxDiffZELE.Name, Convert.ToInt64(mTextBoxDiffZELE.Value));
+        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxTotalLe.Name, Convert.ToInt64(mTextBoxTotalLe.Value));
     }
 
     public void BerichtEreignis_FetchData(bool pEOF)

@@ -129,17 +129,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       /// The totals are static, so every row shows the same value, and the footer fields bound to
       /// them read the running sums of the last run.
       /// </summary>
-      public static decimal TotalBetragZeit
+      public decimal TotalBetragZeit
        {
         get { return mTotalBetragZeit;}
        }
 
-      public static decimal TotalBetragZusatzkosten
+      public decimal TotalBetragZusatzkosten
        {
         get { return mTotalBetragZusatzkosten;}
        }
 
-      public static decimal TotalBetragTotal
+      public decimal TotalBetragTotal
        {
         get { return mTotalBetragTotal;}
        }

@@ -545,8 +545,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         OhneRechnungHonorare,
         OrganisationImProjektNull,
         OrganisationOneProjekt,
-        OrganisationseinheitDieLetzteAusgewählt,
-        Organisationsname,
+        OrganisationseinheitDieLetzteAusgewählt = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        Organisationsname = 446, // Zählung wie vor dem Alias oben
         Personalnummer = MitarbeiterPersonalNr, // derselbe Wert wie MitarbeiterPersonalNr (gleiches Filterkriterium unter anderem Namen)
         PersonalstammeintragID = 448, // Zählung wie vor dem Alias oben
         Postkorb_Nach_Mailbenachrichtigung,

@@ -278,7 +278,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             // Filter auf ID
-            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterAusgewähltGemässInfoliste);
+            int? lID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Mitarbeiter);
             if (lID.HasValue)
             {
                 lSQL = lSQL.Where(o => o.LEmployeeID == lID.Value);

@@ -85,6 +85,24 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         }
 
         [Fact]
+        public void Arbeitsrapport_zeigt_nur_Mitarbeitende_der_gewaehlten_Abteilung()
+        {
+            using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
+            {
+                Filterkriterien lFilter = März();
+                lFilter.FügeHinzu(FilterkriteriumArt.VolltextDerLeistung, new Filterkriterium(false));
+                // admin gehört zur Abteilung 1; wie im Dialog (Abteilung) gewählt, aber eine andere.
+                lFilter.FügeHinzu(FilterkriteriumArt.OrgEinheitenCombo, new Filterkriterium(2));
+                B1022_Arbeitsrapport_renvelioAT lBericht = new B1022_Arbeitsrapport_renvelioAT();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                lBericht.SetzeDatenquelle(lFilter);
+
+                Assert.Equal(0, ((IList)lBericht.DataSource).Count);
+            }
+        }
+
+        [Fact]
         public void Detail_zu_Projektleistungen_zeigt_Pikett_und_die_Summe_mit_Material()
         {
             using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
