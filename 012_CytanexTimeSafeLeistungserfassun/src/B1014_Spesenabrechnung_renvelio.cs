@@ -729,6 +729,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lText += lMitarbeiter.TCostCenter.StrCostCenterNo;
 
             mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxFilterKreditorKST.Name, lText);
+
+            // Autokilometer der Spesenarten der Konfiguration: bisher (Spesen-Eintrag-Zeitraum) und neu (Berichtszeitraum).
+            LiefereAutokilometer(out decimal lBisher, out decimal lNeu);
+            mReport.Decorator.SetzeControlText(GruppenFussSpesenartMWST.Name, mTextBoxAutokilometer.Name,
+                string.Format(IstMitarbeiterSpracheFranzösisch ? "Km voiture: avant {0:#,##0}, nouveau {1:#,##0}" : "Autokilometer: bisher {0:#,##0}, neu {1:#,##0}", lBisher, lNeu));
         }
         #endregion
 

@@ -651,6 +651,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             string lOrgEinheit = (!string.IsNullOrWhiteSpace(lMitarbeiter.OrganisationseinheitAlsText) ? lMitarbeiter.OrganisationseinheitAlsText : "-");
             mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxOrgEinheit.Name, lOrgEinheit);
+
+            // Autokilometer der Spesenarten der Konfiguration: bisher (interne Abrechnung) und neu (Berichtszeitraum).
+            LiefereAutokilometer(out decimal lBisher, out decimal lNeu, out bool lVorhanden);
+            mTextBoxAutokilometer.Visible = lVorhanden;
+            mReport.Decorator.SetzeControlText(GruppenFussTotal.Name, mTextBoxAutokilometer.Name, string.Format("Autokilometer: bisher {0:#,##0}, neu {1:#,##0}", lBisher, lNeu));
         }
 
         public void BerichtEreignis_BerichtKopf_Format()
@@ -1856,7 +1861,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             /// </summary>
             public int SpezialGruppenSortierIndex { get; set; }
 
-            public string Spesenart => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2.StrDesignation;
+            public string Spesenart => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2?.StrDesignation;
 
             private decimal? mMWSTSatzIntern;
 
@@ -1894,10 +1899,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 }
             }
 
-            public string AufwandsKontoNr => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2.StrAccountNo;
+            public string AufwandsKontoNr => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2?.StrAccountNo;
 
             public string AufwandsKontoBezeichnung
-                => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2.StrDesignation;
+                => mSpeseneintrag == null ? "" : mSpeseneintrag.TMasterExpense.TMasterAccount2?.StrDesignation;
 
             public decimal Anzahl => mSpeseneintrag?.DecQuantity ?? 0.0M;
 

@@ -719,6 +719,33 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			
 		}
 
+		/// <summary>
+		/// The first group header links the sub reports: each receives its entries of the collective
+		/// invoice (RechnungsdatenListe), the VAT group its VAT lines, the time group the invoices.
+		/// </summary>
+		public void BerichtEreignis_GruppenKopfSpaltenüberschriften_Format()
+		{
+			Rechnungsdaten lDaten = (Rechnungsdaten)mDecorator.AktuellerDatensatz;
+			mSubReportZeitleistungenSummiertProRechnung.ReportName = typeof(B1077_01_Rechnungsdaten).Name;
+			mSubReportZeitleistungenDetailliert.ReportName = typeof(B2000_04_ZeitleistungenAufDeckblatt).Name;
+			mSubReportSpesenDetailliert.ReportName = typeof(B2000_06_SpesenAufDeckblatt).Name;
+			mSubReportMaterialDetailliert.ReportName = typeof(B2000_05_MaterialAufDeckblatt).Name;
+			mSubReportPauschalenDetailliert.ReportName = typeof(B2000_01_PauschalenAufDeckblatt).Name;
+			mSubReportHonorareDetailliert.ReportName = typeof(B2000_02_HonorareAufDeckblatt).Name;
+			mSubReportAkontoDetailliert.ReportName = typeof(B2000_03_AkontoAufDeckblatt).Name;
+			mSubReportZuAbschlägeDetailliert.ReportName = typeof(B2000_01_PauschalenAufDeckblatt).Name;
+			mSubReportMWSTEinträge.ReportName = typeof(B2000_10_MWSTEinträge).Name;
+			mDecorator.ErzeugeUnterbericht(mSubReportZeitleistungenSummiertProRechnung)?.SetzeDatenquelle<Rechnungsdaten>(lDaten.Einträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportZeitleistungenDetailliert)?.SetzeDatenquelle<TTimeService>(lDaten.Zeiteinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportSpesenDetailliert)?.SetzeDatenquelle<TExpenseService>(lDaten.Speseneinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportMaterialDetailliert)?.SetzeDatenquelle<TMaterialService>(lDaten.Materialeinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportPauschalenDetailliert)?.SetzeDatenquelle<TLumpSum>(lDaten.PauschalenOhneZuAbschläge);
+			mDecorator.ErzeugeUnterbericht(mSubReportHonorareDetailliert)?.SetzeDatenquelle<TFee>(lDaten.Honorare);
+			mDecorator.ErzeugeUnterbericht(mSubReportAkontoDetailliert)?.SetzeDatenquelle<TAccPayment>(lDaten.Akontoeinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportZuAbschlägeDetailliert)?.SetzeDatenquelle<TLumpSum>(lDaten.ZuAbschläge);
+			mDecorator.ErzeugeUnterbericht(mSubReportMWSTEinträge)?.SetzeDatenquelle<MWStEintrag>(lDaten.MWSTEinträge);
+		}
+
 		public void BerichtEreignis_DetailFormat()
 		{
 

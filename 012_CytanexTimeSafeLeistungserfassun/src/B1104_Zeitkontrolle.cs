@@ -126,8 +126,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         }
 
+        /// <summary>
+        /// The detail's sub report prints one line per project group (B1104_01_Zeitkontrolle) from the
+        /// record's Projektdaten.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            mSubReportControl1.ReportName = typeof(B1104_01_Zeitkontrolle).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportControl1)?.SetzeDatenquelle<B1104_01_Zeitkontrolle.BerichtsDaten>(((BerichtsDaten)mDecorator.AktuellerDatensatz).Projektdaten);
         }
 
         public void BerichtEreignis_GruppenFussUnterbericht_Format()

@@ -399,6 +399,38 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public void BerichtEreignis_SeitenKopf_Format()
 		{ }
 
+		/// <summary>
+		/// The first group header links the sub reports: each receives its entries of the invoice
+		/// (Rechnungsdaten), the VAT group its VAT lines, the QR footer the QR bill.
+		/// </summary>
+		public void BerichtEreignis_GruppenKopfSpaltenüberschriften_Format()
+		{
+			Rechnungsdaten lDaten = (Rechnungsdaten)mDecorator.AktuellerDatensatz;
+			mSubReportZeitleistungenDetailliert.ReportName = typeof(B2000_04_ZeitleistungenAufDeckblatt).Name;
+			mSubReportSpesenDetailliert.ReportName = typeof(B2000_06_SpesenAufDeckblatt).Name;
+			mSubReportMaterialDetailliert.ReportName = typeof(B2000_05_MaterialAufDeckblatt).Name;
+			mSubReportPauschalenDetailliert.ReportName = typeof(B2000_01_PauschalenAufDeckblatt).Name;
+			mSubReportHonorareDetailliert.ReportName = typeof(B2000_02_HonorareAufDeckblatt).Name;
+			mSubReportAkontoDetailliert.ReportName = typeof(B2000_03_AkontoAufDeckblatt).Name;
+			mSubReportZuAbschlägeDetailliert.ReportName = typeof(B2000_01_PauschalenAufDeckblatt).Name;
+			mSubReportMWSTEinträge.ReportName = typeof(B2000_10_MWSTEinträge).Name;
+			mDecorator.ErzeugeUnterbericht(mSubReportZeitleistungenDetailliert)?.SetzeDatenquelle<TTimeService>(lDaten.Zeiteinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportSpesenDetailliert)?.SetzeDatenquelle<TExpenseService>(lDaten.Speseneinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportMaterialDetailliert)?.SetzeDatenquelle<TMaterialService>(lDaten.Materialeinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportPauschalenDetailliert)?.SetzeDatenquelle<TLumpSum>(lDaten.PauschalenOhneZuAbschläge);
+			mDecorator.ErzeugeUnterbericht(mSubReportHonorareDetailliert)?.SetzeDatenquelle<TFee>(lDaten.Honorare);
+			mDecorator.ErzeugeUnterbericht(mSubReportAkontoDetailliert)?.SetzeDatenquelle<TAccPayment>(lDaten.Akontoeinträge);
+			mDecorator.ErzeugeUnterbericht(mSubReportZuAbschlägeDetailliert)?.SetzeDatenquelle<TLumpSum>(lDaten.ZuAbschläge);
+			mDecorator.ErzeugeUnterbericht(mSubReportMWSTEinträge)?.SetzeDatenquelle<MWStEintrag>(lDaten.MWSTEinträge);
+			// A layout that shows the QR footer gets the invoice's QR bill, as the QR sheet B2021 builds it.
+			if (QRRechnungF.Visible)
+			{
+				mSubReportQRRechnung.ReportName = typeof(B2021_01_QRRechnung).Name;
+				mDecorator.ErzeugeUnterbericht(mSubReportQRRechnung)?.SetzeDatenquelle(new QRRechnungsdaten(Server.DomainLayer.Geschäftslogik.BcQRRechnung.ErzeugeSwissQRCodeDaten(lDaten._RechnungViewModel,
+					Server.DomainLayer.Geschäftslogik.BcQRRechnungZahlung.ErzeugeZahlunsgreferenz(lDaten._Rechnung)), lDaten));
+			}
+		}
+
 		public void BerichtEreignis_DetailFormat()
 		{ }
 

@@ -1104,7 +1104,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
     /// <summary>
     /// Creates the report named by the sub report control's ReportName (a report class of this
-    /// assembly), gives it a decorator on the same context, initialises it and puts it into the control.
+    /// assembly), gives it a decorator on the same context (with this report's filter, currency and
+    /// language), initialises it and puts it into the control.
     /// </summary>
     public IBericht ErzeugeUnterbericht(object pSubReportControl)
     {
@@ -1125,6 +1126,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       lDecorator.ZeitInIndustrieminuten = ZeitInIndustrieminuten;
       lDecorator.IndustrieminutenFormatString = IndustrieminutenFormatString;
       lDecorator.BeträgeFormatString = BeträgeFormatString;
+      lDecorator.Währung = Währung;
+      lDecorator.Sprache = Sprache;
       lBericht.Initialisiere();
       lSubReport.Report = (SectionReport)lBericht;
       return lBericht;

@@ -11,7 +11,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Unterberichte von B1106 und B1031 auf einer eigenen Datenbank des SQL-Server-Stellvertreters (SQLSTANDIN_PORT,
+    /// Unterberichte von B1106, B1031 und B1104 auf einer eigenen Datenbank des SQL-Server-Stellvertreters (SQLSTANDIN_PORT,
     /// sonst 14330): ein Projekt einer Organisation mit zwei Zeiteinträgen, ein Projekt eines Kontakts.
     /// </summary>
     public class UnterberichteProjektrapportOrganisationTests
@@ -92,6 +92,24 @@ INSERT INTO tTimeServices (lTimeServiceID, lEmployeeID, lCurrencyID, lIncomeAcco
                 Assert.Contains("Huber", lText);
                 Assert.Contains("P-001", lText);
                 Assert.DoesNotContain("P-002", lText);
+            }
+        }
+
+        [Fact]
+        public void Zeitkontrolle_druckt_im_Unterbericht_die_Zeile_des_Projekts()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1104_Zeitkontrolle lBericht = new B1104_Zeitkontrolle();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.Kunde, new Filterkriterium((IKunde)BcOrganisation.Liefere(lKontext, 1)));
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                // 2:30 und 1:45 Stunden auf dem Projekt Website.
+                Assert.Contains("4:15", AlsText(lBericht));
             }
         }
     }
