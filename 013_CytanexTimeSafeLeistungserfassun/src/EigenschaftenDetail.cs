@@ -133,6 +133,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, Objekt as IDatenObjekt));
+            // A project's new VAT key goes on to its activities and unbilled entries (GuiControllerProjekte asks first).
+            if (Objekt is Daten.TProject lProjekt && e.ChangedItem.PropertyDescriptor.Name == nameof(Daten.TProject.LTaxKeyID))
+            {
+                lProjekt.TMasterTaxKey = lProjekt.LTaxKeyID.HasValue ? mKontext.Speicher.Liefere<Daten.TMasterTaxKey>(lProjekt.LTaxKeyID.Value) : null;
+                OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.ÄndereMWStSchlüsselDesProjekts, lProjekt));
+            }
         }
     }
 }

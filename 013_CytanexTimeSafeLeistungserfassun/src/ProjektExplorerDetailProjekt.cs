@@ -84,6 +84,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.BehandleDatenänderung, Projekt));
+            // A project's new VAT key goes on to its activities and unbilled entries (GuiControllerProjekte asks first).
+            if (e.ChangedItem.PropertyDescriptor.Name == nameof(TProject.LTaxKeyID))
+            {
+                Projekt.TMasterTaxKey = Projekt.LTaxKeyID.HasValue ? mKontext.Speicher.Liefere<TMasterTaxKey>(Projekt.LTaxKeyID.Value) : null;
+                OnAktionAngefordert(new ViewAktionAngefordertEventArgs(this, ViewAktionAngefordertEventArgs.AktionWert.ÄndereMWStSchlüsselDesProjekts, Projekt));
+            }
         }
 
         #region IProjektExplorerDetail

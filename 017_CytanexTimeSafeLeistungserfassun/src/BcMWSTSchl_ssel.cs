@@ -228,6 +228,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 throw new MWSTSchlüsselException(MWSTSchlüsselException.ExDetail.KeineGültigkeit);
             }
+
+            // Die Gültigkeiten werden mit ihrem Schlüssel gespeichert, also auch mit ihm geprüft.
+            BcGültigkeit lBcGültigkeit = new BcGültigkeit(mKontext);
+            foreach (TTaxKeyValidity lGültigkeit in lMwstSchlüssel.Gültigkeiten)
+            {
+                lBcGültigkeit.PrüfeRegelnSpeichern(lGültigkeit);
+            }
         }
 
         public void PrüfeRegelnLöschen(IDatenObjekt pObjekt)

@@ -91,5 +91,19 @@ namespace DomainLayer.Tests
                 "0001;EUR;;;1100;20.03.2024;Zahlung Re 17;-108.10;-118.90",
             }, lZeilen);
         }
+
+        [Fact]
+        public void MWST_Schluessel_mit_zweiter_Gueltigkeit_am_selben_Tag_wird_abgelehnt()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(mVerbindung, 1, false))
+            {
+                var lSchlüssel = new TMasterTaxKey { StrDesignation = "MWST Normalsatz 8.1%", TMasterAccount = new TMasterAccount { StrAccountNo = "2200" } };
+                lSchlüssel.Gültigkeiten.Add(new TTaxKeyValidity { TMasterTaxKey = lSchlüssel, DecPercentage = 8.1m, DtValidFrom = new DateTime(2024, 1, 1) });
+                lSchlüssel.Gültigkeiten.Add(new TTaxKeyValidity { TMasterTaxKey = lSchlüssel, DecPercentage = 7.7m, DtValidFrom = new DateTime(2024, 1, 1) });
+
+                MWSTSchlüsselException lFehler = Assert.Throws<MWSTSchlüsselException>(() => new BcMWSTSchlüssel(lKontext).PrüfeRegelnSpeichern(lSchlüssel));
+                Assert.Equal(MWSTSchlüsselException.ExDetail.DOPPELTES_GÜLTIG_VON, lFehler.Detail);
+            }
+        }
     }
 }
