@@ -349,6 +349,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             //Setze beim Start des Berichts einmalig die gebrauchten Datenzellen ->
             mDecorator.AktuellerDatensatz = DatenQuelle;
+            // Unterbericht: die offenen Posten des Berichts, nach Ertragskonto zusammengefasst.
+            mSubReportOffenPerErtragskonto.ReportName = typeof(B0022_01_Offen_Pro_Ertragskonto).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportOffenPerErtragskonto)?.SetzeDatenquelle<BerichtsDaten>((IList<BerichtsDaten>)DataSource);
             //Übernahme des Datums-Filters aus der Dialogmaske in die Spaltenüberschrift
             mDecorator.SetzeControlWert(GruppenKopfSpaltenüberschriften.Name, mTextBoxSpaltenüberschriftOffenPerDatum1.Name, mDecorator.Filterkriterien[mFilterkriteriumArtPerDatum].Datum);
 

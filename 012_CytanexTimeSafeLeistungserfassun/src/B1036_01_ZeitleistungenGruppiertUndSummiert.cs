@@ -196,7 +196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 .ToList();
 
             // Nun werden noch die Ferientage bestimmt.
-            var lZeilenabstandInTageFilter = pFilterkriterien[FilterkriteriumArt.ZeilenabstandInTage].Zahl;
+            var lZeilenabstandInTageFilter = pFilterkriterien[FilterkriteriumArt.MitarbeiterIdFür1Mitarbeiter].Zahl;
             // Holiday days are worked out per grouped row, after summing, so each date and
             // activity is asked for only once, however many entries it merged.
             foreach (var lBerichtsdaten in lDatensätze)

@@ -98,6 +98,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Resets the current record before a new run starts.
             mDecorator.AktuellerDatensatz = null;
+            // Unterberichte: laden ihre Zeilen (Zeitleistungen, Feiertage) aus den Filterkriterien.
+            mSubReportZeitleistungen.ReportName = typeof(B1036_01_ZeitleistungenGruppiertUndSummiert).Name;
+            mSubReportFeiertage.ReportName = typeof(B1036_02_Feiertage).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportZeitleistungen)?.SetzeDatenquelle(mDecorator.Filterkriterien);
+            mDecorator.ErzeugeUnterbericht(mSubReportFeiertage)?.SetzeDatenquelle(mDecorator.Filterkriterien);
 
             // Leeren der Dynamischen Textboxen
             mDecorator.SetzeTextBoxenText(BerichtKopf.Name, String.Empty);

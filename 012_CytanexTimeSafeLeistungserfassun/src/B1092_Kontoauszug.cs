@@ -373,8 +373,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// The detail's sub report lists the invoice's payments.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            this.mSubReportZahlungen.ReportName = typeof(B1092_01_Zahlungen).Name;
+            this.mDecorator.ErzeugeUnterbericht(this.mSubReportZahlungen)?.SetzeDatenquelle<B1092_01_Zahlungen.BerichtsDaten>(
+                B1092_01_Zahlungen.BerichtsDaten.ErzeugeListe(((Rechnungsdaten)this.mDecorator.AktuellerDatensatz)._Rechnung.Zahlungen().ToList()));
         }
 
         public void BerichtEreignis_SeitenFuss_Format()

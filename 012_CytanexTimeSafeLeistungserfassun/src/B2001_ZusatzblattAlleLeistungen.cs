@@ -227,7 +227,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     public void BerichtEreignis_SeitenKopf_Format() {}
 
     public void BerichtEreignis_GruppenKopfDatum_Format() {}
-    public void BerichtEreignis_DetailFormat() {}
+    /// <summary>
+    /// The detail's sub reports print the invoice's lump sums, fees and payments on account.
+    /// </summary>
+    public void BerichtEreignis_DetailFormat()
+    {
+      Rechnungsdaten lDaten = (Rechnungsdaten)mDecorator.AktuellerDatensatz;
+      mSubReportZusatzblattPauschalen.ReportName = typeof(B2001_01_ZusatzblattPauschalen).Name;
+      mSubReportZusatzblattHonorare.ReportName = typeof(B2001_02_ZusatzblattHonorare).Name;
+      mSubReportAkonto.ReportName = typeof(B2001_03_ZusatzblattAkonto).Name;
+      mDecorator.ErzeugeUnterbericht(mSubReportZusatzblattPauschalen)?.SetzeDatenquelle<TLumpSum>(lDaten.Pauschalen);
+      mDecorator.ErzeugeUnterbericht(mSubReportZusatzblattHonorare)?.SetzeDatenquelle<TFee>(lDaten.Honorare);
+      mDecorator.ErzeugeUnterbericht(mSubReportAkonto)?.SetzeDatenquelle<TAccPayment>(lDaten.Akontoeinträge);
+    }
     public void BerichtEreignis_GruppenFussDatum_Format() {}
 
     public void BerichtEreignis_SeitenFuss_Format() {}

@@ -347,8 +347,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 
 
+        /// <summary>
+        /// The detail's sub report prints the invoice's payment slip.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            this.mSubReportEinzahlungsschein.ReportName = typeof(B2002_01_Einzahlungsschein).Name;
+            this.mDecorator.ErzeugeUnterbericht(this.mSubReportEinzahlungsschein)?.SetzeDatenquelle((Rechnungsdaten)this.mDecorator.AktuellerDatensatz);
         }
 
 

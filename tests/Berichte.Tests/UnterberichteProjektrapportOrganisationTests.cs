@@ -11,7 +11,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Unterberichte von B1106, B1031 und B1104 auf einer eigenen Datenbank des SQL-Server-Stellvertreters (SQLSTANDIN_PORT,
+    /// Unterberichte von B1106, B1031, B1104 und B1036 auf einer eigenen Datenbank des SQL-Server-Stellvertreters (SQLSTANDIN_PORT,
     /// sonst 14330): ein Projekt einer Organisation mit zwei Zeiteinträgen, ein Projekt eines Kontakts.
     /// </summary>
     public class UnterberichteProjektrapportOrganisationTests
@@ -110,6 +110,23 @@ INSERT INTO tTimeServices (lTimeServiceID, lEmployeeID, lCurrencyID, lIncomeAcco
 
                 // 2:30 und 1:45 Stunden auf dem Projekt Website.
                 Assert.Contains("4:15", AlsText(lBericht));
+            }
+        }
+
+        [Fact]
+        public void Stundenrapport_Unterbericht_liest_den_Mitarbeiter_unter_dem_Schlüssel_des_Hauptberichts()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1036_01_ZeitleistungenGruppiertUndSummiert lBericht = new B1036_01_ZeitleistungenGruppiertUndSummiert();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.MitarbeiterIdFür1Mitarbeiter, new Filterkriterium(1));
+                lBericht.SetzeDatenquelle(lFilter);
+
+                // Je Tag und Tätigkeit eine Zeile: 2. und 3. März.
+                Assert.Equal(2, lBericht.DatenQuelle.Count);
             }
         }
     }
