@@ -90,7 +90,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte{
     /// Before the first row is fetched the current record is still null, so the header falls back
     /// to the base currency symbol.
     /// </summary>
-    public void BerichtEreignis_GruppenKopfWährungFormat(){
+    public void BerichtEreignis_GruppenKopfWährung_Format(){
       BerichtsDaten lDatensatz = (BerichtsDaten)mDecorator.AktuellerDatensatz;
       var           lString = mDecorator.Kontext.SystemEinstellungen.Stammwährung.StrCurrency;
       if (lDatensatz != null){
