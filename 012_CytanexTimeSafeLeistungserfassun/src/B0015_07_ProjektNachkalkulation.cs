@@ -640,6 +640,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätZeit.DataField = "NachkalkulationZeit.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätZeit, "mTextBoxUmsatzrentabilitätZeit");
             this.mTextBoxUmsatzrentabilitätZeit.Name = "mTextBoxUmsatzrentabilitätZeit";
+            this.mTextBoxUmsatzrentabilitätZeit.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandSpesen
             // 
@@ -662,6 +663,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätSpesen.DataField = "NachkalkulationSpesen.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätSpesen, "mTextBoxUmsatzrentabilitätSpesen");
             this.mTextBoxUmsatzrentabilitätSpesen.Name = "mTextBoxUmsatzrentabilitätSpesen";
+            this.mTextBoxUmsatzrentabilitätSpesen.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandMaterial
             // 
@@ -684,6 +686,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätMaterial.DataField = "NachkalkulationMaterial.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätMaterial, "mTextBoxUmsatzrentabilitätMaterial");
             this.mTextBoxUmsatzrentabilitätMaterial.Name = "mTextBoxUmsatzrentabilitätMaterial";
+            this.mTextBoxUmsatzrentabilitätMaterial.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandPauschalen
             // 
@@ -706,6 +709,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätPauschalen.DataField = "NachkalkulationPauschalen.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätPauschalen, "mTextBoxUmsatzrentabilitätPauschalen");
             this.mTextBoxUmsatzrentabilitätPauschalen.Name = "mTextBoxUmsatzrentabilitätPauschalen";
+            this.mTextBoxUmsatzrentabilitätPauschalen.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandHonorare
             // 
@@ -728,6 +732,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätHonorare.DataField = "NachkalkulationHonorare.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätHonorare, "mTextBoxUmsatzrentabilitätHonorare");
             this.mTextBoxUmsatzrentabilitätHonorare.Name = "mTextBoxUmsatzrentabilitätHonorare";
+            this.mTextBoxUmsatzrentabilitätHonorare.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandAkontoverrechnung
             // 
@@ -750,6 +755,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätAkontoverrechnung.DataField = "NachkalkulationAkontoverrechnung.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätAkontoverrechnung, "mTextBoxUmsatzrentabilitätAkontoverrechnung");
             this.mTextBoxUmsatzrentabilitätAkontoverrechnung.Name = "mTextBoxUmsatzrentabilitätAkontoverrechnung";
+            this.mTextBoxUmsatzrentabilitätAkontoverrechnung.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandAkontogutschrift
             // 
@@ -772,6 +778,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             this.mTextBoxUmsatzrentabilitätGutschrift.DataField = "NachkalkulationAkontogutschrift.Umsatzrentabilität";
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätGutschrift, "mTextBoxUmsatzrentabilitätGutschrift");
             this.mTextBoxUmsatzrentabilitätGutschrift.Name = "mTextBoxUmsatzrentabilitätGutschrift";
+            this.mTextBoxUmsatzrentabilitätGutschrift.OutputFormat = "#,##0.00";
             // 
             // mTextBoxAufwandTotal
             // 
@@ -794,6 +801,7 @@ public class B0015_07_ProjektNachkalkulation : GrapeCity.ActiveReports.SectionRe
             resources.ApplyResources(this.mTextBoxUmsatzrentabilitätTotal, "mTextBoxUmsatzrentabilitätTotal");
             this.mTextBoxUmsatzrentabilitätTotal.DataField = "NachkalkulationTotal.Umsatzrentabilität";
             this.mTextBoxUmsatzrentabilitätTotal.Name = "mTextBoxUmsatzrentabilitätTotal";
+            this.mTextBoxUmsatzrentabilitätTotal.OutputFormat = "#,##0.00";
             // 
             // line1
             // 

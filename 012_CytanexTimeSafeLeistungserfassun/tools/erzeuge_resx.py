@@ -8,7 +8,10 @@ Each file gets its plainest working form:
   form-like sections (labels beside their values, records of several fields, headings over sub reports)
   in rows of 0.2" within the printable width (paper less margins): a label left, its value right of it
   (an address four rows high), the fields of a record in columns under the column headings of the
-  report, other controls and sub reports one to a row, pictures at the top right (see formular);
+  report, other controls and sub reports one to a row, pictures at the top right (see formular); a label
+  bound to a field of the report's data is as wide as the string that field gives; in a table (column
+  headings naming the detail's values) each heading and sum stands over or under its own value's column,
+  and sub reports of a section of sub reports stand one to a row (see tabellenlage);
 - every string the code asks for with GetString exists, empty ($this.Script, OutputFormat, ToolTip ...);
 - Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
   stood in their lost .resx, worked out from the designer code (control type, parent and order of
@@ -83,6 +86,16 @@ def klammer_ende(text, i):
         tiefe += {'{': 1, '}': -1}.get(text[i], 0)
         i += 1
     return i
+
+# What a field of a report's data gives a label bound to it (LabelRechnungsNr -> Strings.B2000RechnungsNr): the
+# text of that string (016 Strings.resx), so that the label column of a form holds it.
+STRINGS = os.path.join('..', '016_CytanexTimeSafeLeistungserfassun', 'src', 'Strings.resx')
+zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</value>', lies(STRINGS))) if os.path.exists(STRINGS) else {}
+feldtexte = {}
+for name in sorted(os.listdir(SRC)):
+    if name.endswith('.cs'):
+        for f, k in re.findall(r'public\s+string\s+(\w+)\s*\{\s*get\s*\{[^{}]*?\bStrings\.(\w+)', lies(os.path.join(SRC, name))):
+            feldtexte.setdefault(f, zeichenketten.get(k, k))
 
 klassen = collections.defaultdict(str)
 basis = {}
@@ -460,6 +473,11 @@ def stamm_bericht(v):
     s = re.sub(r'^m?(label|textbox|tetxtbox|text|checkbox|picture|richtextbox)(spaltenüberschrift)?', '', v.lower())
     return '' if s.isdigit() else s
 
+def wortfolge(v):
+    """The words of a report control's name in alphabetical order (mLabelJanuarZeit, mTextBoxZeitJanuar -> januarzeit)."""
+    s = stamm_bericht(v)
+    return ''.join(sorted(w.lower() for w in re.findall(r'[A-ZÄÖÜ]?[a-zäöüß]+|\d+', v[len(v) - len(s):]))) if s else ''
+
 def gemeinsam(a, b):
     """Length of the longest part two names share."""
     return SequenceMatcher(None, a, b, autojunk=False).find_longest_match(0, len(a), 0, len(b)).size
@@ -543,7 +561,7 @@ def formularlage(sektionen, klasse, datenfeld, linien, breite, text):
         bilder = [z[0] for z in zeilen if klasse.get(z[0]) == 'Picture']
         bildbreite = breite / 4 if bilder else 0
         zeilenbreite = breite - (bildbreite + 0.1 if bilder else 0)
-        links = min(max([1.0] + [0.08 * len(text(z[0])) + 0.15 for z in zeilen if len(z) > 1 and z[0]]), zeilenbreite / 2)
+        links = min(max([1.0] + [0.09 * len(text(z[0])) + 0.15 for z in zeilen if len(z) > 1 and z[0]]), zeilenbreite / 2)
         eigene = sorted(set(spalte.values()), key=lambda f: (reihe.index(f) if f in reihe else len(reihe), felder.index(f)))
         sb = (zeilenbreite - links) / max(1, len(eigene))
         for i, b in enumerate(bilder):
@@ -581,6 +599,66 @@ def formularlage(sektionen, klasse, datenfeld, linien, breite, text):
             lage[c] = (spalten[z.get(c)][0], 0, spalten[z.get(c)][2], 0.2)
     return formulare, lage
 
+def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsichtbar, orte, lage):
+    """Left, Top, Width, Height of the controls of a table's other sections (column headings, sums): each over or
+    under the column (the detail's controls where the code puts them, else side by side across breite) of the
+    most alike name or field, one without such a column in the free column right between those of its
+    neighbours; a title (...Titel) and what finds no column in a row of its own above the columns (they below a
+    line the code draws there). Sub reports of a section of sub reports: one to a row. Added to lage, which
+    holds those of the form-like sections."""
+    for s, controls in sektionen:
+        if s not in formulare and len(controls) > 1 and all(klasse.get(c) == 'SubReport' for c in controls):
+            for i, c in enumerate(controls):
+                lage[c] = (0, i * 0.2, breite, 0.2)
+    detail = dict(sektionen).get('Detail', [])
+    if 'Detail' in formulare or len(detail) < 2:
+        return
+    w = breite / len(detail)
+    spalte = lambda i: orte.get(detail[i], (i * w, w))
+    def ähnlich(c, d):
+        # The part both names share: one of them whole (the column's whole name counts most) or half of each, at
+        # least four letters; the name before the field; names of the same words in another order
+        # (JanuarZeit, ZeitJanuar) alike; numbered names (Spalte1, Eintrag1) by their number.
+        a, werte = stamm_bericht(c), [0]
+        nummer = re.search(r'\d+$', a)
+        if nummer and re.search(r'\D%s$' % nummer.group(), stamm_bericht(d)):
+            werte.append(3)
+        for x, b, abzug in ((a, stamm_bericht(d), 0), (a, datenfeld.get(d, '').rpartition('.')[2].lower(), 0.5),
+                            (wortfolge(c), wortfolge(d), 0)):
+            n = gemeinsam(x, b)
+            if n and (n in (len(x), len(b)) or n >= 4 and 2 * n >= max(len(x), len(b))):
+                werte.append(n + (10 if n == len(b) else 0) - abzug)
+        return max(werte)
+    paare = {}
+    for s, controls in sektionen:
+        controls = [c for c in controls if c not in unsichtbar]
+        if s != 'Detail' and s not in formulare and not any(c in lage for c in controls):
+            paare[s] = (controls, dict((c, detail.index(d)) for c, d in zuordnung(controls, detail, ähnlich, 2.5).items()))
+    # A table: its column headings (a section ...Spaltenüberschrift...) name the detail's values.
+    if not any('Spaltenüberschrift' in s and len(z) > 1 for s, (_, z) in paare.items()):
+        return
+    for s, (controls, z) in paare.items():
+        if not z or len(controls) < 2 or any(klasse.get(c) in WERTE and c not in z for c in controls):
+            continue
+        frei = [i for i in range(len(detail)) if i not in z.values()]
+        titel = [c for c in controls if c not in z and 'titel' in stamm_bericht(c)]
+        for n, c in enumerate(controls):
+            if c not in z and c not in titel:
+                links = next((z[v] for v in reversed(controls[:n]) if v in z), None)
+                rechts = next((z[v] for v in controls[n + 1:] if v in z), None)
+                if None not in (links, rechts) and abs(links - rechts) == 2 and (links + rechts) // 2 in frei:
+                    z[c] = (links + rechts) // 2
+                    frei.remove(z[c])
+        eigene = [c for c in controls if c not in z]
+        y = 0.2 if eigene else 0
+        for l in sorted(linien.get(s, [])):
+            if y < l < y + 0.19:
+                y = l
+        for n, c in enumerate(eigene):
+            lage[c] = (n * breite / len(eigene), 0, breite / len(eigene), 0.2)
+        for c, i in z.items():
+            lage[c] = (spalte(i)[0], y, spalte(i)[1], 0.2)
+
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
 for t, info in sorted(typen.items()):
@@ -610,7 +688,12 @@ for t, info in sorted(typen.items()):
             linien[sektion] = [float(y) for c in controls if klasse.get(c) == 'Line'
                                for y in re.findall(r'\b%s\.Y1\s*=\s*([\d.]+)F;\s*(?:this\.)?%s\.Y2\s*=\s*\1F' % (c, c), text)]
         formulare, lage = formularlage([(s, [c for c in controls if c not in unsichtbar]) for s, controls in sektionen],
-                                       klasse, datenfeld, linien, formbreite, lambda c: beschriftung(schlüssel[c]))
+                                       klasse, datenfeld, linien, formbreite, lambda c: feldtexte.get(datenfeld.get(c), beschriftung(schlüssel[c])))
+        # Where the code puts a control (Location and Size): its Left and Width.
+        orte = dict((v, (float(x), float(b))) for v, x, v2, b in re.findall(
+            r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.PointF\(([\d.]+)F,[^;]*;\s*(?:this\.)?(\w+)\.Size\s*=\s*'
+            r'new\s+System\.Drawing\.SizeF\(([\d.]+)F', text) if v == v2)
+        tabellenlage(sektionen, klasse, datenfeld, formulare, linien, druckbreite, unsichtbar, orte, lage)
         for sektion, controls in sektionen:
             if not controls:
                 continue
