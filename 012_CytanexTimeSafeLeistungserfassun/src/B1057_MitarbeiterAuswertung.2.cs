@@ -126,8 +126,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private GrapeCity.ActiveReports.SectionReportModel.GroupFooter GruppenFussTotal;
         private GrapeCity.ActiveReports.SectionReportModel.Label label10;
         /// <summary>
-        /// The footer hour totals bind the same DataFields as the detail boxes. They sum per group
-        /// because SummaryRunning is set to Group.
+        /// The footer hour totals sum the seconds behind the detail boxes' texts per group, because
+        /// SummaryRunning is set to Group; BerichtEreignis_GruppenFussTotal_Format shows them as the rows do.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxArbeitszeitKundenprojekteTotal;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxAbsenzenquoteAbsenzen1Total;
@@ -137,7 +137,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxArbeitszeitTotal;
         /// <summary>
         /// The productivity total and both absence-rate totals have no DataField and no summary.
-        /// Nothing in this layout fills them, and rates are not added up like the hour columns are.
+        /// Rates are not added up like the hour columns; BerichtEreignis_GruppenFussTotal_Format
+        /// computes them from the summed seconds.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxArbeitszeitProduktivitätTotal;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox mTextBoxAbsenzen1KRTotal;
@@ -1359,7 +1360,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxArbeitszeitKundenprojekteTotal.CanShrink = true;
             this.mTextBoxArbeitszeitKundenprojekteTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxArbeitszeitKundenprojekteTotal.DataField = "ArbeitszeitKundenprojekteFormatiert";
+            this.mTextBoxArbeitszeitKundenprojekteTotal.DataField = "ArbeitszeitKundenprojekteInSekunden";
             this.mTextBoxArbeitszeitKundenprojekteTotal.Height = 0.2F;
             this.mTextBoxArbeitszeitKundenprojekteTotal.Left = 2.56181F;
             this.mTextBoxArbeitszeitKundenprojekteTotal.Name = "mTextBoxArbeitszeitKundenprojekteTotal";
@@ -1404,7 +1405,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxIstZeitTotal.CanShrink = true;
             this.mTextBoxIstZeitTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxIstZeitTotal.DataField = "IstZeitTotalFormatiert";
+            this.mTextBoxIstZeitTotal.DataField = "IstZeitTotalInSekunden";
             this.mTextBoxIstZeitTotal.Height = 0.2F;
             this.mTextBoxIstZeitTotal.Left = 9.732687F;
             this.mTextBoxIstZeitTotal.Name = "mTextBoxIstZeitTotal";
@@ -1422,7 +1423,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxArbeitszeitInternTotal.CanShrink = true;
             this.mTextBoxArbeitszeitInternTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxArbeitszeitInternTotal.DataField = "ArbeitszeitInterneProjekteFormatiert";
+            this.mTextBoxArbeitszeitInternTotal.DataField = "ArbeitszeitInterneProjekteInSekunden";
             this.mTextBoxArbeitszeitInternTotal.Height = 0.2F;
             this.mTextBoxArbeitszeitInternTotal.Left = 3.41811F;
             this.mTextBoxArbeitszeitInternTotal.Name = "mTextBoxArbeitszeitInternTotal";
@@ -1439,7 +1440,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxArbeitszeitTotal.CanShrink = true;
             this.mTextBoxArbeitszeitTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxArbeitszeitTotal.DataField = "ArbeitszeitTotalFormatiert";
+            this.mTextBoxArbeitszeitTotal.DataField = "ArbeitszeitTotalInSekunden";
             this.mTextBoxArbeitszeitTotal.Height = 0.2F;
             this.mTextBoxArbeitszeitTotal.Left = 4.27441F;
             this.mTextBoxArbeitszeitTotal.Name = "mTextBoxArbeitszeitTotal";
@@ -1470,7 +1471,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen1KRTotal.CanShrink = true;
             this.mTextBoxAbsenzen1KRTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen1KRTotal.DataField = "Absenzen1KRFormatiert";
+            this.mTextBoxAbsenzen1KRTotal.DataField = "Absenzen1KRInSekunden";
             this.mTextBoxAbsenzen1KRTotal.Height = 0.2F;
             this.mTextBoxAbsenzen1KRTotal.Left = 5.634645F;
             this.mTextBoxAbsenzen1KRTotal.Name = "mTextBoxAbsenzen1KRTotal";
@@ -1488,7 +1489,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen1UNTotal.CanShrink = true;
             this.mTextBoxAbsenzen1UNTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen1UNTotal.DataField = "Absenzen1UNFormatiert";
+            this.mTextBoxAbsenzen1UNTotal.DataField = "Absenzen1UNInSekunden";
             this.mTextBoxAbsenzen1UNTotal.Height = 0.2F;
             this.mTextBoxAbsenzen1UNTotal.Left = 6.220078F;
             this.mTextBoxAbsenzen1UNTotal.Name = "mTextBoxAbsenzen1UNTotal";
@@ -1506,7 +1507,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen1Total.CanShrink = true;
             this.mTextBoxAbsenzen1Total.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen1Total.DataField = "Absenzen1TotalFormatiert";
+            this.mTextBoxAbsenzen1Total.DataField = "Absenzen1TotalInSekunden";
             this.mTextBoxAbsenzen1Total.Height = 0.2F;
             this.mTextBoxAbsenzen1Total.Left = 6.805512F;
             this.mTextBoxAbsenzen1Total.Name = "mTextBoxAbsenzen1Total";
@@ -1524,7 +1525,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen2FETotal.CanShrink = true;
             this.mTextBoxAbsenzen2FETotal.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen2FETotal.DataField = "Absenzen2FEFormatiert";
+            this.mTextBoxAbsenzen2FETotal.DataField = "Absenzen2FEInSekunden";
             this.mTextBoxAbsenzen2FETotal.Height = 0.2F;
             this.mTextBoxAbsenzen2FETotal.Left = 7.390948F;
             this.mTextBoxAbsenzen2FETotal.Name = "mTextBoxAbsenzen2FETotal";
@@ -1542,7 +1543,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen2MZTotal.CanShrink = true;
             this.mTextBoxAbsenzen2MZTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen2MZTotal.DataField = "Absenzen2MZFormatiert";
+            this.mTextBoxAbsenzen2MZTotal.DataField = "Absenzen2MZInSekunden";
             this.mTextBoxAbsenzen2MZTotal.Height = 0.2F;
             this.mTextBoxAbsenzen2MZTotal.Left = 7.976378F;
             this.mTextBoxAbsenzen2MZTotal.Name = "mTextBoxAbsenzen2MZTotal";
@@ -1560,7 +1561,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen2BATotal.CanShrink = true;
             this.mTextBoxAbsenzen2BATotal.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen2BATotal.DataField = "Absenzen2BAFormatiert";
+            this.mTextBoxAbsenzen2BATotal.DataField = "Absenzen2BAInSekunden";
             this.mTextBoxAbsenzen2BATotal.Height = 0.2F;
             this.mTextBoxAbsenzen2BATotal.Left = 8.561815F;
             this.mTextBoxAbsenzen2BATotal.Name = "mTextBoxAbsenzen2BATotal";
@@ -1578,7 +1579,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxAbsenzen2Total.CanShrink = true;
             this.mTextBoxAbsenzen2Total.ClassName = "GruppenFuss1";
-            this.mTextBoxAbsenzen2Total.DataField = "Absenzen2TotalFormatiert";
+            this.mTextBoxAbsenzen2Total.DataField = "Absenzen2TotalInSekunden";
             this.mTextBoxAbsenzen2Total.Height = 0.2F;
             this.mTextBoxAbsenzen2Total.Left = 9.147244F;
             this.mTextBoxAbsenzen2Total.Name = "mTextBoxAbsenzen2Total";
@@ -1596,7 +1597,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxGleitzeitsaldoTotal.CanShrink = true;
             this.mTextBoxGleitzeitsaldoTotal.ClassName = "GruppenFuss1";
-            this.mTextBoxGleitzeitsaldoTotal.DataField = "GleitzeitsaldoFormatiert";
+            this.mTextBoxGleitzeitsaldoTotal.DataField = "ZeitsaldoInSekunden";
             this.mTextBoxGleitzeitsaldoTotal.Height = 0.2F;
             this.mTextBoxGleitzeitsaldoTotal.Left = 11.85711F;
             this.mTextBoxGleitzeitsaldoTotal.Name = "mTextBoxGleitzeitsaldoTotal";

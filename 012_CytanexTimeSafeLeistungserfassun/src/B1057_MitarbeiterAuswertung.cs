@@ -389,6 +389,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       {
       }
 
+      public void BerichtEreignis_GruppenFussTotal_Format()
+      {
+         // The rates of the totals row follow the rows' formulas over the summed seconds of all rows.
+         decimal lArbeitszeit = Convert.ToDecimal(mTextBoxArbeitszeitTotal.Value), lIstZeit = Convert.ToDecimal(mTextBoxIstZeitTotal.Value), lAbsenzen1 = Convert.ToDecimal(mTextBoxAbsenzen1Total.Value);
+         mDecorator.SetzeControlWert(GruppenFussTotal.Name, mTextBoxArbeitszeitProduktivitätTotal.Name, lArbeitszeit != 0 ? (decimal?)(Convert.ToDecimal(mTextBoxArbeitszeitKundenprojekteTotal.Value) / lArbeitszeit) : null);
+         mDecorator.SetzeControlWert(GruppenFussTotal.Name, mTextBoxAbsenzenquoteAbsenzen1Total.Name, lIstZeit != 0 ? (decimal?)(lAbsenzen1 / lIstZeit) : null);
+         mDecorator.SetzeControlWert(GruppenFussTotal.Name, mTextBoxAbsenzenquoteTotal.Name, lIstZeit != 0 ? (decimal?)((lAbsenzen1 + Convert.ToDecimal(mTextBoxAbsenzen2Total.Value)) / lIstZeit) : null);
+         // The hour totals sum seconds; they are shown like the rows' times.
+         foreach (TextBox lTextBox in GruppenFussTotal.Controls.OfType<TextBox>().Where(t => t.DataField.EndsWith("InSekunden")))
+            mDecorator.SetzeControlText(GruppenFussTotal.Name, lTextBox.Name, Convert.ToInt64(lTextBox.Value));
+      }
+
       public void BerichtEreignis_FetchData(bool pEOF)
       {
          // Record advancement is handled by the decorator for this report.
