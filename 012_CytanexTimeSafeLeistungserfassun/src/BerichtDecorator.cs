@@ -342,7 +342,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
           mEreignisse.BerichtEreignis_BerichtFuss_Format();
           return;
       }
+      // The reports name the handler of their section "GruppenFussSpaltenüberschriften" in the singular
+      // (BerichtEreignis_GruppenFussSpaltenüberschrift_Format).
       MethodInfo lMethode = mEreignisse.GetType().GetMethod("BerichtEreignis_" + lSection.Name + "_Format",
+        BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
+        ?? mEreignisse.GetType().GetMethod("BerichtEreignis_" + lSection.Name.Replace("Spaltenüberschriften", "Spaltenüberschrift") + "_Format",
         BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
       lMethode?.Invoke(mEreignisse, null);
     }
