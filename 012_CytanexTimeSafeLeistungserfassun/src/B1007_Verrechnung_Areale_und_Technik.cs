@@ -882,6 +882,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        public void BerichtEreignis_GruppenKopfProjektleistungen_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportControlProjektleistungen)?.SetzeDatenquelle<Projektleistung>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Projektleistungen);
+        }
+
+        public void BerichtEreignis_GruppenKopfMaterialleistungen_Format()
+        {
+            mDecorator.ErzeugeUnterbericht(mSubReportControlMaterialleistungen)?.SetzeDatenquelle<Materialleistung>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Materialleistungen);
+        }
+
         public void BerichtEreignis_SeitenFuss_Format()
         {
         }

@@ -114,8 +114,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// The detail's sub report lists the project's phase 6 activities.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            mDecorator.ErzeugeUnterbericht(mSubReportTätigkeiten)?.SetzeDatenquelle<ProjektauswertungDaten>((mDecorator.AktuellerDatensatz as BerichtsDaten)?.Phase6Tätigkeiten);
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()

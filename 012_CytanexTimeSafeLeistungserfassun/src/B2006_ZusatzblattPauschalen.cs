@@ -460,8 +460,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// The detail's sub report prints the invoice's lump sums.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
-        {           
+        {
+            mSubReportZusatzblattPauschalen.ReportName = typeof(B2001_01_ZusatzblattPauschalen).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportZusatzblattPauschalen)?.SetzeDatenquelle<TLumpSum>(((Rechnungsdaten)mDecorator.AktuellerDatensatz).Pauschalen);
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()

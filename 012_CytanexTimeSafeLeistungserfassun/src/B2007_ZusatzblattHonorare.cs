@@ -307,9 +307,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// The detail's sub report prints the invoice's fees.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
-
+            this.mSubReportZusatzblattHonorare.ReportName = typeof(B2001_02_ZusatzblattHonorare).Name;
+            this.mDecorator.ErzeugeUnterbericht(this.mSubReportZusatzblattHonorare)?.SetzeDatenquelle<TFee>(((Rechnungsdaten)this.mDecorator.AktuellerDatensatz).Honorare);
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()

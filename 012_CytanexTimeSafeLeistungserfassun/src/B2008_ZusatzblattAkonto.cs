@@ -245,8 +245,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        /// <summary>
+        /// The detail's sub report prints the invoice's payments on account.
+        /// </summary>
         public void BerichtEreignis_DetailFormat()
         {
+            mSubReportAkonto.ReportName = typeof(B2001_03_ZusatzblattAkonto).Name;
+            mDecorator.ErzeugeUnterbericht(mSubReportAkonto)?.SetzeDatenquelle<TAccPayment>(((Rechnungsdaten)mDecorator.AktuellerDatensatz).Akontoeinträge);
         }
 
         public void BerichtEreignis_GruppenFussDatum_Format()
