@@ -200,8 +200,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pMaterialart">Materialart-Objekt</param>
         public static void Aktualisiere(IKontext pKontext, TMasterMaterial pMaterialart)
         {
-            // A null type is a no-op, so Lösche and PrüfeRegelnLöschen may pass it through.
-            if (pMaterialart == null)
+            // A null type is a no-op, so Lösche and PrüfeRegelnLöschen may pass it through; a new,
+            // unsaved type has nothing in the database to refresh.
+            if (pMaterialart == null || pKontext.Speicher.IstNeu(pMaterialart))
             {
                 return;
             }
