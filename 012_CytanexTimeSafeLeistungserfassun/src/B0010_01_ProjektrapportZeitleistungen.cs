@@ -450,6 +450,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       this.mTextBoxDatum.CanShrink = true;
       resources.ApplyResources(this.mTextBoxDatum, "mTextBoxDatum");
       this.mTextBoxDatum.DataField = "DatumOhneZeit";
+      this.mTextBoxDatum.OutputFormat = "dd.MM.yyyy";
       this.mTextBoxDatum.Name = "mTextBoxDatum";
       // 
       // mLabelSpaltenüberschriftMitarbeiter

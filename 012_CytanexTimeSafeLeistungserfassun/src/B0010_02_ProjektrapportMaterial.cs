@@ -393,6 +393,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxMitarbeiter.Name = "mTextBoxMitarbeiter";
             this.mTextBoxDatum.CanShrink = true;
             this.mTextBoxDatum.DataField = "Datum";
+            this.mTextBoxDatum.OutputFormat = "dd.MM.yyyy";
             resources.ApplyResources(this.mTextBoxDatum, "mTextBoxDatum");
             this.mTextBoxDatum.Name = "mTextBoxDatum";
             resources.ApplyResources(this.mLabelSpaltenüberschriftMitarbeiter, "mLabelSpaltenüberschriftMitarbeiter");

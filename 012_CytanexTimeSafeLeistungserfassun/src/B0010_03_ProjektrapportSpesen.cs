@@ -597,6 +597,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxDatum.DataField = "Datum";
 			resources.ApplyResources(this.mTextBoxDatum, "mTextBoxDatum");
 			this.mTextBoxDatum.MultiLine = false;
+			this.mTextBoxDatum.OutputFormat = "dd.MM.yyyy";
 			this.mTextBoxDatum.Name = "mTextBoxDatum";
 			// 
 			// mLabelSpaltenüberschriftMitarbeiter

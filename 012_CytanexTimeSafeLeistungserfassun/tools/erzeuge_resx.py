@@ -694,11 +694,21 @@ for t, info in sorted(typen.items()):
             r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.PointF\(([\d.]+)F,[^;]*;\s*(?:this\.)?(\w+)\.Size\s*=\s*'
             r'new\s+System\.Drawing\.SizeF\(([\d.]+)F', text) if v == v2)
         tabellenlage(sektionen, klasse, datenfeld, formulare, linien, druckbreite, unsichtbar, orte, lage)
+        # A text box that the code fills with a sentence of several values (Autokilometer: bisher {0}, neu {1}):
+        # a row of its own across the width, below the others of its section (and the lines the code draws there).
+        sätze = set(re.findall(r'SetzeControlText\(\s*[\w.]+\.Name,\s*(?:this\.)?(\w+)\.Name,\s*\(?string\.Format\([^;]*?\{1', text)) - set(lage)
+        for sektion, controls in sektionen:
+            for n, c in enumerate(c for c in controls if c in sätze and sektion not in formulare):
+                y = 0.2 * (n + 1)
+                for l in sorted(linien.get(sektion, [])):
+                    if y < l < y + 0.19:
+                        y = l
+                lage[c] = (0, y, druckbreite, 0.2)
         for sektion, controls in sektionen:
             if not controls:
                 continue
-            w = druckbreite / len(controls)
-            for i, c in enumerate(controls):
+            w = druckbreite / max(1, len([c for c in controls if not (c in lage and c in sätze)]))
+            for i, c in enumerate(sorted(controls, key=lambda c: c in lage and c in sätze)):
                 k = schlüssel[c]
                 art = klasse.get(c, '')
                 höhe, b = (1.0, min(w, 2.0)) if art == 'Picture' else (0.2, w)
