@@ -959,6 +959,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             this.mTextBoxEintrag.CanShrink = true;
             this.mTextBoxEintrag.DataField = "Datum";
+            this.mTextBoxEintrag.OutputFormat = "dd.MM.yyyy";
             resources.ApplyResources(this.mTextBoxEintrag, "mTextBoxEintrag");
             this.mTextBoxEintrag.Name = "mTextBoxEintrag";
             // 
