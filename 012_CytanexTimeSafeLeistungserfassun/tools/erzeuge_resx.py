@@ -516,9 +516,10 @@ def formular(controls, klasse, datenfeld):
             if n in einheiten and n not in paar.values() and not (stamm_bericht(l) and stamm_bericht(n)):
                 paar[l] = n
                 break
-    # A label's own value: beside it or of its name (mLabelKunde, mTextBoxKunde); labels without a name (label1) have none.
+    # A label's own value: beside it or of its name (mLabelKunde, mTextBoxKunde; mLabelTitelZeitraum, mTextBoxZeitraum);
+    # labels without a name (label1) have none.
     eigen = sum(1 for l, e in paar.items() if stamm_bericht(l) and any(abs(controls.index(l) - controls.index(w)) == 1
-                or ähnlich(l, w) == len(stamm_bericht(l)) for w in einheiten[e]))
+                or ähnlich(l, w) == len(re.sub(r'^titel(?=.)|(?<=.)titel$', '', stamm_bericht(l))) for w in einheiten[e]))
     unterberichte = [c for c in controls if klasse.get(c) == 'SubReport']
     if eigen < 2 and sum(1 for e in paar.values() if len(einheiten[e]) > 1) < 2 and not (unterberichte and labels and not werte):
         return None
@@ -659,6 +660,19 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
         for c, i in z.items():
             lage[c] = (spalte(i)[0], y, spalte(i)[1], 0.2)
 
+def seitenbreite(text):
+    """The printable width of a report's page: its paper (turned for landscape) less the margins (1" each if not set)."""
+    quer = re.search(r'Orientation\s*=\s*[\w.]*PageOrientation\.Landscape', text)
+    papier = re.search(r'Paper%s\s*=\s*([\d.]+)F' % ('Height' if quer else 'Width'), text)
+    ränder = [float(r) for r in re.findall(r'Margins\.(?:Left|Right)\s*=\s*([\d.]+)F', text)[:2]]
+    return (float(papier.group(1)) if papier else 11.0 if quer else 8.5) - sum(ränder + [1.0] * (2 - len(ränder)))
+
+# A sub report (Bnnnn_nn_...) prints within the page of its report (Bnnnn_...), not on a page of its own.
+seiten = {}
+for t, info in typen.items():
+    if re.match(r'B\d{4}_(?!\d\d_)', t) and any('Sections.Add(' in x for x in info['texte']):
+        seiten[t[:5]] = min(seiten.get(t[:5], 99.0), seitenbreite('\n'.join(info['texte'])))
+
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
 for t, info in sorted(typen.items()):
@@ -673,22 +687,27 @@ for t, info in sorted(typen.items()):
         klasse = dict((v, c.split('.')[-1]) for v, c in re.findall(r'(?:this\.)?(\w+)\s*=\s*new\s+([\w.]+)\(\)', text))
         gesetzt = set(re.findall(r'(?:this\.)?(\w+\.(?:Left|Top|Width|Height|Text|Location|Size))\s*=', text))
         breite = re.search(r'PrintWidth\s*=\s*([\d.]+)F', text)
-        druckbreite = float(breite.group(1)) if breite else 7.0
+        # All stays within the printable width of the page (PrintWidth is the width of the design surface).
+        druckbreite = min(float(breite.group(1)) if breite else 7.0,
+                          seiten[t[:5]] if re.match(r'B\d{4}_\d\d_', t) and t[:5] in seiten else seitenbreite(text))
         datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"([^"]*)"', text))
+        # The format of a text box bound to a date (...Datum; a reminder's keeps its time): the date without its time, in a
+        # box named Tag the day's name; where the code sets none, through ApplyResources.
+        for c, feld in datenfeld.items():
+            k = c + '.OutputFormat'
+            if klasse.get(c) == 'TextBox' and re.search(r'(?<!erinnerungs)datum$', feld, re.I) and (
+                    k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
+                einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
             - set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=(?!\s*false\b)', text))
-        # Form-like sections stay within the printable width of the page (paper less margins, 1" each if not set).
-        papier = re.search(r'PaperWidth\s*=\s*([\d.]+)F', text)
-        ränder = [float(r) for r in re.findall(r'Margins\.(?:Left|Right)\s*=\s*([\d.]+)F', text)[:2]]
-        formbreite = min(druckbreite, (float(papier.group(1)) if papier else 8.5) - sum(ränder + [1.0] * (2 - len(ränder))))
         sektionen, linien = [], {}
-        for sektion, liste in re.findall(r'(?:this\.)?(\w+)\.Controls\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', text):
+        for sektion, liste in re.findall(r'(?:this\.)?(\w+)\)?\)?\.Controls\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', text):
             controls = [c.strip().replace('this.', '') for c in liste.split(',') if c.strip()]
             sektionen.append((sektion, [c for c in controls if klasse.get(c) not in ('Line', 'CrossSectionLine') and c in schlüssel]))
             linien[sektion] = [float(y) for c in controls if klasse.get(c) == 'Line'
                                for y in re.findall(r'\b%s\.Y1\s*=\s*([\d.]+)F;\s*(?:this\.)?%s\.Y2\s*=\s*\1F' % (c, c), text)]
         formulare, lage = formularlage([(s, [c for c in controls if c not in unsichtbar]) for s, controls in sektionen],
-                                       klasse, datenfeld, linien, formbreite, lambda c: feldtexte.get(datenfeld.get(c), beschriftung(schlüssel[c])))
+                                       klasse, datenfeld, linien, druckbreite, lambda c: feldtexte.get(datenfeld.get(c), beschriftung(schlüssel[c])))
         # Where the code puts a control (Location and Size): its Left and Width.
         orte = dict((v, (float(x), float(b))) for v, x, v2, b in re.findall(
             r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.PointF\(([\d.]+)F,[^;]*;\s*(?:this\.)?(\w+)\.Size\s*=\s*'
@@ -708,11 +727,13 @@ for t, info in sorted(typen.items()):
             if not controls:
                 continue
             w = druckbreite / max(1, len([c for c in controls if not (c in lage and c in sätze)]))
+            # Below a line that the code draws over the first row (a page footer's line over its texts), not one under it.
+            unter = next((l for l in sorted(linien.get(sektion, [])) if 0 < l < 0.11), 0)
             for i, c in enumerate(sorted(controls, key=lambda c: c in lage and c in sätze)):
                 k = schlüssel[c]
                 art = klasse.get(c, '')
                 höhe, b = (1.0, min(w, 2.0)) if art == 'Picture' else (0.2, w)
-                links, oben = i * w, 0
+                links, oben = i * w, unter
                 if c in lage:
                     links, oben, b, höhe = lage[c]
                 if (links > 0 and (sektion not in formulare or c in lage)) and c + '.Left' not in gesetzt and c + '.Location' not in gesetzt:

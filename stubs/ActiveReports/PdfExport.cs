@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Document.Section;
 using PdfSharp.Drawing;
@@ -201,6 +202,15 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
 					{
 						lZeile = lVersuch;
 					}
+					// A word wider than the line is broken between its letters, as GDI+ does.
+					while (lZeile.Length > 1 && pGrafik.MeasureString(lZeile, pSchrift).Width > pBreite)
+					{
+						int lLänge = lZeile.Length - 1;
+						while (lLänge > 1 && pGrafik.MeasureString(lZeile.Substring(0, lLänge), pSchrift).Width > pBreite)
+							lLänge--;
+						lZeilen.Add(lZeile.Substring(0, lLänge));
+						lZeile = lZeile.Substring(lLänge);
+					}
 				}
 				lZeilen.Add(lZeile);
 			}
@@ -315,6 +325,9 @@ namespace GrapeCity.ActiveReports.Export.Pdf.Section
 				lKandidaten = Namen("LiberationSerif", "DejaVuSerif", "times", isBold, isItalic);
 			else
 				lKandidaten = Namen("LiberationSans", "DejaVuSans", "arial", isBold, isItalic);
+			// Calibri, the reports' font: Carlito has its widths (Debian's fonts-crosextra-carlito), so texts fit the boxes as designed.
+			if (lFamilie.Contains("calibri"))
+				lKandidaten = new[] { "Carlito" + (isBold && isItalic ? "-BoldItalic" : isBold ? "-Bold" : isItalic ? "-Italic" : "-Regular"), "calibri" + (isBold && isItalic ? "z" : isBold ? "b" : isItalic ? "i" : string.Empty) }.Concat(lKandidaten).ToArray();
 			Dictionary<string, string> lDateien = Dateien();
 			foreach (string lKandidat in lKandidaten)
 			{

@@ -155,7 +155,7 @@ namespace Web.Tests
             string lInhalt = new System.IO.StreamReader(lPdf.FileStream, System.Text.Encoding.GetEncoding(1252)).ReadToEnd();
             Assert.StartsWith("%PDF", lInhalt);
             Assert.Contains("(08.03.2026)", lInhalt);
-            Assert.Contains("(Administrator)", lInhalt);
+            Assert.Contains("(Administrator TimeSafe)", lInhalt);
         }
 
         [Fact]
