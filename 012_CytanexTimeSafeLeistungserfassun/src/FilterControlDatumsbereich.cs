@@ -218,6 +218,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             set { LiefereToolTip().SetToolTip(mComboBoxZeiteinheit, value); }
             }
 
+        /// <summary>
+        /// Shown for the first time, the control hands its period on (a preselection is set before the filter logic
+        /// listens), so that the from/to dates show it; an individual period leaves them as they are.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+            {
+            base.OnLoad(e);
+            if (!mDesignMode && Zeiteinheit != Zeitraum.Individuell)
+                OnWertHatGeändert(WertHatGeändertEventArgs.Empty);
+            }
+
         private void BehandleWertGeändert(object sender, EventArgs e)
             {
             if (mEreignisseUnterdrücken)

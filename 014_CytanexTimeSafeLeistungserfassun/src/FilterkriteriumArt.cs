@@ -777,8 +777,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BerichtVon,
         BerichtZeitraumBis,
         BerichtZeitraumVon,
-        BerichtZeitraumZeitpunktAbhängig,
-        BerichtsLayoutID,
+        BerichtZeitraumZeitpunktAbhängig = Zeiteinheit, // derselbe Wert wie Zeiteinheit (gleiches Filterkriterium unter anderem Namen)
+        BerichtsLayoutID = 675, // Zählung wie vor dem Alias oben
         Berichtsart = BerichtGruppierung, // derselbe Wert wie BerichtGruppierung (gleiches Filterkriterium unter anderem Namen)
         Berichtsperiode1 = 677, // Zählung wie vor dem Alias oben
         Berichtsperiode2,
@@ -840,7 +840,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Datum_PerDatum,
         Datum_Rechnung_Per,
         Datum_Von = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
-        Datum_Von_Bis = 737, // Zählung wie vor den Aliasen oben
+        Datum_Von_Bis = Zeiteinheit, // derselbe Wert wie Zeiteinheit (gleiches Filterkriterium unter anderem Namen)
         Datum_Von_optional = DatumÄndernVon, // derselbe Wert wie DatumÄndernVon (gleiches Filterkriterium unter anderem Namen)
         Datum_ZeitraumBis = 739, // Zählung wie vor dem Alias oben
         Datum_ZeitraumVon,
@@ -848,9 +848,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Datum_von = LeistungsdatumVon, // derselbe Wert wie LeistungsdatumVon (gleiches Filterkriterium unter anderem Namen)
         Datum_von_bis = 743, // Zählung wie vor dem Alias oben
         Datumbis,
-        Datumsbereich,
-        DatumsbereichVomBis,
-        Datumvon,
+        Datumsbereich = Zeiteinheit, // derselbe Wert wie Zeiteinheit (gleiches Filterkriterium unter anderem Namen)
+        DatumsbereichVomBis = Zeiteinheit, // derselbe Wert wie Zeiteinheit (gleiches Filterkriterium unter anderem Namen)
+        Datumvon = 747, // Zählung wie vor den Aliasen oben
         Debitor,
         Department,
         DetailFelderSichtbar,
@@ -874,20 +874,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Employee,
         EmployeeID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
         Enddatum = 770, // Zählung wie vor dem Alias oben
-        EndeDatum,
-        EndterminBis,
+        EndeDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        EndterminBis = 772, // Zählung wie vor dem Alias oben
         ErtragAufwandHonorareZuZeitErtragAufwandZählen,
         ErtragAufwandPauschalenZuZeitErtragAufwandZählen,
         Ertragskonto,
         ErtragskontoMitId,
         ExakteProjektphasenDate,
-        FC_Datum,
-        FC_DatumBis,
-        FC_DatumHalbjahr,
-        FC_DatumJahr,
-        FC_DatumKalenderwochen,
-        FC_DatumMonat,
-        FC_Kunde,
+        FC_Datum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        FC_DatumBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        FC_DatumHalbjahr = Zeiteinheit, // derselbe Wert wie Zeiteinheit (gleiches Filterkriterium unter anderem Namen)
+        FC_DatumJahr = Jahr, // derselbe Wert wie Jahr (gleiches Filterkriterium unter anderem Namen)
+        FC_DatumKalenderwochen = Kalenderwoche, // derselbe Wert wie Kalenderwoche (gleiches Filterkriterium unter anderem Namen)
+        FC_DatumMonat = Monat, // derselbe Wert wie Monat (gleiches Filterkriterium unter anderem Namen)
+        FC_Kunde = 784, // Zählung wie vor den Aliasen oben
         FC_KundeOben,
         FC_KundeUnten,
         FC_ProjektIntern,
@@ -1290,8 +1290,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SpesenEintragBisDatum,
         SpesenEintragVonDatum,
         Stammtätigkeiten,
-        StartDatum,
-        StartEndeZeitFelderAnzeigen,
+        StartDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        StartEndeZeitFelderAnzeigen = 1188, // Zählung wie vor dem Alias oben
         Startdatum,
         StartedAfter = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         StartedBefore = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)

@@ -39,6 +39,23 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Gewaehlter_Monat_setzt_Von_und_Bis_unter_den_Namen_des_Dialogs()
+        {
+            // The period and date controls under the names FilterDialogMitarbeiterVonBis gives them (B0001, B1036).
+            FilterControlDatumsbereich lBereich = new FilterControlDatumsbereich { _FilterkriteriumArt = FilterkriteriumArt.BerichtZeitraumZeitpunktAbhängig };
+            FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.BerichtBezugTag };
+            FilterControlDatum lBis = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.BerichtBezugTagBis };
+            new FilterControlsStandardLogik(null, new List<FilterControlBasis> { lBereich, lVon, lBis }, new Filterkriterien());
+            lBereich.SetzeZeitbereich(Zeitraum.Kalenderwoche, 2024, null, 10);
+
+            lBereich.mComboBoxZeiteinheit.SelectedItem = Zeitraum.Monat;
+            lBereich.mZahlPeriode.Value = 3;
+
+            Assert.Equal(new DateTime(2024, 3, 1), lVon._Filterkriterium.Datum);
+            Assert.Equal(new DateTime(2024, 3, 31), lBis._Filterkriterium.Datum.Date);
+        }
+
+        [Fact]
         public void Ohne_Jahr_bleiben_die_gewaehlten_Daten()
         {
             FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.StartDatum };
