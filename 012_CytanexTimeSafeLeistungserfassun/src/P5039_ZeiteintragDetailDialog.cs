@@ -513,7 +513,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 return;
             }
 
-            mBindingSourceZeiteintrag.ResetCurrentItem();
+            // ResetBindings, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new values into the fields.
+            // The fields do not write back meanwhile: Mono, unlike .NET, would write each pushed value back into the entry
+            // (an emptied Von sets the duration just entered to 0).
+            foreach (Binding lBinding in mBindingSourceZeiteintrag.CurrencyManager.Bindings) lBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            mBindingSourceZeiteintrag.ResetBindings(false);
+            foreach (Binding lBinding in mBindingSourceZeiteintrag.CurrencyManager.Bindings) lBinding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
         }
 
         private void mComboBoxTätigkeit_ValueChanged(object sender, EventArgs e)
@@ -602,7 +607,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lZeiteintrag._DauerVerrechenbar = string.Empty;
             }
             //Damit die Anzeige der Abrechnungszeit angepasst wird die Gui muss gelesen werden da die alten Werte zwischengespeichert werden
-            mBindingSourceZeiteintrag.ResetCurrentItem();
+            // ReadValue, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new value into the field.
+            this.mTextBoxAndereDauer.DataBindings[0].ReadValue();
 
             // Must be set before LiefereGültigeAktionen runs, because that method reads
             // _AndereDauerVerrechnen to decide whether AndereDauerErfassen stays valid.
