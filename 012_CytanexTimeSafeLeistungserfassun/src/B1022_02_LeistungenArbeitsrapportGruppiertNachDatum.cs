@@ -158,10 +158,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         // evaluated.
         var lZeigDatum = (vAktuell.DauerInSekunden > 0 | lHatAbsenzen) && String.IsNullOrEmpty(vAktuell.FehlermeldungTSZ);
 
-        // The date header does not hide itself here. It hides or shows every control in the Detail
-        // section, so a day with no duration and no absence prints no detail rows.
+        // The date header does not hide itself here. It hides or shows the controls in the Detail
+        // section, so a day with no duration and no absence prints no detail rows. The three boxes
+        // the layout hides stay hidden (shown, they print every row a second time below it).
         foreach (var t in Detail.Controls)
         {
+            if (t == mTextboxProjektname1 || t == mTextboxDetail22 || t == mTextBoxDauer222) continue;
             ((ARControl)t).Visible = lZeigDatum;
         }
 

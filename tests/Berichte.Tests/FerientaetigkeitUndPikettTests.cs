@@ -85,6 +85,30 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         }
 
         [Fact]
+        public void Arbeitsrapport_nach_Datum_druckt_jede_Leistung_einmal()
+        {
+            using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
+            {
+                // Ohne Gruppierung zeigt der Bericht die Leistungen nach Datum (B1022_02), ohne TSZ-Vergleich.
+                Filterkriterien lFilter = März();
+                lFilter.FügeHinzu(FilterkriteriumArt.VolltextDerLeistung, new Filterkriterium(false));
+                B1022_Arbeitsrapport_renvelioAT lBericht = new B1022_Arbeitsrapport_renvelioAT();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                string lText;
+                using (MemoryStream lStream = new MemoryStream())
+                {
+                    new GrapeCity.ActiveReports.Export.Word.Section.RtfExport().Export(lBericht.Document, lStream);
+                    lText = Encoding.UTF8.GetString(lStream.ToArray());
+                }
+                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(lText, "Startseite").Count);
+            }
+        }
+
+        [Fact]
         public void Arbeitsrapport_zeigt_nur_Mitarbeitende_der_gewaehlten_Abteilung()
         {
             using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
