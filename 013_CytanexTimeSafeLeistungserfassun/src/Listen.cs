@@ -266,6 +266,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
             }
         }
+
+        /// <summary>
+        /// Die Bearbeitung endet beim Speichern des Schlüssels, der die Regeln seiner Gültigkeiten selbst prüft und
+        /// meldet (BcMWSTSchlüssel); die Zeile meldet eine verletzte Regel dabei nicht ein zweites Mal.
+        /// </summary>
+        public override void BeendeBearbeiten()
+        {
+            mEreignisseUnterdrücken = true;
+            base.BeendeBearbeiten();
+            mEreignisseUnterdrücken = false;
+        }
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
 
@@ -62,6 +63,7 @@ namespace Start.Tests
                 BcKonto.Lösche(lKontext, lKontext.Speicher.Liefere<TMasterAccount>(lUnbenutzt));
                 KontoException lEx = Assert.Throws<KontoException>(() => BcKonto.Lösche(lKontext, lKontext.Speicher.Liefere<TMasterAccount>(lBenutzt)));
                 Assert.Equal(KontoException.ExDetail.DasKontoWirdNochVerwendet, lEx.Detail);
+                Assert.Equal(Strings.ExKontoWirdVerwendetLöschen, lEx.Message);
                 lKontext.Speicher.Speichere(true);
             });
             Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tMasterAccounts WHERE strAccountNo = '9999'")));

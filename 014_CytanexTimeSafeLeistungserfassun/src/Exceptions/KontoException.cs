@@ -18,7 +18,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             KeineBezeichnung, KeineNummer, NummerNichtEindeutig
             , WirdVerwendetLöschen, WirdVerwendetGeändert,
             BerechtigungLöschen, BerechtigungNeu, RegelnPrüfen,
-            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet:
+            // Weitere Werte, wie sie die Geschäftslogik (017) verwendet (mit der Meldung des gleichbedeutenden Werts oben):
             DasKontoWirdNochVerwendet,
             DerKontotypKannNichtGeändertWerden,
             DieBezeichnungIstNichtAngegeben,
@@ -56,18 +56,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.DieBezeichnungIstNichtAngegeben:
                     return string.Format(Strings.ExKontoKeineBezeichnung);
                 case ExDetail.KeineNummer:
+                case ExDetail.DieKontonummerIstNichtAngegeben:
                     return string.Format(Strings.ExKontoKeineNummer);
                 case ExDetail.NummerNichtEindeutig:
+                case ExDetail.DieKontonummerIstNichtEindeutig:
                     return string.Format(Strings.ExKontoNummerNichtEindeutig);
                 case ExDetail.WirdVerwendetLöschen:
+                case ExDetail.DasKontoWirdNochVerwendet:
                     return string.Format(Strings.ExKontoWirdVerwendetLöschen);
                 case ExDetail.WirdVerwendetGeändert:
+                case ExDetail.DerKontotypKannNichtGeändertWerden:
                     return string.Format(Strings.ExKontoWirdVerwendetGeändert);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.ZugriffsrechteErmöglichenNichtDasLöschenVonKonto:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
+                case ExDetail.ZugriffsrechteErmöglichenNichtDasÄndernVonKonti:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
