@@ -86,6 +86,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxLeistung.Name, Convert.ToInt64(mTextBoxLeistung.Value));
         }
 
         public void BerichtEreignis_GruppenFussSpaltenüberschrift_Format()
@@ -388,8 +389,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mTextBoxBetragSummeTotal
             // 
+            this.mTextBoxBetragSummeTotal.DataField = "Betrag";
             resources.ApplyResources(this.mTextBoxBetragSummeTotal, "mTextBoxBetragSummeTotal");
             this.mTextBoxBetragSummeTotal.Name = "mTextBoxBetragSummeTotal";
+            this.mTextBoxBetragSummeTotal.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxBetragSummeTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             // 
             // mLabelTotal
             // 

@@ -380,8 +380,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mTextBoxBetragSummeTotal
             // 
+            this.mTextBoxBetragSummeTotal.DataField = "Betrag";
             resources.ApplyResources(this.mTextBoxBetragSummeTotal, "mTextBoxBetragSummeTotal");
             this.mTextBoxBetragSummeTotal.Name = "mTextBoxBetragSummeTotal";
+            this.mTextBoxBetragSummeTotal.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxBetragSummeTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             // 
             // mLabelTotal
             // 

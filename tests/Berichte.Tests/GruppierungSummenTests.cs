@@ -86,6 +86,25 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Verrechnung_Projektleistungen_zeigt_die_Dauer_in_Stunden_und_das_Total_der_Betraege()
+        {
+            B1007_01_Projektleistungen lBericht = new B1007_01_Projektleistungen();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            lBericht.SetzeDatenquelle<B1007_Verrechnung_Areale_und_Technik.Projektleistung>(new List<B1007_Verrechnung_Areale_und_Technik.Projektleistung>
+            {
+                new B1007_Verrechnung_Areale_und_Technik.Projektleistung(new TProject { StrProjectName = "Website" }, 9000, 300m),
+                new B1007_Verrechnung_Areale_und_Technik.Projektleistung(new TProject { StrProjectName = "Umbau" }, 14400, 480m)
+            });
+
+            lBericht.Run();
+
+            // 9000 s = 2:30, 14400 s = 4:00; the footer sums the amounts 300 + 480.
+            Assert.Equal("4:00", lBericht.Decorator.LiefereControlText("Detail", "mTextBoxLeistung"));
+            Assert.Equal("780", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragSummeTotal"));
+        }
+
+        [Fact]
         public void Spesenabrechnung_zeigt_die_Werte_unter_ihren_Spalten_und_summiert_Menge_und_Betrag()
         {
             TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
