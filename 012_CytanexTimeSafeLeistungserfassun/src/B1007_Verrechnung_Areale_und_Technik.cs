@@ -138,8 +138,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // VAT is computed on the unrounded service sums, not on the rounded net total.
                 // Only the VAT sum is rounded below, so the net, VAT and gross lines can differ by
                 // a rounding step from a per-line calculation.
-                var lProjektleistungenMWST = mBetragProjektleistungenExklMWST * mMWSTSatz.Value * 0.01M;
-                var lMaterialleistungenMWST = mBetragMaterialleistungenExklMWST * mMWSTSatz.Value * 0.01M;
+                var lProjektleistungenMWST = mBetragProjektleistungenExklMWST * mMWSTSatz.GetValueOrDefault() * 0.01M;
+                var lMaterialleistungenMWST = mBetragMaterialleistungenExklMWST * mMWSTSatz.GetValueOrDefault() * 0.01M;
 
                 // With a rate of 8.1, 150.007 * 8.1 * 0.01 = 12.150567, which rounds to 12.15. The
                 // gross total is then 150.01 + 12.15 = 162.16.
