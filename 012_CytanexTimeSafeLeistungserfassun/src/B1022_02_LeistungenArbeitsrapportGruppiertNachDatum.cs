@@ -170,6 +170,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         // Die Dauern stehen in Sekunden im Datensatz; angezeigt in Stunden:Minuten.
         mDecorator.SetzeControlText(GruppenKopfDatum.Name, mTextBoxDauerZe.Name, Convert.ToInt64(mTextBoxDauerZe.Value));
         mDecorator.SetzeControlText(GruppenKopfDatum.Name, mTextBoxLeistungZuDatum.Name, Convert.ToInt64(mTextBoxLeistungZuDatum.Value));
+        // Diff des Tages wie DifferenzTSLzuTSZIstZeit: LE - ZE (jede Zeile trägt die ganze ZE des Tages).
+        mDecorator.SetzeControlText(GruppenKopfDatum.Name, mTextBoxDiffTSZLE.Name, Convert.ToInt64(mTextBoxLeistungZuDatum.Value) - Convert.ToInt64(mTextBoxDauerZe.Value));
     }
 
     public void BerichtEreignis_DetailFormat()
@@ -190,7 +192,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     public void BerichtEreignis_BerichtFuss_Format()
     {
         mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxLeistungTotal.Name, Convert.ToInt64(mTextBoxLeistungTotal.Value));
-        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxDiffZELE.Name, Convert.ToInt64(mTextBoxDiffZELE.Value));
+        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxDauerTotalZe.Name, Convert.ToInt64(mTextBoxDauerTotalZe.Value));
+        mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxDiffZELE.Name, Convert.ToInt64(mTextBoxTotalLe.Value) - Convert.ToInt64(mTextBoxDauerTotalZe.Value));
         mDecorator.SetzeControlText(BerichtFuss.Name, mTextBoxTotalLe.Name, Convert.ToInt64(mTextBoxTotalLe.Value));
     }
 
@@ -728,6 +731,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // mTextBoxDauerTotalZe
             // 
+            this.mTextBoxDauerTotalZe.DataField = "TSZIstZeitInSekunden";
+            this.mTextBoxDauerTotalZe.DistinctField = "DatumLeistung";
+            this.mTextBoxDauerTotalZe.SummaryFunc = GrapeCity.ActiveReports.SectionReportModel.SummaryFunc.DSum;
+            this.mTextBoxDauerTotalZe.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             this.mTextBoxDauerTotalZe.Height = 0.2F;
             this.mTextBoxDauerTotalZe.Left = 8.346458F;
             this.mTextBoxDauerTotalZe.Name = "mTextBoxDauerTotalZe";
@@ -1005,7 +1012,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxLeistungZuDatum.Style = "font-family: Segoe UI; font-size: 9.75pt; font-weight: bold; text-align: center;" +
     " ddo-char-set: 0";
             this.mTextBoxLeistungZuDatum.SummaryGroup = "GruppenKopfDatum";
-            this.mTextBoxLeistungZuDatum.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+            this.mTextBoxLeistungZuDatum.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
             this.mTextBoxLeistungZuDatum.Text = "12:55";
             this.mTextBoxLeistungZuDatum.Top = 0F;
             this.mTextBoxLeistungZuDatum.Width = 0.5905511F;

@@ -105,6 +105,9 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                     lText = Encoding.UTF8.GetString(lStream.ToArray());
                 }
                 Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(lText, "Startseite").Count);
+                // Kopf des Tages und Total: ZE, LE und Diff (LE - ZE) je Tag bzw. über alle Tage.
+                Assert.Contains(@"02.03.2026\tab 0:00\tab 2:30\tab 2:30\par", lText);
+                Assert.Contains(@"Total\tab 0:00\tab 2:30\tab 2:30\par", lText);
             }
         }
 
