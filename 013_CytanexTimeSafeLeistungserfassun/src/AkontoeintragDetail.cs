@@ -397,8 +397,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         return;
 
       // Rebinding after either amount is validated shows the amount derived from the one just
-      // entered.
-      mBindingSourceAkontoeintrag.ResetCurrentItem();
+      // entered (ResetBindings, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new values into the fields).
+      mBindingSourceAkontoeintrag.ResetBindings(false);
     }
 
     private void mPictureboxInfoKBArtikel_Click(object sender, EventArgs e)

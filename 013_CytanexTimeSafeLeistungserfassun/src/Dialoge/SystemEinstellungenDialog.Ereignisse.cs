@@ -190,7 +190,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                 }
             }
             mCheckBoxKeinLogo.Checked = false;
-            mBindingSourceSystemeinstellungen.ResetCurrentItem();
+            // ReadValue, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new logo into the field.
+            mPictureBoxLogo.DataBindings[0].ReadValue();
         }
 
         /// <summary>
@@ -201,7 +202,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             if (!(sender as Control).Focused || !mCheckBoxKeinLogo.Checked) return;
 
             mKontext.SystemEinstellungen.BerichtsLogo = null;
-            mBindingSourceSystemeinstellungen.ResetCurrentItem();
+            // ReadValue, not ResetCurrentItem: under Mono ResetCurrentItem does not push the new logo into the field.
+            mPictureBoxLogo.DataBindings[0].ReadValue();
         }
 
         /// <summary>
