@@ -3,6 +3,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
 using System.Collections.Generic;
@@ -103,6 +104,7 @@ namespace DomainLayer.Tests
 
                 MWSTSchlüsselException lFehler = Assert.Throws<MWSTSchlüsselException>(() => new BcMWSTSchlüssel(lKontext).PrüfeRegelnSpeichern(lSchlüssel));
                 Assert.Equal(MWSTSchlüsselException.ExDetail.DOPPELTES_GÜLTIG_VON, lFehler.Detail);
+                Assert.Equal(Strings.ExGültigkeitAnStichtagBereitsVorhanden, lFehler.Message);
             }
         }
     }

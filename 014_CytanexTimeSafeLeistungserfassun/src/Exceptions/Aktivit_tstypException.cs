@@ -71,6 +71,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
     private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
       switch (pDetail) {
         case ExDetail.KeineBezeichnung:
+        case ExDetail.BezeichnungUngültig:
           return string.Format(Properties.Strings.ExAktivitätstypKeineBezeichnung);
 
         case ExDetail.KeineKlassifizierung:
@@ -83,12 +84,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
           return string.Format(Properties.Strings.ExAktivitätstypNotizMailbenachrichtigungNichtMöglich);
 
         case ExDetail.WirdVerwendet:
+        case ExDetail.Referenzen:
           return string.Format(Properties.Strings.ExAktivitätstypWirdVerwendet);
 
         case ExDetail.BerechtigungNeu:
+        case ExDetail.NichtErlaubtGeändert:
           return string.Format(Properties.Strings.ExBerechtigungNeu);
 
         case ExDetail.BerechtigungLöschen:
+        case ExDetail.NichtErlaubtGelöscht:
           return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
         case ExDetail.RegelnPrüfen:

@@ -24,14 +24,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungNichtAngegeben:
                     return string.Format(Strings.ExBankverbindungBezeichnung);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.VerwendungInObjekten:
                     return string.Format(Strings.ExBankverbindungWirdVerwendet);
                 case ExDetail.LetzteBankverbindungDarfNichtGelöschtWerden:
+                case ExDetail.MindestensEine:
                     return string.Format(Strings.ExBankverbindungLetzteNichtLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.BenutzerhatKeineLöschrechte:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

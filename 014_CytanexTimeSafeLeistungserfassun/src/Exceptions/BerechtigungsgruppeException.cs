@@ -55,12 +55,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.BezeichnungNichtEindeutig:
+                case ExDetail.DoppelteBezeichnung:
                     return string.Format(Strings.ExBerechtigungsgruppeBezeichnungNichtEindeutig);
                 case ExDetail.KeineBezeichnung:
                     return string.Format(Strings.ExBerechtigungsgruppeKeineBezeichnung);
                 case ExDetail.Regelnprüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.GruppenrechtekennzeichnerNichtDefiniert:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);

@@ -136,12 +136,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			switch (pDetail)
 			{
 				case ExDetail.KeinTitel:
+				case ExDetail.TitelIstLeer:
 					return string.Format(Properties.Strings.ExBerichtsdefinitionKeineTitel);
 
 				case ExDetail.KeinDllName:
+				case ExDetail.DLLNameIstLeer:
 					return string.Format(Properties.Strings.ExBerichtsdefinitionKeinDllName);
 
 				case ExDetail.KeinKlassenname:
+				case ExDetail.KlassenNameIstLeer:
 					return string.Format(Properties.Strings.ExBerichtsdefinitionKeinKlassenname);
 
 				case ExDetail.RegelnPrüfen:
@@ -154,6 +157,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 
 				case ExDetail.BerechtigungÄndern:
+				case ExDetail.KeineBerechtigung:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
 				case ExDetail.WirdVerwendet:
@@ -166,6 +170,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 					// text, so that text must have exactly one argument slot.
 					return string.Format(Properties.Strings.ExBerichtsdefinitionKannNichtGeladenWerden, pInner.Message);
 				case ExDetail.ReferenzNichtEindeutig:
+				case ExDetail.ReferenzExistiert:
 					return string.Format(Properties.Strings.ExBerichtsdefinitionReferenzNichtEindeutig);
 			}
 

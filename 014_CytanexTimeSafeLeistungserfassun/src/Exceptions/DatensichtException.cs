@@ -53,6 +53,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
     private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
       switch (pDetail) {
         case ExDetail.KeineBezeichnung:
+        case ExDetail.BezeichnungFehlt:
           return string.Format(Properties.Strings.ExPersönlicheAnsichtKeineBezeichnung);
 
         case ExDetail.StandardAnsichtKannNichtGeändertWerden:
@@ -62,6 +63,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
           return string.Format(Properties.Strings.ExStandardAnsichtKannNichtGelöschtWerden);
 
         case ExDetail.BerechtigungLöschen:
+        case ExDetail.LöschenNichtErlaubt:
           return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
         case ExDetail.BerechtigungNeu:

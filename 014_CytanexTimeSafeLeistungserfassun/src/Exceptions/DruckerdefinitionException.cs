@@ -98,27 +98,33 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			switch (pDetail)
 			{
 				case ExDetail.KeineBezeichnung:
+				case ExDetail.Pflichtfeldattribut:
 					return string.Format(Properties.Strings.ExDruckerdefinitionKeineBezeichnung);
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KeineBerechtigungZumLöschen:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);
 
 				case ExDetail.BerechtigungÄndern:
+				case ExDetail.KeineBerechtigung:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
 				// The printer and number of copies are required fields; each gets its own text so
 				// the user knows which one is missing.
 				case ExDetail.KeinDrucker:
+				case ExDetail.ProgramierCodeNichtGesetzt:
 					return string.Format(Properties.Strings.ExDruckerdefinitionKeinDrucker);
 				case ExDetail.KeineAnzahlKopien:
+				case ExDetail.AnzahlKopienNichtGesetzt:
 					return string.Format(Properties.Strings.ExDruckerdefinitionKeineAnzahlKopien);
 				// Deleting is refused while other records still refer to this printer definition.
 				case ExDetail.WirdVerwendet:
+				case ExDetail.FehlerDruckerDefinitionAnRechnungsBlatt:
 					return string.Format(Properties.Strings.ExDruckerdefinitionWirdVerwendet);
 
 			}

@@ -24,16 +24,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungNichtAngegeben:
                     // string.Format is called without arguments, so a resource text containing a
                     // brace would throw a FormatException here.
                     return string.Format(Strings.ExERechnungsdefinitionBezeichnung);
 
                 case ExDetail.WirdVerwendet:
+                case ExDetail.VerwendungInObjekten:
                     return string.Format(Strings.ExERechnungsdefinitionWirdVerwendet);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
 
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.BenutzerhatKeineLöschrechte:
                     return string.Format(Strings.ExBerechtigungLöschen);
 
                 case ExDetail.RegelnPrüfen:

@@ -30,14 +30,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.EineEigenschaftIstNull:
                     return string.Format(Strings.ExFIBUSchnittstelleBezeichnung);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.FIBUSchnittstelleWirdVerwendetUndKannNichtGelöschtWerden:
                     return string.Format(Strings.ExFIBUSchnittstelleWirdVerwendet);
                 case ExDetail.LetzteDefinitionDarfNichtGelöschtWerden:
+                case ExDetail.DieLetzteFIBUSchnittstelleKannNichtGelöschtWerden:
                     return string.Format(Strings.ExFIBUSchnittstelleLetzteNichtLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineRechte:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

@@ -71,12 +71,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			switch (pDetail)
 			{
 				case ExDetail.KeineBezeichnung:
+				case ExDetail.FeiertagExtComment:
 					return string.Format(Properties.Strings.ExFeiertagKeineBezeichnung);
 				case ExDetail.DauerUngültig:
 					return string.Format(Properties.Strings.ExFeiertagDauerUngültig);
 				case ExDetail.DatumUngültig:
+				case ExDetail.FeiertagKeinGültigerZeitpunkt:
 					return string.Format(Properties.Strings.ExFeiertagDatumUngültig);
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KeinZugriffFeiertagLöschen:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);

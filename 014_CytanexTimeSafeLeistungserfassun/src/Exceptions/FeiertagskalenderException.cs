@@ -31,14 +31,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.EineEigenschaftIstNull:
                     return string.Format(Strings.ExFeiertagskalenderKeineBezeichnung);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.FeiertagskalenderWirdVerwendetUndKannNichtGelöschtWerden:
                     return string.Format(Strings.ExFeiertagskalenderWirdVerwendet);
                 case ExDetail.LetzterKalenderDarfNichtGelöschtWerden:
                     return string.Format(Strings.ExFeiertagskalenderLetzterKalenderDarfNichtGelöschtWerden);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineRechte:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

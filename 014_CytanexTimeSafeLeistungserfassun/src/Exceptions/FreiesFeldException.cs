@@ -92,6 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KEINE_RECHTE_LÖSCHEN:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
 				case ExDetail.RegelnPrüfen:

@@ -53,10 +53,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.BezeichnungNichtEindeutig:
+                case ExDetail.BezeichnungVorhanden:
                     return string.Format(Strings.ExFunktionsstufeBezeichnungNichtEindeutig);
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungLeer:
                     return string.Format(Strings.ExFunktionsstufeKeineBezeichnung);
                 case ExDetail.UngültigerSortierungsIndex:
+                case ExDetail.SortierungsIndexFalsch:
                     return string.Format(Strings.ExFunktionsstufeUngültigerSortierungsIndex);
                 case ExDetail.Regelnprüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

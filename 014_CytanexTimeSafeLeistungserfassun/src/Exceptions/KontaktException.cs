@@ -121,18 +121,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KontaktLöschenNichtErlaubt:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 				case ExDetail.BerechtigungÄndern:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 				// The four delete cases name different blockers, so callers must pick the matching
 				// value to get the right text.
 				case ExDetail.LöschenProjekte:
+				case ExDetail.KontaktIstProjektAssozziert:
 					return string.Format(Properties.Strings.ExKontaktLöschenProjekte);
 				case ExDetail.LöschenProjekteAbweichenderRechnungskontakt:
+				case ExDetail.KontaktIstAlsAbweichendenRechnungsadresseInProjektAssoziert:
 					return string.Format(Properties.Strings.ExKontaktLöschenProjekteAbweichenderRechnungskontakt);
 				case ExDetail.LöschenAktivität:
+				case ExDetail.KontaktIstAktivitätAssoziert:
 					return string.Format(Properties.Strings.ExKontaktLöschenAktivitäten);
 				case ExDetail.LöschenVerbindungen:
+				case ExDetail.KontaktMitDokumenten:
 					return string.Format(Properties.Strings.ExKontaktLöschenVerbindungen);
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);

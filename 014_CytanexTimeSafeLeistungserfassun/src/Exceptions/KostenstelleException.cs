@@ -85,6 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 				case ExDetail.BezeichnungNichtEindeutig:
 					return string.Format(Properties.Strings.ExKostenstelleBezeichnungNichtEindeutig);
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.BerechtigungFehlt:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
@@ -95,6 +96,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 				case ExDetail.NummerNichtEindeutig:
 					return string.Format(Properties.Strings.ExKostenstelleNummerNichtEindeutig);
 				case ExDetail.WirdVerwendet:
+				case ExDetail.KostenstelleVerwendet:
 					return string.Format(Properties.Strings.ExKostenstelleWirdVerwendet);
 				// Fallback for values with no case, e.g. a new enum member: yields
 				// "KostenstelleException " plus the member name, so a missing mapping stays

@@ -61,18 +61,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.NameNichtGesetzt:
                     return string.Format(Strings.ExKostenträgerKeineBezeichnung);
                 case ExDetail.BezeichnungNichtEindeutig:
                     return string.Format(Strings.ExKostenträgerBezeichnungNichtEindeutig);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.BenutzerHatZugriffFürLöschenNicht:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
+                case ExDetail.BenutzerHatZugriffFürÄndernNicht:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.KeineNummer:
+                case ExDetail.KostenträgernummerNichtGesetzt:
                     return string.Format(Strings.ExKostenträgerKeineNummer);
                 case ExDetail.NummerNichtEindeutig:
+                case ExDetail.KostenträgernummerExistiertBereits:
                     return string.Format(Strings.ExKostenträgerNummerNichtEindeutig);
                 case ExDetail.WirdVerwendet:
                     return string.Format(Strings.ExKostenträgerWirdVerwendet);

@@ -69,16 +69,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.RECHT_LÖSCHEN:
+                case ExDetail.KeinLöschrecht:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungÄndern:
+                case ExDetail.RECHT_ÄNDERN:
+                case ExDetail.KeinÄnderungsrecht:
                     return string.Format(Strings.ExBerechtigungÄndern);
                 case ExDetail.GültigkeitAnDatumBereitsVorhanden:
+                case ExDetail.DOPPELTES_GÜLTIG_VON:
                     return string.Format(Strings.ExGültigkeitAnStichtagBereitsVorhanden);
                 case ExDetail.LetzteGültigkeit:
+                case ExDetail.KANN_NICHT_ALS_GELÖSCHT_MARKIERT_WERDEN_LETZTE:
                     return string.Format(Strings.ExLetzteGültigkeit);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.Referenzen:
                     return string.Format(Strings.ExMWSTWirdVerwendet);
                 case ExDetail.KeinKonto:
                     return string.Format(Strings.ExMWSTKeinKonto);

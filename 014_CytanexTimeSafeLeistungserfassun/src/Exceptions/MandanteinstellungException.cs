@@ -24,6 +24,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.Ersteller_Nicht_Angegeben:
                     return string.Format(Strings.ExMandanteinstellungKeineBezeichnung);
                 case ExDetail.KeineBankverbindung:
                     // KeineBankverbindung maps to the resource
@@ -33,13 +34,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.KeineFIBUSchnittstelle:
                     return string.Format(Strings.ExMandanteinstellungKeineFIBUSchnittstelle);
                 case ExDetail.LetzteDefinitionDarfNichtGelöschtWerden:
+                case ExDetail.Mandanteneinstellung_Löschen_Unzulässig:
                     // Has its own text for deleting the last remaining client setting.
                     return string.Format(Strings.ExMandanteinstellungLetzteDefinitionNichtLöschen);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.Mandanteneinstellung_Löschen_Unzulässig_Weil_Verwendet_Von_Projekten:
                     return string.Format(Strings.ExMandanteinstellungWirdVerwendet);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.Mandanteneinstellung_Löschen_Rechte_Fehlen:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

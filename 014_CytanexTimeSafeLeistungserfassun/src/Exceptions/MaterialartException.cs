@@ -64,22 +64,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungFehlt:
                     return string.Format(Strings.ExMaterialArtKeineBezeichnung);
                 case ExDetail.UngültigeBeträgeEinkauf:
                     return string.Format(Strings.ExMaterialArtKostenIntern);
                 case ExDetail.UngültigeBeträgeVerkauf:
                     return string.Format(Strings.ExMaterialArtKostenExtern);
                 case ExDetail.UngültigesErtragskonto:
+                case ExDetail.ErtragskontoFehlt:
                     return string.Format(Strings.ExUngültigesErtragskonto);
                 case ExDetail.UngültigerMwStSchlüssel:
                     return string.Format(Strings.ExUngültigerMwStSchlüssel);
                 case ExDetail.UngültigeWährung:
+                case ExDetail.StammwährungFehlt:
                     return string.Format(Strings.ExUngültigeWährung);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.MaterialartHatMaterialeinträge:
                     return string.Format(Strings.ExMaterialArtWirdVerwendet);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineBerechtigung:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);

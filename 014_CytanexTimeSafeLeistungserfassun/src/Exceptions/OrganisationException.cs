@@ -76,20 +76,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case OrganisationException.ExDetail.MöglichesDuplikat:
                     return string.Format(Properties.Strings.ExOrganisationMöglichesDuplikat);
                 case OrganisationException.ExDetail.KeineBezeichnung:
+                case OrganisationException.ExDetail.OrganisationnameEinzugeben:
                     return string.Format(Properties.Strings.ExOrganisationKeineBezeichnung);
                 case OrganisationException.ExDetail.KeineWebseite:
                     return string.Format(Properties.Strings.ExOrganisationKeineWebseite);
                 case OrganisationException.ExDetail.OrganisationGelöscht:
                     return string.Format(Properties.Strings.ExOrganisationGelöschtMeldung);
                 case OrganisationException.ExDetail.LöschenKontakte:
+                case OrganisationException.ExDetail.ViaKontaktLöschenBeiLöschenEinerOrganisation:
                     return string.Format(Properties.Strings.ExOrganisationLöschenKontakte);
                 case OrganisationException.ExDetail.LöschenProjekte:
+                case OrganisationException.ExDetail.ViaProjektLöschenBeiLöschenEinerOrganisation:
                     return string.Format(Properties.Strings.ExOrganisationLöschenProjekte);
                 case OrganisationException.ExDetail.LöschenProjekteAbweichendeRechnungsAdresse:
+                case OrganisationException.ExDetail.ViaProjektAbweichendeRechnungsadresseLöschenBeiLöschenEinerOrganisation:
                     return string.Format(Properties.Strings.ExOrganisationLöschenProjekteAbweichendeRechnungsAdresse);
                 case OrganisationException.ExDetail.LöschenAktivität:
+                case OrganisationException.ExDetail.ViaAktivitätLöschenBeiLöschenEinerOrganisation:
                     return string.Format(Properties.Strings.ExOrganisationLöschenAktivitäten);
                 case OrganisationException.ExDetail.LöschenVerbindungen:
+                case OrganisationException.ExDetail.ViaVerbindungLöschenBeiLöschenEinerOrganisation:
                     return string.Format(Properties.Strings.ExOrganisationLöschenVerbindungen);
                 // The three Berechtigung details share the common permission texts with the other
                 // entities, not organisation-specific ones.
@@ -98,6 +104,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case OrganisationException.ExDetail.BerechtigungNeu:
                     return string.Format(Properties.Strings.ExBerechtigungNeu);
                 case OrganisationException.ExDetail.BerechtigungLöschen:
+                case OrganisationException.ExDetail.KeineBerechtigung:
                     return string.Format(Properties.Strings.ExBerechtigungLöschen);
                 case OrganisationException.ExDetail.BerechtigungÄndern:
                     return string.Format(Properties.Strings.ExBerechtigungÄndern);

@@ -54,12 +54,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.BezeichnungNichtEindeutig:
+                case ExDetail.BezeichnungDoppelt:
                     return string.Format(Strings.ExOrganisationseinheitBezeichnungNichtEindeutig);
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BezeichnungFehlt:
                     return string.Format(Strings.ExOrganisationseinheitKeineBezeichnung);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeineLöschberechtigung:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);

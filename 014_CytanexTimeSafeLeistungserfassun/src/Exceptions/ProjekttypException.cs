@@ -71,18 +71,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			switch (pDetail)
 			{
 				case ExDetail.KeineBezeichnung:
+				case ExDetail.NameNichtGesetzt:
 					return string.Format(Properties.Strings.ExProjekttypKeineBezeichnung);
 				case ExDetail.NichtEindeutigeBezeichnung:
+				case ExDetail.NameExistiertBereits:
 					return string.Format(Properties.Strings.ExProjekttypBezeichnungNichtEindeutig);
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.BenutzerHatZugriffFürLöschenNicht:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 				case ExDetail.BerechtigungNeu:
+				case ExDetail.BenutzerHatZugriffFürÄndernNicht:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);
 				// WirdVerwendet maps to the InVerwendung resource, so the enum name and the
 				// resource name differ.
 				case ExDetail.WirdVerwendet:
+				case ExDetail.KannAbhängigerProjekteWegenNicht:
 					return string.Format(Properties.Strings.ExProjekttypInVerwendung);
 				// Unmapped values fall back to the class name plus the value name rather than
 				// throwing.

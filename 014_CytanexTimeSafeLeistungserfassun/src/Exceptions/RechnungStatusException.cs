@@ -89,22 +89,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			{
 				// Deleting is refused while the invoice status is still used by other records.
 				case ExDetail.WirdVerwendet:
+				case ExDetail.Cytanex_TimeSafe_10304_IstInVerwendung:
 					return string.Format(Properties.Strings.ExRechnungStatusWirdVerwendet);
 
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.Cytanex_TimeSafe_10302_KeineStammdatenZugriff:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);
 
 				case ExDetail.BerechtigungÄndern:
+				case ExDetail.Cytanex_TimeSafe_10301_KeineStammdatenZugriff:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 				
 				// A status without a description cannot be saved.
 				case ExDetail.KeineBezeichnung:
+				case ExDetail.Cytanex_TimeSafe_10305_BezeichnungLeer:
 					return string.Format(Properties.Strings.ExRechnungsstatusBezeichnung);
 			}
 

@@ -107,23 +107,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
           return string.Format(Properties.Strings.ExRegelnPrüfen);
 
         case ExDetail.BerechtigungLöschen:
+        case ExDetail.KeineLöschberechtigung:
           return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
         case ExDetail.BerechtigungNeu:
           return string.Format(Properties.Strings.ExBerechtigungNeu);
 
         case ExDetail.BerechtigungÄndern:
+        case ExDetail.KeineÄnderungsberechtigung:
           return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
         case ExDetail.WirdVerwendet:
+        case ExDetail.LöschenInVerwendung:
           return string.Format(Properties.Strings.ExRechnungsdruckDefinitionWirdVerwendet);
 
         // Raised when a sheet of the print definition has no report definition assigned.
         case ExDetail.BlattOhneBerichtsdefinition:
+        case ExDetail.BerichtNotFound:
           return string.Format(Properties.Strings.ExRechnungsdruckDefinitionBlattOhneBerichtsdefinition);
 
         // Raised when position numbers within the print definition repeat.
         case ExDetail.PositionswerteNichtEindeutig:
+        case ExDetail.Positionen:
           return string.Format(Properties.Strings.ExRechnungsdruckDefinitionPositionswerteNichtEindeutig);
       }
 

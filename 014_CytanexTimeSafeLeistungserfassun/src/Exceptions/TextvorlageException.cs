@@ -79,8 +79,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 				case ExDetail.KürzelNichtEindeutig:
 					return string.Format(Properties.Strings.ExTextvorlageKürzelNichtEindeutig);
 				case ExDetail.KeinText:
+				case ExDetail.TextLeer:
 					return string.Format(Properties.Strings.ExTextvorlageKeinText);
 				case ExDetail.KeineLeistungsart:
+				case ExDetail.KeineReferenzentität:
 					return string.Format(Properties.Strings.ExTextvorlageKeineLeistungsart);
 				// Uses a template-specific rules text, not the shared ExRegelnPrüfen used by most
 				// other exceptions.
@@ -88,10 +90,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 					return string.Format(Properties.Strings.ExTextvorlageRegelnPrüfen);
 				
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KeineBerechtigungZumLöschen:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 				case ExDetail.BerechtigungÄndern:
+				case ExDetail.KeineBerechtigung:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
 				// Fallback: class name and enum member name.

@@ -32,10 +32,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.KeinLöschenRecht:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.BerechtigungÄndern:
+                case ExDetail.KeineÄnderungRecht:
                     return string.Format(Strings.ExBerechtigungÄndern);
                 case ExDetail.VonUndNachMüssenDefiniertSein:
+                case ExDetail.AdressenFehlen:
                     return string.Format(Strings.ExVonUndNachMüssenDefiniertSein);
                 case ExDetail.VonUndNachIstOrganisation:
                     return string.Format(Strings.ExVonUndNachIstOrganisation);
@@ -44,6 +47,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.VonUndNachIstKontakt:
                     return string.Format(Strings.ExVonUndNachIstOrganisation);
                 case ExDetail.VerbindungstypUndefiniert:
+                case ExDetail.VerbindungstypFehlt:
                     return string.Format(Strings.ExVerbindungstypUndefiniert);
                 default:
                     // Reached for RegelnPrüfen as well as for undeclared values, for example

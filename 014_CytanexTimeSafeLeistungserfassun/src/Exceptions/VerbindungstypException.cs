@@ -50,15 +50,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
     private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
       switch (pDetail) {
         case ExDetail.KeineBezeichnung:
+        case ExDetail.NichtAusgefüllt:
           return string.Format(Properties.Strings.ExVerbindungstypKeineBezeichnung);
 
         case ExDetail.WirdVerwendet:
+        case ExDetail.NochInVerwendung:
           return string.Format(Properties.Strings.ExVerbindungstypWirdVerwendet);
 
         case ExDetail.BerechtigungNeu:
+        case ExDetail.KeineBerechtigung:
           return string.Format(Properties.Strings.ExBerechtigungNeu);
 
         case ExDetail.BerechtigungLöschen:
+        case ExDetail.KeineBerechtigungLöschen:
           return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
         case ExDetail.RegelnPrüfen:

@@ -56,24 +56,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.Cytanex_TimeSafe_10802_BezeichnungLeer:
                     return string.Format(Strings.ExWährungBezeichnung);
                 case ExDetail.UngültigerWechselkurs:
+                case ExDetail.Cytanex_TimeSafe_10804_KursExisitiertNicht:
                     return string.Format(Strings.ExWährungWechselkurs);
                 case ExDetail.UngültigesDatum:
+                case ExDetail.Cytanex_TimeSafe_10802_DatumLeer:
                     return string.Format(Strings.ExWährungDatum);
                 case ExDetail.LöschenStammwährung:
+                case ExDetail.Cytanex_TimeSafe_10804_StammwährungKannNichtGelöschtWerden:
                     return string.Format(Strings.ExWährungStammwährungLöschen);
                 case ExDetail.WirdVerwendet:
+                case ExDetail.Cytanex_TimeSafe_10805_IstInVerwendung:
                     return string.Format(Strings.ExWährungWirdVerwendet);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
                 case ExDetail.BerechtigungLöschen:
+                case ExDetail.Cytanex_TimeSafe_10802_KeineStammdatenZugriff:
                     return string.Format(Strings.ExBerechtigungLöschen);
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 case ExDetail.BerechtigungÄndern:
+                case ExDetail.Cytanex_TimeSafe_10801_KeineStammdatenZugriff:
                     return string.Format(Strings.ExBerechtigungÄndern);
                 case ExDetail.BezeichnungNichtEindeutig:
+                case ExDetail.Cytanex_TimeSafe_10803_BezeichnungNichtEindeutig:
                     return string.Format(Strings.ExWährungBezeichnungEindeutig);
                 // Fallback text: the type name, a space and the enum member name. This keeps an
                 // unmapped code identifiable.

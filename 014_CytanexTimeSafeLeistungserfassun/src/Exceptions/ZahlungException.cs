@@ -98,6 +98,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			{
 				// RechnungIstNichtDefiniert has no case and ends in the fallback text below.
 				case ExDetail.AktivkontoIstNichtDefiniert:
+				case ExDetail.BEZIEHUNG_MIT_BANK_NICHT_DEFINIERT:
 					return string.Format(Properties.Strings.ExZahlungAktivkontoIstNichtDefiniert);
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);
@@ -114,6 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 				// Deleting is refused once the payment's postings are booked in the accounting
 				// system; the text explains this to the user.
 				case ExDetail.ZahlungLöschenNichtMöglichVerbuchtInFIBU:
+				case ExDetail.BEREITS_VERBUCHT_IN_FIBU:
 					return string.Format(Properties.Strings.ExZahlungLöschenNichtMöglichVerbuchtInFIBU);
 			}
 

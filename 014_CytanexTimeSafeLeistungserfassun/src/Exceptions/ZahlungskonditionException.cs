@@ -100,26 +100,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 			{
 				// Deleting is refused while the payment term is still referenced by other records.
 				case ExDetail.WirdVerwendet:
+				case ExDetail.InVerwendung:
 					return string.Format(Properties.Strings.ExZahlungskonditionWirdVerwendet);
 
 				case ExDetail.BerechtigungNeu:
 					return string.Format(Properties.Strings.ExBerechtigungNeu);
 
 				case ExDetail.BerechtigungLöschen:
+				case ExDetail.KeineLöschrechte:
 					return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
 				case ExDetail.RegelnPrüfen:
 					return string.Format(Properties.Strings.ExRegelnPrüfen);
 
 				case ExDetail.BerechtigungÄndern:
+				case ExDetail.KeineSchreibrechte:
 					return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
 				case ExDetail.KeineBezeichnung:
+				case ExDetail.FehlendeDaten:
 					return string.Format(Properties.Strings.ExZahlungskonditionKeineBezeichnung);
 
 				// Uses a generic resource key without the area prefix, so the text may be shared
 				// with other areas.
 				case ExDetail.KeineFrist:
+				case ExDetail.FehlendeZahlungsfrist:
 					return string.Format(Properties.Strings.ExKeineFrist);
 
 			}

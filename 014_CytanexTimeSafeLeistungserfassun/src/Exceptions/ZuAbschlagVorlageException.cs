@@ -82,21 +82,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
     private static string MeldungAusDetail(ExDetail pDetail, Exception pInner) {
       switch (pDetail) {
         case ExDetail.KeineBezeichnung:
+        case ExDetail.BezeichnungNichtAngegeben:
           return string.Format(Properties.Strings.ExZuAbschlagVorlageKeineBezeichnung);
 
         case ExDetail.BezeichnungZuLange:
+        case ExDetail.BezeichnungEnthältZuVieleZeichen:
           return string.Format(Properties.Strings.ExZuAbschlagVorlageBezeichnungZuLange, 250);
 
         case  ExDetail.KeineLeistungsart:
+        case ExDetail.EntitätNichtAngegeben:
           return string.Format(Properties.Strings.ExZuAbschlagKeineLeistungsartSelektiert);
 
         case ExDetail.ProzentsatzNull:
+        case ExDetail.ProzentsatzNichtAngegeben:
           return string.Format(Properties.Strings.ExZuAbschlagProzentsatz0);
 
         case ExDetail.KeinExternerText:
+        case ExDetail.TextExternDeutschNichtAngegeben:
           return string.Format(Properties.Strings.ExZuAbschlagKeinExternerText);
 
         case ExDetail.KeinErtragskonto:
+        case ExDetail.ErtragskontoNichtAngegeben:
           return string.Format(Properties.Strings.ExZuAbschlagKeinErtragskonto);
 
         case ExDetail.RegelnPrüfen:
@@ -106,12 +112,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions {
           return string.Format(Properties.Strings.ExZuAbschlagLöschenNichtMöglichInVerwendung);
 
         case ExDetail.BerechtigungLöschen:
+        case ExDetail.BenutzerRechtLöschenStammdatenErforderlich:
           return string.Format(Properties.Strings.ExBerechtigungLöschen);
 
         case ExDetail.BerechtigungNeu:
           return string.Format(Properties.Strings.ExBerechtigungNeu);
 
         case ExDetail.BerechtigungÄndern: 
+        case ExDetail.BenutzerRechtÄnderungStammdatenErforderlich:
           return string.Format(Properties.Strings.ExBerechtigungÄndern);
 
         default:

@@ -25,18 +25,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
             switch (pDetail)
             {
                 case ExDetail.KeineBezeichnung:
+                case ExDetail.BEZEICHNUNG_FEHLT:
                     // The resource names end in DE, so these texts cover the German field; other
                     // languages have no separate case.
                     return string.Format(Strings.ExAttributKeineBezeichnungDE);
                 case ExDetail.KeineGruppe:
+                case ExDetail.GRUPPE_FEHLT:
                     return string.Format(Strings.ExAttributKeineGruppeDE);
                 case ExDetail.SchlüsselNichtEindeutig:
                     // Raised when a key is not unique; the bezeichnung check below applies within
                     // a class.
                     return string.Format(Strings.ExAttributSchlüsselNichtEindeutig);
                 case ExDetail.BezeichnungInKlasseNichtEindeutig:
+                case ExDetail.BEZ_MEHRFACH:
                     return string.Format(Strings.ExAttributBezeichnungInKlasseNichtEindeutig);
                 case ExDetail.ListenElementKeinAnzeigeWertDeutsch:
+                case ExDetail.ExValidAnzeigewertAuswahlListeFehlt:
                     return string.Format(Strings.ExAttributListenElementKeinAnzeigeWertDeutsch);
                 case ExDetail.BerechtigungNeu:
                     return string.Format(Strings.ExBerechtigungNeu);
