@@ -125,6 +125,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // current system settings on each run.
             mDecorator.SetzeBild(BerichtKopf.Name, mKundenlogo.Name, mDecorator.Kontext.SystemEinstellungen.BerichtsLogo);
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));
+            mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - "));
 
             // Unterbericht Spesenleistungen (B0011_01, nach Mitarbeiter gruppiert): die Speseneinträge der Filterkriterien, je Mitarbeiter nach Datum.
             mSubReportSpesenleistungen.ReportName = typeof(B0011_01_Spesenabrechnung).Name;

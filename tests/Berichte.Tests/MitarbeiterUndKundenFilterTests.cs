@@ -12,7 +12,8 @@ namespace Berichte.Tests
     /// <summary>
     /// B1054, B1078 und B0011: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen (vorher endete B1054 vor
     /// dem Dialog, B1078 verlangte nach der Wahl eines Kunden weiter einen Kunden); der Spesenertrag eines
-    /// Projekts (B1078, P5014) zählt nur dessen Spesen; der Akontoertrag nimmt die Akontoarten, die seine Aufrufer übergeben.
+    /// Projekts (B1078, P5014) zählt nur dessen Spesen; der Akontoertrag nimmt die Akontoarten, die seine Aufrufer übergeben;
+    /// B0011 zeigt im Kopf den gewählten Zeitraum.
     /// </summary>
     public class MitarbeiterUndKundenFilterTests
     {
@@ -63,6 +64,26 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
                 BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
                 TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
                 Assert.Equal(42.50m, BcProjekt.LiefereSpesenErtrag(lKontext, lProjekt, lProjekt.TMasterCurrency, null, null));
+            }
+        }
+
+        [Fact]
+        public void Spesenabrechnung_zeigt_den_gewaehlten_Zeitraum_im_Berichtskopf()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(ErzeugeDatenbank(), 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                B0011_Spesenabrechnung lBericht = new B0011_Spesenabrechnung();
+                lBericht.ErzeugeDecorator(lKontext, new BerichtsDefinition { LayzLoadFetchGroup = new BerichtsDefinitionLazyLoadFetchGroup() });
+                lBericht.Initialisiere();
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.Mitarbeiter_VonBis, new Filterkriterium(1));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumVon, new Filterkriterium(new DateTime(2026, 12, 1)));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumBis, new Filterkriterium(new DateTime(2026, 12, 31)));
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                Assert.Equal(lFilter.BildeZeitraumText(" - "), lBericht.Decorator.LiefereControlText("BerichtKopf", "mTextBoxZeitraum"));
             }
         }
 
