@@ -428,16 +428,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The user filter is always forced to the logged-in user, replacing any value passed
             // in. Ändere is used when the key already exists and FügeHinzu when it does not, since
             // adding an existing key is not allowed.
-            if (this.mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.Benutzer))
+            if (this.mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter))
             {
                 this.mDecorator.Filterkriterien.Ändere(
-                    FilterkriteriumArt.Benutzer,
+                    FilterkriteriumArt.Mitarbeiter,
                     new Filterkriterium(this.mDecorator.Kontext.AngemeldeterBenutzer.ID));
             }
             else
             {
                 this.mDecorator.Filterkriterien.FügeHinzu(
-                    FilterkriteriumArt.Benutzer,
+                    FilterkriteriumArt.Mitarbeiter,
                     new Filterkriterium(this.mDecorator.Kontext.AngemeldeterBenutzer.ID));
             }
 
@@ -624,11 +624,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             // Mitarbeiter
-            if (this.mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.Benutzer))
+            if (this.mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter))
             {
-                // The user filter is always set in ZeigeAnMitFilter. A user ID that cannot be
-                // found shows "-".
-                int lBenutzerID = this.mDecorator.Filterkriterien[FilterkriteriumArt.Benutzer].Zahl;
+                // The employee chosen in the dialog (ZeigeAnMitFilter presets the logged-in user).
+                // An ID that cannot be found shows "-".
+                int lBenutzerID = this.mDecorator.Filterkriterien[FilterkriteriumArt.Mitarbeiter].Zahl;
                 TEmployee lBenutzer = BcMitarbeiter.Liefere(mDecorator.Kontext, lBenutzerID);
                 if (lBenutzer == null)
                 {

@@ -1149,8 +1149,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         OrganisationseinheitBaum,
         OrganisationseinheitFilter,
         OrganisationseinheitGanzRekursiv,
-        OrganisationseinheitID,
-        OrganisationseinheitId,
+        OrganisationseinheitID = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        OrganisationseinheitId = 1047, // Zählung wie vor dem Alias oben
         OrganisationseinheitIdExkludierend,
         OrganisationseinheitListe,
         OrganisationseinheitMitarbeiter,
@@ -1167,11 +1167,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Per,
         PerDatum,
         Periode,
-        PeriodeBis,
-        PeriodeJahr,
+        PeriodeBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        PeriodeJahr = 1065, // Zählung wie vor dem Alias oben
         PeriodeMonat,
-        PeriodeVon,
-        Person,
+        PeriodeVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        Person = 1068, // Zählung wie vor dem Alias oben
         PersonalBereich,
         PersonalSelektion,
         PersonenKatalog,

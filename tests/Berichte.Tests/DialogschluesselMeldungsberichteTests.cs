@@ -22,6 +22,7 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB0022), FilterkriteriumArt.StichtagOffenePosten)]
         [InlineData(typeof(FilterDialogB1004), FilterkriteriumArt.Kunde)]
         [InlineData(typeof(FilterDialogB1012), FilterkriteriumArt.WählbaresObjekt5)]
+        [InlineData(typeof(FilterDialogB1015), FilterkriteriumArt.MitarbeiterNachBenutzer)]
         [InlineData(typeof(FilterDialogB1017), FilterkriteriumArt.ArbeitszeitAbDatum)]
         [InlineData(typeof(FilterDialogB1021), FilterkriteriumArt.KunihrLetztenMeldungenAm)]
         [InlineData(typeof(FilterDialogB1039), FilterkriteriumArt.objProjekt)]
