@@ -147,7 +147,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 
             // filterControlDatumsbereich1
             // 
-            this.filterControlDatumsbereich1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Zeitraum;
+            this.filterControlDatumsbereich1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.Zeiteinheit;
             this.filterControlDatumsbereich1._Schreibgeschützt = false;
             resources.ApplyResources( this.filterControlDatumsbereich1, "filterControlDatumsbereich1" );
             this.filterControlDatumsbereich1._ZeitraumVorwählen = Cytanex.TimeSafeLeistungserfassung.Daten.ZeitraumZeitpunktAbhängig.AktuellerMonat;
