@@ -1,6 +1,8 @@
 using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
 using System.IO;
@@ -92,6 +94,8 @@ namespace DomainLayer.Tests
                 Assert.False(BcMitarbeiter.IstLoginEindeutig(lKontext, 99, "admin"));
                 Assert.True(BcMitarbeiter.IstPersonalNrEindeutig(lKontext, 99, 42));
                 Assert.False(BcMitarbeiter.IstPersonalNrEindeutig(lKontext, 99, 1));
+                // Ohne Login lehnt die Prüfung mit der Login-Meldung ab, nicht mit "MitarbeiterException LoginNameMussEingegebenWerden".
+                Assert.Equal(Strings.MitarbeiterKeinLogin, Assert.Throws<MitarbeiterException>(() => new BcMitarbeiter(lKontext).PrüfeRegelnSpeichern(new TEmployee())).Message);
 
                 // Ein MWSt-Schlüssel, den weder Stammdaten noch Leistungen nennen, ist nicht in Verwendung.
                 Assert.False(BcMWSTSchlüssel.IstInVerwendung(lKontext, new TMasterTaxKey { LMasterTaxKeyID = 77 }));

@@ -45,9 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                     // ERechnungsdefinitionException.
                     return string.Format(Strings.ExERechnungKonfigurationMailVorlageESRReferenzUngültigeBankidentifikation);
                 default:
-                    // The fallback uses the name ProjekttypException, not this class, so the text
-                    // for an undeclared value names a different class.
-                    return nameof(ProjekttypException) + " " + pDetail.ToString();
+                    return nameof(BankverbindungException) + " " + pDetail.ToString();
             }
         }
 

@@ -16,8 +16,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
         { }
 
         /// <summary>
-        /// The message is picked by detail value; for an undeclared value the text names
-        /// ProjekttypException.
+        /// The message is picked by detail value.
         /// </summary>
         public FeiertagskalenderException(FeiertagskalenderException.ExDetail pDetail, Exception pInner) : base(pDetail, MeldungAusDetail(pDetail, pInner), pInner)
         {
@@ -46,9 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.RegelnPrüfen:
                     return string.Format(Strings.ExRegelnPrüfen);
                 default:
-                    // This fallback names ProjekttypException in the text, not
-                    // FeiertagskalenderException.
-                    return nameof(ProjekttypException) + " " + pDetail.ToString();
+                    return nameof(FeiertagskalenderException) + " " + pDetail.ToString();
             }
         }
 

@@ -80,7 +80,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                     return string.Format(Strings.ExRegelnPrüfen);
 
                 default:
-                    return typeof(ProjekttypException).Name + " " + pDetail.ToString();
+                    return typeof(KontoException).Name + " " + pDetail.ToString();
             }
         }
 

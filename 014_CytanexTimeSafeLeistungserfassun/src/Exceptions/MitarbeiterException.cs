@@ -158,10 +158,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 // MailversandNichtMöglich..., UngleichePasswörter, FalschesPasswort), not from the
                 // Ex-prefixed ones. Renaming those resources affects other callers too.
                 case MitarbeiterException.ExDetail.KeinLogin:
+                case MitarbeiterException.ExDetail.LoginNameMussEingegebenWerden:
                     return string.Format(Properties.Strings.MitarbeiterKeinLogin);
                 case MitarbeiterException.ExDetail.KeinName:
+                case MitarbeiterException.ExDetail.NachnameMussEingegebenWerden:
                     return string.Format(Properties.Strings.MitarbeiterKeinName);
                 case MitarbeiterException.ExDetail.PasswörterUngleich:
+                case MitarbeiterException.ExDetail.BestätigungPassword:
                     return string.Format(Properties.Strings.MitarbeiterPasswörterUngleich);
                 case MitarbeiterException.ExDetail.KeineEMailAdresse:
                     return string.Format(Properties.Strings.MailversandNichtMöglichKeineEMailAdresse);
@@ -174,49 +177,70 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case MitarbeiterException.ExDetail.AnzahlLizenzenErreicht:
                     return Properties.Strings.ExMitarbeiterAnzahlLizenzenErreichtTitel;
                 case MitarbeiterException.ExDetail.KeinEintrittsdatum:
+                case MitarbeiterException.ExDetail.EintrittsdatumEmployee:
                     return string.Format(Properties.Strings.ExMitarbeiterKeinEintrittsdatum);
                 // Anstellung and IntStundensatz both have rules about their first entry: it must
                 // exist, it cannot be deleted, and its date cannot be changed. Each side has its
                 // own resource text.
                 case MitarbeiterException.ExDetail.AnstellungKeinEintragDefiniert:
+                case MitarbeiterException.ExDetail.AnstellungsverhältnisMussEingegebenWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterKeinAnstellungsverhältnisDefiniert);
                 case MitarbeiterException.ExDetail.AnstellungErsterEintragKannNichtGelöschtWerden:
+                case MitarbeiterException.ExDetail.LöschenAnstellungErstesAnstellungsverhältnisNichtLöschbar:
                     return string.Format(Properties.Strings.ExMitarbeiterErsteAnstellungLöschen);
                 case MitarbeiterException.ExDetail.AnstellungDatumVorSystemstartOderEintrittsdatum:
+                case MitarbeiterException.ExDetail.AnstellungsverhältnisBeginnAkzeptiertNicht:
                     return string.Format(Properties.Strings.ExMitarbeiterAnstellungVorSystemstartOderEintrittsdatum);
                 case MitarbeiterException.ExDetail.AnstellungDatumsänderungErsterEintragNichtMöglich:
+                case MitarbeiterException.ExDetail.DatumAnstellungErstesAnstellungsverhältnis:
                     return string.Format(Properties.Strings.ExMitarbeiterAnstellungDatumErsterEintrag);
                 case MitarbeiterException.ExDetail.AnstellungUngültigeProzentAngabe:
+                case MitarbeiterException.ExDetail.AnstellungsverhältnisPozentwertNegativ:
                     return string.Format(Properties.Strings.ExAnstellungsverhältnisProzent);
                 case MitarbeiterException.ExDetail.AnstellungKeinFeiertagskalender:
+                case MitarbeiterException.ExDetail.FeiertagskalenderFürAnstellungsverhältnisNichtVorhanden:
                     return string.Format(Properties.Strings.ExAnstellungsverhältnisKeinFeiertagskalender);
                 case MitarbeiterException.ExDetail.IntStundensatzKeinEintragDefiniert:
+                case MitarbeiterException.ExDetail.InternerStundensatzMussEingegebenWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterKeinIntStundensatzDefiniert);
                 case MitarbeiterException.ExDetail.IntStundensatzErsterEintragKannNichtGelöschtWerden:
+                case MitarbeiterException.ExDetail.ErstenInternenStundensatzDarfManNichtLöschen:
                     return string.Format(Properties.Strings.ExMitarbeiterErsterIntStundensatzLöschen);
                 case MitarbeiterException.ExDetail.IntStundensatzDatumVorEintrittsdatum:
+                case MitarbeiterException.ExDetail.InternerStundensatzDarfNichVorMitarbeiterSelbstErstelltWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterIntStundensatzDatumVorEintrittsdatum);
                 case MitarbeiterException.ExDetail.IntStundensatzDatumsänderungErsterEintragNichtMöglich:
+                case MitarbeiterException.ExDetail.ErstenInternenStundensatzDarfManNichtänderen:
                     return string.Format(Properties.Strings.ExMitarbeiterIntStundensatzDatumErsterEintrag);
                 case MitarbeiterException.ExDetail.IntStundensatzUngültigerBetrag:
+                case MitarbeiterException.ExDetail.NegativerStundensatzStehtGegenNatuerlicheGesetze:
                     return string.Format(Properties.Strings.ExMitarbeiterIntStundensatzBetrag);
                 case MitarbeiterException.ExDetail.ZeitsaldokorrekturUngültigeKorrekturAngabe:
+                case MitarbeiterException.ExDetail.ZEITKOREKTUR_SEKUNDEN_UNTERNULL:
                     return string.Format(Properties.Strings.ExMitarbeiterZeitsaldokorrekturUngültigeKorrekturAngabe);
                 case MitarbeiterException.ExDetail.ZeitsaldokorrekturÜbertragDarfNichtDefiniertSein:
+                case MitarbeiterException.ExDetail.MEHRSTUNDENÜRBERTRAG_AUF_ZEITSALDOKORREKTUR:
                     return string.Format(Properties.Strings.ExMitarbeiterZeitsaldokorrekturÜbertragDarfNichtDefiniertSein);
                 case MitarbeiterException.ExDetail.ZeitsaldokorrekturFerienanspruchDarfNichtDefiniertSein:
+                case MitarbeiterException.ExDetail.FERIENANSPRUCH_AUF_ZEITSALDOKORREKTUR:
                     return string.Format(Properties.Strings.ExMitarbeiterZeitsaldokorrekturFerienanspruchDarfNichtDefiniertSein);
                 case MitarbeiterException.ExDetail.FerienanspruchKeinEintragDefiniert:
+                case MitarbeiterException.ExDetail.MindstensEinFerienanspruchMussEingegebenWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterKeinFerienanspruchDefiniert);
                 case MitarbeiterException.ExDetail.FerienanspruchUngültigerAnspruch:
+                case MitarbeiterException.ExDetail.FerienanspruchSaldoNegativOderNull:
                     return string.Format(Properties.Strings.ExMitarbeiterFerienanspruchUngültigerAnspruch);
                 case MitarbeiterException.ExDetail.FerienanspruchUngültigerÜbertag:
+                case MitarbeiterException.ExDetail.FerienanspruchÜbertragNull:
                     return string.Format(Properties.Strings.ExMitarbeiterFerienanspruchUngültigerÜbertag);
                 case MitarbeiterException.ExDetail.FerienanspruchKorrekturDarfNichtDefiniertSein:
+                case MitarbeiterException.ExDetail.FerienanspruchorZeitkorrektur:
                     return string.Format(Properties.Strings.ExMitarbeiterFerienanspruchKorrekturDarfNichtDefiniertSein);
                 case MitarbeiterException.ExDetail.FerienanspruchMehrereEinträgeImSelbenJahr:
+                case MitarbeiterException.ExDetail.FerienanspruchMehrere:
                     return string.Format(Properties.Strings.ExMitarbeiterFerienanspruchMehrereEinträgeImSelbenJahr);
                 case MitarbeiterException.ExDetail.ZeiteinträgeKonsolidierenFürArbeitsmodusNichtMöglich:
+                case MitarbeiterException.ExDetail.LetzteKonsolidierungMussGelöschtWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterZeiteinträgeKonsolidierenFürArbeitsmodusNichtMöglich);
                 // Deletion blockers: the employee is the current user, still has booked entries,
                 // invoices or accounting postings, or is the last administrator.
@@ -225,18 +249,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichAktuellerBenutzer:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichAktuellerBenutzer);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichZeiteinträge:
+                case MitarbeiterException.ExDetail.MitarbeiterWurdeVerwendetInZeiteintrag:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichZeiteinträge);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichSpeseneinträge:
+                case MitarbeiterException.ExDetail.MitarbeiterWurdeVerwendetInSpeseneintrag:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichSpeseneinträge);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichMaterialeinträge:
+                case MitarbeiterException.ExDetail.MitarbeiterWurdeVerwendetInMaterialeintrag:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichMaterialeinträge);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichFakturen:
+                case MitarbeiterException.ExDetail.MitarbeiterWurdeVerwendetInRechnung:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichFakturen);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichFibuVerbuchungen:
+                case MitarbeiterException.ExDetail.MitarbeiterHatBuchungen:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichFibuVerbuchungen);
                 case MitarbeiterException.ExDetail.LöschenNichtMöglichLetzterAdmin:
+                case MitarbeiterException.ExDetail.MitarbeiterIstLetzterAdministrator:
                     return string.Format(Properties.Strings.ExMitarbeiterLöschenNichtMöglichLetzterAdmin);
                 case MitarbeiterException.ExDetail.ÄndernNichtMöglichLetzterAdmin:
+                case MitarbeiterException.ExDetail.LetzterAdministratorKannNichtGelöschtWerden:
                     return string.Format(Properties.Strings.ExMitarbeiterÄndernNichtMöglichLetzterAdmin);
                 case MitarbeiterException.ExDetail.UngleichePasswörter:
                     return string.Format(Properties.Strings.UngleichePasswörter);

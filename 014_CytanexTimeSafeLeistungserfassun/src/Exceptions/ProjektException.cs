@@ -198,20 +198,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ProjektException.ExDetail.ProjektGelöscht:
                     return string.Format(Properties.Strings.ExProjektGelöschtMeldung);
                 case ProjektException.ExDetail.KeineBezeichnung:
+                case ProjektException.ExDetail.NoDesignationOfProject:
                     return string.Format(Properties.Strings.ExProjektKeineBezeichnung);
                 case ProjektException.ExDetail.KeineBezeichnungTätigkeit:
+                case ProjektException.ExDetail.NoDesignationOfActivity:
                     return string.Format(Properties.Strings.ExProjektKeineBezeichnungTätigkeit);
                 case ProjektException.ExDetail.KeineBezeichnungProjektgruppe:
+                case ProjektException.ExDetail.NoDesignationOfStructureInstead:
                     return string.Format(Properties.Strings.ExProjektKeineBezeichnungProjektgruppe);
                 case ProjektException.ExDetail.KeinErtragskontoTätigkeit:
+                case ProjektException.ExDetail.TMasterAccountExistiertNicht:
                     return string.Format(Properties.Strings.ExProjektTätigkeitKeinErtragskonto);
                 case ProjektException.ExDetail.VaterStruktureintragNichtInDemselbenProjekt:
+                case ProjektException.ExDetail.StructureParentIsFromOtherProject:
                     return string.Format(Properties.Strings.ExProjektVaterStruktureintragNichtInDemselbenProjekt);
                 case ProjektException.ExDetail.FerientätigkeitNichtZuInternemProjekt:
+                case ProjektException.ExDetail.ActivityCannotBeAddedToNonPilotProject:
                     return string.Format(Properties.Strings.ExProjektFerientätigkeitNichtZuInternemProjekt);
                 case ProjektException.ExDetail.KeineNummer:
+                case ProjektException.ExDetail.NoProjectNumber:
                     return string.Format(Properties.Strings.ExProjektKeineNummer);
                 case ProjektException.ExDetail.NummerNichtEindeutig:
+                case ProjektException.ExDetail.DoubledProjectNumber:
                     return string.Format(Properties.Strings.ExProjektNummerNichtEindeutig);
                 case ProjektException.ExDetail.KeinKontakt:
                     return string.Format(Properties.Strings.ExProjektKeinKontakt);
@@ -221,59 +229,86 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 // KeinErtragskontoTätigkeit uses the activity-specific one. Keep this in mind when
                 // editing resource texts.
                 case ProjektException.ExDetail.KeinText:
+                case ProjektException.ExDetail.HonorarauftragOhneBeschreibung:
+                case ProjektException.ExDetail.LeistungsspaltenTextLeer:
+                case ProjektException.ExDetail.Fehlerhaft:
                     return string.Format(Properties.Strings.ExProjektLeistungKeinText);
                 // This is the only text here without the ExProjekt prefix.
                 case ProjektException.ExDetail.HonorarauftragIntervallNichtGrösser0:
+                case ProjektException.ExDetail.HonorarauftragFalschesInterval:
                     return string.Format(Properties.Strings.ExHonorarauftragIntervallNichtGrösser0);
                 case ProjektException.ExDetail.KeineWährung:
+                case ProjektException.ExDetail.HonorarauftragOhneWährung:
+                case ProjektException.ExDetail.FehlerhafteWerteInProjektleistung:
                     return string.Format(Properties.Strings.ExProjektKeineWährung);
                 case ProjektException.ExDetail.KeinErtragskonto:
+                case ProjektException.ExDetail.HonorarauftragOhneErtragskonto:
                     return string.Format(Properties.Strings.ExProjektLeistungKeinErtragskonto);
                 case ProjektException.ExDetail.KeineZahungskondition:
+                case ProjektException.ExDetail.NoStandardOfProject:
                     return string.Format(Properties.Strings.ExProjektKeineZahungskondition);
                 case ProjektException.ExDetail.KeineSprache:
+                case ProjektException.ExDetail.NoLanguageForProject:
                     return string.Format(Properties.Strings.ExProjektKeineSprache);
                 case ProjektException.ExDetail.KeineRechnungsdruckdefinition:
+                case ProjektException.ExDetail.NoReporttemplateAvailable:
                     return string.Format(Properties.Strings.ExProjektKeineRechnungsdruckdefinition);
                 case ProjektException.ExDetail.KeineBankverbindung:
+                case ProjektException.ExDetail.NoBankdetailsDefined:
                     return string.Format(Properties.Strings.ExProjektKeineBankverbindung);
                 case ProjektException.ExDetail.KeineRundungsart:
+                case ProjektException.ExDetail.NoRoundingkindSelected:
                     return string.Format(Properties.Strings.ExProjektKeineRundungsart);
                 case ProjektException.ExDetail.LöschenHonorarauftrag:
                     return string.Format(Properties.Strings.ExProjektLöschenHonorarauftrag);
                 case ProjektException.ExDetail.LöschenHonorar:
+                case ProjektException.ExDetail.LöschenVerrechneterPosition:
                     return string.Format(Properties.Strings.ExProjektLöschenHonorar);
                 case ProjektException.ExDetail.LöschenPauschale:
+                case ProjektException.ExDetail.NichtLöschbarInRechnung:
                     return string.Format(Properties.Strings.ExProjektLöschenPauschale);
                 case ProjektException.ExDetail.LöschenAktontoeintrag:
+                case ProjektException.ExDetail.InAbgeschlossenerRechnung:
                     return string.Format(Properties.Strings.ExProjektLöschenAktontoeintrag);
                 case ProjektException.ExDetail.LöschenTätigkeit:
+                case ProjektException.ExDetail.LöschenNichtErlaubt:
                     return string.Format(Properties.Strings.ExProjektLöschenTätigkeit);
                 // The LöschenProjekt... details block deleting a whole project and have their own
                 // texts. The single-item details above (LöschenPauschale, LöschenHonorar and so
                 // on) are separate members.
                 case ProjektException.ExDetail.LöschenProjektZeiteinträge:
+                case ProjektException.ExDetail.PRJ_ZeiteintragVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektZeiteinträge);
                 case ProjektException.ExDetail.LöschenProjektSpeseneinträge:
+                case ProjektException.ExDetail.PRJ_SpeseneintragVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektSpeseneinträge);
                 case ProjektException.ExDetail.LöschenProjektMaterialeinträge:
+                case ProjektException.ExDetail.PRJ_MaterialeintragVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektMaterialeinträge);
                 case ProjektException.ExDetail.LöschenProjektPauschalen:
+                case ProjektException.ExDetail.PRJ_PauschaleVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektPauschalen);
                 case ProjektException.ExDetail.LöschenProjektHonoraraufträge:
+                case ProjektException.ExDetail.PRJ_HonorarauftragVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektHonoraraufträge);
                 case ProjektException.ExDetail.LöschenProjektAkontoeinträge:
+                case ProjektException.ExDetail.PRJ_AkontoeintragVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektAkontoeinträge);
                 case ProjektException.ExDetail.LöschenProjektRechnungen:
+                case ProjektException.ExDetail.PRJ_RechnungVorhanden:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektRechnungen);
                 // This resource name lacks the Projekt infix that the neighbouring ones have.
                 case ProjektException.ExDetail.LöschenProjektAktivitäten:
+                case ProjektException.ExDetail.PRJ_AktivitätVorhanden:
                     return string.Format(Properties.Strings.ExLöschenProjektAktivitäten);
                 case ProjektException.ExDetail.LöschenProjektgruppeZeiteinträge:
+                case ProjektException.ExDetail.StrukturHatZeiten:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeZeiteinträge);
                 case ProjektException.ExDetail.LöschenProjektgruppeSpeseneinträge:
+                case ProjektException.ExDetail.StrukturHatSpesen:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeSpeseneinträge);
                 case ProjektException.ExDetail.LöschenProjektgruppeMaterialeinträge:
+                case ProjektException.ExDetail.StrukturHatMaterial:
                     return string.Format(Properties.Strings.ExProjektLöschenProjektgruppeMaterialeinträge);
                 // Many members have no case and end up here. Examples are KeineErstelldatum,
                 // KeinStatus, RegelnPrüfen, the Berechtigung and flag details, KopiereObjekt and

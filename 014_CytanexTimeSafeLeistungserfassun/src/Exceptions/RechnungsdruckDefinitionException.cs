@@ -132,7 +132,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
           return string.Format(Properties.Strings.ExRechnungsdruckDefinitionPositionswerteNichtEindeutig);
       }
 
-      return typeof(MWSTSchlüsselException).Name + " " + pDetail;
+      return typeof(RechnungsdruckDefinitionException).Name + " " + pDetail;
     }
     #endregion
 

@@ -85,7 +85,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                     return string.Format(Strings.ExRegelnPrüfen);
 
                 default:
-                    return typeof(ProjekttypException).Name + " " + pDetail.ToString();
+                    return typeof(SpesenartException).Name + " " + pDetail.ToString();
             }
         }
 

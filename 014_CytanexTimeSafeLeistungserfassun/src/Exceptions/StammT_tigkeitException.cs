@@ -91,7 +91,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.KeineRechteGeändert:
                     return string.Format(Strings.ExBerechtigungÄndern);
                 default:
-                    return typeof(OrganisationseinheitException).Name + " " + pDetail.ToString();
+                    return typeof(StammTätigkeitException).Name + " " + pDetail.ToString();
             }
         }
 

@@ -70,10 +70,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
                 case ExDetail.NichtMöglichFerien:
                     return String.Format(Properties.Strings.ExUmbuchenNichtMöglichFerien);
 
-                // RegelnPrüfen and NichtMöglichKeinEintrag have no case and reach this fallback;
-                // its text carries the ZeiteintragException type name, not this class's name.
+                // RegelnPrüfen and NichtMöglichKeinEintrag have no case and reach this fallback.
                 default:
-                    return typeof(ZeiteintragException).Name + " " + pDetail.ToString();
+                    return typeof(UmbuchenException).Name + " " + pDetail.ToString();
             }
         }
 

@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common.Exceptions
 
 			}
 
-			return typeof(RechnungStatusException).Name + " " + pDetail;
+			return typeof(ZahlungskonditionException).Name + " " + pDetail;
 		}
 		#endregion
 
