@@ -114,7 +114,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       // filterControlComboBox1
       // 
       this.filterControlComboBox1._Datenquelle = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IListenObjekt);
-      this.filterControlComboBox1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.OrganisationseinheitMitarbeiter;
+      this.filterControlComboBox1._FilterkriteriumArt = Cytanex.TimeSafeLeistungserfassung.Common.FilterkriteriumArt.SollZeit;
       resources.ApplyResources(this.filterControlComboBox1, "filterControlComboBox1");
       this.filterControlComboBox1._OptionAlle = true;
       this.filterControlComboBox1._OptionAutomatischFüllen = true;

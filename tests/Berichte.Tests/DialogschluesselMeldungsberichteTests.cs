@@ -24,6 +24,7 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB1012), FilterkriteriumArt.WählbaresObjekt5)]
         [InlineData(typeof(FilterDialogB1015), FilterkriteriumArt.MitarbeiterNachBenutzer)]
         [InlineData(typeof(FilterDialogB1017), FilterkriteriumArt.ArbeitszeitAbDatum)]
+        [InlineData(typeof(FilterDialogB1017), FilterkriteriumArt.SollZeit)]
         [InlineData(typeof(FilterDialogB1021), FilterkriteriumArt.KunihrLetztenMeldungenAm)]
         [InlineData(typeof(FilterDialogB1039), FilterkriteriumArt.objProjekt)]
         [InlineData(typeof(FilterDialogB1048), FilterkriteriumArt.PerDatum)]

@@ -186,10 +186,10 @@ namespace Infragistics.Win.UltraWinEditors
             base.Value = DateTime.Today;
         }
 
-        /// <summary>Wert: DateTime oder null.</summary>
+        /// <summary>Wert: DateTime oder null (mit Kontrollkästchen: null, solange es nicht angekreuzt ist).</summary>
         public new object Value
         {
-            get { return mWertNull ? null : (object)base.Value; }
+            get { return (ShowCheckBox ? !Checked : mWertNull) ? null : (object)base.Value; }
             set
             {
                 mSetzen = true;
