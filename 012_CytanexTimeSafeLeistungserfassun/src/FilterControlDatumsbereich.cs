@@ -233,6 +233,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
             if (mEreignisseUnterdrücken)
                 return;
+            // A newly chosen month or week unit starts on the current month or week, not on the number left from the other unit.
+            Kalenderwoche lWoche = Kalenderwoche.AktuelleKalenderwoche;
+            if (sender == mComboBoxZeiteinheit && (Zeiteinheit == Zeitraum.Monat || Zeiteinheit == Zeitraum.Kalenderwoche))
+                SetzeZeitbereich(Zeiteinheit, Zeiteinheit == Zeitraum.Monat ? DateTime.Today.Year : lWoche.InJahr.Jahreszahl, DateTime.Today.Month, lWoche.Woche);
             mZahlPeriode.Visible = Zeiteinheit == Zeitraum.Monat || Zeiteinheit == Zeitraum.Kalenderwoche;
             mZahlPeriode.Maximum = Zeiteinheit == Zeitraum.Monat ? 12 : 53;
             OnWertHatGeändert(WertHatGeändertEventArgs.Empty);

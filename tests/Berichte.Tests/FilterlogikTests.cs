@@ -49,10 +49,23 @@ namespace Berichte.Tests
             lBereich.SetzeZeitbereich(Zeitraum.Kalenderwoche, 2024, null, 10);
 
             lBereich.mComboBoxZeiteinheit.SelectedItem = Zeitraum.Monat;
+            lBereich.mZahlJahr.Value = 2024;
             lBereich.mZahlPeriode.Value = 3;
 
             Assert.Equal(new DateTime(2024, 3, 1), lVon._Filterkriterium.Datum);
             Assert.Equal(new DateTime(2024, 3, 31), lBis._Filterkriterium.Datum.Date);
+        }
+
+        [Fact]
+        public void Gewaehlte_Kalenderwoche_ist_die_aktuelle_nicht_die_Zahl_des_Monats()
+        {
+            FilterControlDatumsbereich lBereich = new FilterControlDatumsbereich();
+            lBereich.SetzeZeitbereich(Zeitraum.Monat, 2024, 3, null);
+
+            lBereich.mComboBoxZeiteinheit.SelectedItem = Zeitraum.Kalenderwoche;
+
+            Assert.Equal(Datumsfunktionen.Kalenderwoche.AktuelleKalenderwoche.Woche, (int)lBereich.mZahlPeriode.Value);
+            Assert.Equal(Datumsfunktionen.Kalenderwoche.AktuelleKalenderwoche.InJahr.Jahreszahl, (int)lBereich.mZahlJahr.Value);
         }
 
         [Fact]
