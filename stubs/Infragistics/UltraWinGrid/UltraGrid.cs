@@ -191,6 +191,24 @@ namespace Infragistics.Win.UltraWinGrid
             if (lArgs.Cancel || ReadOnly) BeginInvoke((MethodInvoker)(() => base.DroppedDown = false));
         }
 
+        /// <summary>Schreibgeschützt nimmt das Feld keine Änderung an, weder über Tasten noch über das Mausrad.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ReadOnly) { e.Handled = e.SuppressKeyPress = true; return; }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (ReadOnly) { e.Handled = true; return; }
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            if (!ReadOnly) base.OnMouseWheel(e);
+        }
+
         protected override void OnDropDownClosed(EventArgs e)
         {
             base.OnDropDownClosed(e);
