@@ -1338,6 +1338,8 @@ INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription
 INSERT INTO [dbo].[tSettings] ([lSettingID], [dtValue], [bValue], [strDescription]) VALUES (32, '2020-01-01 00:00:00.000', 0, 'Systemstart')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (61, 1, 0, 'ZeiteintragRundungsschrittInMinuten')
 INSERT INTO [dbo].[tSettings] ([lSettingID], [lValue], [bValue], [strDescription]) VALUES (62, 0, 0, 'ZeiteintragRundungsart')
+-- 3 SollarbeitszeitProWoche: the weekly target hours, from which the employees' daily target is reckoned
+INSERT INTO [dbo].[tSettings] ([lSettingID], [dblValue], [bValue], [strDescription]) VALUES (3, 42, 0, 'SollarbeitszeitProWoche')
 -- 9 the rights a new employee starts with (BcMitarbeiter.Erzeuge; tEmployees.strRights is NOT NULL): none set
 INSERT INTO [dbo].[tSettings] ([lSettingID], [strValue], [bValue], [strDescription]) VALUES (9, N'0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000', 0, 'StandardBerechtigungsFlags')
 GO

@@ -49,6 +49,17 @@ namespace DomainLayer.Tests
                 Assert.Equal(TKaufVariante.Demoversion, lLizenz.KaufVariante);
             }
         }
+        [Fact]
+        public void Neue_Datenbank_gibt_eine_Sollarbeitszeit_pro_Tag()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(mVerbindung, 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                // 42 hours a week over 5 days (without the setting 0, and B0001/B1036 divided by it).
+                Assert.Equal(8 * 3600 + 24 * 60, BcMitarbeiter.BerechneLineareSollarbeitszeitProTagInSekunden(lKontext, 100));
+            }
+        }
+
             [Fact]
         public void Profitex_Export_schreibt_Rechnung_mit_Kopfzeile_Ertrag_und_MWST_und_Zahlung_in_Soll_und_Haben()
         {
