@@ -1,5 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
@@ -52,6 +53,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             get
             {
                 return this.Daten.MWStBetrag;
+            }
+        }
+
+        /// <summary>
+        /// The text of the line (B2000_10 prints it beside the amount): the rate and the amount it is charged on, or,
+        /// without a rate, the VAT-free text and that amount; its words in the invoice's language.
+        /// </summary>
+        public string MWSTText
+        {
+            get
+            {
+                string lBasis = KonvertierFunktionen.FormatiereDezimalWert(Ertrag);
+                if (!ProzentSatz.HasValue)
+                {
+                    return mRechnungsdaten.KulturAdapter.LiefereString(ReflectionExtensions.MemberName(() => Strings.B200010MWSTfrei)) + " " + lBasis;
+                }
+
+                string lVon = mRechnungsdaten.KulturAdapter.LiefereString(ReflectionExtensions.MemberName(() => Strings.B200010MWSTvon));
+                return KonvertierFunktionen.FormatiereDezimalWert(ProzentSatz) + " % " + lVon + " " + lBasis;
             }
         }
 

@@ -165,6 +165,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         }
 
         /// <summary>
+        /// The invoice's language, in which its VAT lines (MWStEintrag) form their texts too.
+        /// </summary>
+        internal KulturAdapter KulturAdapter
+        {
+            get { return mKulturAdapter; }
+        }
+
+        /// <summary>
         /// An empty or blank tax rate text falls back to the translated default VAT label; the
         /// result is also inserted into the total labels.
         /// </summary>

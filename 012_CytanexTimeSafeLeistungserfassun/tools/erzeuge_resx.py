@@ -506,7 +506,9 @@ def formular(controls, klasse, datenfeld):
     einheiten = collections.OrderedDict()
     for w in werte:
         einheiten.setdefault(teil(w)[0] if w in spalte else w, []).append(w)
-    ähnlich = lambda l, w: max(gemeinsam(stamm_bericht(l), stamm_bericht(w)), gemeinsam(stamm_bericht(l), teil(w)[2].lower()))
+    # A label bound to a label's field is named by that field too (mLabelKundenNummer bound to LabelDatum: the date's label).
+    namen = lambda l: [stamm_bericht(l)] + [datenfeld.get(l, '')[5:].lower()] * datenfeld.get(l, '').startswith('Label')
+    ähnlich = lambda l, w: max(gemeinsam(n, b) for n in namen(l) for b in (stamm_bericht(w), teil(w)[2].lower()))
     maß = lambda l, e: max([ähnlich(l, w) for w in einheiten[e]] + [gemeinsam(stamm_bericht(l), e.lower()) if e not in werte else 0]) \
         if stamm_bericht(l) else 0
     paar = zuordnung(labels, list(einheiten), maß, 4)
@@ -668,14 +670,20 @@ def seitenbreite(text):
     return (float(papier.group(1)) if papier else 11.0 if quer else 8.5) - sum(ränder + [1.0] * (2 - len(ränder)))
 
 # A sub report (Bnnnn_nn_...) prints within the page of its report (Bnnnn_...), not on a page of its own.
-seiten = {}
+seiten, ohneRand = {}, set()
 for t, info in typen.items():
     if re.match(r'B\d{4}_(?!\d\d_)', t) and any('Sections.Add(' in x for x in info['texte']):
         seiten[t[:5]] = min(seiten.get(t[:5], 99.0), seitenbreite('\n'.join(info['texte'])))
+        if re.findall(r'Margins\.(?:Left|Right)\s*=\s*([\d.]+)F', '\n'.join(info['texte']))[:2] == ['0', '0']:
+            ohneRand.add(t[:5])
+# A report's column headings (the labels of a section ...Spaltenüberschrift...: name, Left, Width), over its sub reports' values.
+spaltenköpfe = {}
+# The reports that print the QR bill's picture (their sub report controls span the paper, see below).
+qrberichte = set(t for t, info in typen.items() if re.search(r'DataField\s*=\s*"QRRechnungBild', '\n'.join(info['texte'])))
 
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
-for t, info in sorted(typen.items()):
+for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_', p[0])), p[0])):
     text = '\n'.join(info['texte'])
     einträge = collections.OrderedDict()
     for k in re.findall(r'\.GetString\("([^"]+)"\)', text):
@@ -690,6 +698,9 @@ for t, info in sorted(typen.items()):
         # All stays within the printable width of the page (PrintWidth is the width of the design surface).
         druckbreite = min(float(breite.group(1)) if breite else 7.0,
                           seiten[t[:5]] if re.match(r'B\d{4}_\d\d_', t) and t[:5] in seiten else seitenbreite(text))
+        # A page without margins for the QR bill's payment part to span the paper (the QR sheet): its texts within margins of 1".
+        rand = 1.0 if t[:5] in ohneRand and any(q[:5] == t[:5] for q in qrberichte) else 0
+        papier, druckbreite = druckbreite, druckbreite - 2 * rand
         datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"([^"]*)"', text))
         # The format of a text box bound to a date (...Datum; a reminder's keeps its time): the date without its time, in a
         # box named Tag the day's name; where the code sets none, through ApplyResources.
@@ -698,6 +709,10 @@ for t, info in sorted(typen.items()):
             if klasse.get(c) == 'TextBox' and re.search(r'(?<!erinnerungs)datum$', feld, re.I) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
+            # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz): two decimals.
+            elif t.startswith('B2000') and klasse.get(c) == 'TextBox' and re.search(r'^(?!Label).*(Betrag$|Total|differenz$)', feld) and (
+                    k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
+                einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', '#,##0.00')
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
             - set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=(?!\s*false\b)', text))
         sektionen, linien = [], {}
@@ -713,6 +728,36 @@ for t, info in sorted(typen.items()):
             r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.PointF\(([\d.]+)F,[^;]*;\s*(?:this\.)?(\w+)\.Size\s*=\s*'
             r'new\s+System\.Drawing\.SizeF\(([\d.]+)F', text) if v == v2)
         tabellenlage(sektionen, klasse, datenfeld, formulare, linien, druckbreite, unsichtbar, orte, lage)
+        # A sub report under its report's column headings (B2000's Mitarbeiter, Menge, Leistung, BetragInWährung): each value
+        # under the heading of the most alike name, the others under the free heading between those of their neighbours, else
+        # under the one no value takes, one below the other; one alone under its heading also across the free ones right of it.
+        köpfe = sorted(spaltenköpfe[t[:5]][1], key=lambda k: k[1]) if re.match(r'B2000_\d\d_', t) and t[:5] in spaltenköpfe else None
+        werte = [c for c in dict(sektionen).get('Detail', []) if c not in unsichtbar and c not in lage]
+        gleich = dict((c, [k for k, _, _ in köpfe].index(k)) for c, k in zuordnung(
+            werte, [k for k, _, _ in köpfe], lambda c, k: gemeinsam(stamm_bericht(c), stamm_bericht(k)), 4).items()) if köpfe else {}
+        if gleich:
+            z, frei = dict(gleich), [i for i in range(len(köpfe)) if i not in gleich.values()]
+            for n, c in enumerate(werte):
+                vor = next((gleich[v] for v in reversed(werte[:n]) if v in gleich), -1)
+                nach = next((gleich[v] for v in werte[n + 1:] if v in gleich), len(köpfe))
+                zwischen = [i for i in frei if min(vor, nach) < i < max(vor, nach)]
+                if c not in z and zwischen:
+                    z[c] = zwischen[0]
+            übrig = [i for i in frei if i not in z.values()]
+            for c in werte:
+                if c not in z and übrig:
+                    z[c] = übrig[0]
+            for i in set(z.values()):
+                spalte, b, j = [c for c in werte if z.get(c) == i], köpfe[i][2], i + 1
+                while len(spalte) == 1 and j < len(köpfe) and j not in z.values():
+                    b, j = b + köpfe[j][2], j + 1
+                for n, c in enumerate(spalte):
+                    lage[c] = (köpfe[i][1], 0.2 * n, b, 0.2)
+        # The QR bill's picture: its size (210 x 110 mm with the space above the payment part, SwissQRBillGenerator) across the
+        # paper, below a row of the other controls of its section.
+        qr = set(c for c in datenfeld if klasse.get(c) == 'Picture' and 'QRRechnungBild' in datenfeld[c])
+        for c in qr:
+            lage[c] = (0, 0.2, papier, papier * 110 / 210)
         # A text box that the code fills with a sentence of several values (Autokilometer: bisher {0}, neu {1}):
         # a row of its own across the width, below the others of its section (and the lines the code draws there).
         sätze = set(re.findall(r'SetzeControlText\(\s*[\w.]+\.Name,\s*(?:this\.)?(\w+)\.Name,\s*\(?string\.Format\([^;]*?\{1', text)) - set(lage)
@@ -726,17 +771,29 @@ for t, info in sorted(typen.items()):
         for sektion, controls in sektionen:
             if not controls:
                 continue
-            w = druckbreite / max(1, len([c for c in controls if not (c in lage and c in sätze)]))
+            w = druckbreite / max(1, len([c for c in controls if not (c in lage and c in sätze | qr)]))
             # Below a line that the code draws over the first row (a page footer's line over its texts), not one under it.
             unter = next((l for l in sorted(linien.get(sektion, [])) if 0 < l < 0.11), 0)
-            for i, c in enumerate(sorted(controls, key=lambda c: c in lage and c in sätze)):
+            for i, c in enumerate(sorted(controls, key=lambda c: c in lage and c in sätze | qr)):
                 k = schlüssel[c]
                 art = klasse.get(c, '')
                 höhe, b = (1.0, min(w, 2.0)) if art == 'Picture' else (0.2, w)
                 links, oben = i * w, unter
                 if c in lage:
                     links, oben, b, höhe = lage[c]
-                if (links > 0 and (sektion not in formulare or c in lage)) and c + '.Left' not in gesetzt and c + '.Location' not in gesetzt:
+                # On a page without margins a sub report spans the paper and the texts stand within margins of 1"; the QR bill's
+                # sub report spans the paper on any page, from its left edge.
+                bericht = re.search(r'\b%s\.ReportName\s*=\s*typeof\((\w+)\)' % c, text)
+                if art == 'SubReport' and (rand or bericht and bericht.group(1) in qrberichte):
+                    rl = re.search(r'Margins\.Left\s*=\s*([\d.]+)F', text)
+                    rl = float(rl.group(1)) if rl else 1.0
+                    links, b = -rl, papier + 2 * rl
+                elif c not in qr:
+                    links += rand
+                if 'Spaltenüberschrift' in sektion and art == 'Label' and c not in unsichtbar and re.match(r'B\d{4}_(?!\d\d_)', t):
+                    if spaltenköpfe.setdefault(t[:5], (sektion, []))[0] == sektion:
+                        spaltenköpfe[t[:5]][1].append((c, links, b))
+                if (links != 0 and (sektion not in formulare or c in lage)) and c + '.Left' not in gesetzt and c + '.Location' not in gesetzt:
                     einträge[k + '.Left'] = ('System.Single, mscorlib', zahl(links))
                 if oben > 0 and c + '.Top' not in gesetzt and c + '.Location' not in gesetzt:
                     einträge[k + '.Top'] = ('System.Single, mscorlib', zahl(oben))

@@ -11,6 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
 
@@ -62,7 +63,9 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
                         TInvoice lRechnung = LiefereRechnung(lKontext);
                         string lInhalt = LiesPdf(BcRechnung.ErzeugePdf(lKontext, BcRechnungswesen.BearbeiteRechnung(lKontext, lRechnung), true));
                         Assert.Contains("(P-001 - Website) Tj", lInhalt);
-                        Assert.Contains("(240) Tj", lInhalt);
+                        Assert.Contains("(240.00) Tj", lInhalt);
+                        // Die MWSt-Zeile ohne Satz nennt ihren Text und ihren Betrag.
+                        Assert.Contains("(" + Strings.B200010MWSTfrei + " 240.00) Tj", lInhalt);
                         Assert.Equal(2, Anzahl(lInhalt, "/Type/Page/"));
                         // Der Zahlteil der QR-Rechnung ist ein Bild (SwissQRBillGenerator).
                         Assert.Equal(1, Anzahl(lInhalt, "/Subtype/Image"));
