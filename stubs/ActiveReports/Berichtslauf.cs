@@ -721,6 +721,9 @@ namespace GrapeCity.ActiveReports
 				return;
 			}
 			bool lNeueSeiteDavor = pSection.NewPage == NewPage.Before || pSection.NewPage == NewPage.BeforeAfter;
+			// A footer printed at the bottom (PrintAtBottom) stands at the foot of its page, above the page footer.
+			float lHöhe = pBänder.Sum(b => b.Höhe);
+			bool lUnten = (pSection as ReportFooter)?.PrintAtBottom == true || (pSection as GroupFooter)?.PrintAtBottom == true;
 			for (int i = 0; i < pBänder.Count && !Abgebrochen; i++)
 			{
 				Band lBand = pBänder[i];
@@ -734,6 +737,8 @@ namespace GrapeCity.ActiveReports
 					BeginneSeite(pSection is ReportHeader);
 				if (mY + lBand.Höhe > mGrenzeUnten + 0.001F && mSeiteHatInhalt)
 					NeueSeite();
+				if (i == 0 && lUnten && lHöhe <= mGrenzeUnten - mY)
+					mY = mGrenzeUnten - lHöhe;
 				LegeAuf(lBand, mY);
 				mY += lBand.Höhe;
 				mSeiteHatInhalt = true;
