@@ -53,10 +53,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ein neuer Materialeintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit).
+        /// Ein neuer Materialeintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit)
+        /// oder des im Detail gezeigten Materialeintrags, von dem er auch die Vorgaben übernimmt.
         /// </summary>
         public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
         {
+            if (pAusObjekt is TMaterialService)
+            {
+                return BcMaterialeintrag.Erzeuge(mKontext, (TMaterialService)pAusObjekt, false);
+            }
             TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject;
             return lProjekt == null ? ErzeugeEintrag() : BcMaterialeintrag.Erzeuge(mKontext, mKontext.Speicher.Liefere<TProject>(lProjekt));
         }

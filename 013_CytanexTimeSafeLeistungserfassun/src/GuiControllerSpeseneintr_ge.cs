@@ -53,11 +53,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ein neuer Speseneintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit).
+        /// Ein neuer Speseneintrag gehört zum Projekt des Ausgangsobjekts, eines Knotens des Projektbaums (Projekt, Gruppe, Tätigkeit)
+        /// oder des im Detail gezeigten Speseneintrags, von dem er mit gewählter Spesenart auch die Vorgaben übernimmt.
         /// </summary>
         public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
         {
-            TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject;
+            TExpenseService lEintrag = pAusObjekt as TExpenseService;
+            if (lEintrag?.TMasterExpense != null)
+            {
+                return BcSpeseneintrag.Erzeuge(mKontext, lEintrag, false);
+            }
+            TProject lProjekt = pAusObjekt as TProject ?? (pAusObjekt as TActivity)?.TProject() ?? (pAusObjekt as TStructure)?.TProject ?? lEintrag?.TProject;
             return lProjekt == null ? ErzeugeEintrag() : BcSpeseneintrag.Erzeuge(mKontext, mKontext.Speicher.Liefere<TProject>(lProjekt));
         }
 
@@ -111,17 +117,34 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ÄndernErtragskonto);
                 }
             }
+            List<TExpenseService> lSelektiert = pQuelle.LiefereSelektierteEinträge<TExpenseService>();
+            if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController<IZugriffsControllerLeistungen>(lSelektiert[0]).KopierenUndNeu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.KopierenUndNeuerSpeseneintrag);
+            }
             return lAktionen;
         }
 
         /// <summary>
         /// NeuerSpeseneintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// KopierenUndNeuerSpeseneintrag zeigt eine Kopie des selektierten Eintrags im Detail, in einem eigenen Kontext wie ein neuer Eintrag.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
             if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerSpeseneintrag)
             {
                 base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.KopierenUndNeuerSpeseneintrag)
+            {
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                using (GuiControllerSpeseneinträge lGuiController = new GuiControllerSpeseneinträge(lKontext))
+                {
+                    TExpenseService lVorlage = lKontext.Speicher.Liefere<TExpenseService>(mListeView.LiefereSelektiertenEintrag<TExpenseService>());
+                    lGuiController.ZeigeDetail(BcSpeseneintrag.Erzeuge(lKontext, lVorlage, true), mListeView);
+                }
+                AktualisiereListe();
                 return;
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);

@@ -53,11 +53,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ein neuer Zeiteintrag erhält die Tätigkeit des Ausgangsobjekts (Tätigkeit oder Tätigkeitsknoten des Projektbaums).
+        /// Ein neuer Zeiteintrag erhält die Tätigkeit des Ausgangsobjekts (Tätigkeit, Tätigkeitsknoten des Projektbaums oder
+        /// der im Detail gezeigte, auch noch ungespeicherte Zeiteintrag).
         /// </summary>
         public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
         {
-            TActivity lTätigkeit = pAusObjekt as TActivity ?? (pAusObjekt as TStructure)?.TActivity;
+            TActivity lTätigkeit = pAusObjekt as TActivity ?? (pAusObjekt as TStructure)?.TActivity ?? (pAusObjekt as TTimeService)?.TActivity;
             return lTätigkeit == null ? ErzeugeEintrag() : BcZeiteintrag.Erzeuge(mKontext, lTätigkeit, mStempelfunktionenAktiv);
         }
 

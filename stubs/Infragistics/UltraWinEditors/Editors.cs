@@ -387,7 +387,7 @@ namespace Infragistics.Win.UltraWinEditors
             get { return mWert; }
             set
             {
-                object lNeu = value == DBNull.Value ? null : value;
+                object lNeu = value == DBNull.Value || Equals(value, string.Empty) ? null : value;
                 if (lNeu != null) lNeu = Umwandeln(Convert.ToDecimal(lNeu, CultureInfo.CurrentCulture));
                 bool lGeändert = !Equals(lNeu, mWert);
                 mWert = lNeu;
