@@ -11,7 +11,8 @@ Each file gets its plainest working form:
   report, other controls and sub reports one to a row, pictures at the top right (see formular); a label
   bound to a field of the report's data is as wide as the string that field gives; in a table (column
   headings naming the detail's values) each heading and sum stands over or under its own value's column,
-  and sub reports of a section of sub reports stand one to a row (see tabellenlage);
+  and sub reports of a section of sub reports stand one to a row (see tabellenlage); headings over values in
+  numbered series (label1 …, mTextBoxJahr1 …) stand in rows of the same columns (see reihenlage);
 - every string the code asks for with GetString exists, empty ($this.Script, OutputFormat, ToolTip ...);
 - Windows Forms forms and controls (filter dialogs, filter controls, plug-in windows) get the layout that
   stood in their lost .resx, worked out from the designer code (control type, parent and order of
@@ -92,10 +93,14 @@ def klammer_ende(text, i):
 STRINGS = os.path.join('..', '016_CytanexTimeSafeLeistungserfassun', 'src', 'Strings.resx')
 zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</value>', lies(STRINGS))) if os.path.exists(STRINGS) else {}
 feldtexte = {}
+# Fields of report data that hold a date (DateTime DatumLeistung, DateTime ErstelltAm).
+datumsfelder = set()
 for name in sorted(os.listdir(SRC)):
     if name.endswith('.cs'):
         for f, k in re.findall(r'public\s+string\s+(\w+)\s*\{\s*get\s*\{[^{}]*?\bStrings\.(\w+)', lies(os.path.join(SRC, name))):
             feldtexte.setdefault(f, zeichenketten.get(k, k))
+        datumsfelder.update(f for f in re.findall(r'public\s+DateTime\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
+                            if re.search(r'(?i:datum)|[a-zäöü]Am$', f))
 
 klassen = collections.defaultdict(str)
 basis = {}
@@ -660,6 +665,36 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
         for c, i in z.items():
             lage[c] = (spalte(i)[0], y, spalte(i)[1], 0.2)
 
+def reihenlage(sektionen, klasse, datenfeld, formulare, breite, lage):
+    """Left, Top, Width, Height of a section whose headings and values stand in numbered series of the same length
+    (label1 … label14 over mTextBoxJahr1 … 13): each series a row in the same columns, a heading without number
+    (Datum) in the first column; the other controls in a row above (a text ending in ':' first), sub reports below
+    across breite. Added to lage."""
+    for s, controls in sektionen:
+        serien = collections.OrderedDict()
+        for c in (c for c in controls if re.search(r'\d$', c) and c not in lage):
+            serien.setdefault((klasse.get(c), re.sub(r'\d+$', '', c)), []).append(c)
+        reihen = [r for r in serien.values() if len(r) > 2]
+        if s in formulare or len(reihen) < 2 or len(set(map(len, reihen))) > 1 or \
+                not {'Label', 'TextBox'} <= set(klasse.get(r[0]) for r in reihen):
+            continue
+        w = breite / (len(reihen[0]) + 1)
+        köpfe = [c for c in controls if klasse.get(c) == 'Label' and not any(c in r for r in reihen)]
+        andere = sorted((c for c in controls if c not in köpfe + sum(reihen, []) and klasse.get(c) != 'SubReport'),
+                        key=lambda c: not datenfeld.get(c, '').endswith(':\\"'))
+        for i, c in enumerate(andere):
+            lage[c] = (i * breite / len(andere), 0, breite / len(andere), 0.2)
+        y = 0.2 if andere else 0
+        for n, r in enumerate(reihen):
+            if n < len(köpfe):
+                lage[köpfe[n]] = (0, y, w, 0.2)
+            for i, c in enumerate(r):
+                lage[c] = ((i + 1) * w, y, w, 0.2)
+            y += 0.2
+        for c in (c for c in controls if klasse.get(c) == 'SubReport'):
+            lage[c] = (0, y, breite, 0.2)
+            y += 0.2
+
 def seitenbreite(text):
     """The printable width of a report's page: its paper (turned for landscape) less the margins (1" each if not set)."""
     quer = re.search(r'Orientation\s*=\s*[\w.]*PageOrientation\.Landscape', text)
@@ -672,6 +707,12 @@ seiten = {}
 for t, info in typen.items():
     if re.match(r'B\d{4}_(?!\d\d_)', t) and any('Sections.Add(' in x for x in info['texte']):
         seiten[t[:5]] = min(seiten.get(t[:5], 99.0), seitenbreite('\n'.join(info['texte'])))
+
+# The texts that the reports of one number give their labels in code (B1022_02: mLabelLe.Text = "LE").
+geschwister = collections.defaultdict(dict)
+for t, info in typen.items():
+    for c, v in re.findall(r'(?:this\.)?(\w+)\.Text\s*=\s*"([^"]*)"', '\n'.join(info['texte'])):
+        geschwister[t[:5]].setdefault(c, v)
 
 os.makedirs(ZIEL, exist_ok=True)
 anzahl = 0
@@ -690,12 +731,13 @@ for t, info in sorted(typen.items()):
         # All stays within the printable width of the page (PrintWidth is the width of the design surface).
         druckbreite = min(float(breite.group(1)) if breite else 7.0,
                           seiten[t[:5]] if re.match(r'B\d{4}_\d\d_', t) and t[:5] in seiten else seitenbreite(text))
-        datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"([^"]*)"', text))
-        # The format of a text box bound to a date (...Datum; a reminder's keeps its time): the date without its time, in a
-        # box named Tag the day's name; where the code sets none, through ApplyResources.
+        datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"((?:[^"\\]|\\.)*)"', text))
+        # The format of a text box bound to a date (...Datum, a date field of the data as DatumLeistung, ErstelltAm; a
+        # reminder's keeps its time): the date without its time, in a box named Tag the day's name; where the code sets
+        # none, through ApplyResources.
         for c, feld in datenfeld.items():
             k = c + '.OutputFormat'
-            if klasse.get(c) == 'TextBox' and re.search(r'(?<!erinnerungs)datum$', feld, re.I) and (
+            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
@@ -713,16 +755,14 @@ for t, info in sorted(typen.items()):
             r'(?:this\.)?(\w+)\.Location\s*=\s*new\s+System\.Drawing\.PointF\(([\d.]+)F,[^;]*;\s*(?:this\.)?(\w+)\.Size\s*=\s*'
             r'new\s+System\.Drawing\.SizeF\(([\d.]+)F', text) if v == v2)
         tabellenlage(sektionen, klasse, datenfeld, formulare, linien, druckbreite, unsichtbar, orte, lage)
+        reihenlage(sektionen, klasse, datenfeld, formulare, druckbreite, lage)
         # A text box that the code fills with a sentence of several values (Autokilometer: bisher {0}, neu {1}):
-        # a row of its own across the width, below the others of its section (and the lines the code draws there).
+        # a row of its own across the width, below the others of its section and below the lowest line the code
+        # draws there (the others' texts may take several lines above it).
         sätze = set(re.findall(r'SetzeControlText\(\s*[\w.]+\.Name,\s*(?:this\.)?(\w+)\.Name,\s*\(?string\.Format\([^;]*?\{1', text)) - set(lage)
         for sektion, controls in sektionen:
             for n, c in enumerate(c for c in controls if c in sätze and sektion not in formulare):
-                y = 0.2 * (n + 1)
-                for l in sorted(linien.get(sektion, [])):
-                    if y < l < y + 0.19:
-                        y = l
-                lage[c] = (0, y, druckbreite, 0.2)
+                lage[c] = (0, max(linien.get(sektion, []) + [0.2]) + 0.2 * n, druckbreite, 0.2)
         for sektion, controls in sektionen:
             if not controls:
                 continue
@@ -743,7 +783,9 @@ for t, info in sorted(typen.items()):
                 if (sektion not in formulare or c in lage) and not (gesetzt & {c + '.Width', c + '.Height', c + '.Size'}):
                     einträge[k + '.Size'] = ('System.Drawing.SizeF, System.Drawing', zahl(b) + ', ' + zahl(höhe))
                 if art == 'Label' and c + '.Text' not in gesetzt:
-                    einträge[k + '.Text'] = ('string', beschriftung(k))
+                    # Its name, written as a report of the same number writes it (an abbreviation: LE).
+                    b, v = beschriftung(k), geschwister[t[:5]].get(c, '')
+                    einträge[k + '.Text'] = ('string', v if v.lower() == b.lower() else b)
     else:
         for klasse in sorted(nutzer[t]):
             for k, w in layout_einträge(klasse, klassen[klasse]).items():

@@ -724,7 +724,8 @@ namespace GrapeCity.ActiveReports
 			for (int i = 0; i < pBänder.Count && !Abgebrochen; i++)
 			{
 				Band lBand = pBänder[i];
-				if (mNeueSeiteAusstehend || (i == 0 && lNeueSeiteDavor && mSeiteHatInhalt))
+				// A page break after a section waits for something to print (not the empty report footer after the last group).
+				if ((mNeueSeiteAusstehend && (lBand.Höhe > 0 || lBand.Elemente.Count > 0)) || (i == 0 && lNeueSeiteDavor && mSeiteHatInhalt))
 				{
 					mNeueSeiteAusstehend = false;
 					if (mSeite != null)

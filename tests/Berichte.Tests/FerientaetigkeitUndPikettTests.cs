@@ -108,6 +108,8 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 // Kopf des Tages und Total: ZE, LE und Diff (LE - ZE) je Tag bzw. über alle Tage.
                 Assert.Contains(@"02.03.2026\tab 0:00\tab 2:30\tab 2:30\par", lText);
                 Assert.Contains(@"Total\tab 0:00\tab 2:30\tab 2:30\par", lText);
+                // Der Seitenumbruch nach dem Mitarbeiter lässt am Ende keine leere Seite.
+                Assert.Equal(1, lBericht.Document.Pages.Count);
             }
         }
 
