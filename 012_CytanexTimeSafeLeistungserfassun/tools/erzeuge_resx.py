@@ -464,7 +464,8 @@ def layout_einträge(klasse, text_eigen):
                 if not gesetzt(p):
                     t = p[6:-4] if p in ('_LabelKundeText', '_LabelProjektText') else name_text(v)
                     if t == v and v in s['kriterium']:
-                        t = name_text(s['kriterium'][v])
+                        # The employee combos that B1015/B1017 make read-only for users without access to others' data.
+                        t = 'Mitarbeiter' if s['kriterium'][v] in ('MitarbeiterNachBenutzer', 'SollZeit') else name_text(s['kriterium'][v])
                     while len(t) > 17 and ' ' in t and lay.klasse(v) != 'FilterControlJaNein':
                         t = t.split(' ', 1)[1]
                     e[k + '.' + p] = ('string', t + ('' if lay.klasse(v) == 'FilterControlJaNein' else ':'))
