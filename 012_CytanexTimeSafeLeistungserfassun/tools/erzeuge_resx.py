@@ -749,7 +749,8 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         # none, through ApplyResources.
         for c, feld in datenfeld.items():
             k = c + '.OutputFormat'
-            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder) and (
+            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
+                                                  or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
             # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz): two decimals.
