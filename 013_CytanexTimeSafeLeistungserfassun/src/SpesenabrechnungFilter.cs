@@ -82,6 +82,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // LiefereFilterKriterien.
             mDateTimePickerTagVon.Value = null;
             mDateTimePickerTagBis.Value = null;
+            // "All" units and employees: a box without a selection would send int.MinValue and
+            // leave the list empty.
+            mComboBoxOrganisationseinheit.SelectedIndex = 0;
+            mComboBoxMitarbeiter.SelectedIndex = 0;
 
             // If anything above throws, this line is not reached and all change handlers stay
             // silent.

@@ -22,8 +22,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		{
 			InitializeComponent();
 			// The base class drives its extended filter through mErweiterterFilterView, so this
-			// view's settlement filter takes that role.
+			// view's settlement filter takes that role; the base's own filter is not used and not shown.
 			mErweiterterFilterView = mInterneAbrechnungFilter;
+			mErweiterterFilter.Visible = false;
 		}
 
 		#endregion
@@ -32,10 +33,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 		public override void Aktivieren( IKontext pKontext, IView pBesitzer )
 		{
+			// The base activates header, filter and grid once; activating the grid again would attach its
+			// context menu's handlers a second time and run each of its actions twice.
 			base.Aktivieren( pKontext, pBesitzer );
-
-			mHeaderFilter.Aktivieren( pKontext, pBesitzer );
-			mGrid.Aktivieren( pKontext, pBesitzer );
 
 			mGrid.ZeigeSpesenabrechnungsBefehle = true;
 			mGrid.ZeigeKundenSpalte = true;

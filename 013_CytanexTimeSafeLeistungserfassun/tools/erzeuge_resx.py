@@ -486,6 +486,10 @@ anzahl = 0
 for t, einträge in sorted(einträge_von.items()):
     a = aufbauten[t]
     w, h = a.bedarf(einträge)
+    # a view derived from another adds controls to containers of its base (mUltraGroupBox.Controls.Add(
+    # mInterneAbrechnungFilter)) that its code does not declare: they are laid out there like that container's own
+    for f in [f for f in a.kinder if f != '$this' and f.split('.')[0] not in a.typ]:
+        lege_aus(a, f, einträge, a.layout)
     einträge.update(a.layout)
     if ist_form(t):
         # a form with a list is at least 700 x 450

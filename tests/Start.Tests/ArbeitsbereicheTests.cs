@@ -5,6 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
 
@@ -27,7 +28,8 @@ namespace Start.Tests
                 return;
             }
             mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
-INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 0, 1, '2026-12-10 08:00', '2026-12-10 10:00', 7200, 7200, 120, 1, 1)");
+INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 0, 1, '2026-12-10 08:00', '2026-12-10 10:00', 7200, 7200, 120, 1, 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, decInternallyCosts, decExternallyCosts, bForInvoice) VALUES (1, 1, 1, 1, 1, '2026-12-10', 1, 70, 70, 1)");
         }
 
         private void MitHauptfenster(System.Action<Hauptfenster> pAktion)
@@ -62,6 +64,17 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 Navigation lNavigation = lHauptfenster.Navigation;
                 lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
                 Assert.IsType<LeistungserfassungCockpit>(lNavigation.AktiveView);
+            });
+        }
+
+        [Fact]
+        public void Spesenabrechnung_ZeigtDieSpeseneinträgeAllerMitarbeiter()
+        {
+            MitHauptfenster(lHauptfenster =>
+            {
+                Navigation lNavigation = lHauptfenster.Navigation;
+                lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Spesenabrechnung"));
+                Assert.Single(lNavigation.AktiveView.LiefereEinträge<TExpenseService>());
             });
         }
 
