@@ -77,7 +77,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             get
             {
                 IDatenObjekt lObjekt = _SelektierteInstanz as IDatenObjekt;
-                return lObjekt == null ? (int?)null : lObjekt.ID;
+                // A lookup value (Nachschlagewert, e.g. InternerAbrechnungsStatus) is no IDatenObjekt; its ValueMember is its ID.
+                return lObjekt != null ? lObjekt.ID : (_SelektierteInstanz as IListenObjekt)?.ValueMember;
             }
             set
             {

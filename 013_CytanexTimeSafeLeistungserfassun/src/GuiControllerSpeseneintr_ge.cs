@@ -122,12 +122,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.KopierenUndNeuerSpeseneintrag);
             }
+            if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count > 0 && mKontext.AngemeldeterBenutzer.ZugriffSpesenabrechung.Ändern)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InternAbrechnen);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InterneAbrechnungZurücksetzen);
+            }
             return lAktionen;
         }
 
         /// <summary>
         /// NeuerSpeseneintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
         /// KopierenUndNeuerSpeseneintrag zeigt eine Kopie des selektierten Eintrags im Detail, in einem eigenen Kontext wie ein neuer Eintrag.
+        /// InternAbrechnen und InterneAbrechnungZurücksetzen setzen bzw. löschen bei den selektierten Einträgen das Datum der internen Abrechnung.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
@@ -144,6 +150,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     TExpenseService lVorlage = lKontext.Speicher.Liefere<TExpenseService>(mListeView.LiefereSelektiertenEintrag<TExpenseService>());
                     lGuiController.ZeigeDetail(BcSpeseneintrag.Erzeuge(lKontext, lVorlage, true), mListeView);
                 }
+                AktualisiereListe();
+                return;
+            }
+            if (FühreAktionenAus && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.InternAbrechnen || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.InterneAbrechnungZurücksetzen))
+            {
+                List<TExpenseService> lSelektiert = mListeView.LiefereSelektierteEinträge<TExpenseService>();
+                if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.InternAbrechnen)
+                {
+                    BcSpeseneintrag.MarkiereAlsInternAbgerechnet(lSelektiert);
+                }
+                else
+                {
+                    BcSpeseneintrag.EntferneInternAbgerechnetMarkierung(lSelektiert);
+                }
+                mKontext.Speicher.Speichere(true);
                 AktualisiereListe();
                 return;
             }

@@ -403,7 +403,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // missing selection is handled the same way.
                 if (mComboBoxAbrechnungsstatus._SelektierteID.Value != 0)
                 {
-                    filterkriterien.Add(FilterkriteriumArt.SpesenAbrechnungsStatus, new Filterkriterium(mComboBoxAbrechnungsstatus._SelektierteID.Value));
+                    // The expense query reads the status as cleared (Abgerechnet) or not cleared (AbrechnungAusstehend);
+                    // 2 is "Nicht abgerechnet" (see Aktivieren). The other statuses say nothing of the clearing and add none.
+                    switch ((InternerAbrechnungsStatus.Konstanten)mComboBoxAbrechnungsstatus._SelektierteID.Value)
+                    {
+                        case InternerAbrechnungsStatus.Konstanten.Abgerechnet:
+                            filterkriterien.Add(FilterkriteriumArt.SpesenAbrechnungsStatus, new Filterkriterium((int)Verrechnungsstatus.Konstanten.Abgerechnet));
+                            break;
+                        case InternerAbrechnungsStatus.Konstanten.NichtInternAbgerechnet:
+                        case InternerAbrechnungsStatus.Konstanten.ZurAbrechnungVorschlagen:
+                        case InternerAbrechnungsStatus.Konstanten.NichtAbgerechnet:
+                            filterkriterien.Add(FilterkriteriumArt.SpesenAbrechnungsStatus, new Filterkriterium((int)Verrechnungsstatus.Konstanten.AbrechnungAusstehend));
+                            break;
+                    }
                     // Status 2 is the value Aktivieren and SetzeStandardFilter preselect, so it is
                     // still sent as a criterion but is not highlighted. Changing the default ID
                     // means changing it in all three places, or the default will show as a set

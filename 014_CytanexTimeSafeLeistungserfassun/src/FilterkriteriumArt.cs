@@ -474,10 +474,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         IDAkontoeintrag,
         InRechnungStellbar,
         IntAccountNoID,
-        InterneAbrechnungAbgerechnetBis,
-        InterneAbrechnungAbgerechnetStatus,
-        InterneAbrechnungAbgerechnetVon,
-        InvoiceExportManuellErlauben,
+        InterneAbrechnungAbgerechnetBis = InternAbgerechnetBis, // derselbe Wert wie InternAbgerechnetBis (gleiches Filterkriterium unter anderem Namen)
+        InterneAbrechnungAbgerechnetStatus = SpesenAbrechnungsStatus, // derselbe Wert wie SpesenAbrechnungsStatus (gleiches Filterkriterium unter anderem Namen)
+        InterneAbrechnungAbgerechnetVon = InternAbgerechnetVon, // derselbe Wert wie InternAbgerechnetVon (gleiches Filterkriterium unter anderem Namen)
+        InvoiceExportManuellErlauben = 377, // Zählung wie vor den Aliasen oben
         Invoice_BuchenMitProjekt,
         Invoice_IDUngleichGruppe = RechnungUngleich, // derselbe Wert wie RechnungUngleich (gleiches Filterkriterium unter anderem Namen)
         Invoice_InvoiceNoGleichGruppe = RechnungsNr, // derselbe Wert wie RechnungsNr (gleiches Filterkriterium unter anderem Namen)
@@ -1491,9 +1491,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjekteOhneVerrechenbareLeistungenAnzeigen,
         Projekttitel,
         SearchCH_Suchbegriff,
-        SpesenabrechnungDatumBis,
-        SpesenabrechnungDatumVon,
-        SuchausloeseUndSuchresultatTyp,
+        SpesenabrechnungDatumBis = InternAbgerechnetBis, // derselbe Wert wie InternAbgerechnetBis (gleiches Filterkriterium unter anderem Namen)
+        SpesenabrechnungDatumVon = InternAbgerechnetVon, // derselbe Wert wie InternAbgerechnetVon (gleiches Filterkriterium unter anderem Namen)
+        SuchausloeseUndSuchresultatTyp = 1389, // Zählung wie vor den Aliasen oben
         TBenutzerID,
         VerrechnungsstatusVerwenden,
         ZeigeLeistungenDesNichtOriginalesNichtWeiterverrechnet,
