@@ -95,12 +95,18 @@ zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</v
 feldtexte = {}
 # Fields of report data that hold a date (DateTime DatumLeistung, DateTime ErstelltAm).
 datumsfelder = set()
+# Fields of report data that hold an amount (decimal Betrag, UmsatzSpesen, Stundensatz, Total; not hours, percentages, counts).
+betragsfelder = set()
 for name in sorted(os.listdir(SRC)):
     if name.endswith('.cs'):
         for f, k in re.findall(r'public\s+string\s+(\w+)\s*\{\s*get\s*\{[^{}]*?\bStrings\.(\w+)', lies(os.path.join(SRC, name))):
             feldtexte.setdefault(f, zeichenketten.get(k, k))
         datumsfelder.update(f for f in re.findall(r'public\s+DateTime\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
                             if re.search(r'(?i:datum)|[a-zäöü]Am$', f))
+        betragsfelder.update(f for f in re.findall(r'public\s+[Dd]ecimal\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
+                             if (re.search(r'Betrag|Kosten|[Hh]onorar|[Aa]nsatz|[Ss]atz$|Preis|Umsatz|Ertrag|Gewinn|Spesen|Akonto|Provision|Mahngebühr|Rundungsdifferenz', f)
+                                 or 'Total' in f and not re.search(r'Zeit|[Ss]tunden|Dauer|Sekunden|Minuten|Absenz|Präsenz|Ferien|Anzahl|Menge', f))
+                             and not re.search(r'Prozent|Proz$|quote|MW[Ss]t?Satz|InStunden', f))
 
 klassen = collections.defaultdict(str)
 basis = {}
@@ -753,8 +759,10 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
-            # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz): two decimals.
-            elif t.startswith('B2000') and klasse.get(c) == 'TextBox' and re.search(r'^(?!Label).*(Betrag$|Total|differenz$)', feld) and (
+            # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz), one of the
+            # amount fields of the data elsewhere: two decimals.
+            elif klasse.get(c) == 'TextBox' and (t.startswith('B2000') and re.search(r'^(?!Label).*(Betrag$|Total|differenz$)', feld)
+                                                  or feld.rpartition('.')[2] in betragsfelder) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', '#,##0.00')
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
