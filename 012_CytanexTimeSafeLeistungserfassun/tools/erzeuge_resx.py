@@ -818,6 +818,38 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         for sektion, controls in sektionen:
             for n, c in enumerate(c for c in controls if c in sätze and sektion not in formulare):
                 lage[c] = (0, max(linien.get(sektion, []) + [0.2]) + 0.2 * n, druckbreite, 0.2)
+        # A section of totals with a label named after it (B1058's GruppenFussTotalTotal) that side by side would wrap its labels
+        # letter by letter: rows of 0.2" (below a line the code draws across one), a label at the left with the value right
+        # after it in the code (the label named after the section: the report's sum), each value behind the currency
+        # (Währung) of the most alike name; the other labels a row each above, empty boxes right of the first, a sentence below.
+        for sektion, controls in sektionen:
+            frei = [c for c in controls if c not in lage]
+            labels = [c for c in frei if klasse.get(c) == 'Label']
+            summe = [c for c in frei if re.search(r'\b%s\.SummaryType\s*=' % c, text)]
+            if sektion in formulare or druckbreite / max(1, len(frei)) >= 0.5 or not summe or \
+                    not any(sektion.lower() in l.lower() for l in labels):
+                continue
+            werte = dict((l, frei[frei.index(l) + 1]) for l in labels if frei.index(l) + 1 < len(frei)
+                         and klasse.get(frei[frei.index(l) + 1]) == 'TextBox' and datenfeld.get(frei[frei.index(l) + 1]) != 'Währung')
+            werte.update((l, summe[0]) for l in labels if sektion.lower() in l.lower())
+            währung = zuordnung([c for c in frei if datenfeld.get(c) == 'Währung'], list(werte.values()),
+                                lambda a, b: gemeinsam(stamm_bericht(a), stamm_bericht(b)), 0)
+            links = min(max(0.09 * len(beschriftung(schlüssel[l])) + 0.15 for l in labels), druckbreite / 2)
+            y = 0
+            for l in sorted(labels, key=lambda l: (l in werte, frei.index(l))):
+                for linie in sorted(linien.get(sektion, [])):
+                    if y < linie < y + 0.19:
+                        y = linie
+                lage[l] = (0, y, links, 0.2)
+                if l in werte:
+                    lage[werte[l]] = (links + 0.6, y, 1.2, 0.2)
+                    lage.update((w, (links, y, 0.6, 0.2)) for w, v in währung.items() if v == werte[l])
+                y += 0.2
+            # A sentence of the section (above: below its lowest line) below these rows.
+            lage.update((c, (0, y + 0.2 * n, druckbreite, 0.2)) for n, c in enumerate(c for c in controls if c in sätze))
+            leer = [c for c in frei if c not in lage]
+            lage.update((c, (links + n * (druckbreite - links) / len(leer), 0, (druckbreite - links) / len(leer), 0.2))
+                        for n, c in enumerate(leer))
         for sektion, controls in sektionen:
             if not controls:
                 continue
