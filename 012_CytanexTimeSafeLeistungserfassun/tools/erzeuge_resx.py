@@ -753,7 +753,10 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         # The format of a text box bound to a date (...Datum, a date field of the data as DatumLeistung, ErstelltAm; a
         # reminder's keeps its time): the date without its time, in a box named Tag the day's name; where the code sets
         # none, through ApplyResources.
-        for c, feld in datenfeld.items():
+        # A box that the code gives an amount field's value (SetzeControlWert(..., mTextBoxBerichtKopfBetrag.Name, lDaten.Sum(x => x.Betrag))) as one bound to it.
+        werte = [(c, f) for c, f in re.findall(r'SetzeControlWert\(\s*[\w.]+,\s*(?:this\.)?(\w+)\.Name,[^;]*?(\w+)\s*\)*\s*;', text)
+                 if f in betragsfelder and c not in datenfeld]
+        for c, feld in list(datenfeld.items()) + werte:
             k = c + '.OutputFormat'
             if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
