@@ -95,12 +95,18 @@ zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</v
 feldtexte = {}
 # Fields of report data that hold a date (DateTime DatumLeistung, DateTime ErstelltAm).
 datumsfelder = set()
+# Fields of report data that hold an amount (decimal Betrag, UmsatzSpesen, Stundensatz, Total; not hours, percentages, counts).
+betragsfelder = set()
 for name in sorted(os.listdir(SRC)):
     if name.endswith('.cs'):
         for f, k in re.findall(r'public\s+string\s+(\w+)\s*\{\s*get\s*\{[^{}]*?\bStrings\.(\w+)', lies(os.path.join(SRC, name))):
             feldtexte.setdefault(f, zeichenketten.get(k, k))
         datumsfelder.update(f for f in re.findall(r'public\s+DateTime\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
                             if re.search(r'(?i:datum)|[a-zäöü]Am$', f))
+        betragsfelder.update(f for f in re.findall(r'public\s+[Dd]ecimal\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
+                             if (re.search(r'Betrag|Kosten|[Hh]onorar|[Aa]nsatz|[Ss]atz$|Preis|Umsatz|Ertrag|Gewinn|Spesen|Akonto|Provision|Mahngebühr|Rundungsdifferenz', f)
+                                 or 'Total' in f and not re.search(r'Zeit|[Ss]tunden|Dauer|Sekunden|Minuten|Absenz|Präsenz|Ferien|Anzahl|Menge', f))
+                             and not re.search(r'Prozent|Proz$|quote|MW[Ss]t?Satz|InStunden', f))
 
 klassen = collections.defaultdict(str)
 basis = {}
@@ -747,14 +753,19 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         # The format of a text box bound to a date (...Datum, a date field of the data as DatumLeistung, ErstelltAm; a
         # reminder's keeps its time): the date without its time, in a box named Tag the day's name; where the code sets
         # none, through ApplyResources.
-        for c, feld in datenfeld.items():
+        # A box that the code gives an amount field's value (SetzeControlWert(..., mTextBoxBerichtKopfBetrag.Name, lDaten.Sum(x => x.Betrag))) as one bound to it.
+        werte = [(c, f) for c, f in re.findall(r'SetzeControlWert\(\s*[\w.]+,\s*(?:this\.)?(\w+)\.Name,[^;]*?(\w+)\s*\)*\s*;', text)
+                 if f in betragsfelder and c not in datenfeld]
+        for c, feld in list(datenfeld.items()) + werte:
             k = c + '.OutputFormat'
             if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
-            # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz): two decimals.
-            elif t.startswith('B2000') and klasse.get(c) == 'TextBox' and re.search(r'^(?!Label).*(Betrag$|Total|differenz$)', feld) and (
+            # An amount of the invoice's cover sheet and its sub reports (...Betrag, ...Total..., Rundungsdifferenz), one of the
+            # amount fields of the data elsewhere: two decimals.
+            elif klasse.get(c) == 'TextBox' and (t.startswith('B2000') and re.search(r'^(?!Label).*(Betrag$|Total|differenz$)', feld)
+                                                  or feld.rpartition('.')[2] in betragsfelder) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', '#,##0.00')
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
@@ -810,6 +821,38 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         for sektion, controls in sektionen:
             for n, c in enumerate(c for c in controls if c in sätze and sektion not in formulare):
                 lage[c] = (0, max(linien.get(sektion, []) + [0.2]) + 0.2 * n, druckbreite, 0.2)
+        # A section of totals with a label named after it (B1058's GruppenFussTotalTotal) that side by side would wrap its labels
+        # letter by letter: rows of 0.2" (below a line the code draws across one), a label at the left with the value right
+        # after it in the code (the label named after the section: the report's sum), each value behind the currency
+        # (Währung) of the most alike name; the other labels a row each above, empty boxes right of the first, a sentence below.
+        for sektion, controls in sektionen:
+            frei = [c for c in controls if c not in lage]
+            labels = [c for c in frei if klasse.get(c) == 'Label']
+            summe = [c for c in frei if re.search(r'\b%s\.SummaryType\s*=' % c, text)]
+            if sektion in formulare or druckbreite / max(1, len(frei)) >= 0.5 or not summe or \
+                    not any(sektion.lower() in l.lower() for l in labels):
+                continue
+            werte = dict((l, frei[frei.index(l) + 1]) for l in labels if frei.index(l) + 1 < len(frei)
+                         and klasse.get(frei[frei.index(l) + 1]) == 'TextBox' and datenfeld.get(frei[frei.index(l) + 1]) != 'Währung')
+            werte.update((l, summe[0]) for l in labels if sektion.lower() in l.lower())
+            währung = zuordnung([c for c in frei if datenfeld.get(c) == 'Währung'], list(werte.values()),
+                                lambda a, b: gemeinsam(stamm_bericht(a), stamm_bericht(b)), 0)
+            links = min(max(0.09 * len(beschriftung(schlüssel[l])) + 0.15 for l in labels), druckbreite / 2)
+            y = 0
+            for l in sorted(labels, key=lambda l: (l in werte, frei.index(l))):
+                for linie in sorted(linien.get(sektion, [])):
+                    if y < linie < y + 0.19:
+                        y = linie
+                lage[l] = (0, y, links, 0.2)
+                if l in werte:
+                    lage[werte[l]] = (links + 0.6, y, 1.2, 0.2)
+                    lage.update((w, (links, y, 0.6, 0.2)) for w, v in währung.items() if v == werte[l])
+                y += 0.2
+            # A sentence of the section (above: below its lowest line) below these rows.
+            lage.update((c, (0, y + 0.2 * n, druckbreite, 0.2)) for n, c in enumerate(c for c in controls if c in sätze))
+            leer = [c for c in frei if c not in lage]
+            lage.update((c, (links + n * (druckbreite - links) / len(leer), 0, (druckbreite - links) / len(leer), 0.2))
+                        for n, c in enumerate(leer))
         for sektion, controls in sektionen:
             if not controls:
                 continue
