@@ -191,7 +191,8 @@ def zeilen_schlüssel(f):
     k = re.sub(r'^m?_?', '', f)
     k = re.sub(r'^(Ultra)?(Label|TextFeld|TextEditor|TextBox|Text|ComboBox|Combo|DateTimePicker|DateTimeEditor|Datum|CheckBox|'
                r'CheckEditor|NumericEditor|Numeric|Currency|Button|PictureBox|Picturebox|Bild|Option|Editor|Grid)(Suche)?', '', k)
-    return re.sub(r'(Einheit|Titel)$', '', k).lower()
+    # Mehrwertsteuer and MWST name one thing (mComboMehrwertsteuerSchlüssel beside mLabelMwStSchlüssel)
+    return re.sub(r'(Einheit|Titel)$', '', k).lower().replace('mehrwertsteuer', 'mwst')
 
 
 def gleicher_name(k1, k2):
