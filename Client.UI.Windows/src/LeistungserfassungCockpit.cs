@@ -173,13 +173,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
         /// <summary>
         /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) zur
-        /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, und liest danach die Liste neu.
+        /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, sonst zum Projekt der in der
+        /// Liste gewählten Leistung, und liest danach die Liste neu.
         /// </summary>
         private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
         {
             IView lQuelle = pQuelle ?? this;
             IDatenObjekt lAusObjekt = (IDatenObjekt)lQuelle.LiefereSelektiertenEintrag<TActivity>() ?? lQuelle.LiefereSelektiertenEintrag<TFavorite>()?.TActivity
-                ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>();
+                ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>() ?? lQuelle.LiefereSelektiertenEintrag<VMLeistung>()?.ProjektInstanz;
             // Ein eigener Kontext, damit ein ungespeichert geschlossener Eintrag nicht mit dem nächsten gespeichert wird.
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
             using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(lKontext))
