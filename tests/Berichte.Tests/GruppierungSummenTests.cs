@@ -101,7 +101,7 @@ namespace Berichte.Tests
 
             // 9000 s = 2:30, 14400 s = 4:00; the footer sums the amounts 300 + 480.
             Assert.Equal("4:00", lBericht.Decorator.LiefereControlText("Detail", "mTextBoxLeistung"));
-            Assert.Equal("780", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragSummeTotal"));
+            Assert.Equal("780.00", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragSummeTotal"));
         }
 
         [Fact]

@@ -21,6 +21,7 @@ namespace UserControls.Tests
         public LeistungenControllerTests()
         {
             mBenutzer.Setup(x => x.ZugriffLeistungen).Returns(new Mock<IZugriffsControllerLeistungen>().Object);
+            mBenutzer.Setup(x => x.ZugriffSpesenabrechung).Returns(new Mock<IZugriffsController>().Object);
             mKontext.Setup(x => x.Speicher).Returns(mSpeicher.Object);
             mKontext.Setup(x => x.AngemeldeterBenutzer).Returns(mBenutzer.Object);
         }
