@@ -508,8 +508,8 @@ def formular(controls, klasse, datenfeld):
     the values of one record are a unit); None for other sections. Form-like: two labels beside their values
     (a label with the value of the most alike name or field, else with a value beside it), two records in
     columns, or headings over sub reports."""
-    # A label bound to a field other than a label's text (Monat, not LabelRechnungsNr) shows a value itself: a row of its own.
-    labels = [c for c in controls if klasse.get(c) == 'Label' and 'Label' in datenfeld.get(c, 'Label')]
+    # A label bound to a field other than a label's text (Monat, not LabelRechnungsNr; an empty one binds none) shows a value itself: a row of its own.
+    labels = [c for c in controls if klasse.get(c) == 'Label' and 'Label' in (datenfeld.get(c) or 'Label')]
     werte = [c for c in controls if klasse.get(c) in WERTE]
     teil = lambda w: datenfeld.get(w, '').rpartition('.')
     spalten = collections.Counter(teil(w)[2] for w in werte if teil(w)[0])
@@ -649,11 +649,14 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
         controls = [c for c in controls if c not in unsichtbar]
         if s != 'Detail' and s not in formulare and not any(c in lage for c in controls):
             paare[s] = (controls, dict((c, detail.index(d)) for c, d in zuordnung(controls, detail, ähnlich, 2.5).items()))
-    # A table: its column headings (a section ...Spaltenüberschrift...) name the detail's values.
-    if not any('Spaltenüberschrift' in s and len(z) > 1 for s, (_, z) in paare.items()):
+    # A table: its column headings (a section ...Spaltenüberschrift..., else the sections of labels so named, B1058's:
+    # these alone, their other values in the row above) name the detail's values.
+    köpfe = [s for s, (controls, z) in paare.items() if len(z) > 1 and 'Spaltenüberschrift' in s + ''.join(controls)]
+    if not köpfe:
         return
+    nur = not any('Spaltenüberschrift' in s for s in köpfe)
     for s, (controls, z) in paare.items():
-        if not z or len(controls) < 2 or any(klasse.get(c) in WERTE and c not in z for c in controls):
+        if not z or len(controls) < 2 or (s not in köpfe if nur else any(klasse.get(c) in WERTE and c not in z for c in controls)):
             continue
         frei = [i for i in range(len(detail)) if i not in z.values()]
         titel = [c for c in controls if c not in z and 'titel' in stamm_bericht(c)]
