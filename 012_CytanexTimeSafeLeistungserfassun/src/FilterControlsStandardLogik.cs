@@ -800,6 +800,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 pFilterControlZeitraum.SetzeZeitbereich(pFilterEinstellungen.ZeitraumAbsolut.Value,
                                                         pFilterEinstellungen.Jahr.Value, pFilterEinstellungen.Monat,
                                                         pFilterEinstellungen.Kalenderwoche);
+                // The from/to dates then show the period the unit shows (its handler is suppressed here).
+                if (pFilterEinstellungen.ZeitraumAbsolut != Zeitraum.Individuell)
+                {
+                    BehandleWertGeändertZeiteinheit(pFilterControlZeitraum.LiefereFilterkriterienFürAndereControls());
+                }
             }
         }
 

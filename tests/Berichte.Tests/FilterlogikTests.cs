@@ -69,6 +69,30 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Gespeicherter_letzter_Tag_der_aktuellen_Woche_ist_wieder_ihr_Sonntag()
+        {
+            DateTime lEnde = Datumsfunktionen.Kalenderwoche.AktuelleKalenderwoche.Ende;
+
+            Assert.Equal(lEnde, Datumsfunktionen.LiefereDatum(Datumsfunktionen.BestimmeTagVorgabe(lEnde, 6)));
+        }
+
+        [Fact]
+        public void Wieder_geoeffnet_zeigen_Von_und_Bis_die_gespeicherte_Kalenderwoche()
+        {
+            FilterControlDatumsbereich lBereich = new FilterControlDatumsbereich();
+            FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.StartDatum };
+            FilterControlDatum lBis = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.EndeDatum };
+            var lLogik = new FilterControlsStandardLogik(null, new List<FilterControlBasis> { lBereich, lVon, lBis }, new Filterkriterien());
+
+            // As saved for a week whose dates match no relative preset.
+            lLogik.ÜbernehmeFilterEinstellungen(new FilterEinstellungen { TagDatumVon = TagZeitpunktAbhängig.UNDEFINIERT, TagDatumBis = TagZeitpunktAbhängig.UNDEFINIERT,
+                ZeitraumRelativ = ZeitraumZeitpunktAbhängig.UNDEFINIERT, ZeitraumAbsolut = Zeitraum.Kalenderwoche, Jahr = 2024, Kalenderwoche = 10 });
+
+            Assert.Equal(new DateTime(2024, 3, 4), lVon._Filterkriterium.Datum);
+            Assert.Equal(new DateTime(2024, 3, 10), lBis._Filterkriterium.Datum.Date);
+        }
+
+        [Fact]
         public void Ohne_Jahr_bleiben_die_gewaehlten_Daten()
         {
             FilterControlDatum lVon = new FilterControlDatum { _FilterkriteriumArt = FilterkriteriumArt.StartDatum };

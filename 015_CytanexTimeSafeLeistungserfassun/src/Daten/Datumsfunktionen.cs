@@ -1488,11 +1488,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 {
                     return TagZeitpunktAbhängig.AktuelleWocheErsterTag;
                 }
-                if (value == lDatum.AddDays(5))
-                {
-                    return TagZeitpunktAbhängig.AktuelleWocheLetzterTag;
-                }
-                if (value == lDatum.AddDays(7))
+                if (value == lDatum.AddDays(6))
                 {
                     return TagZeitpunktAbhängig.AktuelleWocheLetzterTag;
                 }

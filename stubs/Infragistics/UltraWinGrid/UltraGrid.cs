@@ -204,6 +204,18 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnKeyPress(e);
         }
 
+        /// <summary>
+        /// Monos Textfeld vergisst bei jedem Zeichen (WM_CHAR) die gewählte Zeile, auch bei Eingabe und Escape, die den
+        /// Text nicht ändern; bleibt der Text, bleibt die Zeile gewählt.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            int lIndex = base.SelectedIndex;
+            string lText = Text;
+            base.WndProc(ref m);
+            if (m.Msg == 0x0102 && lIndex >= 0 && lIndex < Items.Count && base.SelectedIndex < 0 && Text == lText) base.SelectedIndex = lIndex;
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             if (!ReadOnly) base.OnMouseWheel(e);
