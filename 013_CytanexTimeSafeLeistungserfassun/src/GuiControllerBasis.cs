@@ -218,6 +218,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
         }
 
+        /// <summary>
+        /// Verwirft einen neuen, nie gespeicherten Eintrag, an dessen Stelle im Detail-Dialog ein neuer tritt.
+        /// </summary>
+        protected virtual void VerwerfeNeuenEintrag(IDatenObjekt pObjekt)
+        {
+        }
+
         protected virtual void FühreAktionNachDemAnzeigenAus(IView pDetailDialog, IDatenObjekt pDatenObjekt)
         {
         }
@@ -450,13 +457,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Zeigt im offenen Detail-Dialog statt des bisherigen Eintrags den neuen.
+        /// Zeigt im offenen Detail-Dialog statt des bisherigen Eintrags den neuen; ein bisheriger, nie gespeicherter wird
+        /// verworfen (wie beim Schliessen ohne Speichern), damit ihn das nächste Speichern nicht mitspeichert.
         /// </summary>
         void ZeigeNeuenEintragImDetail(IView pDetailDialog, IDatenObjekt pNeu)
         {
             if (pNeu == null)
             {
                 return;
+            }
+            IDatenObjekt lBisher = pDetailDialog.LiefereSelektiertenEintrag<IDatenObjekt>();
+            if (mKontext.Speicher.IstNeu(lBisher))
+            {
+                VerwerfeNeuenEintrag(lBisher);
             }
             mHauptObjekt = LiefereHauptObjekt(pNeu, false);
             mZugriffsControllerHauptObjekt = mKontext.AngemeldeterBenutzer.LiefereZugriffsController(mHauptObjekt);

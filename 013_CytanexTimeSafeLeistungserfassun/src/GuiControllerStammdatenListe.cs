@@ -139,6 +139,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             Lösche((T)pObjekt);
         }
 
+        protected override void VerwerfeNeuenEintrag(IDatenObjekt pObjekt)
+        {
+            mKontext.Speicher.Entferne((T)pObjekt);
+        }
+
         protected override IDatenObjekt ErzeugeEintragBeimLöschen(int pObjektId, IView pBesitzer)
         {
             return null;

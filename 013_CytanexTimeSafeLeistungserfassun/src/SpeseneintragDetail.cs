@@ -113,8 +113,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
 
             // Pushing the entity back into all controls makes values derived from the edited text
-            // appear.
-            mBindingSourceSpeseneintrag.ResetCurrentItem();
+            // appear (ResetBindings: under Mono ResetCurrentItem does not push them).
+            mBindingSourceSpeseneintrag.ResetBindings(false);
         }
 
         private void mCheckBoxAndererBetrag_CheckedChanged(object sender, EventArgs e)
@@ -937,6 +937,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mTextBoxMenge.PromptChar = ' ';
             mTextBoxMenge.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             mToolTip.SetToolTip(mTextBoxMenge, resources.GetString("mTextBoxMenge.ToolTip"));
+            mTextBoxMenge.Validated += new EventHandler(mText_Validated);
             // 
             // mButtonLöscheMWSTSchlüssel
             // 

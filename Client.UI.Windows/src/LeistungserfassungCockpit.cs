@@ -173,14 +173,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
         /// <summary>
         /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) zur
-        /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, sonst zum Projekt der in der
-        /// Liste gewählten Leistung, und liest danach die Liste neu.
+        /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, sonst zur Tätigkeit des in der
+        /// Liste gewählten Zeiteintrags oder zum Projekt der dort gewählten Leistung, und liest danach die Liste neu.
         /// </summary>
         private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
         {
             IView lQuelle = pQuelle ?? this;
+            VMLeistung lLeistung = lQuelle.LiefereSelektiertenEintrag<VMLeistung>();
             IDatenObjekt lAusObjekt = (IDatenObjekt)lQuelle.LiefereSelektiertenEintrag<TActivity>() ?? lQuelle.LiefereSelektiertenEintrag<TFavorite>()?.TActivity
-                ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>() ?? lQuelle.LiefereSelektiertenEintrag<VMLeistung>()?.ProjektInstanz;
+                ?? mCockpit.LiefereSelektiertenEintrag<IDatenObjekt>() ?? (IDatenObjekt)(lLeistung?.LiefereLeistung() as TTimeService)?.TActivity ?? lLeistung?.ProjektInstanz;
             // Ein eigener Kontext, damit ein ungespeichert geschlossener Eintrag nicht mit dem nächsten gespeichert wird.
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
             using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(lKontext))

@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
@@ -64,6 +66,26 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
                 Navigation lNavigation = lHauptfenster.Navigation;
                 lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
                 Assert.IsType<LeistungserfassungCockpit>(lNavigation.AktiveView);
+            });
+        }
+
+        [Fact]
+        public void NeuerZeiteintrag_ZurZeileEinesZeiteintragsOhneKnoten_TrägtDessenTätigkeit()
+        {
+            MitHauptfenster(lHauptfenster =>
+            {
+                Navigation lNavigation = lHauptfenster.Navigation;
+                lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
+                BasisGrid lListe = ((SplitContainer)lNavigation.AktiveView.Control.Controls[0]).Panel2.Controls.OfType<LeistungserfassungAlleLeistungenGridMitFilter>().Single().ListeMitarbeiterLeistungen;
+                lListe.SelektiereEintrag(lListe.LiefereEinträge<VMLeistung>().Single(x => x.LiefereLeistung() is TTimeService));
+                TTimeService lNeu = null;
+                using (Timer lSchliessen = new Timer { Interval = 100 })
+                {
+                    lSchliessen.Tick += (s, e) => Application.OpenForms.OfType<DetailDialog>().ToList().ForEach(x => { lNeu = x.LiefereSelektiertenEintrag<TTimeService>(); x.Close(); });
+                    lSchliessen.Start();
+                    lListe.OnAktionAngefordert(new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag));
+                }
+                Assert.Equal(1, lNeu.TätigkeitsID);
             });
         }
 

@@ -17,7 +17,8 @@ namespace Start.Tests
 {
     /// <summary>
     /// Eine im Detail eines neuen Speseneintrags gewählte Spesenart zeigt ihre Währung, externen Kosten, ihr
-    /// Ertragskonto und ihren MWST-Schlüssel in den Feldern; verrechnet wird Menge 1 mal externe Kosten.
+    /// Ertragskonto und ihren MWST-Schlüssel in den Feldern; verrechnet wird Menge 1 mal externe Kosten, nach einer
+    /// getippten Menge diese mal externe Kosten.
     /// </summary>
     public class SpeseneintragDetailTests : IClassFixture<Datenbank>
     {
@@ -68,6 +69,14 @@ namespace Start.Tests
                         Assert.StartsWith("3400", lText("mComboErtragskonto"));
                         Assert.Equal("MWST 8.1%", lText("mComboMehrwertsteuerSchlüssel"));
                         Assert.Equal(50m, lView.LiefereSelektiertenEintrag<TExpenseService>().DecAmountInvoiced);
+
+                        // Eine getippte Menge zeigt ihren Betrag, sobald das Feld verlassen wird.
+                        Control lMenge = lView.Controls.Find("mTextBoxMenge", true).Single();
+                        lMenge.Focus();
+                        lMenge.Text = "2";
+                        lView.Controls.Find("mTextBoxText", true).Single().Focus();
+                        Application.DoEvents();
+                        Assert.Equal("100.00", lText("mTextBoxBetrag"));
                         lView.DeAktivieren();
                     }
                 }

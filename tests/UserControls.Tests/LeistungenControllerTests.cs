@@ -40,6 +40,20 @@ namespace UserControls.Tests
         }
 
         [Fact]
+        public void NeuImDetailVerwirftDenErsetztenUngespeichertenEintrag()
+        {
+            TExpenseService lBisher = new TExpenseService();
+            mSpeicher.Setup(x => x.FügeHinzu<TExpenseService>()).Returns(() => new TExpenseService());
+            mSpeicher.Setup(x => x.IstNeu(lBisher)).Returns(true);
+            ListenAttrappe lDetail = new ListenAttrappe();
+            lDetail.Selektion.Add(lBisher);
+
+            new GuiControllerSpeseneinträge(mKontext.Object, mListe).FühreAktionAus(lDetail, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+
+            mSpeicher.Verify(x => x.Entferne(lBisher), Times.Once());
+        }
+
+        [Fact]
         public void KopierenUndNeuHängtAmRechtDesSelektiertenSpeseneintrags()
         {
             Mock<IZugriffsControllerLeistungen> lRecht = new Mock<IZugriffsControllerLeistungen>();
