@@ -1055,9 +1055,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 						// The tasks and controlling grids inside the explorer do not pass
 						// selection changes to the base controller. Otherwise they would replace
-						// the main detail.
+						// the main detail. Nor does the expense list of the project's services:
+						// its own controller sets the valid actions of its context menu.
 						if (!(pQuelle is ProjektExplorerTätigkeitenGrid) &&
-						    !(pQuelle is ProjektExplorerControllingGrid))
+						    !(pQuelle is ProjektExplorerControllingGrid) &&
+						    !(pQuelle is SpeseneinträgeGrid))
 						{
 							base.ViewHatAktionAngefordert(pQuelle, pArgumente);
 						}

@@ -122,12 +122,33 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.KopierenUndNeuerSpeseneintrag);
             }
+            // As for the fees (GuiControllerHonorare): select all once the list has entries, Eigenschaften for exactly one readable entry.
+            if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereEinträge<IDatenObjekt>().Count > 0)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
+            if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController<IZugriffsControllerLeistungen>(lSelektiert[0]).Lesen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
+            }
             if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count > 0 && mKontext.AngemeldeterBenutzer.ZugriffSpesenabrechung.Ändern)
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InternAbrechnen);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InterneAbrechnungZurücksetzen);
             }
             return lAktionen;
+        }
+
+        /// <summary>
+        /// Nach dem Laden zeigt das Kontextmenu der Liste die Aktionen, die für die behaltene Selektion gültig sind.
+        /// </summary>
+        public override void AktualisiereListe()
+        {
+            base.AktualisiereListe();
+            if (mListeView != null)
+            {
+                SetzeGültigeAktionen(mListeView);
+            }
         }
 
         /// <summary>

@@ -119,6 +119,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             var lSubKontextMenuDrucken = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(BerichtTyp.BerichtTypLeistungMehrfach, typeof(TExpenseService), false);
             mKontextMenu.FügeSubKontextMenuHinzu(lSubKontextMenuDrucken);
+            FügeObservableHinzu(mKontextMenu);
             
             // Column-Header korrekt beschriften
             SetzeSpaltenÜberschriften();

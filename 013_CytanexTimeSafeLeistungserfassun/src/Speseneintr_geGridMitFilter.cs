@@ -164,7 +164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
 
             mGrid.Währung = mWährung;
-            mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.ProjektNr, new Filterkriterium(mProjekt.Struktur()));
+            mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.Projektelement, new Filterkriterium(mProjekt.Struktur()));
 
             // A new controller is built on every data source change, after all filter criteria are
             // set, so its first list load already uses them.

@@ -155,7 +155,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // The grid needs the currency before the controller loads the list, since the totals
             // and amounts are formatted in it.
             mGrid.Währung = mWährung;
-            mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.LeistungStruktur, new Filterkriterium(lSelektierter.Struktur()));
+            mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.Projektelement, new Filterkriterium(lSelektierter.Struktur()));
             // A new controller is built on every call; the earlier one is not taken off or
             // disposed here.
             mGuiController = new GuiControllerZeiteinträge(mKontext, mErweiterterFilter, mGrid);

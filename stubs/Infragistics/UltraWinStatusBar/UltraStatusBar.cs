@@ -20,6 +20,9 @@ namespace Infragistics.Win.UltraWinStatusBar
         {
             mPanels = new UltraStatusPanelsCollection(this);
             Dock = DockStyle.Bottom;
+            // The bar keeps the height it is given (22): a StatusStrip that sizes itself to its panels grew to several
+            // rows once laid out narrower than its fixed-width panels, and kept that height.
+            AutoSize = false;
         }
 
         public UltraStatusPanelsCollection Panels { get { return mPanels; } }

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// Die Listen der Spesen-, Zeit- und Materialeinträge eines Projekts (Projekte → Projekt → Leistungen) zeigen nur
+    /// dessen Einträge; das Kontextmenu der Spesenliste gibt Kopieren und Neu nur für genau einen selektierten Eintrag frei.
+    /// </summary>
+    public class ProjektLeistungslistenTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public ProjektLeistungslistenTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+            if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tProjects")) > 0)
+            {
+                return;
+            }
+            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"));
+            string lProjekt2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tProjects]")).Replace("VALUES (1, 1, 1, 'P-001', 'Website'", "VALUES (2, 1, 1, 'P-002', 'Shop'");
+            mDatenbank.Wert(lDemodaten + "\nSET IDENTITY_INSERT [dbo].[tProjects] ON\n" + lProjekt2 + @"
+SET IDENTITY_INSERT [dbo].[tProjects] OFF
+INSERT INTO tActivities (lMasterActivityID, lIncomeAccountID, decHourlyRate, bForInvoice, bProductive, bUseEmpHRate) VALUES (1, 1, 120, 1, 1, 0)
+INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive) VALUES (3, 3, 2, NULL, N'Shop', 1)
+INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive) VALUES (4, 3, 2, 2, N'Programmierung', 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, bForInvoice) VALUES (1, 1, 1, 1, 1, '2026-03-02', 1, 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, bForInvoice) VALUES (1, 1, 1, 1, 1, '2026-03-03', 1, 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, bForInvoice) VALUES (3, 1, 1, 1, 1, '2026-03-04', 1, 1)
+INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 1, '2026-03-02 08:00', 60, 60, 120, 1, 1)
+INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 2, '2026-03-03 08:00', 60, 60, 120, 1, 1)
+INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity) VALUES (1, 1, 1, 1, 1, '2026-03-02', 1)
+INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity) VALUES (3, 1, 1, 1, 1, '2026-03-03', 1)");
+        }
+
+        /// <summary>
+        /// Zeigt die Liste für P-001 in einem Fenster, wie ProjektLeistungen sie aktiviert und mit dem Projekt füllt.
+        /// </summary>
+        private void Zeige(BasisControl pListe, Action pPrüfe)
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    using (Form lFenster = new Form())
+                    {
+                        lFenster.Controls.Add(pListe);
+                        lFenster.Show();
+                        pListe.Aktivieren(lKontext, null);
+                        pListe.SetzeDatenquelle(new List<TProject> { lKontext.Speicher.Liefere<TProject>(1) });
+                        pPrüfe();
+                        pListe.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+        }
+
+        [Fact]
+        public void Listen_eines_Projekts_zeigen_nur_seine_Einträge()
+        {
+            var lAnzahl = new List<int>();
+            foreach (BasisControl lListe in new BasisControl[] { new SpeseneinträgeGridMitFilter(), new ZeiteinträgeGridMitFilter(), new MaterialeinträgeGridMitFilter() })
+            {
+                Zeige(lListe, () => lAnzahl.Add(lListe.LiefereEinträge<IDatenObjekt>().Count));
+            }
+
+            Assert.Equal(new[] { 2, 1, 1 }, lAnzahl);
+        }
+
+        [Fact]
+        public void Kopieren_und_Neu_nur_für_genau_einen_selektierten_Speseneintrag()
+        {
+            var lFreigegeben = new List<bool>();
+            var lListe = new SpeseneinträgeGridMitFilter();
+            Zeige(lListe, () =>
+            {
+                BasisGrid lGrid = (BasisGrid)lListe.Controls.Find("mGrid", true).Single();
+                Func<bool> lKopierenUndNeu = () => lGrid.ContextMenuStrip.Items["mMenuItemKopierenUndNeu"].Enabled;
+                List<IDatenObjekt> lEinträge = lGrid.LiefereEinträge<IDatenObjekt>();
+                lFreigegeben.Add(lKopierenUndNeu());
+                lGrid.SelektiereEintrag(lEinträge[0]);
+                lFreigegeben.Add(lKopierenUndNeu());
+                lGrid.SelektiereEinträge(lEinträge);
+                lFreigegeben.Add(lKopierenUndNeu());
+            });
+
+            Assert.Equal(new[] { false, true, false }, lFreigegeben);
+        }
+    }
+}
