@@ -489,6 +489,40 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Nichts zu tun...
         }
 
+        public void BerichtEreignis_GruppenKopfKTR_Format()
+        {
+            ZeigeDauerInStunden(GruppenKopfKTR);
+        }
+
+        public void BerichtEreignis_GruppenKopfProjekt_Format()
+        {
+            ZeigeDauerInStunden(GruppenKopfProjekt);
+        }
+
+        public void BerichtEreignis_GruppenKopfOrgeinheit_Format()
+        {
+            ZeigeDauerInStunden(GruppenKopfOrgeinheit);
+        }
+
+        public void BerichtEreignis_GruppenKopfMitarbeiter_Format()
+        {
+            ZeigeDauerInStunden(GruppenKopfMitarbeiter);
+        }
+
+        public void BerichtEreignis_GruppenKopfTätigkeit_Format()
+        {
+            ZeigeDauerInStunden(GruppenKopfTätigkeit);
+        }
+
+        /// <summary>
+        /// The group's durations sum seconds; they are shown in hours and minutes.
+        /// </summary>
+        private void ZeigeDauerInStunden(Section pSection)
+        {
+            foreach (GrapeCity.ActiveReports.SectionReportModel.TextBox lTextBox in pSection.Controls.OfType<GrapeCity.ActiveReports.SectionReportModel.TextBox>().Where(t => t.DataField.EndsWith("InSekunden")))
+                mDecorator.SetzeControlText(pSection.Name, lTextBox.Name, Convert.ToInt64(lTextBox.Value));
+        }
+
         public void BerichtEreignis_SeitenFuss_Format()
         {
             // Nichts zu tun...

@@ -839,6 +839,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
         }
 
+        public void BerichtEreignis_GruppenKopfAlle_Format()
+        {
+            mDecorator.SetzeControlText(GruppenKopfAlle.Name, mTextBoxAlleZeitDauer.Name, Convert.ToInt64(mTextBoxAlleZeitDauer.Value));
+        }
+
+        public void BerichtEreignis_GruppenFussAlleSummen_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussAlleSummen.Name, mTextBoxAlleSummenZeitDauer.Name, Convert.ToInt64(mTextBoxAlleSummenZeitDauer.Value));
+        }
+
         public void BerichtEreignis_SeitenFuss_Format()
         {
         }

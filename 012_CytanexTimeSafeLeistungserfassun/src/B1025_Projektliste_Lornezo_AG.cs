@@ -437,6 +437,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxZeitaufwand.Name, Convert.ToInt64(mTextBoxZeitaufwand.Value));
+        }
+
+        public void BerichtEreignis_GruppenFussSpaltenüberschrift_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussSpaltenüberschriften.Name, mTextBoxZeitaufwandTotal.Name, Convert.ToInt64(mTextBoxZeitaufwandTotal.Value));
         }
 
         public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()

@@ -389,6 +389,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, Convert.ToInt64(mTextBoxDauer.Value));
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauerVerrechenbar.Name, Convert.ToInt64(mTextBoxDauerVerrechenbar.Value));
+        }
+
+        public void BerichtEreignis_GruppenFussProjekt_Format()
+        {
+            mDecorator.SetzeControlText(GruppenFussProjekt.Name, mTextBoxDauerTotalProjekt.Name, Convert.ToInt64(mTextBoxDauerTotalProjekt.Value));
+            mDecorator.SetzeControlText(GruppenFussProjekt.Name, mTextBoxDauerVerrechenbarTotalprojekt.Name, Convert.ToInt64(mTextBoxDauerVerrechenbarTotalprojekt.Value));
         }
 
         public void BerichtEreignis_GruppierungKopfProjektgruppe_Format()

@@ -878,6 +878,9 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                     links, b = -rl, papier + 2 * rl
                 elif c not in qr:
                     links += rand
+                    # Those at the top of the page (report and page header) also below its top margin.
+                    if klasse.get(sektion) in ('ReportHeader', 'PageHeader') and (sektion not in formulare or c in lage):
+                        oben += rand
                 if 'Spaltenüberschrift' in sektion and art == 'Label' and c not in unsichtbar and re.match(r'B\d{4}_(?!\d\d_)', t):
                     if spaltenköpfe.setdefault(t[:5], (sektion, []))[0] == sektion:
                         spaltenköpfe[t[:5]][1].append((c, links, b))

@@ -721,7 +721,8 @@ namespace GrapeCity.ActiveReports
 				return;
 			}
 			bool lNeueSeiteDavor = pSection.NewPage == NewPage.Before || pSection.NewPage == NewPage.BeforeAfter;
-			// A footer printed at the bottom (PrintAtBottom) stands at the foot of its page, above the page footer.
+			// A footer printed at the bottom (PrintAtBottom) stands at the foot of its page, above the page footer: of this page
+			// where it fits below the content, else of the next.
 			float lHöhe = pBänder.Sum(b => b.Höhe);
 			bool lUnten = (pSection as ReportFooter)?.PrintAtBottom == true || (pSection as GroupFooter)?.PrintAtBottom == true;
 			for (int i = 0; i < pBänder.Count && !Abgebrochen; i++)
@@ -736,7 +737,7 @@ namespace GrapeCity.ActiveReports
 				}
 				if (mSeite == null)
 					BeginneSeite(pSection is ReportHeader);
-				if (mY + lBand.Höhe > mGrenzeUnten + 0.001F && mSeiteHatInhalt)
+				if (mY + (i == 0 && lUnten ? lHöhe : lBand.Höhe) > mGrenzeUnten + 0.001F && mSeiteHatInhalt)
 					NeueSeite();
 				if (i == 0 && lUnten && lHöhe <= mGrenzeUnten - mY)
 					mY = mGrenzeUnten - lHöhe;

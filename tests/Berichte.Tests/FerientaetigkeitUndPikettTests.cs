@@ -16,6 +16,7 @@ namespace Berichte.Tests
     /// <summary>
     /// B1022 und B1023 auf einer eigenen Datenbank des SQL-Server-Stellvertreters (SQLSTANDIN_PORT, sonst 14330):
     /// die Ferientätigkeit, die beide lesen, wird wie im Systemeinstellungsdialog gespeichert; B1023 zeigt Pikett und Material.
+    /// B1027 (Stundenrapport eines Kunden) zeigt die Dauer derselben Leistung.
     /// </summary>
     public class FerientaetigkeitUndPikettTests
     {
@@ -110,6 +111,25 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 Assert.Contains(@"Total\tab 0:00\tab 2:30\tab 2:30\par", lText);
                 // Der Seitenumbruch nach dem Mitarbeiter lässt am Ende keine leere Seite.
                 Assert.Equal(1, lBericht.Document.Pages.Count);
+            }
+        }
+
+        [Fact]
+        public void Stundenrapport_des_Kunden_zeigt_die_Dauer_in_Stunden()
+        {
+            using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
+            {
+                Filterkriterien lFilter = März();
+                lFilter.FügeHinzu(FilterkriteriumArt.Kunde, new Filterkriterium(BcOrganisation.Liefere(lKontext, 1)));
+                B1027_StundenrapportAllerProjekteEinesKunden lBericht = new B1027_StundenrapportAllerProjekteEinesKunden();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                // 9000 s: die Leistung und das Total ihres Projekts (nicht 9000).
+                Assert.Equal("2:30", lBericht.Decorator.LiefereControlText("Detail", "mTextBoxDauer"));
+                Assert.Equal("2:30", lBericht.Decorator.LiefereControlText("GruppenFussProjekt", "mTextBoxDauerVerrechenbarTotalprojekt"));
             }
         }
 

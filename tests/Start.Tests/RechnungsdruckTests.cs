@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
@@ -79,6 +81,43 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
                     Anmeldung.Abmelden();
                 }
             });
+        }
+
+        [Fact]
+        public void RechnungPdf_DeckblattMitQRFuss_ZeigtDenZahlteilAmFussDerSeite()
+        {
+            // Das Layout des Deckblatts zeigt seinen Fuss mit der QR-Rechnung (PrintAtBottom).
+            mDatenbank.Wert("UPDATE BerichtsDefinition SET layoutdatei = 0x3c4163746976655265706f7274734c61796f75743e3c53656374696f6e733e3c53656374696f6e204e616d653d225152526563686e756e6746222056697369626c653d2254727565222f3e3c2f53656374696f6e733e3c2f4163746976655265706f7274734c61796f75743e WHERE klassenname = 'B2000_DeckblattStandard'");
+            try
+            {
+                mDatenbank.Führe(() =>
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                    {
+                        Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                    }
+                    try
+                    {
+                        using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                        {
+                            string lInhalt = LiesPdf(BcRechnung.ErzeugePdf(lKontext, BcRechnungswesen.BearbeiteRechnung(lKontext, LiefereRechnung(lKontext)), true));
+                            // Der Zahlteil (Bild 595 x 312 pt) des Deckblatts, das ihn nicht mehr fasst, und des QR-Blatts steht
+                            // am Fuss seiner Seite (auf dem unteren Rand des Deckblatts bei 72 pt), nicht oben auf der Seite.
+                            MatchCollection lZahlteile = Regex.Matches(lInhalt, @" 0 0 311\.\d+ 0 ([\d.]+) cm");
+                            Assert.Equal(2, lZahlteile.Count);
+                            Assert.All(lZahlteile.Cast<Match>(), m => Assert.InRange(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), 0, 72.1));
+                        }
+                    }
+                    finally
+                    {
+                        Anmeldung.Abmelden();
+                    }
+                });
+            }
+            finally
+            {
+                mDatenbank.Wert("UPDATE BerichtsDefinition SET layoutdatei = NULL WHERE klassenname = 'B2000_DeckblattStandard'");
+            }
         }
 
         [Fact]
