@@ -336,12 +336,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return lListe;
         }
 
-        public override List<T> LiefereDeSelektierteEinträge<T>()
-        {
-            List<T> lSelektierte = LiefereSelektierteEinträge<T>();
-            return LiefereEinträge<T>().Where(x => !lSelektierte.Contains(x)).ToList();
-        }
-
         public override void AktualisiereDarstellung(bool pErstenEintragSelektieren = false)
         {
             if (Grid == null)

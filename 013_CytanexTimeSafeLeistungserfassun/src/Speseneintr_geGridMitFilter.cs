@@ -123,7 +123,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lBestehendeRechnung.IstBestehendeRechnung)
                 {
                     mGrid.ZeigeVerrechnenSpalte = false;
-                    mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.RechnungsNr, new Filterkriterium(lBestehendeRechnung.Rechnung.ID));
+                    mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.LeistungRechnung, new Filterkriterium(lBestehendeRechnung.Rechnung.ID));
                 }
                 else
                 {
@@ -137,7 +137,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mErweiterterFilter.EntferneFilterkriterium(FilterkriteriumArt.NurVerrechenbareLeistungenZeigen);
                 // Invoice mode always shows all persons, independent of the user's read rights
                 // checked in the project branch.
-                mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.Person, new Filterkriterium(Konstanten.AlleID)); // FAFI-194: Alle Mitarbeiter anzeigen
+                mErweiterterFilterView.SetzeFilterkriterium(FilterkriteriumArt.LeistungMitarbeiter, new Filterkriterium(Konstanten.AlleID)); // FAFI-194: Alle Mitarbeiter anzeigen
                 mWährung = lBestehendeRechnung.Rechnung.TMasterCurrency;
             }
             else
@@ -147,17 +147,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // cannot be widened.
                 if (mKontext.AngemeldeterBenutzer.DarfAlleLeistungenLesen(mProjekt))
                 {
-                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.Person, new Filterkriterium(Konstanten.AlleID));
+                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.LeistungMitarbeiter, new Filterkriterium(Konstanten.AlleID));
                 }
                 else if (mKontext.AngemeldeterBenutzer.ZugriffLeistungen.LesenFremdeDatenEigeneOE)
                 {
-                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.InsgesamtOE, new Filterkriterium(mKontext.AngemeldeterBenutzer.MitarbeiterDaten.TDepartment.ID));
+                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.LeistungOrganisationseinheit, new Filterkriterium(mKontext.AngemeldeterBenutzer.MitarbeiterDaten.TDepartment.ID));
                 }
                 else
                 {
-                    mErweiterterFilter.SperreFilterkriterium(FilterkriteriumArt.InsgesamtOE);
-                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.Person, new Filterkriterium(mKontext.AngemeldeterBenutzer.ID));
-                    mErweiterterFilter.SperreFilterkriterium(FilterkriteriumArt.Person);
+                    mErweiterterFilter.SperreFilterkriterium(FilterkriteriumArt.LeistungOrganisationseinheit);
+                    mErweiterterFilter.SetzeFilterkriterium(FilterkriteriumArt.LeistungMitarbeiter, new Filterkriterium(mKontext.AngemeldeterBenutzer.ID));
+                    mErweiterterFilter.SperreFilterkriterium(FilterkriteriumArt.LeistungMitarbeiter);
                 }
 
                 mWährung = mProjekt.TMasterCurrency;

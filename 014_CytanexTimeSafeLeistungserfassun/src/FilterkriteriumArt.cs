@@ -629,8 +629,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Zeitspanne_Bis,
         Zeitspanne_Von,
         ZuAbschlagVorlageAktiv,
-        ZugeordneteRechnung,
-        ZusatzeintragAnzahlMaxmial,
+        ZugeordneteRechnung = Rechnung, // derselbe Wert wie Rechnung (gleiches Filterkriterium unter anderem Namen)
+        ZusatzeintragAnzahlMaxmial = 529, // Zählung wie vor dem Alias oben
         ZusätzlichesAttributEntität = EntitaetAlsZahl, // derselbe Wert wie EntitaetAlsZahl (gleiches Filterkriterium unter anderem Namen)
         ÜbergeordneteVerbindung = 531, // Zählung wie vor dem Alias oben
         AttributID,
@@ -1471,10 +1471,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         InsgesamtOE,
         KontaktVollerName,
         KundeID,
-        LeistungMitarbeiter,
-        LeistungOrganisationseinheit,
-        LeistungRechnung,
-        LeistungStruktur,
+        LeistungMitarbeiter = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        LeistungOrganisationseinheit = Organisationseinheit, // derselbe Wert wie Organisationseinheit (gleiches Filterkriterium unter anderem Namen)
+        LeistungRechnung = Rechnung, // derselbe Wert wie Rechnung (gleiches Filterkriterium unter anderem Namen)
+        LeistungStruktur = 1370, // Zählung wie vor den Aliasen oben
         LeistungVorgangsdatum,
         LeistungenSchonVerrechnet,
         LeistungsartenAnzeigen,
@@ -1482,8 +1482,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         MitRechnungsstatusVorlaeufigErfassen,
         MitarbeiterAut,
         MitarbeiterIstAufgabeEmpfangenID,
-        MitarbeiterLeistungenID,
-        NamenNummerGruppe,
+        MitarbeiterLeistungenID = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        NamenNummerGruppe = 1379, // Zählung wie vor dem Alias oben
         NurSTRINGSKennzeichen,
         NurSelektierbareStammdaten,
         NurVerrechenbareLeistungenZeigen,

@@ -43,18 +43,24 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
 INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 2, '2026-03-03 08:00', 60, 60, 120, 1, 1)
 INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity) VALUES (1, 1, 1, 1, 1, '2026-03-02', 1)
 INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity) VALUES (3, 1, 1, 1, 1, '2026-03-03', 1)");
+            // Nina darf nur ihre eigenen Leistungen lesen (keine Rechte); je ein Eintrag von ihr in P-001
+            int lNina = mDatenbank.NeuerMitarbeiter("nina", false);
+            mDatenbank.Wert(@"UPDATE tEmployees SET strRights = REPLICATE('0', 100), strPwd = (SELECT strPwd FROM tEmployees WHERE lEmployeeID = 1) WHERE lEmployeeID = @p0
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, bForInvoice) VALUES (1, @p0, 1, 1, 1, '2026-03-05', 1, 1)
+INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (@p0, 1, 1, 1, '2026-03-05 08:00', 60, 60, 120, 1, 1)
+INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity) VALUES (1, @p0, 1, 1, 1, '2026-03-05', 1)", lNina);
         }
 
         /// <summary>
         /// Zeigt die Liste für P-001 in einem Fenster, wie ProjektLeistungen sie aktiviert und mit dem Projekt füllt.
         /// </summary>
-        private void Zeige(BasisControl pListe, Action pPrüfe)
+        private void Zeige(BasisControl pListe, Action pPrüfe, string pLogin = "admin")
         {
             mDatenbank.Führe(() =>
             {
                 using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
                 {
-                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, pLogin, "admin"));
                 }
                 try
                 {
@@ -85,7 +91,31 @@ INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMa
                 Zeige(lListe, () => lAnzahl.Add(lListe.LiefereEinträge<IDatenObjekt>().Count));
             }
 
-            Assert.Equal(new[] { 2, 1, 1 }, lAnzahl);
+            Assert.Equal(new[] { 3, 2, 2 }, lAnzahl);
+        }
+
+        [Fact]
+        public void Statuszeile_der_Zeit_und_Materialliste_zählt_die_Einträge()
+        {
+            var lStatus = new List<string>();
+            foreach (BasisControl lListe in new BasisControl[] { new ZeiteinträgeGridMitFilter(), new MaterialeinträgeGridMitFilter() })
+            {
+                Zeige(lListe, () => lStatus.Add(((Infragistics.Win.UltraWinStatusBar.UltraStatusBar)lListe.Controls.Find("mUltraStatusBar", true).Single()).Panels[0].Text));
+            }
+
+            Assert.Equal(new[] { "Elemente: 2", "Elemente: 2" }, lStatus);
+        }
+
+        [Fact]
+        public void Wer_nur_eigene_Leistungen_lesen_darf_sieht_nur_seine_Einträge()
+        {
+            var lAnzahl = new List<int>();
+            foreach (BasisControl lListe in new BasisControl[] { new SpeseneinträgeGridMitFilter(), new ZeiteinträgeGridMitFilter(), new MaterialeinträgeGridMitFilter() })
+            {
+                Zeige(lListe, () => lAnzahl.Add(lListe.LiefereEinträge<IDatenObjekt>().Count), "nina");
+            }
+
+            Assert.Equal(new[] { 1, 1, 1 }, lAnzahl);
         }
 
         [Fact]
