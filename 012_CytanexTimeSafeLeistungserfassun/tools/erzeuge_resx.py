@@ -707,6 +707,37 @@ def reihenlage(sektionen, klasse, datenfeld, formulare, breite, lage):
             lage[c] = (0, y, breite, 0.2)
             y += 0.2
 
+def summenlage(sektionen, klasse, datenfeld, lage, breite, text):
+    """Left, Top, Width, Height of group sections that sum the same fields (B1019's cost unit, project, unit, employee and
+    activity headers: Betrag, Dauer, DauerVerr), side by side they would stand in other columns in each and run into each
+    other (not where they stand in the same columns already): each field they share a column of its own at the right, the same in each (in the order of the first such section
+    of the report), their other controls (the group's name ...) side by side in the room left of them. Added to lage."""
+    reihe = re.findall(r'Sections\.Add\((?:this\.)?(\w+)\)', text)
+    summen = dict((s, [c for c in controls if c not in lage and datenfeld.get(c) and
+                       re.search(r'\b%s\.SummaryType\s*=\s*[\w.]*SummaryType\.(?!None\b)' % c, text)])
+                  for s, controls in sektionen if klasse.get(s) in ('GroupHeader', 'GroupFooter'))
+    felder = collections.Counter(f for s in summen for f in set(datenfeld[c] for c in summen[s]))
+    geteilt = dict((s, [c for c in summen[s] if felder[datenfeld[c]] > 1]) for s in summen)
+    geteilt = dict((s, cs) for s, cs in geteilt.items() if len(cs) > 1)
+    # Only where side by side a field stands in other columns in different sections.
+    steuer = dict(sektionen)
+    neben = collections.defaultdict(set)
+    for s in geteilt:
+        for c in geteilt[s]:
+            neben[datenfeld[c]].add(round(steuer[s].index(c) / len(steuer[s]), 3))
+    if len(geteilt) < 2 or all(len(x) == 1 for x in neben.values()):
+        return
+    spalten = list(collections.OrderedDict.fromkeys(datenfeld[c] for s in sorted(geteilt, key=lambda s: reihe.index(s) if s in reihe else len(reihe))
+                                                    for c in geteilt[s]))
+    andere = dict((s, [c for c in controls if c not in geteilt[s] and c not in lage]) for s, controls in sektionen if s in geteilt)
+    w = breite / (len(spalten) + max(map(len, andere.values())))
+    for s in geteilt:
+        for c in geteilt[s]:
+            lage[c] = (breite - (len(spalten) - spalten.index(datenfeld[c])) * w, 0, w, 0.2)
+        for i, c in enumerate(andere[s]):
+            b = (breite - len(spalten) * w) / len(andere[s])
+            lage[c] = (i * b, 0, b, 0.2)
+
 def seitenbreite(text):
     """The printable width of a report's page: its paper (turned for landscape) less the margins (1" each if not set)."""
     quer = re.search(r'Orientation\s*=\s*[\w.]*PageOrientation\.Landscape', text)
@@ -787,6 +818,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
             r'new\s+System\.Drawing\.SizeF\(([\d.]+)F', text) if v == v2)
         tabellenlage(sektionen, klasse, datenfeld, formulare, linien, druckbreite, unsichtbar, orte, lage)
         reihenlage(sektionen, klasse, datenfeld, formulare, druckbreite, lage)
+        summenlage([(s, c) for s, c in sektionen if s not in formulare], klasse, datenfeld, lage, druckbreite, text)
         # A sub report under its report's column headings (B2000's Mitarbeiter, Menge, Leistung, BetragInWährung): each value
         # under the heading of the most alike name, the others under the free heading between those of their neighbours, else
         # under the one no value takes, one below the other; one alone under its heading also across the free ones right of it.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common;
@@ -8,6 +9,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using GrapeCity.ActiveReports.Export.Word.Section;
+using GrapeCity.ActiveReports.SectionReportModel;
 using Moq;
 using Xunit;
 
@@ -102,6 +104,17 @@ namespace Berichte.Tests
             // 9000 s = 2:30, 14400 s = 4:00; the footer sums the amounts 300 + 480.
             Assert.Equal("4:00", lBericht.Decorator.LiefereControlText("Detail", "mTextBoxLeistung"));
             Assert.Equal("780.00", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragSummeTotal"));
+        }
+
+        [Fact]
+        public void Querverrechnung_zeigt_die_Summen_jeder_Gruppe_in_denselben_Spalten()
+        {
+            // The cost unit, project, unit, employee and activity headers each sum amount and durations: each field in one
+            // column (they stood in other columns in each header, the employee's name ran into the next value).
+            B1019_Querverrechnung lBericht = new B1019_Querverrechnung();
+            foreach (string lFeld in new[] { "Betrag", "DauerInSekunden", "DauerVerrInSekunden" })
+                Assert.Single(lBericht.Sections.OfType<GroupHeader>().SelectMany(s => s.Controls.OfType<TextBox>())
+                                      .Where(t => t.DataField == lFeld).Select(t => t.Left).Distinct());
         }
 
         [Fact]
