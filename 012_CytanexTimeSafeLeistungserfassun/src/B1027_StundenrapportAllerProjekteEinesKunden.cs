@@ -372,6 +372,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // Goes through the self reference mReport, which is the same object as this.
             lZeitraum = mReport.Decorator.Filterkriterien.BildeZeitraumText(" - ");
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, lZeitraum);
+            mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxRapportnummer.Name, mRapportNummer);
 
             // Benutzer und Systemdatum
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));
