@@ -324,8 +324,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien = pFilterkriterien;
             // The period defaults to the first day of the current month up to today; these entries
             // are added to whatever criteria the caller passed in before the dialog opens.
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datumvon, new Filterkriterium(DateTime.Today.ErsterTagDesMonats()));
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datumbis, new Filterkriterium(DateTime.Today));
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernVon, new Filterkriterium(DateTime.Today.ErsterTagDesMonats()));
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernBis, new Filterkriterium(DateTime.Today));
 
             // The dialog is disposed when it closes; the preview is started from within the dialog
             // through the report and preview window handed to it.

@@ -291,8 +291,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.Filterkriterien = pFilterkriterien;
 			// The default period runs from the first of the current month to today. It is added to
 			// the criteria object passed in, so the caller's instance is changed too.
-			mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.ZeitraumVonDatum, new Filterkriterium(DateTimeExtensions.ErsterTagDesMonats(DateTime.Today)));
-			mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.ZeitraumBisDatum, new Filterkriterium(DateTime.Today));
+			mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernVon, new Filterkriterium(DateTimeExtensions.ErsterTagDesMonats(DateTime.Today)));
+			mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumÄndernBis, new Filterkriterium(DateTime.Today));
 
 			using (FilterDialogBasis filterDialog = new FilterDialogB1074())
 			{
@@ -335,7 +335,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.AktuellerDatensatz = null;
 
 			// Definiere statische Textfelder
-			mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - "));
+			mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - ", FilterkriteriumArt.DatumÄndernVon, FilterkriteriumArt.DatumÄndernBis));
 			mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxZahlungsstatus.Name, FilterRechnungsZahlungsstatus);
 			mReport.Decorator.SetzeControlText(BerichtKopf.Name, mTextBoxWährung.Name, mDecorator.Kontext.SystemEinstellungen.Stammwährung.StrCurrency);
 			// Header texts are set once at report start, since they depend only on the filter and

@@ -57,7 +57,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             return new List<FilterkriteriumArt>()
                        {
                            FilterkriteriumArt.StartDatum, FilterkriteriumArt.EndeDatum, FilterkriteriumArt.BerichtsperiodeStart,
-                           FilterkriteriumArt.BerichtsperiodeEnde, FilterkriteriumArt.Berichtsperiode1, FilterkriteriumArt.Berichtsperiode2, FilterkriteriumArt.Berichtsperiode3, FilterkriteriumArt.Berichtsperiode4, FilterkriteriumArt.Berichtsperiode5, FilterkriteriumArt.Berichtsperiode6
+                           FilterkriteriumArt.BerichtsperiodeEnde, FilterkriteriumArt.Berichtsperiode1, FilterkriteriumArt.Berichtsperiode2, FilterkriteriumArt.Berichtsperiode3, FilterkriteriumArt.Berichtsperiode4, FilterkriteriumArt.Berichtsperiode5, FilterkriteriumArt.Berichtsperiode6,
+                           FilterkriteriumArt.DatumÄndernVon, FilterkriteriumArt.DatumÄndernBis
                        };
         }
 

@@ -1260,8 +1260,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Präsenzzeittyp,
         RadioGroupVerrechnungsstatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
         RechnungCheckBox = 1156, // Zählung wie vor dem Alias oben
-        RechnungZahlungsStatus,
-        RechnungsFilterRechnungsStatus,
+        RechnungZahlungsStatus = Zahlungsstatus, // derselbe Wert wie Zahlungsstatus (gleiches Filterkriterium unter anderem Namen)
+        RechnungsFilterRechnungsStatus = 1158, // Zählung wie vor dem Alias oben
         RechnungsFilterRechnungsStatusColor,
         RechnungsFilterZusatzFilterRechnungsAusstelldatum,
         RechnungsPerDatum,

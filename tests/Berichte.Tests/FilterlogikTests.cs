@@ -39,6 +39,23 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Debitorenliste_zeigt_den_voreingestellten_Zeitraum_in_ihren_Datumsfeldern()
+        {
+            // B1074 (and B1071) preset their period under the names their dialog's date controls and the invoice query carry.
+            Filterkriterien lVoreinstellungen = new Filterkriterien();
+            lVoreinstellungen.FügeHinzu(FilterkriteriumArt.DatumÄndernVon, new Filterkriterium(new DateTime(2024, 3, 1)));
+            lVoreinstellungen.FügeHinzu(FilterkriteriumArt.DatumÄndernBis, new Filterkriterium(new DateTime(2024, 3, 20)));
+            using (FilterDialogBasis lDialog = new FilterDialogB1074())
+            {
+                lDialog.FilterControlsLogik = new FilterControlsStandardLogik(null, lDialog.FilterControls, lVoreinstellungen);
+                lDialog.LadeDaten();
+
+                Assert.Equal(new DateTime(2024, 3, 1), lDialog[FilterkriteriumArt.Datum_Von_optional]._Filterkriterium.Datum);
+                Assert.Equal(new DateTime(2024, 3, 20), lDialog[FilterkriteriumArt.DatumÄndernBis]._Filterkriterium.Datum);
+            }
+        }
+
+        [Fact]
         public void Gewaehlter_Monat_setzt_Von_und_Bis_unter_den_Namen_des_Dialogs()
         {
             // The period and date controls under the names FilterDialogMitarbeiterVonBis gives them (B0001, B1036).
