@@ -67,14 +67,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Filter der Leistungen eines Mitarbeiters (seine Designer-Datei fehlt): er hält die gesetzten Kriterien und die angehängten Filter
-    /// (<see cref="BasisFilter"/>).
-    /// </summary>
-    public class LeistungserfassungAlleLeistungenFilterMitarbeiter : BasisFilter
-    {
-    }
-
-    /// <summary>
     /// Filter der Arbeitsübersicht (seine Designer-Datei fehlt): er hält die gesetzten Kriterien und die angehängten Filter
     /// (<see cref="BasisFilter"/>).
     /// </summary>

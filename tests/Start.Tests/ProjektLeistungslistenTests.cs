@@ -119,6 +119,36 @@ INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMa
         }
 
         [Fact]
+        public void Leistungserfassung_zeigt_wer_nur_eigene_Leistungen_lesen_darf_nur_seine_Einträge()
+        {
+            int lAnzahl = 0;
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "nina", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    {
+                        Navigation lNavigation = lHauptfenster.Navigation;
+                        lNavigation.Aktivieren(null);
+                        lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
+                        lAnzahl = ((SplitContainer)lNavigation.AktiveView.Control.Controls[0]).Panel2.Controls.OfType<LeistungserfassungAlleLeistungenGridMitFilter>().Single().ListeMitarbeiterLeistungen.LiefereEinträge<VMLeistung>().Count;
+                        lNavigation.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+
+            Assert.Equal(3, lAnzahl);
+        }
+
+        [Fact]
         public void Kopieren_und_Neu_nur_für_genau_einen_selektierten_Speseneintrag()
         {
             var lFreigegeben = new List<bool>();
