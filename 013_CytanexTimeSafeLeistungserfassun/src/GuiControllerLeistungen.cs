@@ -158,6 +158,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       // Listeners are told about the change even when nothing differs, so dependent views refresh
       // after every reload.
       this.OnAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert));
+
+      // The list's context menu shows the actions valid for the kept selection.
+      SetzeGültigeAktionen(mListeView);
     }
 
     /// <summary>

@@ -359,6 +359,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
             }
+            FügeObservableHinzu(mKontextMenu);
         }
     }
 

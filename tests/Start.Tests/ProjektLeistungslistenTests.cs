@@ -149,6 +149,40 @@ INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMa
         }
 
         [Fact]
+        public void Leistungserfassung_gibt_Eigenschaften_nur_für_genau_eine_selektierte_Leistung_frei()
+        {
+            var lFreigegeben = new List<bool>();
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    {
+                        Navigation lNavigation = lHauptfenster.Navigation;
+                        lNavigation.Aktivieren(null);
+                        lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
+                        BasisGrid lGrid = ((SplitContainer)lNavigation.AktiveView.Control.Controls[0]).Panel2.Controls.OfType<LeistungserfassungAlleLeistungenGridMitFilter>().Single().ListeMitarbeiterLeistungen;
+                        Func<bool> lEigenschaften = () => lGrid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Eigenschaften").Enabled;
+                        lFreigegeben.Add(lEigenschaften());
+                        lGrid.SelektiereEinträge(lGrid.LiefereEinträge<IDatenObjekt>().Take(2).ToList());
+                        lFreigegeben.Add(lEigenschaften());
+                        lNavigation.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+
+            Assert.Equal(new[] { true, false }, lFreigegeben);
+        }
+
+        [Fact]
         public void Kopieren_und_Neu_nur_für_genau_einen_selektierten_Speseneintrag()
         {
             var lFreigegeben = new List<bool>();
