@@ -639,7 +639,8 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
         if nummer and re.search(r'\D%s$' % nummer.group(), stamm_bericht(d)):
             werte.append(3)
         for x, b, abzug in ((a, stamm_bericht(d), 0), (a, datenfeld.get(d, '').rpartition('.')[2].lower(), 0.5),
-                            (wortfolge(c), wortfolge(d), 0)):
+                            (wortfolge(c), wortfolge(d), 0),
+                            (datenfeld.get(c, '').rpartition('.')[2].lower(), datenfeld.get(d, '').rpartition('.')[2].lower(), 0.5)):
             n = gemeinsam(x, b)
             if n and (n in (len(x), len(b)) or n >= 4 and 2 * n >= max(len(x), len(b))):
                 werte.append(n + (10 if n == len(b) else 0) - abzug)
@@ -792,7 +793,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                  if f in betragsfelder and c not in datenfeld]
         for c, feld in list(datenfeld.items()) + werte:
             k = c + '.OutputFormat'
-            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
+            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$|(?-i:[a-zäöü]Am)$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')

@@ -118,6 +118,21 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Debitorenliste_zeigt_die_Kundensummen_unter_ihren_Spalten()
+        {
+            // Each sum of a customer (textBox1 sums TotalBetragExklMWST) stands under the detail value of its field.
+            B1074_Debitorenliste lBericht = new B1074_Debitorenliste();
+            foreach (TextBox lSumme in lBericht.Sections["GruppenFussKunde"].Controls.OfType<TextBox>())
+                Assert.Equal(lBericht.Sections["Detail"].Controls.OfType<TextBox>().Single(t => t.DataField == lSumme.DataField).Left, lSumme.Left);
+        }
+
+        [Fact]
+        public void Debitorenliste_zeigt_die_Faelligkeit_ohne_Zeit()
+        {
+            Assert.Equal("dd.MM.yyyy", ((TextBox)new B1074_Debitorenliste().Sections["Detail"].Controls["mTextBoxFälligkeit"]).OutputFormat);
+        }
+
+        [Fact]
         public void Spesenabrechnung_zeigt_die_Werte_unter_ihren_Spalten_und_summiert_Menge_und_Betrag()
         {
             TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
