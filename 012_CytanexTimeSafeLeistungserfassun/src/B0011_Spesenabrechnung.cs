@@ -206,11 +206,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void SetzeDatenquelle(Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien pFilterkriterien)
         {
             mDecorator.Filterkriterien = pFilterkriterien;
-            // The expense query reads the clearing status as SpesenAbrechnungsStatus: Offene are the entries not cleared
-            // (AbrechnungAusstehend); Alle and Verrechnet add no criterion.
-            if (pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.AbrechnungsStatus) == (int)InternerAbrechnungsStatus.Konstanten.ID_Offene)
-                pFilterkriterien.FügeHinzu(FilterkriteriumArt.SpesenAbrechnungsStatus, new Filterkriterium((int)Verrechnungsstatus.Konstanten.AbrechnungAusstehend));
-
             // Dem Bericht ist für die Daten eine Mitarbeiter-ID zu übergeben.
             if (pFilterkriterien.ContainsKey(FilterkriteriumArt.Mitarbeiter_VonBis))
             {

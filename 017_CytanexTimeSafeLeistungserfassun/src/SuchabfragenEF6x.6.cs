@@ -282,6 +282,27 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             int? lInternAbgerechnetStatus = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.InterneAbrechnungAbgerechnetStatus);
 
+            // The reports' dialogs give the internal clearing status (InternerAbrechnungsStatus): the cleared ones list only
+            // cleared entries, the open ones only those not cleared (as the Spesenabrechnung view maps them); Alle adds none.
+            if (lInternAbgerechnetStatus.HasValue == false)
+            {
+                switch ((InternerAbrechnungsStatus.Konstanten?)pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.InternerAbrechnungsStatus))
+                {
+                    case InternerAbrechnungsStatus.Konstanten.Abgerechnet:
+                    case InternerAbrechnungsStatus.Konstanten.Verrechnet:
+                    case InternerAbrechnungsStatus.Konstanten.ID_Verrechnet:
+                    case InternerAbrechnungsStatus.Konstanten.VerrechnetUndExportiert:
+                        lInternAbgerechnetStatus = (int)Verrechnungsstatus.Konstanten.Abgerechnet;
+                        break;
+                    case InternerAbrechnungsStatus.Konstanten.ID_Offene:
+                    case InternerAbrechnungsStatus.Konstanten.NichtAbgerechnet:
+                    case InternerAbrechnungsStatus.Konstanten.NichtInternAbgerechnet:
+                    case InternerAbrechnungsStatus.Konstanten.ZurAbrechnungVorschlagen:
+                        lInternAbgerechnetStatus = (int)Verrechnungsstatus.Konstanten.AbrechnungAusstehend;
+                        break;
+                }
+            }
+
             if (lInternAbgerechnetStatus.HasValue == true)
             {
                 switch ((Verrechnungsstatus.Konstanten)lInternAbgerechnetStatus.Value)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Text;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
 using Cytanex.TimeSafeLeistungserfassung.Common;
@@ -13,7 +14,8 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// B1027 druckt seine Rapportnummer, B0011 mit Abrechnungsstatus Offene nur nicht abgerechnete Spesen
+    /// B1027 druckt seine Rapportnummer, B0011 mit Abrechnungsstatus Offene nur nicht abgerechnete Spesen,
+    /// verrechnete Spesen sind die abgerechneten
     /// (eigene Datenbank des SQL-Server-Stellvertreters, SQLSTANDIN_PORT).
     /// </summary>
     public class RapportnummerUndSpesenstatusTests
@@ -85,6 +87,18 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
                 File.Delete(lDatei);
                 Assert.Contains(">Bahn offen<", lTexte);
                 Assert.DoesNotContain("Taxi abgerechnet", lTexte);
+            }
+        }
+
+        [Fact]
+        public void Verrechnete_Spesen_der_Berichte_sind_nur_die_abgerechneten()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.InternerAbrechnungsStatus, new Filterkriterium(new InternerAbrechnungsStatus(InternerAbrechnungsStatus.Konstanten.Verrechnet)));
+
+                Assert.Equal(new[] { "Taxi abgerechnet" }, BcSpeseneintrag.Liefere(lKontext, lFilter).Select(o => o.StrRemarks));
             }
         }
     }
