@@ -58,7 +58,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                        {
                            FilterkriteriumArt.StartDatum, FilterkriteriumArt.EndeDatum, FilterkriteriumArt.BerichtsperiodeStart,
                            FilterkriteriumArt.BerichtsperiodeEnde, FilterkriteriumArt.Berichtsperiode1, FilterkriteriumArt.Berichtsperiode2, FilterkriteriumArt.Berichtsperiode3, FilterkriteriumArt.Berichtsperiode4, FilterkriteriumArt.Berichtsperiode5, FilterkriteriumArt.Berichtsperiode6,
-                           FilterkriteriumArt.DatumÄndernVon, FilterkriteriumArt.DatumÄndernBis
+                           FilterkriteriumArt.DatumÄndernVon, FilterkriteriumArt.DatumÄndernBis,
+                           FilterkriteriumArt.DatumAutokilometerVon, FilterkriteriumArt.DatumAutokilometerBis, FilterkriteriumArt.DatumVonAutokilometer, FilterkriteriumArt.DatumBisAutokilometer
                        };
         }
 
