@@ -95,7 +95,7 @@ zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</v
 feldtexte = {}
 # Fields of report data that hold a date (DateTime DatumLeistung, DateTime ErstelltAm).
 datumsfelder = set()
-# Fields of report data that hold an amount (decimal Betrag, UmsatzSpesen, Stundensatz, Total; not hours, percentages, counts).
+# Fields of report data that hold an amount (decimal Betrag, UmsatzSpesen, Stundensatz, Total, OffenPerHeute; not hours, percentages, counts).
 betragsfelder = set()
 for name in sorted(os.listdir(SRC)):
     if name.endswith('.cs'):
@@ -104,9 +104,11 @@ for name in sorted(os.listdir(SRC)):
         datumsfelder.update(f for f in re.findall(r'public\s+DateTime\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
                             if re.search(r'(?i:datum)|[a-zäöü]Am$', f))
         betragsfelder.update(f for f in re.findall(r'public\s+[Dd]ecimal\??\s+(\w+)\s*(?:\{|=>)', lies(os.path.join(SRC, name)))
-                             if (re.search(r'Betrag|Kosten|[Hh]onorar|[Aa]nsatz|[Ss]atz$|Preis|Umsatz|Ertrag|Gewinn|Spesen|Akonto|Provision|Mahngebühr|Rundungsdifferenz', f)
+                             if (re.search(r'Betrag|Kosten|[Hh]onorar|[Aa]nsatz|[Ss]atz$|Preis|Umsatz|Ertrag|Gewinn|Spesen|Akonto|Provision|Mahngebühr|Rundungsdifferenz|Offen|^OP[A-Z]|Bezahlt', f)
                                  or 'Total' in f and not re.search(r'Zeit|[Ss]tunden|Dauer|Sekunden|Minuten|Absenz|Präsenz|Ferien|Anzahl|Menge', f))
                              and not re.search(r'Prozent|Proz$|quote|MW[Ss]t?Satz|InStunden', f))
+# The invoice's amount (DecAmount of the invoice, 015), which the invoice lists (B1062, B1071, B1073) print beside Offen and Bezahlt.
+betragsfelder.add('DecAmount')
 
 klassen = collections.defaultdict(str)
 basis = {}
@@ -618,9 +620,9 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
     """Left, Top, Width, Height of the controls of a table's other sections (column headings, sums): each over or
     under the column (the detail's controls where the code puts them, else side by side across breite) of the
     most alike name or field, one without such a column in the free column right between those of its
-    neighbours; a title (...Titel) and what finds no column in a row of its own above the columns (they below a
-    line the code draws there). Sub reports of a section of sub reports: one to a row. Added to lage, which
-    holds those of the form-like sections."""
+    neighbours; a title (...Titel), a value of the group's field and what finds no column in a row of its own above
+    the columns (they below a line the code draws there). Sub reports of a section of sub reports: one to a row.
+    Added to lage, which holds those of the form-like sections."""
     for s, controls in sektionen:
         if s not in formulare and len(controls) > 1 and all(klasse.get(c) == 'SubReport' for c in controls):
             for i, c in enumerate(controls):
@@ -656,8 +658,11 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
     if not köpfe:
         return
     nur = not any('Spaltenüberschrift' in s for s in köpfe)
+    # A value bound to a group's field (B1071's currency in its sums) names the group, as a title does.
+    gruppe = set(f for g, f in datenfeld.items() if klasse.get(g) in ('GroupHeader', 'GroupFooter'))
     for s, (controls, z) in paare.items():
-        if not z or len(controls) < 2 or (s not in köpfe if nur else any(klasse.get(c) in WERTE and c not in z for c in controls)):
+        if not z or len(controls) < 2 or (s not in köpfe if nur else
+                                          any(klasse.get(c) in WERTE and c not in z and datenfeld.get(c) not in gruppe for c in controls)):
             continue
         frei = [i for i in range(len(detail)) if i not in z.values()]
         titel = [c for c in controls if c not in z and 'titel' in stamm_bericht(c)]
@@ -806,7 +811,12 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         unsichtbar = set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=\s*false\b', text)) \
             - set(re.findall(r'(?:this\.)?(\w+)\.Visible\s*=(?!\s*false\b)', text))
         sektionen, linien = [], {}
-        for sektion, liste in re.findall(r'(?:this\.)?(\w+)\)?\)?\.Controls\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', text):
+        # Controls added one by one (B1071: this.Detail.Controls.Add(this.mTextBoxRechnungsNr)) as a list per section.
+        einzeln = collections.OrderedDict()
+        for sektion, c in re.findall(r'(?:this\.)?(\w+)\.Controls\.Add\((?:this\.)?(\w+)\)', text):
+            einzeln.setdefault(sektion, []).append(c)
+        for sektion, liste in re.findall(r'(?:this\.)?(\w+)\)?\)?\.Controls\.AddRange\(new [\w.]+\[\]\s*\{([^}]*)\}', text) \
+                + [(s, ','.join(l)) for s, l in einzeln.items()]:
             controls = [c.strip().replace('this.', '') for c in liste.split(',') if c.strip()]
             sektionen.append((sektion, [c for c in controls if klasse.get(c) not in ('Line', 'CrossSectionLine') and c in schlüssel]))
             linien[sektion] = [float(y) for c in controls if klasse.get(c) == 'Line'

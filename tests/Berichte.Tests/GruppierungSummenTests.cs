@@ -127,6 +127,20 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Rechnungsliste_zeigt_Ueberschriften_und_Summen_ueber_und_unter_ihren_Spalten()
+        {
+            // Its designer adds the controls one by one (Controls.Add): each value has a column of its own, its heading over
+            // it and its sum (per currency) under it.
+            B1071_Rechnungsliste lBericht = new B1071_Rechnungsliste();
+            List<TextBox> lWerte = lBericht.Sections["Detail"].Controls.OfType<TextBox>().ToList();
+            Assert.Equal(lWerte.Count, lWerte.Select(t => t.Left).Distinct().Count());
+            foreach (TextBox lWert in lWerte)
+                Assert.Equal(lWert.Left, lBericht.Sections["GruppenKopfSpaltenüberschriften"].Controls[lWert.Name.Replace("mTextBox", "mLabelSpaltenüberschrift")].Left);
+            foreach (TextBox lSumme in lBericht.Sections["GruppenFussWährung"].Controls.OfType<TextBox>().Where(t => t.SummaryType != SummaryType.None))
+                Assert.Equal(lWerte.Single(t => t.DataField == lSumme.DataField).Left, lSumme.Left);
+        }
+
+        [Fact]
         public void Debitorenliste_zeigt_die_Faelligkeit_ohne_Zeit()
         {
             Assert.Equal("dd.MM.yyyy", ((TextBox)new B1074_Debitorenliste().Sections["Detail"].Controls["mTextBoxFälligkeit"]).OutputFormat);
