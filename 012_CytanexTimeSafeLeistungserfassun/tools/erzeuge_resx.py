@@ -674,12 +674,14 @@ def tabellenlage(sektionen, klasse, datenfeld, formulare, linien, breite, unsich
                     z[c] = (links + rechts) // 2
                     frei.remove(z[c])
         eigene = [c for c in controls if c not in z]
-        y = 0.2 if eigene else 0
+        # Their row below a line the code draws at the section's top (B1071's sums), not through it.
+        oben = next((l for l in sorted(linien.get(s, [])) if 0 < l < 0.19), 0) if eigene else 0
+        y = oben + 0.2 if eigene else 0
         for l in sorted(linien.get(s, [])):
             if y < l < y + 0.19:
                 y = l
         for n, c in enumerate(eigene):
-            lage[c] = (n * breite / len(eigene), 0, breite / len(eigene), 0.2)
+            lage[c] = (n * breite / len(eigene), oben, breite / len(eigene), 0.2)
         for c, i in z.items():
             lage[c] = (spalte(i)[0], y, spalte(i)[1], 0.2)
 
