@@ -459,7 +459,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>
     /// Auswahlfeld mit Werteliste; Value ist der Datenwert des gewählten Eintrags.
     /// </summary>
-    public partial class UltraComboEditor : ComboBox
+    public partial class UltraComboEditor : ComboBox, IMessageFilter
     {
         private ValueList mValueList = new ValueList();
         private readonly CheckedListSettings mCheckedListSettings = new CheckedListSettings();
@@ -530,7 +530,22 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnDropDown(EventArgs e)
         {
             EinträgeAufbauen();
+            Application.AddMessageFilter(this);
             base.OnDropDown(e);
+        }
+
+        /// <summary>
+        /// Solange die Liste offen ist, schliesst sie ein Mausklick ausserhalb der Liste (auch eine im Code geöffnete, die
+        /// die Maus nicht fängt); ein Klick auf das Feld selbst (den Pfeil) schliesst sie nur, statt sie neu zu öffnen.
+        /// </summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (IsDisposed || !DroppedDown) { Application.RemoveMessageFilter(this); return false; }
+            if (m.Msg != 0x201 && m.Msg != 0x204) return false; // WM_LBUTTONDOWN, WM_RBUTTONDOWN
+            Control lZiel = Control.FromHandle(m.HWnd);
+            if (lZiel != null && lZiel.FindForm() == null) return false; // in der Liste (ein Popup ohne Formular)
+            DroppedDown = false;
+            return lZiel == this || Contains(lZiel);
         }
 
         /// <summary>Übernimmt die Einträge der Werteliste in die Anzeige.</summary>
