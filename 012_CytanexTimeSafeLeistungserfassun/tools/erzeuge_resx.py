@@ -821,8 +821,10 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                 + [(s, ','.join(l)) for s, l in einzeln.items()]:
             controls = [c.strip().replace('this.', '') for c in liste.split(',') if c.strip()]
             sektionen.append((sektion, [c for c in controls if klasse.get(c) not in ('Line', 'CrossSectionLine') and c in schlüssel]))
+            # Horizontal lines (B1074's: Y1 0.05196851, Y2 0.052 — the same to a hundredth).
             linien[sektion] = [float(y) for c in controls if klasse.get(c) == 'Line'
-                               for y in re.findall(r'\b%s\.Y1\s*=\s*([\d.]+)F;\s*(?:this\.)?%s\.Y2\s*=\s*\1F' % (c, c), text)]
+                               for y, y2 in re.findall(r'\b%s\.Y1\s*=\s*([\d.]+)F;\s*(?:this\.)?%s\.Y2\s*=\s*([\d.]+)F' % (c, c), text)
+                               if abs(float(y) - float(y2)) < 0.01]
         formulare, lage = formularlage([(s, [c for c in controls if c not in unsichtbar]) for s, controls in sektionen],
                                        klasse, datenfeld, linien, druckbreite, lambda c: feldtexte.get(datenfeld.get(c), beschriftung(schlüssel[c])))
         # Where the code puts a control (Location and Size): its Left and Width.

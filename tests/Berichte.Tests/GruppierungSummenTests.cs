@@ -147,6 +147,14 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Debitorenliste_zeigt_Total_unter_der_Linie_und_die_offenen_Betraege_formatiert()
+        {
+            Section lFuss = new B1074_Debitorenliste().Sections["GruppenFussKunde"];
+            Assert.True(lFuss.Controls["mLabelTotal"].Top >= ((Line)lFuss.Controls["mLinieGruppenFuss"]).Y1);
+            Assert.Equal("#,##0.00", ((TextBox)lFuss.Controls["mTextBoxOffenTotal"]).OutputFormat);
+        }
+
+        [Fact]
         public void Spesenabrechnung_zeigt_die_Werte_unter_ihren_Spalten_und_summiert_Menge_und_Betrag()
         {
             TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
