@@ -228,10 +228,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // place. Whatever billing status, date and invoiced values it held are replaced, so
             // after this call the passed object carries these defaults too.
             mDecorator.Filterkriterien = pFilterkriterien;
-            mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.Verrechnungsstatus);
+            mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.LeistungenVerrechnungsstatus);
             // The dialog always opens with billing status 1, the current day as date and invoiced
             // 0. The user can change them in the dialog before the data is loaded.
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, new Filterkriterium(1));
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, new Filterkriterium(1));
             mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.Datum);
             mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Datum, new Filterkriterium(DateTime.Today));
             mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.Verrechnet);
@@ -430,7 +430,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             #region Verrechnungsstatus
             // When no billing status criterion exists, 0 is used and cast to the enum. The header
             // then shows whatever label that value carries.
-            Verrechnungsstatus.Konstanten lVerrechnungsstatusKonst = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert( FilterkriteriumArt.Verrechnungsstatus, 0 );
+            Verrechnungsstatus.Konstanten lVerrechnungsstatusKonst = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert( FilterkriteriumArt.LeistungenVerrechnungsstatus, 0 );
             Verrechnungsstatus lVerrechnungsstatus = new Verrechnungsstatus( lVerrechnungsstatusKonst );
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, lVerrechnungsstatus.Bezeichnung);
             #endregion

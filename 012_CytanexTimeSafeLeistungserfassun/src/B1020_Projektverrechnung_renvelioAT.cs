@@ -352,7 +352,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             Dictionary<int, BerichtsDaten> lProjekte = new Dictionary<int, BerichtsDaten>();// erste summenliste aufbauen. Weitere Projekte hinzufügen wenn sie ausserhalb der Suche liegen
 
             // für spätere statistiken
-            DateTime lFilterStichtag = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.PerDatum, DateTime.MaxValue).Date;
+            DateTime lFilterStichtag = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.MaxValue).Date;
 
             // speziell für diesen Bericht müssen wir den Fall prüfen dass wir ALLE (pseudo) ID des Projektstatus übergeben
             // wir entfernen das Kriterium dann aus den Filterkriterien
@@ -408,10 +408,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             #region AKONTOLEISTUNGEN
 
             Filterkriterien lAkontoFilter = new Filterkriterien(mReport.Decorator.Filterkriterien);
-            // The advance query runs on a copy without PerDatum. This fetches every advance
+            // The advance query runs on a copy without DatumBis (the key date). This fetches every advance
             // regardless of entry date; the key date is applied afterwards through the invoice
             // dates below. Removing the date here leaves the shared criteria unchanged.
-            lAkontoFilter.Entferne(FilterkriteriumArt.PerDatum); // wegen Datumsfilter am rchnungsstichtag. Hier stichtag aber erfassungsdatum, immer alle Akontos gemäss Projektgültigkeits-Ende
+            lAkontoFilter.Entferne(FilterkriteriumArt.DatumBis); // wegen Datumsfilter am rchnungsstichtag. Hier stichtag aber erfassungsdatum, immer alle Akontos gemäss Projektgültigkeits-Ende
 
             // Akonto-Beträge helfen bei der Berechnung des "Rest Vorbezug (Nettobetrag)"
             List<ILeistung> lAkontoleistungen = BcAkontoeintrag.Liefere(mDecorator.Kontext, lAkontoFilter).ToList<ILeistung>();
@@ -523,7 +523,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// <summary>
         /// Keeps an entry only if its project has TinState 1, or TinState 2 or 5 with an end date
         /// strictly after the key date. An entry whose project ends on the key date itself is
-        /// dropped. When no PerDatum was given, the key date is DateTime.MaxValue, so no project
+        /// dropped. When no DatumBis was given, the key date is DateTime.MaxValue, so no project
         /// with state 2 or 5 can pass.
         /// </summary>
         private static List<ILeistung> FiltereLeistungen(DateTime lFilterStichtag, List<ILeistung> lAlleZeitleistungenGemässFilter)
@@ -644,7 +644,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         public void ZeigeAnMitFilter(IBerichtVorschau pVorschaufenster, Filterkriterien pFilterkriterien)
         {
             // The caller's criteria object is adopted and then changed: the status is reset to the
-            // ongoing IDs, VonDatum is dropped and PerDatum is set to today. This happens before
+            // ongoing IDs, VonDatum is dropped and the key date DatumBis is set to today. This happens before
             // the dialog opens, so it shows a default key date.
             mDecorator.Filterkriterien = pFilterkriterien;
 
@@ -656,8 +656,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.StatusIDs, Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterium.Erzeuge(lIDs));
 
             mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.VonDatum);
-            mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.PerDatum);
-            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.PerDatum, DateTime.Today);
+            mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.DatumBis);
+            mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, DateTime.Today);
 
             // The dialog is modal and disposed after it closes. The report itself is run from
             // there.
@@ -799,10 +799,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             #region filter PerDatum
-            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.PerDatum))
+            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.DatumBis))
             {
                 // The label shows the same date-only key date that ErzeugeBerichtsdaten used.
-                DateTime lPerDatum = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.PerDatum, DateTime.MaxValue).Date;
+                DateTime lPerDatum = mReport.Decorator.Filterkriterien.LiefereWert(FilterkriteriumArt.DatumBis, DateTime.MaxValue).Date;
                 mDecorator.SetzeControlText(mReport.BerichtKopf.Name, mTextBoxZeitraum.Name, lPerDatum.ToShortDateString());
             }
             else

@@ -285,12 +285,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - "));
  
             //--Verrechnungsstatus
-            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.Verrechnungsstatus))
+            if (mDecorator.Filterkriterien.ContainsKey(FilterkriteriumArt.LeistungenVerrechnungsstatus))
             {
                 // A missing billing-status value falls back to 0 before the cast. Bezeichnung is
                 // then built from that constant, even if no status with value 0 exists.
                 Verrechnungsstatus.Konstanten lVerrechnungsstatusID = (Verrechnungsstatus.Konstanten)mDecorator.Filterkriterien.LiefereWert(
-                    FilterkriteriumArt.Verrechnungsstatus, 0);
+                    FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
 
                 mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, new Verrechnungsstatus(lVerrechnungsstatusID).Bezeichnung);
             }

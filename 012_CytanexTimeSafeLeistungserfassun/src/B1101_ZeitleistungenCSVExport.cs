@@ -376,6 +376,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         //Standard Filter CSVExport
         public void ExportiereInCSVDatei(Filterkriterien pFilterkriterien)
         {
+            // Der Dateiname nennt den gewählten Zeitraum (ein abgewählter Tag behält die Vorgabe).
+            foreach (FilterkriteriumArt lArt in new[] { FilterkriteriumArt.ZeitVon, FilterkriteriumArt.ZeitBis })
+                if (pFilterkriterien.ContainsKey(lArt)) mDecorator.Filterkriterien.Ändere(lArt, pFilterkriterien[lArt]);
+
             //TimeServices des übergebenen Filters liefern
             var lZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE);
             // Entries whose activity name starts with any configured prefix are dropped.

@@ -494,9 +494,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         private void LadeLetzteFilterEinstellungen()
         {
-            // Every value here is empty. They are used directly when there is no report
+            // No value here is set (the dates keep the report's presets). They are used directly when there is no report
             // definition, and otherwise passed to Laden as the fallback.
-            var lActFilterEinstellungStandardwert = new FilterEinstellungen { TagDatumVon = TagZeitpunktAbhängig.NULL, TagDatumBis = TagZeitpunktAbhängig.NULL, ZeitraumRelativ = ZeitraumZeitpunktAbhängig.UNDEFINIERT, ZeitraumAbsolut = null, Jahr = null, Monat = null, Kalenderwoche = null };
+            var lActFilterEinstellungStandardwert = new FilterEinstellungen { TagDatumVon = TagZeitpunktAbhängig.UNDEFINIERT, TagDatumBis = TagZeitpunktAbhängig.UNDEFINIERT, ZeitraumRelativ = ZeitraumZeitpunktAbhängig.UNDEFINIERT, ZeitraumAbsolut = null, Jahr = null, Monat = null, Kalenderwoche = null };
             if (mBericht?.Decorator?.Berichtsdefinition == null)
             {
                 GespeicherteFilterEinstellungen = lActFilterEinstellungStandardwert;

@@ -1171,8 +1171,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         PeriodeJahr = 1065, // Zählung wie vor dem Alias oben
         PeriodeMonat,
         PeriodeVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
-        Person = 1068, // Zählung wie vor dem Alias oben
-        PersonalBereich,
+        Person = Mitarbeiter, // derselbe Wert wie Mitarbeiter (gleiches Filterkriterium unter anderem Namen)
+        PersonalBereich = 1069, // Zählung wie vor dem Alias oben
         PersonalSelektion,
         PersonenKatalog,
         PhoneNumber = TelefonNr, // derselbe Wert wie TelefonNr (gleiches Filterkriterium unter anderem Namen)
@@ -1190,8 +1190,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ProjektAllgemein = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
         ProjektArt = 1085, // Zählung wie vor dem Alias oben
         ProjektCombo = Projekt, // derselbe Wert wie Projekt (gleiches Filterkriterium unter anderem Namen)
-        ProjektDatum = 1087, // Zählung wie vor dem Alias oben
-        ProjektEbeneAnzeigen,
+        ProjektDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ProjektEbeneAnzeigen = 1088, // Zählung wie vor dem Alias oben
         ProjektErstelljahr,
         ProjektFilter,
         ProjektFilterKunde = Kunde, // derselbe Wert wie Kunde (gleiches Filterkriterium unter anderem Namen)
@@ -1375,9 +1375,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         ZeigeTätigkeitNichtAlsÜberschrift,
         ZeigeZusatzpositionen = DetailsAnzeigen, // derselbe Wert wie DetailsAnzeigen (gleiches Filterkriterium unter anderem Namen)
         ZeilenabstandInTage = 1271, // Zählung wie vor dem Alias oben
-        ZeitAb,
-        ZeitBis,
-        ZeitVon,
+        ZeitAb = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
+        ZeitBis = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
+        ZeitVon = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         Zeit_BisDatum = DatumBis, // derselbe Wert wie DatumBis (gleiches Filterkriterium unter anderem Namen)
         Zeit_VonDatum = DatumVon, // derselbe Wert wie DatumVon (gleiches Filterkriterium unter anderem Namen)
         ZeiteintragID = 1277, // Zählung wie vor den Aliasen oben

@@ -28,9 +28,11 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB1021), FilterkriteriumArt.KunihrLetztenMeldungenAm)]
         [InlineData(typeof(FilterDialogB1039), FilterkriteriumArt.objProjekt)]
         [InlineData(typeof(FilterDialogB1048), FilterkriteriumArt.PerDatum)]
+        [InlineData(typeof(FilterDialogB1050), FilterkriteriumArt.Person)]
         [InlineData(typeof(FilterDialogB1069), FilterkriteriumArt.DruckAbgeschlossen)]
         [InlineData(typeof(FilterDialogB1073), FilterkriteriumArt.PerDatum)]
         [InlineData(typeof(FilterDialogB1076), FilterkriteriumArt.Mitarbeiter)]
+        [InlineData(typeof(FilterDialogB1101), FilterkriteriumArt.ZeitVon)]
         public void Dialog_setzt_den_Schluessel_den_sein_Bericht_prueft(Type pDialog, FilterkriteriumArt pArt)
         {
             using (FilterDialogBasis lDialog = (FilterDialogBasis)Activator.CreateInstance(pDialog))

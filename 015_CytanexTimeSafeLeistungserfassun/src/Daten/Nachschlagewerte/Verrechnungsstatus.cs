@@ -68,11 +68,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         public Verrechnungsstatus(string pBezeichnung, int pID) : base(pBezeichnung, pID) { }
 
         /// <summary>
-        /// Liefert alle Einträge gemäss <see cref="Konstanten"/>.
+        /// Liefert die wählbaren Einträge: die Stati, welche die Abfragen der Leistungen behandeln (die übrigen
+        /// <see cref="Konstanten"/> nennt nur der Code, der sie verwendet).
         /// </summary>
         public static List<Verrechnungsstatus> LiefereAlleEinträge()
         {
-            return new List<Verrechnungsstatus>(VerrechnungsstatusListe.Instanz);
+            return VerrechnungsstatusListe.Instanz.FindAll(x => x.Wert <= Konstanten.Alle); // NichtVerrechnet bis Alle (1 bis 5)
         }
     }
 
