@@ -32,7 +32,6 @@ namespace Berichte.Tests
         [InlineData(typeof(FilterDialogB1069), FilterkriteriumArt.DruckAbgeschlossen)]
         [InlineData(typeof(FilterDialogB1073), FilterkriteriumArt.PerDatum)]
         [InlineData(typeof(FilterDialogB1076), FilterkriteriumArt.Mitarbeiter)]
-        [InlineData(typeof(FilterDialogB1101), FilterkriteriumArt.ZeitVon)]
         public void Dialog_setzt_den_Schluessel_den_sein_Bericht_prueft(Type pDialog, FilterkriteriumArt pArt)
         {
             using (FilterDialogBasis lDialog = (FilterDialogBasis)Activator.CreateInstance(pDialog))

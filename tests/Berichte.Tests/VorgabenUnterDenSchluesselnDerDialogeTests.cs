@@ -15,7 +15,7 @@ namespace Berichte.Tests
 {
     /// <summary>
     /// Vorgaben und gewählte Werte, welche die Berichte unter den Schlüsseln der Dialog-Controls setzen und lesen
-    /// (B1020 Stichtag, B1018 Verrechnungsstatus, B1002 Projektdatum), und die Liste der wählbaren Verrechnungsstati.
+    /// (B1020 Stichtag, B1018 Verrechnungsstatus, B1002 Projektdatum, B1101 Zeitraum), und die Liste der wählbaren Verrechnungsstati.
     /// </summary>
     public class VorgabenUnterDenSchluesselnDerDialogeTests
     {
@@ -69,6 +69,23 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lDialog, new object[] { EventArgs.Empty });
 
                 Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), lDialog[FilterkriteriumArt.DatumVon]._Filterkriterium.Datum);
+            }
+        }
+
+        [Fact]
+        public void CSV_Export_oeffnet_mit_seinem_Zeitraum()
+        {
+            // B1101 setzt seinen Zeitraum (26. bis 25.) als ZeitVon/ZeitBis, der Dialog trägt DatumVon/DatumBis.
+            Filterkriterien lVorgaben = new Filterkriterien();
+            lVorgaben.FügeHinzu(FilterkriteriumArt.ZeitVon, new Filterkriterium(new DateTime(2026, 11, 26)));
+            lVorgaben.FügeHinzu(FilterkriteriumArt.ZeitBis, new Filterkriterium(new DateTime(2026, 12, 25)));
+            using (FilterDialogBasis lDialog = new FilterDialogB1101(null))
+            {
+                lDialog.FilterControlsLogik = new FilterControlsStandardLogik(null, lDialog.FilterControls, lVorgaben);
+                lDialog.LadeDaten();
+
+                Assert.Equal(new DateTime(2026, 11, 26), lDialog[FilterkriteriumArt.DatumVon]._Filterkriterium.Datum);
+                Assert.Equal(new DateTime(2026, 12, 25), lDialog[FilterkriteriumArt.DatumBis]._Filterkriterium.Datum);
             }
         }
 
