@@ -243,8 +243,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           }
         }
 
-        // Without this criterion the status is Egal and no billing filter is applied. Only the two
-        // listed values filter, in memory after the query.
+        // Without this criterion the status is Egal and no billing filter is applied. The query filters
+        // NichtVerrechnet and the billed stati; the two listed values filter in memory after the query.
         lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Egal);
         if (lVerrechnungsstatus == Verrechnungsstatus.Konstanten.VerrechenbareEinträge
             || lVerrechnungsstatus == Verrechnungsstatus.Konstanten.NichtVerrechenbareEinträge)

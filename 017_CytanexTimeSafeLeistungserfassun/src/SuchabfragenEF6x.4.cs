@@ -229,7 +229,8 @@ public partial class SuchabfragenEF6x
                 lMaterialservices = lMaterialservices.Where(o => o.LIncomeAccountID == lKontoID.Value);
             }
 
-            Int32? lVerrechnungsart = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsart, default(Int32?));
+            // Without Verrechnungsart the billing status of the entry queries (LeistungenVerrechnungsstatus) decides.
+            Int32? lVerrechnungsart = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsart, pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, default(Int32?)));
             if (lVerrechnungsart != null)
             {
                 // Only "not invoiced" and the invoiced variants are mapped here. Any other value
