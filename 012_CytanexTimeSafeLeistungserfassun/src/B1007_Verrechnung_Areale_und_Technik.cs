@@ -555,7 +555,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             var lProjektStatusIDs = ProjektStatusListe.Instanz.Where(x => x.Wert == ProjektStatus.Konstanten.Reserviert || x.Wert == ProjektStatus.Konstanten.Offen).Select(x => x.ID);
 
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projektstatus, Filterkriterium.Erzeuge(lProjektStatusIDs));
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, new Filterkriterium(1));
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, new Filterkriterium(1));
 
             // This flag decides both whether material entries are loaded and how past-dated
             // material is treated further down.

@@ -569,9 +569,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                 lFilter.FügeHinzu(FilterkriteriumArt.Projekt, lProjekt.LProjectID);
 
-                //Verrechnungstatus
-                Int32 lVerrechnungsstatus = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, 0);
-                lFilter.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, lVerrechnungsstatus);
+                //Verrechnungstatus: die Leistungsabfragen lesen ihn unter LeistungenVerrechnungsstatus; Offen ist hier das Gegenstück zu Verrechnet (nicht verrechnet)
+                Int32 lVerrechnungsstatus = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (Int32)Verrechnungsstatus.Konstanten.Alle);
+                if (lVerrechnungsstatus == (Int32)Verrechnungsstatus.Konstanten.Offen) lVerrechnungsstatus = (Int32)Verrechnungsstatus.Konstanten.NichtVerrechnet;
+                lFilter.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, lVerrechnungsstatus);
 
                 //Datum von
                 DateTime lVon = mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.DatumVon, SqlDateTime.MinValue.Value);
@@ -622,7 +623,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 lFilterAlleZeiten.FügeHinzu(FilterkriteriumArt.Projekt, lProjekt.LProjectID);
 
                 //Verrechnungstatus
-                lFilterAlleZeiten.FügeHinzu(FilterkriteriumArt.Verrechnungsstatus, lVerrechnungsstatus);
+                lFilterAlleZeiten.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, lVerrechnungsstatus);
 
 
                 // Only the project and billing status are filtered here, with no date range. So
