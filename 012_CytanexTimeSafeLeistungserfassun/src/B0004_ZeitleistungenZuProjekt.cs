@@ -143,9 +143,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 }
             }
 
-            // A missing status criterion falls back to 0 before the cast, so the header always has
-            // a status text.
-            Verrechnungsstatus.Konstanten lVerrechnungsstatusE = (Verrechnungsstatus.Konstanten) mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, 0);
+            // The status chosen in the dialog (LeistungenVerrechnungsstatus); without one ("Alle")
+            // the header shows Alle.
+            Verrechnungsstatus.Konstanten lVerrechnungsstatusE = (Verrechnungsstatus.Konstanten) mDecorator.Filterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Alle);
             var lVerrechnungsstatus = new Verrechnungsstatus(lVerrechnungsstatusE);
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxVerrechnungsstatus.Name, lVerrechnungsstatus.Bezeichnung);
             mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxZeitraum.Name, mDecorator.Filterkriterien.BildeZeitraumText(" - "));

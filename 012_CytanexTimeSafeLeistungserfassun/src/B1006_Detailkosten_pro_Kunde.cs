@@ -646,7 +646,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Verrechnungsstatus
             var lVerrechnungsstatus = (Verrechnungsstatus.Konstanten)this.mDecorator.Filterkriterien.LiefereWert(
-                FilterkriteriumArt.Verrechnungsstatus,
+                FilterkriteriumArt.LeistungenVerrechnungsstatus,
                 (int)Verrechnungsstatus.Konstanten.Alle);
             this.mDecorator.SetzeControlText(BerichtKopf.Name, this.mTextBoxFilterVerrechnungsstatus.Name, new Verrechnungsstatus(lVerrechnungsstatus).Bezeichnung);
 

@@ -94,6 +94,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The grouping value is cast to the enum without a check, so an undefined number
             // passes through as it is.
             mGruppierung = (BerichtGruppierung.Konstanten)lGruppierung.Zahl;
+            // Der Verrechnungsstatus des Dialogs gilt für die Abfragen der Leistungen (sie lesen LeistungenVerrechnungsstatus);
+            // Reserviert behandeln sie nicht: damit werden wie mit "Alle" alle Leistungen geladen.
+            int lVerrechnungsstatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Alle);
+            if (lVerrechnungsstatus != (int)Verrechnungsstatus.Konstanten.Reserviert)
+                pFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, lVerrechnungsstatus);
 
             //Zeitdaten laden
             List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
