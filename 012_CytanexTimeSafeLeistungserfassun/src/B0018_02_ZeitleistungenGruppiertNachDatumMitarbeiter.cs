@@ -154,6 +154,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public void BerichtEreignis_DetailFormat()
         {
+            // LDuration holds seconds; shown in hours and minutes (or industrial minutes).
+            mDecorator.SetzeControlText(Detail.Name, mTextBoxDauer.Name, Convert.ToInt64(mTextBoxDauer.Value));
         }
 
         public void BerichtEreignis_SeitenFuss_Format()

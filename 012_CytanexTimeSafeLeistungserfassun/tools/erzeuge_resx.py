@@ -792,7 +792,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         rand = 1.0 if t[:5] in ohneRand and any(q[:5] == t[:5] for q in qrberichte) else 0
         papier, druckbreite = druckbreite, druckbreite - 2 * rand
         datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"((?:[^"\\]|\\.)*)"', text))
-        # The format of a text box bound to a date (...Datum, a date field of the data as DatumLeistung, ErstelltAm, _AbgerechnetPer; a
+        # The format of a text box bound to a date (...Datum, DatumOhneZeit, a date field of the data as DatumLeistung, ErstelltAm, _AbgerechnetPer; a
         # reminder's keeps its time): the date without its time, in a box named Tag the day's name; where the code sets
         # none, through ApplyResources.
         # A box that the code gives an amount field's value (SetzeControlWert(..., mTextBoxBerichtKopfBetrag.Name, lDaten.Sum(x => x.Betrag))) as one bound to it.
@@ -800,7 +800,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                  if f in betragsfelder and c not in datenfeld]
         for c, feld in list(datenfeld.items()) + werte:
             k = c + '.OutputFormat'
-            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$|(?-i:[a-zäöü](?:Am|Per))$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
+            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum(?:OhneZeit)?$|(?-i:[a-zäöü](?:Am|Per))$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
