@@ -262,12 +262,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             BerichtsDaten.BerichtDecorator = mDecorator;
             List<BerichtsDaten> lResultat = new List<BerichtsDaten>();
             // The cast assumes a PerDatum criterion is present; PrüfeFilterkriterien rejects the
-            // report without one. The value is added again to the copy below as a plain date.
+            // report without one. The fee query reads the key date as DatumBis: fees due up to it.
             DateTime lIntervallBis = (DateTime)mDecorator.Filterkriterien[FilterkriteriumArt.PerDatum].Datum;
             // The copy keeps the added criteria out of the decorator's own set, so the filter
             // shown in the dialog and header stays unchanged.
             Filterkriterien lFilterkriterien = new Filterkriterien(mDecorator.Filterkriterien);
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.PerDatum, lIntervallBis);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatumBis, lIntervallBis);
             lFilterkriterien.FügeHinzu(FilterkriteriumArt.FakturierteHonore, 1);
             // The server query gets a copy of the criteria with the date and the invoiced-fees
             // flag added. Each fee becomes one row.

@@ -14,7 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
   {
     private System.ComponentModel.IContainer components = null;
     /// <summary>
-    /// Despite the name, this single date is bound to DatumBisLeistungserfassung and is required,
+    /// Despite the name, this single date is the key date (PerDatum) and is required,
     /// since _Optional is false.
     /// </summary>
     private FilterControlDatum mFilterControlDatumVon;

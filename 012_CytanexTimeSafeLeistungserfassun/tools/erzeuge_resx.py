@@ -471,7 +471,8 @@ def layout_einträge(klasse, text_eigen):
                     continue
                 if not gesetzt(p):
                     t = p[6:-4] if p in ('_LabelKundeText', '_LabelProjektText') else name_text(v)
-                    if t == v and v in s['kriterium']:
+                    # A key date (PerDatum) on a control named otherwise (B1048's and B1073's mFilterControlDatumVon): its criterion.
+                    if t == v and v in s['kriterium'] or s['kriterium'].get(v) == 'PerDatum':
                         # The employee combos that B1015/B1017 make read-only for users without access to others' data.
                         t = 'Mitarbeiter' if s['kriterium'][v] in ('MitarbeiterNachBenutzer', 'SollZeit') else name_text(s['kriterium'][v])
                     while len(t) > 17 and ' ' in t and lay.klasse(v) != 'FilterControlJaNein':
