@@ -471,7 +471,8 @@ def layout_einträge(klasse, text_eigen):
                     continue
                 if not gesetzt(p):
                     t = p[6:-4] if p in ('_LabelKundeText', '_LabelProjektText') else name_text(v)
-                    if t == v and v in s['kriterium']:
+                    # A key date (PerDatum) on a control named otherwise (B1048's and B1073's mFilterControlDatumVon): its criterion.
+                    if t == v and v in s['kriterium'] or s['kriterium'].get(v) == 'PerDatum':
                         # The employee combos that B1015/B1017 make read-only for users without access to others' data.
                         t = 'Mitarbeiter' if s['kriterium'][v] in ('MitarbeiterNachBenutzer', 'SollZeit') else name_text(s['kriterium'][v])
                     while len(t) > 17 and ' ' in t and lay.klasse(v) != 'FilterControlJaNein':
@@ -792,7 +793,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
         rand = 1.0 if t[:5] in ohneRand and any(q[:5] == t[:5] for q in qrberichte) else 0
         papier, druckbreite = druckbreite, druckbreite - 2 * rand
         datenfeld = dict(re.findall(r'(?:this\.)?(\w+)\.DataField\s*=\s*"((?:[^"\\]|\\.)*)"', text))
-        # The format of a text box bound to a date (...Datum, a date field of the data as DatumLeistung, ErstelltAm, _AbgerechnetPer; a
+        # The format of a text box bound to a date (...Datum, DatumOhneZeit, a date field of the data as DatumLeistung, ErstelltAm, _AbgerechnetPer; a
         # reminder's keeps its time): the date without its time, in a box named Tag the day's name; where the code sets
         # none, through ApplyResources.
         # A box that the code gives an amount field's value (SetzeControlWert(..., mTextBoxBerichtKopfBetrag.Name, lDaten.Sum(x => x.Betrag))) as one bound to it.
@@ -800,7 +801,7 @@ for t, info in sorted(typen.items(), key=lambda p: (bool(re.match(r'B\d{4}_\d\d_
                  if f in betragsfelder and c not in datenfeld]
         for c, feld in list(datenfeld.items()) + werte:
             k = c + '.OutputFormat'
-            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum$|(?-i:[a-zäöü](?:Am|Per))$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
+            if klasse.get(c) == 'TextBox' and (re.search(r'(?<!erinnerungs)datum(?:OhneZeit)?$|(?-i:[a-zäöü](?:Am|Per))$', feld, re.I) or feld.rpartition('.')[2] in datumsfelder
                                                   or re.match(r'Dt[A-Z]', feld.rpartition('.')[2])) and (
                     k in einträge or c in schlüssel and not re.search(r'\b%s\.OutputFormat\s*=' % c, text)):
                 einträge[k if k in einträge else schlüssel[c] + '.OutputFormat'] = ('string', 'ddd' if stamm_bericht(c) == 'tag' else 'dd.MM.yyyy')
