@@ -29,7 +29,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private int? mFilterRechnungID;
 
-        private Verrechnungsstatus mStandardFilterVerrechnungsstatus = new Verrechnungsstatus(Strings.ComboBoxAlle, Konstanten.AlleID);
+        private Verrechnungsstatus mStandardFilterVerrechnungsstatus = VerrechnungsstatusListe.Instanz[Verrechnungsstatus.Konstanten.Alle];
 
         private DateTime? mStandardFilterVon;
 
@@ -67,6 +67,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mVerrechnungsstatusListe = Verrechnungsstatus.LiefereAlleEinträge();
 
             mComboBoxVerrechnungsstatus._Daten = mVerrechnungsstatusListe;
+            mComboBoxVerrechnungsstatus._SelektierteInstanz = mVerrechnungsstatusListe.Find(x => x.ID == mStandardFilterVerrechnungsstatus.ID);
 
             mDateTimePickerTagVon.Value = null;
             mDateTimePickerTagBis.Value = null;
@@ -273,7 +274,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case FilterkriteriumArt.VerrechnungsstatusVerwenden:
                     if (pFilterkriterium.Zahl == Konstanten.AlleID)
                     {
-                        mComboBoxVerrechnungsstatus.SelectedIndex = 0;
+                        mComboBoxVerrechnungsstatus._SelektierteInstanz = mVerrechnungsstatusListe.Find(x => x.Wert == Verrechnungsstatus.Konstanten.Alle);
                     }
                     else
                     {
@@ -381,14 +382,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // its current value.
             if (mComboBoxVerrechnungsstatus.Visible)
             {
-                if (mStandardFilterVerrechnungsstatus.ID == Konstanten.AlleID)
-                {
-                    mComboBoxVerrechnungsstatus.SelectedIndex = 0;
-                }
-                else
-                {
-                    mComboBoxVerrechnungsstatus._SelektierteInstanz = mVerrechnungsstatusListe.Find(x => x.ID == mStandardFilterVerrechnungsstatus.ID);
-                }
+                mComboBoxVerrechnungsstatus._SelektierteInstanz = mVerrechnungsstatusListe.Find(x => x.ID == mStandardFilterVerrechnungsstatus.ID);
             }
 
             mEreignisseUnterdrücken = false;

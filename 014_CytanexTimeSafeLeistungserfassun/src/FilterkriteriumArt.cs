@@ -1495,8 +1495,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SpesenabrechnungDatumVon = InternAbgerechnetVon, // derselbe Wert wie InternAbgerechnetVon (gleiches Filterkriterium unter anderem Namen)
         SuchausloeseUndSuchresultatTyp = 1389, // Zählung wie vor den Aliasen oben
         TBenutzerID,
-        VerrechnungsstatusVerwenden,
-        ZeigeLeistungenDesNichtOriginalesNichtWeiterverrechnet,
+        VerrechnungsstatusVerwenden = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        ZeigeLeistungenDesNichtOriginalesNichtWeiterverrechnet = 1392, // Zählung wie vor dem Alias oben
         ZeigeLeistungenDesOriginales,
         ZeigeNurEinenBestimmtenKundenTyp,
         ZeigeNurKontakteEinerBestimmtenOrganisation,

@@ -335,15 +335,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           liSpeseneinträge.AddRange(lListe);
         }
 
-        // Only NochNichtVerrechnet and Verrechnet filter in memory. 0 and any other status value
-        // leave the list unchanged.
+        // Only NochNichtVerrechnet (no invoice) and Verrechnet with its unpaid and paid variants (an invoice, as in
+        // the time and material queries) filter in memory. 0 and any other status value leave the list unchanged.
         Verrechnungsstatus.Konstanten lStatus = (Verrechnungsstatus.Konstanten)pFilterkriterien.LiefereWert(FilterkriteriumArt.LeistungenVerrechnungsstatus, 0);
-        if (lStatus == Verrechnungsstatus.Konstanten.NochNichtVerrechnet || lStatus == Verrechnungsstatus.Konstanten.Verrechnet)
+        if (lStatus == Verrechnungsstatus.Konstanten.NochNichtVerrechnet || lStatus == Verrechnungsstatus.Konstanten.Verrechnet
+            || lStatus == Verrechnungsstatus.Konstanten.VerrechnetUnbezahlt || lStatus == Verrechnungsstatus.Konstanten.VerrechnetBezahlt)
         {
           List<TExpenseService> lListe = new List<TExpenseService>();
           foreach (var iSpeseneintrag in liSpeseneinträge)
           {
-            if (BcLeistungen.LeistungErfülltKriterien(pKontext, iSpeseneintrag, lStatus))
+            if (BcLeistungen.LeistungErfülltKriterien(pKontext, iSpeseneintrag, lStatus == Verrechnungsstatus.Konstanten.NochNichtVerrechnet ? lStatus : Verrechnungsstatus.Konstanten.Verrechnet))
             {
               lListe.Add(iSpeseneintrag);
             }
