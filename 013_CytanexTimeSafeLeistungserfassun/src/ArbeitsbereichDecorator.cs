@@ -476,7 +476,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						// included) and is printed or shown in the report viewer.
 						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
 						{
-							IBericht lBericht = BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung),
+							IBericht lBericht = BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, lRechnung, true),
 								new RechnungsdruckDefinition(lRechnung.TInvoiceRptDefinition), true);
 							if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.DruckeRechnung)
 							{
@@ -542,7 +542,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						// Eine Rechnung geht als PDF (mit Einzahlungsschein) an die E-Mail-Adresse ihres Empfängers.
 						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
 						{
-							string lPdf = BcRechnung.ErzeugePdf(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung), true);
+							string lPdf = BcRechnung.ErzeugePdf(mKontext, BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, lRechnung, true), true);
 							Server.DomainLayer.OutlookApplikation.ErzeugeEMail(BcRechnung.LiefereEMailEmpfänger(lRechnung), null, System.IO.Path.GetFileNameWithoutExtension(lPdf), string.Empty, false, lPdf);
 						}
 						break;

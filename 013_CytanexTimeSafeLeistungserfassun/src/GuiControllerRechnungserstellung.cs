@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mKontext.Speicher.Speichere(true);
                     if (pDrucke)
                     {
-                        BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.BearbeiteRechnung(mKontext, lRechnung), new RechnungsdruckDefinition(lRechnung.TInvoiceRptDefinition), true).Decorator.Drucke();
+                        BcRechnung.ErzeugeBericht(mKontext, BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, lRechnung, true), new RechnungsdruckDefinition(lRechnung.TInvoiceRptDefinition), true).Decorator.Drucke();
                     }
                 }
             }
