@@ -95,10 +95,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // passes through as it is.
             mGruppierung = (BerichtGruppierung.Konstanten)lGruppierung.Zahl;
             // Der Verrechnungsstatus des Dialogs gilt für die Abfragen der Leistungen (sie lesen LeistungenVerrechnungsstatus);
-            // Reserviert behandeln sie nicht: damit werden wie mit "Alle" alle Leistungen geladen.
+            // Reserviert behandeln sie nicht: damit werden wie mit "Alle" alle Leistungen geladen (auch nach einem Lauf mit anderem Status).
             int lVerrechnungsstatus = pFilterkriterien.LiefereWert(FilterkriteriumArt.Verrechnungsstatus, (int)Verrechnungsstatus.Konstanten.Alle);
             if (lVerrechnungsstatus != (int)Verrechnungsstatus.Konstanten.Reserviert)
                 pFilterkriterien.FügeHinzu(FilterkriteriumArt.LeistungenVerrechnungsstatus, lVerrechnungsstatus);
+            else
+                pFilterkriterien.Entferne(FilterkriteriumArt.LeistungenVerrechnungsstatus); // kein Status eines früheren Laufs
 
             //Zeitdaten laden
             List<TTimeService> lZeitleistungen = Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, pFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE);
