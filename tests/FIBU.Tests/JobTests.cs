@@ -45,6 +45,26 @@ namespace FIBU.Tests
         }
 
         [Fact]
+        public void EnterImBisFeldSuchtWieDerKnopfSuchen()
+        {
+            using (var lPanel = new Cytanex.TimeSafe.FIBU.Client.UI.Windows.PanelExport())
+            {
+                Func<string, object> lFeld = n => typeof(Cytanex.TimeSafe.FIBU.Client.UI.Windows.PanelExport)
+                    .GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lPanel);
+                var lVon = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)lFeld("dateTimeVon");
+                var lBis = (Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)lFeld("dateTimeBis");
+                lVon.Value = new DateTime(2026, 11, 1);
+                lBis.Value = new DateTime(2026, 11, 30);
+
+                typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(lBis, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+
+                var lDs = (DsFakturenZahlungen)lFeld("mDsFakturenZahlungen");
+                Assert.Equal(new[] { 1001, 1002, 10460000 }, lDs.tInvoices.Select(f => f.lInvoiceNo).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void BildetBuchungssätzeVereinbartAusAllenLeistungsarten()
         {
             var lDs = new DsFakturenZahlungen();

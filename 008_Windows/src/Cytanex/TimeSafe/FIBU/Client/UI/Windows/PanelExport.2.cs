@@ -1377,6 +1377,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			this.dateTimeBis.Size = new System.Drawing.Size( 102, 21 );
 			this.dateTimeBis.TabIndex = 4;
 			this.dateTimeBis.Value = new System.DateTime( 2007, 7, 30, 0, 0, 0, 0 );
+			this.dateTimeBis.KeyDown += new System.Windows.Forms.KeyEventHandler( this.EditControl_KeyDown );
 			// 
 			// label1
 			// 
@@ -1397,6 +1398,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
 			this.dateTimeVon.ShowInkButton = Infragistics.Win.ShowInkButton.WhenInkAvailable;
 			this.dateTimeVon.Size = new System.Drawing.Size( 102, 21 );
 			this.dateTimeVon.TabIndex = 3;
+			this.dateTimeVon.KeyDown += new System.Windows.Forms.KeyEventHandler( this.EditControl_KeyDown );
 			// 
 			// label2
 			// 
