@@ -547,6 +547,127 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						}
 						break;
 					}
+				case ViewAktionAngefordertEventArgs.AktionWert.LöscheRechnung:
+					{
+						// Nach der Rückfrage der Liste löscht BcRechnung.Lösche; die Einträge sind wieder unverrechnet.
+						mGuiControllerListe?.LöscheEinträge(mQuelle, mSelektierteEinträge);
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.ZahlungseingangVerbuchen:
+					{
+						TInvoice lRechnung = mSelektierteEinträge.OfType<TInvoice>().FirstOrDefault();
+						if (lRechnung != null && mGuiControllerListe is GuiControllerRechnungen lGuiControllerRechnungen)
+						{
+							lGuiControllerRechnungen.ZeigeZahlungen(lRechnung, mQuelle);
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.RechnungsStatusÄndern:
+					{
+						// Der gewählte Status des Untermenus; sein erster Eintrag (KeineID) setzt keinen.
+						TMasterInvoiceState lStatus = pArgumente.Objekt as TMasterInvoiceState;
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							lRechnung.TMasterInvoiceState = lStatus == null || lStatus.ID == KeineID ? null : lStatus;
+						}
+						mKontext.Speicher.Speichere(true);
+						mGuiControllerListe?.AktualisiereListe();
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.ZeigeDokument:
+					{
+						// Die PDF-Archivdatei öffnet das Programm zur Datei, wie die Rechnung im Detail sie öffnet.
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>().Take(1))
+						{
+							if (!BcRechnung.ExistiertPdfArchivdatei(mKontext, lRechnung))
+							{
+								Meldungen.ZeigeInfoMeldung(mQuelle, Strings.KeineArchidateiVorhanden);
+								continue;
+							}
+							HilfsFunktionen.StarteProgrammZuDatei(BcRechnung.ExportierePdfArchivdatei(mKontext, lRechnung), null);
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.ErzeugeArchivdatei:
+					{
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							BcRechnungswesen.ErzeugePdfArchivdatei(mKontext, BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, lRechnung, true));
+						}
+						mKontext.Speicher.Speichere(true);
+						mGuiControllerListe?.AktualisiereListe();
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.LöscheDokument:
+					{
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>().Take(1))
+						{
+							if (!BcRechnung.IstPdfArchivdateiVorhanden(lRechnung))
+							{
+								Meldungen.ZeigeInfoMeldung(mQuelle, Strings.KeineArchidateiVorhanden);
+							}
+							else if (Meldungen.ZeigeJaNeinMeldung(mQuelle, Strings.DokumentLöschen) == MsgBoxJaNeinAntwort.Ja)
+							{
+								BcRechnung.LöschePdfArchivdatei(mKontext, lRechnung);
+								mKontext.Speicher.Speichere(true);
+								mGuiControllerListe?.AktualisiereListe();
+							}
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.ExportiereArchivdateien:
+					{
+						// Die PDF-Archivdateien der selektierten Rechnungen in den gewählten Ordner.
+						List<TInvoice> lRechnungen = mSelektierteEinträge.OfType<TInvoice>().Where(x => BcRechnung.ExistiertPdfArchivdatei(mKontext, x)).ToList();
+						if (lRechnungen.Count == 0)
+						{
+							Meldungen.ZeigeInfoMeldung(mQuelle, Strings.KeineArchidateiVorhanden);
+							break;
+						}
+						string lOrdner = WindowsOrdnerAuswahlDialog.ZeigeAn(mQuelle.Control.FindForm(), string.Empty, null);
+						if (lOrdner != null)
+						{
+							lRechnungen.ForEach(x => BcRechnung.ExportierePdfArchivdatei(mKontext, x, lOrdner));
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.DruckeRechnungWähleRechnungsdruckDefinition:
+					{
+						// Je Rechnung die Rechnungsdruckdefinition wählen und damit drucken wie DruckeRechnung.
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
+						{
+							RechnungViewModel lRechnungViewModel = BcRechnungswesen.ErzeugeRechnungViewModel(mKontext, lRechnung, true);
+							using (RechnungsdruckDefinitionSelektionsDialog lDialog = RechnungsdruckDefinitionSelektionsDialog.Neu(mKontext, lRechnungViewModel, out bool lVorhanden))
+							{
+								if (lVorhanden && lDialog.ShowDialog(mQuelle.Control.FindForm()) == DialogResult.OK)
+								{
+									BcRechnung.ErzeugeBericht(mKontext, lRechnungViewModel, lDialog.LiefereRechnungsdruckDefinition(), true).Decorator.Drucke();
+								}
+							}
+						}
+						break;
+					}
+				case ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt:
+				case ViewAktionAngefordertEventArgs.AktionWert.ZeigeKunde:
+					{
+						// Das Projekt der Rechnung oder sein Kunde im eigenen Kontext, wie aus den Listen der Leistungen.
+						TInvoice lRechnung = mSelektierteEinträge.OfType<TInvoice>().FirstOrDefault();
+						if (lRechnung == null)
+						{
+							break;
+						}
+						using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+						{
+							TProject lProjekt = BcProjekt.Liefere(lKontext, lRechnung.TProject.ID);
+							IGuiController lGuiController = pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt ? new GuiControllerProjekte(lKontext)
+								: lProjekt.Kunde.KundenTyp == KundenTyp.Organisation ? new GuiControllerOrganisationen(lKontext)
+								: lProjekt.Kunde.KundenTyp == KundenTyp.Kontakt ? (IGuiController)new GuiControllerKontakte(lKontext) : null;
+							lGuiController?.ZeigeDetail(pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt ? lProjekt : lProjekt.Kunde, mQuelle, false, false);
+							lGuiController?.DeAktivieren();
+							lGuiController?.Dispose();
+						}
+						break;
+					}
 			}
 			
 		}

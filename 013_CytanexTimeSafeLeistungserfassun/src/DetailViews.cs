@@ -45,8 +45,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(mRechnungen, mGuiControllerRechnungen))
             {
-                lDecorator.FühreAktionAus(new Interfaces.ViewAktionAngefordertEventArgs(mRechnungen, pAktion));
+                lDecorator.FühreAktionAus(new Interfaces.ViewAktionAngefordertEventArgs(mRechnungen, pAktion, pObjektFürAktion));
             }
+        }
+
+        /// <summary>
+        /// Zeige Projekt / Zeige Kunde einer Rechnung zeigen das Projekt des Dialogs und seinen Kunden, wie aus dem Dialog
+        /// selbst (die Rechnungen dieser Liste sind die des Projekts).
+        /// </summary>
+        protected override void ViewHatAktionAngefordert(Interfaces.IView pQuelle, Interfaces.ViewAktionAngefordertEventArgs pArgumente)
+        {
+            bool lVomProjekt = pArgumente.Aktion == Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt
+                || pArgumente.Aktion == Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeKunde;
+            base.ViewHatAktionAngefordert(lVomProjekt && ReferenceEquals(pQuelle, mRechnungen) ? mBesitzer : pQuelle, pArgumente);
         }
 
         public override void DeAktivieren()

@@ -13,9 +13,10 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Die Rechnungen, die nach den Kriterien des Verbuchungsfilters in die FIBU zu verbuchen sind.
+    /// Die Rechnungen, die nach den Kriterien des Verbuchungsfilters in die FIBU zu verbuchen sind; die Rechnungen der
+    /// Liste werden wie die eines Projekts angezeigt, bearbeitet und gelöscht (<see cref="GuiControllerRechnungen"/>).
     /// </summary>
-    public class GuiControllerFIBURechnungen : GuiControllerBasis
+    public class GuiControllerFIBURechnungen : GuiControllerRechnungen
     {
         /// <summary>
         /// Die Schnittstelle, in welche verbucht wird (wechselt mit dem Mandanten des Filters).
@@ -23,14 +24,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public IFIBUExportAnbieter FIBUExportAnbieter { get; set; }
 
         public GuiControllerFIBURechnungen(IKontext pKontext, IFIBUExportAnbieter pFIBUExportAnbieter, IFilterView pFilterView, IListeView pListeView)
-            : base(pKontext, pFilterView, pListeView, ListeViewVerwendung.CheckboxSelektion, true)
+            : base(pKontext, pFilterView, pListeView, ListeViewVerwendung.CheckboxSelektion)
         {
             FIBUExportAnbieter = pFIBUExportAnbieter;
-        }
-
-        public override Type TypVerwalteteObjekte
-        {
-            get { return typeof(TInvoice); }
         }
 
         public override void AktualisiereListe()
@@ -47,68 +43,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             mListeView.SetzeDatenquelle(BcRechnung.Liefere(mKontext, lFilterkriterien));
             mListeView.AktualisiereDarstellung(false);
-        }
-
-        public override IDatenObjekt ErzeugeEintrag()
-        {
-            throw new NotSupportedException("Die Verbuchung erzeugt keine Einträge");
-        }
-
-        public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)
-        {
-            return ErzeugeEintrag();
-        }
-
-        public override void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
-        {
-        }
-
-        protected override bool PrüfeRegelnLöschen(IDatenObjekt pObjekt, IView pBesitzer)
-        {
-            return false;
-        }
-
-        protected override MsgBoxJaNeinAntwort ZeigeLöschAbfrage(IDatenObjekt pObjekt, IView pBesitzer, bool pMehrereEinträge)
-        {
-            return MsgBoxJaNeinAntwort.Nein;
-        }
-
-        protected override void LöscheDatenObjekt(IDatenObjekt pObjekt)
-        {
-        }
-
-        protected override IDatenObjekt ErzeugeEintragBeimLöschen(int pObjektId, IView pBesitzer)
-        {
-            return null;
-        }
-
-        public override bool HatDetailDialog
-        {
-            get { return false; }
-        }
-
-        protected override IView ErzeugeDetailDialog()
-        {
-            return null;
-        }
-
-        protected override void ZeigeHauptDetailView(IView pDetailDialogView)
-        {
-        }
-
-        protected override string LiefereDetailDialogTitel(IDatenObjekt pObjekt)
-        {
-            return string.Empty;
-        }
-
-        /// <summary>
-        /// Die Liste dient der Auswahl für die Verbuchung: alle Einträge können selektiert werden.
-        /// </summary>
-        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
-        {
-            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
-            lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
-            return lAktionen;
         }
     }
 }

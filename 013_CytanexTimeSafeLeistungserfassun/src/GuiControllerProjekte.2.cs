@@ -382,6 +382,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					case ViewAktionAngefordertEventArgs.AktionWert.MahnungAuslösen:
 					case ViewAktionAngefordertEventArgs.AktionWert.MahnStatusZurücksetzen:
 					case ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung:
+					case ViewAktionAngefordertEventArgs.AktionWert.RechnungsStatusÄndern:
+					case ViewAktionAngefordertEventArgs.AktionWert.ErzeugeArchivdatei:
+					case ViewAktionAngefordertEventArgs.AktionWert.LöscheDokument:
 						// Invoice actions may leave the current detail. Unsaved changes are
 						// settled first, and if the user cancels, the action stops.
 						if (!this.KannDialogVerlassenWerden(pQuelle))
@@ -394,7 +397,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						// invoice. From other views the base controller handles it.
 						if (pQuelle is ProjektDetailDialog || pQuelle is RechnungenGrid)
 						{
-							this.mDetailViewFactory.AktiveView.FühreAktionAus(pArgumente.Aktion, null);
+							this.mDetailViewFactory.AktiveView.FühreAktionAus(pArgumente.Aktion, pArgumente.Objekt);
 						}
 						else
 						{
@@ -412,6 +415,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					case ViewAktionAngefordertEventArgs.AktionWert.MahnungVersenden:
 					case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungDruckvorschau:
 					case ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt:
+					case ViewAktionAngefordertEventArgs.AktionWert.ZeigeDokument:
+					case ViewAktionAngefordertEventArgs.AktionWert.ExportiereArchivdateien:
 						pQuelle.Mauszeiger = Cursors.WaitCursor;
 
 						if (pQuelle is ProjektDetailDialog || pQuelle is RechnungenGrid)

@@ -200,7 +200,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Erstellen für die selektierten Vorschläge nach dem Recht, Rechnungen zu erzeugen.
+        /// Erstellen für die selektierten Vorschläge nach dem Recht, Rechnungen zu erzeugen; Eigenschaften für das Projekt
+        /// eines selektierten Vorschlags, das der Benutzer lesen darf; Alles markieren, sobald die Liste Vorschläge hat.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -211,6 +212,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleDummyRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleUndDruckeRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau);
+            }
+            List<TProject> lProjekte = pQuelle.LiefereSelektierteEinträge<TProject>();
+            if (lProjekte.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lProjekte[0]).Lesen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
+            }
+            if (pQuelle.LiefereEinträge<RechnungViewModel>().Count > 0)
+            {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
             }
             return lAktionen;

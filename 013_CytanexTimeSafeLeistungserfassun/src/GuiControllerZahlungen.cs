@@ -69,9 +69,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return Strings.ZahlungLöschen;
         }
 
+        /// <summary>
+        /// Die Rechte auf die Zahlungen der Rechnung (Zahlungseingang verbuchen, Zahlungen bearbeiten).
+        /// </summary>
         protected override IZugriffsController Zugriff
         {
-            get { return mKontext.AngemeldeterBenutzer.LiefereZugriffsController(mRechnung); }
+            get { return new BcZahlungen(mKontext, mRechnung); }
         }
     }
 }

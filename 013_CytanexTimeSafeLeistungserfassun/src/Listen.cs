@@ -155,8 +155,28 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// Liste für die Zahlungen einer Rechnung (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TPayment).
     /// </summary>
-    public class ZahlungenGrid : EinfacheListe<TPayment>
+    public class ZahlungenGrid : EinfacheListe<TPayment>, Interfaces.IListeViewMitInlineEdit
     {
+        /// <summary>
+        /// Neu und Löschen im Kontextmenu; ein neuer Eintrag wird mit dem Betrag zur Bearbeitung geöffnet, das
+        /// Zahlungskonto aus den aktiven Aktivkonten gewählt (wie im ESR-Import).
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            mKontextMenu.FügeAktionEin(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Neu, lMenu.Items.Add("Neu"));
+            mKontextMenu.FügeAktionEin(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen, lMenu.Items.Add(Properties.Strings.Löschen));
+            FügeObservableHinzu(mKontextMenu);
+            BindeValueListsAnGrid("Zahlungskonto", Server.DomainLayer.Geschäftslogik.BcKonto.Liefere(pKontext, Kontotyp.Konstanten.Aktiv, true), nameof(TPayment.TMasterAccount),
+                null, Infragistics.Win.ValueListSortStyle.Ascending);
+        }
+
+        public override string StandardSpaltenKey
+        {
+            get { return nameof(TPayment.DecAmount); }
+        }
     }
 
     /// <summary>

@@ -165,6 +165,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             mErrorProvider.Clear();
             mBindingSourceRechnung.EndEdit();
+            mGrid.BeendeBearbeiten();
         }
 
         /// <summary>
