@@ -334,7 +334,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
  
             Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien lFilterkriterien = Cytanex.TimeSafeLeistungserfassung.Common.Filterkriterien.LeereListe;
             // Any invoice sheet that refers to this definition blocks deletion.
-            lFilterkriterien.FügeHinzu(FilterkriteriumArt.RechnungsBlattEntität, lBerichtsdefinition.ID);
+            lFilterkriterien.FügeHinzu(FilterkriteriumArt.ReportId, lBerichtsdefinition.ID);
             var lRechnungsBlätter =  ( ((SpeicherEF6x)mKontext.Speicher).Suchabfragen).SucheRechnungsBlätter(lFilterkriterien);
 
             if(lRechnungsBlätter.Count > 0)

@@ -259,7 +259,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 
 			Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.RechnungsBlatt_PrinterdefinitionID, pObjekt.ID);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Druckerdefinition, pObjekt.ID);
 			var lSuchabfragen = ((SpeicherEF6x)mKontext.Speicher).Suchabfragen;
 
 			// A definition still referenced by any invoice sheet cannot be deleted.

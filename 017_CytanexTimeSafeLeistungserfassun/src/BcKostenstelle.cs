@@ -321,13 +321,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				return true;
 			}
 			Filterkriterien kriterien = Filterkriterien.LeereListe;
-			kriterien.FügeHinzu(FilterkriteriumArt.CostCenter_KostenstellenNr, pKostenstelle.StrCostCenterNo);
+			kriterien.FügeHinzu(FilterkriteriumArt.KostenstelleNr, pKostenstelle.StrCostCenterNo);
 			if (!pKontext.Speicher.IstNeu(pKostenstelle))
 			{
 				// An existing record is excluded by its own ID; otherwise saving an unchanged cost
 				// center would find itself and count its own number as a duplicate. New records
 				// have no stored row yet, so no exclusion is added for them.
-				kriterien.FügeHinzu(FilterkriteriumArt.CostCenter_IgnoriereKostenstellenID, pKostenstelle.ID);
+				kriterien.FügeHinzu(FilterkriteriumArt.KostenstelleUngleich, pKostenstelle.ID);
 			}
 			// The number is unique only when the search returns no other cost center carrying it.
 			return BcKostenstelle.Liefere(pKontext, kriterien).Count == 0;
@@ -363,7 +363,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 				// Prüfen, ob noch Mitarbeiter die Kostenstelle verwenden
 				Filterkriterien kriterien = Filterkriterien.LeereListe;
-				kriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter_KostenstellenID, kostenstelle.ID);
+				kriterien.FügeHinzu(FilterkriteriumArt.KostenstelleDieLetzteAusgewählt, kostenstelle.ID);
 				// A single employee still referencing this cost center is enough to block
 				// deletion.
 				if (BcMitarbeiter.Liefere(this.mKontext, kriterien).Any())

@@ -316,13 +316,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             Filterkriterien kriterien = Filterkriterien.LeereListe;
 
-            kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterKostenträger_Kostenträgernummer, pKostenträger.StrCostUnitNo);
+            kriterien.FügeHinzu(FilterkriteriumArt.KostenträgerNr, pKostenträger.StrCostUnitNo);
 
             // Only entries already in the store add their own ID to the search. A new entry is
             // checked by its number alone.
             if (pKontext.Speicher.IstNeu(pKostenträger) == false)
             {
-                kriterien.FügeHinzu(FilterkriteriumArt.Kostenträger, pKostenträger.LCostUnitID);
+                kriterien.FügeHinzu(FilterkriteriumArt.KostenträgerUngleich, pKostenträger.LCostUnitID);
             }
 
             List<TCostUnit> kostenträger = BcKostenträger.Liefere(pKontext, kriterien);
@@ -359,11 +359,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // whatever that project's status.
                 Filterkriterien kriterien = Filterkriterien.LeereListe;
 
-                kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterProjekt_Kostenträger, kostenträger.ID);
+                kriterien.FügeHinzu(FilterkriteriumArt.Kostenträger, kostenträger.ID);
 
                 if (BcProjekt.Liefere(mKontext, kriterien).Any())
                 {
-                    throw new ProjekttypException(ProjekttypException.ExDetail.KannAbhängigerProjekteWegenNicht);
+                    throw new KostenträgerException(KostenträgerException.ExDetail.WirdVerwendet);
                 }
             }
             catch (KostenträgerException)

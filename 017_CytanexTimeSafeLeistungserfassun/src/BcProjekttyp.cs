@@ -276,7 +276,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // checked by its designation alone.
             if (pKontext.Speicher.IstNeu(pProjekttyp) == false)
             {
-                kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterProjekttyp_ID, pProjekttyp.ID);
+                kriterien.FügeHinzu(FilterkriteriumArt.ProjektType_NichtID, pProjekttyp.ID);
             }
 
             List<TProjectType> projekttypen = BcProjekttyp.Liefere(pKontext, kriterien);
@@ -309,7 +309,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Deleting is refused while at least one project refers to this project type.
             Filterkriterien kriterien = Filterkriterien.LeereListe;
 
-            kriterien.FügeHinzu(FilterkriteriumArt.SuchfilterProjekt_Projekttyp, projekttyp.ID);
+            kriterien.FügeHinzu(FilterkriteriumArt.Projekttyp, projekttyp.ID);
 
             if (BcProjekt.Liefere(mKontext, kriterien).Any())
             {

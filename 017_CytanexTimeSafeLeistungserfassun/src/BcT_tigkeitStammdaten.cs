@@ -249,7 +249,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             //Gibt es Verweise auf diese Tätigkeit?
             Filterkriterien fk = Filterkriterien.LeereListe;
             fk.FügeHinzu(
-                FilterkriteriumArt.Tätigkeit,
+                FilterkriteriumArt.RegietätigkeitAusgewähltGemässInfoliste,
                 stammtätigkeit.LMasterActivityID);
 
             // Deleting is refused while any activity still refers to this master activity.

@@ -333,7 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			_Common.Filterkriterien lFilterkriterien = _Common.Filterkriterien.LeereListe;
 			// Projects are filtered by this condition's ID; a single hit is enough to block
 			// deletion.
-			lFilterkriterien.FügeHinzu(_Common.FilterkriteriumArt.Zahlungskondition, pZahlungskondition.ID);
+			lFilterkriterien.FügeHinzu(_Common.FilterkriteriumArt.ProjektZahlungskonditionID, pZahlungskondition.ID);
             if (BcProjekt.Liefere(pKontext, lFilterkriterien, Daten.Interfaces.IncludeTabelle.KEINE).Count > 0) return true;
 			return false;
 		}
