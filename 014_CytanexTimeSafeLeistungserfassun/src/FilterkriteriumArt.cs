@@ -482,8 +482,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         Invoice_IDUngleichGruppe = RechnungUngleich, // derselbe Wert wie RechnungUngleich (gleiches Filterkriterium unter anderem Namen)
         Invoice_InvoiceNoGleichGruppe = RechnungsNr, // derselbe Wert wie RechnungsNr (gleiches Filterkriterium unter anderem Namen)
         IstAktiv = StammdatenStatus, // derselbe Wert wie StammdatenStatus (gleiches Filterkriterium unter anderem Namen)
-        IstAnzuzeigen = 382, // Zählung wie vor dem Alias oben
-        KeinKundeZugeordnet,
+        IstAnzuzeigen = NurImMenüSichtbareBerichte, // derselbe Wert wie NurImMenüSichtbareBerichte (gleiches Filterkriterium unter anderem Namen)
+        KeinKundeZugeordnet = 383, // Zählung wie vor dem Alias oben
         KeineOrgKontakt,
         KeineOrganisationOderKontakt,
         KontaktName = Nachname, // derselbe Wert wie Nachname (gleiches Filterkriterium unter anderem Namen)
