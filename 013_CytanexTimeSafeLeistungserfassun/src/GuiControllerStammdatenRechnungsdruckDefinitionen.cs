@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
@@ -75,6 +76,51 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {
             ZeigeDetailView<StammdatenRechnungsdruckDefinitionDetail>(pDetailDialogView);
+        }
+
+        /// <summary>
+        /// Duplizieren speichert je eine Kopie der selektierten Definitionen mit ihren Blättern; Ersetzen ersetzt die
+        /// selektierte Definition in den Projekten und Rechnungen durch eine andere
+        /// (<see cref="StammdatenRechnungsdruckDefinitionErsetzenDialog"/>).
+        /// </summary>
+        public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
+        {
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.DupliziereRechnungsdruckDefinition)
+            {
+                BcRechnungsdruckDefinition.ErzeugeKopien(mKontext, pQuelle.LiefereSelektierteEinträge<TInvoiceRptDefinition>());
+                mKontext.Speicher.Speichere(true);
+                AktualisiereListe();
+                return;
+            }
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ErsetzeRechnungsdruckDefinition)
+            {
+                using (StammdatenRechnungsdruckDefinitionErsetzenDialog lDialog = StammdatenRechnungsdruckDefinitionErsetzenDialog.Neu(mKontext, pQuelle.LiefereSelektiertenEintrag<TInvoiceRptDefinition>(), pQuelle))
+                {
+                    lDialog.ShowDialog(pQuelle);
+                    lDialog.DeAktivieren();
+                }
+                return;
+            }
+            base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Duplizieren nach dem Recht zum Erzeugen für die selektierten Definitionen, Ersetzen nach dem Recht zum Ändern für
+        /// genau eine.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lResult = base.LiefereGültigeAktionen(pQuelle);
+            int lAnzahl = pQuelle.LiefereSelektierteEinträge<TInvoiceRptDefinition>().Count;
+            if (lAnzahl > 0 && Zugriff.Neu)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.DupliziereRechnungsdruckDefinition);
+            }
+            if (lAnzahl == 1 && Zugriff.Ändern)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.ErsetzeRechnungsdruckDefinition);
+            }
+            return lResult;
         }
     }
 }

@@ -260,7 +260,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.Mahngebühren != null);
             }
 
-            int? lRechnungsdruckDefinitionID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnungsdruck, (int?)null);
+            int? lRechnungsdruckDefinitionID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Rechnungsdruckdefinition, (int?)null);
             if (lRechnungsdruckDefinitionID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LInvoiceRptDefinitionID == lRechnungsdruckDefinitionID);
