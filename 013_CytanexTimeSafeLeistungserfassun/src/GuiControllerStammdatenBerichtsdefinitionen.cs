@@ -276,7 +276,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					lSelektierteBerichtsdefinition = pQuelle.LiefereSelektiertenEintrag<BerichtsDefinition>();
 					if (lSelektierteBerichtsdefinition != null)
 					{
-						IBericht lSelektierterBericht = BcBerichte.Erzeuge(mKontext, lSelektierteBerichtsdefinition);
+						// Wie aus dem Menu der Berichte läuft der Bericht in einem neuen Kontext (mit den aktuellen
+						// Systemeinstellungen, z. B. der Ferientätigkeit, die der Kontext der Liste noch nicht kennt).
+						using IKontext lBerichtKontext = KontextFactory.Neu(WinUI.KontextDaten);
+						IBericht lSelektierterBericht = BcBerichte.Erzeuge(lBerichtKontext, lSelektierteBerichtsdefinition);
 						if (lSelektierterBericht == null)
 						{
 							pQuelle.Mauszeiger = Cursors.Default;

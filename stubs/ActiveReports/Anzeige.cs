@@ -1,5 +1,5 @@
-// Stand-in for GrapeCity ActiveReports' printing and its Windows viewer
-// (GrapeCity.ActiveReports.Viewer.Win.Viewer): the pages of a document drawn with System.Drawing, onto
+// Stand-in for GrapeCity ActiveReports' printing, its Windows viewer (GrapeCity.ActiveReports.Viewer.Win.Viewer)
+// and designer (.Design.Designer, the layout plainly): the pages of a document drawn with System.Drawing, onto
 // a printer through System.Drawing.Printing or into a scrolling Windows Forms control.
 using System;
 using System.Drawing;
@@ -265,6 +265,29 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 				Seitenzeichner.Zeichne(lGrafik, lSeite, lPixel);
 				lGrafik.Restore(lZustand);
 				lY += lSeite.Height + cAbstand;
+			}
+		}
+	}
+}
+
+namespace GrapeCity.ActiveReports.Design
+{
+	/// <summary>
+	/// The report designer. The stand-in shows the report's layout plainly (each section once as designed, without data and
+	/// without running the report) and changes nothing, so the report stays not IsDirty.
+	/// </summary>
+	public class Designer : Viewer.Win.Viewer
+	{
+		private object mReport;
+
+		public object Report
+		{
+			get { return mReport; }
+			set
+			{
+				mReport = value;
+				SectionReport lBericht = value as SectionReport;
+				LoadDocument(lBericht == null ? null : Berichtslauf.ErzeugeLayout(lBericht));
 			}
 		}
 	}

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 
@@ -162,6 +163,37 @@ namespace GrapeCity.ActiveReports
 		}
 
 		private bool Abgebrochen { get { return mReport.IstAbgebrochen; } }
+
+		/// <summary>
+		/// The layout as the designer shows it: each visible section once as designed, one below the other (a new page where
+		/// the page is full), without data and without the report's events (its code).
+		/// </summary>
+		internal static SectionDocument ErzeugeLayout(SectionReport pReport)
+		{
+			Berichtslauf lLauf = new Berichtslauf(pReport, null);
+			SectionDocument lDokument = new SectionDocument { Name = pReport.Name };
+			pReport.PageSettings.LiefereSeitengrösse(out lLauf.mSeitenBreite, out lLauf.mSeitenHöhe);
+			Margins lRänder = pReport.PageSettings.Margins;
+			foreach (Section lSection in pReport.Sections)
+			{
+				if (!lSection.Visible)
+					continue;
+				foreach (Band lBand in lLauf.ErzeugeBänder(lSection))
+				{
+					if (lLauf.mSeite == null || (lLauf.mSeiteHatInhalt && lLauf.mY + lBand.Höhe > lLauf.mSeitenHöhe - lRänder.Bottom))
+					{
+						lLauf.mSeite = new Page(lLauf.mSeitenBreite, lLauf.mSeitenHöhe);
+						lDokument.Pages.Add(lLauf.mSeite);
+						lLauf.mY = lRänder.Top;
+						lLauf.mSeiteHatInhalt = false;
+					}
+					lLauf.LegeAuf(lBand, lLauf.mY);
+					lLauf.mY += lBand.Höhe;
+					lLauf.mSeiteHatInhalt = true;
+				}
+			}
+			return lDokument;
+		}
 
 		#region Ablauf
 

@@ -3,19 +3,19 @@ using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Viewer.Win;
+using GrapeCity.ActiveReports.Design;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Fenster zum Bearbeiten des Layouts eines Berichts (oder der Stilvorlage). Steht für den
-    /// Berichtsdesigner von ActiveReports, der nicht vorhanden ist: es zeigt den Bericht als Vorschau
-    /// mit OK / Abbrechen. Da hier nichts am Layout geändert wird, bleibt <c>IsDirty</c> des Berichts
+    /// Fenster zum Bearbeiten des Layouts eines Berichts (oder der Stilvorlage) im Berichtsdesigner von
+    /// ActiveReports (<see cref="Designer"/>), mit OK / Abbrechen. Der Designer zeigt das Layout, ohne den
+    /// Bericht laufen zu lassen; da hier nichts am Layout geändert wird, bleibt <c>IsDirty</c> des Berichts
     /// unverändert und der Aufrufer speichert nichts.
     /// </summary>
     public class BerichtDesignerDialog : Form
     {
-        private readonly Viewer mViewer;
+        private readonly Designer mDesigner;
         private readonly Button mButtonOK;
         private readonly Button mButtonAbbrechen;
 
@@ -24,7 +24,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             Text = pTitel;
             StartPosition = FormStartPosition.CenterParent;
             Size = new Size(1000, 800);
-            mViewer = new Viewer { Name = "mViewer", Dock = DockStyle.Fill };
+            mDesigner = new Designer { Name = "mDesigner", Dock = DockStyle.Fill };
             mButtonOK = new Button { Name = "mButtonOK", Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
             mButtonAbbrechen = new Button { Name = "mButtonAbbrechen", Text = "Abbrechen", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
             Panel lKnopfleiste = new Panel { Dock = DockStyle.Bottom, Height = 36 };
@@ -32,14 +32,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mButtonOK.Location = new Point(mButtonAbbrechen.Left - mButtonOK.Width - 8, 6);
             lKnopfleiste.Controls.Add(mButtonOK);
             lKnopfleiste.Controls.Add(mButtonAbbrechen);
-            Controls.Add(mViewer);
+            Controls.Add(mDesigner);
             Controls.Add(lKnopfleiste);
             AcceptButton = mButtonOK;
             CancelButton = mButtonAbbrechen;
-            if (pBericht != null)
-            {
-                mViewer.LoadDocument(pBericht);
-            }
+            mDesigner.Report = pBericht;
         }
 
         /// <summary>
