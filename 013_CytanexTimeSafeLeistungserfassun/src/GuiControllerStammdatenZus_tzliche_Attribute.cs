@@ -534,10 +534,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if ( vAttribut != null )
             {
-                // A field that has not yet been saved offers no bulk change. For a saved field,
-                // the right to change is checked against the field's class, not the master data
+                // A field that has not yet been saved offers no bulk change, nor does one of a data type
+                // other than yes/no and choice list (the only ones the bulk change assigns). For a saved
+                // field, the right to change is checked against the field's class, not the master data
                 // rights.
-                if ( mKontext.Speicher.IstNeu( vAttribut ) == false )
+                if ( mKontext.Speicher.IstNeu( vAttribut ) == false
+                    && ( vAttribut.DatentypAdapter.Wert == AttributDatentyp.Datentyp.JaNein || vAttribut.DatentypAdapter.Wert == AttributDatentyp.Datentyp.Auswahlliste ) )
                 {
                     IZugriffsControllerFreieFelder vZccache = mKontext.AngemeldeterBenutzer.LiefereZugriffsController( vAttribut.KlasseAdapter.Wert );
                     if ( vZccache.ÄndernZusätze == true )

@@ -76,6 +76,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             var menu2 = mKontextMenu.ErzeugeBerichtPluginKontextSubMenu(new BerichtTyp(BerichtTyp.Konstanten.Ontrack32),
                 typeof(Daten.Attribut), pZuordnungZeile: false);
             mKontextMenu.FügeSubKontextMenuHinzu(menu2);
+            // The menu offers the actions the controller allows for the selection (the bulk change only for the data
+            // types it assigns).
+            FügeObservableHinzu(mKontextMenu);
             mEreignisseUnterdrücken = false;
         }
 
