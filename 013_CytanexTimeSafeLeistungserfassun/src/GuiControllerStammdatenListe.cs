@@ -129,9 +129,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Eine Abfrage, die den Eintrag nennt ("{0}"), erhält seinen angezeigten Text.
+        /// </summary>
         protected override MsgBoxJaNeinAntwort ZeigeLöschAbfrage(IDatenObjekt pObjekt, IView pBesitzer, bool pMehrereEinträge)
         {
-            return Meldungen.ZeigeJaNeinMeldung(pBesitzer, LiefereLöschabfrage(pMehrereEinträge));
+            return Meldungen.ZeigeJaNeinMeldung(pBesitzer, LiefereLöschabfrage(pMehrereEinträge).Replace("{0}", (pObjekt as IListenObjekt)?.DisplayMember));
         }
 
         protected override void LöscheDatenObjekt(IDatenObjekt pObjekt)
@@ -192,8 +195,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Neu nach dem Recht zum Erzeugen; Editieren und Löschen nur für genau einen selektierten Eintrag mit dem
-        /// passenden Recht.
+        /// Neu nach dem Recht zum Erzeugen; Editieren (mit Detail-Dialog auch Eigenschaften) und Löschen nur für genau
+        /// einen selektierten Eintrag mit dem passenden Recht.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -208,6 +211,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lZugriff.Ändern)
                 {
                     lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
+                    if (HatDetailDialog)
+                    {
+                        lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
+                    }
                 }
                 if (lZugriff.Löschen)
                 {

@@ -202,6 +202,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class StammdatenTätigkeitenGrid : EinfacheListe<TMasterActivity>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche der Controller der Stammtätigkeiten ausführt; bearbeitet wird
+        /// im Detail, das auch ein Doppelklick in eine Zelle öffnet (die Liste selbst ist nicht editierbar).
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            Grid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Neu,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+            FügeObservableHinzu(mKontextMenu);
+        }
     }
 
     /// <summary>
@@ -245,6 +262,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class StammdatenDruckerdefinitionenGrid : EinfacheListe<TPrinter>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche der Controller der Druckerdefinitionen ausführt (bearbeitet wird
+        /// in der Liste).
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Neu,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+            FügeObservableHinzu(mKontextMenu);
+        }
     }
 
     /// <summary>
