@@ -13,6 +13,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         public SystemEinstellungenDialog()
         {
             InitializeComponent();
+            StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>
+        /// Wie die Detail-Dialoge öffnet der Dialog zentriert und ganz im Arbeitsbereich des Bildschirms, höchstens so gross
+        /// wie dieser (die Seiten rollen), auch mit einem gespeicherten Layout.
+        /// </summary>
+        protected override void BasisDialog_Load(object sender, EventArgs e)
+        {
+            base.BasisDialog_Load(sender, e);
+            System.Drawing.Rectangle lBildschirm = Screen.FromControl(this).WorkingArea;
+            Size = new System.Drawing.Size(Math.Min(Width, lBildschirm.Width), Math.Min(Height, lBildschirm.Height));
+            Location = new System.Drawing.Point(Math.Max(lBildschirm.Left, Math.Min(Left, lBildschirm.Right - Width)), Math.Max(lBildschirm.Top, Math.Min(Top, lBildschirm.Bottom - Height)));
         }
 
         #region Methoden
