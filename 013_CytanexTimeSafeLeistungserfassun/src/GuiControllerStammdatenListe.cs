@@ -217,6 +217,32 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return lResult;
         }
 
+        /// <summary>
+        /// Die Aktionen, welche die Leistungslisten eines Projekts (LeistungenGrid) in ihrem Kontextmenu anbieten:
+        /// Eigenschaften für genau einen lesbaren Eintrag, Zurückstellen für die selektierten Einträge (das Menu zeigt es
+        /// nur im Rechnungsvorschlag) und Alles markieren, sobald die Liste Einträge hat.
+        /// </summary>
+        protected void FügeAktionenDerLeistungslisteHinzu(List<ViewAktionAngefordertEventArgs.AktionWert> pAktionen, IView pQuelle)
+        {
+            if (!ReferenceEquals(pQuelle, mListeView))
+            {
+                return;
+            }
+            List<IDatenObjekt> lSelektiert = pQuelle.LiefereSelektierteEinträge<IDatenObjekt>();
+            if (lSelektiert.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lSelektiert[0]).Lesen)
+            {
+                pAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
+            }
+            if (lSelektiert.Count > 0)
+            {
+                pAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen);
+            }
+            if (pQuelle.LiefereEinträge<IDatenObjekt>().Count > 0)
+            {
+                pAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
+        }
+
         #endregion
     }
 }

@@ -96,6 +96,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Das Kontextmenu der Liste eines Projekts gibt Eigenschaften, Zurückstellen und Alles markieren nach der Selektion frei.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            FügeAktionenDerLeistungslisteHinzu(lAktionen, pQuelle);
+            return lAktionen;
+        }
+
+        /// <summary>
         /// NeuerZeiteintrag wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

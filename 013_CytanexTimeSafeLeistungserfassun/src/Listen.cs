@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels;
@@ -82,12 +84,86 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// Gemeinsame Schalter der Leistungslisten ohne Designer-Datei (Material, Zeit, Pauschalen, Honoraraufträge), wie die
     /// *GridMitFilter sie setzen: Spalten ein-/ausblenden (nur wenn die Spalte in der Liste vorkommt), Menübefehl
-    /// Zurückstellen und die Währung, in welche die Beträge umgerechnet werden.
+    /// Zurückstellen und die Währung, in welche die Beträge umgerechnet werden. Wie die Liste der Speseneinträge
+    /// (SpeseneinträgeGrid) zeigt sie ihre Einträge nur an (ein Doppelklick öffnet das Detail), führt die zurückgestellten
+    /// Einträge (Kontextmenu Zurückstellen oder die Spalte Verrechnen im Rechnungsvorschlag) und bietet im Kontextmenu die
+    /// Aktionen an, welche ihr Besitzer ausführt.
     /// </summary>
     public class LeistungenGrid<T> : EinfacheListe<T> where T : class
     {
         public const string SpaltenKeyVerrechnen = "UnboundColumnVerrechnen";
         TMasterCurrency mWährung;
+        readonly List<ILeistung> mZurückgestellteEinträge = new List<ILeistung>();
+
+        public LeistungenGrid()
+        {
+            Grid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            Grid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Extended;
+            Infragistics.Win.UltraWinGrid.UltraGridColumn lVerrechnen = Grid.DisplayLayout.Bands[0].Columns.Add(SpaltenKeyVerrechnen);
+            lVerrechnen.DataType = typeof(bool);
+            lVerrechnen.Header.VisiblePosition = -1;
+            lVerrechnen.Hidden = true;
+            Grid.InitializeRow += (s, e) => e.Row.Cells[SpaltenKeyVerrechnen].Value = !mZurückgestellteEinträge.Contains(e.Row.ListObject as ILeistung);
+            Grid.ClickCell += (s, e) =>
+            {
+                if (e.Cell.Column.Key == SpaltenKeyVerrechnen)
+                {
+                    Grid.Selected.Rows.Clear();
+                    e.Cell.Row.Selected = true;
+                    FühreAktionAus(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen);
+                }
+            };
+        }
+
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche der Besitzer der Liste ausführt (Zurückstellen nur, wenn
+        /// <see cref="ZeigeMenubefehlZurückstellen"/> es verlangt); der Controller der Liste gibt sie für die Selektion frei.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge })
+            {
+                System.Windows.Forms.ToolStripItem lItem = lMenu.Items.Add(lAktion.ToString());
+                lItem.Visible = lAktion != Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen || ZeigeMenubefehlZurückstellen;
+                mKontextMenu.FügeAktionEin(lAktion, lItem);
+            }
+            FügeObservableHinzu(mKontextMenu);
+        }
+
+        /// <summary>
+        /// Zurückstellen nimmt die selektierten Einträge aus der Verrechnung oder nimmt zurückgestellte wieder auf und meldet
+        /// die geänderte Liste.
+        /// </summary>
+        public override void FühreAktionAus(Interfaces.ViewAktionAngefordertEventArgs.AktionWert pAktion, IDatenObjekt pObjektFürAktion = null)
+        {
+            if (pAktion != Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen)
+            {
+                base.FühreAktionAus(pAktion, pObjektFürAktion);
+                return;
+            }
+            foreach (ILeistung lLeistung in LiefereSelektierteEinträge<ILeistung>())
+            {
+                if (!mZurückgestellteEinträge.Remove(lLeistung))
+                {
+                    mZurückgestellteEinträge.Add(lLeistung);
+                }
+                AktualisiereEintrag(lLeistung);
+            }
+            OnAktionAngefordert(new Interfaces.ViewAktionAngefordertEventArgs(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert));
+        }
+
+        /// <summary>
+        /// Die zurückgestellten Einträge (eine Kopie der Liste).
+        /// </summary>
+        public override List<TEintrag> LiefereDeSelektierteEinträge<TEintrag>()
+        {
+            return mZurückgestellteEinträge.OfType<TEintrag>().ToList();
+        }
 
         public bool ZeigeVerrechnenSpalte { set { ZeigeSpalte(SpaltenKeyVerrechnen, value); } }
         public bool ZeigeMWSTSpalte { set { ZeigeSpalte("TMasterVAT", value); } }
@@ -143,6 +219,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
         /// <summary>Whether the context menu offers Linear verteilen (P5022 hides it).</summary>
         public bool ZeigeMenubefehlLinearVerteilen { get; set; }
+
+        /// <summary>
+        /// Linear verteilen steht im Kontextmenu, wenn <see cref="ZeigeMenubefehlLinearVerteilen"/> es verlangt.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            if (ZeigeMenubefehlLinearVerteilen)
+            {
+                mKontextMenu.FügeAktionEin(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.VerteileZeiteinträgeLinear,
+                    ContextMenuStrip.Items.Add(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.VerteileZeiteinträgeLinear.ToString()));
+            }
+        }
     }
 
     /// <summary>

@@ -218,6 +218,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
           }
           base.ViewHatAktionAngefordert(pQuelle, pParameter);
           break;
+        // Alles markieren aus dem Kontextmenu einer Liste führt ihr Besitzer, die angezeigte Liste, aus.
+        case ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge:
+          FühreAktionAus(pParameter.Aktion);
+          break;
         default:
           base.ViewHatAktionAngefordert(pQuelle, pParameter);
           break;

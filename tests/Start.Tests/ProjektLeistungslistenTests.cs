@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
@@ -80,6 +81,11 @@ INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMa
                     Anmeldung.Abmelden();
                 }
             });
+        }
+
+        internal static IEnumerable<Control> Alle(Control pControl)
+        {
+            return pControl.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alle(x)));
         }
 
         [Fact]
@@ -180,6 +186,68 @@ INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMa
             });
 
             Assert.Equal(new[] { true, false }, lFreigegeben);
+        }
+
+        [Fact]
+        public void Zeit_und_Materialliste_geben_ihr_Kontextmenu_nach_der_Selektion_frei()
+        {
+            var lFreigegeben = new List<string>();
+            foreach (BasisControl lListe in new BasisControl[] { new ZeiteinträgeGridMitFilter(), new MaterialeinträgeGridMitFilter() })
+            {
+                Zeige(lListe, () =>
+                {
+                    BasisGrid lGrid = lListe.Controls.Find("mGrid", true).OfType<BasisGrid>().Single();
+                    Func<string> lMenu = () => string.Join(",", lGrid.ContextMenuStrip.Items.Cast<ToolStripItem>().Where(x => x.Enabled).Select(x => x.Text));
+                    lGrid.SelektiereEintrag(lGrid.LiefereEinträge<IDatenObjekt>()[0]);
+                    lFreigegeben.Add(lMenu());
+                    lGrid.SelektiereEinträge(lGrid.LiefereEinträge<IDatenObjekt>());
+                    lFreigegeben.Add(lMenu());
+                });
+            }
+
+            Assert.Equal(new[] { "Eigenschaften,Löschen,Zurückstellen,SelektiereAlleEinträge", "Zurückstellen,SelektiereAlleEinträge" }, lFreigegeben.Distinct());
+        }
+
+        [Fact]
+        public void Doppelklick_in_der_Zeitliste_öffnet_den_Eintrag_statt_die_Zelle_zu_bearbeiten()
+        {
+            bool lBearbeitbar = true;
+            string lDetail = null;
+            var lListe = new ZeiteinträgeGridMitFilter();
+            Zeige(lListe, () =>
+            {
+                DataGridView lAnzeige = lListe.Controls.Find("mGrid", true).OfType<BasisGrid>().Single().Grid;
+                lBearbeitbar = lAnzeige.Columns.Cast<DataGridViewColumn>().Any(x => !x.ReadOnly);
+                using (Timer lSchliessen = new Timer { Interval = 200 })
+                {
+                    lSchliessen.Tick += (s, e) => Application.OpenForms.OfType<DetailDialog>().ToList().ForEach(x => { lDetail = x.Text; x.Close(); });
+                    lSchliessen.Start();
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lAnzeige, new object[] { new DataGridViewCellEventArgs(1, 0) });
+                }
+            });
+
+            Assert.False(lBearbeitbar);
+            Assert.NotNull(lDetail);
+        }
+
+        [Fact]
+        public void Alles_markieren_in_den_Listen_eines_Projekts_markiert_alle_Einträge()
+        {
+            var lMarkiert = new List<bool>();
+            var lLeistungen = new ProjektLeistungen();
+            Zeige(lLeistungen, () =>
+            {
+                foreach (string lGruppe in new[] { "Speseneinträge", "Zeiteinträge" })
+                {
+                    Alle(lLeistungen).OfType<Button>().Single(x => x.Text.StartsWith(lGruppe)).PerformClick();
+                    BasisGrid lGrid = Alle(lLeistungen).OfType<BasisGrid>().Single();
+                    lGrid.SelektiereEintrag(lGrid.LiefereEinträge<IDatenObjekt>()[0]);
+                    lGrid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "SelektiereAlleEinträge" || x.Name == "mMenuItemAllesMarkieren").PerformClick();
+                    lMarkiert.Add(lGrid.LiefereSelektierteEinträge<IDatenObjekt>().Count == lGrid.LiefereEinträge<IDatenObjekt>().Count);
+                }
+            });
+
+            Assert.Equal(new[] { true, true }, lMarkiert);
         }
 
         [Fact]
