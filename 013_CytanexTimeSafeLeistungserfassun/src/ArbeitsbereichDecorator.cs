@@ -491,6 +491,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						}
 						break;
 					}
+				case ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung:
+					{
+						// Die Rechnung wird im Rechnungsvorschlag bearbeitet, mit ihren und den unverrechneten Einträgen des Projekts bis
+						// zu ihrem Per-Datum, in einem eigenen Kontext (BcRechnungswesen.BearbeiteRechnung löst die Einträge von ihr).
+						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>().Take(1))
+						{
+							using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+							{
+								TInvoice lBearbeitet = lKontext.Speicher.Liefere<TInvoice>(lRechnung.ID);
+								RechnungsvorschlagDetailDialog.Zeige(mQuelle, lKontext, BcRechnungswesen.BearbeiteRechnung(lKontext, lBearbeitet), lBearbeitet);
+							}
+							mGuiControllerListe?.AktualisiereListe();
+						}
+						break;
+					}
 				case ViewAktionAngefordertEventArgs.AktionWert.MahnungAuslösen:
 					{
 						// Je Rechnung Mahndatum und Gebühren im Dialog; die Mahnung wird gespeichert, auf Wunsch gezeigt und versandt.

@@ -81,6 +81,36 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class RechnungsvorschlagDetailDialog : DetailDialog
     {
+        /// <summary>
+        /// Zeigt den Rechnungsvorschlag im Kontext, in dem er berechnet wurde, modal in seiner View <see cref="Rechnungsvorschlag"/>;
+        /// beim Bearbeiten einer Rechnung (pBearbeiteteRechnung) ist Speichern und Schliessen frei, das sie durch den Vorschlag ersetzt.
+        /// </summary>
+        public static void Zeige(Interfaces.IView pBesitzer, Common.Interfaces.IKontext pKontext, Daten.RechnungViewModel pRechnungsvorschlag, Daten.TInvoice pBearbeiteteRechnung = null)
+        {
+            using (RechnungsvorschlagDetailDialog lDialog = new RechnungsvorschlagDetailDialog())
+            using (Rechnungsvorschlag lVorschlag = new Rechnungsvorschlag { BearbeiteteRechnung = pBearbeiteteRechnung })
+            {
+                System.Collections.Generic.List<Daten.RechnungViewModel> lDaten = new System.Collections.Generic.List<Daten.RechnungViewModel> { pRechnungsvorschlag };
+                lDialog.Aktivieren(pKontext, pBesitzer);
+                lDialog.SetzeDatenquelle(lDaten);
+                lDialog.AktualisiereTitel(pBearbeiteteRechnung == null ? pRechnungsvorschlag.Projekt.ToString() : Properties.Strings.RechnungBearbeitenImRechnungsvorschlag);
+                lVorschlag.Aktivieren(pKontext, lDialog);
+                lVorschlag.FügeObservableHinzu(lDialog);
+                lVorschlag.SetzeDatenquelle(lDaten);
+                lDialog.AktiveDetailView = lVorschlag;
+                System.Collections.Generic.List<Interfaces.ViewAktionAngefordertEventArgs.AktionWert> lGültigeAktionen = new System.Collections.Generic.List<Interfaces.ViewAktionAngefordertEventArgs.AktionWert>();
+                if (pBearbeiteteRechnung != null)
+                {
+                    lGültigeAktionen.Add(Interfaces.ViewAktionAngefordertEventArgs.AktionWert.SpeichernSchliessen);
+                }
+                lDialog.SetzeGültigeAktionen(lDialog, lGültigeAktionen);
+                // Der Vorschlag ist breiter als die Listen, aus denen er kommt: er steht in der Mitte des Bildschirms.
+                lDialog.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+                lDialog.ShowDialog(pBesitzer?.Control.FindForm());
+                lVorschlag.DeAktivieren();
+                lDialog.DeAktivieren();
+            }
+        }
     }
 
     /// <summary>

@@ -108,6 +108,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
             lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            // Bearbeiten ersetzt die Rechnung durch eine neu erstellte (ArbeitsbereichDecorator): genau eine, mit beiden Rechten.
+            if (pQuelle.LiefereSelektierteEinträge<TInvoice>().Count == 1 && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Neu && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Löschen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung);
+            }
             return lAktionen;
         }
     }

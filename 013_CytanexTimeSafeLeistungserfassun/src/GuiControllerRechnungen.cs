@@ -57,6 +57,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
             lAktionen.Remove(ViewAktionAngefordertEventArgs.AktionWert.Neu);
+            // Bearbeiten ersetzt die Rechnung durch eine neu erstellte (ArbeitsbereichDecorator): genau eine, mit beiden Rechten.
+            if (pQuelle.LiefereSelektierteEinträge<TInvoice>().Count == 1 && Zugriff.Neu && Zugriff.Löschen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung);
+            }
             return lAktionen;
         }
 

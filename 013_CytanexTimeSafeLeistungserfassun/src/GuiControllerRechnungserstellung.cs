@@ -87,6 +87,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau:
                     ZeigeRechnungsvorschau(pQuelle);
                     break;
+                case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschlag:
+                    // Der geänderte Vorschlag bleibt in der Zeile: Vorschau und Erstellen verrechnen ihn so.
+                    foreach (RechnungViewModel lVorschlag in LiefereSelektierteVorschläge(pQuelle).Take(1))
+                    {
+                        RechnungsvorschlagDetailDialog.Zeige(pQuelle, mKontext, lVorschlag);
+                        pQuelle.AktualisiereEintrag(lVorschlag);
+                    }
+                    break;
                 case ViewAktionAngefordertEventArgs.AktionWert.FilterZurücksetzen:
                     FilterView.SetzeStandardFilter();
                     AktualisiereListe();
@@ -212,6 +220,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ErstelleUndDruckeRechnung);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschau);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
+            if (LiefereSelektierteVorschläge(pQuelle).Count == 1 && mKontext.AngemeldeterBenutzer.ZugriffRechnungswesen.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnungsVorschlag);
             }
             return lAktionen;
         }

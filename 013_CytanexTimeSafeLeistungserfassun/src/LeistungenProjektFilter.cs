@@ -210,6 +210,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
 
                     return;
+                // The lists of an invoice proposal hand on its per date under these names: they show the entries up to it.
+                case FilterkriteriumArt.LeistungVorgangsdatum:
+                case FilterkriteriumArt.NurVonVorRechnungVisierteLeistungenZeigen:
                 case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.DateTime = pFilterkriterium.Datum;
                     if (pIstStandardFilter)
@@ -320,6 +323,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     mDateTimePickerTagVon.ReadOnly = true;
                     mDateTimePickerTagVon.TabStop = false;
                     return;
+                case FilterkriteriumArt.LeistungVorgangsdatum:
+                case FilterkriteriumArt.NurVonVorRechnungVisierteLeistungenZeigen:
                 case FilterkriteriumArt.DatumBis:
                     mDateTimePickerTagBis.ReadOnly = true;
                     mDateTimePickerTagBis.TabStop = false;
