@@ -10,6 +10,7 @@ using Cytanex4.Common.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
@@ -384,6 +385,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     LöscheEinträge(lQuelle, lQuelle.LiefereSelektierteEinträge<IDatenObjekt>());
                     break;
 
+                case ViewAktionAngefordertEventArgs.AktionWert.Umbuchen:
+                    Umbuchen(lQuelle, lQuelle.LiefereSelektierteEinträge<IDatenObjekt>());
+                    break;
+
                 case ViewAktionAngefordertEventArgs.AktionWert.FiltereDaten:
                 case ViewAktionAngefordertEventArgs.AktionWert.FilterHatGeändert:
                 case ViewAktionAngefordertEventArgs.AktionWert.Aktualisieren:
@@ -594,9 +599,49 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Bucht die Leistungen (Zeit, Spesen oder Material derselben Art) auf das Element um, das der Benutzer im
+        /// ProjektElementSelektionsDialog wählt (BcLeistungen.Umbuchen), und speichert sie; verletzt eine die Regeln, wird
+        /// dies gemeldet und keine umgebucht.
+        /// </summary>
         public virtual void Umbuchen(IView pQuelle, List<IDatenObjekt> pObjekte)
         {
-            throw new NotSupportedException($"'{GetType().Name}' bucht keine Einträge um");
+            List<IUmbuchbaresDatenObjekt> lLeistungen = (pObjekte ?? new List<IDatenObjekt>()).OfType<IUmbuchbaresDatenObjekt>().ToList();
+            if (lLeistungen.Count == 0)
+            {
+                return;
+            }
+            IDatenObjekt lZiel;
+            using (Dialoge.ProjektElementSelektionsDialog lDialog = new Dialoge.ProjektElementSelektionsDialog())
+            {
+                // Der Baum zeigt das Projekt der ersten Leistung selektiert.
+                Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+                if (lLeistungen[0].Projekt != null)
+                {
+                    lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(lLeistungen[0].Projekt.ID));
+                }
+                lDialog.Aktivieren(mKontext, Dialoge.ProjektElementSelektionsDialog.Verwendung.Umbuchen, lLeistungen[0].ArtDerLeistung, lFilterkriterien);
+                lZiel = lDialog.ShowDialog(pQuelle.Control) == DialogResult.OK ? lDialog.LiefereSelektiertenEintrag<IDatenObjekt>() : null;
+                lDialog.DeAktivieren();
+            }
+            if (lZiel == null)
+            {
+                return;
+            }
+            try
+            {
+                foreach (IUmbuchbaresDatenObjekt lLeistung in lLeistungen)
+                {
+                    BcLeistungen.Umbuchen(mKontext, lLeistung, lZiel);
+                }
+                mKontext.Speicher.Speichere(true);
+            }
+            catch (ExceptionBasis ex)
+            {
+                mKontext.Speicher.Aktualisiere(lLeistungen.Cast<IDatenObjekt>());
+                Meldungen.ZeigeBusExceptionMeldung(pQuelle, ex);
+            }
+            AktualisiereListe();
         }
 
         #endregion

@@ -136,6 +136,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InternAbrechnen);
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.InterneAbrechnungZurücksetzen);
             }
+            // Umbuchen, wenn der Benutzer jeden selektierten Eintrag umbuchen darf (wie die Leistungen der Leistungserfassung).
+            if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count > 0
+                && lSelektiert.All(x => mKontext.AngemeldeterBenutzer.LiefereZugriffsController<IZugriffsControllerLeistungen>(x).Umbuchbar))
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Umbuchen);
+            }
             return lAktionen;
         }
 

@@ -355,7 +355,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mKontextMenu = new KontextMenu(this, lMenu);
             foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag,
                 Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerSpeseneintrag, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerMaterialeintrag,
-                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen })
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeKunde, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnung, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Umbuchen })
             {
                 mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
             }

@@ -34,6 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mBaum.AfterSelect += Baum_AfterSelect;
             mBaum.NodeMouseDoubleClick += Baum_NodeMouseDoubleClick;
             mBaum.KeyDown += (s, e) => OnListeViewKeyDown(e);
+            mBaum.HandleDestroyed += (s, e) => mSelektiertBeimSchliessen = mBaum.SelectedNode;
             Controls.Add(mBaum);
             _ZeigeTätigkeiten = true;
         }
@@ -125,10 +126,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return mBaum.Nodes.Cast<TreeNode>().Select(n => n.Tag as T).Where(x => x != null).ToList();
         }
 
+        /// <summary>
+        /// Der selektierte Eintrag; nach dem Schliessen des Fensters (Mono vergisst die Selektion des TreeView mit seinem
+        /// Handle) der zuletzt selektierte, den ein Dialog wie der ProjektElementSelektionsDialog danach liefert.
+        /// </summary>
         public override T LiefereSelektiertenEintrag<T>()
         {
-            return mBaum.SelectedNode?.Tag as T;
+            return (mBaum.SelectedNode ?? (mBaum.IsHandleCreated ? null : mSelektiertBeimSchliessen))?.Tag as T;
         }
+
+        TreeNode mSelektiertBeimSchliessen;
 
         public override List<T> LiefereSelektierteEinträge<T>()
         {

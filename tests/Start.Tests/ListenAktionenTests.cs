@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// Die Kontextmenus der Listen (Leistungserfassung, Spesenabrechnung, Aktivitäten, Adressen, Mitarbeiter, Projekte), aus
+    /// dem Hauptfenster wie vom Benutzer geklickt, mit den Demodaten des Web-Clients, einem zweiten Projekt, zwei
+    /// Speseneinträgen, einer zweiten Aufgabe und einer zweiten Mitarbeiterin.
+    /// </summary>
+    public class ListenAktionenTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public ListenAktionenTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+            if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tProjects")) > 0)
+            {
+                return;
+            }
+            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"));
+            string lProjekt2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tProjects]")).Replace("VALUES (1, 1, 1, 'P-001', 'Website'", "VALUES (2, 1, 1, 'P-002', 'Shop'");
+            string lAufgabe2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tTasks]")).Replace("VALUES (1, ", "VALUES (2, ").Replace("Angebot nachfassen", "Offerte schreiben");
+            mDatenbank.Wert(lDemodaten + "\nSET IDENTITY_INSERT [dbo].[tProjects] ON\n" + lProjekt2 + "\nSET IDENTITY_INSERT [dbo].[tProjects] OFF\nSET IDENTITY_INSERT [dbo].[tTasks] ON\n" + lAufgabe2 + @"
+SET IDENTITY_INSERT [dbo].[tTasks] OFF
+INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive) VALUES (3, 3, 2, NULL, N'Shop', 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, decInternallyCosts, decExternallyCosts, bForInvoice) VALUES (1, 1, 1, 1, 1, '2026-12-10', 1, 70, 70, 1)
+INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurrencyID, lIncomeAccountID, dtDate, decQuantity, decInternallyCosts, decExternallyCosts, bForInvoice) VALUES (1, 1, 1, 1, 1, '2026-12-11', 1, 30, 30, 1)
+INSERT INTO tProjectTeam (lEmployeeID, lProjectID, bProjectLeader) VALUES (1, 1, 1)
+INSERT INTO tProjectTeam (lEmployeeID, lProjectID, bProjectLeader) VALUES (1, 2, 0)
+UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 123 45 67' WHERE lEmployeeID = 1");
+            mDatenbank.NeuerMitarbeiter("nina", false);
+        }
+
+        private void MitHauptfenster(string pBereich, Action<BasisControl> pAktion)
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    {
+                        Navigation lNavigation = lHauptfenster.Navigation;
+                        lNavigation.Aktivieren(null);
+                        lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == pBereich));
+                        pAktion((BasisControl)lNavigation.AktiveView);
+                        lNavigation.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Die Liste vom Typ T der View.
+        /// </summary>
+        private static T Liste<T>(Control pView) where T : BasisGrid
+        {
+            return pView as T ?? pView.Controls.Cast<Control>().Select(Liste<T>).FirstOrDefault(x => x != null);
+        }
+
+        /// <summary>
+        /// Selektiert den Eintrag und klickt im Kontextmenu der Liste den Eintrag (Name oder Text); die Dialoge, die sich
+        /// dabei öffnen, bedient pDialog, bis er null liefert (schliesst ihn mit Abbrechen, was er nicht kennt).
+        /// </summary>
+        private static void Klicke(BasisGrid pListe, IDatenObjekt pEintrag, string pMenueintrag, Func<Form, bool> pDialog = null)
+        {
+            if (pEintrag != null)
+            {
+                pListe.SelektiereEintrag(pEintrag);
+                pListe.OnAktionAngefordert(new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.BehandleSelektionsänderung));
+            }
+            ToolStripItem lItem = Einträge(pListe.ContextMenuStrip.Items).Single(x => x.Name == pMenueintrag || x.Text == pMenueintrag);
+            Assert.True(lItem.Enabled, pMenueintrag);
+            using (Timer lDialoge = new Timer { Interval = 200 })
+            {
+                lDialoge.Tick += (s, e) =>
+                {
+                    Form lDialog = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                    if (lDialog != null && !(pDialog?.Invoke(lDialog) ?? false))
+                    {
+                        lDialog.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                lDialoge.Start();
+                lItem.PerformClick();
+            }
+        }
+
+        private static IEnumerable<ToolStripItem> Einträge(ToolStripItemCollection pItems)
+        {
+            return pItems.Cast<ToolStripItem>().SelectMany(x => new[] { x }.Concat(x is ToolStripMenuItem lMenu ? Einträge(lMenu.DropDownItems) : new ToolStripItem[0]));
+        }
+
+        /// <summary>
+        /// Wählt im ProjektElementSelektionsDialog das Projekt oder die Tätigkeit und schliesst ihn mit OK.
+        /// </summary>
+        private static bool WähleProjektElement(Form pDialog, Func<IKontext, IDatenObjekt> pElement)
+        {
+            if (!(pDialog is ProjektElementSelektionsDialog))
+            {
+                return false;
+            }
+            pDialog.Controls.Find("mProjektselektionMitBaum", true).OfType<ProjektselektionMitBaum>().Single().SelektiereEintrag(pElement(((IView)pDialog).Kontext));
+            pDialog.DialogResult = DialogResult.OK;
+            return true;
+        }
+
+        [Fact]
+        public void Leistungserfassung_Umbuchen_aus_dem_Kontextmenu_bucht_den_Speseneintrag_auf_das_gewählte_Projekt()
+        {
+            MitHauptfenster("Leistungserfassung", lView =>
+            {
+                BasisGrid lListe = Liste<LeistungenMitarbeiterGrid>(lView);
+                Klicke(lListe, lListe.LiefereEinträge<VMLeistung>().Single(x => (x.LiefereLeistung() as TExpenseService)?.DtDate.Day == 10), "Umbuchen",
+                    x => WähleProjektElement(x, k => BcProjekt.Liefere(k, 2)));
+            });
+
+            Assert.Equal(3, Convert.ToInt32(mDatenbank.Wert("SELECT lStructureID FROM tExpenseServices WHERE decInternallyCosts = 70")));
+        }
+
+        [Fact]
+        public void Spesenabrechnung_bietet_Umbuchen_an_und_bucht_den_Eintrag_um()
+        {
+            MitHauptfenster("Spesenabrechnung", lView =>
+            {
+                BasisGrid lListe = Liste<SpeseneinträgeGrid>(lView);
+                Klicke(lListe, lListe.LiefereEinträge<TExpenseService>().Single(x => x.DtDate.Day == 11), "mMenuItemUmbuchen",
+                    x => WähleProjektElement(x, k => BcProjekt.Liefere(k, 2)));
+            });
+
+            Assert.Equal(3, Convert.ToInt32(mDatenbank.Wert("SELECT lStructureID FROM tExpenseServices WHERE decInternallyCosts = 30")));
+        }
+    }
+}
