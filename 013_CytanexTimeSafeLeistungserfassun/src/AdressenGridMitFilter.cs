@@ -48,6 +48,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // it receives the filter and grid and works with them from the start.
             mGuiController = new GuiControllerAdressen(pKontext, mFilter, mGrid, lAnzeigeDefault);
             mGuiController.FordertAktionAn += new ViewAktionAngefordertEventHandler(mGuiController_FordertAktionAn);
+            // Die Aktionen aus dem Kontextmenu der Liste, die der Controller nicht ausführt (Alles markieren), führt diese View aus.
+            base.FügeObservableHinzu(mGrid);
 
             // The customer, prospect and supplier criteria are all set to true, so the list starts
             // with all three address types until the user narrows them.

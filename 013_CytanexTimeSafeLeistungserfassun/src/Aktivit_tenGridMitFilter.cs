@@ -43,6 +43,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             mGuiController = new GuiControllerAktivitäten(pKontext, mFilter, mGrid);
             mGuiController.FordertAktionAn += mGuiController_FordertAktionAn;
+            // Die Aktionen aus dem Kontextmenu der Liste, die der Controller nicht ausführt (Alles markieren), führt diese View aus.
+            base.FügeObservableHinzu(mGrid);
 
             // Setzt aktiver Benutzer, falls nicht bereits ein Filter vorgegeben wird.
             BasisDialog lDetailDialogBesitzer = pBesitzer as BasisDialog;

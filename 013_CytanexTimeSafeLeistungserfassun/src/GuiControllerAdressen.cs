@@ -71,10 +71,40 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             throw new NotSupportedException("Neue Adressen entstehen als Organisation oder Kontakt");
         }
 
+        /// <summary>
+        /// Nach dem Laden zeigt das Kontextmenu der Liste die Aktionen, die für die behaltene Selektion gültig sind.
+        /// </summary>
+        public override void AktualisiereListe()
+        {
+            base.AktualisiereListe();
+            if (mListeView != null)
+            {
+                SetzeGültigeAktionen(mListeView);
+            }
+        }
+
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
             lAktionen.Remove(ViewAktionAngefordertEventArgs.AktionWert.Neu);
+            // Die neuen Einträge, welche die Liste über den ArbeitsbereichDecorator erzeugt, nach den Rechten ihrer Art.
+            if (Zugriff.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueOrganisation);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeuerKontakt);
+            }
+            if (mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeuesProjekt);
+            }
+            if (mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.Neu && mKontext.Lizenz.ModulAktivitäten)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+            }
+            if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereEinträge<IDatenObjekt>().Count > 0)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
             return lAktionen;
         }
 

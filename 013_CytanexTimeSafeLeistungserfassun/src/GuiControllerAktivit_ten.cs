@@ -90,13 +90,62 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// NeueAktivität wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht.
+        /// Nach dem Laden zeigt das Kontextmenu der Liste die Aktionen, die für die behaltene Selektion gültig sind.
+        /// </summary>
+        public override void AktualisiereListe()
+        {
+            base.AktualisiereListe();
+            if (mListeView != null)
+            {
+                SetzeGültigeAktionen(mListeView);
+            }
+        }
+
+        /// <summary>
+        /// NeueAktivität nach dem Recht für neue Aktivitäten; für die Liste ein neuer Zeiteintrag zu genau einer selektierten
+        /// Aufgabe nach dem Recht für neue Leistungen und Alles markieren, sobald sie Einträge hat.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            if (Zugriff.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+            }
+            if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereSelektierteEinträge<TTask>().Count == 1 && mKontext.AngemeldeterBenutzer.ZugriffLeistungen.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag);
+            }
+            if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereEinträge<IDatenObjekt>().Count > 0)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge);
+            }
+            return lAktionen;
+        }
+
+        /// <summary>
+        /// NeueAktivität wird zur allgemeinen Aktion Neu an der Liste, so dass der Eintrag über den Ablauf der Basis entsteht;
+        /// ein neuer Zeiteintrag zur selektierten Aufgabe der Liste (ErzeugeZeiteintrag) wird im Detail der Zeiteinträge gezeigt.
         /// </summary>
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
             if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität)
             {
                 base.ViewHatAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.Neu));
+                return;
+            }
+            if (FühreAktionenAus && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag && ReferenceEquals(pQuelle, mListeView))
+            {
+                // Ein eigener Kontext, damit ein ungespeichert geschlossener Eintrag nicht mit dem nächsten gespeichert wird.
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<TTimeService>(lKontext))
+                {
+                    TTimeService lZeiteintrag = lGuiController.FühreAktionVorNeuemEintragAus(pQuelle) ? ErzeugeZeiteintrag(lKontext, pQuelle) : null;
+                    if (lZeiteintrag != null)
+                    {
+                        lGuiController.ZeigeDetail(lZeiteintrag, pQuelle);
+                    }
+                }
                 return;
             }
             // Zuständig, Projekt und Adresse der Aktivität (TerminAllgemeines) werden im Selektionsdialog gewählt.
@@ -194,12 +243,30 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ein Zeiteintrag zur selektierten Aufgabe (im übergebenen Kontext).
+        /// Ein Zeiteintrag zur selektierten Aufgabe (im übergebenen Kontext) auf der Tätigkeit, die der Benutzer im
+        /// ProjektElementSelektionsDialog wählt (im Projekt der Aufgabe); null ohne Aufgabe oder gewählte Tätigkeit.
         /// </summary>
         public TTimeService ErzeugeZeiteintrag(IKontext pKontext, IView pBesitzer)
         {
             TTask lAufgabe = pBesitzer.LiefereSelektiertenEintrag<TTask>();
-            return BcZeiteintrag.Erzeuge(pKontext, null, lAufgabe == null ? null : pKontext.Speicher.Liefere<TTask>(lAufgabe.ID));
+            if (lAufgabe == null)
+            {
+                return null;
+            }
+            Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+            if (lAufgabe.TProject != null)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(lAufgabe.TProject.ID));
+            }
+            IDatenObjekt lGewählt;
+            using (Dialoge.ProjektElementSelektionsDialog lDialog = new Dialoge.ProjektElementSelektionsDialog())
+            {
+                lDialog.Aktivieren(pKontext, Dialoge.ProjektElementSelektionsDialog.Verwendung.NeuerZeiteintragZuAktivität, Leistungsart.Zeit, lFilterkriterien);
+                lGewählt = lDialog.ShowDialog(pBesitzer.Control) == System.Windows.Forms.DialogResult.OK ? lDialog.LiefereSelektiertenEintrag<IDatenObjekt>() : null;
+                lDialog.DeAktivieren();
+            }
+            TActivity lTätigkeit = lGewählt as TActivity ?? (lGewählt as TStructure)?.TActivity;
+            return lTätigkeit == null ? null : BcZeiteintrag.Erzeuge(pKontext, lTätigkeit, pKontext.Speicher.Liefere<TTask>(lAufgabe.ID));
         }
 
         #endregion

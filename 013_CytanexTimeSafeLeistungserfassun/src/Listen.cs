@@ -23,6 +23,23 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class AdressenGrid : EinfacheListe<VMAdresse>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche die Adressen-View und ihr Controller ausführen.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeueOrganisation,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerKontakt, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuesProjekt,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Editieren,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+            FügeObservableHinzu(mKontextMenu);
+        }
     }
 
     /// <summary>
@@ -30,6 +47,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// </summary>
     public class AktivitätenGrid : EinfacheListe<TTask>
     {
+        /// <summary>
+        /// Das Kontextmenu bietet die Aktionen an, welche die Aktivitäten-View und ihr Controller ausführen.
+        /// </summary>
+        public override void Aktivieren(Common.Interfaces.IKontext pKontext, Interfaces.IView pBesitzer)
+        {
+            base.Aktivieren(pKontext, pBesitzer);
+            System.Windows.Forms.ContextMenuStrip lMenu = new System.Windows.Forms.ContextMenuStrip();
+            mKontextMenu = new KontextMenu(this, lMenu);
+            foreach (Interfaces.ViewAktionAngefordertEventArgs.AktionWert lAktion in new[] { Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Editieren,
+                Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Löschen, Interfaces.ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge })
+            {
+                mKontextMenu.FügeAktionEin(lAktion, lMenu.Items.Add(lAktion.ToString()));
+            }
+            FügeObservableHinzu(mKontextMenu);
+        }
     }
 
     /// <summary>

@@ -153,5 +153,48 @@ UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 1
 
             Assert.Equal(3, Convert.ToInt32(mDatenbank.Wert("SELECT lStructureID FROM tExpenseServices WHERE decInternallyCosts = 30")));
         }
+
+        [Fact]
+        public void Aktivitäten_NeuerZeiteintrag_erfasst_Zeit_zur_Aufgabe_auf_der_gewählten_Tätigkeit()
+        {
+            TTimeService lNeu = null;
+            MitHauptfenster("Aktivitäten und Aufgaben", lView =>
+            {
+                BasisGrid lListe = Liste<AktivitätenGrid>(lView);
+                Klicke(lListe, lListe.LiefereEinträge<TTask>().Single(x => x.ID == 1), "NeuerZeiteintrag", x =>
+                {
+                    if (x is DetailDialog)
+                    {
+                        lNeu = ((IView)x).LiefereSelektiertenEintrag<TTimeService>();
+                        return false;
+                    }
+                    return WähleProjektElement(x, k => k.Speicher.Liefere<TActivity>(1));
+                });
+            });
+
+            Assert.Equal(1, lNeu.TätigkeitsID);
+            Assert.Equal("Angebot nachfassen", lNeu.StrRemarks);
+        }
+
+        [Fact]
+        public void Alles_markieren_in_Aktivitäten_und_Adressen_selektiert_alle_Einträge()
+        {
+            var lSelektiert = new List<int>();
+            MitHauptfenster("Aktivitäten und Aufgaben", lView =>
+            {
+                BasisGrid lListe = Liste<AktivitätenGrid>(lView);
+                Klicke(lListe, null, "SelektiereAlleEinträge");
+                lSelektiert.Add(lListe.LiefereSelektierteEinträge<TTask>().Count);
+            });
+            MitHauptfenster("Adressen", lView =>
+            {
+                ((AdressenGridMitFilter)lView).AktualisiereListe();
+                BasisGrid lListe = Liste<AdressenGrid>(lView);
+                Klicke(lListe, null, "SelektiereAlleEinträge");
+                lSelektiert.Add(lListe.LiefereSelektierteEinträge<VMAdresse>().Count);
+            });
+
+            Assert.Equal(new[] { 2, 2 }, lSelektiert);
+        }
     }
 }
