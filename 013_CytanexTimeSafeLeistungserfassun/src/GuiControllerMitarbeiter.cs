@@ -15,7 +15,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// Liste der Mitarbeiter; jeder wird im Detail-Dialog bearbeitet.
     /// </summary>
-    public class GuiControllerMitarbeiter : GuiControllerStammdatenListe<TEmployee>
+    public class GuiControllerMitarbeiter : GuiControllerStammdatenListe<TEmployee>, IGuiControllerPerson
     {
         public GuiControllerMitarbeiter(IKontext pKontext)
             : this(pKontext, null, null)
@@ -140,7 +140,132 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
                 return;
             }
+            // E-Mail, Anruf und Projektmitgliedschaft des selektierten Mitarbeiters, wie die Suche sie für einen Mitarbeiter ausführt.
+            TEmployee lMitarbeiter = FühreAktionenAus ? pQuelle.LiefereSelektiertenEintrag<TEmployee>() : null;
+            switch (lMitarbeiter != null ? pArgumente.Aktion : ViewAktionAngefordertEventArgs.AktionWert.Undefiniert)
+            {
+                case ViewAktionAngefordertEventArgs.AktionWert.SendeEMailGeschäft:
+                    SendeEMailGeschäft(lMitarbeiter, pQuelle);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.SendeEMailPrivat:
+                    SendeEMailPrivat(lMitarbeiter, pQuelle);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.RufeDirektTelNrAn:
+                    RufeTelNrAn(lMitarbeiter.StrPhoneDirect);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.RufeInternTelNrAn:
+                    RufeTelNrAn(lMitarbeiter.StrPhoneInternal);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.RufePrivatTelNrAn:
+                    RufeTelNrAn(lMitarbeiter.StrPhonePrivate);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.RufeMobilTelNrAn:
+                    RufeTelNrAn(lMitarbeiter.StrPhoneMobile);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.ÜbernehmeProjektmitgliedschaft:
+                    ÜbernehmeProjektmitgliedschaft(lMitarbeiter, pQuelle);
+                    return;
+            }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Für genau einen selektierten Mitarbeiter der Liste: E-Mail und Anrufe zu den Adressen und Nummern, die er hat, und
+        /// die Übernahme seiner Projektmitgliedschaften nach dem Recht auf ihn.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            List<TEmployee> lSelektiert = ReferenceEquals(pQuelle, mListeView) ? pQuelle.LiefereSelektierteEinträge<TEmployee>() : new List<TEmployee>();
+            if (lSelektiert.Count != 1)
+            {
+                return lAktionen;
+            }
+            TEmployee lMitarbeiter = lSelektiert[0];
+            var lAngeboten = new[]
+            {
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.SendeEMailGeschäft, Wert = lMitarbeiter.StrEMailOffice },
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.SendeEMailPrivat, Wert = lMitarbeiter.StrEMailPrivate },
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.RufeDirektTelNrAn, Wert = lMitarbeiter.StrPhoneDirect },
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.RufeInternTelNrAn, Wert = lMitarbeiter.StrPhoneInternal },
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.RufePrivatTelNrAn, Wert = lMitarbeiter.StrPhonePrivate },
+                new { Aktion = ViewAktionAngefordertEventArgs.AktionWert.RufeMobilTelNrAn, Wert = lMitarbeiter.StrPhoneMobile }
+            };
+            lAktionen.AddRange(lAngeboten.Where(x => !string.IsNullOrWhiteSpace(x.Wert)).Select(x => x.Aktion));
+            if (UIHilfsfunktionen.IstEinTelefonAnrufInAktionen(lAktionen))
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.RufeTelNrAn);
+            }
+            if (mKontext.AngemeldeterBenutzer.LiefereZugriffsController<IZugriffsControllerMitarbeiter>(lMitarbeiter).ProjektmitgliedschaftÜbernehmen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.ÜbernehmeProjektmitgliedschaft);
+            }
+            return lAktionen;
+        }
+
+        #region IGuiControllerPerson
+
+        public void SendeEMailGeschäft(IPerson pPerson, IView pBesitzer)
+        {
+            SendeEMail(pBesitzer, pPerson?.EMailAdresseGeschäft);
+        }
+
+        public void SendeEMailPrivat(IPerson pPerson, IView pBesitzer)
+        {
+            SendeEMail(pBesitzer, pPerson?.EMailAdressePrivat);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Öffnet das Mailprogramm mit der Adresse; ohne Adresse meldet es, dass sie unbekannt ist.
+        /// </summary>
+        static void SendeEMail(IView pBesitzer, string pEMailAdresse)
+        {
+            if (string.IsNullOrWhiteSpace(pEMailAdresse))
+            {
+                Meldungen.ZeigeBusExceptionMeldung(pBesitzer, new Common.Exceptions.KontaktException(Common.Exceptions.KontaktException.ExDetail.EMailAdresseUnbekannt));
+                return;
+            }
+            HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.KomplettiereMailAdresse(pEMailAdresse.Trim()), null);
+        }
+
+        /// <summary>
+        /// Ruft die Nummer über das Programm zum Telefonaufruf an (eine leere Nummer ruft nicht an).
+        /// </summary>
+        static void RufeTelNrAn(string pTelNr)
+        {
+            if (!string.IsNullOrWhiteSpace(pTelNr))
+            {
+                HilfsFunktionen.StarteProgrammZuDatei(HilfsFunktionen.KomplettiereTelefonAufruf(pTelNr.Trim()), null);
+            }
+        }
+
+        /// <summary>
+        /// Der Mitarbeiter, den der Benutzer im Dialog wählt, übernimmt die Projektmitgliedschaften des selektierten
+        /// (BcMitarbeiter.ÜbernehmeProjektMitgliedschaft, seine bestehenden behält er auf Wunsch); gespeichert wird sofort.
+        /// </summary>
+        void ÜbernehmeProjektmitgliedschaft(TEmployee pVonMitarbeiter, IView pQuelle)
+        {
+            using (Dialoge.MitarbeiterProjektmitgliedschaftÜbernehmenDialog lDialog = new Dialoge.MitarbeiterProjektmitgliedschaftÜbernehmenDialog())
+            {
+                lDialog.Aktivieren(mKontext, pVonMitarbeiter, pQuelle);
+                if (lDialog.ShowDialog(pQuelle.Control) == System.Windows.Forms.DialogResult.OK)
+                {
+                    try
+                    {
+                        BcMitarbeiter.ÜbernehmeProjektMitgliedschaft(mKontext, lDialog.SelektierterMitarbeiter, pVonMitarbeiter, lDialog.BestehendeMitgliedschaftenBeibehalten);
+                        mKontext.Speicher.Speichere(true);
+                    }
+                    catch (Cytanex4.Common.Exceptions.ExceptionBasis ex)
+                    {
+                        mKontext.Speicher.VerwerfeÄnderungen();
+                        Meldungen.ZeigeBusExceptionMeldung(pQuelle, ex);
+                    }
+                }
+                lDialog.DeAktivieren();
+            }
+            AktualisiereListe();
         }
     }
 }

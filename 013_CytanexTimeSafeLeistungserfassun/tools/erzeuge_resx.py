@@ -449,11 +449,15 @@ for t, info in sorted(typen.items()):
     for k in re.findall(r'\(float\)\s*\(?(?:%s)\.GetObject\(\s*"([^"]+)"\s*\)' % namen, text):
         einträge[k] = ('System.Single, mscorlib', '8.25')
     gesetzt = set(re.findall(r'(?:this\.)?(\w+)\.Text\s*=', text))
-    typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text))
+    # the part of a class in a file named with '_' for its umlaut (MitarbeiterProjektmitgliedschaft_bernehmenDialog.cs) declares
+    # fields and formats texts too
+    dateiname = re.sub(r'[^\x00-\x7f]', '_', t) + '.cs'
+    teil = '\n'.join(lies(os.path.join(o, n)) for o, _, ds in os.walk(SRC) for n in ds if n == dateiname and dateiname != t + '.cs')
+    typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text + teil))
     for c in re.findall(r'(?:%s)\.ApplyResources\(\s*(?:this\.)?(\w+)\s*,' % namen, text) + \
             re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"\w+"\s*,\s*resources\b', text):
         ty = typ_von.get(c, '').split('.')[-1]
-        formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text)
+        formatiert = re.search(r'[Ff]ormat\(\s*(this\.)?%s\.Text' % c, text + teil)
         if (c in gesetzt and not formatiert) or not re.search(r'(MenuItem|Button|Label|CheckBox|CheckEditor|GroupBox|OptionSet|LinkLabelTextbox)$', ty):
             continue
         wert = re.sub(r'\d+$', '', re.sub(r'^m?(Ultra|ToolStrip)?(MenuItem|Button|LinkLabel|Label|Check[Bb]ox|CheckEditor|GroupBox)', '', c))

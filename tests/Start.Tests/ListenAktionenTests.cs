@@ -196,5 +196,64 @@ UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 1
 
             Assert.Equal(new[] { 2, 2 }, lSelektiert);
         }
+
+        [Fact]
+        public void Mitarbeiter_EMail_und_Anruf_gehen_an_das_Programm_zur_Adresse_und_Nummer()
+        {
+            // Das Programm zur Adresse (xdg-open) schreibt hier auf, was es öffnen soll.
+            string lOrdner = Path.Combine(mDatenbank.Ordner, "programm");
+            Directory.CreateDirectory(lOrdner);
+            File.WriteAllText(Path.Combine(lOrdner, "xdg-open"), "#!/bin/sh\necho \"$@\" >> \"" + Path.Combine(lOrdner, "geöffnet") + "\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(lOrdner, "xdg-open") + "\"").WaitForExit();
+            string lPfad = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", lOrdner + ":" + lPfad);
+            try
+            {
+                MitHauptfenster("Mitarbeiter", lView =>
+                {
+                    BasisGrid lListe = Liste<MitarbeiterGrid>(lView);
+                    TEmployee lAdmin = lListe.LiefereEinträge<TEmployee>().Single(x => x.ID == 1);
+                    Klicke(lListe, lAdmin, "mMenuItemEMailSendenGeschäft");
+                    Klicke(lListe, lAdmin, "mMenuItemTelefonAnrufMobil");
+                });
+                string lGeöffnet = Path.Combine(lOrdner, "geöffnet");
+                for (int i = 0; i < 50 && (!File.Exists(lGeöffnet) || File.ReadAllLines(lGeöffnet).Length < 2); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", lPfad);
+            }
+
+            Assert.Equal(new[] { "mailto:admin@firma.ch", "tel:079 123 45 67" }, File.ReadAllLines(Path.Combine(lOrdner, "geöffnet")));
+        }
+
+        [Fact]
+        public void Mitarbeiter_Projektmitgliedschaft_übernehmen_gibt_der_gewählten_Mitarbeiterin_die_Projekte_des_selektierten()
+        {
+            MitHauptfenster("Mitarbeiter", lView =>
+            {
+                BasisGrid lListe = Liste<MitarbeiterGrid>(lView);
+                Klicke(lListe, lListe.LiefereEinträge<TEmployee>().Single(x => x.ID == 1), "mMenuItemProjektmitgliedschaft", x =>
+                {
+                    if (x is MitarbeiterSelektionsDialog)
+                    {
+                        BasisGrid lAuswahl = Liste<MitarbeiterGrid>(x);
+                        lAuswahl.SelektiereEintrag(lAuswahl.LiefereEinträge<TEmployee>().Single(m => m.StrLogin == "nina"));
+                        x.DialogResult = DialogResult.OK;
+                        return true;
+                    }
+                    // Der Knopf öffnet die Auswahl der Mitarbeiter modal: er wird nach dem Takt des Timers geklickt.
+                    Control lMitarbeiter = x.Controls.Find("mUltraTextEditorMitarbeiter", true).Single();
+                    Button lKnopf = (Button)x.Controls.Find(lMitarbeiter.Text == string.Empty ? "mUltraButtonMitarbeiter" : "mUltraButtonOK", true).Single();
+                    x.BeginInvoke((Action)lKnopf.PerformClick);
+                    return true;
+                });
+            });
+
+            Assert.Equal(2, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tProjectTeam t JOIN tEmployees e ON e.lEmployeeID = t.lEmployeeID WHERE e.strLogin = 'nina' AND t.lProjectID IN (1, 2)")));
+        }
     }
 }
