@@ -539,6 +539,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					}
 				case ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt:
 					{
+						// Ein Projekt geht als Verknüpfung (TSL-Link) in eine neue E-Mail, deren Empfänger der Benutzer einträgt.
+						foreach (TProject lProjekt in mSelektierteEinträge.OfType<TProject>())
+						{
+							Server.DomainLayer.OutlookApplikation.ErzeugeEMail(null, null, lProjekt.AnzuzeigenderText, BcAktivität.ErzeugeTSLLinkHtmlHyperlink(lProjekt), false);
+						}
 						// Eine Rechnung geht als PDF (mit Einzahlungsschein) an die E-Mail-Adresse ihres Empfängers.
 						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
 						{

@@ -1,4 +1,5 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
@@ -85,6 +86,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         readonly Dictionary<ToolStripItem, ViewAktionAngefordertEventArgs.AktionWert> mAktionen = new Dictionary<ToolStripItem, ViewAktionAngefordertEventArgs.AktionWert>();
         readonly List<KontextSubMenu> mSubMenus = new List<KontextSubMenu>();
         readonly List<KontextSubMenu> mBerichtSubMenus = new List<KontextSubMenu>();
+        /// <summary>
+        /// Der Kontext der Berichte in den Untermenus, bis diese entfernt werden (wie der des Menus Berichte und Plug-ins).
+        /// </summary>
+        IKontext mKontextBerichte;
 
         public KontextMenu(IView pView, ContextMenuStrip pMenu)
             : base(pView)
@@ -186,6 +191,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
             }
             mBerichtSubMenus.Clear();
+            mKontextBerichte?.Dispose();
+            mKontextBerichte = null;
         }
 
         void BefülleBerichte(KontextSubMenu pSubMenu, BerichtTyp pBerichtTyp, Type pObjektTyp, bool pIstListenbericht)
@@ -195,14 +202,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             Cursor = Cursors.WaitCursor;
             try
             {
-                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                if (mKontextBerichte == null)
                 {
-                    foreach (IBericht lBericht in BcBerichte.Liefere(lKontext, pBerichtTyp).Where(x => pObjektTyp == null || x.IstAufrufbarFürObjekt(pObjektTyp)))
-                    {
-                        IBericht lAufzurufen = lBericht;
-                        ToolStripItem lBerichtItem = lItem.DropDownItems.Add(lBericht.ToString(), lBericht.SymbolKlein);
-                        lBerichtItem.Click += (s, e) => ZeigeBericht(lAufzurufen, pIstListenbericht);
-                    }
+                    mKontextBerichte = KontextFactory.Neu(WinUI.KontextDaten);
+                }
+                foreach (IBericht lBericht in BcBerichte.Liefere(mKontextBerichte, pBerichtTyp).Where(x => pObjektTyp == null || x.IstAufrufbarFürObjekt(pObjektTyp)))
+                {
+                    IBericht lAufzurufen = lBericht;
+                    ToolStripItem lBerichtItem = lItem.DropDownItems.Add(lBericht.Decorator.Berichtsdefinition.TitelMitOptionalerBerichtNummer, lBericht.SymbolKlein);
+                    lBerichtItem.Click += (s, e) => ZeigeBericht(lAufzurufen, pIstListenbericht);
                 }
             }
             finally
@@ -212,11 +220,44 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             lItem.Enabled = lItem.DropDownItems.Count > 0;
         }
 
+        /// <summary>
+        /// Zeigt den Bericht wie das Menu Berichte und Plug-ins: mit seinem Filterdialog und der Vorschau, die Einträge als
+        /// Datenquelle und als Filterkriterien.
+        /// </summary>
         void ZeigeBericht(IBericht pBericht, bool pIstListenbericht)
         {
             List<IDatenObjekt> lDaten = pIstListenbericht ? mView.LiefereEinträge<IDatenObjekt>() : mView.LiefereSelektierteEinträge<IDatenObjekt>();
             pBericht.SetzeDatenquelle(lDaten);
-            pBericht.ZeigeAnMitFilter(null);
+            using (BerichtViewerDialog lVorschau = BerichtViewerDialog.Neu())
+            {
+                pBericht.ZeigeAnMitFilter(lVorschau, LiefereFilterkriterien(lDaten));
+                lVorschau.DeAktivieren();
+            }
+        }
+
+        /// <summary>
+        /// Die Einträge unter den Filterkriterien, welche die Berichte und Plug-ins lesen (wie das Menu Berichte die
+        /// Selektion übergibt): die Objekte, ihre Projekte (Projekt, bei einem Projekt zugleich dieses) und ein einzelner Kunde.
+        /// </summary>
+        static Filterkriterien LiefereFilterkriterien(List<IDatenObjekt> pDaten)
+        {
+            Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+            if (pDaten.Count > 0)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.SelektierteObjekte, pDaten);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.DatenObjkte, pDaten);
+            }
+            List<IDatenObjekt> lProjekte = pDaten.OfType<TProject>().ToList<IDatenObjekt>();
+            if (lProjekte.Count > 0)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lProjekte);
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Projekt_Projekt_Projekt, new Filterkriterium(lProjekte[0]));
+            }
+            if (pDaten.Count == 1 && pDaten[0] is IKunde lKunde)
+            {
+                lFilterkriterien.FügeHinzu(FilterkriteriumArt.Kunden, lKunde);
+            }
+            return lFilterkriterien;
         }
 
         public override void SetzeGültigeAktionen(List<ViewAktionAngefordertEventArgs.AktionWert> pGültigeAktionen)

@@ -418,6 +418,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						{
 							this.mDetailViewFactory.AktiveView.FühreAktionAus(pArgumente.Aktion, null);
 						}
+						else if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt && ReferenceEquals(pQuelle, mListeView))
+						{
+							// Die E-Mail zu den selektierten Projekten der Liste erzeugt der ArbeitsbereichDecorator.
+							using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(pQuelle, this))
+							{
+								lDecorator.FühreAktionAus(pArgumente);
+							}
+						}
 						else
 						{
 							base.ViewHatAktionAngefordert(pQuelle, pArgumente);

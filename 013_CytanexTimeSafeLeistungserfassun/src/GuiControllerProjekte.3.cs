@@ -311,6 +311,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
             }
+            // E-Mail zu Projekt für genau ein lesbares Projekt der Liste.
+            if (pQuelle is IListeView && lZugriff != null && lZugriff.Lesen)
+            {
+                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt);
+            }
             return lResult;
         }
 

@@ -255,5 +255,52 @@ UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 1
 
             Assert.Equal(2, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tProjectTeam t JOIN tEmployees e ON e.lEmployeeID = t.lEmployeeID WHERE e.strLogin = 'nina' AND t.lProjectID IN (1, 2)")));
         }
+
+        [Fact]
+        public void Projekte_Bericht_aus_dem_Untermenu_läuft_für_das_selektierte_Projekt()
+        {
+            mDatenbank.Wert(@"INSERT INTO BerichtsDefinition (id, dllname, titel_de, titel_de_mandat, titel_en, titel_fr, titel_it, im_menue_sichtbar, modifiziert, klassenname, nummer, autostart, ersteller, erstelltam)
+                SELECT '8d0e6b52-3f4a-4c1e-9b7d-000000001018', dllname, N'Zeitleistungen Fakturaliste', titel_de_mandat, titel_en, titel_fr, titel_it, 1, 0, N'B1018_ZeitleistungenFakturaliste', N'1018', 0, ersteller, erstelltam
+                FROM BerichtsDefinition WHERE nummer = '0010' AND NOT EXISTS (SELECT 1 FROM BerichtsDefinition WHERE nummer = '1018')");
+            List<IDatenObjekt> lProjekte = null;
+            MitHauptfenster("Projekte", lView =>
+            {
+                BasisGrid lListe = Liste<ProjektGrid>(lView);
+                TProject lProjekt = lListe.LiefereEinträge<TProject>().Single(x => x.ID == 1);
+                lListe.SelektiereEintrag(lProjekt);
+                ToolStripMenuItem lUntermenu = Einträge(lListe.ContextMenuStrip.Items).OfType<ToolStripMenuItem>().Single(x => x.Text == new BerichtTyp(BerichtTyp.Konstanten.Projekt).Bezeichnung);
+                lUntermenu.ShowDropDown();
+                Klicke(lListe, lProjekt, lUntermenu.DropDownItems[0].Text, x =>
+                {
+                    lProjekte = (x as FilterDialogBasis)?.Bericht.Decorator.Filterkriterien.LiefereKriterium(FilterkriteriumArt.Projekt).DatenObjekte;
+                    return false;
+                });
+            });
+
+            Assert.Equal(1, lProjekte.Single().ID);
+        }
+
+        [Fact]
+        public void Projekte_EMail_zu_Projekt_erzeugt_die_Mail_mit_der_Verknüpfung_zum_Projekt()
+        {
+            string lAblage = Path.Combine(mDatenbank.Ordner, "outlook");
+            Environment.SetEnvironmentVariable("OUTLOOK_ABLAGE", lAblage);
+            try
+            {
+                MitHauptfenster("Projekte", lView =>
+                {
+                    BasisGrid lListe = Liste<ProjektGrid>(lView);
+                    Klicke(lListe, lListe.LiefereEinträge<TProject>().Single(x => x.ID == 1), "mButtonEMailZuProjekt");
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("OUTLOOK_ABLAGE", null);
+            }
+
+            string lMail = File.ReadAllText(Directory.GetFiles(lAblage).Single());
+            Assert.Contains("Subject: P-001 - Website", lMail);
+            Assert.Contains(";TProject;1\">Website</a>", lMail);
+        }
     }
 }
