@@ -590,8 +590,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SchnittstelleIDAusschliessen = 486, // Zählung wie vor dem Alias oben
         Spese,
         Stammtätigkeit_Bezeichnung,
-        StatusHonoraposition,
-        Statusfilter,
+        StatusHonoraposition = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        Statusfilter = 490, // Zählung wie vor dem Alias oben
         StrDesignation,
         StrukturAktiv = NurAktiveAktivitäten, // derselbe Wert wie NurAktiveAktivitäten (gleiches Filterkriterium unter anderem Namen)
         StrukturGruppeAktiv = NurAktiveOberebenen, // derselbe Wert wie NurAktiveOberebenen (gleiches Filterkriterium unter anderem Namen)
@@ -616,8 +616,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         VermitteltesProjekt,
         Verrechenbarkeit,
         VerrechenbarkeitID,
-        VerrechnetStatus,
-        VisierungMitarbeiterCBID,
+        VerrechnetStatus = LeistungenVerrechnungsstatus, // derselbe Wert wie LeistungenVerrechnungsstatus (gleiches Filterkriterium unter anderem Namen)
+        VisierungMitarbeiterCBID = 516, // Zählung wie vor dem Alias oben
         WindowsLoginName,
         ZahlungenEinbeziehen,
         Zahlungsstatus,
