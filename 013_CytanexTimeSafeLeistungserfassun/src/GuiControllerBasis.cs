@@ -579,9 +579,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 AktualisiereListe();
             }
-            else if (pQuelle != null && !ReferenceEquals(pQuelle, mListeView))
+            else if (pQuelle != null && !(pQuelle is IListeView))
             {
-                // In a detail dialog the next entry (if any) takes the place of the deleted one.
+                // In a detail dialog the next entry (if any) takes the place of the deleted one; the list of another
+                // controller that deletes through this one (GuiControllerLeistungen) stays open and reloads itself.
                 IDatenObjekt lNächster = ErzeugeEintragBeimLöschen(pObjekte[0].ID, pQuelle);
                 if (lNächster == null)
                 {

@@ -72,6 +72,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             return pMehrereEinträge ? Strings.ZeiteinträgeLöschen : Strings.ZeiteintragLöschen;
         }
 
+        /// <summary>
+        /// Die Frage nach einem Eintrag nennt seine Tätigkeit, seinen Mitarbeiter und sein Datum.
+        /// </summary>
+        protected override MsgBoxJaNeinAntwort ZeigeLöschAbfrage(IDatenObjekt pObjekt, IView pBesitzer, bool pMehrereEinträge)
+        {
+            TTimeService lEintrag = pObjekt as TTimeService;
+            if (pMehrereEinträge || lEintrag == null)
+            {
+                return base.ZeigeLöschAbfrage(pObjekt, pBesitzer, pMehrereEinträge);
+            }
+            string lTätigkeit = lEintrag.Tätigkeit == null ? string.Empty : "\"" + lEintrag.Tätigkeit.StrDesignation + "\" ";
+            return Meldungen.ZeigeJaNeinMeldung(pBesitzer, string.Format(Strings.ZeiteintragLöschen, lTätigkeit, lEintrag.TEmployee?.GanzerName, lEintrag.Datum));
+        }
+
         protected override IZugriffsController Zugriff
         {
             get { return mKontext.AngemeldeterBenutzer.ZugriffLeistungen; }
