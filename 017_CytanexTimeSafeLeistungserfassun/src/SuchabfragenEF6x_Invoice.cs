@@ -228,7 +228,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.TProject.LProjectTypeID == lProjekttypID.Value);
             }
 
-            int? lErstellerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Ersteller, (int?)null);
+            // The creator also comes as ErfasserID (BcMitarbeiter checks an employee's invoices before deleting it).
+            int? lErstellerID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Ersteller, pFilterkriterien.LiefereWert(FilterkriteriumArt.ErfasserID, (int?)null));
             if (lErstellerID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LCreatorID == lErstellerID.Value);
