@@ -3,6 +3,7 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Properties;
 
 using Cytanex4.Common.Exceptions;
 
@@ -12,6 +13,8 @@ using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -482,6 +485,81 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
             }
             return lDatei;
+        }
+
+        /// <summary>
+        /// Druckt die sichtbaren Spalten und Zeilen der Liste; mit pZeigeVorschau zeigt ein Fenster ihre Seiten. Ohne
+        /// Drucker meldet der Druck dies (InvalidPrinterException) wie der Druck eines Berichts.
+        /// </summary>
+        public override void Drucke(bool pZeigeVorschau, string[] pVersteckeSpalten)
+        {
+            // The columns in the order shown, without pictures.
+            List<UltraGridColumn> lSpalten = LiefereExportSpalten(pVersteckeSpalten).Where(x => x.DataType == null || !typeof(Image).IsAssignableFrom(x.DataType))
+                .OrderBy(x => x.Header.VisiblePosition).ToList();
+            List<UltraGridRow> lZeilen = Grid == null ? new List<UltraGridRow>() : Grid.Rows.GetFilteredInNonGroupByRows().ToList();
+            int lNächsteZeile = 0;
+            if (!pZeigeVorschau)
+            {
+                using (PrintDocument lDruck = new PrintDocument { DocumentName = Name })
+                {
+                    lDruck.DefaultPageSettings.Landscape = true;
+                    lDruck.PrintPage += (s, e) => e.HasMorePages = ZeichneSeite(e.Graphics, e.MarginBounds, lSpalten, lZeilen, ref lNächsteZeile);
+                    lDruck.Print();
+                }
+                return;
+            }
+            // The preview draws the pages itself: a PrintPreviewDialog renders them only through an installed printer.
+            using (Form lVorschau = new Form { Text = Strings.Druckvorschau, Size = new Size(1250, 900), StartPosition = FormStartPosition.CenterScreen })
+            {
+                FlowLayoutPanel lSeiten = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
+                bool lWeitereSeiten = true;
+                while (lWeitereSeiten)
+                {
+                    // A4 landscape in hundredths of an inch with margins of one inch, as PrintDocument measures a page.
+                    Bitmap lSeite = new Bitmap(1169, 827);
+                    using (Graphics lGrafik = Graphics.FromImage(lSeite))
+                    {
+                        lGrafik.Clear(Color.White);
+                        lWeitereSeiten = ZeichneSeite(lGrafik, new Rectangle(100, 100, 969, 627), lSpalten, lZeilen, ref lNächsteZeile);
+                    }
+                    lSeiten.Controls.Add(new PictureBox { Image = lSeite, SizeMode = PictureBoxSizeMode.AutoSize });
+                }
+                lVorschau.Controls.Add(lSeiten);
+                lVorschau.ShowDialog(FindForm());
+            }
+        }
+
+        /// <summary>
+        /// Zeichnet die Spaltentitel und ab pNächsteZeile die Zeilen, die in den Bereich passen, die Spalten im Verhältnis
+        /// ihrer Breite in der Liste; <c>True</c>, solange Zeilen für eine weitere Seite bleiben.
+        /// </summary>
+        static bool ZeichneSeite(Graphics pGrafik, Rectangle pBereich, List<UltraGridColumn> pSpalten, List<UltraGridRow> pZeilen, ref int pNächsteZeile)
+        {
+            float lFaktor = pBereich.Width / (float)Math.Max(1, pSpalten.Sum(x => x.Width));
+            using (Font lSchrift = new Font(FontFamily.GenericSansSerif, 8))
+            using (Font lTitelSchrift = new Font(lSchrift, FontStyle.Bold))
+            using (StringFormat lFormat = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
+            {
+                float lHöhe = lSchrift.GetHeight(pGrafik) * 1.5f;
+                float lY = pBereich.Top;
+                void ZeichneZeile(Font pSchrift, Func<UltraGridColumn, string> pText)
+                {
+                    float lX = pBereich.Left;
+                    foreach (UltraGridColumn lSpalte in pSpalten)
+                    {
+                        pGrafik.DrawString(pText(lSpalte), pSchrift, Brushes.Black, new RectangleF(lX, lY, lSpalte.Width * lFaktor - 4, lHöhe), lFormat);
+                        lX += lSpalte.Width * lFaktor;
+                    }
+                    lY += lHöhe;
+                }
+                ZeichneZeile(lTitelSchrift, x => x.Header.Caption);
+                while (pNächsteZeile < pZeilen.Count && lY + lHöhe <= pBereich.Bottom)
+                {
+                    UltraGridRow lZeile = pZeilen[pNächsteZeile++];
+                    ZeichneZeile(lSchrift, x => lZeile.Cells[x.Key].Text);
+                }
+            }
+            return pNächsteZeile < pZeilen.Count;
         }
 
         List<UltraGridColumn> LiefereExportSpalten(string[] pVersteckeSpalten)

@@ -410,6 +410,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     ExportiereListe();
                     break;
 
+                case ViewAktionAngefordertEventArgs.AktionWert.Drucke:
+                case ViewAktionAngefordertEventArgs.AktionWert.ZeigeDruckvorschau:
+                    // The list prints itself, asked from its menu or from a dialog (FIBU verbuchen); another controller's
+                    // list is printed by that controller.
+                    if (mListeView != null && (ReferenceEquals(lQuelle, mListeView) || !(lQuelle is IListeView)))
+                    {
+                        mListeView.Drucke(pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeDruckvorschau, mListeView.LiefereNamenAuszublendendeSpaltenExport());
+                    }
+                    break;
+
                 default:
                     // Aktionen des Besitzers der Liste (etwa des Hauptmenus) erhalten dessen Beobachter von ihm selbst: sie
                     // gehen nicht ein zweites Mal an die Beobachter des Controllers.
