@@ -210,6 +210,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             base.DeAktivieren();
         }
 
+        /// <summary>
+        /// Das Kontextmenu, das die Ableitung in Aktivieren erzeugt, sperrt, was der Controller der Liste für ihre Selektion
+        /// nicht anbietet (die Aktionen einer umgebenden View, die an ihre Listen weitergehen, gelten nicht ihm).
+        /// </summary>
+        public override void SetzeGültigeAktionen(IView pQuelle, List<ViewAktionAngefordertEventArgs.AktionWert> pGültigeAktionen)
+        {
+            if (mKontextMenu != null && ReferenceEquals(pQuelle, this))
+            {
+                mKontextMenu.SetzeGültigeAktionen(pGültigeAktionen);
+            }
+            base.SetzeGültigeAktionen(pQuelle, pGültigeAktionen);
+        }
+
         public override void Initialisiere(ListeViewVerwendung pListeViewVerwendung)
         {
             mListeViewVerwendung = pListeViewVerwendung;

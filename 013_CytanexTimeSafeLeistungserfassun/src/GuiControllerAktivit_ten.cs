@@ -159,6 +159,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 BcAktivität.LiefereMailvorlageText(mKontext, lErledigt) + Environment.NewLine + BcAktivität.ErzeugeTSLLinkHtmlHyperlink(lAktivität), false);
         }
 
+        /// <summary>
+        /// Löschen nach dem Recht auf die eine selektierte Aktivität (das allgemeine erlaubt es keiner); eine neue Aktivität
+        /// (das Untermenu der Aufgaben des Cockpits) wie Neu.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            List<TTask> lSelektiert = pQuelle.LiefereSelektierteEinträge<TTask>();
+            if (lSelektiert.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lSelektiert[0]).Löschen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
+            }
+            if (lAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.Neu))
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+            }
+            return lAktionen;
+        }
+
         #region IGuiControllerAktivitäten
 
         /// <summary>

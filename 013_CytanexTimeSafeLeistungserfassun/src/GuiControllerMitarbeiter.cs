@@ -142,5 +142,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
         }
+
+        /// <summary>
+        /// Dazu eine neue Aktivität (das Untermenu der Liste) nach dem Recht, Aktivitäten zu erzeugen.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            if (mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+            }
+            return lAktionen;
+        }
     }
 }

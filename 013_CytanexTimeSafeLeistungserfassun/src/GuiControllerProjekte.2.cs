@@ -1055,11 +1055,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 						// The tasks and controlling grids inside the explorer do not pass
 						// selection changes to the base controller. Otherwise they would replace
-						// the main detail. Nor does the expense list of the project's services:
-						// its own controller sets the valid actions of its context menu.
+						// the main detail. Nor do the expense and advance lists of the project's
+						// services and its invoices: their own controllers set the valid actions
+						// of their context menus.
 						if (!(pQuelle is ProjektExplorerTätigkeitenGrid) &&
 						    !(pQuelle is ProjektExplorerControllingGrid) &&
-						    !(pQuelle is SpeseneinträgeGrid))
+						    !(pQuelle is SpeseneinträgeGrid) && !(pQuelle is AkontoeinträgeGrid) && !(pQuelle is RechnungenGrid))
 						{
 							base.ViewHatAktionAngefordert(pQuelle, pArgumente);
 						}

@@ -311,6 +311,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
             }
+            if (pQuelle is IListeView)
+            {
+                // The list's menu: new projects and templates, a new activity, and for the one selected project its
+                // detail, team membership, status changes (edit right) and a copy (right to create projects).
+                if (mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.NeuesProjekt, ViewAktionAngefordertEventArgs.AktionWert.NeueProjektvorlage });
+                }
+                if (mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.Neu)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+                }
+                if (lZugriff != null && lZugriff.Lesen)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, ViewAktionAngefordertEventArgs.AktionWert.FügeAktuellenBenutzerZuProjektteamHinzu });
+                }
+                if (lZugriff != null && lZugriff.Ändern)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.ProjektAbschliessen, ViewAktionAngefordertEventArgs.AktionWert.ProjektArchivieren });
+                }
+                if (lZugriff != null && mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.ProjektDuplizieren);
+                }
+            }
             return lResult;
         }
 

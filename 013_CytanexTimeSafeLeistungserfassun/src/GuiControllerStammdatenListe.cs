@@ -192,8 +192,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Neu nach dem Recht zum Erzeugen; Editieren und Löschen nur für genau einen selektierten Eintrag mit dem
-        /// passenden Recht.
+        /// Neu nach dem Recht zum Erzeugen; Editieren, Löschen und (mit Detail-Dialog) Eigenschaften nur für genau einen
+        /// selektierten Eintrag mit dem passenden Recht.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -208,6 +208,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lZugriff.Ändern)
                 {
                     lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
+                }
+                if (HatDetailDialog && lZugriff.Lesen)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
                 }
                 if (lZugriff.Löschen)
                 {

@@ -87,5 +87,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
         }
+
+        /// <summary>
+        /// Neue Gültigkeit und Gültigkeit löschen (das Kontextmenu der Liste) gelten wie Neu und Löschen.
+        /// </summary>
+        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
+        {
+            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            if (lAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.Neu))
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueGültigkeit);
+            }
+            if (lAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.Löschen))
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.LöscheGültigkeit);
+            }
+            return lAktionen;
+        }
     }
 }
