@@ -1,6 +1,7 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 using Cytanex4.Common.Exceptions;
@@ -158,8 +159,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
         }
 
+        /// <summary>
+        /// Der Titel nennt das Objekt, wie die Listen es zeigen: eine Leistung wie im Projekt-Dialog mit ihrem Projekt,
+        /// sonst mit seinem DisplayMember oder dem Text seiner Links (Rechnung, Aktivität).
+        /// </summary>
         protected override string LiefereDetailDialogTitel(IDatenObjekt pObjekt)
         {
+            TProject lProjekt = (pObjekt as ILeistung)?.Projekt;
+            if (lProjekt != null)
+            {
+                return lProjekt.NameInklusiveProjektNrKundeKundenNr;
+            }
+            if (pObjekt is IListenObjekt lListenObjekt)
+            {
+                return lListenObjekt.DisplayMember ?? string.Empty;
+            }
+            if (pObjekt is IMailLinkObjekt lLinkObjekt)
+            {
+                return lLinkObjekt.AnzuzeigenderText ?? string.Empty;
+            }
             return pObjekt == null ? string.Empty : pObjekt.ToString();
         }
 
