@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
+using Cytanex.TimeSafeLeistungserfassung.Common;
+using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// Die Listen des Hauptfensters: Löschen in der Leistungserfassung lässt das Programm offen, das Menu sperrt, was der
+    /// Controller nicht anbietet, die Druckvorschau zeigt die Zeilen; ein Mitarbeiter ohne Rechnungen lässt sich löschen.
+    /// </summary>
+    public class ListenAktionenTests : IClassFixture<Datenbank>
+    {
+        private readonly Datenbank mDatenbank;
+
+        public ListenAktionenTests(Datenbank pDatenbank)
+        {
+            mDatenbank = pDatenbank;
+            if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tOrganizations")) == 0)
+            {
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")));
+            }
+        }
+
+        /// <summary>
+        /// Meldet admin an und zeigt die View des Navigationseintrags im Hauptfenster; pBediene erhält das Fenster und die
+        /// Liste vom Typ T. Ein Timer ruft pImDialog mit jedem anderen offenen Fenster auf.
+        /// </summary>
+        private void FühreInListeAus<T>(string pTitel, Action<Form> pImDialog, Action<Hauptfenster, T> pBediene) where T : BasisGrid
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    using (Timer lBediene = new Timer { Interval = 200 })
+                    {
+                        lBediene.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x != lHauptfenster && x.Visible).ToList().ForEach(pImDialog);
+                        lHauptfenster.Show();
+                        lHauptfenster.ZeigeView(lHauptfenster.Navigation.Einträge.First(x => x.Titel == pTitel));
+                        Application.DoEvents();
+                        lBediene.Start();
+                        pBediene(lHauptfenster, Alle(lHauptfenster.Navigation.AktiveView.Control).OfType<T>().First());
+                        lBediene.Stop();
+                        lHauptfenster.Close();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+        }
+
+        private static IEnumerable<Control> Alle(Control pControl)
+        {
+            return pControl.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alle(x)));
+        }
+
+        private static ToolStripItem Menueintrag(BasisGrid pListe, string pText)
+        {
+            return pListe.ContextMenuStrip.Items.OfType<ToolStripItem>().Single(x => x.Text == pText);
+        }
+
+        [Fact]
+        public void Leistungserfassung_ZeiteintragLöschen_FragtNachEintragUndLässtDasHauptfensterOffen()
+        {
+            mDatenbank.Wert("INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive, strRemarks)"
+                + " VALUES (1, 1, 1, 1, '2026-03-02 08:00', '2026-03-02 10:30', 9000, 9000, 120, 1, 1, N'Startseite')");
+            string lFrage = null;
+            FühreInListeAus<LeistungenMitarbeiterGrid>("Leistungserfassung", lDialog =>
+            {
+                lFrage = (string)lDialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(lDialog);
+                lDialog.Controls.OfType<Button>().First(x => x.DialogResult == DialogResult.Yes || x.Text == "Yes" || x.Text == "&Yes").PerformClick();
+            }, (lHauptfenster, lListe) =>
+            {
+                lListe.SelektiereErstenEintrag();
+                Menueintrag(lListe, "Löschen").PerformClick();
+                Application.DoEvents();
+
+                Assert.False(lHauptfenster.IsDisposed);
+                Assert.True(lHauptfenster.Visible);
+                Assert.Empty(lListe.LiefereEinträge<object>());
+            });
+            Assert.Equal("Eintrag \"Programmierung\" vom Administrator TimeSafe am 02.03.2026 löschen?", lFrage);
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tTimeServices")));
+        }
+
+        [Fact]
+        public void MitarbeiterLöschen_OhneRechnungenGelöscht_MitRechnungAbgelehnt()
+        {
+            int lOhneRechnung = mDatenbank.NeuerMitarbeiter("ohne", false);
+            int lMitRechnung = mDatenbank.NeuerMitarbeiter("mit", false);
+            mDatenbank.Wert("INSERT INTO tInvoices (lInvoiceNo, lCurrencyID, lLanguageID, lCreatorID, lProjectID, bankverbindungid, dtPerDate, dtInvoiceDate, decAmount, strAddress, strCondition, lTermOfPayment, lInvoiceRptDefinitionID, tinRundungsart, erstelltam)"
+                + " VALUES (1, 1, 0, @p0, 1, '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '2026-11-30', '2026-11-30', 259.45, 'Muster AG', '30 Tage', 30, 1, 1, '2026-11-30')", lMitRechnung);
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    {
+                        BcMitarbeiter.Lösche(lKontext, lKontext.Speicher.Liefere<TEmployee>(lOhneRechnung));
+                        lKontext.Speicher.Speichere(true);
+                        MitarbeiterException lEx = Assert.Throws<MitarbeiterException>(() => BcMitarbeiter.Lösche(lKontext, lKontext.Speicher.Liefere<TEmployee>(lMitRechnung)));
+                        Assert.Equal(MitarbeiterException.ExDetail.MitarbeiterWurdeVerwendetInRechnung, lEx.Detail);
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tEmployees WHERE lEmployeeID = @p0", lOhneRechnung)));
+        }
+
+        [Fact]
+        public void Mitarbeiter_Kontextmenu_SperrtWasDerControllerNichtAnbietet_EigenschaftenZeigtDenNamen()
+        {
+            string lTitel = null;
+            string lName = null;
+            FühreInListeAus<MitarbeiterGrid>("Mitarbeiter", lDialog => { lTitel = lDialog.Text; lDialog.Close(); }, (lHauptfenster, lListe) =>
+            {
+                lListe.EntferneSelektion();
+                Assert.False(Menueintrag(lListe, "Löschen").Enabled);
+                Assert.True(Menueintrag(lListe, "Drucken").Enabled);
+
+                lListe.SelektiereErstenEintrag();
+                Assert.True(Menueintrag(lListe, "Löschen").Enabled);
+                lName = lListe.LiefereSelektiertenEintrag<TEmployee>().GanzerName;
+                Menueintrag(lListe, "Eigenschaften").PerformClick();
+            });
+            Assert.Equal(lName, lTitel);
+        }
+
+        [Fact]
+        public void Mitarbeiter_Druckvorschau_ZeigtTitelUndJedeZeile()
+        {
+            mDatenbank.NeuerMitarbeiter("vorschau", false);
+            List<Image> lSeiten = null;
+            int lZeilen = 0;
+            FühreInListeAus<MitarbeiterGrid>("Mitarbeiter", lDialog =>
+            {
+                lSeiten = Alle(lDialog).OfType<PictureBox>().Select(x => x.Image).ToList();
+                lDialog.Close();
+            }, (lHauptfenster, lListe) =>
+            {
+                lZeilen = lListe.LiefereEinträge<TEmployee>().Count;
+                Menueintrag(lListe, "ZeigeDruckvorschau").PerformClick();
+            });
+
+            // Eine Seite: je Textzeile (Spaltentitel, je Mitarbeiter eine) ein Band mit Schrift.
+            Bitmap lSeite = (Bitmap)Assert.Single(lSeiten);
+            int lBänder = 0;
+            bool lImBand = false;
+            for (int y = 0; y < lSeite.Height; y++)
+            {
+                bool lSchrift = Enumerable.Range(0, lSeite.Width).Any(x => lSeite.GetPixel(x, y).GetBrightness() < 0.5f);
+                lBänder += lSchrift && !lImBand ? 1 : 0;
+                lImBand = lSchrift;
+            }
+            Assert.True(lZeilen >= 2);
+            Assert.Equal(lZeilen + 1, lBänder);
+        }
+    }
+}
