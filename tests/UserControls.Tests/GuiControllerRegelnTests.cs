@@ -125,9 +125,9 @@ namespace UserControls.Tests
             List<Aktion> lWeitergereicht = new List<Aktion>();
             mController.FordertAktionAn += (pQuelle, pArgumente) => lWeitergereicht.Add(pArgumente.Aktion);
 
-            FordereAn(Aktion.ZeigeDruckvorschau);
+            FordereAn(Aktion.Exportieren);
 
-            Assert.Equal(Aktion.ZeigeDruckvorschau, Assert.Single(lWeitergereicht));
+            Assert.Equal(Aktion.Exportieren, Assert.Single(lWeitergereicht));
         }
     }
 }
