@@ -554,16 +554,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		{
 			var lFilterkriterien = Filterkriterien.LeereListe;
 
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.Mitarbeiter, pMitarbeiter.ID);
-			// This first pass covers activities found by the employee criterion. The second pass
-			// uses the access-right criterion with the same ID.
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.LCreatorID, pMitarbeiter.ID);
+			// This first pass covers the activities the employee created, the second those he is
+			// responsible for (the criteria the activity query reads; without them it returned all).
 			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE))
 			{
 				Lösche(pKontext, lAktivität);
 			}
 
-			lFilterkriterien.Entferne(FilterkriteriumArt.Mitarbeiter);
-			lFilterkriterien.FügeHinzu(FilterkriteriumArt.NachZugriffsrecht, pMitarbeiter.ID);
+			lFilterkriterien.Entferne(FilterkriteriumArt.LCreatorID);
+			lFilterkriterien.FügeHinzu(FilterkriteriumArt.LResponsibleID, pMitarbeiter.ID);
 			foreach (TTask lAktivität in Liefere(pKontext, lFilterkriterien, IncludeTabelle.KEINE))
 			{
 				Lösche(pKontext, lAktivität);

@@ -103,10 +103,11 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void MitarbeiterLöschen_OhneRechnungenGelöscht_MitRechnungAbgelehnt()
+        public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {
             int lOhneRechnung = mDatenbank.NeuerMitarbeiter("ohne", false);
             int lMitRechnung = mDatenbank.NeuerMitarbeiter("mit", false);
+            int lAktivitäten = Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tTasks"));
             mDatenbank.Wert("INSERT INTO tInvoices (lInvoiceNo, lCurrencyID, lLanguageID, lCreatorID, lProjectID, bankverbindungid, dtPerDate, dtInvoiceDate, decAmount, strAddress, strCondition, lTermOfPayment, lInvoiceRptDefinitionID, tinRundungsart, erstelltam)"
                 + " VALUES (1, 1, 0, @p0, 1, '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '2026-11-30', '2026-11-30', 259.45, 'Muster AG', '30 Tage', 30, 1, 1, '2026-11-30')", lMitRechnung);
             mDatenbank.Führe(() =>
@@ -131,6 +132,9 @@ namespace Start.Tests
                 }
             });
             Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tEmployees WHERE lEmployeeID = @p0", lOhneRechnung)));
+            // Die Aktivitäten der anderen (die Aufgabe von admin) bleiben.
+            Assert.True(lAktivitäten > 0);
+            Assert.Equal(lAktivitäten, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tTasks")));
         }
 
         [Fact]
