@@ -102,12 +102,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// NeueAktivität nach dem Recht für neue Aktivitäten; für die Liste ein neuer Zeiteintrag zu genau einer selektierten
-        /// Aufgabe nach dem Recht für neue Leistungen und Alles markieren, sobald sie Einträge hat.
+        /// Löschen nach dem Recht auf die eine selektierte Aktivität (das allgemeine erlaubt es keiner); NeueAktivität nach
+        /// dem Recht für neue Aktivitäten; für die Liste ein neuer Zeiteintrag zu genau einer selektierten Aufgabe nach dem
+        /// Recht für neue Leistungen und Alles markieren, sobald sie Einträge hat.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            List<TTask> lSelektiert = pQuelle.LiefereSelektierteEinträge<TTask>();
+            if (lSelektiert.Count == 1 && mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lSelektiert[0]).Löschen)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
+            }
             if (Zugriff.Neu)
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);

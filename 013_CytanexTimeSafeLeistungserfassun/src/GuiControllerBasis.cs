@@ -415,6 +415,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     ExportiereListe();
                     break;
 
+                case ViewAktionAngefordertEventArgs.AktionWert.Drucke:
+                case ViewAktionAngefordertEventArgs.AktionWert.ZeigeDruckvorschau:
+                    // The list prints itself, asked from its menu or from a dialog (FIBU verbuchen); another controller's
+                    // list is printed by that controller.
+                    if (mListeView != null && (ReferenceEquals(lQuelle, mListeView) || !(lQuelle is IListeView)))
+                    {
+                        mListeView.Drucke(pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeDruckvorschau, mListeView.LiefereNamenAuszublendendeSpaltenExport());
+                    }
+                    break;
+
                 default:
                     // Aktionen des Besitzers der Liste (etwa des Hauptmenus) erhalten dessen Beobachter von ihm selbst: sie
                     // gehen nicht ein zweites Mal an die Beobachter des Controllers.
@@ -584,9 +594,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 AktualisiereListe();
             }
-            else if (pQuelle != null && !ReferenceEquals(pQuelle, mListeView))
+            else if (pQuelle != null && !(pQuelle is IListeView))
             {
-                // In a detail dialog the next entry (if any) takes the place of the deleted one.
+                // In a detail dialog the next entry (if any) takes the place of the deleted one; the list of another
+                // controller that deletes through this one (GuiControllerLeistungen) stays open and reloads itself.
                 IDatenObjekt lNächster = ErzeugeEintragBeimLöschen(pObjekte[0].ID, pQuelle);
                 if (lNächster == null)
                 {

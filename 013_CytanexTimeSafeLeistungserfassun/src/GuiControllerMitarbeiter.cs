@@ -170,12 +170,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Für genau einen selektierten Mitarbeiter der Liste: E-Mail und Anrufe zu den Adressen und Nummern, die er hat, und
+        /// Dazu eine neue Aktivität (das Untermenu der Liste) nach dem Recht, Aktivitäten zu erzeugen; für genau einen
+        /// selektierten Mitarbeiter der Liste: E-Mail und Anrufe zu den Adressen und Nummern, die er hat, und
         /// die Übernahme seiner Projektmitgliedschaften nach dem Recht auf ihn.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
             List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
+            if (mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.Neu)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+            }
             List<TEmployee> lSelektiert = ReferenceEquals(pQuelle, mListeView) ? pQuelle.LiefereSelektierteEinträge<TEmployee>() : new List<TEmployee>();
             if (lSelektiert.Count != 1)
             {

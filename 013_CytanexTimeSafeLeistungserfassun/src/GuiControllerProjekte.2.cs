@@ -1068,11 +1068,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 						// The tasks and controlling grids inside the explorer do not pass
 						// selection changes to the base controller. Otherwise they would replace
-						// the main detail. Nor do the lists of the project's services (ProjektLeistungen):
+						// the main detail. Nor do the expense and advance lists of the project's
+						// services, its invoices and the lists of its services (ProjektLeistungen):
 						// their own controllers set the valid actions of their context menus.
 						if (!(pQuelle is ProjektExplorerTätigkeitenGrid) &&
 						    !(pQuelle is ProjektExplorerControllingGrid) &&
-						    !(pQuelle is SpeseneinträgeGrid) && !(pQuelle.Besitzer is ProjektLeistungen))
+						    !(pQuelle is SpeseneinträgeGrid) && !(pQuelle is AkontoeinträgeGrid) && !(pQuelle is RechnungenGrid) &&
+						    !(pQuelle.Besitzer is ProjektLeistungen))
 						{
 							base.ViewHatAktionAngefordert(pQuelle, pArgumente);
 						}

@@ -311,10 +311,35 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
             }
-            // E-Mail zu Projekt für genau ein lesbares Projekt der Liste.
-            if (pQuelle is IListeView && lZugriff != null && lZugriff.Lesen)
+            if (pQuelle is IListeView)
             {
-                lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt);
+                // The list's menu: new projects and templates, a new activity, and for the one selected project its
+                // detail, team membership, status changes (edit right) and a copy (right to create projects).
+                if (mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.NeuesProjekt, ViewAktionAngefordertEventArgs.AktionWert.NeueProjektvorlage });
+                }
+                if (mKontext.AngemeldeterBenutzer.ZugriffAktivitäten.Neu)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+                }
+                if (lZugriff != null && lZugriff.Lesen)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften, ViewAktionAngefordertEventArgs.AktionWert.FügeAktuellenBenutzerZuProjektteamHinzu });
+                }
+                if (lZugriff != null && lZugriff.Ändern)
+                {
+                    lResult.AddRange(new[] { ViewAktionAngefordertEventArgs.AktionWert.ProjektAbschliessen, ViewAktionAngefordertEventArgs.AktionWert.ProjektArchivieren });
+                }
+                if (lZugriff != null && mKontext.AngemeldeterBenutzer.ZugriffProjekte.Neu)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.ProjektDuplizieren);
+                }
+                // E-Mail zu Projekt für genau ein lesbares Projekt der Liste.
+                if (lZugriff != null && lZugriff.Lesen)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt);
+                }
             }
             return lResult;
         }

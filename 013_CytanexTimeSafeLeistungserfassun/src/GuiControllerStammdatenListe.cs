@@ -1,6 +1,7 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 
 using Cytanex4.Common.Exceptions;
@@ -161,8 +162,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
         }
 
+        /// <summary>
+        /// Der Titel nennt das Objekt, wie die Listen es zeigen: eine Leistung wie im Projekt-Dialog mit ihrem Projekt,
+        /// sonst mit seinem DisplayMember oder dem Text seiner Links (Rechnung, Aktivität).
+        /// </summary>
         protected override string LiefereDetailDialogTitel(IDatenObjekt pObjekt)
         {
+            TProject lProjekt = (pObjekt as ILeistung)?.Projekt;
+            if (lProjekt != null)
+            {
+                return lProjekt.NameInklusiveProjektNrKundeKundenNr;
+            }
+            if (pObjekt is IListenObjekt lListenObjekt)
+            {
+                return lListenObjekt.DisplayMember ?? string.Empty;
+            }
+            if (pObjekt is IMailLinkObjekt lLinkObjekt)
+            {
+                return lLinkObjekt.AnzuzeigenderText ?? string.Empty;
+            }
             return pObjekt == null ? string.Empty : pObjekt.ToString();
         }
 
@@ -195,8 +213,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Neu nach dem Recht zum Erzeugen; Editieren (mit Detail-Dialog auch Eigenschaften) und Löschen nur für genau
-        /// einen selektierten Eintrag mit dem passenden Recht.
+        /// Neu nach dem Recht zum Erzeugen; Editieren, Löschen und (mit Detail-Dialog) Eigenschaften nur für genau einen
+        /// selektierten Eintrag mit dem passenden Recht.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -211,10 +229,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 if (lZugriff.Ändern)
                 {
                     lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Editieren);
-                    if (HatDetailDialog)
-                    {
-                        lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
-                    }
+                }
+                if (HatDetailDialog && lZugriff.Lesen)
+                {
+                    lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Eigenschaften);
                 }
                 if (lZugriff.Löschen)
                 {
