@@ -93,7 +93,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 System.Collections.Generic.List<Daten.RechnungViewModel> lDaten = new System.Collections.Generic.List<Daten.RechnungViewModel> { pRechnungsvorschlag };
                 lDialog.Aktivieren(pKontext, pBesitzer);
                 lDialog.SetzeDatenquelle(lDaten);
-                lDialog.AktualisiereTitel(pBearbeiteteRechnung == null ? pRechnungsvorschlag.Projekt.ToString() : Properties.Strings.RechnungBearbeitenImRechnungsvorschlag);
+                lDialog.AktualisiereTitel(pBearbeiteteRechnung == null ? pRechnungsvorschlag.Projekt.NameInklusiveProjektNrKundeKundenNr : Properties.Strings.RechnungBearbeitenImRechnungsvorschlag);
                 lVorschlag.Aktivieren(pKontext, lDialog);
                 lVorschlag.FügeObservableHinzu(lDialog);
                 lVorschlag.SetzeDatenquelle(lDaten);

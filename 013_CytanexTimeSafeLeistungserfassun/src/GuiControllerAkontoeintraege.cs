@@ -134,6 +134,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // The entry that was selected before the refresh is selected again, so a reload does
             // not lose the user's place.
             mListeView.SelektiereEintrag(lSelObjekt);
+            SetzeGültigeAktionen(mListeView);
         }
 
         protected override void BehandleListeZeileModifiziert(Object sender, ListViewZeileSpeichernEventArgs pArgumente)

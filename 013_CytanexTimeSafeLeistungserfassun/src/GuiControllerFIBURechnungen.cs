@@ -43,6 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             mListeView.SetzeDatenquelle(BcRechnung.Liefere(mKontext, lFilterkriterien));
             mListeView.AktualisiereDarstellung(false);
+            SetzeGültigeAktionen(mListeView);
         }
     }
 }

@@ -47,6 +47,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             mListeView.SetzeDatenquelle(BcZahlungen.Sortiere(BcZahlungen.Liefere(mKontext, lFilterkriterien)));
             mListeView.AktualisiereDarstellung(false);
+            SetzeGültigeAktionen(mListeView);
         }
 
         public override IDatenObjekt ErzeugeEintrag()

@@ -89,6 +89,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// Nach dem Laden zeigt das Kontextmenu der Liste die Aktionen, die für die behaltene Selektion gültig sind.
+        /// </summary>
+        public override void AktualisiereListe()
+        {
+            base.AktualisiereListe();
+            if (mListeView != null)
+            {
+                SetzeGültigeAktionen(mListeView);
+            }
+        }
+
+        /// <summary>
         /// Das Kontextmenu der Liste eines Projekts gibt Eigenschaften, Zurückstellen und Alles markieren nach der Selektion frei.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)

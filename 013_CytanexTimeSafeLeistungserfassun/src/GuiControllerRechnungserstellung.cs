@@ -64,6 +64,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             mListeView.SetzeDatenquelle(lVorschläge);
             mListeView.AktualisiereDarstellung(false);
+            SetzeGültigeAktionen(mListeView);
         }
 
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

@@ -60,6 +60,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             mListeView.SetzeDatenquelle(liste);
             mListeView.AktualisiereDarstellung(true);
+            SetzeGültigeAktionen(mListeView);
         }
 
         public override IDatenObjekt ErzeugeEintrag()

@@ -59,6 +59,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             List<TMasterTaxKey> liste = BcMWSTSchlüssel.Liefere(mKontext);
             mListeView.SetzeDatenquelle( liste );
             mListeView.AktualisiereDarstellung( true );
+            SetzeGültigeAktionen(mListeView);
         }
 
         public override IDatenObjekt ErzeugeEintrag()

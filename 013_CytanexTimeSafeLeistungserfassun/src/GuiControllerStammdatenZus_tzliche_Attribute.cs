@@ -103,6 +103,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Setting the data source already redraws the list; this call refreshes the display
             // state on top of it.
             mListeView.AktualisiereDarstellung( true );
+            SetzeGültigeAktionen(mListeView);
         }
 
         /// <summary>
