@@ -209,7 +209,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mListeView.SetzeDatenquelle(LiefereEinträge(FilterView.LiefereFilterKriterien()));
             mListeView.AktualisiereDarstellung(false);
             mListeView.SelektiereEintrag(lAktuellerEintrag);
+            if (SetztGültigeAktionenNachDemLaden)
+            {
+                SetzeGültigeAktionen(mListeView);
+            }
             OnAktionAngefordert(mListeView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert));
+        }
+
+        /// <summary>
+        /// Ob das Kontextmenu der Liste nach dem Laden die Aktionen erhält, die für die behaltene Selektion gültig sind
+        /// (die Leistungslisten eines Projekts); Listen, die mit den Aktionen ihre Bearbeitbarkeit schalten, erhalten sie
+        /// erst mit der Selektion.
+        /// </summary>
+        protected virtual bool SetztGültigeAktionenNachDemLaden
+        {
+            get { return false; }
         }
 
         /// <summary>

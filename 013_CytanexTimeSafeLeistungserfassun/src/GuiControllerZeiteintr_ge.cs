@@ -109,16 +109,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
         }
 
-        /// <summary>
-        /// Nach dem Laden zeigt das Kontextmenu der Liste die Aktionen, die für die behaltene Selektion gültig sind.
-        /// </summary>
-        public override void AktualisiereListe()
+        protected override bool SetztGültigeAktionenNachDemLaden
         {
-            base.AktualisiereListe();
-            if (mListeView != null)
-            {
-                SetzeGültigeAktionen(mListeView);
-            }
+            get { return true; }
         }
 
         /// <summary>
