@@ -88,19 +88,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             ZeigeDetailView<EigenschaftenDetail>(pDetailDialogView);
         }
 
-        protected override bool SetztGültigeAktionenNachDemLaden
+        protected override bool IstLeistungslisteEinesProjekts
         {
             get { return true; }
-        }
-
-        /// <summary>
-        /// Das Kontextmenu der Liste eines Projekts gibt Eigenschaften, Zurückstellen und Alles markieren nach der Selektion frei.
-        /// </summary>
-        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
-        {
-            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
-            FügeAktionenDerLeistungslisteHinzu(lAktionen, pQuelle);
-            return lAktionen;
         }
 
         public override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)

@@ -96,19 +96,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             ZeigeDetailView<MaterialeintragDetail>(pDetailDialogView);
         }
 
-        protected override bool SetztGültigeAktionenNachDemLaden
+        protected override bool IstLeistungslisteEinesProjekts
         {
             get { return true; }
-        }
-
-        /// <summary>
-        /// Das Kontextmenu der Liste eines Projekts gibt Eigenschaften, Zurückstellen und Alles markieren nach der Selektion frei.
-        /// </summary>
-        public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
-        {
-            List<ViewAktionAngefordertEventArgs.AktionWert> lAktionen = base.LiefereGültigeAktionen(pQuelle);
-            FügeAktionenDerLeistungslisteHinzu(lAktionen, pQuelle);
-            return lAktionen;
         }
 
         /// <summary>

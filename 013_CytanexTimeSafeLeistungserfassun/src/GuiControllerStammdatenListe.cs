@@ -209,7 +209,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mListeView.SetzeDatenquelle(LiefereEinträge(FilterView.LiefereFilterKriterien()));
             mListeView.AktualisiereDarstellung(false);
             mListeView.SelektiereEintrag(lAktuellerEintrag);
-            if (SetztGültigeAktionenNachDemLaden)
+            if (IstLeistungslisteEinesProjekts)
             {
                 SetzeGültigeAktionen(mListeView);
             }
@@ -217,11 +217,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Ob das Kontextmenu der Liste nach dem Laden die Aktionen erhält, die für die behaltene Selektion gültig sind
-        /// (die Leistungslisten eines Projekts); Listen, die mit den Aktionen ihre Bearbeitbarkeit schalten, erhalten sie
-        /// erst mit der Selektion.
+        /// Eine Leistungsliste eines Projekts (LeistungenGrid): ihr Kontextmenu bietet zudem Eigenschaften, Zurückstellen und
+        /// Alles markieren an und erhält seine Aktionen schon nach dem Laden; Listen, die mit den Aktionen ihre Bearbeitbarkeit
+        /// schalten, erhalten sie erst mit der Selektion.
         /// </summary>
-        protected virtual bool SetztGültigeAktionenNachDemLaden
+        protected virtual bool IstLeistungslisteEinesProjekts
         {
             get { return false; }
         }
@@ -253,6 +253,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     lResult.Add(ViewAktionAngefordertEventArgs.AktionWert.Löschen);
                 }
             }
+            if (IstLeistungslisteEinesProjekts)
+            {
+                FügeAktionenDerLeistungslisteHinzu(lResult, pQuelle);
+            }
             return lResult;
         }
 
@@ -261,7 +265,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// Eigenschaften für genau einen lesbaren Eintrag, Zurückstellen für die selektierten Einträge (das Menu zeigt es
         /// nur im Rechnungsvorschlag) und Alles markieren, sobald die Liste Einträge hat.
         /// </summary>
-        protected void FügeAktionenDerLeistungslisteHinzu(List<ViewAktionAngefordertEventArgs.AktionWert> pAktionen, IView pQuelle)
+        void FügeAktionenDerLeistungslisteHinzu(List<ViewAktionAngefordertEventArgs.AktionWert> pAktionen, IView pQuelle)
         {
             if (!ReferenceEquals(pQuelle, mListeView))
             {
