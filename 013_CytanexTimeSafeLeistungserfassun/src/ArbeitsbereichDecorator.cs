@@ -559,6 +559,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						{
 							Server.DomainLayer.OutlookApplikation.ErzeugeEMail(null, null, lProjekt.AnzuzeigenderText, BcAktivität.ErzeugeTSLLinkHtmlHyperlink(lProjekt), false);
 						}
+						// Ebenso eine Aktivität, mit ihrem Betreff.
+						foreach (TTask lAktivität in mSelektierteEinträge.OfType<TTask>())
+						{
+							Server.DomainLayer.OutlookApplikation.ErzeugeEMail(null, null, lAktivität.AnzuzeigenderText, BcAktivität.ErzeugeTSLLinkHtmlHyperlink(lAktivität), false);
+						}
 						// Eine Rechnung geht als PDF (mit Einzahlungsschein) an die E-Mail-Adresse ihres Empfängers.
 						foreach (TInvoice lRechnung in mSelektierteEinträge.OfType<TInvoice>())
 						{

@@ -299,6 +299,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
+        /// As in FügeEintragHinzu, either the wrapper or the bare TTask is removed with its row.
+        /// </summary>
+        public override void LöscheEintrag(IDatenObjekt pObjekt)
+        {
+            base.LöscheEintrag(LiefereZeileZuObjekt(pObjekt)?.ListObject as IDatenObjekt);
+        }
+
+        /// <summary>
         /// Unwraps the selected row to its TTask. If T is not compatible with TTask, the result is
         /// null.
         /// </summary>

@@ -248,6 +248,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					}
 					break;
 
+				case ViewAktionAngefordertEventArgs.AktionWert.Umbenennen:
+				case ViewAktionAngefordertEventArgs.AktionWert.Löschen:
+					// Die Favoriten benennt und löscht ihre Liste selbst.
+					if (ReferenceEquals(pQuelle, this.mGridFavoriten))
+					{
+						this.mGridFavoriten.FühreAktionAus(pArgumente.Aktion);
+					}
+					else
+					{
+						base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+					}
+					break;
+
 				case ViewAktionAngefordertEventArgs.AktionWert.BehandleProjektbaumSelektionsänderung:
 					IBaumknoten vKnoten = pQuelle.LiefereSelektiertenEintrag<IBaumknoten>();
 					if (vKnoten != null)

@@ -175,11 +175,35 @@ public class FavoritenGrid : BasisGrid
                 e.Row.Cells[mKolonnenNameBild].Value = lImage;
 
             e.Row.ToolTipText = lFavorit.TActivity._BezeichnungMitProjektUndGruppe;
-            // The designation cell of a row with an activity is disabled, so it cannot be edited
-            // in place.
+            // The designation cell of a row with an activity is disabled, so it is edited in place
+            // only through Umbenennen.
             e.Row.Cells[MembersOf<TFavorite>.GetName(x => x.StrDesignation)].Activation = Activation.Disabled;
 
             e.Row.Band.Layout.Override.CellClickAction = CellClickAction.Edit;
+        }
+    }
+
+    /// <summary>
+    /// Umbenennen öffnet die Bezeichnung des selektierten Favoriten in seiner Zeile zur Bearbeitung (die geänderte Zeile
+    /// speichert der Besitzer über ListeViewZeileModifiziert); Löschen entfernt ihn nach der Rückfrage und speichert.
+    /// </summary>
+    public override void FühreAktionAus(ViewAktionAngefordertEventArgs.AktionWert pAktion, IDatenObjekt pObjektFürAktion = null)
+    {
+        var lFavorit = LiefereSelektiertenEintrag<TFavorite>();
+        if (lFavorit == null) return;
+        if (pAktion == ViewAktionAngefordertEventArgs.AktionWert.Umbenennen)
+        {
+            var lSpalte = MembersOf<TFavorite>.GetName(x => x.StrDesignation);
+            mGridFavoriten.ActiveRow = LiefereZeileZuObjekt(lFavorit);
+            mGridFavoriten.ActiveRow.Cells[lSpalte].Activation = Activation.AllowEdit;
+            SetzeAktiveZelle(lSpalte);
+        }
+        else if (pAktion == ViewAktionAngefordertEventArgs.AktionWert.Löschen
+                 && Meldungen.ZeigeJaNeinMeldung(this, string.Format("{0}?", Strings.Löschen)) == MsgBoxJaNeinAntwort.Ja)
+        {
+            BcFavorit.Lösche(mKontext, lFavorit);
+            mKontext.Speicher.Speichere(true);
+            LadeDaten();
         }
     }
 

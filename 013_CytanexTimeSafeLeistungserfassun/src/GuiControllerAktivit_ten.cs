@@ -9,6 +9,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Hilfsklassen;
 using Cytanex.TimeSafeLeistungserfassung.Properties;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Cytanex4.Common.Exceptions;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
@@ -103,8 +104,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Löschen nach dem Recht auf die eine selektierte Aktivität (das allgemeine erlaubt es keiner); NeueAktivität nach
-        /// dem Recht für neue Aktivitäten; für die Liste ein neuer Zeiteintrag zu genau einer selektierten Aufgabe nach dem
-        /// Recht für neue Leistungen und Alles markieren, sobald sie Einträge hat.
+        /// dem Recht für neue Aktivitäten; für die Liste ein neuer (auch gestempelter) Zeiteintrag zu genau einer selektierten
+        /// Aufgabe nach dem Recht für neue Leistungen, die E-Mail zu den selektierten, Als erledigt markieren nach dem Recht
+        /// auf jede selektierte (… und neu für eine, die keine Serie ist) und Alles markieren, sobald sie Einträge hat.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -121,6 +123,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereSelektierteEinträge<TTask>().Count == 1 && mKontext.AngemeldeterBenutzer.ZugriffLeistungen.Neu)
             {
                 lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Starten);
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.Fortsetzen);
+            }
+            if (ReferenceEquals(pQuelle, mListeView) && lSelektiert.Count > 0)
+            {
+                lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt);
+                if (lSelektiert.All(x => ((IZugriffsControllerAktivitäten)mKontext.AngemeldeterBenutzer.LiefereZugriffsController(x)).AlsErledigtMarkieren))
+                {
+                    lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.MarkiereAufgabeAlsErledigt);
+                }
+                if (lSelektiert.Count == 1 && Zugriff.Neu && ((IZugriffsControllerAktivitäten)mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lSelektiert[0])).AlsErledigtMarkierenUndNeu)
+                {
+                    lAktionen.Add(ViewAktionAngefordertEventArgs.AktionWert.MarkiereAufgabeAlsErledigtUndNeu);
+                }
             }
             if (ReferenceEquals(pQuelle, mListeView) && pQuelle.LiefereEinträge<IDatenObjekt>().Count > 0)
             {
@@ -154,6 +170,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
                 return;
             }
+            if (FühreAktionenAus && ReferenceEquals(pQuelle, mListeView) && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.MarkiereAufgabeAlsErledigt
+                || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.MarkiereAufgabeAlsErledigtUndNeu))
+            {
+                MarkiereAlsErledigt(pQuelle, pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.MarkiereAufgabeAlsErledigtUndNeu);
+                return;
+            }
+            if (FühreAktionenAus && ReferenceEquals(pQuelle, mListeView) && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.EMailZuObjekt)
+            {
+                // Die E-Mail zu den selektierten Aktivitäten der Liste erzeugt der ArbeitsbereichDecorator.
+                using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(pQuelle, this))
+                {
+                    lDecorator.FühreAktionAus(pArgumente);
+                }
+                return;
+            }
             // Zuständig, Projekt und Adresse der Aktivität (TerminAllgemeines) werden im Selektionsdialog gewählt.
             if (FühreAktionenAus && pQuelle is IObjektSelektion && (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionMitarbeiter
                 || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionProjekte || pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionAdressen))
@@ -170,6 +201,45 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
+        }
+
+        /// <summary>
+        /// Markiert die selektierten Aufgaben als erledigt und speichert sie wie das Detail (die nächste Aufgabe einer Serie,
+        /// die Benachrichtigung); mit <see cref="AlsErledigtMarkierteAusListeEntfernen"/> verlassen sie die Liste. Mit pUndNeu
+        /// zeigt das Detail danach eine neue Aufgabe als Kopie der erledigten.
+        /// </summary>
+        void MarkiereAlsErledigt(IView pQuelle, bool pUndNeu)
+        {
+            List<TTask> lAufgaben = pQuelle.LiefereSelektierteEinträge<TTask>();
+            try
+            {
+                foreach (TTask lAufgabe in lAufgaben)
+                {
+                    BcAktivität.MarkiereAlsErledigt(lAufgabe);
+                    Speichern(lAufgabe, pQuelle);
+                }
+            }
+            catch (ExceptionBasis ex)
+            {
+                mKontext.Speicher.Aktualisiere(lAufgaben.Cast<IDatenObjekt>());
+                Meldungen.ZeigeBusExceptionMeldung(pQuelle, ex);
+                return;
+            }
+            foreach (TTask lAufgabe in lAufgaben)
+            {
+                if (AlsErledigtMarkierteAusListeEntfernen)
+                {
+                    mListeView.LöscheEintrag(lAufgabe);
+                }
+                else
+                {
+                    mListeView.AktualisiereEintrag(lAufgabe);
+                }
+            }
+            if (pUndNeu && lAufgaben.Count == 1)
+            {
+                ZeigeDetail(BcAktivität.ErstelleKopie(mKontext, lAufgaben[0]), pQuelle);
+            }
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
@@ -159,14 +161,31 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
 
         /// <summary>
         /// Ein neuer Zeiteintrag aus den Listen des Cockpits (Aufgaben, Favoriten, letzte Tätigkeiten) entsteht wie einer
-        /// aus der Liste der Leistungen.
+        /// aus der Liste der Leistungen, mit Starten und Fortsetzen als Stempeleintrag; Neuer mehrfacher Zeiteintrag zeigt
+        /// den mehrfachen Zeiteintrag zur Tätigkeit des Favoriten.
         /// </summary>
         protected override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
-            if (pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag)
+            switch (pArgumente.Aktion)
             {
-                ErzeugeLeistung<TTimeService>(pQuelle);
-                return;
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerZeiteintrag:
+                    ErzeugeLeistung<TTimeService>(pQuelle);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.Starten:
+                    ErzeugeLeistung<TTimeService>(pQuelle, Konstanten.Stempelfunktion.Starten);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.Fortsetzen:
+                    ErzeugeLeistung<TTimeService>(pQuelle, Konstanten.Stempelfunktion.Fortsetzen);
+                    return;
+                case ViewAktionAngefordertEventArgs.AktionWert.NeuerMehrfacherZeiteintrag:
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<TTimeService>(lKontext))
+                    {
+                        TActivity lTätigkeit = pQuelle.LiefereSelektiertenEintrag<TFavorite>()?.TActivity;
+                        ((IGuiControllerZeiteinträge)lGuiController).NeuerMehrfacherZeiteintrag(lTätigkeit == null ? null : BcTätigkeit.Liefere(lKontext, lTätigkeit.ID));
+                    }
+                    mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
+                    return;
             }
             base.ViewHatAktionAngefordert(pQuelle, pArgumente);
         }
@@ -174,9 +193,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         /// <summary>
         /// Erzeugt eine neue Leistung im Detail (wie <see cref="ArbeitsbereichDecorator"/> neue Einträge erzeugt) zur
         /// Tätigkeit (oder zum Favoriten), die in der Quelle gewählt ist, sonst zum Knoten des Projektbaums, sonst zur Tätigkeit des in der
-        /// Liste gewählten Zeiteintrags oder zum Projekt der dort gewählten Leistung, und liest danach die Liste neu.
+        /// Liste gewählten Zeiteintrags oder zum Projekt der dort gewählten Leistung, und liest danach die Liste neu. Mit einer
+        /// Stempelfunktion ist der Zeiteintrag ein Stempeleintrag (<see cref="ErzeugeStempeleintrag"/>).
         /// </summary>
-        private void ErzeugeLeistung<T>(IView pQuelle) where T : IDatenObjekt
+        private void ErzeugeLeistung<T>(IView pQuelle, Konstanten.Stempelfunktion pStempelfunktion = Konstanten.Stempelfunktion.Undefiniert) where T : IDatenObjekt
         {
             IView lQuelle = pQuelle ?? this;
             VMLeistung lLeistung = lQuelle.LiefereSelektiertenEintrag<VMLeistung>();
@@ -186,12 +206,40 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
             using (IGuiController lGuiController = GuiControllerFactory.LiefereGuiController<T>(lKontext))
             {
-                if (lGuiController.FühreAktionVorNeuemEintragAus(lQuelle))
+                IDatenObjekt lEintrag = !lGuiController.FühreAktionVorNeuemEintragAus(lQuelle) ? null
+                    : pStempelfunktion == Konstanten.Stempelfunktion.Undefiniert ? lGuiController.ErzeugeEintrag(lAusObjekt)
+                    : ErzeugeStempeleintrag(lKontext, lGuiController, lQuelle, lAusObjekt, pStempelfunktion);
+                if (lEintrag != null)
                 {
-                    lGuiController.ZeigeDetail(lGuiController.ErzeugeEintrag(lAusObjekt), lQuelle);
+                    lGuiController.ZeigeDetail(lEintrag, lQuelle);
                 }
             }
             mGuiControllerMitarbeiterLeistungen.AktualisiereListe();
+        }
+
+        /// <summary>
+        /// Der Stempeleintrag zur Tätigkeit (zu einer Aufgabe auf der im Dialog gewählten Tätigkeit, wie ihr neuer
+        /// Zeiteintrag) beginnt, wo der letzte Eintrag des Tages endet; null ohne gewählte Tätigkeit.
+        /// </summary>
+        private static TTimeService ErzeugeStempeleintrag(IKontext pKontext, IGuiController pGuiController, IView pQuelle, IDatenObjekt pAusObjekt, Konstanten.Stempelfunktion pStempelfunktion)
+        {
+            ((IGuiControllerZeiteinträge)pGuiController).StempelfunktionenAktiv = true;
+            TTimeService lZeiteintrag = pQuelle.LiefereSelektiertenEintrag<TTask>() == null ? (TTimeService)pGuiController.ErzeugeEintrag(pAusObjekt) : null;
+            if (lZeiteintrag == null)
+            {
+                using (IGuiController lAufgaben = GuiControllerFactory.LiefereGuiController<TTask>(pKontext))
+                {
+                    lZeiteintrag = ((IGuiControllerAktivitäten)lAufgaben).ErzeugeZeiteintrag(pKontext, pQuelle);
+                }
+                if (lZeiteintrag == null)
+                {
+                    return null;
+                }
+                lZeiteintrag._IstStempeleintrag = true;
+            }
+            lZeiteintrag.VonDB = BcZeiteintrag.LiefereVonDatumNeuerEintrag(pKontext, lZeiteintrag.TEmployee.ID, DateTime.Today, pStempelfunktion);
+            lZeiteintrag._Von = lZeiteintrag.VonDB.MinutenVonDatumToString();
+            return lZeiteintrag;
         }
     }
 }
