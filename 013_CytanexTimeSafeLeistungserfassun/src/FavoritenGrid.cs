@@ -176,7 +176,7 @@ public class FavoritenGrid : BasisGrid
 
             e.Row.ToolTipText = lFavorit.TActivity._BezeichnungMitProjektUndGruppe;
             // The designation cell of a row with an activity is disabled, so it is edited in place
-            // only through Umbenennen.
+            // only through Umbenennen (FühreAktionAus).
             e.Row.Cells[MembersOf<TFavorite>.GetName(x => x.StrDesignation)].Activation = Activation.Disabled;
 
             e.Row.Band.Layout.Override.CellClickAction = CellClickAction.Edit;
@@ -195,7 +195,16 @@ public class FavoritenGrid : BasisGrid
         {
             var lSpalte = MembersOf<TFavorite>.GetName(x => x.StrDesignation);
             mGridFavoriten.ActiveRow = LiefereZeileZuObjekt(lFavorit);
-            mGridFavoriten.ActiveRow.Cells[lSpalte].Activation = Activation.AllowEdit;
+            var lZelle = mGridFavoriten.ActiveRow.Cells[lSpalte];
+            // Nach der Bearbeitung ist die Zelle wieder gesperrt wie in InitializeRow.
+            EventHandler lNachBearbeitung = null;
+            lNachBearbeitung = (s, e) =>
+            {
+                lZelle.Activation = Activation.Disabled;
+                mGridFavoriten.AfterExitEditMode -= lNachBearbeitung;
+            };
+            mGridFavoriten.AfterExitEditMode += lNachBearbeitung;
+            lZelle.Activation = Activation.AllowEdit;
             SetzeAktiveZelle(lSpalte);
         }
         else if (pAktion == ViewAktionAngefordertEventArgs.AktionWert.Löschen

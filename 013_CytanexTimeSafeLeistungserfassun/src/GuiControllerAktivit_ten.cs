@@ -238,7 +238,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             if (pUndNeu && lAufgaben.Count == 1)
             {
-                ZeigeDetail(BcAktivität.ErstelleKopie(mKontext, lAufgaben[0]), pQuelle);
+                TTask lKopie = BcAktivität.ErstelleKopie(mKontext, lAufgaben[0]);
+                // Wie die nächste Aufgabe einer Serie (ErzeugeAufgabenserie) ist die Kopie ohne Abschlussdatum offen.
+                lKopie.DtEnd = null;
+                ZeigeDetail(lKopie, pQuelle);
             }
         }
 
