@@ -76,7 +76,7 @@ UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 1
         /// <summary>
         /// Die Liste vom Typ T der View.
         /// </summary>
-        private static T Liste<T>(Control pView) where T : BasisGrid
+        internal static T Liste<T>(Control pView) where T : BasisGrid
         {
             return pView as T ?? pView.Controls.Cast<Control>().Select(Liste<T>).FirstOrDefault(x => x != null);
         }
@@ -85,7 +85,7 @@ UPDATE tEmployees SET strEMailOffice = 'admin@firma.ch', strPhoneMobile = '079 1
         /// Selektiert den Eintrag und klickt im Kontextmenu der Liste den Eintrag (Name oder Text); die Dialoge, die sich
         /// dabei öffnen, bedient pDialog, bis er null liefert (schliesst ihn mit Abbrechen, was er nicht kennt).
         /// </summary>
-        private static void Klicke(BasisGrid pListe, IDatenObjekt pEintrag, string pMenueintrag, Func<Form, bool> pDialog = null)
+        internal static void Klicke(BasisGrid pListe, IDatenObjekt pEintrag, string pMenueintrag, Func<Form, bool> pDialog = null)
         {
             if (pEintrag != null)
             {
