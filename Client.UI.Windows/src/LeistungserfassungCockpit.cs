@@ -223,9 +223,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows
         /// </summary>
         private static TTimeService ErzeugeStempeleintrag(IKontext pKontext, IGuiController pGuiController, IView pQuelle, IDatenObjekt pAusObjekt, Konstanten.Stempelfunktion pStempelfunktion)
         {
-            ((IGuiControllerZeiteinträge)pGuiController).StempelfunktionenAktiv = true;
-            TTimeService lZeiteintrag = pQuelle.LiefereSelektiertenEintrag<TTask>() == null ? (TTimeService)pGuiController.ErzeugeEintrag(pAusObjekt) : null;
-            if (lZeiteintrag == null)
+            TTimeService lZeiteintrag;
+            if (pQuelle.LiefereSelektiertenEintrag<TTask>() == null)
+            {
+                ((IGuiControllerZeiteinträge)pGuiController).StempelfunktionenAktiv = true;
+                lZeiteintrag = (TTimeService)pGuiController.ErzeugeEintrag(pAusObjekt);
+            }
+            else
             {
                 using (IGuiController lAufgaben = GuiControllerFactory.LiefereGuiController<TTask>(pKontext))
                 {
