@@ -53,11 +53,10 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 {
                     using (Hauptfenster lHauptfenster = new Hauptfenster())
                     {
-                        Navigation lNavigation = lHauptfenster.Navigation;
-                        lNavigation.Aktivieren(null);
-                        lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
-                        // Gezeigt, damit die Liste Zellen zur Bearbeitung öffnen kann.
+                        // Gezeigt (das aktiviert die Navigation), damit die Liste Zellen zur Bearbeitung öffnen kann.
                         lHauptfenster.Show();
+                        Navigation lNavigation = lHauptfenster.Navigation;
+                        lNavigation.Zeige(lNavigation.Einträge.First(x => x.Titel == "Leistungserfassung"));
                         Control lView = (Control)lNavigation.AktiveView;
                         UltraTabControl lRegister = lView.Controls.Find("mUltraTabControl", true).OfType<UltraTabControl>().Single();
                         lRegister.SelectedTab = lRegister.Tabs[pRegister];
