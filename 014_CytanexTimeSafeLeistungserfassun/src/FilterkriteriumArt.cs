@@ -440,8 +440,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         BuchungssätzeID,
         CostCenter_IgnoriereKostenstellenID,
         CostCenter_KostenstellenNr,
-        CostCenter_Status,
-        Costunit,
+        CostCenter_Status = StammdatenStatus, // derselbe Wert wie StammdatenStatus (gleiches Filterkriterium unter anderem Namen)
+        Costunit = 341, // Zählung wie vor dem Alias oben
         DLVOR_VerrechnungsStatus,
         DatenSeitZeitpunktGeändert = LetzteÄnderungNach, // derselbe Wert wie LetzteÄnderungNach (gleiches Filterkriterium unter anderem Namen)
         DatumID = 344, // Zählung wie vor dem Alias oben
@@ -598,8 +598,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         SuchbegriffFürMitarbeiter = 494, // Zählung wie vor dem Alias oben
         SuchenNachVornameNachnameOderNachNachname,
         SuchfilterKostenträger_Kostenträgernummer,
-        SuchfilterKostenträger_Status,
-        SuchfilterProjekt_Kostenträger,
+        SuchfilterKostenträger_Status = StammdatenStatus, // derselbe Wert wie StammdatenStatus (gleiches Filterkriterium unter anderem Namen)
+        SuchfilterProjekt_Kostenträger = 498, // Zählung wie vor dem Alias oben
         SuchfilterProjekt_Projekttyp,
         SuchfilterProjekttyp_ID,
         SuchkundeIstBelegt,
