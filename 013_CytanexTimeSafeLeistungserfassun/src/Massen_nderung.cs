@@ -36,7 +36,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
             using (StammdatenZusätzlichesAttributMassenmutationDialog lDialog = new StammdatenZusätzlichesAttributMassenmutationDialog())
             {
-                lDialog.Aktivieren(lKontext, pAttribut, mQuelle);
+                lDialog.Aktivieren(lKontext, BcAttribut.Liefere(lKontext, pAttribut.AttributID), mQuelle);
                 lDialog.ShowDialog(mQuelle);
                 lDialog.DeAktivieren();
             }
