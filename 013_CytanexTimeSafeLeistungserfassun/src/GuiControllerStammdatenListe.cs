@@ -185,10 +185,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Bei Inline-Bearbeitung öffnet Enter keinen Dialog.
+        /// Bei Inline-Bearbeitung öffnet Enter keinen Dialog; Escape verwirft einen neuen, nie gespeicherten Eintrag.
         /// </summary>
         protected override void BehandleListeKeyDown(object sender, KeyEventArgs e)
         {
+            IDatenObjekt lNeu = mListeView?.LiefereSelektiertenEintrag<IDatenObjekt>();
+            if (e.KeyCode == Keys.Escape && mKontext.Speicher.IstNeu(lNeu))
+            {
+                VerwerfeNeuenEintrag(lNeu);
+                mListeView.LöscheEintrag(lNeu);
+            }
             if (e.KeyCode != Keys.Enter || HatDetailDialog)
             {
                 base.BehandleListeKeyDown(sender, e);
