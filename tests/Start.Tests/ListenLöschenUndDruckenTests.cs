@@ -103,6 +103,23 @@ namespace Start.Tests
         }
 
         [Fact]
+        public void Druckerdefinitionen_NeuUndEscape_DanachLöschtLöschenDenUnbenutztenDrucker()
+        {
+            mDatenbank.Wert("INSERT INTO tPrinter (strDesignation, lCopies, strDeviceName) VALUES ('Unbenutzt', 1, 'PDF')");
+            FühreInListeAus<StammdatenDruckerdefinitionenGrid>("Druckerdefinitionen",
+                lDialog => lDialog.Controls.OfType<Button>().First(x => x.DialogResult == DialogResult.Yes || x.Text == "Yes" || x.Text == "&Yes").PerformClick(),
+                (lHauptfenster, lListe) =>
+                {
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lListe.Grid, new object[] { new KeyEventArgs(Keys.Escape) });
+                    lListe.SelektiereEintrag(lListe.LiefereEinträge<TPrinter>().Single());
+                    Menueintrag(lListe, "Löschen").PerformClick();
+                    Application.DoEvents();
+                });
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tPrinter")));
+        }
+
+        [Fact]
         public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {
             int lOhneRechnung = mDatenbank.NeuerMitarbeiter("ohne", false);

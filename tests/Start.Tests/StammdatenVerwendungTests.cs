@@ -33,6 +33,8 @@ INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('K1', 'Be
 INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('K2', 'Unbenutzt', 1)
 INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('100', 'Benutzt', 1)
 INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('200', 'Unbenutzt', 1)
+INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('300', 'Inaktiv', 0)
+INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('K3', 'Inaktiv', 0)
 INSERT INTO tMasterInvConditions (strDesignation, lTermOfPayment) VALUES ('10 Tage', 10)
 INSERT INTO tMasterInvConditions (strDesignation, lTermOfPayment) VALUES ('Unbenutzt', 60)
 INSERT INTO tMasterActivities (lIncomeAccountID, lCurrencyID, strDesignation, decHourlyRate, bUseEmpHRate, bActive) VALUES (1, 1, 'Beratung', 100, 0, 1)
@@ -116,6 +118,21 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
         {
             PrüfeLöschen<TCostCenter, KostenstelleException>((k, n) => BcKostenstelle.Liefere(k).Single(x => x.StrCostCenterNo == n), "200", "100", BcKostenstelle.Lösche, k => new BcKostenstelle(k));
             Assert.Equal("100", mDatenbank.Wert("SELECT strCostCenterNo FROM tCostCenter"));
+        }
+
+        [Fact]
+        public void KostenstellenUndKostenträger_NurAktive_OhneDieInaktiven()
+        {
+            FühreAngemeldetAus(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                {
+                    Assert.Contains(BcKostenstelle.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostCenterNo == "100");
+                    Assert.DoesNotContain(BcKostenstelle.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostCenterNo == "300");
+                    Assert.Contains(BcKostenträger.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostUnitNo == "K1");
+                    Assert.DoesNotContain(BcKostenträger.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostUnitNo == "K3");
+                }
+            });
         }
 
         [Fact]
