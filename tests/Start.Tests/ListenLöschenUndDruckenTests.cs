@@ -185,5 +185,37 @@ namespace Start.Tests
             Assert.True(lZeilen >= 2);
             Assert.Equal(lZeilen + 1, lBänder);
         }
+
+        /// <summary>
+        /// Aktivitätstypen: nach dem abgelehnten Löschen des Typs einer Aktivität wählt ein Klick einen anderen Typ, und
+        /// Löschen löscht ihn.
+        /// </summary>
+        [Fact]
+        public void Aktivitätstypen_NachAbgelehntemLöschen_WirdEinAndererGewähltUndGelöscht()
+        {
+            mDatenbank.Wert("INSERT INTO Aktivitaetstyp (aktivitaetstypid, aktivitaetstypart, bezeichnung, synchronisieren, mailbenachrichtigung, aktiv, ersteller, erstelltam)"
+                + " VALUES ('5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d13', 2, N'Telefon', 0, 0, 1, N'admin', '2026-01-01')");
+            FühreInListeAus<AktivitätstypenGrid>("Aktivitätstypen",
+                // Ja auf die Rückfrage; die Meldung des abgelehnten Löschens schliesst es ebenso.
+                lDialog => lDialog.DialogResult = DialogResult.Yes,
+                (lHauptfenster, lListe) =>
+                {
+                    foreach (string lTyp in new[] { "Aufgabe", "Telefon" })
+                    {
+                        // Ein Mausklick auf die Bezeichnung, dann Löschen im Kontextmenu.
+                        Rectangle lZelle = lListe.Grid.GetCellDisplayRectangle(1, lListe.LiefereEinträge<Aktivitaetstyp>().FindIndex(x => x.Bezeichnung == lTyp), false);
+                        MouseEventArgs lMaus = new MouseEventArgs(MouseButtons.Left, 1, lZelle.X + lZelle.Width / 2, lZelle.Y + lZelle.Height / 2, 0);
+                        foreach (string lKlick in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        {
+                            typeof(DataGridView).GetMethod(lKlick, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lListe.Grid, new object[] { lMaus });
+                        }
+                        Menueintrag(lListe, "Löschen").PerformClick();
+                        Application.DoEvents();
+                    }
+
+                    Assert.Equal(new[] { "Aufgabe" }, lListe.LiefereEinträge<Aktivitaetstyp>().Select(x => x.Bezeichnung));
+                });
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM Aktivitaetstyp WHERE bezeichnung = 'Telefon'")));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
@@ -33,6 +34,7 @@ INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('K1', 'Be
 INSERT INTO tCostUnit (strCostUnitNo, strDesignation, bActive) VALUES ('K2', 'Unbenutzt', 1)
 INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('100', 'Benutzt', 1)
 INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('200', 'Unbenutzt', 1)
+INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('300', 'Werkstatt', 1)
 INSERT INTO tMasterInvConditions (strDesignation, lTermOfPayment) VALUES ('10 Tage', 10)
 INSERT INTO tMasterInvConditions (strDesignation, lTermOfPayment) VALUES ('Unbenutzt', 60)
 INSERT INTO tMasterActivities (lIncomeAccountID, lCurrencyID, strDesignation, decHourlyRate, bUseEmpHRate, bActive) VALUES (1, 1, 'Beratung', 100, 0, 1)
@@ -202,6 +204,35 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
             });
             Assert.Equal("22222222-0000-0000-0000-000000002000", Convert.ToString(mDatenbank.Wert(
                 "SELECT f.berichtsdefinitionid FROM tInvoiceRptFile f JOIN tInvoiceRptDefinition d ON d.lInvoiceRptDefinitionID = f.lInvoiceRptDefinitionID WHERE d.lInvoiceRptDefinitionID <> 1 AND f.lSheetType = 11")));
+        }
+
+        /// <summary>
+        /// Ein Klick auf das Kästchen Aktiv einer Kostenstelle hakt es ab; beim Wechsel auf eine andere Zeile wird die
+        /// Kostenstelle gespeichert.
+        /// </summary>
+        [Fact]
+        public void Kostenstelle_AktivInDerListeAbgehakt_WirdGespeichert()
+        {
+            FühreAngemeldetAus(() =>
+            {
+                using (Hauptfenster lHauptfenster = new Hauptfenster())
+                {
+                    lHauptfenster.Show();
+                    lHauptfenster.ZeigeView(lHauptfenster.Navigation.Einträge.First(x => x.Titel == "Kostenstellen"));
+                    StammdatenKostenstellenGrid lListe = ProjektLeistungslistenTests.Alle(lHauptfenster.Navigation.AktiveView.Control).OfType<StammdatenKostenstellenGrid>().Single();
+                    DataGridView lAnzeige = lListe.Grid;
+                    int lZeile = lListe.LiefereEinträge<TCostCenter>().FindIndex(x => x.StrCostCenterNo == "100");
+                    System.Drawing.Rectangle lZelle = lAnzeige.GetCellDisplayRectangle(lAnzeige.Columns[nameof(TCostCenter.BActive)].Index, lZeile, false);
+                    MouseEventArgs lMaus = new MouseEventArgs(MouseButtons.Left, 1, lZelle.X + lZelle.Width / 2, lZelle.Y + lZelle.Height / 2, 0);
+                    foreach (string lKlick in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    {
+                        typeof(DataGridView).GetMethod(lKlick, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lAnzeige, new object[] { lMaus });
+                    }
+                    lListe.SelektiereEintrag(lListe.LiefereEinträge<TCostCenter>().First(x => x.StrCostCenterNo != "100"));
+                    lHauptfenster.Close();
+                }
+            });
+            Assert.False(Convert.ToBoolean(mDatenbank.Wert("SELECT bActive FROM tCostCenter WHERE strCostCenterNo = '100'")));
         }
     }
 }
