@@ -19,7 +19,8 @@ namespace Start.Tests
 {
     /// <summary>
     /// Die Listen des Hauptfensters: Löschen in der Leistungserfassung lässt das Programm offen, das Menu sperrt, was der
-    /// Controller nicht anbietet, die Druckvorschau zeigt die Zeilen; ein Mitarbeiter ohne Rechnungen lässt sich löschen.
+    /// Controller nicht anbietet, die Druckvorschau zeigt die Zeilen; ein Mitarbeiter ohne Rechnungen lässt sich löschen;
+    /// nach einem abgelehnten Löschen bleibt die Liste der Aktivitätstypen bedienbar.
     /// </summary>
     public class ListenLöschenUndDruckenTests : IClassFixture<Datenbank>
     {

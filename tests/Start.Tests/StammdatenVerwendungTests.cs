@@ -19,7 +19,7 @@ namespace Start.Tests
     /// <summary>
     /// Stammdaten, die ein Projekt, eine Projekttätigkeit, ein Mitarbeiter oder ein Rechnungsblatt verwendet: ein unbenutzter Eintrag wird
     /// gelöscht, ein benutzter abgelehnt; das Menu der Berichte ohne die nicht anzuzeigenden; Duplizieren einer
-    /// Rechnungsdruckdefinition.
+    /// Rechnungsdruckdefinition; das Kästchen Aktiv einer Kostenstelle in der Liste.
     /// </summary>
     public class StammdatenVerwendungTests : IClassFixture<Datenbank>
     {
