@@ -690,9 +690,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Der Doppelklick des Benutzers auch in einer Liste, deren Ereignisse unterdrückt sind (die Liste eines
+        /// Selektionsdialogs, dessen IstAktiv False ist): er wählt dort den Eintrag.
+        /// </summary>
         protected virtual void mGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
-            if (mEreignisseUnterdrücken || e.Row == null || e.Row.IsGroupByRow || e.Row.IsFilterRow)
+            if (e.Row == null || e.Row.IsGroupByRow || e.Row.IsFilterRow)
             {
                 return;
             }

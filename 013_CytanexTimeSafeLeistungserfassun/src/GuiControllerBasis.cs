@@ -333,7 +333,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         public virtual void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
-            if (!FühreAktionenAus)
+            // In a selection list the double click chooses the entry even while no actions are carried out.
+            if (!FühreAktionenAus && !(IstSelektionsliste && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.BehandleDoppelklick))
             {
                 return;
             }

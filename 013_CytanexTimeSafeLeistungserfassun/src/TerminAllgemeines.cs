@@ -962,11 +962,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		/// </summary>
 		public override void Aktualisiere()
 		{
-			// The flag keeps ResetCurrentItem from raising BehandleDatenänderung, because
-			// refreshing the display is not a user change.
+			// The flag keeps the reset from raising BehandleDatenänderung, because refreshing the
+			// display is not a user change. ResetBindings, not ResetCurrentItem: under Mono the latter
+			// leaves the bound fields (e.g. the address chosen in the selection) showing the old values.
 			mEreignisseUnterdrücken = true;
 			base.Aktualisiere();
-			mBindingSourceTermin.ResetCurrentItem();
+			mBindingSourceTermin.ResetBindings(false);
 			mGuiControllerAktivitätsschritte.AktualisiereListe();
 			mEreignisseUnterdrücken = false;
 		}
