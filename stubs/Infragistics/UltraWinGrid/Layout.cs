@@ -567,9 +567,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn Column { get; private set; }
 
+        /// <summary>Text des Kopfes; ohne Text (null oder leer) der Key der Spalte.</summary>
         public string Caption
         {
-            get { return mCaption ?? Column.Key; }
+            get { return string.IsNullOrEmpty(mCaption) ? Column.Key : mCaption; }
             set { mCaption = value; Column.Geändert(); }
         }
 
