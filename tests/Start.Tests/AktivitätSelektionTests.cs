@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
@@ -10,6 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using Xunit;
 
@@ -80,6 +82,77 @@ namespace Start.Tests
                 }
             });
             Assert.Equal(lHuber, lGewählt);
+        }
+
+        /// <summary>
+        /// Ein Doppelklick auf eine Zeile der Selektion (Mitarbeiter, Adressen) wählt sie wie OK; das Feld Adresse zeigt
+        /// den gewählten Kontakt.
+        /// </summary>
+        [Fact]
+        public void AktivitätDetail_DoppelklickInDerSelektion_WähltZuständigUndAdresse()
+        {
+            int lMüller = mDatenbank.NeuerMitarbeiter("mueller", false);
+            string lAdresse = null, lAngezeigt = null;
+            int lZuständig = 0;
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    using (GuiControllerAktivitäten lGuiController = new GuiControllerAktivitäten(lKontext))
+                    using (Form lFenster = new Form())
+                    using (TerminAllgemeines lView = new TerminAllgemeines())
+                    using (Timer lWähle = new Timer { Interval = 200 })
+                    {
+                        lFenster.Controls.Add(lView);
+                        lView.Aktivieren(lKontext, null);
+                        TTask lAktivität = lKontext.Speicher.Liefere<TTask>(1);
+                        lView.SetzeDatenquelle(new List<TTask> { lAktivität });
+                        lFenster.Show();
+                        lWähle.Tick += (s, e) =>
+                        {
+                            Form lDialog = Application.OpenForms.Cast<Form>().LastOrDefault(x => x is IObjektSelektionsDialogView && x.Visible);
+                            BasisGrid lGrid = lDialog == null ? null : Alle(lDialog).OfType<BasisGrid>().First();
+                            if (lGrid == null)
+                            {
+                                return;
+                            }
+                            lGrid.SelektiereEintrag(lGrid.LiefereEinträge<IDatenObjekt>().Last(x => !(x is TEmployee) || x.ID == lMüller));
+                            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(lGrid.Grid, new object[] { new DataGridViewCellEventArgs(lGrid.Grid.CurrentCell.ColumnIndex, lGrid.Grid.CurrentCell.RowIndex) });
+                            // Ohne Wahl bleibt der Dialog offen: abbrechen.
+                            if (lDialog.DialogResult == DialogResult.None)
+                            {
+                                lDialog.DialogResult = DialogResult.Cancel;
+                            }
+                        };
+                        lWähle.Start();
+                        lGuiController.ViewHatAktionAngefordert(lView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionMitarbeiter));
+                        lGuiController.ViewHatAktionAngefordert(lView, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ZeigeSelektionAdressen));
+                        lWähle.Stop();
+                        lZuständig = lAktivität.Zuständig?.LEmployeeID ?? 0;
+                        lAdresse = (lAktivität.OrganisationOderKontakt as TContact)?.GanzerNameMitAnredeUndOrganisationOhneZeilenumbruch;
+                        lAngezeigt = lView.Controls.Find("mUltraTextEditorAdresse", true).Single().Text;
+                        lView.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+            Assert.Equal(lMüller, lZuständig);
+            Assert.NotNull(lAdresse);
+            Assert.Equal(lAdresse, lAngezeigt);
+        }
+
+        private static IEnumerable<Control> Alle(Control pControl)
+        {
+            return pControl.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Alle(x)));
         }
 
         [Fact]

@@ -185,5 +185,19 @@ namespace Start.Tests
             Assert.True(lZeilen >= 2);
             Assert.Equal(lZeilen + 1, lBänder);
         }
+
+        [Fact]
+        public void Rechnungserstellung_Export_TrägtDieSpaltentitelDerListe()
+        {
+            string[] lTitel = null;
+            FühreInListeAus<RechnungserstellungGrid>("Rechnungserstellung", lDialog => lDialog.Close(), (lHauptfenster, lListe) =>
+            {
+                string lDatei = lListe.Exportiere(Path.GetTempPath(), "Rechnungserstellung.csv", lListe.LiefereNamenAuszublendendeSpaltenExport());
+                lTitel = File.ReadLines(lDatei).First().Split(';');
+                File.Delete(lDatei);
+            });
+            Assert.Contains("ProjektNr", lTitel);
+            Assert.DoesNotContain("", lTitel);
+        }
     }
 }
