@@ -333,8 +333,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         public virtual void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
-            // In a selection list the double click chooses the entry even while no actions are carried out.
-            if (!FühreAktionenAus && !(IstSelektionsliste && pArgumente.Aktion == ViewAktionAngefordertEventArgs.AktionWert.BehandleDoppelklick))
+            if (!FühreAktionenAus)
             {
                 return;
             }

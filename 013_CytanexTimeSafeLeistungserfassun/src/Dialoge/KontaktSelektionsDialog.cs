@@ -26,6 +26,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         public KontaktSelektionsDialog()
 		{
 			InitializeComponent();
+			mKontakteGridMitHeader.Liste.FordertAktionAn += Liste_FordertAktionAn;
 		}
 
 		#endregion
@@ -44,6 +45,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 		private void mUltraButtonOK_Click(object sender, EventArgs e)
 		{
             Close();
+		}
+
+		/// <summary>
+		/// Ein Doppelklick auf einen Kontakt wählt ihn wie OK: der Controller der Liste führt hier keine Aktionen aus
+		/// (IstAktiv False).
+		/// </summary>
+		private void Liste_FordertAktionAn(IView pQuelle, ViewAktionAngefordertEventArgs pParameter)
+		{
+			if (pParameter.Aktion == ViewAktionAngefordertEventArgs.AktionWert.BehandleDoppelklick && SelektiertesObjekt != null)
+			{
+				DialogResult = DialogResult.OK;
+				Close();
+			}
 		}
 
 		#endregion
