@@ -691,8 +691,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Der Doppelklick des Benutzers auch in einer Liste, deren Ereignisse unterdrückt sind (die Liste eines
-        /// Selektionsdialogs, dessen IstAktiv False ist): er wählt dort den Eintrag.
+        /// Ein Doppelklick des Benutzers fordert BehandleDoppelklick an, auch wenn die Ereignisse der Liste unterdrückt
+        /// sind (die Liste eines Selektionsdialogs mit IstAktiv False): dort wählt er den Eintrag.
         /// </summary>
         protected virtual void mGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
