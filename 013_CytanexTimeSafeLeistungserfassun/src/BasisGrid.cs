@@ -690,9 +690,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// Ein Doppelklick des Benutzers fordert BehandleDoppelklick an, auch wenn die Ereignisse der Liste unterdrückt
+        /// sind (die Liste eines Selektionsdialogs mit IstAktiv False): dort wählt er den Eintrag.
+        /// </summary>
         protected virtual void mGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
-            if (mEreignisseUnterdrücken || e.Row == null || e.Row.IsGroupByRow || e.Row.IsFilterRow)
+            if (e.Row == null || e.Row.IsGroupByRow || e.Row.IsFilterRow)
             {
                 return;
             }

@@ -235,5 +235,19 @@ namespace Start.Tests
                 });
             Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM Aktivitaetstyp WHERE bezeichnung = 'Telefon'")));
         }
+
+        [Fact]
+        public void Rechnungserstellung_Export_TrägtDieSpaltentitelDerListe()
+        {
+            string[] lTitel = null;
+            FühreInListeAus<RechnungserstellungGrid>("Rechnungserstellung", lDialog => lDialog.Close(), (lHauptfenster, lListe) =>
+            {
+                string lDatei = lListe.Exportiere(Path.GetTempPath(), "Rechnungserstellung.csv", lListe.LiefereNamenAuszublendendeSpaltenExport());
+                lTitel = File.ReadLines(lDatei).First().Split(';');
+                File.Delete(lDatei);
+            });
+            Assert.Contains("ProjektNr", lTitel);
+            Assert.DoesNotContain("", lTitel);
+        }
     }
 }
