@@ -247,6 +247,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			}
 
 			var lEinträge = pQuelle.LiefereSelektierteEinträge<IDatenObjekt>();
+			// Im Rechnungsvorschlag werden die selektierten Honorare zurückgestellt (das Menu zeigt es nur dort).
+			if(mRechnungViewModel != null && lEinträge.Count > 0)
+			{
+				lListe.Add(ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen);
+			}
 			// Actions for a single selection depend on the user's rights on that entry; opening
 			// the invoice also needs read access to the invoice itself.
 			if(lEinträge.Count > 0 && lEinträge[0] is TFee )

@@ -34,6 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				mGrid.ZeigeVerrechnenSpalte = true;
 				mGrid.ZeigeRechnungsNrSpalte = false;
 				mGrid.ZeigeVerrechnetAmSpalte = false;
+				mGrid.ZeigeMenubefehlZurückstellen = true;
 
 				// Wir setzen den Besitzer als Dialog
 				if(pBesitzer is Rechnungsvorschlag)

@@ -75,18 +75,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Liste für die Honorare (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TFee).
+    /// Liste für die Honorare (ihre Designer-Datei fehlt; Spalten sind die Eigenschaften von TFee); im Rechnungsvorschlag
+    /// werden Honorare wie die übrigen Leistungen zurückgestellt.
     /// </summary>
-    public class HonorareGrid : EinfacheListe<TFee>
+    public class HonorareGrid : LeistungenGrid<TFee>
     {
-        public const string SpaltenKeyVerrechnen = "UnboundColumnVerrechnen";
-        TMasterCurrency mWährung;
-
-        public bool ZeigeVerrechnenSpalte
-        {
-            set { ZeigeSpalte(SpaltenKeyVerrechnen, value); }
-        }
-
         public bool ZeigeVerrechnetAmSpalte
         {
             set { ZeigeSpalte(nameof(TFee.DtInvoicedAt), value); }
@@ -95,22 +88,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public bool ZeigeRechnungsNrSpalte
         {
             set { ZeigeSpalte(nameof(TFee.TInvoice), value); }
-        }
-
-        /// <summary>
-        /// Die Währung, in welche die Beträge der Liste umgerechnet werden.
-        /// </summary>
-        public TMasterCurrency Währung
-        {
-            get { return mWährung; }
-            set
-            {
-                mWährung = value;
-                if (value != null && mKontext != null)
-                {
-                    mKontext.Währungsrechner.Zielwährung = value;
-                }
-            }
         }
     }
 

@@ -37,6 +37,8 @@ DELETE FROM tInvoices
 DELETE FROM tTimeServices
 DELETE FROM tMaterialServices
 DELETE FROM tExpenseServices
+DELETE FROM tFees
+DELETE FROM tFeeTasks
 SET IDENTITY_INSERT [dbo].[tTimeServices] ON
 INSERT INTO tTimeServices (lTimeServiceID, lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 0, 1, '2026-12-10 08:00', '2026-12-10 10:00', 7200, 7200, 120, 1, 1)
 INSERT INTO tTimeServices (lTimeServiceID, lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (2, 1, 1, 0, 1, '2026-12-11 08:00', '2026-12-11 09:00', 3600, 3600, 120, 1, 1)
@@ -152,6 +154,40 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
             Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tInvoices")));
             Assert.Equal(320m, Convert.ToDecimal(mDatenbank.Wert("SELECT decAmount FROM tInvoices")));
             Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tTimeServices WHERE lInvoiceID IS NULL AND lTimeServiceID = 2")));
+        }
+
+        [Fact]
+        public void Honorare_ZurückgestelltesHonorar_BleibtOhneRechnung()
+        {
+            // Ein Honorarauftrag (nächste Fälligkeit nach dem Per-Datum) mit zwei Honoraren zu 100 und 50.
+            mDatenbank.Wert(@"SET IDENTITY_INSERT [dbo].[tFeeTasks] ON
+INSERT INTO tFeeTasks (lFeeTaskID, lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, lInterval, strText) VALUES (1, 1, 1, 0, 100, '2027-01-01', 1, 'Beratung')
+SET IDENTITY_INSERT [dbo].[tFeeTasks] OFF
+INSERT INTO tFees (lFeeTaskID, lCurrencyID, dtDueDate, decAmount, strText) VALUES (1, 1, '2026-11-01', 100, 'November')
+INSERT INTO tFees (lFeeTaskID, lCurrencyID, dtDueDate, decAmount, strText) VALUES (1, 1, '2026-12-01', 50, 'Dezember')");
+            FühreAngemeldetAus(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                using (Form lFenster = new Form())
+                using (Rechnungsvorschlag lView = new Rechnungsvorschlag())
+                {
+                    RechnungViewModel lVorschlag = BcRechnungswesen.ErzeugeRechnungsvorschlag(lKontext, BcProjekt.Liefere(lKontext, 1), new DateTime(2026, 12, 16), false);
+                    lFenster.Controls.Add(lView);
+                    lFenster.Show();
+                    lView.Aktivieren(lKontext, null);
+                    lView.SetzeDatenquelle(new List<RechnungViewModel> { lVorschlag });
+                    ProjektLeistungslistenTests.Alle(lView).OfType<Button>().Single(x => x.Text == "Honorare").PerformClick();
+                    HonorareGrid lGrid = ProjektLeistungslistenTests.Alle(lView).OfType<HonorareGrid>().Single();
+                    lGrid.SelektiereEintrag(lGrid.LiefereEinträge<TFee>().Single(x => x.DecAmount == 100m));
+                    lGrid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Zurückstellen").PerformClick();
+                    BcRechnungswesen.ErzeugeRechnung(lKontext, lVorschlag, false);
+                    lView.DeAktivieren();
+                }
+            });
+
+            // Die Rechnung hält die Leistungen (440) und das Honorar zu 50, das zurückgestellte bleibt offen.
+            Assert.Equal(490m, Convert.ToDecimal(mDatenbank.Wert("SELECT decAmount FROM tInvoices")));
+            Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tFees WHERE lInvoiceID IS NULL AND decAmount = 100")));
         }
 
         [Fact]
