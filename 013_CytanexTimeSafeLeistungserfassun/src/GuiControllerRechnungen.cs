@@ -56,7 +56,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         /// <summary>
         /// Ohne Neu; in der Liste die Aktionen zu den selektierten Rechnungen nach den Rechten, die BcRechnung je Rechnung
-        /// prüft; Bearbeiten mit den Rechten des Rechnungswesens, Neu und Löschen.
+        /// prüft.
         /// </summary>
         public override List<ViewAktionAngefordertEventArgs.AktionWert> LiefereGültigeAktionen(IView pQuelle)
         {
@@ -92,8 +92,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 FügeHinzu(lAktionen, ViewAktionAngefordertEventArgs.AktionWert.ZahlungseingangVerbuchen, lRechte[0].ZahlungseingangVerbuchen);
                 FügeHinzu(lAktionen, ViewAktionAngefordertEventArgs.AktionWert.ZeigeProjekt, mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lRechnungen[0].TProject).Lesen);
                 FügeHinzu(lAktionen, ViewAktionAngefordertEventArgs.AktionWert.ZeigeKunde, mKontext.AngemeldeterBenutzer.LiefereZugriffsController(lRechnungen[0].Kunde).Lesen);
-                // Bearbeiten ersetzt die Rechnung durch eine neu erstellte (ArbeitsbereichDecorator): mit beiden Rechten.
-                FügeHinzu(lAktionen, ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung, Zugriff.Neu && Zugriff.Löschen);
+                // Bearbeiten ersetzt die Rechnung durch eine neu erstellte (ArbeitsbereichDecorator): mit dem Recht, sie zu ändern.
+                FügeHinzu(lAktionen, ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung, lRechte[0].Ändern);
             }
             return lAktionen;
         }
