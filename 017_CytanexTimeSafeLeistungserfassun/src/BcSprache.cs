@@ -97,14 +97,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				List<TLanguage> lstSprachen = BcSprache.Liefere(pKontext);
 
-				// Austrian German is dropped from the list unless it is the language passed in, so
-				// an existing record that uses it still finds its own entry. A null
-				// pInklusiveDieserSprache never matches, so the entry is then always removed.
-				if (BcSprache.IstIdentisch(pInklusiveDieserSprache, TLanguage.SprachenDB.DeutschProjekt) == false)
-				{
-					lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschProjekt);
-				}
-
 				if (pDeutscheSpracheNurEinWert)
 				{
 					// Only one German variant is kept: Swiss German is removed when the variant in
@@ -113,7 +105,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					// the system language.
 					if (LiefereVerwendetesDeutsch(pKontext, pInklusiveDieserSprache) == TLanguage.SprachenDB.DeutschProjekt)
 					{
-						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschProjekt);
+						lstSprachen.RemoveAll(x => x.LLanguageID == (int)TLanguage.SprachenDB.DeutschMandat);
 					}
 					else
 					{
@@ -147,13 +139,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			{
 				return TLanguage.SprachenDB.DeutschProjekt;
 			}
-			else if (BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.DeutschProjekt))
+			else if (BcSprache.IstIdentisch(pSpracheMussEnthaltenSein, TLanguage.SprachenDB.DeutschMandat))
 			{
-				return TLanguage.SprachenDB.DeutschProjekt;
+				return TLanguage.SprachenDB.DeutschMandat;
 			}
-			else if (BcSprache.IstIdentisch(pKontext.SystemEinstellungen.Systemsprache, TLanguage.SprachenDB.DeutschProjekt))
+			else if (BcSprache.IstIdentisch(pKontext.SystemEinstellungen.Systemsprache, TLanguage.SprachenDB.DeutschMandat))
 			{
-				return TLanguage.SprachenDB.DeutschProjekt;
+				return TLanguage.SprachenDB.DeutschMandat;
 			}
 			else
 			{
