@@ -579,6 +579,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						if (lRechnung != null && mGuiControllerListe is GuiControllerRechnungen lGuiControllerRechnungen)
 						{
 							lGuiControllerRechnungen.ZeigeZahlungen(lRechnung, mQuelle);
+							// Der Dialog speichert in seinem eigenen Kontext: die Liste hält die Rechnung mit ihren Zahlungen wie gespeichert.
+							mKontext.Speicher.Aktualisiere(lRechnung.Zahlungen());
+							mGuiControllerListe.AktualisiereListe();
 						}
 						break;
 					}
