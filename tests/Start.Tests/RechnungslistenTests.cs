@@ -207,10 +207,60 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
                 lOhne = lGuiController.LiefereGültigeAktionen(lListe);
             }, lForm => { });
             Aktion[] lRechnungsaktionen = { Aktion.Eigenschaften, Aktion.LöscheRechnung, Aktion.ZahlungseingangVerbuchen, Aktion.RechnungsStatusÄndern,
-                Aktion.ErzeugeArchivdatei, Aktion.DruckeRechnungWähleRechnungsdruckDefinition, Aktion.ZeigeProjekt, Aktion.ZeigeKunde };
+                Aktion.ErzeugeArchivdatei, Aktion.DruckeRechnungWähleRechnungsdruckDefinition, Aktion.ZeigeProjekt, Aktion.ZeigeKunde, Aktion.BearbeiteRechnung };
             Assert.Empty(lRechnungsaktionen.Intersect(lOhne));
             Assert.Empty(lRechnungsaktionen.Except(lMit));
-            Assert.DoesNotContain(Aktion.BearbeiteRechnung, lMit);
+        }
+
+        [Fact]
+        public void Eigenschaften_DeutscheRechnung_ZeigtIhreSprache()
+        {
+            int lRechnung = NeueRechnung();
+            List<string> lSprache = new List<string>();
+            InDerVerrechnung(lRechnung, (lDialog, lListe) => Klicke(lListe, "mMenuItemEigenschaften"), lForm =>
+            {
+                if (lForm is DetailDialog lDetail && lDetail.AktiveDetailView is RechnungDetail lView)
+                {
+                    lSprache.Add(Feld<Control>(lView, "mComboSprache").Text);
+                    lDetail.Close();
+                }
+            });
+            Assert.Equal("Deutsch", Assert.Single(lSprache));
+        }
+
+        [Fact]
+        public void Löschen_NachDemLöschenDerZahlungen_RechnungGelöscht()
+        {
+            int lRechnung = NeueRechnung();
+            mDatenbank.Wert("INSERT INTO tPayments (lInvoiceID, lAccountNoID, dtDate, decAmount) VALUES (@p0, 5, '2026-12-15', 100)", lRechnung);
+            bool lZahlungenGelöscht = false;
+            InDerVerrechnung(lRechnung, (lDialog, lListe) =>
+            {
+                Klicke(lListe, "mMenuItemZahlungseingangVerbuchen");
+                Klicke(lListe, "mMenuItemLöschen");
+            }, lForm =>
+            {
+                if (lForm is DetailDialog lDetail)
+                {
+                    if (!lZahlungenGelöscht && lDetail.AktiveDetailView is RechnungDetailZahlungen lView)
+                    {
+                        lZahlungenGelöscht = true;
+                        ZahlungenGrid lZahlungen = Alle(lView).OfType<ZahlungenGrid>().Single();
+                        lZahlungen.SelektiereAlleEinträge();
+                        // Nach dem Tick, damit der Timer die Rückfrage beantworten kann.
+                        lDetail.BeginInvoke(new Action(() =>
+                        {
+                            lZahlungen.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Löschen").PerformClick();
+                            KlickeKnopf(lDetail, "Speichern und Schliessen");
+                        }));
+                    }
+                    return;
+                }
+                // Rückfragen mit Ja, eine Meldung (Rechnung enthält Zahlungen) wird geschlossen.
+                BeantworteMitJa(lForm);
+                lForm.Close();
+            });
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tInvoices WHERE lInvoiceID = @p0", lRechnung)));
         }
 
         /// <summary>
