@@ -129,7 +129,7 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
             {
                 using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
                 {
-                    Assert.Contains(BcKostenstelle.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostCenterNo == "100");
+                    Assert.Contains(BcKostenstelle.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostCenterNo == "400");
                     Assert.DoesNotContain(BcKostenstelle.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostCenterNo == "300");
                     Assert.Contains(BcKostenträger.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostUnitNo == "K1");
                     Assert.DoesNotContain(BcKostenträger.Liefere(lKontext, Konstanten.StammdatenStatus.Aktiv), x => x.StrCostUnitNo == "K3");
