@@ -528,7 +528,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Überschrift, wie die Anzeige sie zeigt.</summary>
-        internal string Überschrift { get { return mHeader.Caption ?? Key; } }
+        internal string Überschrift { get { return mHeader.Caption; } }
 
         /// <summary>Wirkung eines Klicks auf eine Zelle (Spalte, sonst Band, sonst Layout).</summary>
         internal CellClickAction KlickAktion
