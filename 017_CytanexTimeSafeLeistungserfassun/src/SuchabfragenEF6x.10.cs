@@ -52,6 +52,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (lZuständigerID != null)
                 lQuery = lQuery.Where(o => o.LResponsibleID == lZuständigerID.Value);
 
+            // Cockpit: die Aufgaben, die der Mitarbeiter in den letzten Tagen empfangen hat (erledigte inbegriffen).
+            int? lEmpfängerID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterIstAufgabeEmpfangenID);
+            if (lEmpfängerID != null)
+                lQuery = lQuery.Where(o => o.LResponsibleID == lEmpfängerID.Value);
+            if (pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.CockpitAufgabenAnzeigen) == 1)
+                lQuery = lQuery.Where(o => o.Aktivitaetstyp.AktivitaetstypArt == (int)AktivitätstypKlassifizierung.Entität.Aufgabe);
+            int? lLetzteTage = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.CockpitLetzteTageAnzeigen);
+            if (lLetzteTage != null)
+            {
+                DateTime lEmpfangenAb = DateTime.Today.AddDays(-lLetzteTage.Value);
+                lQuery = lQuery.Where(o => o.DtCreation >= lEmpfangenAb);
+            }
+
             var lBlnAbgeschlosseneEinbeziehen = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.AbgeschlosseneAktivitätenEinbeziehen);
             // Excluding closed tasks here also hides payments and any event or deadline that
             // started before today. Events with no start date (VonDB null) stay visible. The three
@@ -82,10 +95,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             int? lAufgabenStatusID = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.AufgabenStatus);
             if (lAufgabenStatusID != null)
             {
-                // This combined value stands for the group of open states and is not a stored
-                // state itself. Wartend is included in that group.
+                // This combined value stands for the group of open states: NichtBegonnen, Offen,
+                // InBearbeitung, Zurückgestellt and Wartend.
                 if (lAufgabenStatusID == (int)AufgabenStatus.Konstanten.Offen)
-                    lQuery = lQuery.Where(o => o.TinState == (int)AufgabenStatus.Konstanten.Offen || o.TinState == (int)AufgabenStatus.Konstanten.InBearbeitung || o.TinState == (int)AufgabenStatus.Konstanten.Zurückgestellt || o.TinState == (int)AufgabenStatus.Konstanten.Wartend);
+                    lQuery = lQuery.Where(o => o.TinState == (int)AufgabenStatus.Konstanten.NichtBegonnen || o.TinState == (int)AufgabenStatus.Konstanten.Offen || o.TinState == (int)AufgabenStatus.Konstanten.InBearbeitung || o.TinState == (int)AufgabenStatus.Konstanten.Zurückgestellt || o.TinState == (int)AufgabenStatus.Konstanten.Wartend);
                 else
                     lQuery = lQuery.Where(o => o.TinState == lAufgabenStatusID.Value);
             }
@@ -96,7 +109,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // Here a null TinState passes the filter, because EF emulates C# null semantics
                 // for these comparisons.
                 if (lAufgabeStatusUngleichID == (int)AufgabenStatus.Konstanten.Offen)
-                    lQuery = lQuery.Where(o => o.TinState != (int?)AufgabenStatus.Konstanten.Offen
+                    lQuery = lQuery.Where(o => o.TinState != (int?)AufgabenStatus.Konstanten.NichtBegonnen
+                    && o.TinState != (int?)AufgabenStatus.Konstanten.Offen
                     && o.TinState != (int?)AufgabenStatus.Konstanten.InBearbeitung
                     && o.TinState != (int?)AufgabenStatus.Konstanten.Zurückgestellt 
                     && o.TinState != (int?)AufgabenStatus.Konstanten.Wartend);

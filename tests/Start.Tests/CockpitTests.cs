@@ -36,6 +36,13 @@ INSERT INTO tFavorites (lActivityID, lEmployeeID, lSortOrder, strDesignation) VA
 INSERT INTO tFavorites (lActivityID, lEmployeeID, lSortOrder, strDesignation) VALUES (1, 1, 2, N'Entwurf')
 INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 0, 1, @p0, @p1, 3600, 3600, 120, 1, 1)",
                 DateTime.Today.AddHours(8), DateTime.Today.AddHours(9));
+            // Die Aufgabe der Demodaten hat admin gestern empfangen; nicht im Cockpit: die Aufgabe eines anderen, eine vor elf
+            // Tagen empfangene und eine vor zwei Monaten erledigte.
+            mDatenbank.Wert(@"UPDATE tTasks SET dtCreation = @p0 WHERE lTaskID = 1
+INSERT INTO tTasks (lCreatorID, lResponsibleID, dtCreation, strSubject, tinState, tinPriority, aktivitaetstypid, outlooksichtbarkeit) SELECT 1, @p1, @p0, N'Fremd', 1, 1, aktivitaetstypid, 0 FROM tTasks WHERE lTaskID = 1
+INSERT INTO tTasks (lCreatorID, lResponsibleID, dtCreation, strSubject, tinState, tinPriority, aktivitaetstypid, outlooksichtbarkeit) SELECT 1, 1, @p2, N'Alt', 1, 1, aktivitaetstypid, 0 FROM tTasks WHERE lTaskID = 1
+INSERT INTO tTasks (lCreatorID, lResponsibleID, dtCreation, dtEnd, strSubject, tinState, tinPriority, aktivitaetstypid, outlooksichtbarkeit) SELECT 1, 1, @p3, @p3, N'Erledigt', 3, 1, aktivitaetstypid, 0 FROM tTasks WHERE lTaskID = 1",
+                DateTime.Today.AddDays(-1), mDatenbank.NeuerMitarbeiter("cockpit", false), DateTime.Today.AddDays(-11), DateTime.Today.AddMonths(-2));
         }
 
         /// <summary>
@@ -79,6 +86,13 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
             Button lJa = pDialog.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.Yes || x.Text == "Yes" || x.Text == "&Yes" || x.Text == "Ja");
             lJa?.PerformClick();
             return lJa != null;
+        }
+
+        [Fact]
+        public void Aufgaben_sind_die_in_den_letzten_zehn_Tagen_empfangenen_des_Angemeldeten()
+        {
+            MitCockpit("TabKeyAufgaben", lView =>
+                Assert.Equal(new[] { 1 }, Liste<AufgabenOffenGrid>(lView).LiefereEinträge<TTask>().Select(x => x.ID)));
         }
 
         [Fact]

@@ -21,8 +21,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Offen = 6,
             Alle = -9999, // the "all" entry of a status list (Konstanten.AlleID), which B1029 keeps from its task query
             NichtDefiniert = 8,
-            Abgeschlossen = 9,
-            Wartend = 10,
+            Abgeschlossen = Erledigt, // derselbe Status wie Erledigt (Outlook-Abgleich und Abfragen lesen ihn unter diesem Namen)
+            Wartend = WartetAufJemandAnderen, // derselbe Status wie WartetAufJemandAnderen (ebenso)
         }
 
         public AufgabenStatus(Konstanten pWert) : base(pWert) { }

@@ -1,0 +1,41 @@
+using System.Linq;
+using Client.UI.Web;
+using Client.UI.Web.Controllers;
+using Client.UI.Web.Models;
+using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
+using Xunit;
+
+namespace Web.Tests
+{
+    /// <summary>
+    /// Eine Aufgabe, wie sie der Leistungserfassungs-Client neu anlegt und als erledigt markiert, im Web-Client.
+    /// </summary>
+    public class AufgabenStatusTests : IClassFixture<WebHost>
+    {
+        [Fact]
+        public void NeueAufgabeDesClientsIstOffenUndErledigtZaehltSieNichtMehr()
+        {
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin" });
+            var lListe = new VMAufgaben(Ress.Aufgaben);
+            TTask lAufgabe;
+            using (IKontext lKontext = Helfer.ErzeugeKontext(null))
+            {
+                lAufgabe = BcAktivität.Erzeuge(lKontext, 1, BcAktivitätstyp.Liefere(lKontext).First(), null, null, null);
+                lAufgabe.StrSubject = "Neu im Client";
+                lKontext.Speicher.Speichere(true);
+                Assert.Contains(lAufgabe.ID, lListe.LiefereOffeneAufgaben().Select(x => (int)x.AufgabeID));
+                Assert.Contains(lAufgabe.ID, lListe.ÜberfälligeAufgaben().Select(x => x.ID));
+
+                BcAktivität.MarkiereAlsErledigt(lAufgabe);
+                lKontext.Speicher.Speichere(true);
+            }
+            Assert.DoesNotContain(lAufgabe.ID, lListe.LiefereOffeneAufgaben().Select(x => (int)x.AufgabeID));
+            Assert.DoesNotContain(lAufgabe.ID, lListe.ÜberfälligeAufgaben().Select(x => x.ID));
+            Assert.Contains(lAufgabe.ID, lListe.LiefereErledigteAufgaben().Select(x => (int)x.AufgabeID));
+        }
+    }
+}
