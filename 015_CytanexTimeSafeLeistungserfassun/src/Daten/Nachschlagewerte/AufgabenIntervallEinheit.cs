@@ -9,7 +9,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     public partial class AufgabenIntervallEinheit : Nachschlagewert<AufgabenIntervallEinheit.Konstanten>
     {
         /// <summary>
-        /// Mögliche Werte; die Zahl ist die gespeicherte ID.
+        /// Mögliche Werte; die Zahl ist die gespeicherte ID. Die Namen "Mindestens_einmal_pro_…" sind dieselben Einheiten.
         /// </summary>
         public enum Konstanten
         {
@@ -17,10 +17,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Wochen = 2,
             Monate = 3,
             Jahre = 4,
-            Mindestens_einmal_pro_Monat = 5,
-            Mindestens_einmal_pro_Tag = 6,
-            Mindestens_einmal_pro_Woche = 7,
-            Mindestens_einmal_pro_Jahr = 8,
+            Mindestens_einmal_pro_Monat = Monate,
+            Mindestens_einmal_pro_Tag = Tage,
+            Mindestens_einmal_pro_Woche = Wochen,
+            Mindestens_einmal_pro_Jahr = Jahre,
         }
 
         public AufgabenIntervallEinheit(Konstanten pWert) : base(pWert) { }
