@@ -43,7 +43,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             Zeichenfolge = 28,
             Timespan = 29,
             Decimal = 30,
-            Auswahlliste = 31,
+            Auswahlliste = AuswahlWertEinfach, // derselbe Wert wie AuswahlWertEinfach (einfache Auswahlliste unter anderem Namen)
             Zeichen = 32,
             Memo = 33,
             STRING = 34,
