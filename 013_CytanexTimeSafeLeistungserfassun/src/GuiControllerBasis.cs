@@ -220,10 +220,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Verwirft einen neuen, nie gespeicherten Eintrag, an dessen Stelle im Detail-Dialog ein neuer tritt.
+        /// Verwirft einen neuen, nie gespeicherten Eintrag, an dessen Stelle im Detail-Dialog ein neuer tritt oder den
+        /// Escape in der Liste abbricht; der Speicher entfernt ihn unter seinem eigenen Typ.
         /// </summary>
         protected virtual void VerwerfeNeuenEintrag(IDatenObjekt pObjekt)
         {
+            mKontext.Speicher.Entferne((dynamic)pObjekt);
         }
 
         protected virtual void FühreAktionNachDemAnzeigenAus(IView pDetailDialog, IDatenObjekt pDatenObjekt)
@@ -268,13 +270,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Enter öffnet das Detail, Entf löscht, F5 lädt die Liste neu.
+        /// Enter öffnet das Detail, Entf löscht, F5 lädt die Liste neu; Escape verwirft einen neuen, nie gespeicherten Eintrag.
         /// </summary>
         protected virtual void BehandleListeKeyDown(object sender, KeyEventArgs e)
         {
             IView lQuelle = sender as IView ?? mListeView;
             switch (e.KeyCode)
             {
+                case Keys.Escape:
+                    IDatenObjekt lNeu = mListeView?.LiefereSelektiertenEintrag<IDatenObjekt>();
+                    if (mKontext.Speicher.IstNeu(lNeu))
+                    {
+                        VerwerfeNeuenEintrag(lNeu);
+                        mListeView.LöscheEintrag(lNeu);
+                    }
+                    break;
                 case Keys.Enter:
                     if (IstSelektionsliste)
                     {

@@ -143,11 +143,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             Lösche((T)pObjekt);
         }
 
-        protected override void VerwerfeNeuenEintrag(IDatenObjekt pObjekt)
-        {
-            mKontext.Speicher.Entferne((T)pObjekt);
-        }
-
         protected override IDatenObjekt ErzeugeEintragBeimLöschen(int pObjektId, IView pBesitzer)
         {
             return null;
@@ -185,16 +180,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Bei Inline-Bearbeitung öffnet Enter keinen Dialog; Escape verwirft einen neuen, nie gespeicherten Eintrag.
+        /// Bei Inline-Bearbeitung öffnet Enter keinen Dialog.
         /// </summary>
         protected override void BehandleListeKeyDown(object sender, KeyEventArgs e)
         {
-            IDatenObjekt lNeu = mListeView?.LiefereSelektiertenEintrag<IDatenObjekt>();
-            if (e.KeyCode == Keys.Escape && mKontext.Speicher.IstNeu(lNeu))
-            {
-                VerwerfeNeuenEintrag(lNeu);
-                mListeView.LöscheEintrag(lNeu);
-            }
             if (e.KeyCode != Keys.Enter || HatDetailDialog)
             {
                 base.BehandleListeKeyDown(sender, e);

@@ -121,6 +121,23 @@ namespace Start.Tests
         }
 
         [Fact]
+        public void Kostenstellen_NeuUndEscape_DanachLöschtLöschenDieUnbenutzteKostenstelle()
+        {
+            mDatenbank.Wert("INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('900', 'Unbenutzt', 1)");
+            FühreInListeAus<StammdatenKostenstellenGrid>("Kostenstellen",
+                lDialog => lDialog.Controls.OfType<Button>().First(x => x.DialogResult == DialogResult.Yes || x.Text == "Yes" || x.Text == "&Yes").PerformClick(),
+                (lHauptfenster, lListe) =>
+                {
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lListe.Grid, new object[] { Keys.Escape });
+                    lListe.SelektiereEintrag(lListe.LiefereEinträge<TCostCenter>().Single());
+                    Menueintrag(lListe, "Löschen").PerformClick();
+                    Application.DoEvents();
+                });
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tCostCenter")));
+        }
+
+        [Fact]
         public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {
             int lOhneRechnung = mDatenbank.NeuerMitarbeiter("ohne", false);
