@@ -238,10 +238,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             if (pUndNeu && lAufgaben.Count == 1)
             {
-                TTask lKopie = BcAktivität.ErstelleKopie(mKontext, lAufgaben[0]);
-                // Wie die nächste Aufgabe einer Serie (ErzeugeAufgabenserie) ist die Kopie ohne Abschlussdatum offen.
-                lKopie.DtEnd = null;
-                ZeigeDetail(lKopie, pQuelle);
+                // Die Kopie entsteht in einem eigenen Kontext (wie KopierenUndNeuerSpeseneintrag), so dass eine ungespeichert
+                // geschlossene mit ihm verworfen wird.
+                using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                using (GuiControllerAktivitäten lGuiController = new GuiControllerAktivitäten(lKontext))
+                {
+                    TTask lKopie = BcAktivität.ErstelleKopie(lKontext, lKontext.Speicher.Liefere<TTask>(lAufgaben[0]));
+                    // Wie die nächste Aufgabe einer Serie (ErzeugeAufgabenserie) ist die Kopie ohne Abschlussdatum offen.
+                    lKopie.DtEnd = null;
+                    lGuiController.ZeigeDetail(lKopie, pQuelle);
+                }
+                AktualisiereListe();
             }
         }
 

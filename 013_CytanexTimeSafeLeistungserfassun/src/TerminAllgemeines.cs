@@ -1000,7 +1000,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			mComboBoxAnzeigenAls._Daten = AktivitätTerminAnzeigenAlsOptionen.Instanz;
 			mComboBoxOutlookAbgleich._Daten = AktivitätSichtbarkeitenInOutlook.Instanz;
 
-			List<Aktivitaetstyp> aktiväts = BcAktivitätstyp.Liefere(mKontext, AktivitätstypKlassifizierung.Entität.Aktivität, Konstanten.StammdatenStatus.Aktiv);
+			// The types of the activity's own classification (for a task the task types), so the combo shows its type.
+			List<Aktivitaetstyp> aktiväts = BcAktivitätstyp.Liefere(mKontext, aktivität?.AktivitätstypKlassifizierung?.Wert ?? AktivitätstypKlassifizierung.Entität.Aktivität, Konstanten.StammdatenStatus.Aktiv);
 			aktiväts = BcAktivitätstyp.Sortiere(aktiväts);
 			mComboAktivitätstyp._Daten = aktiväts;
 
