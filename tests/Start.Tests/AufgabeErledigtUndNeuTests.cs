@@ -34,6 +34,8 @@ INSERT INTO tTasks (lCreatorID, lResponsibleID, lOrganizationID, lProjectID, dtC
 SELECT lCreatorID, lResponsibleID, lOrganizationID, lProjectID, dtCreation, N'{0}', tinState, tinPriority, lDone, aktivitaetstypid, outlooksichtbarkeit FROM tTasks WHERE lTaskID = 1";
             mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"))
                 + string.Format(lKopie, "Zweite Aufgabe") + string.Format(lKopie, "Dritte Aufgabe"));
+            // Das Cockpit zeigt die in den letzten zehn Tagen empfangenen Aufgaben.
+            mDatenbank.Wert("UPDATE tTasks SET dtCreation = @p0", DateTime.Today.AddDays(-1));
         }
 
         /// <summary>
