@@ -48,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     string lKey = PräfixAttributSpalte + lAttribut.AttributID;
                     if (!lSpalten.Exists(lKey))
                     {
-                        UltraGridColumn lSpalte = lSpalten.Add(lKey, lAttribut.ToString());
+                        UltraGridColumn lSpalte = lSpalten.Add(lKey, lAttribut.Bezeichnung);
                         lSpalte.CellActivation = Activation.NoEdit;
                     }
                 }
