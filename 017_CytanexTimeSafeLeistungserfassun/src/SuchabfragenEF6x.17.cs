@@ -351,7 +351,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             //Aktivitätstypenstatus
-            int? lZeiterfassungsfilterAktivitätstypenstatus = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Benutzerfilter_Auswerung_Status);
+            int? lZeiterfassungsfilterAktivitätstypenstatus = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.Aktiv);
             if (lZeiterfassungsfilterAktivitätstypenstatus.HasValue == true)
             {
                 // Unknown status values, like "alle", add no condition, so every type is returned

@@ -108,6 +108,28 @@ INSERT INTO tTasks (lCreatorID, lResponsibleID, dtCreation, dtEnd, strSubject, t
             Assert.Equal((int)AufgabenStatus.Konstanten.Erledigt, Convert.ToInt32(mDatenbank.Wert("SELECT tinState FROM tTasks WHERE lTaskID = 1")));
         }
 
+        /// <summary>
+        /// Neue Aktivität im Kontextmenu der Aufgaben bietet nur die aktiven Aktivitätstypen an, keinen inaktiv gesetzten.
+        /// </summary>
+        [Fact]
+        public void Neue_Aktivität_bietet_nur_die_aktiven_Aktivitätstypen_an()
+        {
+            mDatenbank.Wert("INSERT INTO Aktivitaetstyp (aktivitaetstypid, aktivitaetstypart, bezeichnung, synchronisieren, mailbenachrichtigung, aktiv, ersteller, erstelltam) VALUES (@p0, 1, N'Aufgabe alt', 0, 0, 0, N'admin', @p1)",
+                Guid.NewGuid(), DateTime.Today);
+            string[] lAngeboten = null;
+            MitCockpit("TabKeyAufgaben", lView =>
+            {
+                AufgabenOffenGrid lListe = Liste<AufgabenOffenGrid>(lView);
+                ToolStripMenuItem lNeueAktivität = lListe.ContextMenuStrip.Items.Find("mMenuItemNeueAktivität", true).OfType<ToolStripMenuItem>().Single();
+                lListe.ContextMenuStrip.Show(lListe, 10, 10);
+                lNeueAktivität.ShowDropDown();
+                lAngeboten = lNeueAktivität.DropDownItems.Cast<ToolStripItem>().Select(x => x.Text).ToArray();
+                lListe.ContextMenuStrip.Close();
+            });
+
+            Assert.Equal(new[] { "Aufgabe" }, lAngeboten);
+        }
+
         [Fact]
         public void Starten_aus_den_Favoriten_gibt_einen_Stempeleintrag_der_Tätigkeit_nach_dem_letzten_Eintrag_des_Tages()
         {
