@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Web.Mvc;
 using Client.UI.Web;
 using Client.UI.Web.Controllers;
 using Client.UI.Web.Models;
@@ -10,7 +11,7 @@ using Xunit;
 namespace Web.Tests
 {
     /// <summary>
-    /// Eine Aufgabe, wie sie der Leistungserfassungs-Client neu anlegt und als erledigt markiert, im Web-Client.
+    /// Eine Aufgabe, wie sie der Leistungserfassungs-Client neu anlegt und als erledigt markiert, im Web-Client; die Status, welche das Formular einer Aufgabe bietet.
     /// </summary>
     public class AufgabenStatusTests : IClassFixture<WebHost>
     {
@@ -36,6 +37,17 @@ namespace Web.Tests
             Assert.DoesNotContain(lAufgabe.ID, lListe.LiefereOffeneAufgaben().Select(x => (int)x.AufgabeID));
             Assert.DoesNotContain(lAufgabe.ID, lListe.ÜberfälligeAufgaben().Select(x => x.ID));
             Assert.Contains(lAufgabe.ID, lListe.LiefereErledigteAufgaben().Select(x => (int)x.AufgabeID));
+        }
+
+        [Fact]
+        public void DasFormularBietetDieStatusEinerAufgabeOhneAlleUndNichtDefiniert()
+        {
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin" });
+            var lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+
+            Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, lDetail.LiefereStatusListe().Select(x => x.ID).OrderBy(x => x));
         }
     }
 }

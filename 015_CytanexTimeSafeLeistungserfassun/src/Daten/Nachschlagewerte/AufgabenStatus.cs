@@ -32,7 +32,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         public AufgabenStatus(string pBezeichnung, int pID) : base(pBezeichnung, pID) { }
 
         /// <summary>
-        /// Liefert alle Einträge gemäss <see cref="Konstanten"/>.
+        /// Liefert alle Einträge der <see cref="AufgabenStatusListe"/>.
         /// </summary>
         public static List<AufgabenStatus> LiefereAlleEinträge()
         {
@@ -41,12 +41,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     }
 
     /// <summary>
-    /// Alle Werte von <see cref="AufgabenStatus"/>, je Konstante ein Objekt.
+    /// Die Status einer Aufgabe, je Status ein Objekt; ohne Alle und NichtDefiniert, welche die Berichte selbst ergänzen.
     /// </summary>
     public partial class AufgabenStatusListe : Nachschlageliste<AufgabenStatus, AufgabenStatus.Konstanten>
     {
         public static readonly AufgabenStatusListe Instanz = new AufgabenStatusListe();
 
-        private AufgabenStatusListe() : base(pWert => new AufgabenStatus(pWert)) { }
+        private AufgabenStatusListe() : base(pWert => new AufgabenStatus(pWert)) { RemoveAll(x => x.Wert == AufgabenStatus.Konstanten.Alle || x.Wert == AufgabenStatus.Konstanten.NichtDefiniert); }
     }
 }
