@@ -216,13 +216,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         }
 
         /// <summary>
-        /// Aktionen der Views (und der Suche) erledigt der <see cref="ArbeitsbereichDecorator"/>.
+        /// Aktionen der Views (und der Suche) erledigt der <see cref="ArbeitsbereichDecorator"/>; nach einer neuen Aktivität
+        /// wird die angezeigte View aktualisiert.
         /// </summary>
         protected override void ViewHatAktionAngefordert(IView pQuelle, ViewAktionAngefordertEventArgs pArgumente)
         {
             IView lQuelle = pQuelle ?? this;
             using (ArbeitsbereichDecorator lDecorator = new ArbeitsbereichDecorator(lQuelle, lQuelle.GuiController))
             {
+                lDecorator.AktivitätErzeugt += (s, e) => mView?.Aktualisiere();
                 lDecorator.FühreAktionAus(pArgumente);
             }
         }

@@ -96,6 +96,39 @@ INSERT INTO tTasks (lCreatorID, lResponsibleID, dtCreation, dtEnd, strSubject, t
         }
 
         [Fact]
+        public void Aufgabe_aus_Datei_Neu_Aktivität_steht_sogleich_in_den_Aufgaben()
+        {
+            try
+            {
+                MitCockpit("TabKeyAufgaben", lView =>
+                {
+                    using (Timer lBediene = new Timer { Interval = 200 })
+                    {
+                        lBediene.Tick += (s, e) =>
+                        {
+                            DetailDialog lDialog = Application.OpenForms.OfType<DetailDialog>().FirstOrDefault();
+                            if (lDialog == null)
+                            {
+                                return;
+                            }
+                            lBediene.Stop();
+                            lDialog.AktiveDetailView.LiefereSelektiertenEintrag<TTask>().StrSubject = "Offerte senden";
+                            lDialog.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripButton>().Single(x => x.Text == "Speichern und Schliessen").PerformClick();
+                        };
+                        lBediene.Start();
+                        ((Hauptfenster)lView.FindForm()).Navigation.FordereAktionAn(ViewAktionAngefordertEventArgs.AktionWert.NeueAktivität);
+                    }
+                    Assert.Contains("Offerte senden", Liste<AufgabenOffenGrid>(lView).LiefereEinträge<TTask>().Select(x => x.StrSubject));
+                });
+            }
+            finally
+            {
+                // Die übrigen Tests erwarten im Cockpit nur die Aufgabe der Demodaten.
+                mDatenbank.Wert("DELETE FROM tTasks WHERE strSubject = @p0", "Offerte senden");
+            }
+        }
+
+        [Fact]
         public void Aufgabe_als_erledigt_markiert_wird_erledigt_gespeichert_und_verlässt_die_Liste()
         {
             MitCockpit("TabKeyAufgaben", lView =>
