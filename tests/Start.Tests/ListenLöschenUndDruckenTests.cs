@@ -137,6 +137,34 @@ namespace Start.Tests
             Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tCostCenter")));
         }
 
+        /// <summary>
+        /// Kostenstellen: Neu, Nummer, Tab, Bezeichnung, Escape verwirft die Zeile; das nächste Neu meldet nichts.
+        /// </summary>
+        [Fact]
+        public void Kostenstellen_NeuNummerTabUndEscape_DanachNeuOhneMeldung()
+        {
+            mDatenbank.Wert("INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('900', 'Bestehend', 1)");
+            List<string> lMeldungen = new List<string>();
+            FühreInListeAus<StammdatenKostenstellenGrid>("Kostenstellen",
+                lDialog => { lMeldungen.Add(lDialog.Text + ": " + lDialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(lDialog)); lDialog.Close(); },
+                (lHauptfenster, lListe) =>
+                {
+                    MethodInfo lTaste = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    lListe.Grid.BeginEdit(true);
+                    lListe.Grid.EditingControl.Text = "901";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Tab });
+                    lListe.Grid.BeginEdit(true);
+                    lListe.Grid.EditingControl.Text = "Neu";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Escape });
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    Application.DoEvents();
+                });
+            Assert.Empty(lMeldungen);
+            Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tCostCenter")));
+            mDatenbank.Wert("DELETE FROM tCostCenter");
+        }
+
         [Fact]
         public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {
