@@ -129,7 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
     protected override MsgBoxJaNeinAntwort ZeigeLöschAbfrage(IDatenObjekt pObjekt, IView pBesitzer, bool pMehrereEinträge)
     {
-      return Meldungen.ZeigeJaNeinMeldung(pBesitzer, Strings.ZuAbschlagVorlageLöschabfrage);
+      return Meldungen.ZeigeJaNeinMeldung(pBesitzer, string.Format(Strings.ZuAbschlagVorlageLöschabfrage, (pObjekt as ZuAbschlagVorlage)?.Bezeichnung));
     }
     #endregion
 
