@@ -49,5 +49,26 @@ namespace Web.Tests
 
             Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, lDetail.LiefereStatusListe().Select(x => x.ID).OrderBy(x => x));
         }
+
+        [Fact]
+        public void ErledigteAufgabeWiederInBearbeitungBehältStatusUndProzent()
+        {
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin" });
+            var lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            lDetail.StatusID = (int)AufgabenStatus.Konstanten.Erledigt;
+            WebHost.Controller<AufgabenController>().AufgabenDetail(lDetail);
+            lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            lDetail.ErledigtAm = null;
+            lDetail.StatusID = (int)AufgabenStatus.Konstanten.InBearbeitung;
+            lDetail.ErledigtZu = 50;
+
+            var lResultat = Assert.IsType<RedirectToRouteResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(lDetail));
+            Assert.Equal("Offen", lResultat.RouteValues["action"]);
+            lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            Assert.Equal((int)AufgabenStatus.Konstanten.InBearbeitung, lDetail.StatusID);
+            Assert.Equal(50, lDetail.ErledigtZu);
+        }
     }
 }
