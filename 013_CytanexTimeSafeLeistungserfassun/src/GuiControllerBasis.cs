@@ -193,9 +193,22 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         #region Haken der Ableitungen
 
+        /// <summary>
+        /// In einer Liste mit Inline-Bearbeitung wird die bearbeitete Zeile zuerst abgeschlossen (gespeichert), damit
+        /// sie nicht erst zusammen mit dem neuen, noch leeren Eintrag gespeichert wird; lehnt eine Regel sie ab, bleibt
+        /// es bei ihr (<c>False</c>).
+        /// </summary>
         public virtual bool FühreAktionVorNeuemEintragAus(IView pQuelle)
         {
-            return true;
+            bool lAbgelehnt = false;
+            ListeViewZeileModifiziertEventHandler lPrüfe = (s, e) => lAbgelehnt |= !e.DatenSindOK;
+            if (mListeView is IListeViewMitInlineEdit)
+            {
+                mListeView.ListeViewZeileModifiziert += lPrüfe;
+                mListeView.BeendeBearbeiten();
+                mListeView.ListeViewZeileModifiziert -= lPrüfe;
+            }
+            return !lAbgelehnt;
         }
 
         /// <summary>

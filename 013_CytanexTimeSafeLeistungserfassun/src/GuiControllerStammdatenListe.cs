@@ -72,19 +72,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// In einer Liste mit Inline-Bearbeitung wird die bearbeitete Zeile zuerst abgeschlossen (gespeichert), damit
-        /// sie nicht erst zusammen mit dem neuen, noch leeren Eintrag gespeichert wird.
-        /// </summary>
-        public override bool FühreAktionVorNeuemEintragAus(IView pQuelle)
-        {
-            if (mListeView is IListeViewMitInlineEdit)
-            {
-                mListeView.BeendeBearbeiten();
-            }
-            return base.FühreAktionVorNeuemEintragAus(pQuelle);
-        }
-
-        /// <summary>
         /// Ein neuer Eintrag ist nie eine Kopie; das Ausgangsobjekt bleibt unbeachtet.
         /// </summary>
         public override IDatenObjekt ErzeugeEintrag(IDatenObjekt pAusObjekt)

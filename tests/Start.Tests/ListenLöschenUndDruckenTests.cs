@@ -165,6 +165,39 @@ namespace Start.Tests
             mDatenbank.Wert("DELETE FROM tCostCenter");
         }
 
+        /// <summary>
+        /// Kostenstellen: eine geänderte Bezeichnung, Enter, Neu, dann Nummer, Tab, Bezeichnung, Enter, Neu: Neu speichert
+        /// zuerst die bearbeitete Zeile, beide Zeilen stehen ohne Meldung in der Datenbank.
+        /// </summary>
+        [Fact]
+        public void Kostenstellen_BearbeiteteZeileUndEnter_NeuSpeichertSieZuerst()
+        {
+            mDatenbank.Wert("INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('900', 'Bestehend', 1)");
+            List<string> lMeldungen = new List<string>();
+            FühreInListeAus<StammdatenKostenstellenGrid>("Kostenstellen",
+                lDialog => { lMeldungen.Add(lDialog.Text + ": " + lDialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(lDialog)); lDialog.Close(); },
+                (lHauptfenster, lListe) =>
+                {
+                    MethodInfo lTaste = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    lListe.SelektiereErstenEintrag();
+                    lListe.SetzeAktiveZelle("StrDesignation");
+                    lListe.Grid.EditingControl.Text = "Geändert";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Enter });
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    lListe.Grid.EditingControl.Text = "901";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Tab });
+                    lListe.Grid.BeginEdit(true);
+                    lListe.Grid.EditingControl.Text = "Neu";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Enter });
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    Application.DoEvents();
+                });
+            Assert.Empty(lMeldungen);
+            Assert.Equal("Geändert", mDatenbank.Wert("SELECT strDesignation FROM tCostCenter WHERE strCostCenterNo = '900'"));
+            Assert.Equal("Neu", mDatenbank.Wert("SELECT strDesignation FROM tCostCenter WHERE strCostCenterNo = '901'"));
+            mDatenbank.Wert("DELETE FROM tCostCenter");
+        }
+
         [Fact]
         public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {
