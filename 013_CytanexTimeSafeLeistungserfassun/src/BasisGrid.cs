@@ -110,7 +110,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     mUltraGrid.KeyDown -= Grid_KeyDown;
                     mUltraGrid.AfterSelectChange -= Grid_AfterSelectChange;
-                    mUltraGrid.AfterRowUpdate -= Grid_AfterRowUpdate;
+                    mUltraGrid.BeforeRowUpdate -= Grid_BeforeRowUpdate;
                     mUltraGrid.AfterRowInsert -= Grid_AfterRowInsert;
                     mUltraGrid.CellChange -= Grid_CellChange;
                     mUltraGrid.ClickCellButton -= Grid_ClickCellButton;
@@ -122,7 +122,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 {
                     mUltraGrid.KeyDown += Grid_KeyDown;
                     mUltraGrid.AfterSelectChange += Grid_AfterSelectChange;
-                    mUltraGrid.AfterRowUpdate += Grid_AfterRowUpdate;
+                    mUltraGrid.BeforeRowUpdate += Grid_BeforeRowUpdate;
+                    // Eine abgelehnte Zeile behält ihre Änderung und bleibt aktiv (siehe Grid_BeforeRowUpdate).
+                    mUltraGrid.RowUpdateCancelAction = RowUpdateCancelAction.RetainDataAndActivation;
                     mUltraGrid.AfterRowInsert += Grid_AfterRowInsert;
                     mUltraGrid.CellChange += Grid_CellChange;
                     mUltraGrid.ClickCellButton += Grid_ClickCellButton;
@@ -733,13 +735,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             OnAktionAngefordert(new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.BehandleSelektionsänderung));
         }
 
-        void Grid_AfterRowUpdate(object sender, RowEventArgs e)
+        /// <summary>
+        /// Die Zeile wird vor dem Verlassen gespeichert; lehnt der Empfänger ab, bleibt der Benutzer mit ihrer Änderung auf ihr,
+        /// bis sie korrigiert oder (neu) mit Escape verworfen ist.
+        /// </summary>
+        void Grid_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
             if (mEreignisseUnterdrücken)
             {
                 return;
             }
-            OnListeViewZeileModifiziert(new ListViewZeileSpeichernEventArgs(mKontext, e.Row == null ? null : e.Row.ListObject as IDatenObjekt));
+            ListViewZeileSpeichernEventArgs lArgumente = new ListViewZeileSpeichernEventArgs(mKontext, e.Row == null ? null : e.Row.ListObject as IDatenObjekt);
+            OnListeViewZeileModifiziert(lArgumente);
+            e.Cancel = !lArgumente.DatenSindOK;
         }
 
         void Grid_AfterRowInsert(object sender, RowEventArgs e)
@@ -775,7 +783,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Meldet eine geänderte Zeile; lehnt der Empfänger ab, wird die Zeile zurückgesetzt und der Fehler gezeigt.
+        /// Meldet eine geänderte Zeile; lehnt der Empfänger ab, wird die Zelle zum Fehler aktiv.
         /// </summary>
         protected void OnListeViewZeileModifiziert(ListViewZeileSpeichernEventArgs pArgumente)
         {

@@ -165,6 +165,42 @@ namespace Start.Tests
             mDatenbank.Wert("DELETE FROM tCostCenter");
         }
 
+        /// <summary>
+        /// Kostenstellen: eine neue Zeile mit bestehender Nummer wird abgelehnt, der Klick in eine andere Zeile verlässt sie
+        /// nicht; Escape verwirft sie, und das Speichern der danach geänderten Zeile nimmt sie nicht mit.
+        /// </summary>
+        [Fact]
+        public void Kostenstellen_AbgelehnteNeueZeile_HältDenBenutzerUndWirdNichtMitgespeichert()
+        {
+            mDatenbank.Wert("INSERT INTO tCostCenter (strCostCenterNo, strDesignation, bActive) VALUES ('KS1', 'Eins', 1), ('KS2', 'Zwei', 1)");
+            List<string> lMeldungen = new List<string>();
+            FühreInListeAus<StammdatenKostenstellenGrid>("Kostenstellen",
+                lDialog => { lMeldungen.Add(lDialog.Text); lDialog.Close(); },
+                (lHauptfenster, lListe) =>
+                {
+                    MethodInfo lTaste = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Menueintrag(lListe, "Neu").PerformClick();
+                    lListe.Grid.BeginEdit(true);
+                    lListe.Grid.EditingControl.Text = "KS1";
+                    lTaste.Invoke(lListe.Grid, new object[] { Keys.Tab });
+                    lListe.Grid.BeginEdit(true);
+                    lListe.Grid.EditingControl.Text = "Doppelt";
+                    TCostCenter lZwei = lListe.LiefereEinträge<TCostCenter>().Single(x => x.StrCostCenterNo == "KS2");
+                    Rectangle lZelle = lListe.Grid.GetCellDisplayRectangle(lListe.Grid.CurrentCell.ColumnIndex, lListe.LiefereEinträge<TCostCenter>().IndexOf(lZwei), false);
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lListe.Grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, lZelle.X + 5, lZelle.Y + 5, 0) });
+                    Assert.Equal("Doppelt", lListe.LiefereSelektiertenEintrag<TCostCenter>().StrDesignation);
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lListe.Grid, new object[] { new KeyEventArgs(Keys.Escape) });
+                    lListe.SelektiereEintrag(lZwei);
+                    lListe.SetzeAktiveZelle(nameof(TCostCenter.StrDesignation));
+                    lListe.Grid.EditingControl.Text = "Zwei neu";
+                    lListe.BeendeBearbeiten();
+                });
+            Assert.Single(lMeldungen);
+            Assert.Equal(0, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tCostCenter WHERE strDesignation = 'Doppelt'")));
+            Assert.Equal("Zwei neu", mDatenbank.Wert("SELECT strDesignation FROM tCostCenter WHERE strCostCenterNo = 'KS2'"));
+            mDatenbank.Wert("DELETE FROM tCostCenter");
+        }
+
         [Fact]
         public void MitarbeiterLöschen_OhneRechnungenGelöschtSamtNurSeinenAktivitäten_MitRechnungAbgelehnt()
         {

@@ -387,6 +387,12 @@ namespace Infragistics.Win.UltraWinGrid
         PrevRow
     }
 
+    public enum RowUpdateCancelAction
+    {
+        CancelUpdate,
+        RetainDataAndActivation
+    }
+
     public enum ViewStyle
     {
         MultiBand,
