@@ -41,6 +41,15 @@ namespace Web.Tests
             Assert.Equal(pErwartet, lVM.HTTPMethode);
         }
 
+        [Theory]
+        [InlineData("Restaurant \"Krone\" & Bar", "Restaurant &quot;Krone&quot; &amp; Bar")]
+        [InlineData("Brief an {Kunde}", "Brief an {Kunde}")]
+        public void TextFeldTraegtDenWertUnveraendertInsFeld(string pWert, string pImAttribut)
+        {
+            Assert.Equal("<input type=\"text\" name=\"Betreff\" ID=\"Betreff\" value=\"" + pImAttribut + "\" READONLY />",
+                Extenders.TextFeld(null, "Betreff", pWert, "READONLY").ToString());
+        }
+
         [Fact]
         public void EinstellungenDerSessionUeberlebenImCookieEineNeueSession()
         {

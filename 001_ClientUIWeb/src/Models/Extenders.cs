@@ -94,7 +94,7 @@ namespace Client.UI.Web.Models
             {
                 string lID = "ID_" + lOption.ValueMember.ToString();
                 string lChecked = pWert == lOption.ValueMember ? "checked" : "";
-                lHTML += string.Format("<input type=\"radio\" name=\"{0}\" id=\"{1}\" value=\"{2}\" {3} /><label for=\"{1}\">{4}</label>", pEigenschaft, lID, lOption.ValueMember, lChecked, lOption.DisplayMember);
+                lHTML += string.Format("<input type=\"radio\" name=\"{0}\" id=\"{1}\" value=\"{2}\" {3} /><label for=\"{1}\">{4}</label>", pEigenschaft, lID, lOption.ValueMember, lChecked, HttpUtility.HtmlEncode(lOption.DisplayMember));
             }
             lHTML += "</fieldset>";
             return new MvcHtmlString(lHTML);
@@ -182,7 +182,7 @@ namespace Client.UI.Web.Models
         /// <returns>pText mit durch geschützte Leerzeichen (&amp;nbsp;) ersetzten Leerschlägen.</returns>
         public static IHtmlString ErsetzeLeerschlag(this HtmlHelper pHtmlHelper, string pText)
         {
-            return pHtmlHelper.Raw(pText.Replace(" ", "&nbsp;"));
+            return pHtmlHelper.Raw(HttpUtility.HtmlEncode(pText).Replace(" ", "&nbsp;"));
 
         }
         /// <summary>
@@ -243,14 +243,14 @@ namespace Client.UI.Web.Models
         private static MvcHtmlString BaueResultatZusammen(ref string pHTML, string pInputTyp, string pEigenschaft, string pWert, string[] pAttribute)
         {
 
-            pHTML = string.Format(pHTML, pInputTyp, pEigenschaft, pWert, "{0}");
+            pHTML = string.Format(pHTML, pInputTyp, pEigenschaft, "{1}", "{0}");
 
 
             foreach (string attribut in pAttribute)
             {
-                pHTML = string.Format(pHTML, (attribut + " {0}"));
+                pHTML = string.Format(pHTML, (attribut + " {0}"), "{1}");
             }
-            pHTML = string.Format(pHTML, "");
+            pHTML = string.Format(pHTML, "", HttpUtility.HtmlAttributeEncode(pWert));
             return new MvcHtmlString(pHTML);
         }
 
