@@ -51,6 +51,28 @@ namespace Web.Tests
         }
 
         [Fact]
+        public void GeleertesErinnerungsdatumLöschtDieErinnerung()
+        {
+            WebKontext.Neu();
+            WebHost.Controller<AnmeldungController>().Anmelden();
+            WebHost.Controller<AnmeldungController>().Anmelden(new VMAnmeldung { Login = "admin", Passwort = "admin" });
+            var lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            lDetail.ErledigtAm = null;
+            lDetail.StatusID = (int)AufgabenStatus.Konstanten.InBearbeitung;
+            lDetail.ErinnerungDatum = new System.DateTime(2026, 12, 30);
+            lDetail.ErinnerungZeit = "08:30";
+            WebHost.Controller<AufgabenController>().AufgabenDetail(lDetail);
+            lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            Assert.Equal(new System.DateTime(2026, 12, 30), lDetail.ErinnerungDatum);
+
+            lDetail.ErinnerungDatum = null;
+            lDetail.ErinnerungZeit = "";
+            WebHost.Controller<AufgabenController>().AufgabenDetail(lDetail);
+            lDetail = (VMAufgabe)Assert.IsType<ViewResult>(WebHost.Controller<AufgabenController>().AufgabenDetail(1)).Model;
+            Assert.Null(lDetail.ErinnerungDatum);
+        }
+
+        [Fact]
         public void ErledigteAufgabeWiederInBearbeitungBehältStatusUndProzent()
         {
             WebKontext.Neu();

@@ -187,7 +187,7 @@ namespace Client.UI.Web.Models
             // PrioID must be set here, otherwise .Value throws InvalidOperationException.
             pAufgabe.Priorität = AufgabenPrioritäten.Instanz[(AufgabenPriorität.Konstanten)PrioID.Value];
 
-            // With no reminder date, DtRemember keeps its earlier value.
+            // With no reminder date, DtRemember is cleared.
             if (ErinnerungDatum != null)
             {
                 if (string.IsNullOrEmpty(ErinnerungZeit))
@@ -200,6 +200,10 @@ namespace Client.UI.Web.Models
                     // the reminder date.
                     pAufgabe.DtRemember = ErinnerungDatum.Value.AddMinutes(KonvertierFunktionen.MinutenFromString(ErinnerungZeit));
                 }
+            }
+            else
+            {
+                pAufgabe.DtRemember = null;
             }
 
             pAufgabe.StrText = Text;
