@@ -322,8 +322,8 @@ namespace Client.UI.Web.Models
                 pSpeseneintrag._BetragVerrechenbar = null;
             }
 
-            // A WährungID that matches no currency gives a null currency on the entry.
-            pSpeseneintrag.TMasterCurrency = Helfer.LiefereWährungen(pKontext).Where(lWährung => lWährung.ID.ToString() == WährungID).FirstOrDefault();
+            // A WährungID that matches no currency keeps the currency already on the entry.
+            pSpeseneintrag.TMasterCurrency = Helfer.LiefereWährungen(pKontext).Where(lWährung => lWährung.ID.ToString() == WährungID).FirstOrDefault() ?? pSpeseneintrag.TMasterCurrency;
             pSpeseneintrag.StrRemarks = ExternerText;
             pSpeseneintrag.StrIntRemarks = InternerText;
             pSpeseneintrag.IstMarkiertFürUmbuchung = false;
