@@ -441,6 +441,8 @@ namespace Cytanex.EAP.Common.Utilities
                     objStreamWriter.Write(m_strNewline);
                 }
 
+                objStreamWriter.Flush();
+
                 // close if file was used
                 if (objFileStream != null)
                 {
