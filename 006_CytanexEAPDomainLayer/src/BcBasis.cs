@@ -173,7 +173,7 @@ namespace Cytanex.EAP.DomainLayer
                 mTransaktion.Bestätigen();
                 if (strict) { DataSetHelper.ErzeugeStrengeBeziehungen(pDataSet); }
             }
-            catch (DbException)
+            catch (Exception)
             {
                 mTransaktion.Verwerfen();
                 throw;
