@@ -135,11 +135,11 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
                 // must be set first.
                 postingElement.SelectSingleNode("SINGLE-POSTING/POSTING-INFO/POSTING-DATE/Date").InnerText = postingElement.SelectSingleNode("COMPOUND-POSTING/POSTING-INFO/POSTING-DATE/Date").InnerText;
                 postingElement.SelectSingleNode("SINGLE-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").InnerText = postingElement.SelectSingleNode("COMPOUND-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").InnerText;
-                // Without a payment, the single amount is in system currency. With a payment, it
-                // is in the invoice currency.
+                // Without a payment, the single amount takes the currency of the compound amount.
+                // With a payment, it is in the invoice currency.
                 if (row.IslPaymentIDNull())
                 {
-                    postingElement.SelectSingleNode("SINGLE-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").Attributes["Currency"].InnerText = GL_Currency;
+                    postingElement.SelectSingleNode("SINGLE-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").Attributes["Currency"].InnerText = postingElement.SelectSingleNode("COMPOUND-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").Attributes["Currency"].InnerText;
                 }
                 else
                 {

@@ -120,6 +120,38 @@ namespace FIBU.Tests
         }
 
         [Fact]
+        public void AbacusBeschriftetDenEinzelbetragEinerFremdwährungsfakturaMitIhrerWährung()
+        {
+            var lZiel = ExportiereFakturaInEuro(Konstanten.ExportProvider.Abacus_XML_5531);
+
+            var lXml = new System.Xml.XmlDocument();
+            lXml.Load(lZiel);
+            var lBeträge = lXml.SelectNodes("//SINGLE-POSTING/POSTING-INFO/POSTED-AMOUNT/Amount").Cast<System.Xml.XmlElement>().ToList();
+            Assert.NotEmpty(lBeträge);
+            Assert.All(lBeträge, b => Assert.Equal("EUR", b.GetAttribute("Currency")));
+        }
+
+        /// <summary>
+        /// Exportiert die Buchungssätze der Faktura 1001, als wäre sie in Euro zum Kurs 0.9512 gestellt.
+        /// </summary>
+        private string ExportiereFakturaInEuro(Konstanten.ExportProvider pFormat)
+        {
+            var lKonfiguration = Konfiguration(pFormat);
+            ZielSetzen(lKonfiguration, Path.Combine(mDb.Ordner, pFormat + "-EUR"));
+            lKonfiguration.Speichern();
+            var lDs = new DsFakturenZahlungen();
+            FacVerbuchen.Neu.HoleFakturenUndZahlungen(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), null, null, lDs);
+            var lFaktura = lDs.tInvoices.FindBylInvoiceID(Testdaten.Faktura1);
+            lFaktura._bExport = true;
+            lFaktura.lCurrencyID = 2;
+            lFaktura.decCurFactor = 0.9512m;
+            FacVerbuchen.Neu.BildeBuchungssätze(lDs, Stammdaten());
+
+            FacExport.LiefereExportProvider(pFormat).ExportiereDaten(lDs, Stammdaten());
+            return lKonfiguration.Ziel;
+        }
+
+        [Fact]
         public void SpeichertEinstellungenUndExportkonfiguration()
         {
             GlobaleDaten.Einstellungen.Buchungspräfix = "FIBU ";
