@@ -128,9 +128,9 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
                             // and then derive the tax and net shares from the converted gross.
                             decimal lBetrag = lRow.decBetrag + lRow.decMehrwertsteuerbetrag;
                             decimal lBetragLandeswährung = Functions.RundeAufFünfRappen(lBetrag * lRow.tInvoicesRow.decCurFactor);
-                            // The rounding is applied to gross times 100 and the result is then
-                            // divided by (rate + 100), so this value is not itself rounded.
-                            decimal lMwstBetragLandeswährung = Functions.RundeAufFünfRappen(lBetragLandeswährung * 100) / (lRow.decMehrwertsteuersatz + 100);
+                            // Gross times 100 is divided by (rate + 100) and the result is then
+                            // rounded to 5 Rappen.
+                            decimal lMwstBetragLandeswährung = Functions.RundeAufFünfRappen(lBetragLandeswährung * 100 / (lRow.decMehrwertsteuersatz + 100));
                             decimal lNettoBetragLandeswährung = Functions.RundeAufFünfRappen(lBetragLandeswährung - lMwstBetragLandeswährung);
 
                             lDatei = "/*Rechnung FW*/" + Environment.NewLine +

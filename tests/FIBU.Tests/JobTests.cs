@@ -131,6 +131,15 @@ namespace FIBU.Tests
             Assert.All(lBeträge, b => Assert.Equal("EUR", b.GetAttribute("Currency")));
         }
 
+        [Fact]
+        public void SesamTeiltDenBruttobetragEinerFremdwährungsfakturaInGerundetenNettoUndSteueranteil()
+        {
+            // 1404 EUR zu 0.9512 = 1335.50 CHF; netto 1335.50 / 1.08 = 1236.57.. gerundet 1236.55, MwSt 98.95.
+            var lZiel = ExportiereFakturaInEuro(Konstanten.ExportProvider.Sesam_Fibu_TAF);
+
+            Assert.Contains("TaxId=U80 ValNt=1236.55 ValTx=98.95 ValFW=1404.00", File.ReadAllText(lZiel));
+        }
+
         /// <summary>
         /// Exportiert die Buchungssätze der Faktura 1001, als wäre sie in Euro zum Kurs 0.9512 gestellt.
         /// </summary>
