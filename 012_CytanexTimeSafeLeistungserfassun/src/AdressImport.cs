@@ -14,6 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
     private List<TOrganization> mOrganisationenDatenbank;
     private List<TContact> mKontakteDatenbank;
     private bool mValidiert;
+    private bool mAbbrechen;
 
     public List<VMOrganisation> OrganisationenFremdsystem { get; private set; }
     public List<VMKontakte> KontakteFremdsystem { get; private set; }
@@ -194,9 +195,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
     /// </summary>
     public event FehlerEventHandler Fehler;
     protected virtual void OnFehler(int pDatensatzNr, VMAdresse pAdresse, Exception pFehler, bool pAbbrechen) {
+      mAbbrechen = pAbbrechen;
       if (Fehler != null) {
         FehlerEventArgs e = new FehlerEventArgs(pDatensatzNr, pAdresse, pFehler, pAbbrechen);
         Fehler(this, e);
+        mAbbrechen = e.Abbrechen;
       }
     }
     #endregion
@@ -351,7 +354,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
     /// Überträgt die für den Import gültigen Organisationen und Kontakte in die Datenbank
     /// </summary>
     public void Importiere(bool pNurDefinierteWerteÜbernehmen, bool pNurUndefinierteWerteÜberschreiben) {
-      Importiere(OrganisationenFremdsystem, KontakteFremdsystem, pNurDefinierteWerteÜbernehmen, pNurUndefinierteWerteÜberschreiben);
+      Importiere(OrganisationenFremdsystem.Where(x => x.Aktion != ImportAktion.KeinImport && x.Status != DatensatzStatus.Fehler).ToList(), KontakteFremdsystem.Where(x => x.Aktion != ImportAktion.KeinImport && x.Status != DatensatzStatus.Fehler).ToList(), pNurDefinierteWerteÜbernehmen, pNurUndefinierteWerteÜberschreiben);
     }
 
     /// <summary>
@@ -398,8 +401,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
       OnStart(lAnzahlOrganisationen, lAnzahlKontakte);
 
       int lDatensatzNr = 0;
-      // Never set to true here, so a handler changing Abbrechen on the event arguments does not
-      // stop the import.
+      // Taken over from the event arguments after each error, so a handler setting Abbrechen
+      // stops the import.
       bool lAbbrechen = false;
 
       // Every record in the list is processed, including those whose Aktion is KeinImport or whose
@@ -432,6 +435,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
             lOrganisation.ÄndereStatus(DatensatzStatus.Fehler, lFehler);
             lKontext.Speicher.VerwerfeÄnderungen();
             OnFehler(lDatensatzNr, lOrganisation, lFehler, lAbbrechen);
+            lAbbrechen = mAbbrechen;
             if (lAbbrechen) {
               OnEnde();
               return;
@@ -464,6 +468,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
             lKontakt.ÄndereStatus(DatensatzStatus.Fehler, lFehler);
             lKontext.Speicher.VerwerfeÄnderungen();
             OnFehler(lDatensatzNr, lKontakt, lFehler, lAbbrechen);
+            lAbbrechen = mAbbrechen;
             if (lAbbrechen) {
               OnEnde();
               return;
