@@ -129,6 +129,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		public void BerichtEreignis_ReportStart(SectionReport rpt)
 		{
 			mDecorator.AktuellerDatensatz = null;
+			mSummenWerte = new Hilfsklassen.Präsenzzeit(new DateTime(0), null);
 		}
 
 
