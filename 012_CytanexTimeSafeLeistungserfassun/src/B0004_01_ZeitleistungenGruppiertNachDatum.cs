@@ -360,7 +360,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// grouped by day.
 			List<TTimeService> elements = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces.IncludeTabelle.ALLE);
 
-			SetzeDatenquelle(elements);
+			SetzeDatenquelle<TTimeService>(elements);
 		}
 
 

@@ -341,7 +341,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.Filterkriterien = pFilterkriterien;
 			List<TTimeService> l = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
 
-			SetzeDatenquelle(l);
+			SetzeDatenquelle<TTimeService>(l);
 		}
 
 		public bool IstAufrufbarFürObjekt(Type pObjektTyp)

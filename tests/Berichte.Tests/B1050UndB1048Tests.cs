@@ -74,6 +74,33 @@ INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDe
         }
 
         [Fact]
+        public void Zeitleistungen_zum_Projekt_nach_Datum_fassen_jeden_Tag_in_einer_Gruppe_zusammen()
+        {
+            const string cEintrag = "INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive, strRemarks) VALUES ";
+            using (IKontext lKontext = ErzeugeKontext(
+                cEintrag + "(1, 1, 0, 1, '2026-12-05 08:00', '2026-12-05 12:00', 14400, 14400, 120, 1, 1, N'Morgen')\n" +
+                cEintrag + "(1, 1, 0, 1, '2026-12-06 08:00', '2026-12-06 09:00', 3600, 3600, 120, 1, 1, N'Folgetag')\n" +
+                cEintrag + "(1, 1, 0, 1, '2026-12-05 13:00', '2026-12-05 15:00', 7200, 7200, 120, 1, 1, N'Nachmittag')"))
+            {
+                // So füllt B0004 seinen Unterbericht (ErzeugeUnterbericht, SetzeDatenquelle mit seinen Filterkriterien).
+                B0004_01_ZeitleistungenGruppiertNachDatum lBericht = new B0004_01_ZeitleistungenGruppiertNachDatum();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.Projekt, new Filterkriterium(BcProjekt.Liefere(lKontext, 1)));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumVon, new DateTime(2026, 12, 1));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumBis, new DateTime(2026, 12, 16));
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                // Beide Einträge des 5. Dezembers stehen unter einem Datumskopf mit ihrer Summe 6:00.
+                string lText = Text(lBericht);
+                Assert.Equal(lText.IndexOf("05.12.2026", StringComparison.Ordinal), lText.LastIndexOf("05.12.2026", StringComparison.Ordinal));
+                Assert.Contains("6:00", lText);
+            }
+        }
+
+        [Fact]
         public void Honorarliste_zeigt_nur_die_bis_zum_Per_Datum_faelligen_Honorare()
         {
             using (IKontext lKontext = ErzeugeKontext(@"
