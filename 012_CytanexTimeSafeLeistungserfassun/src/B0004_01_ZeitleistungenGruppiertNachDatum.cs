@@ -30,8 +30,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         decimal mBetragProTag;
 
         /// <summary>
-        /// Grand-total accumulators. They are never reset, so they cover every entry run through
-        /// this instance.
+        /// Grand-total accumulators. They are reset at report start, so they cover the entries of
+        /// one run.
         /// </summary>
         long mDauerTotalInSekunden;
         long mDauerVerrechenbarTotalInSekunden;
@@ -148,6 +148,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
 			
 			mDecorator.AktuellerDatensatz = null; // kann benutzt werden, um den aktuellen Datensatz in den Eregnissen zu liefern
+			mDauerTotalInSekunden = 0;
+			mDauerVerrechenbarTotalInSekunden = 0;
+			mBetragTotal = 0;
 		}
 
 

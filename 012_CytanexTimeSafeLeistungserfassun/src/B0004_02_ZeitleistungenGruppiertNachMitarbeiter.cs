@@ -184,6 +184,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // before the first fetch.
             mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
             mDecorator.AktuellerDatensatz = null;
+            mDauerTotalInSekunden = 0;
+            mDauerVerrechenbarTotalInSekunden = 0;
+            mBetragTotal = 0m;
         }
 
         public void BerichtEreignis_BerichtKopf_Format()

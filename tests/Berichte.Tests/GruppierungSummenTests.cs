@@ -88,6 +88,24 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Zeitleistungen_nach_Mitarbeiter_zeigen_beim_zweiten_Lauf_dasselbe_Total()
+        {
+            // Preview, then print: the filter dialog runs the same report instance again.
+            TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1 };
+            B0004_02_ZeitleistungenGruppiertNachMitarbeiter lBericht = new B0004_02_ZeitleistungenGruppiertNachMitarbeiter();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            for (int i = 0; i < 2; i++)
+            {
+                lBericht.Initialisiere();
+                lBericht.SetzeDatenquelle<TTimeService>(new List<TTimeService> { Zeiteintrag(lAnna, 2, 3600), Zeiteintrag(lAnna, 3, 1800) });
+                lBericht.Run();
+            }
+
+            Assert.Equal("1:30", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxDauerSummeTotal"));
+            Assert.Equal(Betrag(180m), lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxBetragSummeTotal"));
+        }
+
+        [Fact]
         public void Verrechnung_Projektleistungen_zeigt_die_Dauer_in_Stunden_und_das_Total_der_Betraege()
         {
             B1007_01_Projektleistungen lBericht = new B1007_01_Projektleistungen();
