@@ -96,6 +96,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// Clearing the current record at report start gives the decorator a clean starting
 			// point for its group calculation on every run.
 			mDecorator.AktuellerDatensatz = null; //wird für die Berechnung der Sortierungsgruppen benötigt
+			mDauerTotalInSekunden = 0;
+			mDauerVerrechenbarTotalInSekunden = 0;
+			mBetragTotal = 0;
 		}
 
 		public void BerichtEreignis_BerichtKopf_Format()
@@ -196,8 +199,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 		/// <summary>
 		/// This footer closes the outermost group, so it prints once at the end with the report
-		/// totals. These totals are never reset, so a second run of the same instance adds onto the
-		/// first.
+		/// totals. These totals are reset at report start, so each run of the same instance starts
+		/// from zero.
 		/// </summary>
 		public void BerichtEreignis_GruppenFussSpaltenüberschriften_Format()
 		{
@@ -311,7 +314,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// IncludeTabelle.ALLE loads the related tables, so the name fields bound in the layout
 			// can be filled.
 			lDatenquelle = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE);
-			SetzeDatenquelle(lDatenquelle);
+			SetzeDatenquelle<TTimeService>(lDatenquelle);
 		}
 
 		public bool IstAufrufbarFürObjekt(Type pObjektTyp)
