@@ -178,10 +178,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// null net amount counts as zero in the total, just as it does in the row.
 			mBetragVerrechenbarTotal += lErtragNetto;
 
-			// MengeVerrechenbar is read with .Value and no null check, unlike ErtragNetto above,
-			// so a row without a billable quantity throws here. The value is treated as whole
-			// seconds; casting to long drops any fractional part before it is shown or summed.
-			long lZeit = (long)lLeistung.MengeVerrechenbar.Value;
+			// A missing MengeVerrechenbar counts as zero, just as ErtragNetto above does. The value
+			// is treated as whole seconds; casting to long drops any fractional part before it is
+			// shown or summed.
+			long lZeit = (long)lLeistung.MengeVerrechenbar.GetValueOrDefault();
 			// The same switch is checked in the footer. Both places must use the same unit, or the
 			// total will not match the rows above it.
 			if (mDecorator.ZeitInIndustrieminuten)

@@ -106,6 +106,23 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Zeitleistungen_pro_Tag_zaehlen_eine_Zeile_ohne_verrechenbare_Menge_als_null()
+        {
+            B0004_04_ZeitleistungenSummiertProTag lBericht = new B0004_04_ZeitleistungenSummiertProTag();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            lBericht.SetzeDatenquelle<LeistungGruppiert>(new List<LeistungGruppiert>
+            {
+                new LeistungGruppiert(new DateTime(2024, 5, 2), 3600, 3600, null, null, null, 120m, Leistungsart.Zeit),
+                new LeistungGruppiert(new DateTime(2024, 5, 3), 1800, null, null, null, null, null, Leistungsart.Zeit)
+            });
+
+            lBericht.Run();
+
+            Assert.Equal("1:00", lBericht.Decorator.LiefereControlText("GruppenFussSpaltenüberschriften", "mTextBoxLeistungTotal"));
+        }
+
+        [Fact]
         public void Verrechnung_Projektleistungen_zeigt_die_Dauer_in_Stunden_und_das_Total_der_Betraege()
         {
             B1007_01_Projektleistungen lBericht = new B1007_01_Projektleistungen();
