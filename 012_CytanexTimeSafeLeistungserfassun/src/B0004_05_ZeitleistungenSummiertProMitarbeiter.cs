@@ -168,10 +168,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mBetragVerrechenbarTotal = this.mBetragVerrechenbarTotal + betrag;
 
 
-            // MengeVerrechenbar is read with .Value, unlike ErtragNetto, so a record without a
-            // billable quantity throws here instead of counting as zero. The cast to Int64 drops
-            // any fractional seconds before display and before summing.
-            Int64 dauer = (Int64)aktuellesObjekt.MengeVerrechenbar.Value;
+            // Like ErtragNetto, a record without a billable quantity counts as zero. The cast to
+            // Int64 drops any fractional seconds before display and before summing.
+            Int64 dauer = (Int64)aktuellesObjekt.MengeVerrechenbar.GetValueOrDefault();
 
             // The same setting chooses the format for the rows and for the footer, so both always
             // show time in the same unit.

@@ -160,10 +160,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
             // ErtragNetto counts as 0 both in its own cell and in the grand total.
             this.mBetragVerrechenbarTotal = this.mBetragVerrechenbarTotal + lÜbertragsbetrag;
 
-            // MengeVerrechenbar is read with .Value and no HasValue check, unlike ErtragNetto
-            // above, so every row must carry a billable quantity; the value is taken as seconds
-            // and truncated to whole seconds by the cast before formatting and summing.
-            long lÜbertragsDauerEffektiv = (long)lLeistungGruppiert.MengeVerrechenbar.Value;
+            // Like ErtragNetto above, a row without a billable quantity counts as 0; the value is
+            // taken as seconds and truncated to whole seconds by the cast before formatting and summing.
+            long lÜbertragsDauerEffektiv = (long)lLeistungGruppiert.MengeVerrechenbar.GetValueOrDefault();
 
             // The decorator decides per run whether durations appear as decimal minutes in
             // IndustrieminutenFormatString or as a duration text; rows and totals must use the

@@ -132,11 +132,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mBetragVerrechenbarProMitarbeiter += (decimal)lErtragNetto;
             mBetragVerrechenbarTotal += (decimal)lErtragNetto;
 
-            // MengeVerrechenbar is taken as a count of seconds and must have a value, because
-            // .Value throws on null, unlike ErtragNetto above. A fractional value is cut toward
+            // MengeVerrechenbar is taken as a count of seconds; like ErtragNetto above, a missing
+            // value counts as 0. A fractional value is cut toward
             // zero by the cast to long, so 90.7 becomes 90 seconds, and the truncated value is
             // what goes into both running sums.
-            long lDauerInSekunden = (long)lrg.MengeVerrechenbar.Value;
+            long lDauerInSekunden = (long)lrg.MengeVerrechenbar.GetValueOrDefault();
             if (mDecorator.ZeitInIndustrieminuten)
             {
                 // The detail row, the employee footer and the grand total all use this same switch

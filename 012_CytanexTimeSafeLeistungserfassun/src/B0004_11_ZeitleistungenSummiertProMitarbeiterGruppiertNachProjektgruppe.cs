@@ -113,7 +113,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mBetragVerrechenbarTotal += tmpBetrag;
 
             // Leistung aufrechnen und anzeigen
-            Int64 tmpDauer = (Int64)tmpLeistungGruppiert.MengeVerrechenbar.Value;
+            Int64 tmpDauer = (Int64)tmpLeistungGruppiert.MengeVerrechenbar.GetValueOrDefault();
             // The unit setting comes from the decorator. The detail row, the group footer and the
             // grand total all check it the same way, so every duration column uses one unit.
             if (mDecorator.ZeitInIndustrieminuten)  // in Industrieminuten
