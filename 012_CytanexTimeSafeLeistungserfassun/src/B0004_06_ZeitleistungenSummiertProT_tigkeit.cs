@@ -130,10 +130,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 this.mDecorator.AktuellerDatensatz = null;
             }
 
-            // Only the amount total is reset here; mDauerVerrechenbarTotalInSekunden keeps its
-            // value from a previous run of the same instance, so running this report object twice
-            // adds the second run's durations onto the first.
+            // Both totals are reset here, so running this report object twice starts each run
+            // from zero.
             this.mBetragVerrechenbarTotal = 0;
+            this.mDauerVerrechenbarTotalInSekunden = 0;
         }
 
         public void BerichtEreignis_BerichtKopf_Format() {
