@@ -212,6 +212,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // run is treated as current.
             mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
             mDecorator.AktuellerDatensatz = null;
+            mDauerTotalInSekunden = 0;
+            mDauerVerrechenbarTotalInSekunden = 0;
+            mBetragTotal = 0;
         }
         #endregion
 
@@ -297,7 +300,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             mDecorator.SetzeControlText(Detail.Name, mTextBoxBetrag.Name, lBetrag.ToString(mDecorator.BeträgeFormatString));
 
-            // These grand totals are never reset in this class. They run across all activity
+            // These grand totals are reset only at report start. They run across all activity
             // groups and are printed once in the outer column-heading footer.
             mDauerTotalInSekunden += lTimeService.LDuration;
             mDauerVerrechenbarTotalInSekunden += lTimeService.LDurationInvoiced;
