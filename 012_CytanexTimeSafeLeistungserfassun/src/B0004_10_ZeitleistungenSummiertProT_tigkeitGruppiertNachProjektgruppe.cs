@@ -118,9 +118,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
           mBetragVerrechenbarTotal += lBetrag;
           
             
-          // Value is read without a HasValue check, so a row with no billable quantity stops the
-          // report; the cast to long drops any fractional seconds.
-          long lMengeVerrechenbarInSekunden = (long)lLeistung.MengeVerrechenbar.Value;
+          // A row with no billable quantity counts as 0 seconds; the cast to long drops any
+          // fractional seconds.
+          long lMengeVerrechenbarInSekunden = lLeistung.MengeVerrechenbar.HasValue ? (long)lLeistung.MengeVerrechenbar.Value : 0;
 
           // In decimal-minute mode the seconds are converted to a double and formatted with the
           // decorator's format string; otherwise they are shown as a duration text. Both footers
