@@ -159,6 +159,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// read before the first FetchData.
 			mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
 			mDecorator.AktuellerDatensatz = null;
+
+			mDauerProStundenSatzInSekunden = 0;
+			mDauerVerrechenbarProStundensatzInSekunden = 0;
+			mBetragProStundenstz = 0;
+			mDauerTotalInSekunden = 0;
+			mDauerVerrechenbarTotalInSekunden = 0;
+			mBetragTotal = 0;
 		}
 
 		public void BerichtEreignis_BerichtKopf_Format()
@@ -211,7 +218,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			}
 			mDecorator.SetzeControlText(Detail.Name, mTextBoxBetrag.Name, betrag.ToString(mDecorator.BeträgeFormatString));
 
-			// The grand totals are only added to here and are never reset in this class.
+			// The grand totals are added to here and are reset at report start.
 			mDauerTotalInSekunden = mDauerTotalInSekunden + ts.LDuration;
 			mDauerVerrechenbarTotalInSekunden = mDauerVerrechenbarTotalInSekunden + ts.LDurationInvoiced;
 			mBetragTotal += betrag;
