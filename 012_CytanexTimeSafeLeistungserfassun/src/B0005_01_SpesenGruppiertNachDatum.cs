@@ -202,6 +202,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             //Setze aktuellen Datensatz in der Schnittstelle auf null, um eine neue Berichtserstellung zu ermöglichen, da der Decorator nach dem Bericht auf dem letzten aktuellen Datensatz steht.
             mDecorator.AktuellerDatensatz = null;
+            mBetragInternTotal = 0;
+            mBetragExternTotal = 0;
+            mBetragVerrechenbarTotal = 0;
         }
 
 

@@ -276,6 +276,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          // Datensatzrückstelldefinitionen
          mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
          mDecorator.AktuellerDatensatz = null;
+
+         mBetragIntern = 0;
+         mBetragExtern = 0;
+         mBetragVerrechenbar = 0;
+         mBetragInternTotal = 0;
+         mBetragExternTotal = 0;
+         mBetragVerrechenbarTotal = 0;
       }
 
       public void BerichtEreignis_BerichtKopf_Format()
