@@ -162,6 +162,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             #region Setze den Aktuellen Datensatz auf null zurück
             // Clears the record left over from a previous run so the fetch handler starts fresh.
             this.mDecorator.AktuellerDatensatz = null;
+            mBetragInternTotal = 0;
+            mBetragExternTotal = 0;
+            mBetragVerrechenbarTotal = 0;
             #endregion
         }
 
