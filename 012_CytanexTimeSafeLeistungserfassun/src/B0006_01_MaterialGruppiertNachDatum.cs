@@ -141,6 +141,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // used before the first FetchData.
             mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
             mDecorator.AktuellerDatensatz = null;
+            mBetragIntern = 0;
+            mBetragExtern = 0;
+            mBetragVerrechenbar = 0;
+            mBetragInternTotal = 0;
+            mBetragExternTotal = 0;
+            mBetragVerrechenbarTotal = 0;
         }
 
         public void BerichtEreignis_BerichtKopf_Format()
