@@ -154,6 +154,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       // Zurücksetzen der persistenten Variabeln
       mDecorator.AktuellerDatensatz = null;
+      mBetragIntern = 0;
+      mBetragExtern = 0;
+      mBetragVerrechenbar = 0;
+      mBetragInternTotal = 0;
+      mBetragExternTotal = 0;
+      mBetragVerrechenbarTotal = 0;
     }
 
     /// <summary>
