@@ -130,6 +130,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
 			mDecorator.AktuellerDatensatz = null;
+			mBetragInternTotal = 0;
+			mBetragExternTotal = 0;
+			mBetragVerrechenbarTotal = 0;
 		}
 
 		public void BerichtEreignis_BerichtKopf_Format()
