@@ -177,7 +177,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     {
       get
       {
-        return (IList)(IList<Präsenzzeit>)base.DataSource;
+        return (IList)base.DataSource;
       }
       set
       {
