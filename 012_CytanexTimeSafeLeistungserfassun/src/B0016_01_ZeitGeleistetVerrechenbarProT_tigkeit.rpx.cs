@@ -507,9 +507,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						.ThenBy(lDatensatz => lDatensatz.Bezeichnung)
 						.ThenBy(lDatensatz => lDatensatz.GruppeSortierung);
 					break;
-				// Sorting by designation has no case of its own and uses the same descending
-				// worked-time order as the next case.
+				// Sorting by designation orders the rows within each group by designation.
 				case Daten.BerichtSortierung.Konstanten.StrActivityDesignation:
+					lDaten = lDaten.OrderBy(lDatensatz => lDatensatz.GruppeSortierung)
+						.ThenBy(lDatensatz => lDatensatz.Bezeichnung);
+					break;
 				case Daten.BerichtSortierung.Konstanten.ZeitGeleistetinSekunden:
 					// The amount sorts are descending, so the largest value comes first in each
 					// group; designation only breaks ties.
