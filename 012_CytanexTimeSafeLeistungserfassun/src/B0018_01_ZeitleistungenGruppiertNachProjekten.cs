@@ -530,9 +530,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 return new List<TTimeService>();
             }
 
-            // An entry counts for the customer if any of its project structure entries belongs to
-            // that customer, not only the first one read in the group header.
-            return AlleZeiteinträge.Where(x => x.Tätigkeit.ProjektstrukturEintraege.Any(y => y.ProjektDB.Kunde.KundenID == pKundenID)).ToList();
+            // An entry counts for the customer of its first project structure entry, the same one
+            // read in the group header, so each entry is counted for one customer only.
+            return AlleZeiteinträge.Where(x => x.Tätigkeit.ProjektstrukturEintraege.Take(1).Any(y => y.ProjektDB.Kunde.KundenID == pKundenID)).ToList();
 
         }
 
