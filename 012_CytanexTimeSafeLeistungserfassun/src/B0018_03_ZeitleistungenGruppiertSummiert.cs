@@ -163,10 +163,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mBetragVerrechenbarTotal = mBetragVerrechenbarTotal + lBetrag;
 
 			long lDauerGeleistetInSekunden = (long)lLeistung.Menge;
-			// MengeVerrechenbar is read with .Value while ErtragNetto above is checked with
-			// HasValue, so a row without a billable quantity throws here. Both quantities are
-			// truncated to whole seconds before they are summed.
-			long lDauerVerrechenbarInSekunden = (long)lLeistung.MengeVerrechenbar.Value;
+			// A missing MengeVerrechenbar counts as 0, like a missing ErtragNetto above. Both
+			// quantities are truncated to whole seconds before they are summed.
+			long lDauerVerrechenbarInSekunden = (long)lLeistung.MengeVerrechenbar.GetValueOrDefault();
 
 			// With ZeitInIndustrieminuten the duration is shown as decimal hours, using the
 			// decorator's format string; otherwise it is shown as hours and minutes. The group
