@@ -140,8 +140,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 		{
 			get
 			{
-				// The getter expects DataSource to hold an IList of Aktivitaetsschritt.
-				return (IList)(IList<Aktivitaetsschritt>)this.DataSource;
+				// The getter expects DataSource to hold an IList.
+				return (IList)this.DataSource;
 			}
 			set
 			{
