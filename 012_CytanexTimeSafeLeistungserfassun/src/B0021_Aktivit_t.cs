@@ -111,9 +111,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.SetzeControlText(SeitenFuss.Name, mLabelFuss.Name, BerichtDecorator.BildeBerichtFussText(mDecorator.Kontext));
 
             VMAktivität lVMAktivität = (VMAktivität)mDecorator.AktuellerDatensatz;
+            if (lVMAktivität == null)
+                return;
             // Only these three kinds are handled; any other kind leaves the section visibility as
-            // set in the designer. The cast and call assume AktuellerDatensatz is not null, so an
-            // empty data source fails here even though the branch above allows for it.
+            // set in the designer. With an empty data source there is no current record, so the
+            // sections are left as they are and the no-data handling follows.
             switch (lVMAktivität.LiefereAktivität().AktivitätstypKlassifizierung.Wert)
             {
                 case AktivitätstypKlassifizierung.Entität.Aufgabe:
