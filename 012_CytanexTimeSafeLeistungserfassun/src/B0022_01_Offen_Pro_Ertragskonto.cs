@@ -302,8 +302,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte{
           var lInvoiceNet = lRechnungenCached.Sum(x => x.BruttoBetrag);
           // Paid share per invoice is prorated to this account's part of it: with DecAmount 1000,
           // payments 400 up to the cutoff and 250 booked on this account, paid is 400/1000*250 =
-          // 100. The invoice amount must not be zero or the division throws.
-          var lBezahlt    = lZahlungen/lRechnung.DecAmount*lInvoiceNet;
+          // 100. An invoice amount of zero gives no prorated payment.
+          var lBezahlt    = lRechnung.DecAmount == 0 ? 0M : lZahlungen/lRechnung.DecAmount*lInvoiceNet;
           lTotalBezahlt += lBezahlt;
         }
         // Rounding happens once on the account total, not per invoice, so per-invoice remainders
