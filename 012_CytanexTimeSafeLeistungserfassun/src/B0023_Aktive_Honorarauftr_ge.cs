@@ -238,7 +238,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 				if (lBerichtsdatenFürHonorarauftrag == null)
 				{
-					lResultat.Add(new BerichtsDaten(lHonorar.TFeeTask));
+					lBerichtsdatenFürHonorarauftrag = new BerichtsDaten(lHonorar.TFeeTask);
+					lResultat.Add(lBerichtsdatenFürHonorarauftrag);
+					if (lHonorar.DtDueDate < lBerichtsdatenFürHonorarauftrag.Datum)
+					{
+						lBerichtsdatenFürHonorarauftrag.Datum = lHonorar.DtDueDate;
+					}
 				}
 				else
 				{
