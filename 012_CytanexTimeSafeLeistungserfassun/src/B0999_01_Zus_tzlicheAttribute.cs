@@ -267,7 +267,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     public IList DatenQuelle
     {
       // The double cast only succeeds while DataSource holds a list of ZusätzlichesAttributDaten;
-      // after the empty branch below stored a List of another T, the getter throws an
+      // with any other list stored there, the getter throws an
       // InvalidCastException.
       get { return (IList)(IList<ZusätzlichesAttributDaten>)this.DataSource; }
       set { this.DataSource = value; }
@@ -315,7 +315,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       {
         // An empty input still sets an empty list rather than null, so DatenQuelle and the report
         // run see a data source with no rows.
-        this.DataSource = new List<T>();
+        this.DataSource = new List<ZusätzlichesAttributDaten>();
       }
     }
 

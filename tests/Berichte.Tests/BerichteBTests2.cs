@@ -119,6 +119,18 @@ namespace Berichte.Tests
             Assert.True(lBeat > 0 && lUrs > lBeat, "Mitglieder nach Namen sortiert");
         }
 
+        [Fact]
+        public void Zusaetzliche_Attribute_ohne_Werte_liefern_eine_leere_Datenquelle()
+        {
+            B0999_01_ZusätzlicheAttribute lBericht = new B0999_01_ZusätzlicheAttribute();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            // A record without free field values: the report still reads its (empty) data source.
+            lBericht.SetzeDatenquelle<AttributWert>(new List<AttributWert>());
+
+            Assert.Empty(lBericht.DatenQuelle);
+        }
+
         /// <summary>
         /// A new database on the SQL Server stand-in (SQLSTANDIN_PORT, default 14330) with the web client's
         /// demo data: admin entered 1.1.2026, employed 100 %, 42 hours a week; project 1 "Website"; no time entries.
