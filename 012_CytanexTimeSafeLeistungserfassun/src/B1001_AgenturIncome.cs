@@ -1892,16 +1892,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             /// <summary>
-            /// Computed from the two margins as written. With an agency margin of 400 and a
-            /// third-party margin of 100 this gives 300. Sorting by profit and the profit total
-            /// both use this value.
+            /// Computed from the two margins plus the net expense revenue. With an agency margin
+            /// of 400, expense revenue of 50 and a third-party margin of 100 this gives 550.
+            /// Sorting by profit and the profit total both use this value.
             /// </summary>
             public decimal Gewinn
             {
-                get { return AgenturMarge - FremdkostenMarge; }
+                get { return AgenturMarge + ErtragSpesen + FremdkostenMarge; }
             }
             /// <summary>
-            /// With total revenue 1550 and profit 300 this gives about 19.35; zero total revenue
+            /// With total revenue 1550 and profit 550 this gives about 35.48; zero total revenue
             /// gives 0.
             /// </summary>
             public decimal GewinnanteilInProzent

@@ -13,7 +13,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Projektberichte (B1029, B1040, B1044) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
+    /// Projektberichte (B1029, B1040, B1044, B1001) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
     /// SQL-Server-Stellvertreters, SQLSTANDIN_PORT).
     /// </summary>
     public class ProjektberichteSchluesselTests
@@ -83,6 +83,23 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
             // B1044 summiert seine verrechneten Stunden mit dem Verrechnungsstatus NichtVerrechenbar.
             Assert.True(BcLeistungen.LeistungErfülltKriterien(null, new TTimeService { Rechnung = new TInvoice() }, Verrechnungsstatus.Konstanten.NichtVerrechenbar));
             Assert.False(BcLeistungen.LeistungErfülltKriterien(null, new TTimeService(), Verrechnungsstatus.Konstanten.NichtVerrechenbar));
+        }
+
+        [Fact]
+        public void Agenturertrag_Gewinn_sind_beide_Margen_und_der_Spesenertrag()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1001_AgenturIncome.BerichtsDaten lZeile = new B1001_AgenturIncome.BerichtsDaten(lKontext, BcProjekt.Liefere(lKontext, 1), new System.Collections.Generic.List<TInvoice>());
+                lZeile.AgenturErtrag = 1000m;
+                lZeile.AgenturAufwand = 600m;
+                lZeile.ErtragSpesen = 50m;
+                lZeile.FremdkostenErtrag = 500m;
+                lZeile.FremdkostenAufwand = 400m;
+
+                Assert.Equal(550m, lZeile.Gewinn);
+                Assert.Equal(35.48m, Math.Round(lZeile.GewinnanteilInProzent, 2));
+            }
         }
 
         [Fact]
