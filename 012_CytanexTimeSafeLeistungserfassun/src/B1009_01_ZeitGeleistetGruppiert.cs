@@ -624,6 +624,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         // Each filter word adds its own matching entries to lDatenTemp, in word order.
         for (int i = 0; i < lFilterWorte.Length; ++i)
           lDatenTemp.AddRange(lDaten.Where(lZeiteintrag => lZeiteintrag.TActivity.StrDesignation.ToLower().Contains(lFilterWorte[i].Trim().ToLower())).ToList());
+
+        // An entry matched by several words is kept only once.
+        lDatenTemp = lDatenTemp.Distinct().ToList();
       }
       else
         lDatenTemp.AddRange(lDaten);

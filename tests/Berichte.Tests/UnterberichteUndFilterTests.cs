@@ -105,6 +105,30 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
         }
 
         [Fact]
+        public void Taetigkeitsuebersicht_zaehlt_einen_Eintrag_den_zwei_Filterworte_treffen_einmal()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1009_Tätigkeitsübersicht lBericht = new B1009_Tätigkeitsübersicht();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                Filterkriterien lFilter = MärzVonAdmin();
+                // Das Textfeld "Tätigkeiten" des Dialogs, zwei Worte, die beide "Programmierung" treffen.
+                lFilter.FügeHinzu(FilterkriteriumArt.TextBoxTätigkeitenIncl, new Filterkriterium("Programmierung, Prog"));
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                using (MemoryStream lStream = new MemoryStream())
+                {
+                    new GrapeCity.ActiveReports.Export.Word.Section.RtfExport().Export(lBericht.Document, lStream);
+                    string lText = Encoding.UTF8.GetString(lStream.ToArray());
+                    Assert.Contains("4:15", lText);
+                    Assert.DoesNotContain("8:30", lText);
+                }
+            }
+        }
+
+        [Fact]
         public void Projektstunden_laufen_ueber_die_Projektgruppen_des_Projekts()
         {
             using (IKontext lKontext = ErzeugeKontext())
