@@ -1085,8 +1085,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						lProzentString = lProzentString.Substring(0, lProzentString.Length - 1);
 					}
 					
-					// The value is passed on as written, without dividing by 100; the result is
-					// what the conversion makes of the text.
+					// The value is passed on as written, "35" for 35 %; the result is what the
+					// conversion makes of the text.
 					return lProzentString.KonvertiereInDezimal();
 				}
 			}
@@ -1096,9 +1096,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				get
 				{
 					if (ProzentAnteil == null) return null;
-					// The share is the converted field value times the contract sum, rounded to
-					// one decimal. Example: 0.35 × 400,000 = 140,000.0.
-					return Math.Round(ProzentAnteil.Value * Vertragssumme, 1);
+					// The share is the percentage divided by 100 times the contract sum, rounded
+					// to one decimal. Example: 35 / 100 × 400,000 = 140,000.0.
+					return Math.Round(ProzentAnteil.Value / 100 * Vertragssumme, 1);
 				}
 			}
 
