@@ -104,9 +104,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(string.Format("Beim Speichern der Konfiguration ist der folgende Fehler aufgetreten:{0}{1}", Environment.NewLine, ex.Message));
-                // The user has already seen the message. Rethrowing still lets the exception reach
-                // the button's click handler; the finally block restores the cursor either way.
-                throw;
+                // The user has already seen the message. Closing with Cancel lets FormClosing
+                // discard the failed changes; the finally block restores the cursor either way.
+                this.DialogResult = DialogResult.Cancel;
             }
             finally
             {
