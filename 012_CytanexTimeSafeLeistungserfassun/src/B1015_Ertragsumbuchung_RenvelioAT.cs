@@ -783,8 +783,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxDauer.Padding = new GrapeCity.ActiveReports.PaddingEx(0, 0, 15, 0);
             this.mTextBoxDauer.Style = "font-family: Segoe UI; font-size: 9.75pt; text-align: right; ddo-char-set: 1";
             this.mTextBoxDauer.SummaryGroup = "GruppenKopfMitarbeiter";
-            this.mTextBoxDauer.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
-            this.mTextBoxDauer.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
+            this.mTextBoxDauer.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.None;
+            this.mTextBoxDauer.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
             this.mTextBoxDauer.Text = "45:12";
             this.mTextBoxDauer.Top = 0F;
             this.mTextBoxDauer.Width = 0.8661417F;
