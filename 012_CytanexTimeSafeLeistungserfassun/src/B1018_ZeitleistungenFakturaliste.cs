@@ -50,9 +50,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 TätigkeitID = pZeitleistung.TActivity.ID;
                 Tätigkeit = pZeitleistung.TActivity.StrDesignation;
 
-                // The date is stored as a short date string in the current culture. Grouping and
-                // sorting on it are textual, so a day-first format orders dates by day number
-                // before month.
+                // The date is stored as a short date string in the current culture. The sort
+                // parses it back to a date, so entries are ordered chronologically.
                 Datum = pZeitleistung.DtFrom.Date.ToString( "d" );
 
                 Mitarbeiter = pZeitleistung.TEmployee.GanzerName;
@@ -334,8 +333,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // rows. Sorting by Projekt alone would split a project into several groups with
             // separate subtotals. That happens when two projects share a display name but have
             // different IDs and their rows interleave. The ID tie-breakers after each name keep
-            // each ID contiguous. Datum is a formatted string, so within one employee it sorts as
-            // text, not chronologically.
+            // each ID contiguous. Datum is a formatted string, so within one employee it is parsed
+            // back to a date to sort chronologically.
             return BcZeiteintrag.Liefere(mDecorator.Kontext, mReport.Decorator.Filterkriterien, IncludeTabelle.KEINE)
                 .Select(lZL => new BerichtsDaten(lZL))
                 .OrderBy(lBD => lBD.Kunde)
@@ -345,7 +344,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 .ThenBy(lBD => lBD.TätigkeitID)
                 .ThenBy(lBD => lBD.Mitarbeiter)
                 .ThenBy(lBD => lBD.MitarbeiterID)
-                .ThenBy(lBD => lBD.Datum)
+                .ThenBy(lBD => DateTime.Parse(lBD.Datum))
                 .ToList();
         }
 
