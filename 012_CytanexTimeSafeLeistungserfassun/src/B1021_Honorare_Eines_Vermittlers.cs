@@ -52,7 +52,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
       public string DetailText { get { return Honorar.ExternerText; } }
 
-      public decimal Betrag { get { return Honorar.NettoBetrag; } }
+      private decimal? mBetrag;
+
+      public decimal Betrag { get { return mBetrag ?? Honorar.NettoBetrag; } internal set { mBetrag = value; } }
 
       /// <summary>
       /// Returns the row itself, so a binding can reach the whole object.
@@ -295,11 +297,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       List<BerichtsDaten> lResultat = new List<BerichtsDaten>();
       lHonorare.ForEach(lHonorar => lResultat.Add(new BerichtsDaten(lHonorar)));
       // The customer group breaks whenever KundenID changes between consecutive rows, so all fees
-      // of one customer must be adjacent; sorting by name keeps them together. The project group
+      // of one customer must be adjacent; sorting by name, then ID, keeps them together. The project group
       // inside it breaks on ProjektID in the same way.
-      lResultat = lResultat.OrderBy(x => x.KundenName).ToList();
+      lResultat = lResultat.OrderBy(x => x.KundenName).ThenBy(x => x.KundenID).ThenBy(x => x.ProjektID).ToList();
 
-      lResultat.ForEach(lHonorarViewModel => mDecorator.Währungsrechner.Umrechnen(lHonorarViewModel.Betrag,
+      lResultat.ForEach(lHonorarViewModel => lHonorarViewModel.Betrag = mDecorator.Währungsrechner.Umrechnen(lHonorarViewModel.Betrag,
         lHonorarViewModel.Honorar.TMasterCurrency,
         lHonorarViewModel.Honorar.TInvoice,
         Rundungsart.Liefere(lHonorarViewModel.Honorar)));
