@@ -1208,11 +1208,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 get
                 {
                     // The number is taken from the first space-separated token of
-                    // ProjektBezeichnung. For example, "1200 Umbau" gives 1200, while a
-                    // single-word name or a non-numeric first token gives -1, which sorts first.
-                    if (string.IsNullOrEmpty(ProjektBezeichnung)) return -1;
+                    // ProjektBezeichnungInklNr. For example, "1200 - Umbau" gives 1200, while a
+                    // single-word label or a non-numeric first token gives -1, which sorts first.
+                    if (string.IsNullOrEmpty(ProjektBezeichnungInklNr)) return -1;
 
-                    var lParts = ProjektBezeichnung.Split(' ');
+                    var lParts = ProjektBezeichnungInklNr.Split(' ');
                     if (lParts.Length > 1)
                     {
                         double lProjektNumber;
