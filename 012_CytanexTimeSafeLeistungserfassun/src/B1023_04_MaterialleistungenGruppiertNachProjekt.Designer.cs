@@ -351,12 +351,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // mTextBoxBetragSummeTotal
             // 
             mTextBoxBetragSummeTotal.ClassName = "GruppenFuss1";
+            mTextBoxBetragSummeTotal.DataField = "Betrag";
             mTextBoxBetragSummeTotal.Height = 0.2F;
             mTextBoxBetragSummeTotal.Left = 6.124016F;
             mTextBoxBetragSummeTotal.Name = "mTextBoxBetragSummeTotal";
             mTextBoxBetragSummeTotal.OutputFormat = resources.GetString("mTextBoxBetragSummeTotal.OutputFormat");
             mTextBoxBetragSummeTotal.Style = "color: #00A759; font-family: Segoe UI; font-size: 9.75pt; text-align: right; ddo-char-set: 1";
             mTextBoxBetragSummeTotal.SummaryGroup = "GruppenKopfSpaltenüberschriften";
+            mTextBoxBetragSummeTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
             mTextBoxBetragSummeTotal.Text = "250'000.00";
             mTextBoxBetragSummeTotal.Top = 0.01968504F;
             mTextBoxBetragSummeTotal.Width = 0.944882F;
