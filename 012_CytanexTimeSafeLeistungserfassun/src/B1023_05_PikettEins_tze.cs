@@ -668,6 +668,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// mTextBoxBetragSummeTotal
 			// 
 			this.mTextBoxBetragSummeTotal.ClassName = "GruppenFuss1";
+			this.mTextBoxBetragSummeTotal.DataField = "DecAmountInvoiced";
 			this.mTextBoxBetragSummeTotal.Height = 0.2F;
 			this.mTextBoxBetragSummeTotal.Left = 6.124016F;
 			this.mTextBoxBetragSummeTotal.Name = "mTextBoxBetragSummeTotal";
@@ -675,6 +676,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			this.mTextBoxBetragSummeTotal.Style = "color: #00A759; font-family: Segoe UI; font-size: 9.75pt; text-align: right; ddo-" +
 				"char-set: 1";
 			this.mTextBoxBetragSummeTotal.SummaryGroup = "GruppenKopfSpaltenüberschriften";
+			this.mTextBoxBetragSummeTotal.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
 			this.mTextBoxBetragSummeTotal.Text = "250\'000.00";
 			this.mTextBoxBetragSummeTotal.Top = 0.01968503F;
 			this.mTextBoxBetragSummeTotal.Width = 0.9448813F;
