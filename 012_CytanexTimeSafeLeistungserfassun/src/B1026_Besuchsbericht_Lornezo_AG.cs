@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using GrapeCity.ActiveReports;
@@ -103,11 +104,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			{
 				get
 				{
-					// FälligAm is a formatted "dd.MM.yyyy" string, so this sort is textual:
-					// "01.02.2024" comes before "02.01.2023", and "<Nicht definiert>" sorts after
-					// digit-led dates.
-					return mAufgaben.OrderBy(lAufgabe => lAufgabe.FälligAm).ThenBy(lAufgabe => lAufgabe.Zuständig).ThenBy(lAufgabe => lAufgabe.Betreff).ToList();
+					// FälligAm is a formatted "dd.MM.yyyy" string, so it is read back as a date for
+					// sorting; "<Nicht definiert>" sorts after all dates.
+					return mAufgaben.OrderBy(lAufgabe => LiefereFälligkeit(lAufgabe)).ThenBy(lAufgabe => lAufgabe.Zuständig).ThenBy(lAufgabe => lAufgabe.Betreff).ToList();
 				}
+			}
+
+			private static DateTime LiefereFälligkeit(Aufgabe pAufgabe)
+			{
+				DateTime lDatum;
+				return DateTime.TryParseExact(pAufgabe.FälligAm, "dd.MM.yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out lDatum) ? lDatum : DateTime.MaxValue;
 			}
 		}
 
