@@ -293,10 +293,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       DateTime? lDatumErstelltVon = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumErstelltVon);
       DateTime? lDatumErstelltBis = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumErstelltBis);
 
-      // Both bounds are inclusive and compared exactly as stored. With the default Bis of today at
-      // midnight, a project whose DtCreation is today at 14:00 is later than Bis and drops out.
+      // Both bounds are inclusive. The Bis day is included as a whole, so with the default Bis of
+      // today at midnight, a project whose DtCreation is today at 14:00 is still listed.
       lDatenAlleProjekteMitOffenenUndBereitsAbgeschlossenenProjekten = lDatenAlleProjekteMitOffenenUndBereitsAbgeschlossenenProjekten.Where(lProjekt => lProjekt.DtCreation >= lDatumErstelltVon.Value
-                                                                                                                                    && lProjekt.DtCreation <= lDatumErstelltBis.Value);
+                                                                                                                                    && lProjekt.DtCreation < lDatumErstelltBis.Value.Date.AddDays(1));
 
       lAlleDaten.AddRange(lDatenAlleProjekteMitOffenenUndBereitsAbgeschlossenenProjekten.Select(x => new BerichtsDaten(x)));
 

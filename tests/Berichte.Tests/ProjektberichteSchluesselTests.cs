@@ -13,7 +13,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Projektberichte (B1029, B1040, B1044, B1001) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
+    /// Projektberichte (B1029, B1040, B1044, B1001, B1039, B1028) mit den Filterkriterien, wie ihre Dialoge sie setzen (eigene Datenbank des
     /// SQL-Server-Stellvertreters, SQLSTANDIN_PORT).
     /// </summary>
     public class ProjektberichteSchluesselTests
@@ -22,6 +22,7 @@ namespace Berichte.Tests
 INSERT INTO tOrganizations (lOrganizationID, strDesignation, bUseForInvoiceAddress, aktiv, ersteller, erstelltam) VALUES (1, N'Muster AG', 0, 1, N'admin', '2026-01-01')
 INSERT INTO tProjects (lProjectID, lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten) VALUES (1, 1, 1, 'P-001', 'Website', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
 INSERT INTO tProjects (lProjectID, lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten) VALUES (2, 1, 1, 'P-002', 'Umbau', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
+INSERT INTO tProjects (lProjectID, lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten) VALUES (3, 1, 1, 'P-003', 'Neubau', '2026-02-10 14:00', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
 INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive, lSortIndex) VALUES (1, 1, 1, NULL, N'Website', 1, 0)
 INSERT INTO tStructures (lStructureID, lParentID, projektid, aktivitaetid, strDesignation, bActive, lSortIndex) VALUES (2, 2, 2, NULL, N'Umbau', 1, 0)
 INSERT INTO tMasterExpenses (lMasterExpenseID, lIncomeAccountID, lCurrencyID, strDesignation, decInternallyCosts, decExternallyCosts, bActive, bUseForInternAccounting) VALUES (1, 0, 1, N'Reisekosten', 0, 0, 1, 0)
@@ -99,6 +100,43 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
 
                 Assert.Equal(550m, lZeile.Gewinn);
                 Assert.Equal(35.48m, Math.Round(lZeile.GewinnanteilInProzent, 2));
+            }
+        }
+
+        [Fact]
+        public void Abostunden_zaehlen_einen_Abendeinsatz_ueber_Mitternacht_ganz_mit_Zuschlag()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1039_Abostunden_FenrotroAG lBericht = new B1039_Abostunden_FenrotroAG();
+                B1039_Abostunden_FenrotroAG.Zeitleistung.BerichtDecorator = lBericht.ErzeugeDecorator(lKontext, new BerichtsDefinition { LayzLoadFetchGroup = new BerichtsDefinitionLazyLoadFetchGroup() });
+                // Mittwoch 20:00 bis Donnerstag 01:00.
+                TTimeService lEintrag = new TTimeService { LDuration = 18000 };
+                lEintrag.DtFrom = new DateTime(2026, 3, 4, 20, 0, 0);
+                lEintrag.DtTo = new DateTime(2026, 3, 5, 1, 0, 0);
+
+                B1039_Abostunden_FenrotroAG.Zeitleistung lZeitleistung = new B1039_Abostunden_FenrotroAG.Zeitleistung(lEintrag);
+
+                Assert.Equal(18000, lZeitleistung.DauerZuschlag);
+                Assert.Equal(KonvertierFunktionen.SekundenToString(18000), lZeitleistung.DauerInklusiveZuschlag);
+            }
+        }
+
+        [Fact]
+        public void Projektliste_in_Erstellungsperiode_zeigt_ein_am_Bis_Tag_erstelltes_Projekt()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1028_ProjektlisteInErstellungsperiode lBericht = new B1028_ProjektlisteInErstellungsperiode();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                // Die Datumsfelder des Dialogs liefern Tage ohne Zeit; P-003 ist am 10.2. um 14:00 erstellt.
+                Filterkriterien lFilter = Filterkriterien.LeereListe;
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumErstelltVon, new Filterkriterium(new DateTime(2026, 2, 1)));
+                lFilter.FügeHinzu(FilterkriteriumArt.DatumErstelltBis, new Filterkriterium(new DateTime(2026, 2, 10)));
+                lBericht.SetzeDatenquelle(lFilter);
+
+                Assert.Equal(new[] { "P-003" }, lBericht.DatenQuelle.Cast<B1028_ProjektlisteInErstellungsperiode.BerichtsDaten>().Select(x => x.ProjektNummer).ToArray());
             }
         }
 
