@@ -770,7 +770,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             lKostenträgerID = lFilter.LiefereWert<Int32?>(FilterkriteriumArt.Kostenträger, null);
-            if (lKostenträgerID.HasValue)
+            if (lKostenträgerID.HasValue
+                && lKostenträgerID.Value != Konstanten.AlleID)
             {
                 TCostUnit lKostenträger = BcKostenträger.Liefere(mDecorator.Kontext, lKostenträgerID.Value);
                 mDecorator.SetzeControlText(
