@@ -150,6 +150,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// This clears any record left over from an earlier run before the first row is
 			// fetched.
 			mDecorator.AktuellerDatensatz = null;
+			mDauerTotalInSekunden = 0;
+			mDauerVerrechenbarTotalInSekunden = 0;
+			mBetragTotal = 0;
         }
 
 		public void BerichtEreignis_BerichtKopf_Format()
@@ -335,7 +338,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// The loaded entries go through the list overload so that they are sorted by employee
 			// before binding.
 			List<TTimeService> llZeiteinträge = BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien);
-			SetzeDatenquelle(llZeiteinträge);
+			SetzeDatenquelle((IList<TTimeService>)llZeiteinträge);
 		}
 
 		#endregion
