@@ -89,6 +89,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
          mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
          // Starts each run without a leftover record from a previous run.
          mDecorator.AktuellerDatensatz = null;
+         // Summen für jeden Lauf neu beginnen
+         mDauerProProjektgruppeInSekunden = 0;
+         mDauerVerrechenbarProProjektgruppeInSekunden = 0;
+         mBetragProProjektgruppe = 0;
+         mDauerTotalInSekunden = 0;
+         mDauerVerrechenbarTotalInSekunden = 0;
+         mBetragTotal = 0;
       }
 
       public void BerichtEreignis_BerichtKopf_Format()
