@@ -95,6 +95,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             this.mDecorator.ErsetzeKeinZeichenDurchLeerzeichen = false;
             this.mDecorator.AktuellerDatensatz = null;
+            this.mDauerProTätigkeitInSekunden = 0;
+            this.mDauerVerrechenbarProTätigkeitInSekunden = 0;
+            this.mBetragProTätigkeit = 0;
+            this.mDauerTotalInSekunden = 0;
+            this.mDauerVerrechenbarTotalInSekunden = 0;
+            this.mBetragTotal = 0;
         }
 
 
@@ -148,7 +154,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
             this.mDecorator.SetzeControlText("Detail", "mTextBoxBetrag", betrag.ToString(this.mDecorator.BeträgeFormatString));
 
-            // Grand totals are never reset, so they cover every row since the last report start
+            // Grand totals are reset only at report start, so they cover every row since the last report start
             // and feed the final footer.
             this.mDauerTotalInSekunden += zeiteintrag.LDuration;
             this.mDauerVerrechenbarTotalInSekunden += zeiteintrag.LDurationInvoiced;
@@ -265,7 +271,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             mDecorator.Filterkriterien = pFilterkriterien;
             List<Daten.TTimeService> zeiteinträge = Server.DomainLayer.Geschäftslogik.BcZeiteintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien);
-            SetzeDatenquelle(zeiteinträge);
+            SetzeDatenquelle<Daten.TTimeService>(zeiteinträge);
         }
 
         public bool IstAufrufbarFürObjekt(Type pObjektTyp)
