@@ -536,11 +536,20 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 get
                 {
                     return mAufgaben
-                        .OrderBy(lAufgabe => lAufgabe.FälligAm)
+                        .OrderBy(lAufgabe => SortierSchlüsselFälligAm(lAufgabe.FälligAm))
                         .ThenBy(lAufgabe => lAufgabe.Zuständig)
                         .ThenBy(lAufgabe => lAufgabe.AufgabenStatus)
                         .ToList();
                 }
+            }
+
+            private static string SortierSchlüsselFälligAm(string pFälligAm)
+            {
+                if (pFälligAm == null || pFälligAm.Length != 10)
+                {
+                    return pFälligAm;
+                }
+                return pFälligAm.Substring(6, 4) + pFälligAm.Substring(3, 2) + pFälligAm.Substring(0, 2);
             }
 
             /// <summary>
