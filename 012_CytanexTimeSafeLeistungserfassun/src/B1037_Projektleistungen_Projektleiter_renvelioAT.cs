@@ -1539,7 +1539,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxBetragDatumTotalKopf.Style = "color: #00A759; font-family: Segoe UI; font-size: 9.75pt; font-weight: bold; text" +
     "-align: right; vertical-align: top; ddo-char-set: 1";
             this.mTextBoxBetragDatumTotalKopf.SummaryGroup = "GruppenKopfProjekt";
-            this.mTextBoxBetragDatumTotalKopf.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.PageTotal;
+            this.mTextBoxBetragDatumTotalKopf.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.None;
             this.mTextBoxBetragDatumTotalKopf.Text = "250\'000.00";
             this.mTextBoxBetragDatumTotalKopf.Top = 0.007874016F;
             this.mTextBoxBetragDatumTotalKopf.Width = 0.8681101F;
