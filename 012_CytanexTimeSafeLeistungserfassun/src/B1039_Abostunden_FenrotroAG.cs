@@ -958,9 +958,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     DauerZeitleistungMitOptionalemZuschlag = DauerZeitleistung;
                 }
 
-                // Covers an entry that starts at or before 19:00 and ends at or after 19:00. The
-                // daytime part goes to Beginn/Ende and the rest goes to the 25% columns.
-                if (Von.TimeOfDay <= StartZuschlag && Bis.TimeOfDay >= StartZuschlag)
+                // Covers an entry that starts at or before 19:00 and ends at or after 19:00 or on a
+                // later day. The daytime part goes to Beginn/Ende and the rest goes to the 25% columns.
+                if (Von.TimeOfDay <= StartZuschlag && (Bis.TimeOfDay >= StartZuschlag || Bis.Date > Von.Date))
                 {
                     var lBeginnZeitzuschlag25 = Von.Date.Add(StartZuschlag);
                     Beginn = Von.ToString(Konstanten.DatumsFormat.StundenMinuten);
@@ -970,9 +970,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     DauerZeitleistungMitOptionalemZuschlag = DauerZeitleistung;
                 }
 
-                // Covers an entry that lies wholly after 19:00. The whole duration counts as
-                // surcharge time and the normal-rate columns stay empty.
-                if (Von.TimeOfDay >= StartZuschlag && Bis.TimeOfDay >= StartZuschlag)
+                // Covers an entry that starts at or after 19:00, including one that runs past
+                // midnight. The whole duration counts as surcharge time and the normal-rate columns
+                // stay empty.
+                if (Von.TimeOfDay >= StartZuschlag && (Bis.TimeOfDay >= StartZuschlag || Bis.Date > Von.Date))
                 {
                     BeginnZuschlag25Prozent = Von.ToString(Konstanten.DatumsFormat.StundenMinuten);
                     EndeZuschlag25Prozent = Bis.ToString(Konstanten.DatumsFormat.StundenMinuten);
