@@ -287,7 +287,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 int lProjektID = mDecorator.Filterkriterien[FilterkriteriumArt.Projekt].Zahl;
                 pElemente = (from x in pElemente where x.ProjektID == lProjektID select x).ToList();
             }
-            this.SetzeDatenquelle(pElemente);
+            this.SetzeDatenquelle<TExpenseService>(pElemente);
 
         }
 
