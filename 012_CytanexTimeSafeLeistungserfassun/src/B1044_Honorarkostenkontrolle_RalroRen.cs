@@ -607,7 +607,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             //Mitarbeiterfilter setzen
             int? lMitarbeiterID = mDecorator.Filterkriterien.LiefereWert<int?>(FilterkriteriumArt.MitarbeiterID);
 
-            if (lMitarbeiterID is null)
+            if (lMitarbeiterID is null || lMitarbeiterID == Konstanten.AlleID)
             {
                 mDecorator.SetzeControlText(BerichtKopf.Name, mTextBoxMitarbeiter.Name, Strings.ComboBoxAlle);
             }
