@@ -228,6 +228,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// filter list, or the Where call fails on a null entry.
 			if (pFilterkriterien.ContainsKey(mFilterkriteriumArtProduktErtragskonto) == false) return pBerichtsdaten;
 			var lProduktErtragskontoID = mReport.Decorator.Filterkriterien[mFilterkriteriumArtProduktErtragskonto].Zahl;
+			if (lProduktErtragskontoID == Konstanten.AlleID) return pBerichtsdaten;
 			var lProduktOderErtragskonto = mProdukteUndErtragskontoListe.FirstOrDefault(x => x.ValueMember == lProduktErtragskontoID);
       var lGefilterteBerichtsdaten = pBerichtsdaten.Where(lDatensatz => lProduktOderErtragskonto.IstGrundmengeVon(lDatensatz.Ertragskonto));
 			return lGefilterteBerichtsdaten;
