@@ -399,11 +399,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             mDecorator.Filterkriterien = pFilterkriterien;
 
             // The sort before grouping matters: GroupBy keeps the order in which keys first
-            // appear, so the rows leave here ordered by employee name and then expense type. The
+            // appear, so the rows leave here ordered by employee name, employee and then expense type. The
             // employee group header breaks on each change of MitarbeiterID, so an employee's rows
             // must stay together for the per-employee subtotals to cover all of them.
             var lSpesenartenGruppenNachMitarbeiter = BcSpeseneintrag.Liefere(mDecorator.Kontext, mDecorator.Filterkriterien, IncludeTabelle.ALLE)
                     .OrderBy(lSpeseneintrag => lSpeseneintrag.MitarbeiterName)
+                    .ThenBy(lSpeseneintrag => lSpeseneintrag.Mitarbeiter.ID)
                     .ThenBy(lSpeseneintrag => lSpeseneintrag.Spesenart)
                     .GroupBy(lSpeseneintrag => new { lSpeseneintrag.Mitarbeiter, lSpeseneintrag.Spesenart })
                     .Select(lGruppe => new SpesenartGruppiertNachMitarbeiter(mDecorator.Kontext, lGruppe.Key.Mitarbeiter, lGruppe.Key.Spesenart, lGruppe.ToList(), mDecorator.Kontext.SystemEinstellungen.Stammwährung));
