@@ -265,9 +265,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     {
       get
       {
-        // DataSource is cast to a list of Präsenzzeit here. SetzeDatenquelle, however, assigns a
+        // DataSource is returned as a plain list here. SetzeDatenquelle assigns a
         // list of Mitarbeiterdaten.
-        return (System.Collections.IList)(IList<Präsenzzeit>)DataSource;
+        return (System.Collections.IList)DataSource;
       }
       set
       {
