@@ -266,7 +266,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       if (lOrgaID != null)
       {
         mDecorator.Filterkriterien.Entferne(FilterkriteriumArt.OrganisationseinheitListe);
-        mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.Projekt, lOrgaID.Value);
+        mDecorator.Filterkriterien.FügeHinzu(FilterkriteriumArt.OrganisationseinheitBaum, lOrgaID.Value);
       }
 
       if (pFilterkriterien.ContainsKey(FilterkriteriumArt.OrganisationseinheitBaum))
