@@ -528,7 +528,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // 15 May the period is 1 to 30 April, and the earlier range is 1 January to 31 March.
             pFilterkriterien.Ändere(FilterkriteriumArt.Von, DateTimeExtensions.ErsterTagDesMonats(DateTime.Today.AddMonths(-1)));
             pFilterkriterien.Ändere(FilterkriteriumArt.Bis, DateTimeExtensions.LetzterTagDesMonats(DateTime.Today.AddMonths(-1)));
-            pFilterkriterien.Ändere(FilterkriteriumArt.AbrechnungIntern, DateTimeExtensions.ErsterTagDesJahres(DateTime.Today));
+            pFilterkriterien.Ändere(FilterkriteriumArt.AbrechnungIntern, DateTimeExtensions.ErsterTagDesJahres(DateTime.Today.AddMonths(-1)));
 
             // The earlier range normally ends two months back. In February that would be 31
             // December of last year, before the 1 January start, so the end is set to 1 January
