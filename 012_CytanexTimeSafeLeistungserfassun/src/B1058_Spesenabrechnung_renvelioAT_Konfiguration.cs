@@ -53,8 +53,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			catch (Exception ex)
 			{
 				MessageBox.Show($"Beim Speichern der Konfiguration ist der folgende Fehler aufgetreten:{Environment.NewLine}{ex.Message}");
-				// The message is shown, then the exception is passed on to the caller of the click
-				// handler.
+				// The message is shown, then the exception is passed on to the click handler.
 				throw;
 			}
 			finally
@@ -72,7 +71,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 		private void mButtonOK_Click(object sender, EventArgs e)
 		{
-			SpeichereKonfiguration();
+			try
+			{
+				SpeichereKonfiguration();
+			}
+			catch (Exception)
+			{
+				// The error has already been shown; keep the dialog open.
+				DialogResult = DialogResult.None;
+			}
 		}
 
 		private void B1058_Spesenabrechnung_renvelioAT_Konfiguration_FormClosing(object sender, FormClosingEventArgs e)
