@@ -420,9 +420,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         if (!lTätigkeiten.Contains(lBerichtsDaten.Tätigkeit))
                         {
-                            // The activity's internal remaining effort is added here, once per
+                            // The activity's external remaining effort is added here, once per
                             // activity.
-                            lRestaufwandExternInSekunden += (Int64)lBerichtsDaten.RestaufwandInternInSekunden;
+                            lRestaufwandExternInSekunden += (Int64)lBerichtsDaten.RestaufwandExternInSekunden;
                             lTätigkeiten.Add(lBerichtsDaten.Tätigkeit);
                         }
                     }
