@@ -402,12 +402,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			/// <summary>
 			/// The whole pre-2017 amount lands in exactly one quarter column, the quarter of the
-			/// last payment, and every other quarter gets 0. Only the quarter is compared, so a
-			/// last payment in another year still counts in that quarter.
+			/// last payment, and every other quarter gets 0. A last payment in another year than
+			/// the report's year counts in no quarter.
 			/// </summary>
 			private decimal GibBezahlteMTLeistungen(int pQuartal)
 			{
 				if (DatumLetzteZahlung == null)
+					return 0;
+				if (DatumLetzteZahlung.Value.Year != mBerichtDecorator.Filterkriterien[FilterkriteriumArt.BerichtJahr].Zahl)
 					return 0;
 				if (BestimmeQuartal(DatumLetzteZahlung.Value) != pQuartal)
 					return 0;
@@ -424,6 +426,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				// With no recorded payment, all four quarter columns are 0, so the invoice counts
 				// as unpaid for the turnover share.
 				if (DatumLetzteZahlung == null)
+					return 0;
+				if (DatumLetzteZahlung.Value.Year != mBerichtDecorator.Filterkriterien[FilterkriteriumArt.BerichtJahr].Zahl)
 					return 0;
 				if (BestimmeQuartal(DatumLetzteZahlung.Value) != pQuartal)
 					return 0;
