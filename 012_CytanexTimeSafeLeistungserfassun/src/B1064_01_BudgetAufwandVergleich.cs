@@ -106,10 +106,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       mReport.Decorator.SetzeControlText(this.Detail.Name, this.mTextBoxVerwendet.Name, (long?)vZeitverwendet);
 
       var vMasterCurrency = mDecorator.Währung;
-      // Budget value per task, e.g. LTimeBudget 7200 / 60 = 120, times a Stundensatz of 100 =
-      // 12000. Stundensatz.Value throws if the task has no hourly rate.
-      var vMinuteVorgabe = vZeitKontrolleRecord.ZeitkontrolleObjekt.LTimeBudget / 60;
-      var vVorgabe = vMinuteVorgabe * vActivity.Stundensatz.Value;
+      // Budget value per task, e.g. LTimeBudget 90 minutes times a Stundensatz of 100 per hour
+      // / 60 = 150. Stundensatz.Value throws if the task has no hourly rate.
+      var vMinuteVorgabe = vZeitKontrolleRecord.ZeitkontrolleObjekt.LTimeBudget;
+      var vVorgabe = vMinuteVorgabe * vActivity.Stundensatz.Value / 60;
       decimal vWert = 0;
       switch (vAnzeigeArt)
       {
