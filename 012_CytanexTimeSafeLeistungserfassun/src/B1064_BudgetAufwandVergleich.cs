@@ -677,9 +677,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 decimal? lZeitBudget = default(decimal?);
 
                 int? lZeitBudgetSekunden = lZri.ZeitkontrolleObjekt.LTimeBudget;
-                // Integer division runs before the cast, so partial minutes are dropped. For
-                // example, 5430 seconds gives 90, not 90.5.
-                lZeitBudget = lZeitBudgetSekunden == null ? null : new decimal?((decimal)(lZeitBudgetSekunden.Value / 60));
+                // The budget is held in minutes (despite the name) and converted to hours in
+                // decimal, so partial hours are kept. For example, 5430 minutes gives 90.5.
+                lZeitBudget = lZeitBudgetSekunden == null ? null : new decimal?((decimal)lZeitBudgetSekunden.Value / 60m);
 
                 i = lTätigkeit.Stundensatz.Value;
                 lBudget = lZeitBudget == null ? null : new decimal?(lZeitBudget.Value * i);

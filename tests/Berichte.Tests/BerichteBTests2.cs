@@ -203,6 +203,22 @@ namespace Berichte.Tests
             }
         }
 
+        [Fact]
+        public void Budget_Aufwand_Vergleich_bewertet_die_Zeitvorgabe_in_Minuten_mit_dem_Stundensatz()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(ErzeugeDemoDatenbank(), 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
+                List<TActivity> lTätigkeiten = lProjekt.Strukturen.Where(s => s.TActivity != null).Select(s => s.TActivity).ToList();
+                // Je Tätigkeit 90 Minuten Zeitvorgabe: anderthalb Stunden zum Stundensatz.
+                lTätigkeiten.ForEach(t => t.LTimeBudget = 90);
+
+                Assert.NotEmpty(lTätigkeiten);
+                Assert.Equal(lTätigkeiten.Sum(t => t.Stundensatz.Value) * 1.5m, B1064_BudgetAufwandVergleich.LiefereZeitbudgetXStundensatz(lKontext, lProjekt));
+            }
+        }
+
         [Theory]
         [InlineData("10.004", "11")]
         [InlineData("10", "10")]
