@@ -248,9 +248,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         public Type DatenquelleTyp
         {
-            // The data source type refers to the nested data class of
-            // B1047_MandatslisteMitNachkalkulation, not to this report's own BerichtsDaten class.
-            get { return typeof(B1047_MandatslisteMitNachkalkulation.BerichtsDaten); }
+            // The data source type refers to this report's own nested BerichtsDaten class.
+            get { return typeof(BerichtsDaten); }
         }
 
         /// <summary>
