@@ -217,20 +217,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // so any enabled filter would then return an empty list.
             DateTime? lDatumVon = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumVon, null);
             DateTime? lDatumBis = pFilterkriterien.LiefereWert<DateTime?>(FilterkriteriumArt.DatumBis, null);
+            DateTime? lDatumBisExklusiv = lDatumBis.HasValue ? lDatumBis.Value.Date.AddDays(1) : (DateTime?)null;
 
             // The two checkboxes combine with AND. With both checked, a project needs both
             // DatumsFeld1 and DtEnd inside the period. With neither checked, no date filtering
             // happens and every project is listed.
             if (pFilterkriterien.LiefereWert<bool>(FilterkriteriumArt.DruckAbgeschlossen))
             {
-                // Both ends are inclusive, but the comparison includes the time of day. With Bis =
-                // today at 00:00, a value stamped today at 14:00 falls outside.
-                berichtsdaten = berichtsdaten.Where(x => ((x.DatumsFeld1 != null && x.DatumsFeld1 >= lDatumVon && x.DatumsFeld1 <= lDatumBis))).ToList();
+                // Both ends are inclusive. The Bis day counts in full, so with Bis = today a value
+                // stamped today at 14:00 is included.
+                berichtsdaten = berichtsdaten.Where(x => ((x.DatumsFeld1 != null && x.DatumsFeld1 >= lDatumVon && x.DatumsFeld1 < lDatumBisExklusiv))).ToList();
             }
             if (pFilterkriterien.LiefereWert<bool>(FilterkriteriumArt.ProjektAbgeschlossen))
             {
                 // Projects without a DtEnd are dropped only when this filter is on.
-                berichtsdaten = berichtsdaten.Where(x => ((x.DtEnd != null && x.DtEnd >= lDatumVon && x.DtEnd <= lDatumBis))).ToList();
+                berichtsdaten = berichtsdaten.Where(x => ((x.DtEnd != null && x.DtEnd >= lDatumVon && x.DtEnd < lDatumBisExklusiv))).ToList();
             }
 
             // Sorting is by manager text first, then project number. Both are compared as strings,
