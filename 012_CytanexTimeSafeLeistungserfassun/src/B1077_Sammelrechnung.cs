@@ -505,16 +505,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             foreach(var lRechnungsdaten in pSammelrechnung.Einträge)
             {
-                // An empty note or one that already names the consolidated invoice is replaced, so
-                // printing the same group again does not stack duplicate lines; any other note is
-                // kept and the new line is appended below it.
-                if (string.IsNullOrWhiteSpace(lRechnungsdaten.InterneBemerkungen) || lRechnungsdaten.InterneBemerkungen.Contains(pBezeichnungSammelrechnung))
+                // An empty note is replaced; a line that already names the consolidated invoice is
+                // removed, so printing the same group again does not stack duplicate lines; any
+                // other note text is kept and the new line is appended below it.
+                string lBemerkungen = lRechnungsdaten.InterneBemerkungen;
+                int lIndex = string.IsNullOrWhiteSpace(lBemerkungen) ? -1 : lBemerkungen.IndexOf(pBezeichnungSammelrechnung);
+                if (lIndex >= 0)
+                {
+                    int lZeilenAnfang = lBemerkungen.LastIndexOf('\n', lIndex) + 1;
+                    int lZeilenEnde = lBemerkungen.IndexOf('\n', lIndex);
+                    lBemerkungen = (lBemerkungen.Substring(0, lZeilenAnfang) + (lZeilenEnde < 0 ? string.Empty : lBemerkungen.Substring(lZeilenEnde + 1))).TrimEnd('\r', '\n');
+                }
+
+                if (string.IsNullOrWhiteSpace(lBemerkungen))
                 {
                     lRechnungsdaten._Rechnung.InterneBemerkungen = pBemerkungen;
                 }
                 else
                 {
-                    lRechnungsdaten._Rechnung.InterneBemerkungen = lRechnungsdaten.InterneBemerkungen + Environment.NewLine + pBemerkungen;
+                    lRechnungsdaten._Rechnung.InterneBemerkungen = lBemerkungen + Environment.NewLine + pBemerkungen;
                 }
             }
         }
