@@ -590,10 +590,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         var lZeitenProMonatSumme = LiefereSummierteWerte(pZeitenProMonatListe);
         decimal lSollzeitInMinuten = LiefereSollzeitInMinuten(pKontext, pMitarbeiter, pDatumVon, pDatumBis) ?? 0;
         // Ratio of actual minutes to target minutes over the whole range, e.g. 9000 actual / 10000
-        // target gives 0.9. If no target time is defined the divisor is 0 and the decimal division
-        // throws DivideByZeroException, so a missing or zero target has to be handled before this
-        // line is reached.
-        lZeitenProMonatSumme.DauerProzentualZuTotalGruppe = lZeitenProMonatSumme.SummeDauerInMinuten / lSollzeitInMinuten;
+        // target gives 0.9. If no target time is defined the divisor is 0 and the ratio is left
+        // null.
+        lZeitenProMonatSumme.DauerProzentualZuTotalGruppe = lSollzeitInMinuten == 0 ? (decimal?)null : lZeitenProMonatSumme.SummeDauerInMinuten / lSollzeitInMinuten;
         return lZeitenProMonatSumme;
       }
 
