@@ -204,9 +204,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
               : null;
 
 
-            // This also checks NachMitarbeiter, so a cost-unit filter is only passed on in the
-            // employee grouping, and the cost-unit grouping always covers every cost unit.
+            // A cost-unit filter is passed on in both the employee and the cost-unit grouping.
             int? lKostenträgerID = mBerichtGruppierung == BerichtGruppierung.Konstanten.NachMitarbeiter
+              || mBerichtGruppierung == BerichtGruppierung.Konstanten.NachKostenträger
               ? pFilterkriterien.LiefereWert(FilterkriteriumArt.KostenträgerID, (int?)null)
               : null;
 
