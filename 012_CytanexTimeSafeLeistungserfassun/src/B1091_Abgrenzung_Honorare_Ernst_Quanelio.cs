@@ -1260,7 +1260,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     var mWert = mHonorar.Projekt.LiefereAttributWert(Konfiguration.FreiesFeldProjektFälligkeit)?.WertDatum;
                     // The free-field year is ignored. Only month and day come from the attribute,
                     // so the result moves with each fee's year.
-                    return mWert.HasValue ? new DateTime(mHonorar.DtDueDate.Year, mWert.Value.Month, mWert.Value.Day) :
+                    return mWert.HasValue ? new DateTime(mHonorar.DtDueDate.Year, mWert.Value.Month, Math.Min(mWert.Value.Day, DateTime.DaysInMonth(mHonorar.DtDueDate.Year, mWert.Value.Month))) :
                         mHonorar.DtDueDate.AddMonths(Konfiguration.AnzahlMonateFälligkeitZuFrüh);
                 }
             }
