@@ -176,10 +176,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			mBetragVerrechenbarTotal += Betrag;
 
 			// Menge and MengeVerrechenbar are durations in seconds, and the casts to long drop any
-			// fraction. MengeVerrechenbar.Value throws when the billable quantity is null, unlike
-			// the amount above, which falls back to 0.
+			// fraction. A null billable quantity counts as 0, like the amount above.
 			var DauerGeleistetInSekunden = (long) Leistung.Menge;
-			var DauerVerrechenbarInSekunden = (long) Leistung.MengeVerrechenbar.Value;
+			var DauerVerrechenbarInSekunden = (long) Leistung.MengeVerrechenbar.GetValueOrDefault();
 
 			// The decorator's setting chooses between decimal hours, formatted with
 			// IndustrieminutenFormatString, and clock time from SekundenToString. The group footer
