@@ -178,7 +178,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             /// </summary>
             public int DifferenzZeitvorgabeVerrechneteDauerInMinuten
             {
-                get { return (int) ((ZeitvorgabeinMinuten ?? 0) * 60) - VerrechenbareZeitInMinuten; }
+                get { return (int) (ZeitvorgabeinMinuten ?? 0) - VerrechenbareZeitInMinuten; }
             }
 
             /// <summary>
