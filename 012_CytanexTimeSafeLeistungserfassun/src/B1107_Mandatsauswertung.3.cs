@@ -1968,7 +1968,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxTotalDBProzentProjekt.Style = "font-family: Arial; font-size: 8.25pt; font-weight: bold; text-align: right; vert" +
     "ical-align: top";
             this.mTextBoxTotalDBProzentProjekt.SummaryGroup = "GruppenKopfProjekt";
-            this.mTextBoxTotalDBProzentProjekt.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxTotalDBProzentProjekt.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.Group;
             this.mTextBoxTotalDBProzentProjekt.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.SubTotal;
             this.mTextBoxTotalDBProzentProjekt.Text = "12%";
             this.mTextBoxTotalDBProzentProjekt.Top = 0.0005826801F;
