@@ -58,8 +58,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             if (tWert.Contains(",")
+                || tWert.Contains(mTrennzeichen.ToString())
                 || tWert.Contains("\"")
-                || tWert.Contains(System.Environment.NewLine)
+                || tWert.Contains("\n") || tWert.Contains("\r")
                 || tWert.StartsWith(" ")
                 || tWert.EndsWith(" "))
 

@@ -45,6 +45,13 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void CsvExport_SetztEinenWertMitDemTrennzeichenInAnfuehrungszeichen()
+        {
+            // A name holding the separator stays one field of the row.
+            Assert.Equal("\"Müller; Partner AG\"", new CsvExport(';').AdaptiereWert("Müller; Partner AG"));
+        }
+
+        [Fact]
         public void B1098_GibtSichSeinemDecoratorFürDenExport()
         {
             Mock<IKontext> lKontext = new Mock<IKontext>();
