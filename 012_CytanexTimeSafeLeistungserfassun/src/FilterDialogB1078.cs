@@ -66,6 +66,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 		protected override void OnLoad(System.EventArgs e)
 		{
+			base.OnLoad(e);
 			// Captures the complete customer list before any data source swap below, so every
 			// later narrowing or widening starts from all customers.
 			this.AlleKunden = this.mFilterControlKunde._Datenquelle as List<IKunde>;
@@ -111,6 +112,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			// cannot run after this.
 			this.AlleKunden = null;
 			this.mFilterControlInaktiveKundenAnzeigen.WertHatGeändert -= this.FilterControlInaktiveKundenAnzeigen_WertHatGeändert;
+			base.OnClosing(e);
 		}
 
 
