@@ -165,6 +165,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private void mButtonOK_Click(object sender, EventArgs e)
         {
+            try
+            {
+                new OdbcConnectionStringBuilder(mTextBoxConnectionString.Text);
+            }
+            catch (Exception mEx)
+            {
+                // The dialog stays open so the entered string is not lost.
+                MessageBox.Show(this, mEx.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The OK button carries no DialogResult of its own, so it is set here before closing.
             DialogResult = DialogResult.OK;
             Close();
