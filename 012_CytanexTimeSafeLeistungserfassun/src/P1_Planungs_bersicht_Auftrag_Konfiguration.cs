@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("Beim Speichern der Konfiguration ist der folgende Fehler aufgetreten:{0}{1}", Environment.NewLine, ex.Message));
-                // Rethrown after the message, so the error still leaves the click handler.
+                // Rethrown after the message, so the caller can keep the dialog open.
                 throw;
             }
             finally
@@ -126,7 +126,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private void mButtonOK_Click(object sender, EventArgs e)
         {
-            SpeichereKonfiguration();
+            try
+            {
+                SpeichereKonfiguration();
+            }
+            catch (Exception)
+            {
+                // Keep the dialog open; closing it otherwise discards the pending changes.
+                this.DialogResult = DialogResult.None;
+            }
         }
 
         private void B1056_MitarbeiterProduktivität_Konfiguration_FormClosing(object sender, FormClosingEventArgs e)
@@ -358,7 +366,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             public List<Kostenträger> KostenträgerPauschalprojekte
             {
                 get { return mKostenträger; }
-                set { mKostenträger = value; }
+                set { mKostenträger = value; Initialisiere(); }
             }
 
             public static Konfiguration Lesen(string pXMLKonfiguration)
@@ -385,6 +393,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 foreach (Kostenträger xKostenträger in KostenträgerPauschalprojekte)
                 {
+                    xKostenträger.FordertDbEintragAn -= Kostenträger_FordertDbEintragAn;
                     xKostenträger.FordertDbEintragAn += Kostenträger_FordertDbEintragAn;
                 }
             }
