@@ -443,8 +443,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 this.Cursor = Cursors.WaitCursor;
                 mProtokoll.Zurücksetzen();
                 mProtokoll.FügeEintragHinzu(string.Format("Prüfe Konfiguration…"), Protokoll.Eintrag.EintragsArt.Information);
-                // Passing true here also requires both import files to exist for an export.
-                mKonfiguration.Prüfe(true);
+                // Passing false skips the import file checks, which an export does not need.
+                mKonfiguration.Prüfe(false);
 
                 // The casts accept null. An empty combo selection surfaces as an exception inside
                 // Export and is logged like any other export error.
