@@ -315,9 +315,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // The store is saved even when the export logged errors, because StarteExport catches
             // everything. This keeps the BelegNr values of the invoices that did go through. The
             // list is then reloaded from the store.
-            StarteExport();
-            mDecorator.Kontext.Speicher.Speichere(false);
-            AktualisiereRechnungen();
+            mUltraButtonExportieren.Enabled = false;
+            try
+            {
+                StarteExport();
+                mDecorator.Kontext.Speicher.Speichere(false);
+                AktualisiereRechnungen();
+            }
+            finally
+            {
+                mUltraButtonExportieren.Enabled = true;
+            }
         }
 
         private void StarteExport()
