@@ -275,6 +275,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         private string ErgänzeDateinameMitZeitstempel(string pDateiname, DateTime pZeitstempel)
         {
+            if (string.IsNullOrWhiteSpace(pDateiname))
+            {
+                return pDateiname;
+            }
+
             var lDateinameInfo = new System.IO.FileInfo(pDateiname);
             return System.IO.Path.Combine(lDateinameInfo.DirectoryName, System.IO.Path.GetFileNameWithoutExtension(pDateiname) + pZeitstempel.ToString("yyyyMMddHHmmss") + lDateinameInfo.Extension);
         }
@@ -1583,8 +1588,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     // export file is written only when everything before it succeeded.
                     SpeichereArchivdateien(lArchivDateinamen);
 
-                    SpeichereDatei(lDebitoren, DateinameBuchungsjournal);
-                    mVerbuchungsProtokoll.FügeEintragHinzu("Das Buchungsjournal '" + DateinameBuchungsjournal + "' wurde erfolgreich erstellt!", FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
+                    if (!string.IsNullOrWhiteSpace(DateinameBuchungsjournal))
+                    {
+                        SpeichereDatei(lDebitoren, DateinameBuchungsjournal);
+                        mVerbuchungsProtokoll.FügeEintragHinzu("Das Buchungsjournal '" + DateinameBuchungsjournal + "' wurde erfolgreich erstellt!", FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
+                    }
 
                     SpeichereDatei(lStringBuilderGLs, DateinameExportDatei);
                     mVerbuchungsProtokoll.FügeEintragHinzu("Die Export-Datei für SAP '" + DateinameExportDatei + "' wurde erfolgreich erstellt!", FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Information);
