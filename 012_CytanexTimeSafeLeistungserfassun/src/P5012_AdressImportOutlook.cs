@@ -500,13 +500,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     // Single throws unless exactly one row matches. If Adresse2 is mapped to an
                     // Outlook field, the user is told that splitting only happens when that field
                     // is empty.
-                    string lOutlookFeld = this.mKonfiguration.FeldzuweisungOrganisationen.Single(x => x.TimeSafeAttributName == MembersOf<AdressImport.VMOrganisation>.GetName<object>(y => y.Adresse2)).OutlookAttributName;
+                    string lOutlookFeld = this.mKonfiguration.FeldzuweisungOrganisationen.Single(x => x.TimeSafeAttributSchlüssel == MembersOf<AdressImport.VMOrganisation>.GetName<object>(y => y.Adresse2)).OutlookAttributName;
                     if (!string.IsNullOrWhiteSpace(lOutlookFeld))
                     {
                         Meldungen.ZeigeInfoMeldung(this, string.Format("Eine mehrzeilige Adresse wird nur auf Adresse1 und Adresse2 aufgeteilt, wenn in Outlook im Feld '{0}' keine Daten vorhanden sind!", lOutlookFeld));
                     }
 
-                    lOutlookFeld = this.mKonfiguration.FeldzuweisungKontakte.Single(x => x.TimeSafeAttributName == MembersOf<AdressImport.VMKontakte>.GetName<object>(y => y.Adresse2)).OutlookAttributName;
+                    lOutlookFeld = this.mKonfiguration.FeldzuweisungKontakte.Single(x => x.TimeSafeAttributSchlüssel == MembersOf<AdressImport.VMKontakte>.GetName<object>(y => y.Adresse2)).OutlookAttributName;
                     if (!string.IsNullOrWhiteSpace(lOutlookFeld))
                     {
                         Meldungen.ZeigeInfoMeldung(this, string.Format("Eine mehrzeilige Adresse wird nur auf Adresse1 und Adresse2 aufgeteilt, wenn in Outlook im Feld '{0}' keine Daten vorhanden sind!", lOutlookFeld));
@@ -821,6 +821,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 OutlookTSLFeldzuweisung lFeldzuweisung = pFeldzuweisungen[lIndex];
                 if (!string.IsNullOrWhiteSpace(lFeldzuweisung.OutlookAttributName))
                 {
+                    // Custom attributes are always addressed by their Guid key, whatever Outlook
+                    // field they are mapped to.
+                    if (Attribut.IstSchlüssel(lFeldzuweisung.TimeSafeAttributSchlüssel))
+                    {
+                        lAdresse[Guid.Parse(lFeldzuweisung.TimeSafeAttributSchlüssel)] = pOutlookKontakt.ItemProperties[lFeldzuweisung.OutlookAttributName].Value;
+                        continue;
+                    }
                     switch (lFeldzuweisung.OutlookAttributName)
                     {
                         case "EntryID": lAdresse[lIndex] = pOutlookKontakt.EntryID; break;
