@@ -447,8 +447,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             this.Cursor = Cursors.WaitCursor;
-            // If reading or creating throws, the finally block only restores the cursor; the
-            // context is neither saved nor discarded here.
+            // If reading or creating throws, the pending changes in the context are discarded
+            // and the error is shown; the finally block restores the cursor.
             try
             {
                 DataTable lTabelleProjektDaten = this.LeseCSVDaten(lDatei);
@@ -468,6 +468,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 {
                     mDecorator.Kontext.Speicher.VerwerfeÄnderungen();
                 }
+            }
+            catch (Exception lException)
+            {
+                mDecorator.Kontext.Speicher.VerwerfeÄnderungen();
+                MessageBox.Show(this, lException.Message, "Projektimport", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
