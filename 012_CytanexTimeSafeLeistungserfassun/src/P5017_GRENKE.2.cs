@@ -23,6 +23,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
     public partial class P5017_GRENKE : BasisDialog, IBericht
     {
         //----------------------------------------------------------------------------------------------
+        private bool mZahlungenErzeugt;
+        //----------------------------------------------------------------------------------------------
         private void SelektiereEintrag(IDatenObjekt pObjekt, 
                                        BindingSource pBindingSource, 
                                        Infragistics.Win.UltraWinGrid.UltraGrid pGrid)
@@ -141,6 +143,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             Cursor = Cursors.WaitCursor;
+            mZahlungenErzeugt = true;
             
             // Only rows validated as OK are booked, even when the user chooses to continue despite
             // errors. The payments grid is rebound to this filtered list, so its rows match what
@@ -365,12 +368,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // The payments tab is enabled only after a validation run, so booking cannot start
                 // on unvalidated data.
                 ValidiereZahlungen();
+                mZahlungenErzeugt = false;
                 mUltraTabPageControlZahlungen.Enabled = true;
             }
 
-            if (e.Tab.Equals(mUltraTabPageControlZahlungen.Tab))
+            if (e.Tab.Equals(mUltraTabPageControlZahlungen.Tab) && !mZahlungenErzeugt)
             {
-                // Booking runs each time the user selects this tab.
+                // Booking runs once per validation run when the user selects this tab.
                 ErzeugeZahlungen();
             }
 
@@ -386,25 +390,25 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // Export files are written to the user's personal documents folder.
             ExportiereInExcel(Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                              , "GrenkeProtokoll" + DateTime.Today.ToLongTimeString() + ".xlsx", mGridProtokoll);
+                              , "GrenkeProtokoll" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".xlsx", mGridProtokoll);
         }
         //----------------------------------------------------------------------------------------------
         private void mPictureBoxExcelGrenkeDaten_Click(object sender, EventArgs e)
         {
             ExportiereInExcel(Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                              , "GrenkeRohdaten" + DateTime.Today.ToLongTimeString() + ".xlsx", mGridRohdaten);
+                              , "GrenkeRohdaten" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".xlsx", mGridRohdaten);
         }
         //----------------------------------------------------------------------------------------------
         private void mPictureBoxExcelValidierung_Click(object sender, EventArgs e)
         {
             ExportiereInExcel(Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                              , "GrenkeValidierung" + DateTime.Today.ToLongTimeString() + ".xlsx", mGridValidierung);
+                              , "GrenkeValidierung" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".xlsx", mGridValidierung);
         }
         //----------------------------------------------------------------------------------------------
         private void mPictureBoxExcelZahlungen_Click(object sender, EventArgs e)
         {
             ExportiereInExcel(Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                              , "GrenkeZahlungen" + DateTime.Today.ToLongTimeString() + ".xlsx", mGridZahlungen);
+                              , "GrenkeZahlungen" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".xlsx", mGridZahlungen);
         }
         //----------------------------------------------------------------------------------------------
         private void mLinkLabelCsvDatei_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
