@@ -258,7 +258,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                         return new KeyValuePair<ValidierungsResultat, Exception>(ValidierungsResultat.OK, null);
                     }
                     catch (Exception e) {
-                        return new KeyValuePair<ValidierungsResultat, Exception>(ValidierungsResultat.OK, e);
+                        return new KeyValuePair<ValidierungsResultat, Exception>(ValidierungsResultat.Fehler, e);
                     }
                 }
 
@@ -706,6 +706,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 // The previous year is looked up in the same cost unit's budget collection by jahr
                 // minus one. If there is no such record, or its budget is null, the result is
                 // null.
+                if (tCostUnit == null)
+                    return null;
+
                 P5016_KSTKTRBudget lDatensatzVorjahr = tCostUnit.C_KSTKTRBudget.FirstOrDefault(x => x.jahr == (jahr - 1));
                 if (lDatensatzVorjahr == null)
                     return null;
