@@ -326,7 +326,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
                                 if (lDataReader.IsDBNull(8))
                                 {
-                                    lDatumErstellt = lAbschlussdatum.Value;
+                                    lDatumErstellt = lAbschlussdatum ?? DateTime.Now;
                                 }
                                 else
                                 {
@@ -385,7 +385,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                                 lTask.StrSubject = lBetreff; // X_TITLE
 
                                 // Überflüssige Leerzeichen am Ende der Beschreibung entfernen
-                                lBeschreibung = lBeschreibung.Trim();
+                                if (lBeschreibung != null)
+                                {
+                                    lBeschreibung = lBeschreibung.Trim();
+                                }
 
                                 lTask.StrText = lBeschreibung; // X_LONGTEXT
                                 lTask.DtCreation = lDatumErstellt; // X_DATE
