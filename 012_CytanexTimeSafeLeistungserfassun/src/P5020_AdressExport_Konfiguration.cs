@@ -123,7 +123,15 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private void mButtonOK_Click(object sender, EventArgs e)
         {
-            SpeichereKonfiguration(ref mBerichtDecorator, this.mKonfiguration, this);
+            try
+            {
+                SpeichereKonfiguration(ref mBerichtDecorator, this.mKonfiguration, this);
+            }
+            catch (Exception)
+            {
+                // Der Fehler wurde bereits angezeigt. Der Dialog bleibt offen; beim Schliessen werden die Änderungen verworfen.
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
+            }
         }
 
         private void P5020_AdressExport_Konfiguration_FormClosing(object sender, FormClosingEventArgs e)
