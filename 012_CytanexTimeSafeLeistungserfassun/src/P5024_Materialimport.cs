@@ -831,6 +831,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 foreach (var wVMMaterialeintrag in pVMMaterialeinträge)
                 {
                     var wZeile = LiefereZeileZuObjekt(wVMMaterialeintrag);
+                    if (wVMMaterialeintrag.Meldung == MeldungsTexte.Importiert)
+                        continue;
 
                     if (wVMMaterialeintrag._EingeleseneDatenOK)
                     {
