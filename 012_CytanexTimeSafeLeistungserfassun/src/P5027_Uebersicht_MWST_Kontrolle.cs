@@ -574,12 +574,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             // The lifted == on decimal? makes a null rate match VAT-free entries, so the "MWST
             // frei" column is filled like any other. If an invoice has several entries with the
-            // same rate, only the first is written.
-            MWStDaten lMWStDaten = pVMRechnung.MWStDaten.FirstOrDefault(x => x.ProzentSatz == pMWSTProzentsatz);
+            // same rate, their amounts are summed.
+            List<MWStDaten> lMWStDaten = pVMRechnung.MWStDaten.Where(x => x.ProzentSatz == pMWSTProzentsatz).ToList();
             
             // The invoice has no amounts at this rate. Two empty cells keep the following columns
             // aligned with the header.
-            if (lMWStDaten == null)
+            if (lMWStDaten.Count == 0)
             {
                 pStreamWriter.Write(pTrennzeichen);
                 pStreamWriter.Write(pTrennzeichen);
@@ -588,8 +588,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Always writes exactly two cells, VAT amount then revenue, to match the two headers
             // written per rate.
-            pStreamWriter.Write(pCsvExport.AdaptiereWert(lMWStDaten.MWStBetrag) + pTrennzeichen);
-            pStreamWriter.Write(pCsvExport.AdaptiereWert(lMWStDaten.Ertrag) + pTrennzeichen);
+            pStreamWriter.Write(pCsvExport.AdaptiereWert(lMWStDaten.Sum(x => x.MWStBetrag)) + pTrennzeichen);
+            pStreamWriter.Write(pCsvExport.AdaptiereWert(lMWStDaten.Sum(x => x.Ertrag)) + pTrennzeichen);
         }
 
         /// <summary>
