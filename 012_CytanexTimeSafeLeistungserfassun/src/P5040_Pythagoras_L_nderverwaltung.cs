@@ -47,6 +47,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			int vNeuerIndex = (mGridLandMapping.ActiveRow.ListIndex >= mGridLandMapping.Rows.Count - 1) ? 0 : mGridLandMapping.ActiveRow.ListIndex + 1;
 			mGridLandMapping.ActiveRow = mGridLandMapping.Rows[vNeuerIndex];
 
+			mGridLandMapping.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
+			mGridLandMapping.UpdateData();
+
 			mBindingSourceLandMapping.EndEdit();
 		}
 
