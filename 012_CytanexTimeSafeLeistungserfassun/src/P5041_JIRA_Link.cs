@@ -139,10 +139,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             {
                 lJiraTicketname = pTätigkeitsName.Substring(0, lPos);
             }
-            // Path.Combine inserts a backslash unless the base already ends in a separator. If the
-            // configured URL ends with "/", the result is "…/browse/INI-271". A rooted second part
-            // would replace the base entirely.
-            return Path.Combine(pJiraBrowserLink, lJiraTicketname);
+            // The key is appended to the configured URL with one "/", so "…/browse" and "…/browse/"
+            // both give "…/browse/INI-271", and the link always starts with the configured URL.
+            return pJiraBrowserLink.TrimEnd('/') + "/" + lJiraTicketname;
         }
 
         public void ÖffneAdresseInWebBrowser(string pSeitenLink)
@@ -341,7 +340,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private void ZeigeJIRATicket(string pJIRA_ProjektURL, string pTätigkeitsbezeichnung)
         {
-            string lSeitenLink = BildeJiraLink(pTätigkeitsbezeichnung, pJIRA_ProjektURL);
+            Match lTreffer = Regex.Match(pTätigkeitsbezeichnung, @"(?<!([^\s]))([A-Z]{1,10}-[1-9][0-9]{0,6})(?=(\s|$))");
+            string lSeitenLink = BildeJiraLink(lTreffer.Success ? lTreffer.Value : pTätigkeitsbezeichnung, pJIRA_ProjektURL);
             ÖffneAdresseInWebBrowser(lSeitenLink);
         }
 
@@ -457,7 +457,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             // A designation that does not contain a ticket key at all is rejected before any link
-            // is built. The link itself still uses the first word of the designation.
+            // is built. The link itself uses the ticket key found in the designation.
             if (IstJiraTicketName(lTätigkeit.StrDesignation) == false)
             {
                 Meldungen.ZeigeInfoMeldung("Der Aktivitäts-Name konnte nicht in ein Jira-Ticket aufgelöst werden.");
