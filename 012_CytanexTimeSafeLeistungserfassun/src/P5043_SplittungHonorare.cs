@@ -376,6 +376,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 					return;
 				case 1:
 					mMeldung = $"Für das Projekt '{pVMProjekte[0].Projekt.NameInklusiveKunde}' sind keine Honoraraufträge vorhanden, bei denen eine Abgrenzung per {pDatumNeuerMwstSchlüssel.ToString("dd.MM.yyyy")} notwendig ist!";
+					if (pVMProjekte[0].Fehlermeldung != VMProjekt.FehlerTexte.KeineAbgrenzbareHonorareVorhanden)
+						mMeldung = $"Projekt '{pVMProjekte[0].Projekt.NameInklusiveKunde}': {pVMProjekte[0].Fehlermeldung}";
 					break;
 				default:
 					mMeldung = $"In den folgenden Projekten sind keine Honoraraufträge vorhanden, bei denen eine Abgrenzung per {pDatumNeuerMwstSchlüssel.ToString("dd.MM.yyyy")} notwendig ist:{Environment.NewLine}{Environment.NewLine}";
@@ -383,7 +385,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         if (!lVMProjekt.OK)
                         {
-							mMeldung = mMeldung + $"- {lVMProjekt.Projekt.NameInklusiveKunde}:" + Environment.NewLine;
+							mMeldung = mMeldung + $"- {lVMProjekt.Projekt.NameInklusiveKunde}: {lVMProjekt.Fehlermeldung}" + Environment.NewLine;
                         }
 					}
 					break;
