@@ -252,6 +252,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         private List<TMaterialService> ErzeugeMaterialeinträge(DataTable pTabelleProjektDaten)
         {
+            if (!pTabelleProjektDaten.Columns.Contains(SpaltenNameProjektID) ||
+                !pTabelleProjektDaten.Columns.Contains(SpaltenNameMaterialartID) ||
+                !pTabelleProjektDaten.Columns.Contains(SpaltenNameAnzahl) ||
+                !pTabelleProjektDaten.Columns.Contains(SpaltenNameDatum))
+            {
+                Meldungen.ZeigeInfoMeldung(String.Format("Das Import-File hat eine ungültige Struktur {0}" +
+                                                         "Das File muss folgende Spalten aufweisen: {0}" +
+                                                         "{1}; {2}; {3}; {4};", Environment.NewLine,
+                                                                                SpaltenNameProjektID, SpaltenNameMaterialartID, SpaltenNameAnzahl, SpaltenNameDatum));
+                return null;
+            }
+
             // The match is on the raw cell text, so each ID must be written exactly as
             // ID.ToString() renders it. Example: cells "12", "12", "15" give two distinct IDs, and
             // both must resolve, or nothing is created.
@@ -400,6 +412,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                 // An aborted build has already informed the user, and there is nothing to confirm.
                 if (lMaterialeinträge == null)
                 {
+                    mDecorator.Kontext.Speicher.VerwerfeÄnderungen();
                     return;
                 }
 
