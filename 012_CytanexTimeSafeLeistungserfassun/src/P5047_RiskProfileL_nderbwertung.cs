@@ -489,6 +489,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 			if (mGreyList.Count == 0)
 				return; 
 
+			if (mGridGreyList.ActiveRow == null)
+				return;
+
 			RiskProfileLänderbwertung lSelektierterEintrag = mGridGreyList.ActiveRow.ListObject as RiskProfileLänderbwertung;
 
 			// The match is by LandName, so every entry with that name is removed, not just the
@@ -497,11 +500,19 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
 			mNichtGelistet.Add(lSelektierterEintrag);
 
+			mGridGreyList.DataBind();
+			mGridNichtGelistet.DataBind();
+
+			ListeLänderbewertungen.RiskProfileLänderbwertung.FirstOrDefault(o => o.LandName.Equals(lSelektierterEintrag.LandName)).BlackGreyListStatus = 2;
+
 		}
 
 		private void mButtonZuGreyListHinzufügen_Click(object sender, EventArgs e)
 		{
 			if (mNichtGelistet.Count == 0)
+				return;
+
+			if (mGridNichtGelistet.ActiveRow == null)
 				return;
 
 			RiskProfileLänderbwertung lSelektierterEintrag = mGridNichtGelistet.ActiveRow.ListObject as RiskProfileLänderbwertung;

@@ -73,5 +73,53 @@ namespace Berichte.Tests
                 Assert.Equal(4, Convert.ToInt32(lBefehl.ExecuteScalar()));
             }
         }
+
+        [Fact]
+        public void Laenderbewertung_speichert_ein_von_der_Grey_List_entferntes_Land_als_nicht_gelistet()
+        {
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=P5047{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+                Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "INSERT INTO [dbo].[RiskProfileLänderbwertung] ([ID], [LandName], [BlackGreyListStatus], [PciRisikoFaktor]) VALUES " +
+                    "('" + Guid.NewGuid() + "', 'Panama', 4, 4), ('" + Guid.NewGuid() + "', 'Schweiz', 2, 1)";
+                lBefehl.ExecuteNonQuery();
+            }
+
+            using (Form lHauptfenster = new Form { ShowInTaskbar = false })
+            using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            {
+                lHauptfenster.Show();
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                var lPlugin = (P5047_RiskProfileLänderbwertung)BcBerichte.Erzeuge(lKontext, new BerichtsDefinition
+                {
+                    DLLName = "Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte.dll",
+                    Klassenname = "P5047_RiskProfileLänderbwertung"
+                });
+                // Der Benutzer nimmt Panama von der Grey List und speichert.
+                lPlugin.Shown += (s, e) =>
+                {
+                    var lGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(P5047_RiskProfileLänderbwertung)
+                        .GetField("mGridGreyList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lPlugin);
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow lZeile in lGrid.Rows)
+                        if (((RiskProfileLänderbwertung)lZeile.ListObject).LandName == "Panama") lGrid.ActiveRow = lZeile;
+                    ((Button)typeof(P5047_RiskProfileLänderbwertung)
+                        .GetField("mButtonAusGreyListEntfernen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lPlugin)).PerformClick();
+                    ((Button)typeof(P5047_RiskProfileLänderbwertung)
+                        .GetField("ultraButton1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lPlugin)).PerformClick();
+                };
+                lPlugin.ZeigeAnMitFilter(null, Filterkriterien.LeereListe);
+            }
+
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "SELECT [BlackGreyListStatus] FROM [dbo].[RiskProfileLänderbwertung] WHERE [LandName] = 'Panama'";
+                Assert.Equal(2, Convert.ToInt32(lBefehl.ExecuteScalar()));
+            }
+        }
     }
 }
