@@ -142,11 +142,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
                 break;
             }
           }
-          else if (lAttributWert.AttributWertID != Guid.Empty) {
+          else if (lAttributWert.AttributWertID != Guid.Empty && (!NurDefinierteWerteÜbernehmen || IstWertDefiniert(lWertFremdSystem))) {
             //  bestehenden Wert löschen
             lAttributWert._AlsGelöschtMarkiert = true;
             // An undefined source value deletes an existing target value, unless
-            // NurUndefinierteWerteÜberschreiben caused an earlier skip.
+            // NurUndefinierteWerteÜberschreiben caused an earlier skip or NurDefinierteWerteÜbernehmen is set.
             pKontext.Speicher.MarkiereAlsVerändert(lAttributWert);
           }
         }
