@@ -361,7 +361,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte {
           liOrganisationId = ZuOrganisationDB?.LOrganizationID;
         }
         else {
-          liOrganisationId = ZuOrganisationFS?.ZuOrganisationDB?.LOrganizationID;
+          liOrganisationId = ZuOrganisationFS.DatenbankID ?? ZuOrganisationFS.ZuOrganisationDB?.LOrganizationID;
         }
         // With no organisation found, an existing organisation link on the contact is left
         // unchanged.
