@@ -255,9 +255,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// Postponing is handled here and not passed on to the base class.
 			if (pAktion == Interfaces.ViewAktionAngefordertEventArgs.AktionWert.Zurückstellen)
 			{
-				// SingleOrDefault returns null for no selection but throws when more than one
-				// entry is selected, so only a single entry can be postponed.
-				var leistung = LiefereSelektierteEinträge<ILeistung>().SingleOrDefault();
+				// Only a single selected entry can be postponed; with no selection or more than one
+				// selected entry nothing happens.
+				var selektierteEinträge = LiefereSelektierteEinträge<ILeistung>().Take(2).ToList();
+				var leistung = selektierteEinträge.Count == 1 ? selektierteEinträge[0] : null;
 				if (leistung == null)
 				{
 					return;
