@@ -45,6 +45,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mWährung = pKontext.SystemEinstellungen.Stammwährung;
 
             // Für Spalte Verrechnen das ClickCell Ereigniss anfügen, denn man möchte wegen der Kommunikation mit den anderen Elementen sehen/fühlen immer direkt sehen wollen, ob die Checkbox angekickt ist.
+            mGridAkonto.ClickCell -= mGridAkonto_ClickCell;
             if (!mGridAkonto.DisplayLayout.Bands[0].Columns[mSpaltenKeyVerrechnen].Hidden)
             {
                 mGridAkonto.ClickCell += mGridAkonto_ClickCell;
