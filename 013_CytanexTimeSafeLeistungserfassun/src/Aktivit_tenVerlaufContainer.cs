@@ -92,10 +92,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Send blocks this worker thread until the UI thread has built the controls, so the
             // thread stays alive for the whole build and SetzeDatenquelle ignores new selections
             // meanwhile.
-            lParameter.UIKontext.Send(o => ErzeugeControls(
-                lParameter.KontextParameter,
-                lParameter.AktivitätID
-                                      ), null);
+            try
+            {
+                lParameter.UIKontext.Send(o => ErzeugeControls(
+                    lParameter.KontextParameter,
+                    lParameter.AktivitätID
+                                          ), null);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         #endregion
@@ -313,13 +319,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
 
-            // The same activity is not rebuilt. mAktuelleAktivtätID is set before the thread
-            // check, so a selection that is skipped because a build is running is still recorded
-            // as current and is not retried when the same ID arrives again.
+            // The same activity is not rebuilt. mAktuelleAktivtätID is set after the thread
+            // check, so a selection that is skipped because a build is running is not recorded
+            // as current and is retried when the same ID arrives again.
             if (mAktuelleAktivtätID == lIDAktivität)
                 return;
-
-            mAktuelleAktivtätID = lIDAktivität.Value;
 
             try
             {
@@ -337,6 +341,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 return;
             }
+
+            mAktuelleAktivtätID = lIDAktivität.Value;
 
             // Captured on the calling UI thread; the worker thread has no context of its own and
             // needs this one to marshal back.
