@@ -538,7 +538,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
         
 
             // mToolTipInfo exists only if the flag was true during Aktivieren.
-            if (mZeigeDetailliertenTooltip == true)
+            if (mZeigeDetailliertenTooltip == true && mToolTipInfo != null)
             {
                 // This is an exact type comparison, so subclasses of RowUIElement do not trigger a
                 // tooltip.

@@ -567,7 +567,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         private void mGridAufgaben_MouseEnterElement(object sender, UIElementEventArgs e)
         {
-            if (!_ZeigeDetailliertenTooltip) { return; }
+            if (!_ZeigeDetailliertenTooltip || mToolTipInfo == null) { return; }
 
             if (e.Element.GetType() != typeof(RowUIElement)) { return; }
 
