@@ -34,7 +34,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         #region ICO - Konfigurationsparameter
         /// <summary>
         /// Backing field for _ZeigePriorität. Aktivieren reads the property to decide whether the
-        /// icon column is hidden.
+        /// priority column is hidden.
         /// </summary>
         [Browsable(true)]
         [DefaultValue(false)]
@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             // Columns are looked up by key. This works only because the band is defined in the
             // designer and survives EntferneDatenquelle.
-            mGridAufgaben.DisplayLayout.Bands[0].Columns["_DatenObjektBild"].Hidden = !_ZeigePriorität;
+            mGridAufgaben.DisplayLayout.Bands[0].Columns["_PrioritätBild"].Hidden = !_ZeigePriorität;
             mGridAufgaben.DisplayLayout.Bands[0].Columns["FälligIn"].Hidden = !_ZeigeFälligIn;
 
             // The property getter reads the grid, not the field. The stored field is reapplied
