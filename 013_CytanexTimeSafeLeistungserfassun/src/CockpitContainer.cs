@@ -537,7 +537,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					this.mUltraLabelFerienbezug.Text = this.mUltraLabelFerienbezugProzent.Text = this.mUltraLabelIstarbeitszeit.Text = this.mUltraLabelSollarbeitszeit.Text =
 					this.mUltraLabelDifferenz.Text = this.mUltraLabelDiffZurIstzeit.Text = Strings.NichtVerfügbar;
 					StringBuilder vFehlerInfo = new StringBuilder();
-					vFehlerInfo.Append(this.mZeiterfassungsSystem.ProduktName + ": " + vAuszugebendeException.Message);
+					vFehlerInfo.Append((this.mZeiterfassungsSystem != null ? this.mZeiterfassungsSystem.ProduktName + ": " : "") + vAuszugebendeException.Message);
 					this.toolTip1.SetToolTip(this.mUltraLabelZeidsaldo, vFehlerInfo.ToString());
 					this.toolTip1.SetToolTip(this.mUltraLabelFeriensaldo, vFehlerInfo.ToString());
 					this.toolTip1.SetToolTip(this.mUltraLabelFerienbezug, vFehlerInfo.ToString());
@@ -552,7 +552,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 					this.mUltraLabelDifferenz.Appearance.ForeColor = this.mUltraLabelDiffZurIstzeit.Appearance.ForeColor = System.Drawing.Color.Red;
 
 					// Projektzeit anzeigen
-					this.mUltraLabelProjektzeit.Text = KonvertierFunktionen.SekundenToString(this.mZeiterfassungsSystem.LiefereProjektzeitInSekunden(vKontext, vKontext.AngemeldeterBenutzer.ID, vVonDatum, vBisDatum));
+					if (this.mZeiterfassungsSystem != null)
+					{
+						this.mUltraLabelProjektzeit.Text = KonvertierFunktionen.SekundenToString(this.mZeiterfassungsSystem.LiefereProjektzeitInSekunden(vKontext, vKontext.AngemeldeterBenutzer.ID, vVonDatum, vBisDatum));
+					}
 				}
 			}
 		}
