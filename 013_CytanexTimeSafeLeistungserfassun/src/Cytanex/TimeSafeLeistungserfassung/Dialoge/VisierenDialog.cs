@@ -89,7 +89,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Dialoge
         public override void SetzeGültigeAktionen(IView pQuelle,
             List<ViewAktionAngefordertEventArgs.AktionWert> pGültigeAktionen)
         {
-            if (pGültigeAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.LöscheVisierung))
+            if (pGültigeAktionen.Contains(ViewAktionAngefordertEventArgs.AktionWert.Löschen))
             {
                 // A disabled PictureBox raises no Click and does not grey its image, so the image
                 // is swapped along with Enabled.
