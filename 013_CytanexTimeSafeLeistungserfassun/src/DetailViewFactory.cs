@@ -219,11 +219,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             pDetailView.EntferneDatenquelle();
 
             // Clears all controls of the hosting panel, not only this view's control; layout of
-            // the panel stays suspended afterwards.
+            // the panel is resumed afterwards.
             if (pDetailView.Control.Parent is System.Windows.Forms.Panel panel)
             {
                 panel.SuspendLayout();
                 panel.Controls.Clear();
+                panel.ResumeLayout();
             }
             // Detaching from the parent comes before DeAktivieren, which in BasisDialog saves the
             // layout.
