@@ -329,7 +329,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
         {
             if (e.Tab.Equals(mUltraTabPageControlVorschau.Tab))
             {
-                mAktiveListe = Liste.VorschauBuchungssätze;
                 // The preview is rebuilt every time its tab is selected, so it reflects the
                 // current selection of invoices and payments.
                 ZeigeBuchungssätze();
@@ -444,8 +443,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 
             // The active list is derived again from the selected tab. The value set by the Enter
             // handlers only decides within the selection tab.
-            this.mAktiveListe = this.LiefereAktiveListe();
-            switch (this.mAktiveListe)
+            Liste aktiveListe = this.LiefereAktiveListe();
+            switch (aktiveListe)
             {
                 case Liste.Rechnungen:
                     this.mGuiControllerRechnungen.FühreAktionAus(
