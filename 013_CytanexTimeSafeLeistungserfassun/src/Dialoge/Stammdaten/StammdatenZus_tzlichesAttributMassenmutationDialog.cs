@@ -10,6 +10,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
   public partial class StammdatenZusätzlichesAttributMassenmutationDialog : BasisDialog
   {
     private Attribut mZusätzlichesAttribut;
+    private bool mSpeichernErfolgreich;
 
     public StammdatenZusätzlichesAttributMassenmutationDialog()
     {
@@ -61,6 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
 
     public void SpeichereÄnderungen()
     {
+      mSpeichernErfolgreich = false;
       try
       {
         this.Cursor = Cursors.WaitCursor;
@@ -69,11 +71,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
         {
           mKontext.Speicher.Speichere(true);
         }
+        mSpeichernErfolgreich = true;
       }
       catch (Cytanex4.Common.Exceptions.ExceptionBasis exB)
       {
-        // Business errors are shown and not rethrown, so the click handler still closes the dialog
-        // afterwards.
+        // Business errors are shown and not rethrown; the click handler then keeps the dialog open.
         Meldungen.ZeigeBusExceptionMeldung(this, exB);
       }
       catch (Exception)
@@ -101,6 +103,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge.Stam
       try
       {
         SpeichereÄnderungen();
+        if (!mSpeichernErfolgreich)
+        {
+          this.DialogResult = DialogResult.None;
+          return;
+        }
         this.Close();
       }
       catch (Exception)
