@@ -117,8 +117,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 // Without an explicit owner, the most recently opened BasisDialog owns the
                 // message. Its cursor is reset so a wait cursor does not remain while the message
                 // is up.
-                owner = Application.OpenForms.Cast<Form>().Where(x => x is BasisDialog).Last();
-                owner.Cursor = Cursors.Default;
+                owner = Application.OpenForms.Cast<Form>().Where(x => x is BasisDialog).LastOrDefault();
+                if (owner != null)
+                    owner.Cursor = Cursors.Default;
             }
             Anzeigen(owner, pException.Titel, pException.Meldung, pException);                 
         }
