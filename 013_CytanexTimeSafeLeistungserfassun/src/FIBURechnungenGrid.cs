@@ -196,6 +196,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 case ViewAktionAngefordertEventArgs.AktionWert.Drucke:
                 case ViewAktionAngefordertEventArgs.AktionWert.SelektiereAlleEinträge:
                case ViewAktionAngefordertEventArgs.AktionWert.ZeigeRechnung:
+               case ViewAktionAngefordertEventArgs.AktionWert.BearbeiteRechnung:
                case ViewAktionAngefordertEventArgs.AktionWert.LöscheRechnung:
                 case ViewAktionAngefordertEventArgs.AktionWert.ZahlungseingangVerbuchen:
                 case ViewAktionAngefordertEventArgs.AktionWert.MahnungAuslösen:
@@ -235,9 +236,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             var rechnung = e.Row.ListObject as TInvoice;
 
             if (rechnung == null)
-                return;
-            // Hidden rows get no unbound values, so their cells stay empty.
-            if (e.Row.Hidden)
                 return;
 
             e.Row.Cells[mSpaltenKeyKundenNr].Value = rechnung.Kunde.KundenNr;
