@@ -1347,10 +1347,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 										GuiControllerDetails.FordertAktionAn +=
 											this.lGuiControllerDetails_FordertAktionAn;
 										GuiControllerDetails.WechsleZuAktivitätenBeiDetailAufruf = true;
-										// This passes the tree node, not the contact Kt loaded in
-										// the new context. The organisation branch above passes
-										// the loaded object instead.
-										GuiControllerDetails.ZeigeDetail(knoten2, pQuelle, false, false);
+										// This passes the contact Kt loaded in the new context,
+										// not the tree node. The organisation branch above passes
+										// the loaded object as well.
+										GuiControllerDetails.ZeigeDetail(Kt, pQuelle, false, false);
 										GuiControllerDetails.FordertAktionAn -=
 											this.lGuiControllerDetails_FordertAktionAn;
 									}
