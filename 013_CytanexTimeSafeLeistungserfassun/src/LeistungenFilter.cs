@@ -639,6 +639,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                 case FilterkriteriumArt.Kunde:
                     mKunde = pFilterkriterium.Kunde;
+                    AktualisiereEingrenzungKundeProjektelement();
                     break;
 
                 // The customer follows the project element's project; a null element keeps the
