@@ -238,12 +238,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
                     else
                     {
+                        TDepartment lOrganisationseinheit = BcOrganisationseinheit.Liefere(mKontext, pFilterkriterium.Zahl);
                         if (pIstStandardFilter)
                         {
-                            mStandardFilterOrganisationseinheit = BcOrganisationseinheit.Liefere(mKontext, pFilterkriterium.Zahl);
+                            mStandardFilterOrganisationseinheit = lOrganisationseinheit;
                         }
 
-                        mComboBoxOrganisationseinheit._SelektierteInstanz = mStandardFilterOrganisationseinheit;
+                        mComboBoxOrganisationseinheit._SelektierteInstanz = lOrganisationseinheit;
                     }
 
                     // The department has changed, so the employee list must be rebuilt before any
@@ -265,12 +266,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     }
                     else
                     {
+                        TEmployee lMitarbeiter = BcMitarbeiter.Liefere(mKontext, pFilterkriterium.Zahl);
                         if (pIstStandardFilter)
                         {
-                            mStandardFilterMitarbeiter = BcMitarbeiter.Liefere(mKontext, pFilterkriterium.Zahl);
+                            mStandardFilterMitarbeiter = lMitarbeiter;
                         }
 
-                        mComboMitarbeiterLeistungen._SelektierteInstanz = mStandardFilterMitarbeiter;
+                        mComboMitarbeiterLeistungen._SelektierteInstanz = lMitarbeiter;
                     }
 
                     return;
@@ -377,6 +379,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 mComboBoxOrganisationseinheit.SelectedIndex = 0;
             else
                 mComboBoxOrganisationseinheit._SelektierteInstanz = mStandardFilterOrganisationseinheit;
+
+            FülleMitarbeiter(mComboBoxOrganisationseinheit._SelektierteInstanz as TDepartment);
 
             if (mStandardFilterMitarbeiter == null)
                 mComboMitarbeiterLeistungen.SelectedIndex = 0;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
@@ -57,6 +58,49 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
             }
 
             Assert.Equal(new[] { "Alle: 2", "Nicht verrechnet: 1" }, lGezeigt);
+        }
+
+        /// <summary>
+        /// Eine gesetzte Abteilung und ein gesetzter Mitarbeiter werden gewählt, auch ohne Standard; der Standard stellt
+        /// die Abteilung mit ihren Mitarbeitern wieder her (die leere "Verkauf" hat keinen).
+        /// </summary>
+        [Fact]
+        public void Abteilung_und_Mitarbeiter_werden_gewählt_und_der_Standard_füllt_die_Mitarbeiter_der_Abteilung()
+        {
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=UserControlsTests{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+                Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
+            using (SqlConnection lVerbindungSql = new SqlConnection(lVerbindung))
+            {
+                lVerbindungSql.Open();
+                new SqlCommand(@"INSERT INTO tDepartment (strDesignation) VALUES ('Entwicklung')
+INSERT INTO tDepartment (strDesignation) VALUES ('Verkauf')
+UPDATE tEmployees SET lDepartmentID = 1 WHERE lEmployeeID = 1", lVerbindungSql).ExecuteNonQuery();
+            }
+            SqlConnection.ClearAllPools();
+
+            var lGezeigt = new List<string>();
+            using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            using (Form lFenster = new Form())
+            using (LeistungenProjektFilter lFilter = new LeistungenProjektFilter())
+            {
+                lFenster.Controls.Add(lFilter);
+                lFenster.Show();
+                lFilter.Aktivieren(lKontext, null);
+                ComboBoxListenObjekt lAbteilung = lFilter.Controls.Find("mComboBoxOrganisationseinheit", true).OfType<ComboBoxListenObjekt>().Single();
+                ComboBoxListenObjekt lMitarbeiter = lFilter.Controls.Find("mComboMitarbeiterLeistungen", true).OfType<ComboBoxListenObjekt>().Single();
+
+                lFilter.SetzeFilterkriterium(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(1), false);
+                lFilter.SetzeFilterkriterium(FilterkriteriumArt.MitarbeiterLeistungenID, new Filterkriterium(1), false);
+                lGezeigt.Add(lAbteilung._SelektierteID + "/" + lMitarbeiter._SelektierteID);
+
+                lFilter.SetzeFilterkriterium(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(2), true);
+                lFilter.SetzeFilterkriterium(FilterkriteriumArt.Organisationseinheit, new Filterkriterium(Konstanten.AlleID), false);
+                lFilter.SetzeStandardFilter();
+                lGezeigt.Add(lAbteilung._SelektierteID + ": " + ((IEnumerable<TEmployee>)lMitarbeiter._Daten).Count());
+                lFilter.DeAktivieren();
+            }
+
+            Assert.Equal(new[] { "1/1", "2: 1" }, lGezeigt);
         }
     }
 }
