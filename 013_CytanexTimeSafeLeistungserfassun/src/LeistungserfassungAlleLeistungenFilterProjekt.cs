@@ -128,6 +128,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private void FülleFilterkriterien()
         {
+            bool lVorherUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
 
             List<Daten.TEmployee> mitarbeiter = BcMitarbeiter.LiefereProjektleiter(mKontext, Daten.MitarbeiterStatus.Konstanten.Aktiv);
@@ -150,7 +151,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             mComboBoxProjektleiter._Daten = mitarbeiter;
             mComboBoxProjektleiter._SelektierteInstanz = lProjektleiter;
 
-            mEreignisseUnterdrücken = false;
+            mEreignisseUnterdrücken = lVorherUnterdrückt;
         }
 
         /// <summary>
