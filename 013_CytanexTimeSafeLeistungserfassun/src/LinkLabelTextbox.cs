@@ -84,7 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // contains the key name, so the check stops the recursion. With Keys.F5, "Projekt:"
             // becomes "Projekt (F5):" and stays that way.
             if (mShortCutKeys != Keys.None)
-                if (!this.Text.ToLower().Contains(mShortCutKeys.ToString().ToLower()))
+                if (!this.Text.ToLower().Contains("(" + mShortCutKeys.ToString().ToLower() + ")"))
                 {
                     string text = this.Text;
                     // The trailing colon is dropped here and added back after the parentheses, so
