@@ -60,8 +60,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       if (pBesitzer != null)
         pBesitzer.Mauszeiger = Cursors.Default;
       MessageBox.Show(pBesitzer, pMeldung, string.Format(Strings.MessageBoxTitel, Common.Konstanten.ProduktName), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-      // SetError receives pControl even when it is null.
-      if (pErrorProvider != null)
+      // SetError is only called when a control is given.
+      if (pErrorProvider != null && pControl != null)
         pErrorProvider.SetError(pControl, pMeldung);
       // Focus errors are swallowed so that showing the message always completes.
       try
