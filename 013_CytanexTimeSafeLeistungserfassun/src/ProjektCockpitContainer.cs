@@ -18,6 +18,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       {
         components.Dispose();
       }
+      if (disposing)
+      {
+        // The nodes are created only in InitializeComponent, so they are released only here.
+        mBaum.Nodes.Clear();
+      }
       base.Dispose(disposing);
     }
 
@@ -86,10 +91,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     public override void DeAktivieren()
     {
       mEreignisseUnterdrücken = true;
-
-      // The nodes are created only in InitializeComponent. After clearing, the keyed lookups in
-      // Aktivieren and LiefereFilterKriterien find no nodes on this instance.
-      mBaum.Nodes.Clear();
 
       base.DeAktivieren();
     }
