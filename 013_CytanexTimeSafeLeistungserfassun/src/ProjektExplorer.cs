@@ -153,6 +153,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             #region Events anbinden
 
+            mProjektBaum.ListeViewKeyDown -= new ListeViewKeyDownEventHandler(mProjektBaum_ListeViewKeyDown);
             mProjektBaum.ListeViewKeyDown += new ListeViewKeyDownEventHandler(mProjektBaum_ListeViewKeyDown);
             #endregion
 
