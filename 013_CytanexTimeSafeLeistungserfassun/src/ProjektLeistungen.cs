@@ -663,10 +663,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         pDetailView.EntferneDatenquelle();
         // When the control sits in the split container panel, that panel is emptied entirely
         // before the control is detached.
-        if (pDetailView.Control.Parent is SplitterPanel)
+        if (pDetailView.Control.Parent is SplitterPanel lPanel)
         {
-          pDetailView.Control.Parent.SuspendLayout();
-          pDetailView.Control.Parent.Controls.Clear();
+          lPanel.SuspendLayout();
+          lPanel.Controls.Clear();
+          lPanel.ResumeLayout();
         }
         // Detaching the parent lets the view be re-added to a panel when the screen is activated
         // again.
