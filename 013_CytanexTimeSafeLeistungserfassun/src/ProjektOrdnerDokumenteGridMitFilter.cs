@@ -34,6 +34,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public override void SetzeDatenquelle<T>(List<T> pDaten)
         {
             base.SetzeDatenquelle(pDaten);
+            if (mGuiController != null)
+            {
+                mGuiController.DeAktivieren();
+                mGuiController.Dispose();
+            }
             // A new controller is built on every data source change, tying the header's text
             // filter and the grid to the entry selected at that moment.
             mGuiController = new GuiControllerProjektOrdnerDokumente(mKontext, mHeader.TextFilterView, mGrid, LiefereSelektiertenEintrag<TProject>());
