@@ -35,8 +35,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
         private Appearance mHeaderDarstellungLaufendeBerechnungHAlignLeft;
 
         /// <summary>
-        /// Holds only the most recently started calculation thread; starting another one replaces
-        /// this reference.
+        /// Holds the running calculation thread; a single-entry run started while it is alive does
+        /// not replace this reference.
         /// </summary>
         private System.Threading.Thread mThreadGridBerechnung;
 
@@ -599,7 +599,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
 
             if (IstEineSpalteMitAsynchroneDatenbefüllungSichtbar) {
                 List<VMRechnung> lSichtbareDatensätze = new List<VMRechnung>() { pVMRechnung };
+                System.Threading.Thread lLaufenderThread = this.mThreadGridBerechnung;
                 StarteAsynchroneBerechnungThread(lSichtbareDatensätze);
+                if (lLaufenderThread != null && lLaufenderThread.IsAlive) {
+                    this.mThreadGridBerechnung = lLaufenderThread;
+                }
             }
         }
         #region Asynchrone Berechnung
@@ -684,8 +688,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                     }
                 }
                 
+                System.Threading.Thread lAktuellerThread = System.Threading.Thread.CurrentThread;
                 lParameter.UIKontext.Send(o => {
-                    BeendeAsynchroneBerechnung();
+                    if (this.mThreadGridBerechnung == lAktuellerThread) {
+                        BeendeAsynchroneBerechnung();
+                    }
                 }, null);
 
             } catch (System.ComponentModel.InvalidAsynchronousStateException) {
