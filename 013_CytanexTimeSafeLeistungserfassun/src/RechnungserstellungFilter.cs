@@ -459,7 +459,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 GuidID = Common.Konstanten.AlleUniqueidentifier,
                 Bezeichnung = Properties.Strings.ComboBoxAlle
             });
-            MandantEinstellung lMandant = lMandanten.FirstOrDefault(x => x.GuidID == ((MandantEinstellung)mComboBoxMandant.SelectedItem).GuidID);
+            MandantEinstellung lMandant = lMandanten.FirstOrDefault(x => mComboBoxMandant.SelectedItem != null && x.GuidID == ((MandantEinstellung)mComboBoxMandant.SelectedItem).GuidID);
             mComboBoxMandant._Daten = lMandanten;
             if (lMandant != null)
             {
