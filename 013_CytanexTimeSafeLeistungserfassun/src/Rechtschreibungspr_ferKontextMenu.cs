@@ -427,9 +427,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // -> Dann wird die Markierung aufgehoben
             if (TextEditor.SelectionLength > 0 )
             {
-                // Moving the start past the selected text makes the paste go in after the marked
-                // passage instead of replacing it.
-                TextEditor.SelectionStart = TextEditor.SelectionStart + TextEditor.SelectionLength;
+                // Removing the selected text first makes the paste replace the marked passage.
+                TextEditor.SelectedText = "";
             }
 
             // Füge darauf den Inhalt von der Zwischenablage ein
