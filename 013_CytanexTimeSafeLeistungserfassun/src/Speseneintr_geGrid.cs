@@ -95,6 +95,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // the column never update the deferred list.
             if (!mGridSpeseneinträge.DisplayLayout.Bands[0].Columns[mSpaltenKeyVerrechnen].Hidden)
             {
+                mGridSpeseneinträge.ClickCell -= mGridSpeseneinträge_ClickCell;
                 mGridSpeseneinträge.ClickCell += mGridSpeseneinträge_ClickCell;
             }
 
