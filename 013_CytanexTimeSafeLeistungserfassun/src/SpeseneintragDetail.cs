@@ -252,6 +252,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // The selected entry is read after the base call, because it is the base class that
             // sets the selection.
             Daten.TExpenseService lAktuellerSpeseneintrag = LiefereSelektiertenEintrag<Daten.TExpenseService>();
+            if (pDaten.Count == 0)
+            {
+                // An empty list clears the display; binding to the type keeps the designer bindings valid.
+                mBindingSourceSpeseneintrag.DataSource = typeof(Daten.TExpenseService);
+                mEreignisseUnterdrücken = false;
+                return;
+            }
 
             // The entry's current employee is passed to the lookup and to the user filter
             // alongside the active-status filter.
