@@ -76,11 +76,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         public override void EntferneDatenquelle()
         {
+            bool ereignisseVorher = this.mEreignisseUnterdrücken;
             this.mEreignisseUnterdrücken = true;
             base.EntferneDatenquelle();
             // Rebinding to the type instead of null keeps the band schema known to the grid, so
             // the designer columns and their layout survive unbinding.
             this.mBindingSource.DataSource = typeof(Cytanex.TimeSafeLeistungserfassung.Daten.Bankverbindung);
+            this.mEreignisseUnterdrücken = ereignisseVorher;
         }
 
         private void mGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
