@@ -62,6 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// Only the first element is bound, so callers pass a one-element list; an empty list
 			// throws here.
 			mBindingSourceBerichtDefinition.DataSource = pDaten[0];
+			mEreignisseUnterdrücken = false;
 		}
 
 		/// <summary>
