@@ -178,10 +178,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             if (e.Row.ListObject is TMasterPubHoliday vFeiertag && e.Row.Hidden == false)
             {
                 // A recurring holiday is shown in the year held by Jahr, not the year stored in
-                // DtDate. A 29 February stored for a recurring holiday throws in a year that is
-                // not a leap year.
+                // DtDate. A 29 February stored for a recurring holiday is shown as 28 February in
+                // a year that is not a leap year.
                 if (vFeiertag.BValidEveryYear == true)
-                    e.Row.Cells[mSpalteDatum].Value = new DateTime(mJahr, vFeiertag.DtDate.Month, vFeiertag.DtDate.Day);
+                    e.Row.Cells[mSpalteDatum].Value = new DateTime(mJahr, vFeiertag.DtDate.Month, Math.Min(vFeiertag.DtDate.Day, DateTime.DaysInMonth(mJahr, vFeiertag.DtDate.Month)));
                 else
                     e.Row.Cells[mSpalteDatum].Value = vFeiertag.DtDate;
 

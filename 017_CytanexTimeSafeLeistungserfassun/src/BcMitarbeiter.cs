@@ -556,6 +556,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         // Durchlaufe alle Jahre zwischen Anfang und Ende des Monats
                         for (int lJahr = 0; lJahr <= pBis.Year - pVon.Year; lJahr++)
                         {
+                            // Ein 29. Februar fällt in einem Jahr ohne Schalttag aus (wie beim Tagesvergleich nach Tag und Monat).
+                            if (lFeiertag.DtDate.Day > DateTime.DaysInMonth(pVon.Year + lJahr, lFeiertag.DtDate.Month)) continue;
                             DateTime lWiederkehrendesFeiertageDatum = new DateTime(pVon.Year + lJahr, lFeiertag.DtDate.Month, lFeiertag.DtDate.Day);
                             // Falls das wiederkehrende Feiertagsdatum im aktuellen Jahr innerhalb des gesuchten Zeitraum liegt, dann addiere die Anzahl Feiertage
                             if (lWiederkehrendesFeiertageDatum.Date >= pVon.Date && lWiederkehrendesFeiertageDatum.Date <= pBis.Date)
