@@ -195,7 +195,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // may clear the stored element.
             this.mFilternMöglich = false;
             this.mUltraComboSuche.Text = pStrukturelement.BezeichnungMitGruppen;
+            this.mStrukturelementselektionMöglich = false;
             this.mUltraComboSuche.PerformAction(UltraComboAction.NextRow);
+            this.mStrukturelementselektionMöglich = true;
             this.mSelektiertesStrukturelement = pStrukturelement;
             this.OnStrukturelementSelektiert(new TätigkeitsGruppenSelektion.StrukturElementSelektiertEventArgs(pStrukturelement));
         }
