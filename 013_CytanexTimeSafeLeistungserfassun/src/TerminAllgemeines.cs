@@ -954,7 +954,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				mPictureBoxInfoKeineSynchronisation.Visible = false;
 				return;
 			}
-			mPictureBoxInfoKeineSynchronisation.Visible = !aktuelleAktivität.Zuständig.OutlookTermineAbgleichen;
+			mPictureBoxInfoKeineSynchronisation.Visible = aktuelleAktivität.Zuständig?.OutlookTermineAbgleichen == false;
 		}
 
 		/// <summary>
