@@ -262,6 +262,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		private void LadeTexteAsync(System.Object pData)
 		{
 			var lParameter = (LetzteTexteAsynchronParameter)pData;
+			try
+			{
 			// The background thread opens its own context and disposes it when done; the UI
 			// thread's context is not shared.
 			using (IKontext lKontext = KontextFactory.Neu(lParameter.KontextParameter))
@@ -280,6 +282,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 				
 				// Methode aktualisiert Propertys, darum eigenen Thread verwenden
 				lParameter.UIKontext.Send(o => AktualisiereLetzteTexte(lLetzteTexte), null);				
+			}
+			}
+			catch (Exception)
+			{
+				// Suggestions are optional; if loading fails, the previous suggestion list stays.
 			}
 		}
 
