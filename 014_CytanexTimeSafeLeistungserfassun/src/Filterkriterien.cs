@@ -262,11 +262,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
       public bool FügeHinzu(Filterkriterien pFilterkriterien)
       {
          bool r = true;
-         // The && short-circuits, so once one key already exists no further entries of
-         // pFilterkriterien are added; the entries before it stay added.
+         // Every entry of pFilterkriterien is tried; keys that already exist are skipped and
+         // make the result false.
          foreach (var i in pFilterkriterien)
          {
-            r = r && FügeHinzu(i.Key, i.Value);
+            r = FügeHinzu(i.Key, i.Value) && r;
          }
 
          return r;
