@@ -687,7 +687,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
                 return;
             }
             //Protokollangabe in URL suchen
-            if(pURL.IndexOf(Konstanten.URLProtokolHTTP) < 0)
+            if(pURL.IndexOf(Konstanten.URLProtokolHTTP, StringComparison.OrdinalIgnoreCase) < 0 && pURL.IndexOf(Konstanten.URLProtokolHTTPS, StringComparison.OrdinalIgnoreCase) < 0)
             {
                 pURL = Konstanten.URLProtokolHTTP + pURL;
             }
