@@ -98,10 +98,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common {
 
 				case Verwendung.AktivitätText:
 
-					var lPlatzhalterVornameZuständig = VorlageMitPlatzhaltern.LieferePlatzhalterMitPräfixSuffix(PlatzhalterWert.AktivitätZuständigVorname.ToString());
+					var lPlatzhalterVornameErsteller = VorlageMitPlatzhaltern.LieferePlatzhalterMitPräfixSuffix(PlatzhalterWert.AktivitätErstellerVorname.ToString());
 					var lPlatzhalterAktivitätLink = VorlageMitPlatzhaltern.LieferePlatzhalterMitPräfixSuffix(PlatzhalterWert.LinkAktivität.ToString());
 
-					return $"Hallo {lPlatzhalterVornameZuständig}" +
+					return $"Hallo {lPlatzhalterVornameErsteller}" +
 							"\r\n\r\nMit dem folgenden Link gelangst du zur Aktivität: " + lPlatzhalterAktivitätLink;
 
 
