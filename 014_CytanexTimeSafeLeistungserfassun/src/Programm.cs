@@ -8,11 +8,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
         public sealed class Global : IKontextParameter
         {
             [ThreadStatic]
-            private static readonly Lazy<Global> lazy = new Lazy<Global>(() => { return new Global(); });
+            private static Lazy<Global> lazy;
 
             public static Global KontextDaten
             {
-                get { return lazy.Value;  }
+                get
+                {
+                    if (lazy == null)
+                        lazy = new Lazy<Global>(() => { return new Global(); });
+                    return lazy.Value;
+                }
             }
 
             private Global()
