@@ -118,8 +118,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common {
     }
 
     public string SchreibeAlsURI(string pProtokoll) {
-      string pServer = Uri.EscapeDataString(this.DbServerName);
-      string pDb = Uri.EscapeDataString(this.DbName);
+      string pServer = Uri.EscapeDataString(this.DbServerName ?? string.Empty);
+      string pDb = Uri.EscapeDataString(this.DbName ?? string.Empty);
       return $"{pProtokoll}://{pServer};{pDb};{this.Typ};{this.IDalsText}";
     }
 
