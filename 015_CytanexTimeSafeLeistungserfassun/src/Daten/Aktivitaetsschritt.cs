@@ -343,16 +343,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             }
             set
             {
-                // With exactly one document present the assignment changes nothing, so an existing
-                // attachment is never replaced or removed through this setter.
+                // With exactly one document present the assignment replaces that document, or
+                // removes it when null is assigned.
                 if (Dokumente.Count == 1)
                 {
                     var dokument = Dokumente.FirstOrDefault();
+
+                    if (!ReferenceEquals(dokument, value))
+                    {
+                        Dokumente.Remove(dokument);
+
+                        if (value != null)
+                        {
+                            Dokumente.Add(value);
+                        }
+                    }
                 }
                 else if (value != null)
                 {
                     // Only reached when the collection is empty or holds two or more entries; a
-                    // null value is ignored, so assigning null never clears the attachment.
+                    // null value is ignored in this branch.
                     Dokumente.Add(value);
                 }
             }
