@@ -173,10 +173,18 @@ public class Bankverbindung :
                 einfügtÜberschrift.AppendLine($"{this.QR_ZahlungsempfängerName}");
             }
 
-            // The house number is not printed in this block, only the street or post box line.
-            if (!string.IsNullOrWhiteSpace(this.QR_ZahlungsempfängerStrassePostfach))
+            // Street or post box and house number share one line; if only one is set it stands alone.
+            if (!string.IsNullOrWhiteSpace(this.QR_ZahlungsempfängerStrassePostfach) && !string.IsNullOrWhiteSpace(this.QR_ZahlungsempfängerHausnummer))
+            {
+                einfügtÜberschrift.AppendLine($"{this.QR_ZahlungsempfängerStrassePostfach} {this.QR_ZahlungsempfängerHausnummer}");
+            }
+            else if (!string.IsNullOrWhiteSpace(this.QR_ZahlungsempfängerStrassePostfach))
             {
                 einfügtÜberschrift.AppendLine($"{this.QR_ZahlungsempfängerStrassePostfach}");
+            }
+            else if (!string.IsNullOrWhiteSpace(this.QR_ZahlungsempfängerHausnummer))
+            {
+                einfügtÜberschrift.AppendLine($"{this.QR_ZahlungsempfängerHausnummer}");
             }
 
             // Postal code and town share one line, e.g. "8000" and "Zürich" give "8000 Zürich"; if
