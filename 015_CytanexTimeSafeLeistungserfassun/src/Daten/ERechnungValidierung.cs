@@ -29,9 +29,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             switch (pValidationEventArgs.Severity)
             {
                 case XmlSeverityType.Error:
-                    // Schema errors are recorded as Warnung, not Fehler, so a document with errors
-                    // still counts as a warning here.
-                    mResultat = Status.Warnung;
+                    // Schema errors are recorded as Fehler, so a document with errors
+                    // counts as failed here.
+                    mResultat = Status.Fehler;
 
                     break;
 
