@@ -152,7 +152,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                       TLanguage = pProjekt.TLanguage,
                       Bankverbindung = pProjekt.Bankverbindung
                     };
-      mZeiteinträge = mZurückgestellteEinträge = mSpeseneinträge = mMaterialeinträge = mPauschalen = mHonorare = mAkontoeinträgeGuthaben = mAkontoeinträgeSchuld = new List<ILeistung>();
+      mZeiteinträge = new List<ILeistung>();
+      mZurückgestellteEinträge = new List<ILeistung>();
+      mSpeseneinträge = new List<ILeistung>();
+      mMaterialeinträge = new List<ILeistung>();
+      mPauschalen = new List<ILeistung>();
+      mHonorare = new List<ILeistung>();
+      mAkontoeinträgeGuthaben = new List<ILeistung>();
+      mAkontoeinträgeSchuld = new List<ILeistung>();
     }
 
     /// <summary>
@@ -522,7 +529,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     {
       get 
       {
-        var lZeiteinträge = mZeiteinträge;
+        var lZeiteinträge = new List<ILeistung>(mZeiteinträge);
         lZeiteinträge.RemoveAll(x => mZurückgestellteEinträge.Contains(x));
         return lZeiteinträge;
       }
@@ -536,7 +543,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     {
       get
       {
-        var lSpeseneinträge = mSpeseneinträge;
+        var lSpeseneinträge = new List<ILeistung>(mSpeseneinträge);
         lSpeseneinträge.RemoveAll(x => mZurückgestellteEinträge.Contains(x));
         return lSpeseneinträge;
       }
@@ -550,7 +557,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
     {
       get
       {
-        var lMaterialeinträge = mMaterialeinträge;
+        var lMaterialeinträge = new List<ILeistung>(mMaterialeinträge);
         lMaterialeinträge.RemoveAll(x => mZurückgestellteEinträge.Contains(x));
         return lMaterialeinträge;
       }
@@ -915,7 +922,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
       {
         if (this.PauschalenErtragNetto != null)
         {
-          return this.PauschalenErtragNetto.Value + (decimal.MinusOne * this.ZuAbschlägeErtragNetto.Value);
+          return this.PauschalenErtragNetto.Value + (decimal.MinusOne * this.ZuAbschlägeErtragNetto.GetValueOrDefault(0m));
         }
         return null;
       }
