@@ -167,7 +167,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ^ ID;
+			return ID;
 		}
 
 		public static bool operator ==(Rundungsart a, Rundungsart b)
@@ -278,7 +278,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 			// e.g. 1.23 gives 25.1 and returns 1.25, and -1.23 gives -25.1 and returns -1.25. The
 			// explicit decimal-to-int conversion throws OverflowException for amounts beyond about
 			// 107,374,182.
-			return (int)(((pBetrag + vorgabe) * 20.0M) + 0.0000000001M) / 20.0M;
+			return (int)(((pBetrag + vorgabe) * 20.0M) + Math.Sign(pBetrag) * 0.0000000001M) / 20.0M;
 		}
 		#region    IListenObjekt Member
 
