@@ -367,13 +367,12 @@ public static class StringExtension
       if (string.IsNullOrWhiteSpace(pText))
         return pText;
       
-      // Only the length is compared with the limit, not the start index; so start 3 with limit 5
-      // on an 8-character text throws because 3+5 is not within bounds only when the sum exceeds
-      // the length.
-      if (pText.Length > pMaximaleLänge)
+      // The remaining length from the start index is compared with the limit, so the result never
+      // reaches past the end of the text.
+      if (pText.Length - pStartIndex > pMaximaleLänge)
         return pText.Substring(pStartIndex, pMaximaleLänge);
       else
-        return pText;
+        return pText.Substring(pStartIndex);
     }
 
     /// <summary>
