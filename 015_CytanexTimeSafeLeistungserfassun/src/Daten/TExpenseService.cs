@@ -486,6 +486,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 			set
 			{
 				Struktur = value;
+				mProjektID = null;
 				if (value == null) { return; }
 
 				//Setze Verrechenbarkeit von Spesen, Material aus Projekt
@@ -508,8 +509,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 		{
 			get
 			{
-				// Cached on first read; a later change of the structure does not update it until
-				// the field is cleared. Without a project the result is int.MinValue.
+				// Cached on first read; assigning TStructure clears the cached value.
+				// Without a project the result is int.MinValue.
 				if (mProjektID == null)
 				{
 					if (Projekt == null)

@@ -887,9 +887,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         {
             get
             {
-                // The project ID is cached after the first successful lookup. A later change of
-                // TStructure does not update it, and a missing project is not cached and is looked
-                // up again on every read.
+                // The project ID is cached after the first successful lookup; assigning
+                // TStructure clears it, and a missing project is not cached and is looked up
+                // again on every read.
                 if (mProjektID == null)
                 {
                     if (Projekt == null)
@@ -1007,6 +1007,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             set
             {
                 Struktur = value;
+                mProjektID = null;
 
                 if (value == null)
                 {
