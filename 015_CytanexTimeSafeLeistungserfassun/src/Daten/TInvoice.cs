@@ -332,7 +332,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             {
                 if (Dokumente.Count == 1)
                 {
-                    Dokumente.ToList()[0] = value;
+                    Dokumente.Remove(Dokumente.First());
+                    if (value != null) Dokumente.Add(value);
                 }
                 else if (value != null)
                 {
@@ -417,7 +418,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             {
                 if (DokumenteERechnungAnhang.Count == 1)
                 {
-                    DokumenteERechnungAnhang.ToList()[0] = value;
+                    DokumenteERechnungAnhang.Remove(DokumenteERechnungAnhang.First());
+                    if (value != null) DokumenteERechnungAnhang.Add(value);
                 }
                 else if (value != null)
                 {
