@@ -298,7 +298,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 		}
 		[NotMapped]
 		public string MandantEinstellungAlsText
-		=> Projekt.MandantEinstellungAlsText;
+		=> Projekt == null ? string.Empty : Projekt.MandantEinstellungAlsText;
 		[NotMapped]
 		public decimal Menge
 		=> DecQuantity;
@@ -915,6 +915,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 			}
 			set
 			{
+				// Must run before DecQuantity changes, otherwise the comparison would already see
+				// the new quantity.
+				InitialisiereAndererBetragVerrechenbar();
+
 				if (value == null)
 				{
 					DecQuantity = decimal.Zero;
@@ -923,10 +927,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 				{
 					DecQuantity = value.Value;
 				}
-
-				// Must run before the recompute check below, which reads .Value of the cached
-				// flag.
-				InitialisiereAndererBetragVerrechenbar();
 
 				//Betrag bei Menge rechnen, falls Verrechnungsart nach Aufwand gewählt ist
 				if (BForInvoice && !mAnderenBetragVerrechnen.Value)

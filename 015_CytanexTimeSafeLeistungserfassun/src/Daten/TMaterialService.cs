@@ -603,6 +603,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         {
             get
             {
+                if (Projekt == null)
+                {
+                    return string.Empty;
+                }
+
                 return Projekt.MandantEinstellungAlsText;
             }
         }
@@ -1419,6 +1424,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             }
             set
             {
+                // Must run before DecQuantity changes, otherwise the comparison would already see
+                // the new quantity.
+                if (TProject != null)
+                {
+                    InitialisiereAndererBetragVerrechenbar();
+                }
+
                 if (value == null)
                 {
                     // A null quantity is stored as zero, because the column is not nullable.
@@ -1431,12 +1443,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
                 if (TProject != null)
                 {
-                    // Must run before DecQuantity feeds into the amount, otherwise the comparison
-                    // would already see the new quantity. Within this setter DecQuantity is
-                    // already updated, so the cache must have been set by an earlier read for the
-                    // old amount to count.
-                    InitialisiereAndererBetragVerrechenbar();
-
                     // The amount is recalculated only for billable projects and only while it was
                     // not entered by hand, so manual amounts survive quantity edits.
                     if (TProject.MaterialeinträgeVerrechenbar && !this.mAnderenBetragVerrechnen.Value)
