@@ -200,7 +200,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         #region IBaumknoten
 
         [NotMapped]
-        public bool BActive { get { return true; } set { this.Struktur().BActive = value; } }
+        public bool BActive { get { return true; } set { var lStruktur = this.Struktur(); if (lStruktur != null) lStruktur.BActive = value; } }
 
         [NotMapped]
         public bool BFreeDef1
@@ -929,7 +929,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         /// reading always returns null.
         /// </summary>
         [NotMapped]
-        public int? LSortIndex { get { return null; } set { this.Struktur().LSortIndex = value; } }
+        public int? LSortIndex { get { return null; } set { var lStruktur = this.Struktur(); if (lStruktur != null) lStruktur.LSortIndex = value; } }
 
         [NotMapped]
         public string MandantEinstellungAlsText
@@ -1305,9 +1305,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             set
             {
                 this.StrProjectName = value;
-                // Unlike Name, this does not check for a missing root structure and fails when
-                // Struktur() returns null.
-                this.Struktur().StrDesignation = value;
+                // Like Name, the root structure's designation is only updated when a root exists.
+                if (this.Struktur() != null)
+                    this.Struktur().StrDesignation = value;
             }
         }
 
