@@ -26,11 +26,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
             SetzeProviderServices(pBenutzeMicrosoftProvider, lProviderInvariantName);
 
-            // One strategy instance is created here and returned by the factory on every request.
-            IDbExecutionStrategy lExecutionStrategy = ErmittleDbExecutionStrategy(pIstAzureSqlDB);
+            // The factory creates a new strategy instance on every request.
 
             // https://msdn.microsoft.com/en-us/LIBRARY/dn307226(v=vs.113).aspx#recommendations
-            SetExecutionStrategy(lProviderInvariantName, () => lExecutionStrategy);
+            SetExecutionStrategy(lProviderInvariantName, () => ErmittleDbExecutionStrategy(pIstAzureSqlDB));
         }
 
         private string LiefereProviderInvariantName(bool pBenutzeMicrosoftProvider)
@@ -124,8 +123,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         }
 
         /// <summary>
-        /// Every exception is treated as retryable, including ones that are not transient, until
-        /// the retry limit is used up.
+        /// Only connection errors (severity 20 and up, which close the connection), timeouts and
+        /// deadlocks are retried, until the retry limit is used up; any other error reaches the
+        /// caller at once.
         /// </summary>
         protected override bool ShouldRetryOn(Exception ex)
         {
@@ -151,7 +151,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
             // Errors while writing the log are swallowed so that logging can never stop the retry
             // decision.
-            return true;
+            return ex is TimeoutException
+                || (ex is SqlException lFehler && IstVorübergehend(lFehler.Number, lFehler.Class))
+                || (ex is Microsoft.Data.SqlClient.SqlException lMdsFehler && IstVorübergehend(lMdsFehler.Number, lMdsFehler.Class));
+        }
+
+        private static bool IstVorübergehend(int pNummer, byte pSchweregrad)
+        {
+            return pNummer == -2 || pNummer == 1205 || pSchweregrad >= 20;
         }
     }
 
