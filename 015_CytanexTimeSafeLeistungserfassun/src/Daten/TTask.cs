@@ -183,8 +183,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                     else
                     {
                         // Any non-null end date marks the entry as 100 percent done. The LDone
-                        // setter then sets the status to Erledigt and writes DtEndDB again.
+                        // setter then sets the status to Erledigt and writes today's date, so the
+                        // chosen date is written back after it.
                         LDone = 100; // erledigt
+                        DtEndDB = value;
                     }
                 }
             }
@@ -371,7 +373,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             }
             set
             {
-                if (mAufgabenStatus != value)
+                if (AufgabenStatus != value)
                 {
                     mAufgabenStatus = value;
 
@@ -655,12 +657,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 {
                     if (Bis != null)
                     {
-                        // Only an end that lies on a different day than the old start is moved. It
+                        // Only an end that lies on the same day as the old start is moved. It
                         // goes to the new start's day and keeps its hour and minute, while seconds
                         // are dropped.
-                        if (Bis.Value.Date != lDtVonAlt.Value.Date)
+                        if (Bis.Value.Date == lDtVonAlt.Value.Date)
                         {
-                            // Von und Bis sind auf verschiedenen Tagen
+                            // Von und Bis sind am selben Tag
 
                             Bis = Von.Value.Date.AddHours(Bis.Value.Hour).AddMinutes(Bis.Value.Minute);
                         }
@@ -957,6 +959,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 // A missing start or end counts as today at midnight. The duration is shown as a
                 // time of day, so 09:00 to 10:30 gives "01:30".
                 var lUhrzeit = ZeitBis - ZeitVon;
+
+                if (lUhrzeit < TimeSpan.Zero)
+                    lUhrzeit = TimeSpan.Zero;
 
                 var lZeit = new DateTime(lUhrzeit.Ticks);
 
