@@ -862,7 +862,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         }
 
         [NotMapped]
-        public string? _KundeProjektGrafisch => Kunde?.ToString() + " / " + TProject!.Name;
+        public string? _KundeProjektGrafisch => Kunde?.ToString() + " / " + TProject?.Name;
 
         [NotMapped]
         public string? _Von
