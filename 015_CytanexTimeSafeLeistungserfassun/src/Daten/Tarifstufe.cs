@@ -128,9 +128,9 @@ public class Tarifstufe : IListenObjekt, IDatenObjekt
   {
     get
     {
-      // Throws NullReferenceException when the instance was built from an ID only, because
+      // Empty when the instance was built from an ID only, because
       // mFunktionsstufe then stays null.
-      return mFunktionsstufe.StrDesignation;
+      return mFunktionsstufe?.StrDesignation ?? string.Empty;
     }
   }
 
@@ -324,9 +324,9 @@ public class Tarifstufe : IListenObjekt, IDatenObjekt
   {
     get
     {
-      // Uses the cached mStundensatz, not Stundensatz, so with a linked object the rate part is
-      // empty; mFunktionsstufe null throws here.
-      return mFunktionsstufe.StrDesignation + "-" + mStundensatz.ToString();
+      // Uses Stundensatz, so with a linked object the rate comes from that object;
+      // without mFunktionsstufe the name part is empty.
+      return mFunktionsstufe?.StrDesignation + "-" + Stundensatz.ToString();
     }
     set
     {
