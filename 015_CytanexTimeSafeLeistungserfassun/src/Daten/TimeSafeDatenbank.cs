@@ -1849,7 +1849,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
       public sealed class tInvoiceRptDefinition
       {
         public const string Name = "tInvoiceRptDefinition";
-        public const int SpaltenAnzahl = 36;
+        public const int SpaltenAnzahl = 45;
 
         public const int l_strAccPayments = 100;
         /// <summary>
@@ -4219,7 +4219,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
       public sealed class ZuAbschlagVorlage
       {
         public const string Name = "ZuAbschlagVorlage";
-        public const int SpaltenAnzahl = 14;
+        public const int SpaltenAnzahl = 16;
 
         public const int l_bezeichnung = 250;
         public const int l_ersteller = 250;
