@@ -456,7 +456,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                                 // hours are added to treat it as due at 17:00 that day. Example: a
                                 // task due on some day becomes due at 17:00 on that day. A
                                 // reminder time is used as it is.
-                                lFälligAm = ((DateTime)(lAufgabe.DtDueDate)).AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
+                                lFälligAm = ((DateTime)(lAufgabe.DtDueDate)).Date.AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
                             }
                             else
                             {
@@ -622,7 +622,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                 // the shown text.
                 if (lTask1.DtDueDate != null)
                 {
-                    ldtFälligAm = ((DateTime)(lTask1.DtDueDate)).AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
+                    ldtFälligAm = ((DateTime)(lTask1.DtDueDate)).Date.AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
                 }
                 else
                 {
@@ -633,7 +633,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls {
                 DateTime ldtFälligAm2;
                 if (lTask2.DtDueDate != null)
                 {
-                    ldtFälligAm2 = ((DateTime)(lTask2.DtDueDate)).AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
+                    ldtFälligAm2 = ((DateTime)(lTask2.DtDueDate)).Date.AddHours(17); //Fälligkeitsdatum plus End-der-Arbeitszeit berechnen
                 }
                 else
                 {

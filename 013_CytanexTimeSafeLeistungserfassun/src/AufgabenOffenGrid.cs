@@ -717,8 +717,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 }
 
                 //Immer vom selben System ausgehen: also um 17:00 fällig (Wichtig im Client-Server-Modus: Der Client darf nicht das aktuelle System-Datum verwenden)
-                DateTime lDueDateX = lTaskX.DtDueDate.HasValue ? lTaskX.DtDueDate.Value.AddHours(17) : lTaskX.DtRemember.Value;
-                DateTime lDueDateY = lTaskY.DtDueDate.HasValue ? lTaskY.DtDueDate.Value.AddHours(17) : lTaskY.DtRemember.Value;
+                DateTime lDueDateX = lTaskX.DtDueDate.HasValue ? lTaskX.DtDueDate.Value.Date.AddHours(17) : lTaskX.DtRemember.Value;
+                DateTime lDueDateY = lTaskY.DtDueDate.HasValue ? lTaskY.DtDueDate.Value.Date.AddHours(17) : lTaskY.DtRemember.Value;
                 return lDueDateY.CompareTo(lDueDateX);
             }
         }

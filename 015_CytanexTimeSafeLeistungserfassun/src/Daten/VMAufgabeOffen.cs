@@ -86,7 +86,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                             // from 17:00 on the 10th.
                             if (this.mAufgabe.DtDueDate != null)
                             {
-                                dtFälligAm = this.mAufgabe.DtDueDate.Value.AddHours(17);
+                                dtFälligAm = this.mAufgabe.DtDueDate.Value.Date.AddHours(17);
                             }
                             break;
                         case AktivitätstypKlassifizierung.Entität.Termin:
