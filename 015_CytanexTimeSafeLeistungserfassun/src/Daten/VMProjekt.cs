@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
 
         public string SpracheAlsText => mProjekt?.TLanguage?.StrDesignation;
 
-        public string RechnungsdruckDefinitionAlsText => mProjekt?.TInvoiceRptDefinition.StrDesignation;
+        public string RechnungsdruckDefinitionAlsText => mProjekt?.TInvoiceRptDefinition?.StrDesignation;
 
         public string NichtInFibuVerbuchenAlsText => mProjekt.NichtInFibuVerbuchenAlsText;
 
