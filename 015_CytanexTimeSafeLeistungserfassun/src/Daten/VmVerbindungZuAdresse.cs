@@ -143,12 +143,12 @@ public class VMVerbindungZuAdresse : VMAdresse, IVerbindung, IÄnderungsverfolgu
     /// <summary>
     /// Liefert das Bild, der Adresse, die von der Verbindung angegeben wird.
     /// </summary>
-    public Image VonBild => Verbindung.VonAdresse._DatenObjektBild;
+    public Image VonBild => Verbindung?.VonAdresse?._DatenObjektBild;
 
     /// <summary>
     /// Liefert das Bild, der Adresse, mit der die VonAdresse verbunden ist
     /// </summary>
-    public Image MitBild => Verbindung.MitAdresse._DatenObjektBild;
+    public Image MitBild => Verbindung?.MitAdresse?._DatenObjektBild;
     
 
     #endregion GUI intern
