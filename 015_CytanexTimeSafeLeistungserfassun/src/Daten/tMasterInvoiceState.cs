@@ -10,7 +10,7 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 namespace Cytanex.TimeSafeLeistungserfassung.Daten
 {
     /// <summary>
-    /// Invoice state row. It has two constructors, and only the parameterless one sets up
+    /// Invoice state row. It has two constructors, and both set up
     /// tInvoices.
     /// </summary>
     [DebuggerDisplay("TMasterInvoiceState: {StrDesignation}")]
@@ -23,10 +23,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         private bool mIstNeu;
 
         /// <summary>
-        /// Builds an unsaved state with a given name and ID. tInvoices stays null here, so adding
-        /// invoices to it throws.
+        /// Builds an unsaved state with a given name and ID. tInvoices starts as an empty
+        /// collection.
         /// </summary>
-        public TMasterInvoiceState(string pBezeichnung, int pID)
+        public TMasterInvoiceState(string pBezeichnung, int pID) : this()
         {
             StrDesignation = pBezeichnung;
             LMasterInvoiceStateID = pID;
