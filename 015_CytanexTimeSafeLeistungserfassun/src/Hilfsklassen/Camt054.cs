@@ -76,7 +76,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         /// </summary>
         private void BildeZahlungen()
         {
-            mZahlungen = new List<Camt054Zahlung>();
+            List<Camt054Zahlung> lZahlungen = new List<Camt054Zahlung>();
 
             XmlNodeList lAccts = mXmlDokument.SelectNodes("//pmnt:Acct", mXmlNamespaceManager);
             if (lAccts != null && lAccts.Count > 0)
@@ -89,13 +89,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             // Die Ntry-Node beinhaltet die Daten der einzelnen Kontobewegungen (Schlussdatum, Valutadatum, Einzelkontobewegungen, etc.)
             XmlNodeList lEinzelBuchungen = mXmlDokument.SelectNodes("//pmnt:Ntry", mXmlNamespaceManager);
             // Each entry is parsed in its constructor, so a bad date in any entry aborts the whole
-            // list. mZahlungen then keeps the entries read so far, and the next access returns
-            // that partial list.
+            // list. mZahlungen then stays unset, and the next access parses the file again.
             foreach (XmlNode lEinzelBuchung in lEinzelBuchungen)
             {
                 Camt054Buchung lBuchung = new Camt054Buchung(this, lEinzelBuchung);
-                mZahlungen.AddRange(lBuchung.Zahlungen);
+                lZahlungen.AddRange(lBuchung.Zahlungen);
             }
+            mZahlungen = lZahlungen;
 
         }
 
