@@ -12,8 +12,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 
         public KulturAdapter(TLanguage.SprachenDB pSprache)
         {
-            // Adaptiere runs once here; assigning Sprache later does not refresh
-            // KulturInformation, which keeps the culture chosen at construction.
+            // Adaptiere runs here and again whenever Sprache is assigned, so
+            // KulturInformation always matches the current language.
             this.mSprache = pSprache;
             this.Adaptiere();
         }
@@ -21,7 +21,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
         public TLanguage.SprachenDB Sprache
         {
             get { return this.mSprache; }
-            set { this.mSprache = value; }
+            set { this.mSprache = value; this.Adaptiere(); }
         }
 
         // Liefert den korrekten c#-Ressourcenstring zum Ressourcenschlüssel für die gewünschte Kultur 
