@@ -376,9 +376,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 				if (ErtragAufwandPauschalenZuZeitErtragAufwandZählen)
 				{
 					// If ZeitErtragIstwert is set after this, it overwrites the added lump sum. So
-					// set the time actual first. A null time actual leaves the sum null, and
-					// setting this twice adds twice.
-					mZeitErtragRecord.Istwert = mZeitErtragRecord.Istwert + value;
+					// set the time actual first. Setting this twice adds twice.
+					mZeitErtragRecord.Istwert = mZeitErtragRecord.Istwert.Addiere(value);
 					// The lump sum row is cleared so that the amount, now included in time, is not
 					// counted a second time in the totals.
 					mPauschalenErtragRecord.Istwert = null;
@@ -398,8 +397,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 				if (ErtragAufwandPauschalenZuZeitErtragAufwandZählen)
 				{
 					// The same order rule applies here: set ZeitAufwandIstwert first, because
-					// setting it later drops the added lump sum. A null on either side gives null.
-					mZeitAufwandRecord.Istwert = mZeitAufwandRecord.Istwert + value;
+					// setting it later drops the added lump sum. Nulls are added as in the totals.
+					mZeitAufwandRecord.Istwert = mZeitAufwandRecord.Istwert.Addiere(value);
 					mPauschalenAufwandRecord.Istwert = null;
 				}
 				else
@@ -418,7 +417,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 				{
 					// Fees are folded into the time revenue actual the same way. Setting this
 					// twice adds the amount twice, and a later ZeitErtragIstwert overwrites it.
-					mZeitErtragRecord.Istwert = mZeitErtragRecord.Istwert + value;
+					mZeitErtragRecord.Istwert = mZeitErtragRecord.Istwert.Addiere(value);
 					mHonorareErtragRecord.Istwert = null;
 				}
 				else
@@ -437,7 +436,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
 				{
 					// Fees are added to the time expense actual. The same order and double-add
 					// rules as above apply.
-					mZeitAufwandRecord.Istwert = mZeitAufwandRecord.Istwert + value;
+					mZeitAufwandRecord.Istwert = mZeitAufwandRecord.Istwert.Addiere(value);
 					mHonorareAufwandRecord.Istwert = null;
 				}
 				else
