@@ -293,11 +293,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             foreach (var lAnrede in llAnreden)
             {
                 if (lAdresszeileLow == lAnrede.Bezeichnung.ToLower())
-                    return pAdressZeile;
+                    return pAdressZeile.Trim();
                 // A match requires a following space, so "Herr" is found in "Herr Meier" but not
                 // in "Herrmann"; the original casing is returned.
                 if (lAdresszeileLow.StartsWith(lAnrede.Bezeichnung.ToLower() + " "))
-                    return pAdressZeile.Substring(0, lAnrede.Bezeichnung.Length);
+                    return pAdressZeile.Trim().Substring(0, lAnrede.Bezeichnung.Length);
             }
             return null;
         }
@@ -308,7 +308,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return pAdressZeile;
             // Removes pAnrede.Length characters from the start and expects the salutation found by
             // SucheAnrede at the start of the line, e.g. "Frau  Dr. X" with "Frau" gives "Dr. X".
-            return pAdressZeile.Substring(pAnrede.Length).Trim();
+            return pAdressZeile.Trim().Substring(pAnrede.Length).Trim();
         }
 
         /// <summary>
