@@ -185,9 +185,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         int lResult = lTempX.CompareTo(lTempY);
         if (lResult == 0)
         {
-          // On equal indices the display value breaks the tie; a null AnzeigeWert on x throws
-          // here.
-          return x.AnzeigeWert.CompareTo(y.AnzeigeWert);
+          // On equal indices the display value breaks the tie; a null AnzeigeWert sorts first.
+          return string.Compare(x.AnzeigeWert, y.AnzeigeWert);
         }
 
         return lResult;
