@@ -248,11 +248,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // hole den RPX-Stream und schreibe ihn in ein Byte-Feld
             using (MemoryStream lMemoryStream = new MemoryStream())
             {
-                // The bytes are read while the writer is still open, so this depends on SaveLayout
-                // leaving everything flushed to the stream.
+                // The bytes are read while the writer is still open, so the writer is flushed
+                // to the stream first.
                 using (XmlWriter lXmlWriter = XmlWriter.Create(lMemoryStream))
                 {
                     pReport.SaveLayout(lXmlWriter);
+                    lXmlWriter.Flush();
                     long lLength = lMemoryStream.Length;
                     // GetBuffer returns the internal buffer, which is usually larger than the
                     // data. Only the first Length bytes are copied. Example: 5000 bytes written
