@@ -207,9 +207,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static void Komprimiere(Dokument pDokument, DokumentKomprimierung.Option pKomprimierung)
         {
-            // Reads the stored bytes raw; if the document is already ZIP-compressed, compressing
-            // with ZIP again wraps it a second time.
-            byte[] daten = pDokument.LiefereDaten();
+            // Reads the stored bytes with any existing compression reversed, so the new option
+            // applies to the original content.
+            byte[] daten = LiefereDaten(pDokument);
             Komprimiere(pDokument, daten, pKomprimierung);
         }
 
