@@ -110,8 +110,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
             foreach (TFavorite lFavorite in pMitarbeiter.Favoriten) {
                 if (lFavorite.LSortOrder < lSortOrder)
                     lFavorite.LSortOrder++;
-                else if (lFavorite.LSortOrder > lSortOrder + 1)
-                    lFavorite.LSortOrder--;
             }
 
             // Erzeuge sets the position to 1 itself, so only a reused entry needs it here.
