@@ -326,12 +326,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static List<TMasterPubHoliday> LiefereFeiertageInAnderenJahrenAmSelbenTag(IKontext pKontext, TMasterPubHoliday pFeiertag)
         {
-            // This compares against every holiday returned by an empty filter, not only those in
+            // This compares against the holidays returned by an empty filter that belong to
             // this holiday's calendar. The holiday itself is excluded because its year matches. A
             // 29 February entry only matches holidays in other leap years.
             List<TMasterPubHoliday> lFeiertage = Liefere(pKontext, Filterkriterien.LeereListe).Where(lFeiertag =>
             {
                 return
+                lFeiertag.Feiertagskalender == pFeiertag.Feiertagskalender &&
                 lFeiertag.DtDate.Year != pFeiertag.DtDate.Year &&
                 lFeiertag.DtDate.Month == pFeiertag.DtDate.Month &&
                 lFeiertag.DtDate.Day == pFeiertag.DtDate.Day;
