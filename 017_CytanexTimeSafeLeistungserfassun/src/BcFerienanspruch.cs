@@ -117,9 +117,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 int lBisYear;
 
-                // With an exit date, entries are created up to the exit year even if pBisDatum
-                // lies later or earlier.
-                if (pMitarbeiter.DtExitDate != null)
+                // With an exit date in a year before pBisDatum, entries are created up to the
+                // exit year only.
+                if (pMitarbeiter.DtExitDate != null && ((DateTime)pMitarbeiter.DtExitDate).Year < pBisDatum.Year)
                 {
                     lBisYear = ((DateTime)pMitarbeiter.DtExitDate).Year;
                 }

@@ -71,6 +71,20 @@ namespace DomainLayer.Tests
         }
 
         [Fact]
+        public void Ferienansprueche_mit_spaeterem_Austritt_nur_bis_zum_verlangten_Jahr()
+        {
+            using (IKontext lKontext = KontextFactory.Neu(ErzeugeDemoDatenbank(), 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                TEmployee lAdmin = BcMitarbeiter.Liefere(lKontext, 1);
+                lAdmin.DtExitDate = new DateTime(2028, 12, 31);
+
+                BcFerienanspruch.ErzeugeFehlendeFerienanspruchEinträge(lKontext, lAdmin, new DateTime(2026, 6, 1));
+                Assert.Equal(2026, lAdmin.Ferienansprüche.Max(x => x.DtDate.Year));
+            }
+        }
+
+        [Fact]
         public void Projektauswahl_in_Bearbeitung_liefert_die_aktiven_Projekte()
         {
             using (IKontext lKontext = KontextFactory.Neu(ErzeugeDemoDatenbank(), 1, false))
