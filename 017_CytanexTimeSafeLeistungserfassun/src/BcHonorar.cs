@@ -166,7 +166,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         private static string ErmittleHonorarText(TFeeTask pHonorarauftrag)
         {
-            return BcHonorarauftragFormel.Validiere(pHonorarauftrag.StrText) != Konstanten.FormelValidierung.EnthältNurEinenText
+            return BcHonorarauftragFormel.Validiere(pHonorarauftrag.StrText) != Konstanten.FormelValidierung.Valide
                        ? pHonorarauftrag.StrText
                        : BcHonorarauftragFormel.ErsetzeFormeln(pHonorarauftrag.StrText, pHonorarauftrag.DtDueDate, pHonorarauftrag.LInterval);
         }

@@ -36,5 +36,15 @@ namespace DomainLayer.Tests
             lRechnung.DtLastDunning = new DateTime(2026, 3, 1);
             Assert.Equal(new DateTime(2026, 3, 11), BcRechnung.BestimmeMahnungZahlbarBis(lRechnung, 10));
         }
+
+        [Fact]
+        public void Honorar_aus_Honorarauftrag_ersetzt_die_Formel_im_Text()
+        {
+            var lAuftrag = new TFeeTask { StrText = "Honorar @%DD%+1@", DtDueDate = new DateTime(2025, 1, 15), ProjektDB = new TProject { TLanguage = new TLanguage() } };
+            var lHonorar = new TFee();
+
+            BcHonorar.ÜbernehmeDaten(ref lHonorar, lAuftrag);
+            Assert.Equal("Honorar Februar 2025", lHonorar.StrText);
+        }
     }
 }
