@@ -411,7 +411,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				if (y != null) { filialenNr2 = y.StrCostCenterNo; }
 
 				// Vergleich durchführen
-				return filialenNr1.CompareTo(filialenNr2);
+				return (filialenNr1 ?? string.Empty).CompareTo(filialenNr2 ?? string.Empty);
 			}
 			#endregion
 		}
