@@ -560,6 +560,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (BcSpeseneintrag.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
             if (BcMaterialeintrag.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
             if (BcPauschale.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
+            if (BcHonorarauftrag.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
             if (BcHonorar.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
             if (BcAkontoeintrag.LiefereAnzahl(pKontext, lFilterkriterien) > 0) return true;
 

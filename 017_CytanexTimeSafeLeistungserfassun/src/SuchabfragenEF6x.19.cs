@@ -146,6 +146,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 lQuery = lQuery.Where(o => o.Honorare.Any(x => x.LInvoiceID == lRechnungsID.Value));
             }
 
+            // As in SucheHonoraraufträge: created or last edited at or after the given moment.
+            DateTime? lLetzteÄnderungNach = pFilterkriterien.LiefereWert(FilterkriteriumArt.LetzteÄnderungNach, (DateTime?)null);
+            if (lLetzteÄnderungNach.HasValue)
+            {
+                lQuery = lQuery.Where(o => (o.DtCreated.HasValue && o.DtCreated >= lLetzteÄnderungNach.Value) || (o.DtEdited.HasValue && o.DtEdited >= lLetzteÄnderungNach.Value));
+            }
+
             int? lKontoID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Konto, (int?)null);
             if (lKontoID.HasValue)
             {

@@ -71,6 +71,27 @@ namespace DomainLayer.Tests
         }
 
         [Fact]
+        public void Projektkontrolle_findet_einen_nach_Zeitpunkt_angelegten_Honorarauftrag()
+        {
+            string lVerbindung = ErzeugeDemoDatenbank();
+            using (System.Data.SqlClient.SqlConnection lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                System.Data.SqlClient.SqlCommand lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "INSERT INTO tFeeTasks (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, lInterval, strText, dtCreated) VALUES (1, 1, 1, 1000, @Datum, 1, 'Honorar', @Datum)";
+                lBefehl.Parameters.AddWithValue("@Datum", new DateTime(2026, 3, 5));
+                lBefehl.ExecuteNonQuery();
+            }
+            using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                TProject lProjekt = BcProjekt.Liefere(lKontext, 1);
+                Assert.True(BcLeistungen.WurdenLeistungenNachZeitpunktVerändert(lKontext, lProjekt, new DateTime(2026, 3, 1)));
+                Assert.False(BcLeistungen.WurdenLeistungenNachZeitpunktVerändert(lKontext, lProjekt, new DateTime(2026, 3, 10)));
+            }
+        }
+
+        [Fact]
         public void Ferienansprueche_mit_spaeterem_Austritt_nur_bis_zum_verlangten_Jahr()
         {
             using (IKontext lKontext = KontextFactory.Neu(ErzeugeDemoDatenbank(), 1, false))
