@@ -168,7 +168,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The store must be a SpeicherEF6x; otherwise the cast yields null and the
                 // resulting failure also surfaces as DatenbankException.
                 SpeicherEF6x    mSpeicher = pKontext.Speicher as SpeicherEF6x;
-                ErgänzeIncludeTabellen(mSpeicher, pIncludeTabellen, pFilterkriterien);
+                pIncludeTabellen = ErgänzeIncludeTabellen(mSpeicher, pIncludeTabellen, pFilterkriterien);
                 return mSpeicher.Suchabfragen.SucheProjekte(pFilterkriterien, pIncludeTabellen);
             }
             catch (Exception vEx)
