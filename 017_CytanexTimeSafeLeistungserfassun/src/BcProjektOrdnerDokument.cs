@@ -101,7 +101,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
           // Links under the base folder are stored relative to it, e.g. base "D:\Ablage" and
           // "D:\Ablage\P1\plan.pdf" give "P1\plan.pdf". LieferePfad rebuilds the full path from
           // this.
-          if (pKompletterPfad.StartsWith(basispfad))
+          if (pKompletterPfad.StartsWith(basispfad)
+            && (pKompletterPfad.Length == basispfad.Length
+              || basispfad.EndsWith(Path.DirectorySeparatorChar.ToString())
+              || basispfad.EndsWith(Path.AltDirectorySeparatorChar.ToString())
+              || pKompletterPfad[basispfad.Length] == Path.DirectorySeparatorChar
+              || pKompletterPfad[basispfad.Length] == Path.AltDirectorySeparatorChar))
           {
             verknüpfung.StrFilename = pKompletterPfad.Substring(basispfad.Length);
             if (verknüpfung.StrFilename.StartsWith(Path.DirectorySeparatorChar.ToString()))
