@@ -79,7 +79,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             TInvoice rechnung = pRechnungViewModel.Rechnung;
 
             // Always two decimals. Example: 1234.5 becomes "1234.50".
-            global::System.String betragAlsText = ErmittleBetrag(pRechnungViewModel).ToString("0.00");
+            global::System.String betragAlsText = ErmittleBetrag(pRechnungViewModel).ToString("0.00", global::System.Globalization.CultureInfo.InvariantCulture);
             ergebnis.Zahlbetragsinformation.Hinzufügen("Betrag", betragAlsText, true);
             ergebnis.Zahlbetragsinformation.Hinzufügen("Währung", rechnung.Währungssymbol, true);
 

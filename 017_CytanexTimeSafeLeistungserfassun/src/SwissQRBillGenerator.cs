@@ -178,7 +178,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                 return null;
                 }
-            return Convert.ToDecimal( pSwissQRCodeDaten.Zahlbetragsinformation.Betrag.Wert );
+            return Convert.ToDecimal( pSwissQRCodeDaten.Zahlbetragsinformation.Betrag.Wert, System.Globalization.CultureInfo.InvariantCulture );
             }
 
         private static List<AlternativeScheme> Adaptiere( AlternativeVerfahren pAlternativeVerfahren )
