@@ -1242,9 +1242,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             foreach (string lDatei in pDateien)
             {
                 string lVerzeichnis = Path.GetDirectoryName(lDatei);
-                // Deletes only files whose directory is the export directory or a leading part of
-                // its path. Archive files elsewhere are never touched.
-                if (BcDokument.ExportVerzeichnis.ToLower().StartsWith(lVerzeichnis.ToLower()))
+                // Deletes only files whose directory is the export directory or lies below it.
+                // Archive files elsewhere are never touched.
+                string lExportVerzeichnis = BcDokument.ExportVerzeichnis.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToLower();
+                string lDateiVerzeichnis = (lVerzeichnis ?? string.Empty).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToLower();
+                if (lDateiVerzeichnis == lExportVerzeichnis || lDateiVerzeichnis.StartsWith(lExportVerzeichnis + Path.DirectorySeparatorChar))
                 {
                     if (File.Exists(lDatei))
                     {
