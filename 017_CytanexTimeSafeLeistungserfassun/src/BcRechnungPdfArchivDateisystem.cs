@@ -58,8 +58,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 				return;
 			}
 
-			// Uses the tenant path when set, otherwise the system path, matching the precedence in
-			// PrüfeKonfiguration.
+			// Uses the tenant path when set and present, otherwise the system path, matching the
+			// precedence and fallback in PrüfeKonfiguration.
 			var pfad	= LiefereDateiVerzeichnis(pSystemeinstellungen, pMandateneinstellung);
 			var dateiname = Path.Combine(pfad, pDateiname);
 			// A missing file is not an error, so calling this twice for the same name is harmless.
@@ -125,6 +125,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik 
 		}
 
 		public static string LiefereDateiVerzeichnis(SystemEinstellungen pSystemeinstellungen, MandantEinstellung pMandantEinstellung) {
+			//Bei fehlerhafter Mandanteneinstellung wird die Systemeinstellung verwendet.
+			if (PrüfeKonfiguration(pSystemeinstellungen, pMandantEinstellung, pPrüfeSchreibzugriff: false).Key == KonfigurationPrüfresultat.OKMitMeldung) {
+				return pSystemeinstellungen.PdfArchivDateisystemPfad;
+			}
 			return LiefereDateiVerzeichnis(pSystemeinstellungen.PdfArchivDateisystemPfad, pMandantEinstellung.PdfArchivDateisystemPfad);
 		}
 		/// <summary>

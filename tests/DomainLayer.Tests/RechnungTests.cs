@@ -1,6 +1,8 @@
+using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
+using System.IO;
 using Xunit;
 
 namespace DomainLayer.Tests
@@ -45,6 +47,21 @@ namespace DomainLayer.Tests
 
             BcHonorar.ÜbernehmeDaten(ref lHonorar, lAuftrag);
             Assert.Equal("Honorar Februar 2025", lHonorar.StrText);
+        }
+
+        [Fact]
+        public void Loeschmarke_liegt_bei_fehlendem_Mandantenordner_im_Systemordner()
+        {
+            string lSystemordner = Path.Combine(Path.GetTempPath(), "PdfArchiv-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(lSystemordner);
+            var lEinstellungen = new SystemEinstellungen(null, null) { PdfArchivDateisystemAktiv = true, PdfArchivDateisystemPfad = lSystemordner, PdfArchivDateisystemDeleteDateiErstellen = true };
+            var lRechnung = new TInvoice { PdfArchivdateiname = "R-1001.pdf",
+                TProject = new TProject { MandantEinstellung = new MandantEinstellung { PdfArchivDateisystemPfad = Path.Combine(lSystemordner, "fehlt") } } };
+
+            BcRechnungPdfArchivDateisystem.ErzeugeDeleteDatei(lEinstellungen, lRechnung);
+
+            Assert.True(File.Exists(Path.Combine(lSystemordner, "R-1001.delete")));
+            Directory.Delete(lSystemordner, true);
         }
     }
 }
