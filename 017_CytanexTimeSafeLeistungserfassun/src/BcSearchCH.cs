@@ -27,7 +27,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             try
             {
                 // keine SearchCH API Url eingetragen dann die Default Url verwenden
-                var url = "http://tel.search.ch/api/";
+                var url = "https://tel.search.ch/api/";
 
                 if (!String.IsNullOrWhiteSpace(pSearchCH_API_Url))
                     url = pSearchCH_API_Url;
@@ -41,8 +41,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                 var restClient = new RestClient(url);
 
-                // Only spaces are turned into '+'. Other characters such as '&' or '#' are passed
-                // through unencoded and can split the query.
+                // Spaces are turned into '+'. Other reserved characters such as '&' or '#' are
+                // percent-encoded.
                 var queryParam = $"?q={BildeSuchparameter(pSuchtext)}";
                 queryParam += $"&maxnum={BildeSuchparameter(pMaxResultate.ToString())}";
 
@@ -98,7 +98,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
             else
             {
-                return pParameter.Replace(" ", "+");
+                return Uri.EscapeDataString(pParameter).Replace("%20", "+");
             }
         }
     }
