@@ -180,9 +180,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 					if (pRechnung.DecCurFactor.HasValue && (!decimal.Equals(pRechnung.DecCurFactor.Value, 1.0m))) 
 					{
 						// The single invoice factor relates only the base currency and the invoice
-						// currency. It is used only when the target is one of them; any other
-						// target falls back to the global rates.
-						if ((mZielwährung.ID == mKontext.SystemEinstellungen.Stammwährung.ID) || (mZielwährung.ID == pRechnung.TMasterCurrency.ID)) 
+						// currency. It is used only when source and target are these two; any other
+						// pair falls back to the global rates.
+						if (((mZielwährung.ID == mKontext.SystemEinstellungen.Stammwährung.ID) && (pQuellwährung.ID == pRechnung.TMasterCurrency.ID)) || ((mZielwährung.ID == pRechnung.TMasterCurrency.ID) && (pQuellwährung.ID == mKontext.SystemEinstellungen.Stammwährung.ID))) 
 						{
 							if (mZielwährung.ID == mKontext.SystemEinstellungen.Stammwährung.ID) 
 							{
