@@ -219,7 +219,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 pZuAbschlagVorlage._AlsGelöschtMarkiert = true;
                 pKontext.Speicher.Entferne(pZuAbschlagVorlage);
             }
-            catch (TextvorlageException)
+            catch (ZuAbschlagVorlageException)
             {
                 // Template exceptions pass through unchanged; every other failure is wrapped as
                 // "entry not deleted".
