@@ -427,7 +427,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.PostFinance
       // Schema errors are collected by the handler instead of being thrown, and each call starts a
       // new validation result.
       XmlSchema lSchema = XmlSchema.Read(new System.IO.StringReader(Cytanex.TimeSafeLeistungserfassung.Properties.Resources.ybInvoice_V2_0_4), null);
-      this.Schemas.Add(lSchema);
+      if (!this.Schemas.Contains(lSchema.TargetNamespace))
+      {
+        this.Schemas.Add(lSchema);
+      }
 
       mValidierung = new ERechnungValidierung();
       ValidationEventHandler lEventHandler = new ValidationEventHandler(mValidierung.ValidationEventHandler);
