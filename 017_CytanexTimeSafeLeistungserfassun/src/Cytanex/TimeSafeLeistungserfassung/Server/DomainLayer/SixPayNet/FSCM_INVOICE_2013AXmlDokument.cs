@@ -301,9 +301,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.SixPayNet {
         /// <returns></returns>
         public ERechnungValidierung Validiere() {
             // The schema is read from the embedded resource on every call and added to this
-            // document's Schemas.
+            // document's Schemas unless its namespace is already present there.
             XmlSchema schema = XmlSchema.Read(new StringReader(Cytanex.TimeSafeLeistungserfassung.Properties.Resources.FSCM_INVOICE_2013A), null);
-            this.Schemas.Add(schema);
+            if (!this.Schemas.Contains(schema.TargetNamespace)) {
+                this.Schemas.Add(schema);
+            }
             // Each call starts a fresh result, so only the outcome of the latest validation is
             // kept.
             mValidierung = new ERechnungValidierung();
