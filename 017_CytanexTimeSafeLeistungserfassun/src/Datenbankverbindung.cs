@@ -204,6 +204,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             Datenbankverbindung lDbVerbindung = Lesen<Datenbankverbindung>(pKonfigurationsDateiname);
             lDbVerbindung.IstAllgemeineVerbindung = pIstAllgemeineVerbindung;
             lDbVerbindung.KonfigurationsDatei = pKonfigurationsDateiname;
+            if (lDbVerbindung.WurdeVomDateiSystemGelesen)
+            {
+                lDbVerbindung.ConnectionString = EntschlüssleDaten(lDbVerbindung.ConnectionString);
+            }
             // Marked as changed so the next save writes the file even without further edits.
             lDbVerbindung.mGeändert = true;
             return lDbVerbindung;

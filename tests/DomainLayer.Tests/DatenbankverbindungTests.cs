@@ -49,6 +49,16 @@ namespace DomainLayer.Tests
         }
 
         [Fact]
+        public void Erzeuge_auf_bestehender_Datei_und_Speichern_behaelt_das_Passwort()
+        {
+            string lDatei = SchreibeVerbindung("Kunde", "Data Source=127.0.0.1,14330;Initial Catalog=TSL;User ID=admin;Password=Geheim123");
+
+            Datenbankverbindung.Erzeuge(lDatei, false).Speichern();
+
+            Assert.Equal("Geheim123", new DatenbankverbindungParameter(Datenbankverbindung.Lesen(lDatei).ConnectionString).Passwort);
+        }
+
+        [Fact]
         public void Manager_liest_die_Dateien_und_laesst_dieselbe_Datenbank_nur_einmal_zu()
         {
             SchreibeVerbindung("A", "Data Source=server1;Initial Catalog=TSL;User ID=a;Password=x");
