@@ -140,13 +140,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public bool LoginDatenSpeichern
         {
-            get { return (bool)this["Persist Security Info"]; }
+            get { return bool.TryParse(Convert.ToString(this["Persist Security Info"]), out bool Wert) && Wert; }
             set { this["Persist Security Info"] = value; }
         }
 
         public int Verbindungstimeout
         {
-            get { return (int)this["connect timeout"]; }
+            get { int.TryParse(Convert.ToString(this["connect timeout"]), out int Wert); return Wert; }
             set { this["connect timeout"] = value; }
         }
 
