@@ -96,6 +96,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         private void FügeDatenbankverbindungenHinzu(DirectoryInfo pRootVerzeichnis)
         {
+            if (!pRootVerzeichnis.Exists) { return; }
             foreach (FileInfo lDatei in pRootVerzeichnis.GetFiles(mSearchPattern, SearchOption.TopDirectoryOnly))
             {
                 Datenbankverbindung lDatenbankverbindung = Datenbankverbindung.Lesen(lDatei.FullName);

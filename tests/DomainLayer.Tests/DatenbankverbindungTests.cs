@@ -74,5 +74,12 @@ namespace DomainLayer.Tests
             Assert.True(lManager.ExistiertVerbindungsdatei("Data Source=Server1;Initial Catalog=TSL;Integrated Security=True", false));
             Assert.False(lManager.ExistiertVerbindungsdatei("Data Source=server2;Initial Catalog=TSL", false));
         }
+
+        [Fact]
+        public void Manager_uebergeht_ein_fehlendes_Verzeichnis()
+        {
+            var lManager = new DatenbankverbindungsManager(false, Path.Combine(mVerzeichnis, "fehlt"));
+            Assert.DoesNotContain(lManager.Datenbankverbindungen, x => x.KonfigurationsDatei.StartsWith(mVerzeichnis));
+        }
     }
 }
