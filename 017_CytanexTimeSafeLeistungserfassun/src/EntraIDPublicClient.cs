@@ -122,6 +122,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// </summary>
         public async Task<IAccount> HoleAccountAusDateiTokenCacheAsync()
         {
+            if (mVerwendeTokenDateiCache)
+                EntraIDTokenDateiCache.DateinameVollständig = mTokenDateiCacheDateinameVollständig;
+
             if (!EntraIDTokenDateiCache.IstTokenVorhanden)
                 return null;
 
