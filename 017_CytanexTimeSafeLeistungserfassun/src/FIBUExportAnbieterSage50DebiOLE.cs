@@ -537,7 +537,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 				if (lBelegLogik.MussBelegGeschriebenWerden(lBuchungssatz))
 				{
 					// Only after Sage 50 accepted the voucher is the voucher number stored; if
-					// saving that fails, the voucher and open item are deleted again so both
+					// saving that fails, the voucher and, for an invoice, its open item are deleted again so both
 					// systems stay consistent.
 					if (mSage50.SchreibeBeleg(lBelegObject, lBelegNr, true))
 					{
@@ -564,7 +564,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 						{
 							mKontext.Speicher.VerwerfeÄnderungen();
 							mSage50.LöscheBeleg(lBelegNr);
-							mSage50.LöscheOP(lOPObject, lBuchungssatz.RechnungsNr);
+							if (!lBuchungssatz.GehörtZuZahlung)
+							{
+								mSage50.LöscheOP(lOPObject, lBuchungssatz.RechnungsNr);
+							}
 							if (lBuchungssatz.GehörtZuZahlung)
 							{
 								mVerbuchungsProtokoll.FügeEintragHinzu(string.Format(Strings.FIBULogBelegFehlerZahlung, lBuchungssatz.ZahlungsNr, Environment.NewLine, lEx.Message), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
