@@ -387,6 +387,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // This is the 1-based position of the credit line inside the current voucher, used to
             // read that line back. The first credit line after the debit is read as 1.
             short lBuchungssatzNr = 0;
+            bool lSollBuchungFehlgeschlagen = false;
 
             foreach (Hilfsklassen.FIBUBuchungssatz lBuchungssatz in pBuchungssätze)
             {
@@ -395,6 +396,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 if (lBelegLogik.MussBelegErzeugtWerden(lBuchungssatz))
                 {
                     lBuchungssatzNr = 0;
+                    lSollBuchungFehlgeschlagen = false;
                     lBelegObjekt = mSage50.ErzeugeBelegObjekt();
 
                     //Belegnummer inkrementieren
@@ -445,10 +447,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                             mVerbuchungsProtokoll.FügeEintragHinzu(String.Format(Properties.Strings.FIBULogBelegFehlerRechnung, lBuchungssatz.RechnungsNr, Environment.NewLine, "ErzeugeBuchungSoll " + mSage50.Fehlermeldung), FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler);
 
                         }
-                        // When the debit fails, the credit step is skipped only for this first
-                        // record. Later records of the same voucher still reach the credit step.
+                        // When the debit fails, the credit step is skipped for this record and
+                        // for all later records of the same voucher.
+                        lSollBuchungFehlgeschlagen = true;
                         continue;
                     }
+                }
+
+                if (lSollBuchungFehlgeschlagen)
+                {
+                    continue;
                 }
 
                 //Jeder Buchungssatz muss in den Beleg mit einem Haben-Satz enthalten sein
