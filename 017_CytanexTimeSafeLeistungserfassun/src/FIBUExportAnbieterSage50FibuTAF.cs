@@ -119,9 +119,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             if(mKonfiguration.KostenträgerBuchung) //Prüfung ob die Kostenträgerbuchung eingestellt ist und alle Projekte Kostenträger haben
             {
-                // Payments are excluded because only invoice postings carry a cost-unit line;
+                // Payments without VAT are excluded because they carry no cost-unit line;
                 // Distinct keeps one log entry per project even when it has several postings.
-                List<TProject> mProjekteOhneKostenträger = pBuchungssätze.Where(lBuchungssatz => lBuchungssatz.Projekt != null && lBuchungssatz.Projekt.TCostUnit == null && lBuchungssatz.Zahlung == null).Select(lBuchungssatz => lBuchungssatz.Projekt).Distinct().ToList();
+                List<TProject> mProjekteOhneKostenträger = pBuchungssätze.Where(lBuchungssatz => lBuchungssatz.Projekt != null && lBuchungssatz.Projekt.TCostUnit == null && (lBuchungssatz.Zahlung == null || lBuchungssatz.MWSTSchlüssel != null)).Select(lBuchungssatz => lBuchungssatz.Projekt).Distinct().ToList();
 
                 foreach(TProject mProjekt in mProjekteOhneKostenträger)
                 {
@@ -312,7 +312,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                                  "{Bk AccId=" + mBuchungsSatz.KontonummerHaben + " Type=1 CAcc=" + mBuchungsSatz.KontonummerSoll + " TaxId=" + mBuchungsSatz.MWSTFibuCode + " ValNt=" + mBetragNettoStammFW.ToString("0.00") + " ValTx=" + mBetragMWSTStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
 
                                 if (mKonfiguration.MitKostenrechnung)
-                                    mBuchungstext += "{Bk AccId=" + mBuchungsSatz.KostenträgerNr + " Type=1 CAcc=" + mBuchungsSatz.KontonummerHaben + " BType=1 ValNt=" + mBetragBruttoStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
+                                    mBuchungstext += "{Bk AccId=" + mBuchungsSatz.KostenträgerNr + " Type=1 CAcc=" + mBuchungsSatz.KontonummerHaben + " BType=1 ValNt=" + mBetragNettoStammFW.ToString("0.00") + " ValFW=" + mBuchungsSatz.BetragNetto.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
 
                                 mBuchungstext += "{BK AccId=" + mBuchungsSatz.MWSTKontonummer + " Type=1 CAcc=" + mBuchungsSatz.KontonummerSoll + " BType=2 ValNt=" + mBetragMWSTStammFW.ToString("0.00") + " ValTx=" + mBetragNettoStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}}" + Environment.NewLine;
                             }
@@ -374,7 +374,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                                                     "{Bk AccId=" + mBuchungsSatz.KontonummerHaben + " Type=1 CAcc=" + mBuchungsSatz.KontonummerSoll + " TaxId=" + mBuchungsSatz.MWSTFibuCode + " ValNt=" + mBetragNettoStammFW.ToString("0.00") + " ValTx=" + mBetragMWSTStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
 
                                 if (mKonfiguration.MitKostenrechnung)
-                                    mBuchungstext += "{Bk AccId=" + mBuchungsSatz.KostenträgerNr + " Type=1 CAcc=" + mBuchungsSatz.KontonummerHaben + " BType=1 ValNt=" + mBetragBruttoStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
+                                    mBuchungstext += "{Bk AccId=" + mBuchungsSatz.KostenträgerNr + " Type=1 CAcc=" + mBuchungsSatz.KontonummerHaben + " BType=1 ValNt=" + mBetragNettoStammFW.ToString("0.00") + " ValFW=" + mBuchungsSatz.BetragNetto.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}" + Environment.NewLine;
 
                                     mBuchungstext += "{BK AccId=" + mBuchungsSatz.MWSTKontonummer + " Type=1 CAcc=" + mBuchungsSatz.KontonummerSoll + " BType=2 ValNt=" + mBetragMWSTStammFW.ToString("0.00") + " ValTx=" + mBetragNettoStammFW.ToString("0.00") + " ValFW=" + mBetragBruttoFW.ToString("0.00") + " Text=" + mBuchungsSatz.Buchungstext + "}}" + Environment.NewLine;
                             }
