@@ -48,7 +48,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         [LokalisiertesDescriptionAttribute("DescriptionAttributeBexioRESTAPIUrl", "URL des REST API, standarmässig ist dies: https://api.bexio.com/")]
         [LokalisiertesDisplayNameAttribute("DisplayNameAttributeBexioRESTAPIUrl", "P04 REST API URL")]
-        [System.ComponentModel.Editor(typeof(FolderNameEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string RESTAPIURL
         {
             get

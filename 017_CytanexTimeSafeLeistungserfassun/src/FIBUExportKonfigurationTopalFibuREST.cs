@@ -88,7 +88,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <summary>
         /// <para>CM: EXPORT_TOPAL_FIBU_REST_P01G57</para>
         /// </summary>
-        [Editor(typeof(FolderNameEditor), typeof(UITypeEditor))]
         [LokalisiertesDescription("DescriptionAttributeRESTAPIUrl", "URL des REST API, standarmässig ist dies: https://[SERVERNAME]:9001/api/v1/ (wird im Topal Server Agent aktiviert und konfiguriert)")]
         [LokalisiertesDisplayName("DisplayNameAttributeRESTAPIUrl", "P05 REST API URL")]
         public string RESTAPIURL
