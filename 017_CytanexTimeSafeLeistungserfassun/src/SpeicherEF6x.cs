@@ -38,7 +38,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             mNurLesezugriff = pNurLesezugriff;
 
             // Without a connection string, mTSLDB and mSuchabfragen stay null and every database
-            // member below would fail. Dispose would throw on mTSLDB.Dispose.
+            // member below would fail. Dispose skips the context in that case.
             if (String.IsNullOrEmpty(pKontext.Parameter.ConnectionString)) return;
 
             var lTSLDBVerbindung = new DatenbankverbindungParameter(pKontext.Parameter.ConnectionString);
@@ -71,11 +71,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         /// <param name="pSqlBefehl">zum Speichern verwendeter Sql-String</param>
         protected virtual void OnSpeicherZugriff(String pSqlBefehl)
         {
-            // With a subscriber, only statements that start with "select" are forwarded. Without a
+            // With a subscriber, only statements that do not start with "select" are forwarded. Without a
             // subscriber the method returns in every case and does nothing.
             if (SpeicherZugriff != null)
             {
-                if (pSqlBefehl.ToLower().StartsWith("select"))
+                if (pSqlBefehl.ToLower().StartsWith("select") == false)
                 {
                     SpeicherZugriffEventArgs lInternesEvent = new SpeicherZugriffEventArgs();
                     lInternesEvent.SqlBefehl = pSqlBefehl;
@@ -127,7 +127,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             }
 
             mSuchabfragen = null;
-            mTSLDB.Dispose();
+            if (mTSLDB != null) mTSLDB.Dispose();
         }
 
         #endregion
@@ -388,7 +388,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // The old context is disposed and a new one is built from the same parameters. All
             // tracked objects and pending changes are dropped. The ObjectMaterialized handler is
-            // not registered on the new context, and mSuchabfragen still refers to the old one.
+            // registered on the new context, and mSuchabfragen is rebuilt for it.
             if (mTSLDB != null) mTSLDB.Dispose();
 
             // Kontext neu erzeugen.
@@ -396,6 +396,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             var lIstAzureSqlDatenbank = BcSpeicher.IstAzureSqlDatenbank(lTSLDBVerbindung.ServerName);
             var lNET48Client = mKontext.Parameter.IstNET48Client;
             mTSLDB = new TSLDB(lTSLDBVerbindung.ConnectionString, lNET48Client, lIstAzureSqlDatenbank, mNurLesezugriff);
+            ((IObjectContextAdapter)mTSLDB).ObjectContext.ObjectMaterialized += ObjectContext_ObjectMaterialized;
+            mSuchabfragen = new SuchabfragenEF6x(mTSLDB, this);
         }
 
         /// <summary>
@@ -662,7 +664,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 // An object that does not implement IDatenObjekt becomes null through the as cast,
                 // and the call then fails.
-                FügeHinzu(pObjekt as IDatenObjekt);
+                var lDatenObjekt = pObjekt as IDatenObjekt;
+                lDatenObjekt._IstNeu = true;
+                mTSLDB.Set(BestimmeTyp(lDatenObjekt)).Add(lDatenObjekt);
                 return true;
             }
             return false;
