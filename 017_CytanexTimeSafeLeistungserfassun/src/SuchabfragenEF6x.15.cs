@@ -93,9 +93,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
                     default:
                         {
-                            // With several project IDs, only the first project structure entry of
-                            // each activity is compared with the list.
-                            lSQL = lSQL.Where(o => pProjektIDs.Contains(o.ProjektstrukturEintraege.FirstOrDefault().Projektid));
+                            // With several project IDs, every project structure entry of each
+                            // activity is compared with the list.
+                            lSQL = lSQL.Where(o => o.ProjektstrukturEintraege.Any(x => pProjektIDs.Contains(x.Projektid)));
                             break;
                         }
                 }
