@@ -122,9 +122,10 @@ public partial class SuchabfragenEF6x
                             lMaterialservices = lMaterialservices.Where(o => lProjektStatusIDs.Contains(o.Struktur.ProjektDB.TinState));
                             break;
                         case ProjektStatus.Konstanten.LaufendUndPausiert:
-                            // Compared against the Abgeschlossen constant itself, not the expanded
-                            // group, so other completed-type status IDs still pass this condition.
-                            lMaterialservices = lMaterialservices.Where(o => o.Struktur.ProjektDB.TinState != (Int32)ProjektStatus.Konstanten.Abgeschlossen);
+                            // Compared against the expanded Abgeschlossen group, so custom
+                            // completed-type status IDs are excluded as well.
+                            Int32[] lAbgeschlosseneStatusIDs = ProjektStatusListe.Instanz.Liefere(ProjektStatus.Konstanten.Abgeschlossen).Select(lProjektStatus => lProjektStatus.ID).ToArray();
+                            lMaterialservices = lMaterialservices.Where(o => !lAbgeschlosseneStatusIDs.Contains(o.Struktur.ProjektDB.TinState));
                             break;
                         default:
                             // Any other number is taken as a concrete status ID and matched
