@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             #region kein Kontakt / keine Organisation
 
-            int? lKeineOrgOderKontakt = pFilterkriterien.LiefereWert<int?>(FilterkriteriumArt.KeineOrganisationOderKontakt);
+            bool? lKeineOrgOderKontakt = pFilterkriterien.LiefereWert<bool?>(FilterkriteriumArt.KeineOrganisationOderKontakt);
 
             if (lKeineOrgOderKontakt.HasValue == true)
             {
