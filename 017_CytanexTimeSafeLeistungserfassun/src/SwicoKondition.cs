@@ -19,7 +19,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 return $"0:{FristInTagen:0}";
             }
 
-            return $"{Prozentsatz.Value:0.0}:{FristInTagen:0}";
+            return System.FormattableString.Invariant($"{Prozentsatz.Value:0.0}:{FristInTagen:0}");
         }
     }
 }
