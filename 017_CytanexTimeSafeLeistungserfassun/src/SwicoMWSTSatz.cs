@@ -28,12 +28,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             if (NettoBetrag.HasValue)
             {
                 // One decimal for the rate and two for the amount, e.g. 7.7 and 1000 give
-                // "7.7:1000.00", using the current culture's decimal separator.
-                result = Prozentsatz.ToString("0.0") + ":" + NettoBetrag.Value.ToString("0.00");
+                // "7.7:1000.00", always using a period as the decimal separator.
+                result = Prozentsatz.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + ":" + NettoBetrag.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
-                result = Prozentsatz.ToString("0.0");
+                result = Prozentsatz.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
             }
             return result;
         }

@@ -2,13 +2,16 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace DomainLayer.Tests
 {
     /// <summary>
-    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist.
+    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist; die Swico-Rechnungsinformationen der QR-Rechnung.
     /// </summary>
     public class RechnungTests
     {
@@ -62,6 +65,23 @@ namespace DomainLayer.Tests
 
             Assert.True(File.Exists(Path.Combine(lSystemordner, "R-1001.delete")));
             Directory.Delete(lSystemordner, true);
+        }
+
+        [Fact]
+        public void Swico_Rechnungsinformationen_schreiben_Dezimalpunkte_auch_unter_deutscher_Kultur()
+        {
+            CultureInfo lKultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                string lInformationen = BcQRRechnungsinformationenSwico.Erzeuge("77", new DateTime(2026, 12, 10), "", "", null, null,
+                    new List<SwicoMWSTSatz> { new SwicoMWSTSatz(8.1m, 1000m) }, null, new List<SwicoKondition> { new SwicoKondition { Prozentsatz = 2m, FristInTagen = 10 } });
+                Assert.EndsWith("/32/8.1:1000.00/33//40/2.0:10", lInformationen);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = lKultur;
+            }
         }
     }
 }
