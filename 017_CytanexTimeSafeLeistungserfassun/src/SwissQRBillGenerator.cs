@@ -119,6 +119,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // stream to stay open for as long as the Bitmap lives.
                 MemoryStream vSpeicherstrom = new MemoryStream();
                 vLeinwand.WriteTo( vSpeicherstrom );
+                vSpeicherstrom.Position = 0;
                 vBild = new Bitmap( vSpeicherstrom );
                 }
             return vBild;
