@@ -74,7 +74,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 ergebnis.FeriensaldoFormatiert = ergebnis.FeriensaldoInTagen.FormatiereFerienwert(ergebnis.SollzeitProTagBei100ProzentAnstellungInSekunden ?? 0);
                 // Part-time scaling runs only for employment other than 100 and 0 percent; 0 is
                 // skipped, and at 100 the scaled value would equal the unscaled one.
-                if ((ergebnis.AnstellungStichtagInProzent != 100) && (ergebnis.AnstellungStichtagInProzent != 0))
+                if ((ergebnis.AnstellungStichtagInProzent != 100) && (ergebnis.AnstellungStichtagInProzent != 0) && ((ergebnis.SollzeitStichtagInSekunden ?? 0) != 0))
                 {
                     // Converts days at full-time into days at the employee's own hours, e.g. 10
                     // days * 28800 s / 14400 s = 20 days at 50 percent. This divides by the target
@@ -101,7 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 {
                     ergebnis.FerienbezugIn100ProzentTagen = BcMitarbeiter.BerechneFerienbezügeInTagen(pKontext, pMitarbeiterID, pVon.Value, pBis);
                     ergebnis.FerienbezugIn100ProzentTagenFormatiert = ergebnis.FerienbezugIn100ProzentTagen.Value.FormatiereFerienwert(ergebnis.SollzeitProTagBei100ProzentAnstellungInSekunden ?? 0);
-				    if ((ergebnis.AnstellungStichtagInProzent != 100) && (ergebnis.AnstellungStichtagInProzent != 0))
+				    if ((ergebnis.AnstellungStichtagInProzent != 100) && (ergebnis.AnstellungStichtagInProzent != 0) && ((ergebnis.SollzeitStichtagInSekunden ?? 0) != 0))
 				    {
 				        // Same part-time scaling as the vacation balance above, with vacation
 				        // taken treated as zero if it is missing.
