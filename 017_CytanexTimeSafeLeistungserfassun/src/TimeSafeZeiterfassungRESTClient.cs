@@ -88,9 +88,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
          var lWebclientUrlKomplettiert = HilfsFunktionen.KomplettiereURL(pWebclientURL);
          // "/API/V1/" wird in pWebclientURL bereits mitgeliefert. Somit prüfen ob es bereits vorhanden ist.
-         if (lWebclientUrlKomplettiert.EndsWith(REST_API_ENDPUNKT_RELATIV))
+         if (lWebclientUrlKomplettiert.TrimEnd('/').EndsWith(REST_API_ENDPUNKT_RELATIV))
          {
-            return lWebclientUrlKomplettiert;
+            return lWebclientUrlKomplettiert.TrimEnd('/');
          }
          if (!lWebclientUrlKomplettiert.EndsWith("/"))
          {
