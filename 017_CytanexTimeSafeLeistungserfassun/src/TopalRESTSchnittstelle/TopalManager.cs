@@ -164,7 +164,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
       lMethode = $"{Ressourcen.Clients}/{pTopalMandantID}/{Ressourcen.Parties}/{lTopalAdresseID}/{Ressourcen.Debtor}";
 
-      Task.Run (() => pTopalRESTClient.ErstelleRessource<TopalAdresseDebitor> (lMethode, lDebitor));
+      Task.Run (() => pTopalRESTClient.ErstelleRessource<TopalAdresseDebitor> (lMethode, lDebitor)).Wait ();
 
       return lTopalAdresseTask.Result;
     }
@@ -224,7 +224,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 
       lMethode = $"{Ressourcen.Clients}/{pTopalMandantID}/{Ressourcen.Parties}/{lTopalAdresseID}/{Ressourcen.Debtor}";
 
-      Task.Run (() => pTopalRESTClient.ErstelleRessource<TopalAdresseDebitor> (lMethode, lDebitor));
+      Task.Run (() => pTopalRESTClient.ErstelleRessource<TopalAdresseDebitor> (lMethode, lDebitor)).Wait ();
 
       return lTopalAdresseTask.Result;
     }
@@ -506,7 +506,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
     {
       string lMethode = $"{Ressourcen.Clients}/{pTopalMandantID}/{Ressourcen.FiscalYears}/{pTopalGeschäftsjahrID}/{Ressourcen.Receivables}/{Ressourcen.Invoices}/{pTopalRechnungID}";
 
-      Task.Run (() => pTopalRESTClient.LöscheRessource (lMethode));
+      Task.Run (() => pTopalRESTClient.LöscheRessource (lMethode)).Wait ();
     }
 
     #endregion
