@@ -46,7 +46,7 @@ namespace Berichte.Tests
             {
                 lVerbindungDemo.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lVerbindungDemo.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql")) + "\n" + pZusätzlichesSql;
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql")) + "\n" + pZusätzlichesSql;
                 lBefehl.ExecuteNonQuery();
             }
             System.Data.SqlClient.SqlConnection.ClearAllPools();

@@ -98,7 +98,7 @@ namespace Berichte.Tests
             {
                 lVerbindungDemo.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lVerbindungDemo.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tMasterAccounts (lMasterAccountID, strAccountNo, strDesignation, tinType, aktiv) VALUES (0, '3400', 'Ertrag', 0, 1)
 INSERT INTO tInvoices (lInvoiceNo, lCurrencyID, lLanguageID, lCreatorID, lProjectID, bankverbindungid, dtPerDate, dtInvoiceDate, decAmount, strAddress, strCondition, lTermOfPayment, lInvoiceRptDefinitionID, tinRundungsart, erstelltam)
 VALUES (1, 1, 0, 1, 1, '00000000-0000-0000-0000-000000000000', '2026-12-10', '2026-12-10', 2500, 'Muster AG', '30 Tage', 30, 0, 1, '2026-12-10')

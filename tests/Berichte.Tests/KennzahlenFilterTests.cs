@@ -65,7 +65,7 @@ namespace Berichte.Tests
             {
                 lVerbindungDemo.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lVerbindungDemo.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tOrganizations (strDesignation, bUseForInvoiceAddress, aktiv, ersteller, erstelltam) VALUES (N'Beispiel GmbH', 0, 1, N'admin', '2026-01-01')
 INSERT INTO tProjects (lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten)
 VALUES (2, 1, 'P-002', 'Umbau', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)

@@ -43,7 +43,7 @@ namespace Berichte.Tests
                 lDb.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lDb.CreateCommand();
                 // Demodaten (Projekt 1 mit der Tätigkeit auf Struktur 2) und ein zweites Projekt mit Spesen auf seiner Wurzel.
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql")) + @"
 SET IDENTITY_INSERT [dbo].[tProjects] ON
 INSERT INTO [dbo].[tProjects] ([lProjectID], [lOrganizationID], [lCurrencyID], [strProjectNo], [strProjectName], [dtCreation], [tinState], [bTimeServicesInvoicible], [bExpenseServicesInvoicible], [bVisibleForAll], [bProductive], [bNoTax], [lInvoiceRptDefinitionID], [spracheid], [bDoNotBookToFIBU], [lMasterInvCondID], [tinRundungsart], [mandanteinstellungid], [bankverbindungid], [ertragskontospesenausstammdaten], [ertragskontomaterialausstammdaten]) VALUES (2, 1, 1, 'P-002', 'Umbau', '2026-01-01', 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 1, '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', 0, 0)
 SET IDENTITY_INSERT [dbo].[tProjects] OFF

@@ -109,7 +109,7 @@ INSERT INTO tAccPayments (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, 
             {
                 lSql.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lSql.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql")) + cDaten;
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql")) + cDaten;
                 lBefehl.ExecuteNonQuery();
             }
             // Die Rechnungsnummer des Vorschlags liest BcRechnung über die Sitzungsdaten des Programms.

@@ -30,7 +30,7 @@ namespace DomainLayer.Tests
             {
                 lVerbindungDemo.Open();
                 System.Data.SqlClient.SqlCommand lBefehl = lVerbindungDemo.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql"));
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql"));
                 lBefehl.ExecuteNonQuery();
             }
             System.Data.SqlClient.SqlConnection.ClearAllPools();

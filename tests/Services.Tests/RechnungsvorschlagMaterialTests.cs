@@ -28,7 +28,7 @@ namespace Services.Tests
 			using (SqlConnection lVerbindungSql = new SqlConnection(lVerbindung))
 			{
 				lVerbindungSql.Open();
-				new SqlCommand(File.ReadAllText(Path.Combine(lWurzel.FullName, "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+				new SqlCommand(File.ReadAllText(Path.Combine(lWurzel.FullName, "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tInvoices (lInvoiceNo, lCurrencyID, lLanguageID, lCreatorID, lProjectID, bankverbindungid, dtPerDate, dtInvoiceDate, decAmount, strAddress, strCondition, lTermOfPayment, lInvoiceRptDefinitionID, tinRundungsart, erstelltam) VALUES (1, 1, 0, 1, 1, '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '2026-11-30', '2026-11-30', 81.10, 'Muster AG', '30 Tage', 30, 1, 1, '2026-11-30')
 INSERT INTO tMaterialServices (lInvoiceID, lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity, decExternallyCosts, decAmountInvoiced, strRemarks) VALUES (1, 1, 1, 1, 1, 1, '2026-11-20', 3, 25, 75, 'Kabel November')
 INSERT INTO tMaterialServices (lStructureID, lEmployeeID, lCurrencyID, lMasterMaterialID, lIncomeAccountID, dtDate, decQuantity, decExternallyCosts, decAmountInvoiced, strRemarks) VALUES (1, 1, 1, 1, 1, '2026-12-10', 2, 25, 50, 'Kabel Dezember')

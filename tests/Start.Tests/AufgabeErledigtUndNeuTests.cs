@@ -32,7 +32,7 @@ namespace Start.Tests
             string lKopie = @"
 INSERT INTO tTasks (lCreatorID, lResponsibleID, lOrganizationID, lProjectID, dtCreation, strSubject, tinState, tinPriority, lDone, aktivitaetstypid, outlooksichtbarkeit)
 SELECT lCreatorID, lResponsibleID, lOrganizationID, lProjectID, dtCreation, N'{0}', tinState, tinPriority, lDone, aktivitaetstypid, outlooksichtbarkeit FROM tTasks WHERE lTaskID = 1";
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"))
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql"))
                 + string.Format(lKopie, "Zweite Aufgabe") + string.Format(lKopie, "Dritte Aufgabe"));
             // Das Cockpit zeigt die in den letzten zehn Tagen empfangenen Aufgaben.
             mDatenbank.Wert("UPDATE tTasks SET dtCreation = @p0", DateTime.Today.AddDays(-1));

@@ -24,7 +24,7 @@ namespace Start.Tests
         public BerichtAnzeigeSelektionTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace Start.Tests
             {
                 return;
             }
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tFavorites (lActivityID, lEmployeeID, lSortOrder, strDesignation) VALUES (1, 1, 1, N'Programmierung')
 INSERT INTO tFavorites (lActivityID, lEmployeeID, lSortOrder, strDesignation) VALUES (1, 1, 2, N'Entwurf')
 INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, dtTo, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 0, 1, @p0, @p1, 3600, 3600, 120, 1, 1)",

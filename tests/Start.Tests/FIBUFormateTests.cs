@@ -40,7 +40,7 @@ namespace Start.Tests
             Environment.SetEnvironmentVariable("FIBUNT_DATEN", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FibuNT.json"));
             if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tOrganizations")) == 0)
             {
-                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
             }
             // Debitorenkonto, Kundennummer, Kostenträger (Sage 200) und der FIBU-Code der Zahlungskondition (Topal: 30N, Sage 200: 30);
             // je Format eine neue Leistung, damit seine Rechnung einen Betrag hat (verbuchte Rechnungen werden nicht nochmals angeboten).

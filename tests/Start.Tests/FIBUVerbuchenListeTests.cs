@@ -23,7 +23,7 @@ namespace Start.Tests
         public FIBUVerbuchenListeTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten
                 + " UPDATE tMasterCurrencies SET strDebtorAccountNo = '1100' UPDATE tMasterInvConditions SET fibucode = '30'");
         }
 

@@ -24,7 +24,7 @@ namespace Start.Tests
         public FIBUVerbuchenZahlungenTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten
                 + " UPDATE tMasterCurrencies SET strDebtorAccountNo = '1100' UPDATE tMasterInvConditions SET fibucode = '30'"
                 + " INSERT INTO tMasterAccounts (strAccountNo, strDesignation, tinType, aktiv) VALUES ('1020', 'Bank', 3, 1)");
         }

@@ -33,7 +33,7 @@ namespace Start.Tests
             {
                 return;
             }
-            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"));
+            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql"));
             string lProjekt2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tProjects]")).Replace("VALUES (1, 1, 1, 'P-001', 'Website'", "VALUES (2, 1, 1, 'P-002', 'Shop'");
             string lAufgabe2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tTasks]")).Replace("VALUES (1, ", "VALUES (2, ").Replace("Angebot nachfassen", "Offerte schreiben");
             mDatenbank.Wert(lDemodaten + "\nSET IDENTITY_INSERT [dbo].[tProjects] ON\n" + lProjekt2 + "\nSET IDENTITY_INSERT [dbo].[tProjects] OFF\nSET IDENTITY_INSERT [dbo].[tTasks] ON\n" + lAufgabe2 + @"

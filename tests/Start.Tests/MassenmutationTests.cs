@@ -33,7 +33,7 @@ namespace Start.Tests
             {
                 return;
             }
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tProjects (lOrganizationID, lCurrencyID, strProjectNo, strProjectName, dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten)
     SELECT lOrganizationID, lCurrencyID, 'P-002', 'Intranet', dtCreation, tinState, bTimeServicesInvoicible, bExpenseServicesInvoicible, bVisibleForAll, bProductive, bNoTax, lInvoiceRptDefinitionID, spracheid, bDoNotBookToFIBU, lMasterInvCondID, tinRundungsart, mandanteinstellungid, bankverbindungid, ertragskontospesenausstammdaten, ertragskontomaterialausstammdaten FROM tProjects
 INSERT INTO Attribut (attributid, bezeichnung_de, gruppe_de, datentyp, klasseid, position, zeigeinliste, ersteller, erstelltam) VALUES ('" + mArchiviert + @"', 'Archiviert', 'Frei', 4, 1, 1, 1, 'admin', '2026-01-01')

@@ -26,7 +26,7 @@ namespace Start.Tests
         public NeueAktivitätSpeichernTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")));
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")));
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace Start.Tests
             {
                 return;
             }
-            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql"));
+            string lDemodaten = File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql"));
             string lProjekt2 = lDemodaten.Split('\n').Single(x => x.StartsWith("INSERT INTO [dbo].[tProjects]")).Replace("VALUES (1, 1, 1, 'P-001', 'Website'", "VALUES (2, 1, 1, 'P-002', 'Shop'");
             mDatenbank.Wert(lDemodaten + "\nSET IDENTITY_INSERT [dbo].[tProjects] ON\n" + lProjekt2 + @"
 SET IDENTITY_INSERT [dbo].[tProjects] OFF

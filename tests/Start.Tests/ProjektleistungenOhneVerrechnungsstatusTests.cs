@@ -23,7 +23,7 @@ namespace Start.Tests
         public ProjektleistungenOhneVerrechnungsstatusTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tAccPayments (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText) VALUES (1, 1, 1, 1000, '2026-03-02', 'Akonto')
 INSERT INTO tLumpSums (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText, zuabschlag, automatischgeneriert) VALUES (1, 1, 1, 500, '2026-03-02', 'Pauschale', 0, 0)");
         }

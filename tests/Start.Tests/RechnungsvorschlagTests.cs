@@ -29,7 +29,7 @@ namespace Start.Tests
             mDatenbank = pDatenbank;
             if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tOrganizations")) == 0)
             {
-                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
             }
             // Zwei Zeiteinträge (2 h und 1 h zu 120), ein Materialeintrag (2 zu 25) und ein Speseneintrag (30) im Vorschlag von P-001.
             mDatenbank.Wert(@"DELETE FROM tInvCurFactors

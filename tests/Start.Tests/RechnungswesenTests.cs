@@ -37,7 +37,7 @@ namespace Start.Tests
             mBexio.Starte(lPort);
             if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tOrganizations")) == 0)
             {
-                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten);
             }
             FIBUExportKonfigurationBexioFibuREST lKonfiguration = FIBUExportKonfigurationBexioFibuREST.Lesen(string.Empty);
             lKonfiguration.RESTAPIURL = mBexio.URL;

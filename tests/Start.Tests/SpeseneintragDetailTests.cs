@@ -29,7 +29,7 @@ namespace Start.Tests
             mDatenbank = pDatenbank;
             if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tOrganizations")) == 0)
             {
-                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")));
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")));
             }
             mDatenbank.Wert("INSERT INTO tMasterAccounts (strAccountNo, strDesignation, tinType, aktiv) VALUES (@p0, @p1, 1, 1)", "3400", "Spesenertrag");
             mDatenbank.Wert("INSERT INTO tMasterTaxKeys (lPassiveAccountID, strDesignation, bActive) VALUES ((SELECT MAX(lMasterAccountID) FROM tMasterAccounts), @p0, 1)", "MWST 8.1%");

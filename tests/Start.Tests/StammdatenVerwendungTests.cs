@@ -56,7 +56,7 @@ INSERT INTO tInvoiceRptFile (lSheetType, lInvoiceRptDefinitionID, berichtsdefini
             mDatenbank = pDatenbank;
             if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tProjectType")) == 0)
             {
-                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + mStammdaten);
+                mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + mStammdaten);
             }
         }
 

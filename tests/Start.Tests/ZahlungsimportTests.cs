@@ -27,7 +27,7 @@ namespace Start.Tests
         public ZahlungsimportTests(Datenbank pDatenbank)
         {
             mDatenbank = pDatenbank;
-            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "001_ClientUIWeb", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten + @"
+            mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")) + RechnungserstellungTests.Stammdaten + @"
 UPDATE tProjects SET bankverbindungid = '11111111-0000-0000-0000-000000000001'
 INSERT INTO tMasterAccounts (strAccountNo, strDesignation, tinType, aktiv) VALUES ('1020', 'Bank', 3, 1)");
         }

@@ -33,7 +33,7 @@ namespace UserControls.Tests
             using (SqlConnection lVerbindungSql = new SqlConnection(lVerbindung))
             {
                 lVerbindungSql.Open();
-                new SqlCommand(File.ReadAllText(Path.Combine(lWurzel.FullName, "001_ClientUIWeb", "host", "Demodaten.sql")) + @"
+                new SqlCommand(File.ReadAllText(Path.Combine(lWurzel.FullName, "Client.UI.Web", "host", "Demodaten.sql")) + @"
 INSERT INTO tInvoices (lInvoiceNo, lCurrencyID, lLanguageID, lCreatorID, lProjectID, bankverbindungid, dtPerDate, dtInvoiceDate, decAmount, strAddress, strCondition, lTermOfPayment, lInvoiceRptDefinitionID, tinRundungsart, erstelltam) VALUES (1, 1, 0, 1, 1, '5c1e2f7a-0b1d-4e55-9a51-6a0c3e1f2d21', '2026-11-30', '2026-11-30', 259.45, 'Muster AG', '30 Tage', 30, 1, 1, '2026-11-30')
 INSERT INTO tTimeServices (lInvoiceID, lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 1, 1, '2026-11-20 08:00', 7200, 7200, 120, 1, 1)
 INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivityID, dtFrom, lDuration, lDurationInvoiced, decHourlyRate, bForInvoice, bProductive) VALUES (1, 1, 1, 1, '2026-12-10 08:00', 3600, 3600, 120, 1, 1)", lVerbindungSql).ExecuteNonQuery();

@@ -39,7 +39,7 @@ namespace Web.Tests
             using (var lConn = Verbinde(lVerbindung))
             {
                 var lBefehl = lConn.CreateCommand();
-                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "001_ClientUIWeb", "host", "Demodaten.sql"));
+                lBefehl.CommandText = File.ReadAllText(Path.Combine(lWurzel, "Client.UI.Web", "host", "Demodaten.sql"));
                 lBefehl.ExecuteNonQuery();
             }
             // The stand-in serves one connection at a time: the pooled one must not stay open.

@@ -32,7 +32,7 @@ Each file gets its plainest working form:
   that the code gives no text show their name (a filter control with a numbered name its criterion); a
   project selection's combo (_Breite) gets its control's width; a text box that the code gives scroll bars is
   multi-line, three rows high.
-Run from the folder 012_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
+Run from the folder Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
 from difflib import SequenceMatcher
@@ -90,7 +90,7 @@ def klammer_ende(text, i):
 
 # What a field of a report's data gives a label bound to it (LabelRechnungsNr -> Strings.B2000RechnungsNr): the
 # text of that string (016 Strings.resx), so that the label column of a form holds it.
-STRINGS = os.path.join('..', '016_CytanexTimeSafeLeistungserfassun', 'src', 'Strings.resx')
+STRINGS = os.path.join('..', 'Cytanex.TimeSafeLeistungserfassung.Properties', 'src', 'Strings.resx')
 zeichenketten = dict(re.findall(r'<data name="([^"]+)"[^>]*>\s*<value>([^<]*)</value>', lies(STRINGS))) if os.path.exists(STRINGS) else {}
 feldtexte = {}
 # Fields of report data that hold a date (DateTime DatumLeistung, DateTime ErstelltAm).

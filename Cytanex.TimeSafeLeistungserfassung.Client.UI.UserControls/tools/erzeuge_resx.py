@@ -15,7 +15,7 @@ Each file gets its plainest working form (as 012's tools/erzeuge_resx.py for Win
   its own, label3, the name of the field it stands with); where the code formats that text,
   "{0}" follows; tool bar buttons that the code shows as an image only show their text as well (the images
   are blank placeholders); a header (HeaderMitTextFilter) without a title shows the name of its view or page.
-Run from the folder 013_CytanexTimeSafeLeistungserfassun: python3 tools/erzeuge_resx.py
+Run from the folder Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls: python3 tools/erzeuge_resx.py
 """
 import os, re, collections
 from xml.sax.saxutils import escape
