@@ -13,15 +13,15 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         /// </summary>
         public const string BaseResourceName = "Infragistics.Win.UltraWinGrid.ExcelExport.strings";
 
-        internal const string AssemblyPrefix = "Fensarix";
-        internal const string DesignAssemblyPrefix = "Fensarix";
+        internal const string AssemblyPrefix = "Infragistics4";
+        internal const string DesignAssemblyPrefix = "Infragistics4";
         /// <summary>
         /// Full strong name of the design assembly; version and public key token must match that
         /// assembly exactly or it will not load.
         /// </summary>
-        public const string Design = "Fensarix.Win.v19.2.Design, Version=19.2.20192.302, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
-        internal const string AssemblyName = "Fensarix.Win.UltraWinGrid.ExcelExport.v19.2";
-        internal const string AssemblyProduct = "Fensarix.Win.UltraWinGrid.ExcelExport";
+        public const string Design = "Infragistics4.Win.v19.2.Design, Version=19.2.20192.302, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+        internal const string AssemblyName = "Infragistics4.Win.UltraWinGrid.ExcelExport.v19.2";
+        internal const string AssemblyProduct = "Infragistics4.Win.UltraWinGrid.ExcelExport";
         internal const string AssemblyDescriptionBase = "Infragistics UltraWinGrid Excel Export class library";
         internal const string Configuration = "Release";
         internal const string ProductTitleSuffix = "";
