@@ -283,8 +283,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
         private string FormatiereIdentifizierungsnummer(int pIdentifizierungsnummer)
         {
             // Pads to four digits; from 10000 on the number simply gets longer.
-            string s = string.Format("{0:0000}", pIdentifizierungsnummer);
-            return s;
+            return string.Format("{0:0000}", pIdentifizierungsnummer);
         }
         #endregion
     }

@@ -107,8 +107,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
         /// <returns></returns>
         public static ExportKonfigurationTimeSafe Lesen()
         {
-            ExportKonfigurationTimeSafe konfiguration = ExportKonfigurationTimeSafe.Lesen<ExportKonfigurationTimeSafe>(mKonfigurationsDateiName);
-            return konfiguration;
+            return ExportKonfigurationTimeSafe.Lesen<ExportKonfigurationTimeSafe>(mKonfigurationsDateiName);
         }
 
         /// <summary>

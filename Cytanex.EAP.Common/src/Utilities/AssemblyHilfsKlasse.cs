@@ -37,8 +37,7 @@ namespace Cytanex.EAP.Common.Utilities
 		{
 			get
 			{
-				ITVersion fIT = new ITVersion(AssemblyHilfsKlasse.SoftwareVersion);
-				return fIT;
+				return new ITVersion(AssemblyHilfsKlasse.SoftwareVersion);
 			}
 		}
 

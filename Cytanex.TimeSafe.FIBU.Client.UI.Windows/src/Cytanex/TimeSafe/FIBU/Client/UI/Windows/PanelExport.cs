@@ -395,7 +395,7 @@ namespace Cytanex.TimeSafe.FIBU.Client.UI.Windows
             }
             else
             {
-                iHöhe = (int)((mTabControlExport.Height - (this.groupBoxSuche.Height)));
+                iHöhe = mTabControlExport.Height - this.groupBoxSuche.Height;
             }
             groupBoxZahlungen.Height = iHöhe;
         }
