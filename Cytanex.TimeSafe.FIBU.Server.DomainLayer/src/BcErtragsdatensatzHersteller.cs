@@ -92,7 +92,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
             decimal ZielwährungZuStammwährung;
             // Setting 12 holds the base currency ID; FindBylSettingID throws if that setting row
             // is missing.
-            int StammWährung = pDsStammdaten.tSettings.FindBylSettingID(12).lValue;
+            int StammWährung = pDsStammdaten.tSettings.FindBylSettingID((int)Common.Konstanten.EinstellungsIDs.StammWährungsID).lValue;
 
             // Factors stored on the invoice take precedence over the master currency factors.
             if (pFaktura.GettInvCurFactorsRows().Length > 0)

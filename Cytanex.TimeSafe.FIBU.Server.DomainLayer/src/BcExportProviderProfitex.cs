@@ -59,7 +59,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
 
             // Setting 12 holds the ID of the client's own currency; if that row or currency is
             // missing, the lookup fails before any data is written.
-            int lWährungIDfix = pStammdaten.tSettings.FindBylSettingID(12).lValue;
+            int lWährungIDfix = pStammdaten.tSettings.FindBylSettingID((int)Konstanten.EinstellungsIDs.StammWährungsID).lValue;
             string lSafInternalCurrency = pStammdaten.tMasterCurrencies.FindBylMasterCurrencyID(lWährungIDfix).strCurrency;
             lDatei.Write(mFileKopf);
             foreach (DsFakturenZahlungen.tInvoicesRow lFakturaRow in pBuchungssätze.tInvoices)

@@ -63,7 +63,7 @@ namespace Cytanex.TimeSafe.FIBU.Server.DomainLayer.BusinessComponents
             StreamWriter lStreamWriter = new StreamWriter(FacExport.ExportDateiNameSetzen(mKonfiguration.Ziel, mKonfiguration.Ziel), false);
             // Setting 12 holds the ID of the local currency; rows whose invoice has this currency
             // get no ValFW field.
-            int lLokaleWährung = pStammdaten.tSettings.FindBylSettingID(12).lValue;
+            int lLokaleWährung = pStammdaten.tSettings.FindBylSettingID((int)Konstanten.EinstellungsIDs.StammWährungsID).lValue;
             string lLokaleWährungISO = pStammdaten.tMasterCurrencies.FindBylMasterCurrencyID(lLokaleWährung).strCurrency;
             lStreamWriter.Write(mFileKopf);
 
