@@ -126,7 +126,7 @@ namespace Client.UI.Web.Controllers
                     switch (lTask.AktivitätstypKlassifizierung.Wert)
                     {
                         case AktivitätstypKlassifizierung.Entität.Aufgabe:
-                            if (lTask.AufgabenStatus.ID == 3)
+                            if (lTask.AufgabenStatus.ID == (int)AufgabenStatus.Konstanten.Erledigt)
                             {
                                 return RedirectToAction("Erledigt");
                             }
