@@ -208,7 +208,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // The definition is refreshed from the store first, so that the rule check and the
                 // removal use its current state.
                 Aktualisiere(pKontext, pBerichtsDefinition);
-                ((BcBerichtsdefinition)new BcBerichtsdefinition(pKontext)).PrüfeRegelnLöschen(pBerichtsDefinition);
+                new BcBerichtsdefinition(pKontext).PrüfeRegelnLöschen(pBerichtsDefinition);
                 // The fetch group is removed together with the definition; it is created for each
                 // new definition in Erzeuge.
                 pKontext.Speicher.Entferne(pBerichtsDefinition.LayzLoadFetchGroup);

@@ -49,8 +49,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             // The count covers every validity in the collection, including new ones that are not
             // yet saved.
-            var lGültigkeiten = pMWSTSchlüssel.Gültigkeiten.Count == 1;
-            return lGültigkeiten;
+            return pMWSTSchlüssel.Gültigkeiten.Count == 1;
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // Sorts the passed list in place and returns that same instance, so callers holding
             // the list see the new order too. A null comparer falls back to the number order.
-            pKostenträger.Sort(pComparer ?? (IComparer<TCostUnit>)new DefaultComparer());
+            pKostenträger.Sort(pComparer ?? new DefaultComparer());
             return (pKostenträger);
         } // Sortiere
 

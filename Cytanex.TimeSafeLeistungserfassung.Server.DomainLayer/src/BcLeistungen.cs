@@ -277,7 +277,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                             // Menge for a time entry is in seconds, so the rate per hour is scaled
                             // by 3600. For example, a rate of 120 and 5400 seconds gives 120 ×
                             // 5400 / 3600 = 180.
-                            lAufwand = pInternerStundensatz * ((decimal)pLeistung.Menge);
+                            lAufwand = pInternerStundensatz * pLeistung.Menge;
 
                             lAufwand /= SEKUNDEN_PRO_STUNDE;
                             break;
@@ -292,7 +292,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                         {
                             // For all other kinds the cost is quantity times internal cost. It is
                             // null when InterneKosten is null.
-                            lAufwand = ((decimal)pLeistung.Menge) * pLeistung.InterneKosten;
+                            lAufwand = pLeistung.Menge * pLeistung.InterneKosten;
                             break;
                         }
 

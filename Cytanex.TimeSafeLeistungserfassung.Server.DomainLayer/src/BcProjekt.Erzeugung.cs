@@ -564,15 +564,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 MwStVerwendung projektVerwendung = LiefereMwStVerwendung(pProjekt);
 
-                TContact kontakt = (TContact)(pKunde as TContact);
+                TContact kontakt = pKunde as TContact;
                 MwStVerwendung kontaktVerwendung = BcKontakt.LiefereMwStVerwendung(kontakt);
 
                 // Two settings with regular VAT still count as different when their tax keys
                 // differ.
                 bool istGleich = (projektVerwendung == kontaktVerwendung)
                     && !(projektVerwendung == MwStVerwendung.SelektierterSchlüssel && pProjekt.TMasterTaxKey != kontakt.TMasterTaxKey);
-                bool istUnterschiedlich = !istGleich;
-                return istUnterschiedlich;
+                return !istGleich;
             }
             else
             {

@@ -134,7 +134,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             // Sorts the passed list in place and returns that same instance. A null comparer falls
             // back to the designation order.
-            pProjekttypen.Sort(pComparer ?? (IComparer<TProjectType>) new DefaultComparer());
+            pProjekttypen.Sort(pComparer ?? new DefaultComparer());
             return (pProjekttypen);
         } // Sortiere
 

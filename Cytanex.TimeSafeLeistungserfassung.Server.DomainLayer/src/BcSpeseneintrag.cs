@@ -770,7 +770,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
       else
       {
         // Unbilled means 0, not null, which ObjektWirdGespeichert also enforces.
-        pSpeseneintrag.DecAmountInvoiced = (decimal)0;
+        pSpeseneintrag.DecAmountInvoiced = 0m;
       }
       pSpeseneintrag._ÄnderungDurchSystemVerursacht = true;
       pSpeseneintrag._ÄnderungDurchAnderesObjektVerursacht = true;

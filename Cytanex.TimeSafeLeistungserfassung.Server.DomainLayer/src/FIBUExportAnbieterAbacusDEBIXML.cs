@@ -70,8 +70,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             get
             {
-                var result = !string.IsNullOrWhiteSpace(mKonfiguration?.ZielKunden);
-                return result;
+                return !string.IsNullOrWhiteSpace(mKonfiguration?.ZielKunden);
             }
         }
 

@@ -72,8 +72,7 @@ public partial class SuchabfragenEF6x
     {
         // True only when every flag in pTabelle is also set in pIncludes. For example, (A|B)
         // against (A|B|C) gives true, while (A|B) against (A) gives false.
-        var result = (pTabelle & pIncludes) == pTabelle;
-        return result;
+        return (pTabelle & pIncludes) == pTabelle;
     }
 
     #endregion Hilfsmethoden

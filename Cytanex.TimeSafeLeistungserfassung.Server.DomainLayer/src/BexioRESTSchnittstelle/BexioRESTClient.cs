@@ -131,7 +131,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.
 						return null;
 					}
 
-					dynamic lKeyValues = (JObject) JObject.Parse(BexioError.ToString());
+					dynamic lKeyValues = JObject.Parse(BexioError.ToString());
 					var lBexioErrorParsedPartList = new System.Collections.Generic.List<string>();
 					foreach (JToken lBexioErrorPart in lKeyValues.Children())
 					{

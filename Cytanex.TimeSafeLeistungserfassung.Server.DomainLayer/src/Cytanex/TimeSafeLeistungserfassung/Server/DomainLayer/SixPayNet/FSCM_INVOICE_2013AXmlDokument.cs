@@ -75,7 +75,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.SixPayNet {
             SelectSingleNode("XML-FSCM-INVOICE-2013A/INTERCHANGE/IC-Ref").InnerText = DateTime.Now.ToString("yyyyMMddHHmmss");
 
             //-Belegart (Type 'EGS' ist Gutschrift)
-            if (pRechnung.DecAmount < ((decimal)0)) {
+            if (pRechnung.DecAmount < 0) {
                 //Gutschrift
                 SelectSingleNode("XML-FSCM-INVOICE-2013A/INVOICE").Attributes["Type"].InnerText = "EGS";
             }
