@@ -291,7 +291,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 				// Every installed printer is compared even after a match, so the result is true
 				// when any name matches ignoring case.
-				if (PrinterName.ToLower() == pDruckerdefinition.StrDeviceName.ToLower())
+				if (((string)PrinterName).ToLower() == pDruckerdefinition.StrDeviceName.ToLower())
 					lIstDruckerLokalVerfügbar = true;
 			}
 
