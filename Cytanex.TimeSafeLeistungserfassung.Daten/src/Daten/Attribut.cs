@@ -571,7 +571,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 // does not mark the entity as changed.
                 if (this.SummierungsTyp != value.DatenbankID)
                 {
-                    this.SummierungsTyp = (int)value.DatenbankID;
+                    this.SummierungsTyp = value.DatenbankID;
                 }
             }
         }

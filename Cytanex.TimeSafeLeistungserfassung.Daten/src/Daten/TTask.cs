@@ -904,7 +904,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             {
                 // The byte ID is compared as an int. A stored null matches no option and yields
                 // null.
-                return AktivitätTerminAnzeigenAlsOptionen.Instanz.FirstOrDefault(x => (int)x.DatenbankID == TerminAnzeigenAls);
+                return AktivitätTerminAnzeigenAlsOptionen.Instanz.FirstOrDefault(x => x.DatenbankID == TerminAnzeigenAls);
             }
             set
             {
