@@ -84,9 +84,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
          {
             // Only input that is not blank reaches deserialization, so the empty-configuration
             // case is already settled above.
-            Filterkriterien r = pXMLKonfiguration.DeSerialisiere<Filterkriterien>();
-
-            return r;
+            return pXMLKonfiguration.DeSerialisiere<Filterkriterien>();
          }
       }
 
@@ -103,9 +101,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common
 
          // The whole file is read as text and handed to the same deserialization used by Lesen.
          string openedData = File.ReadAllText(pDateiname);
-         Filterkriterien r = openedData.DeSerialisiere<Filterkriterien>();
-
-         return r;
+         return openedData.DeSerialisiere<Filterkriterien>();
       }
 
       /// <summary>

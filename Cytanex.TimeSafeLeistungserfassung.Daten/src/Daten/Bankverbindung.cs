@@ -203,9 +203,7 @@ public class Bankverbindung :
             }
 
             // With all fields blank the result is an empty string, not null.
-            var z = einfügtÜberschrift.ToString();
-
-            return z;
+            return einfügtÜberschrift.ToString();
         }
     }//QR_RechnungZahlbarAnFormatiert
 

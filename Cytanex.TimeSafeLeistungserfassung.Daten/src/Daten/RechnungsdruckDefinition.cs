@@ -598,8 +598,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         /// </summary>
         public RechnungsdruckDefinition ErzeugeKopie()
         {
-            var lKopie = new RechnungsdruckDefinition(InvoiceRptDefinition);
-            return lKopie;
+            return new RechnungsdruckDefinition(InvoiceRptDefinition);
         }
 
         

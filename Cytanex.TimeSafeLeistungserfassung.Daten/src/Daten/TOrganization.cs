@@ -815,9 +815,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
         /// </summary>
         public IList<IZusätzlicheAttributDefinition> LiefereVaterObjekteMitZusätzlichenAttributen()
             {
-            List<IZusätzlicheAttributDefinition> ergebnisListe = new List<IZusätzlicheAttributDefinition>();
-
-            return ergebnisListe;
+            return new List<IZusätzlicheAttributDefinition>();
             }
 
         [Key]

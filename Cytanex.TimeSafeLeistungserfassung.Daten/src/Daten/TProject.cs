@@ -1763,8 +1763,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
             // The project's own root structure is the first non-deleted one that is its own
             // parent. Returns null if there is none. It returns a fresh unsaved TStructure only
             // when the collection itself is null.
-            var lErsteStructur = this.Strukturen.FirstOrDefault(x => x != null && !x._AlsGelöschtMarkiert && x.Equals(x.TStructureParent));
-            return lErsteStructur;
+            return this.Strukturen.FirstOrDefault(x => x != null && !x._AlsGelöschtMarkiert && x.Equals(x.TStructureParent));
         }
 
         public List<TActivity> _Tätigkeiten()

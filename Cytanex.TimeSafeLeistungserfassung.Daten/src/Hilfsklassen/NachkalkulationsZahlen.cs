@@ -188,8 +188,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Hilfsklassen
             {
                 // Returns a new list with Total appended last, so adding to it does not change
                 // this object.
-                List<NachkalkulationsRecord> lRecords = new List<NachkalkulationsRecord>(this.mRecords) { this.mTotalRecord };
-                return lRecords;
+                return new List<NachkalkulationsRecord>(this.mRecords) { this.mTotalRecord };
             }
         }
 
