@@ -5,8 +5,8 @@ using Cytanex.TimeSafeLeistungserfassung.Common;
 
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
-	// IBericht members these classes lack, in the form their siblings write them: plug-ins have no
-	// data source and do not run as a report; reports without Excel export refuse it.
+	// IBericht members of this class, in the form the other reports and plug-ins write them: plug-ins
+	// have no data source and do not run as a report; reports without Excel export refuse it.
 
 	public partial class B2000_DeckblattStandard
 	{
