@@ -5,7 +5,7 @@ using Cytanex.TimeSafeLeistungserfassung.Properties;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 {
 	/// <summary>
-	/// Basis der Filterdialoge, deren Designer-Dateien fehlen: die Filter-Controls werden im Code
+	/// Basis der Filterdialoge ohne Designer-Datei: die Filter-Controls werden im Code
 	/// untereinander in die Kriterien-Box gelegt, in der Reihenfolge, in der sie hinzukommen.
 	/// </summary>
 	public class FilterDialogMitControls : FilterDialogBasis
