@@ -46,8 +46,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         private static BerichtsDatenTätigkeitsSummen ErzeugeDummyDatensatz(TEmployee pMitarbeiter, int pJahr, BerichtsDatenTätigkeitsSummen.ZeitartWert pZeitart, IWährungsrechner pWährungsrechner)
         {
             // An empty record carries employee, year and time type but no time entry.
-            var lResult = new BerichtsDatenTätigkeitsSummen(pMitarbeiter, pJahr, pZeitart, pWährungsrechner);
-            return lResult;
+            return new BerichtsDatenTätigkeitsSummen(pMitarbeiter, pJahr, pZeitart, pWährungsrechner);
         }
 
         private IEnumerable<int> LiefereFilterTätigkeitIDs()
