@@ -47,10 +47,11 @@ for ordner, _, dateien in os.walk(SRC):
             typen[t]['texte'][os.path.join(ordner, name)] = text
             if ns and not typen[t]['ns']:
                 typen[t]['ns'] = ns.group(1)
-# the other parts of a partial class read resources too (GetString in a .2.cs)
+# the other parts of a partial class read resources too (GetString in a .2.cs); those of a type named with umlauts
+# are read for its fields and formatted texts only (below)
 for ordner, _, dateien in os.walk(SRC):
     for name in sorted(dateien):
-        if name.endswith('.cs') and name.split('.')[0] in typen:
+        if name.endswith('.cs') and name.split('.')[0] in typen and name.split('.')[0].isascii():
             typen[name.split('.')[0]]['texte'][os.path.join(ordner, name)] = lies(os.path.join(ordner, name))
 
 # --- Layout ---------------------------------------------------------------------------------------
@@ -449,10 +450,9 @@ for t, info in sorted(typen.items()):
     for k in re.findall(r'\(float\)\s*\(?(?:%s)\.GetObject\(\s*"([^"]+)"\s*\)' % namen, text):
         einträge[k] = ('System.Single, mscorlib', '8.25')
     gesetzt = set(re.findall(r'(?:this\.)?(\w+)\.Text\s*=', text))
-    # the part of a class in a file named with '_' for its umlaut (MitarbeiterProjektmitgliedschaft_bernehmenDialog.cs) declares
+    # the part of a class named with umlauts in its own file (MitarbeiterProjektmitgliedschaftÜbernehmenDialog.cs) declares
     # fields and formats texts too
-    dateiname = re.sub(r'[^\x00-\x7f]', '_', t) + '.cs'
-    teil = '\n'.join(lies(os.path.join(o, n)) for o, _, ds in os.walk(SRC) for n in ds if n == dateiname and dateiname != t + '.cs')
+    teil = '\n'.join(lies(os.path.join(o, n)) for o, _, ds in os.walk(SRC) for n in ds if n == t + '.cs' and not t.isascii())
     typ_von = dict((f, ty) for ty, f in re.findall(r'([\w.]+)\s+(\w+)\s*;', text + teil))
     for c in re.findall(r'(?:%s)\.ApplyResources\(\s*(?:this\.)?(\w+)\s*,' % namen, text) + \
             re.findall(r'\(\s*(?:this\.)?(\w+)\s*,\s*"\w+"\s*,\s*resources\b', text):
