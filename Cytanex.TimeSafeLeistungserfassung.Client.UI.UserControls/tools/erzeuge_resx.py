@@ -47,7 +47,7 @@ for ordner, _, dateien in os.walk(SRC):
             typen[t]['texte'][os.path.join(ordner, name)] = text
             if ns and not typen[t]['ns']:
                 typen[t]['ns'] = ns.group(1)
-# the other parts of a partial class read resources too (GetString in a .2.cs); those of a type named with umlauts
+# the other parts of a partial class read resources too (GetString in another part); those of a type named with umlauts
 # are read for its fields and formatted texts only (below)
 for ordner, _, dateien in os.walk(SRC):
     for name in sorted(dateien):

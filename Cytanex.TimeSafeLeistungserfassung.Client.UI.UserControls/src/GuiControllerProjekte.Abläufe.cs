@@ -11,7 +11,7 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Die Abläufe, welche die Aktionen des Projekt-Controllers (GuiControllerProjekte.2.cs) aufrufen: Verlassen und
+    /// Die Abläufe, welche die Aktionen des Projekt-Controllers (GuiControllerProjekte.Aktionen.cs) aufrufen: Verlassen und
     /// Speichern des Projekt-Details, Übernahme geänderter Stundensätze in die Zeitleistungen, Kontakt nach aussen.
     /// </summary>
     public partial class GuiControllerProjekte
