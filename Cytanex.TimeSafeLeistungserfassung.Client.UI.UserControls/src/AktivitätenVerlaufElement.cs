@@ -14,8 +14,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// One entry of the activity history (AktivitätenVerlaufContainer): an activity (TTask) or one of its steps
-    /// (Aktivitaetsschritt), shown as a framed text. Written for 013 because the original control is not in the
-    /// sources; its members come from the container: Erzeuge(kontext, objekt, top, left, width), the design
+    /// (Aktivitaetsschritt), shown as a framed text. Its members, as the container uses them:
+    /// Erzeuge(kontext, objekt, top, left, width), the design
     /// properties _VerlaufSymbolSichtbar, _RahmenStil, _Hintergrundfarbe, and FordertAktionAn with the entry as
     /// the selected entry. A click asks for Eigenschaften; a double click on a step with a document asks for
     /// ZeigeDokument.

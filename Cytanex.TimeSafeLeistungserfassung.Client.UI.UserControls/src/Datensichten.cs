@@ -6,7 +6,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// A data view kept as the list's layout file instead of a database row (<see cref="Datensicht.Ablage"/> =
     /// Dateisystem): DatensichtCockpitContainer returns it for its entity when no stored view exists, so the list
-    /// keeps its own layout. Written for 013 from that use; the original is not in the sources.
+    /// keeps its own layout.
     /// </summary>
     public class DatensichtDateisystem : Datensicht
     {

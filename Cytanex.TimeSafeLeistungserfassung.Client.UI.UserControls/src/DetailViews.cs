@@ -3,8 +3,8 @@ using System.Linq;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Billing register of a project (GuiControllerProjekte; also told of WährungÄndert). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object) above the project's invoices
+    /// Billing register of a project (GuiControllerProjekte; also told of WährungÄndert).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object) above the project's invoices
     /// (<see cref="RechnungenGrid"/>). The invoice actions of their menu come back from GuiControllerProjekte through
     /// FühreAktionAus and are carried out by the <see cref="ArbeitsbereichDecorator"/>.
     /// </summary>
@@ -70,16 +70,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Team register of a project (GuiControllerProjekte; also told of WährungÄndert). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Team register of a project (GuiControllerProjekte; also told of WährungÄndert).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class ProjektTeam : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Notes register of a project (GuiControllerProjekte, ZeigeProjektNotizen). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Notes register of a project (GuiControllerProjekte, ZeigeProjektNotizen).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class ProjektNotizen : EigenschaftenDetail
     {
@@ -87,7 +87,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
     /// <summary>
     /// Additional attributes register of a project (GuiControllerProjekte) and detail of an employee
-    /// (GuiControllerMitarbeiter). Its designer source is not in 013; shown as an <see cref="EigenschaftenDetail"/> (the
+    /// (GuiControllerMitarbeiter). Shown as an <see cref="EigenschaftenDetail"/> (the
     /// properties of its object), followed by the yes/no free fields of its class, each set or cleared as the bulk change
     /// of a free field assigns it (<see cref="ViewModels.VMAttributEntitätJaNein"/>).
     /// </summary>
@@ -129,40 +129,40 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Detail of a Honorar (GuiControllerHonorare). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Detail of a Honorar (GuiControllerHonorare).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class HonorarDetail : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Detail of a multiple time entry (GuiControllerZeiteintragMehrfach). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Detail of a multiple time entry (GuiControllerZeiteintragMehrfach).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class ZeiteintragMehrfachDetail : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Detail of a report definition (GuiControllerStammdatenBerichtsdefinitionen). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Detail of a report definition (GuiControllerStammdatenBerichtsdefinitionen).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class StammdatenBerichtsdefinitionenDetail : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Extended detail of a report definition (GuiControllerStammdatenBerichtsdefinitionen). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Extended detail of a report definition (GuiControllerStammdatenBerichtsdefinitionen).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class StammdatenBerichtsdefinitionenErweitert : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Detail of an additional attribute (GuiControllerStammdatenZusätzlicheAttribute). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its choice values
+    /// Detail of an additional attribute (GuiControllerStammdatenZusätzlicheAttribute).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its choice values
     /// (AttributAuswahlListeElemente) are edited in a collection editor.
     /// </summary>
     public class StammdatenZusätzlichesAttributDetail : EigenschaftenDetail
@@ -274,16 +274,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     }
 
     /// <summary>
-    /// Detail of a FIBU interface (GuiControllerStammdatenFIBUSchnittstellen). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
+    /// Detail of a FIBU interface (GuiControllerStammdatenFIBUSchnittstellen).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object).
     /// </summary>
     public class StammdatenFIBUSchnittstelleDetail : EigenschaftenDetail
     {
     }
 
     /// <summary>
-    /// Detail of an activity type (GuiControllerStammdatenAktivitätstypen). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). The classification is chosen by
+    /// Detail of an activity type (GuiControllerStammdatenAktivitätstypen).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). The classification is chosen by
     /// its designation.
     /// </summary>
     public class AktivitätstypDetail : EigenschaftenDetail

@@ -10,8 +10,8 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Detail view that shows the properties of its object in a PropertyGrid. Base of the detail views whose
-    /// designer sources are not in 013 (ProjektAllgemeines, ProjektVerrechnung, HonorarDetail, ... in
+    /// Detail view that shows the properties of its object in a PropertyGrid. Base of the detail views without a
+    /// designer layout (ProjektAllgemeines, ProjektVerrechnung, HonorarDetail, ... in
     /// DetailViews.cs): the controllers show them through ZeigeDetailView&lt;T&gt; and only need an IView with a
     /// parameterless constructor. The first entry of the data source is the object shown; a change of a property
     /// asks for BehandleDatenänderung, as the designer-made details do.

@@ -80,8 +80,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die Detail-View des Honorarauftrags steht nicht in 013 (HonorarauftragDetailErweitert zeigt ihn nur an): das
-        /// Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// Das Detail des Honorarauftrags zeigt seine Eigenschaften zum Bearbeiten (HonorarauftragDetailErweitert zeigt
+        /// ihn nur an).
         /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {

@@ -78,8 +78,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die allgemeine Detail-View des Kontakts steht nicht in 013 (KontaktErweitert zeigt nur Ersteller und
-        /// Änderungen): das Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// Das Detail des Kontakts zeigt seine Eigenschaften zum Bearbeiten (KontaktErweitert zeigt nur Ersteller und
+        /// Änderungen).
         /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {

@@ -91,8 +91,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die Eingabe-Views des Mitarbeiters stehen nicht in 013 (MitarbeiterErweitert zeigt nur Nummer und Änderungsdaten):
-        /// das Detail zeigt die Eigenschaften des Mitarbeiters und seine Ja/Nein-Felder der freien Felder zum Bearbeiten.
+        /// Das Detail zeigt die Eigenschaften des Mitarbeiters und seine Ja/Nein-Felder der freien Felder zum Bearbeiten
+        /// (MitarbeiterErweitert zeigt nur Nummer und Änderungsdaten).
         /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {

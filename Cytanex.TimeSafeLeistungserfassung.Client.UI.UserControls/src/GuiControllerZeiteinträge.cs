@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Die Detail-View des Zeiteintrags steht nicht in 013: das Detail zeigt seine Eigenschaften zum Bearbeiten.
+        /// Das Detail des Zeiteintrags zeigt seine Eigenschaften zum Bearbeiten.
         /// </summary>
         protected override void ZeigeHauptDetailView(IView pDetailDialogView)
         {

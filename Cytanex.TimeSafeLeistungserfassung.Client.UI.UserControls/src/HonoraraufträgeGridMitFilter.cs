@@ -18,9 +18,8 @@ using System.Windows.Forms;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// List of the project's TFeeTask entries with the extended filter (ProjektLeistungen). Written for 013 from
-    /// MaterialeinträgeGridMitFilter, whose pattern the missing original followed (same filter, grid and status
-    /// line; only the sums differ).
+    /// List of the project's TFeeTask entries with the extended filter (ProjektLeistungen). Built like
+    /// MaterialeinträgeGridMitFilter (same filter, grid and status line; only the sums differ).
     /// </summary>
     public class HonoraraufträgeGridMitFilter : BasisControl
     {

@@ -5,7 +5,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// <summary>
     /// State of the service-entry work area shared by its views. GuiControllerProjekte remembers here the last "new"
     /// action of the project tree (NeueAktivität, NeuesProjekt or NeueProjektvorlage) for a later "repeat last new".
-    /// Written for 013 from that use; the class holding it in the original is not in the sources.
     /// </summary>
     public static class Leistungserfassung
     {

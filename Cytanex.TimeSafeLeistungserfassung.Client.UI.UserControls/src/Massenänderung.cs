@@ -13,7 +13,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     /// GuiControllerStammdatenZusätzlicheAttribute): opens StammdatenZusätzlichesAttributMassenmutationDialog for the
     /// attribute in an own context (the dialog saves or discards itself) and refreshes the controller's list
     /// afterwards. For an entity the user first chooses the attribute (StammdatenZusätzlichesAttributSelektionDialog).
-    /// Written for 013 from those callers; the original class is not in the sources.
     /// </summary>
     public class Massenänderung
     {

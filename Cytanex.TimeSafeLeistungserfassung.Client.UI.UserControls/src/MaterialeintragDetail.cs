@@ -10,8 +10,8 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// Detail of a material entry (GuiControllerMaterialeinträge). Its designer source is not in 013
-    /// (<see cref="MaterialeintragDetailErweitert"/> only shows an entry); shown as an <see cref="EigenschaftenDetail"/>
+    /// Detail of a material entry (GuiControllerMaterialeinträge). <see cref="MaterialeintragDetailErweitert"/>
+    /// only shows an entry; this one is shown as an <see cref="EigenschaftenDetail"/>
     /// (the properties of its object). The material type (TMasterMaterial) is chosen from the active material types; a
     /// new type brings its purchase and sales price (BcMaterialeintrag.ÜbernehmeEinkaufspreis, ÜbernehmeVerkaufspreis) and its
     /// currency, as a new expense type does in the expense entry's detail.

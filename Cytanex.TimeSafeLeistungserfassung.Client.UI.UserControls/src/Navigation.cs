@@ -6,8 +6,8 @@ using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Interfaces;
 using Cytanex.TimeSafeLeistungserfassung.Common.Interfaces;
 
-// Namespace as 013 names it (RechnungserstellungFilter: using static Cytanex.TimeSafeLeistungserfassung.Common.Navigation);
-// the class is a view (DatensichtCockpitContainer: mBesitzer is Navigation), so it lives in 013's assembly.
+// Namespace as its users name it (RechnungserstellungFilter: using static Cytanex.TimeSafeLeistungserfassung.Common.Navigation);
+// the class is a view (DatensichtCockpitContainer: mBesitzer is Navigation), so it lives in this assembly.
 namespace Cytanex.TimeSafeLeistungserfassung.Common
 {
     /// <summary>

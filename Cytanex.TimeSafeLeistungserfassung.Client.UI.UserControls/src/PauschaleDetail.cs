@@ -9,8 +9,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// Detail of one Pauschale / Zu- oder Abschlag (TLumpSum), used by ZuAbschlagDialog and by 012's
-    /// P5007_Abzug_renvelio_Beitrag. Written for 013 because the original control is not in the sources; its
-    /// members come from those callers: Aktivieren, SetzeDatenquelle (a list with the one entry),
+    /// P5007_Abzug_renvelio_Beitrag.
+    /// Its members, as those callers use them: Aktivieren, SetzeDatenquelle (a list with the one entry),
     /// LiefereSelektiertenEintrag&lt;TLumpSum&gt;, Aktualisiere (shows the entry again after the caller changed
     /// NettoBetrag), BeendeBearbeiten, and FordertAktionAn with BehandleDatenänderung whenever the user changes a
     /// field. The entry is edited in a one-row grid with the properties of TLumpSum as columns.

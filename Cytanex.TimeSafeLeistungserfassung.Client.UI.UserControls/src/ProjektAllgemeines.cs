@@ -10,8 +10,8 @@ using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
-    /// General register of a project (GuiControllerProjekte: project detail dialog). Its designer source is not in 013;
-    /// shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its customer field (Kunde) opens the
+    /// General register of a project (GuiControllerProjekte: project detail dialog).
+    /// Shown as an <see cref="EigenschaftenDetail"/> (the properties of its object). Its customer field (Kunde) opens the
     /// customer wizard: the field's button asks for ZeigeKundenselektion, and GuiControllerProjekte hands the chosen
     /// customer back through IObjektSelektion.
     /// </summary>

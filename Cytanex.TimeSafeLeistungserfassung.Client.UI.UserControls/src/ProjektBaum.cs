@@ -11,9 +11,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// The project tree: projects at the top, below them their groups, tasks (Tätigkeiten), activities and linked
-    /// folders/documents, each an <see cref="IBaumknoten"/>. Written for 013 because the original control is not in
-    /// the sources; its members come from the callers (ProjektExplorer, GuiControllerProjekte, ArbeitsbereichDecorator,
-    /// ProjektselektionMitBaum). It is a list view (IListeView through <see cref="BasisGrid"/>) without a grid: the
+    /// folders/documents, each an <see cref="IBaumknoten"/>, used by ProjektExplorer, GuiControllerProjekte,
+    /// ArbeitsbereichDecorator and ProjektselektionMitBaum.
+    /// It is a list view (IListeView through <see cref="BasisGrid"/>) without a grid: the
     /// nodes are in a TreeView, children are read when a node is expanded.
     /// Selection raises BehandleSelektionsänderung, double click BehandleDoppelklick, keys go to ListeViewKeyDown.
     /// Not rebuilt: drag and drop (the design properties are kept), node images, editing the title in place

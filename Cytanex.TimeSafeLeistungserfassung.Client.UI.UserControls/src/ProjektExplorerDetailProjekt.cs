@@ -10,12 +10,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// Project detail of the project explorer (ProjektExplorer.mDetailProjekt), beside ProjektExplorerDetailGruppe
-    /// and ProjektExplorerDetailTätigkeit. Written for 013 because the original control (with its designer layout)
-    /// is not in the sources; its members come from ProjektExplorer: SetzeDatenquelle with a list holding the
+    /// and ProjektExplorerDetailTätigkeit. Its members, as ProjektExplorer uses them:
+    /// SetzeDatenquelle with a list holding the
     /// project, EntferneDatenquelle, BeendeBearbeiten and the registers of IProjektExplorerDetail.
     /// The registers are tabs; the general one shows the project's properties (PropertyGrid), a change asks for
     /// BehandleDatenänderung like the other details. Budgetierung, Zeitkontrolle and Nachkalkulation are empty tabs
-    /// here (their figures are not rebuilt).
+    /// here (they show no figures).
     /// </summary>
     public class ProjektExplorerDetailProjekt : BasisControl, IProjektExplorerDetail
     {

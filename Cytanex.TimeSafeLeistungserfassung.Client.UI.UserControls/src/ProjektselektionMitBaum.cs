@@ -14,8 +14,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// Project selection with a tree (CockpitContainer for booking, ProjektElementSelektionsDialog for choosing a
-    /// project element). Written for 013 because the original control is not in the sources; its members come from
-    /// those two callers. It holds a search box (_ErlaubeSuche), the filter criteria (FilterView, set by the
+    /// project element). It holds a search box (_ErlaubeSuche), the filter criteria (FilterView, set by the
     /// dialog before Aktivieren) and a <see cref="ProjektBaum"/>. On Aktivieren it loads the projects matching the
     /// criteria (BcProjekt.Liefere) the first time, or every time with _FülleImmerAbBeimAktivieren.
     /// The tree's requests are passed on as this control's FordertAktionAn (for observers such as the dialog) and

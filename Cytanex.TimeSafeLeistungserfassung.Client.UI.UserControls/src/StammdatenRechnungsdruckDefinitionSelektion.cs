@@ -7,7 +7,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 {
     /// <summary>
     /// Selection of a Rechnungsdruckdefinition, used by RechnungsdruckDefinitionSelektionsDialog (mDetail).
-    /// Written for 013 because the original control is not in the sources; its members come from that dialog:
+    /// Its members, as that dialog uses them:
     /// SetzeRechnungsdruckDefinitionen fills the choice, SetzeDatenquelle puts the selected definition (one entry)
     /// into the list, LiefereSelektiertenEintrag and BeendeBearbeiten come from <see cref="BasisGrid"/>.
     /// Choosing another definition in the box replaces the list's single entry with it.

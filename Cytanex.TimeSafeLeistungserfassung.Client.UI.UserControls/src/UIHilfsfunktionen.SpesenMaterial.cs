@@ -25,8 +25,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         }
 
         /// <summary>
-        /// Rules of the expense and material entry editors (LeistungserfassungSpesen, SpeseneintragDetail), written
-        /// for 013 from those callers because the original helpers are not in the sources.
+        /// Rules of the expense and material entry editors (LeistungserfassungSpesen, SpeseneintragDetail).
         /// </summary>
         public static class SpesenMaterial
         {

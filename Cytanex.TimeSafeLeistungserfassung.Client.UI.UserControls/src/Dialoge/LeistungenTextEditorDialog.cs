@@ -9,9 +9,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     /// <summary>
     /// Larger editor for the internal and external text of a service entry (LeistungserfassungSpesen): the caller
-    /// sets InternerText/ExternerText, shows the dialog and takes both texts back. Written for 013 from that use;
-    /// the original dialog is not in the sources. The employee and spelling language given to Aktivieren are kept
-    /// (Mitarbeiter, Sprache); text templates and spell checking of the original are not rebuilt.
+    /// sets InternerText/ExternerText, shows the dialog and takes both texts back.
+    /// The employee and spelling language given to Aktivieren are kept
+    /// (Mitarbeiter, Sprache); it offers no text templates or spell checking.
     /// </summary>
     public class LeistungenTextEditorDialog : BasisDialog
     {

@@ -6,7 +6,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     /// <summary>
     /// Creates the selection dialog for a ZeigeSelektion… action (MitarbeiterProjektmitgliedschaftÜbernehmenDialog asks
-    /// for ZeigeSelektionMitarbeiter). Written for 013 from that use; the three selection dialogs exist in 013.
+    /// for ZeigeSelektionMitarbeiter).
     /// </summary>
     public static class ObjektSelektionsDialogFactory
     {

@@ -11,8 +11,8 @@ using Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     /// <summary>
-    /// The members of the customer wizard that its designer wires or its code calls and that are not in the
-    /// sources (written for 013 from those uses): binding the chosen/new customer, the "no customer" and "new
+    /// The event handlers and helpers of the customer wizard that its designer wires or its code calls:
+    /// binding the chosen/new customer, the "no customer" and "new
     /// contact" links, the contact person choice on the organisation's contacts page, postcode/city and
     /// salutation helpers of the address pages, and Fertigstellen.
     /// </summary>

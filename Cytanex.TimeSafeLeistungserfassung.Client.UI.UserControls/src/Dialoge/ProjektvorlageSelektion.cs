@@ -10,8 +10,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     /// <summary>
     /// Choice of the template for a new project (GuiControllerProjekte.ZeigeProjektvorlageSelektion): the templates
-    /// in a list, OK takes the selected one, a double click too; Abbrechen leaves it. Written for 013 from that use;
-    /// the original dialog is not in the sources.
+    /// in a list, OK takes the selected one, a double click too; Abbrechen leaves it.
     /// </summary>
     public class ProjektvorlageSelektion : BasisDialog
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
 {
     /// <summary>
-    /// Lets the user choose a folder (SystemEinstellungenDialog: archive folder). Written for 013 from that use.
+    /// Lets the user choose a folder (SystemEinstellungenDialog: archive folder).
     /// </summary>
     public static class WindowsOrdnerAuswahlDialog
     {
