@@ -127,7 +127,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             if (pParameter.Aktion == ViewAktionAngefordertEventArgs.AktionWert.LayoutGeladen)
             {
-                Datensicht lDatensicht = (Datensicht)mGuiController.ListeView.LiefereDatensicht();
+                Datensicht lDatensicht = mGuiController.ListeView.LiefereDatensicht();
 
                 mHeader._Titel = " " + lDatensicht.Bezeichnung;
                 mHeader._Bild = (Bitmap)lDatensicht.SymbolGross;

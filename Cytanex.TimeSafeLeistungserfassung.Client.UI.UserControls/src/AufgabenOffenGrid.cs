@@ -173,12 +173,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             this.mKontextMenu.Cursor = Cursors.WaitCursor;
 
             List<Aktivitaetstyp> lAktivitaetstypen = BcAktivitätstyp.Sortiere(BcAktivitätstyp.Liefere(mKontext, StammdatenStatus.Aktiv));
-            ((ToolStripDropDownItem)pQuelle.ToolStripMenuItemControl).DropDownItems.Clear();
+            pQuelle.ToolStripMenuItemControl.DropDownItems.Clear();
             foreach (Aktivitaetstyp Aktivitaetstyp in lAktivitaetstypen)
             {
                 // The Tag carries the Aktivitaetstyp, so the chosen item can be mapped back to its
                 // type.
-                ToolStripItem lMenuItem = ((ToolStripDropDownItem)pQuelle.ToolStripMenuItemControl).DropDownItems.Add(Aktivitaetstyp.Bezeichnung);
+                ToolStripItem lMenuItem = pQuelle.ToolStripMenuItemControl.DropDownItems.Add(Aktivitaetstyp.Bezeichnung);
                 lMenuItem.Tag = Aktivitaetstyp;
                 lMenuItem.Image = Aktivitaetstyp.AktivitätstypKlassifizierung.BildKlein;
                 pQuelle.FügeMenueintragHinzu(lMenuItem);

@@ -203,7 +203,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             if (mEigenerKontext && mKontext != null)
             {
-                ((System.IDisposable)mKontext).Dispose();
+                mKontext.Dispose();
             }
         }
 

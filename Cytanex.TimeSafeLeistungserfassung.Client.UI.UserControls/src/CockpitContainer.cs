@@ -109,7 +109,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
 				this.mGridAufgaben.Aktivieren(pKontext, pBesitzer);
 				this.mAufgabenFilterView = new CockpitAufgabenFilter();
-				((IView)this.mAufgabenFilterView).Aktivieren(pKontext, pBesitzer);
+				mAufgabenFilterView.Aktivieren(pKontext, pBesitzer);
 				this.mGridAufgaben.FordertExterneAktionAn += ViewHatAktionAngefordert;
 
 				this.mGuiControllerAufgaben = new GuiControllerAktivitäten(pKontext, this.mAufgabenFilterView, this.mGridAufgaben);

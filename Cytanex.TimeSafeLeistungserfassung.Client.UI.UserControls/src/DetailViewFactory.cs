@@ -248,7 +248,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     {
                         mDetailViewObserver.EntferneObservable(lDetailView);
                     }
-                    ((System.IDisposable)lDetailView).Dispose();
+                    lDetailView.Dispose();
                 }
             }
         }

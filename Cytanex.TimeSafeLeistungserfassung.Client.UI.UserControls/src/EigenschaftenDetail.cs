@@ -42,7 +42,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             bool lUnterdrückt = mEreignisseUnterdrücken;
             mEreignisseUnterdrücken = true;
             base.SetzeDatenquelle(pDaten);
-            Objekt = pDaten != null && pDaten.Count > 0 ? (object)pDaten[0] : null;
+            Objekt = pDaten != null && pDaten.Count > 0 ? pDaten[0] : null;
             mEigenschaften.SelectedObject = Objekt == null ? null : LiefereAnzeige(Objekt);
             mEreignisseUnterdrücken = lUnterdrückt;
         }

@@ -55,7 +55,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             
             // The full type name plus DetailKey identify the error. Without an exception object,
             // the title is used instead.
-            return KB + (pFacException as IExceptionBasis).GetType().FullName + " " + pFacException.DetailKey + ")";
+            return KB + pFacException.GetType().FullName + " " + pFacException.DetailKey + ")";
         }
 
         private static string ErzeugeDateiMitTechnischenDetails(string pProduktNameMitVersionsInfo, string pTitel, string pMeldung, IExceptionBasis pFacException)

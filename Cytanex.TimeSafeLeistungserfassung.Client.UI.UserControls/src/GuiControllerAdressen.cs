@@ -54,7 +54,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         IBcKomponente LiefereGeschäftskomponente(IKunde pKunde)
         {
-            return pKunde is TOrganization ? (IBcKomponente)new BcOrganisation(mKontext) : new BcKontakt(mKontext);
+            return pKunde is TOrganization ? new BcOrganisation(mKontext) : new BcKontakt(mKontext);
         }
 
         public override void PrüfeRegelnSpeichern(IDatenObjekt pObjekt)
@@ -152,7 +152,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
             IKunde lKunde = lAdresse.LiefereAdresse();
-            using (IGuiController lController = lKunde is TOrganization ? (IGuiController)new GuiControllerOrganisationen(mKontext) : new GuiControllerKontakte(mKontext))
+            using (IGuiController lController = lKunde is TOrganization ? new GuiControllerOrganisationen(mKontext) : new GuiControllerKontakte(mKontext))
             {
                 lController.ZeigeDetail(lKunde, pBesitzer, pInEigenemKontext, true);
             }

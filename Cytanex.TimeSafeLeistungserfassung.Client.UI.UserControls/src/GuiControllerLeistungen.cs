@@ -125,7 +125,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       VMLeistung.mWährungsrechner = this.mKontext.Währungsrechner;
 
       //Selektierter Eintrag vor der Aktualisierung merken
-      VMLeistung lSelektierterEintragVorAktualisierung = (VMLeistung)mListeView.LiefereSelektiertenEintrag<VMLeistung>();
+      VMLeistung lSelektierterEintragVorAktualisierung = mListeView.LiefereSelektiertenEintrag<VMLeistung>();
 
       // The selection is read before SetzeDatenquelle, because replacing the data source drops the
       // old selection.
@@ -343,7 +343,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         case Keys.Enter:
           //Im Mehrfachselektionsmodus wird lediglich der erste Eintrag verwendet,
           //ansonsten sind mehrere selektierte Einträge gar nicht möglich.
-          lLeistung = lSelektierteEinträge[0] as VMLeistung;
+          lLeistung = lSelektierteEinträge[0];
 
           if (lLeistung != null)
           {

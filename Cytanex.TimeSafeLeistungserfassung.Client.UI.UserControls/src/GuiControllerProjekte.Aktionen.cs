@@ -451,7 +451,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 						OnAktionAngefordert(pQuelle, new ViewAktionAngefordertEventArgs(ViewAktionAngefordertEventArgs.AktionWert.ListeGeändert));
 						if (mListeView is ProjektGrid)
 						{
-							((IView)mListeView).AktualisiereDarstellung();
+							mListeView.AktualisiereDarstellung();
 						}
 						break;
 					case ViewAktionAngefordertEventArgs.AktionWert.WährungÄndert:
@@ -1393,17 +1393,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 							// with its parent project.
 							if (this.mHauptObjekt == null)
 							{
-								var struktur = ((IView)mListeView).LiefereSelektiertenEintrag<IStructure>();
+								var struktur = mListeView.LiefereSelektiertenEintrag<IStructure>();
 
 								if (struktur == null)
 								{
 									//Objekt evtl. in gruppierung...
 									projekt = null;
-									var kunde2 = ((IView)mListeView).LiefereSelektiertenEintrag<IKunde>();
+									var kunde2 = mListeView.LiefereSelektiertenEintrag<IKunde>();
 
 									if (kunde2 == null)
 									{
-										knoten = ((IView)mListeView).LiefereSelektiertenEintrag<IBaumknoten>();
+										knoten = mListeView.LiefereSelektiertenEintrag<IBaumknoten>();
 										if (knoten != null)
 										{
 											projekt = knoten.VaterProjekt;
@@ -1460,12 +1460,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 							// show the new activity.
 							if (knoten == null && mListeView is ProjektBaum)
 							{
-								knoten = ((IView)mListeView).LiefereSelektiertenEintrag<IBaumknoten>();
+								knoten = mListeView.LiefereSelektiertenEintrag<IBaumknoten>();
 							}
 
 							if (knoten != null)
 							{
-								((IView)mListeView).AktualisiereEintrag(knoten);
+								mListeView.AktualisiereEintrag(knoten);
 							}
 
 							var tskAktivität = neueAktivität as TTask;
@@ -1670,14 +1670,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 								var neusProjekt =
 									BcProjekt.KonvertiereProjektgruppeInProjekt(mKontext, projektgruppeKP);
 
-								this.ZeigeDetail(neusProjekt, (IView)mListeView, true, false);
+								this.ZeigeDetail(neusProjekt, mListeView, true, false);
 
 								OnAktionAngefordert(pQuelle,
 								                    new ViewAktionAngefordertEventArgs(pQuelle,
 								                                                       ViewAktionAngefordertEventArgs.
 									                                                       AktionWert.ObjektGespeichert,
 								                                                       projekt));
-								((IView)mListeView).Aktualisiere();
+								mListeView.Aktualisiere();
 								AktualisiereListe();
 							}
 						}

@@ -375,7 +375,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             try
             {
-                ((IView)mListeView).Mauszeiger = Cursors.WaitCursor;
+                mListeView.Mauszeiger = Cursors.WaitCursor;
 
                 // A missing user or project silently does nothing, but the cursor is still reset
                 // in finally.
@@ -403,7 +403,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             finally
             {
-                ((IView)mListeView).Mauszeiger = Cursors.Default;
+                mListeView.Mauszeiger = Cursors.Default;
             }
         }
 
@@ -411,7 +411,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             try
             {
-                ((IView)mListeView).Mauszeiger = Cursors.WaitCursor;
+                mListeView.Mauszeiger = Cursors.WaitCursor;
 
                 // As when adding: with a null user or project nothing is removed and no message
                 // appears.
@@ -436,7 +436,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             }
             finally
             {
-                ((IView)mListeView).Mauszeiger = Cursors.Default;
+                mListeView.Mauszeiger = Cursors.Default;
             }
         }
 

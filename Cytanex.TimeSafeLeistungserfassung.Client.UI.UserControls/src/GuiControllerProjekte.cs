@@ -23,7 +23,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
     {
         #region private Datenelemente
 
-        IDatenObjekt mObjektInZwischenablage = null as IDatenObjekt;
+        IDatenObjekt mObjektInZwischenablage = null;
         TOrganization mOrganisationFürNeuesProjekt;
         TContact mKontaktFürNeuesProjekt;
         TProject mVorlageFürNeuesProjekt;
@@ -477,7 +477,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                     lVorlagenSelektion.SetzeDatenquelle(lVorlagen);
 
-                    var lAntwort = lVorlagenSelektion.ShowDialog((IWin32Window)pQuelle);
+                    var lAntwort = lVorlagenSelektion.ShowDialog(pQuelle);
 
                     // The selected entry is read even if the dialog was cancelled; the caller
                     // decides from the returned DialogResult whether to use it.

@@ -44,21 +44,21 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 		{
 			// The list is not refreshed while its control is being disposed or is not yet attached
 			// to a parent.
-			if (mListeView == null || ((IView)mListeView).Control.Disposing || ((IView)mListeView).Control.Parent == null)
+			if (mListeView == null || mListeView.Control.Disposing || mListeView.Control.Parent == null)
 				return;
-			IDatenObjekt zuvorSelektiert = ((IView)mListeView).LiefereSelektiertenEintrag<IDatenObjekt>();
+			IDatenObjekt zuvorSelektiert = mListeView.LiefereSelektiertenEintrag<IDatenObjekt>();
 
 			Filterkriterien lFilterKriterien = this.FilterView.LiefereFilterKriterien();
 			List<BerichtsDefinition> lBerichte = BcBerichtsdefinition.Liefere(mKontext, lFilterKriterien);
 			lBerichte = BcBerichtsdefinition.Sortiere(mKontext, lBerichte);
-			((IView)mListeView).SetzeDatenquelle(lBerichte);
+			mListeView.SetzeDatenquelle(lBerichte);
 
 			// Selection is restored by object after rebinding. With no prior selection the first
 			// row is chosen.
 			if (zuvorSelektiert == null)
-				((IView)mListeView).SelektiereErstenEintrag();
+				mListeView.SelektiereErstenEintrag();
 			else
-				((IView)mListeView).SelektiereEintrag(zuvorSelektiert);
+				mListeView.SelektiereEintrag(zuvorSelektiert);
 		}
 
 		public override IDatenObjekt ErzeugeEintrag()

@@ -95,7 +95,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private void AktualisiereStatuszeile()
         {
-            System.Collections.Generic.List<IDatenObjekt> lListe = ((BasisGrid)this.mGrid).LiefereEinträge<IDatenObjekt>();
+            System.Collections.Generic.List<IDatenObjekt> lListe = mGrid.LiefereEinträge<IDatenObjekt>();
             this.mUltraStatusBar.Panels[0].Text = String.Format("{0}: {1}", Properties.Strings.Elemente, lListe.Count.ToString("n0"));
         }
 
@@ -128,7 +128,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// <see cref="IView.LiefereSelektiertenEintrag()"/>
         public override T LiefereSelektiertenEintrag<T>()
         {
-            return ((BasisGrid)mGrid).LiefereSelektiertenEintrag<T>();
+            return mGrid.LiefereSelektiertenEintrag<T>();
         }
         
         /// <see cref="IView.SelektiereEintrag(IDatenObjekt)"/>
@@ -141,7 +141,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         public override void SelektiereErstenEintrag()
         {
             // On an empty list nothing is selected and no error is raised.
-            System.Collections.Generic.List<IDatenObjekt> lListe = ((BasisGrid)this.mGrid).LiefereEinträge<IDatenObjekt>();
+            System.Collections.Generic.List<IDatenObjekt> lListe = mGrid.LiefereEinträge<IDatenObjekt>();
             if(lListe.Count > 0)
             {
                 this.mGrid.SelektiereEintrag(lListe[0]);

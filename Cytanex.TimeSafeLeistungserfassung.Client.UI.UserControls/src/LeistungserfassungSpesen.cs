@@ -190,7 +190,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 							}
 					}
 					if (lGuiController != null) {
-					    lGuiController.ZeigeDetail(Kunde, (IView)this, false, false);
+					    lGuiController.ZeigeDetail(Kunde, this, false, false);
                         lGuiController.DeAktivieren();
                         lGuiController.Dispose();
                     }

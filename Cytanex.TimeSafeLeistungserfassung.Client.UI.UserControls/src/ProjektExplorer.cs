@@ -231,7 +231,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         private void mProjektBaum_ListeViewKeyDown(object sender, KeyEventArgs args)
         {
             // den selektieren Knoten holen
-            IStructure selektierterKnoten = ((ProjektBaum)mProjektBaum).LiefereSelektiertenEintrag<IStructure>();
+            IStructure selektierterKnoten = mProjektBaum.LiefereSelektiertenEintrag<IStructure>();
 
             if (selektierterKnoten == null)
             {
@@ -263,13 +263,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         public override T LiefereSelektiertenEintrag<T>()
         {
-            return ((ProjektBaum)mProjektBaum).LiefereSelektiertenEintrag<T>();
+            return mProjektBaum.LiefereSelektiertenEintrag<T>();
         }
 
 
         public override List<T> LiefereSelektierteEinträge<T>()
         {
-            return ((ProjektBaum)mProjektBaum).LiefereSelektierteEinträge<T>();
+            return mProjektBaum.LiefereSelektierteEinträge<T>();
         }
 
         /// <summary>
@@ -299,12 +299,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
                 case ViewAktionAngefordertEventArgs.AktionWert.AktualisiereEintrag:
                     // aktualisiert den selektierten Eintrag mit der übergebenen Dateninformation
-                    mProjektBaum.AktualisiereEintrag(((ProjektBaum)mProjektBaum).LiefereSelektiertenEintrag<IDatenObjekt>());
+                    mProjektBaum.AktualisiereEintrag(mProjektBaum.LiefereSelektiertenEintrag<IDatenObjekt>());
                     break;
 
                 case ViewAktionAngefordertEventArgs.AktionWert.AktualisiereEintragUndVäter:
                     // aktualisiert den selektierten Eintrag mit der übergebenen Dateninformation
-                    mProjektBaum.AktualisiereEintragRekursiv(((ProjektBaum)mProjektBaum).LiefereSelektiertenEintrag<IDatenObjekt>());
+                    mProjektBaum.AktualisiereEintragRekursiv(mProjektBaum.LiefereSelektiertenEintrag<IDatenObjekt>());
                     break;
 
                 case ViewAktionAngefordertEventArgs.AktionWert.AktualisiereDarstellung:
@@ -469,7 +469,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
             foreach(TMasterActivity tätigkeit in tätigkeiten)
             {                
-                ToolStripItem menueEintrag = (ToolStripItem)pQuelle.ToolStripMenuItemControl.DropDownItems.Add(tätigkeit.StrDesignation);                
+                ToolStripItem menueEintrag = pQuelle.ToolStripMenuItemControl.DropDownItems.Add(tätigkeit.StrDesignation);                
                 // The menu entry carries its activity in Tag, so the handler for the chosen entry
                 // knows which activity to create.
                 menueEintrag.Tag = tätigkeit;

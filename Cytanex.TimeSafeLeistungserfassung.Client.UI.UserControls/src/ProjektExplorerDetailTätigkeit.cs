@@ -327,10 +327,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {                
                 // Every project exception detail is currently shown the same way through the
                 // default branch.
-                switch ((ProjektException.ExDetail)pe.Detail)
+                switch (pe.Detail)
                 {
                     default:
-                        Meldungen.ZeigeBusExceptionMeldung((IView)this, (ExceptionBasis)pe);
+                        Meldungen.ZeigeBusExceptionMeldung(this, pe);
                         break;
                 }
             }
@@ -428,7 +428,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // Reference comparison: the action is requested only if the combo's item is a
             // different object from the activity's key, which also stops the change written back
             // by binding from re-triggering.
-            if (mEreignisseUnterdrücken == false && (object)LiefereSelektiertenEintrag<TActivity>().TMasterTaxKey != mComboMehrwertsteuerSchlüssel.SelectedItem)
+            if (mEreignisseUnterdrücken == false && LiefereSelektiertenEintrag<TActivity>().TMasterTaxKey != mComboMehrwertsteuerSchlüssel.SelectedItem)
             {
                 // Suppression is set while the activity is changed, so binding updates caused by
                 // this write do not come back into this or other handlers.
@@ -450,7 +450,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 
         private void mComboErtragskonto_ValueChanged(object sender, EventArgs e)
         {
-            if (mEreignisseUnterdrücken == false && (object)LiefereSelektiertenEintrag<TActivity>().TMasterAccount != mComboErtragskonto.SelectedItem)
+            if (mEreignisseUnterdrücken == false && LiefereSelektiertenEintrag<TActivity>().TMasterAccount != mComboErtragskonto.SelectedItem)
             {
                 mEreignisseUnterdrücken = true;
                 

@@ -72,7 +72,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             {
                 lListe = pGruppe == Strings.Zeiteinträge ? new ZeiteinträgeGridMitFilter() : pGruppe == Strings.Speseneinträge ? new SpeseneinträgeGridMitFilter()
                     : pGruppe == Strings.Materialeinträge ? new MaterialeinträgeGridMitFilter() : pGruppe == Strings.Pauschalen ? new PauschalenGridMitFilter()
-                    : pGruppe == Strings.Honorare ? (IView)new HonorareGridMitFilter() : new AkontoeinträgeGridMitFilter();
+                    : pGruppe == Strings.Honorare ? new HonorareGridMitFilter() : new AkontoeinträgeGridMitFilter();
                 mListen[pGruppe] = lListe;
                 lListe.Aktivieren(mKontext, this);
                 lListe.SetzeDatenquelle(new List<RechnungViewModel> { mRechnungsvorschlag });

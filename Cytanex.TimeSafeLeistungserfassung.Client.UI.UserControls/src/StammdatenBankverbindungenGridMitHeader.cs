@@ -70,7 +70,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             if (mKontext != null)
             {
-                ((IDisposable)mKontext).Dispose();
+                mKontext.Dispose();
             }
             // A fresh context is created on each refresh so the reload reads current data instead
             // of cached objects; the controller must be switched to it before the list is
@@ -163,7 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     if (mGuiController != null)
                     {
                         IView aArbeitsbereich =
-                            (IView)mGuiController.ListeView;
+                            mGuiController.ListeView;
                         var aGültigeAktionen =
                             mGuiController.LiefereGültigeAktionen(
                                 mGuiController.ListeView);

@@ -46,7 +46,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       mGrid.Aktivieren(pKontext, pBesitzer);
       // The controller is created only after filter and grid are activated, because it is wired to
       // both views and uses the same context they were activated with.
-      mGuiController = new GuiControllerStammdatenBerichtsdefinitionen(pKontext, mFilter as IFilterView, mGrid as IListeView);
+      mGuiController = new GuiControllerStammdatenBerichtsdefinitionen(pKontext, mFilter, mGrid);
 
       // The header's text filter joins the filter view only after the controller exists, so text
       // input feeds the same filter the controller reads.
@@ -64,8 +64,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
       // so the controller must be handed the new context before the list is reloaded; reloading
       // first would query through a disposed context.
       if (mKontext != null)
-        ((IDisposable)mKontext).Dispose();
-      mKontext = KontextFactory.Neu((IKontextParameter)WinUI.KontextDaten);
+        mKontext.Dispose();
+      mKontext = KontextFactory.Neu(WinUI.KontextDaten);
       mGuiController.Kontext = mKontext;
       mGuiController.AktualisiereListe();
 

@@ -102,7 +102,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             }
 
-            var lDetail = (FeiertagskalenderException.ExDetail)lException.Detail;
+            var lDetail = lException.Detail;
             switch (lDetail)
             {
                 case FeiertagskalenderException.ExDetail.BezeichnungFehlt:

@@ -74,7 +74,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             // on a disposed context.
             if (mKontext != null)
             {
-                ((IDisposable)mKontext).Dispose();
+                mKontext.Dispose();
             }
 
             mKontext = KontextFactory.Neu(WinUI.KontextDaten);

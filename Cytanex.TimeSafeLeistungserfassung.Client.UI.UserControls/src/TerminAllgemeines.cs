@@ -1387,7 +1387,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                     // only when none is set yet, so an address picked by hand is kept.
                     if (aktivität.OrganisationOderKontakt == null)
                     {
-						aktivität.OrganisationOderKontakt = (IKunde)aktivität.TProject?.OrganisationKunde ?? (IKunde)aktivität.TProject?.TContact;
+						aktivität.OrganisationOderKontakt = (IKunde)aktivität.TProject?.OrganisationKunde ?? aktivität.TProject?.TContact;
 					}
 					break;
 				case AktionWert.ZeigeSelektionAdressen:

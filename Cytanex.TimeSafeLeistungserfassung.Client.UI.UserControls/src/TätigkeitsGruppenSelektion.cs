@@ -76,14 +76,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             if (this._StrukturelementSelektiert == null)
                 return;
-            this._StrukturelementSelektiert((object)this, e);
+            this._StrukturelementSelektiert(this, e);
         }
 
         protected virtual void OnSelektionGelöscht()
         {
             if (this._SelektionGelöscht == null)
                 return;
-            this._SelektionGelöscht((object)this, EventArgs.Empty);
+            this._SelektionGelöscht(this, EventArgs.Empty);
         }
 
         private void mUltraComboSuche_KeyDown(object sender, KeyEventArgs e)
@@ -115,7 +115,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             this.mFilternMöglich = false;
             this.mStrukturelementselektionMöglich = false;
-            this.mSelektiertesStrukturelement = (TStructure)null;
+            this.mSelektiertesStrukturelement = null;
             this.OnSelektionGelöscht();
         }
 
@@ -128,7 +128,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
                 return;
             if (this.mSelektiertesStrukturelement != null)
             {
-                this.mSelektiertesStrukturelement = (TStructure)null;
+                this.mSelektiertesStrukturelement = null;
                 this.OnSelektionGelöscht();
             }
             if (str.Length == 0)
@@ -180,7 +180,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         /// </summary>
         private void SelektiereStrukturelement()
         {
-            TStructure pStrukturelement = (TStructure)null;
+            TStructure pStrukturelement = null;
             if (this.mUltraComboSuche.SelectedRow == null)
             {
                 if (this.mUltraComboSuche.Rows.FilteredInRowCount == 1 && this.mStrukturelementselektionMöglich)

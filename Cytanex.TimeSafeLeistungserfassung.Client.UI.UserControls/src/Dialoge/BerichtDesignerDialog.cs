@@ -51,7 +51,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         {
             using (BerichtDesignerDialog lDialog = new BerichtDesignerDialog(pBericht, pTitel))
             {
-                return lDialog.ShowDialog(pBesitzer as IWin32Window);
+                return lDialog.ShowDialog(pBesitzer);
             }
         }
     }

@@ -287,7 +287,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             // the provider configuration before the provider is dropped.
             mUltraPopupControlContainerFIBUExportKonfiguration.PopupControl = null;
 
-            if (mPropertyGridEinstellungen != (PropertyGrid)null)
+            if (mPropertyGridEinstellungen != null)
                 mPropertyGridEinstellungen.SelectedObject = null;
             mFIBUExportAnbieter = null;
             mFIBUSchnittstelle = null;
@@ -376,7 +376,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             }
             // The records are taken from the preview grid as shown, not recomputed, so exactly
             // what the user saw is posted.
-            var bissätze = ((IView)mGuiControllerBuchungssätze.ListeView).LiefereEinträge<FIBUBuchungssatz>();
+            var bissätze = mGuiControllerBuchungssätze.ListeView.LiefereEinträge<FIBUBuchungssatz>();
             // The second confirmation depends on the concrete records. An empty or whitespace
             // message skips the question.
             meldung = mFIBUExportAnbieter.LiefereWarnmeldungVorExport(bissätze);

@@ -28,12 +28,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
             mEreignisseUnterdrücken = true;
             if (pKundenTyp == KundenTyp.Organisation)
             {
-                mBindingSourceOrganisation.DataSource = pKunde ?? (object)typeof(TOrganization);
+                mBindingSourceOrganisation.DataSource = pKunde ?? typeof(TOrganization);
                 mBindingSourceOrganisation.ResetBindings(false);
             }
             else
             {
-                mBindingSourceKontaktperson.DataSource = pKunde ?? (object)typeof(TContact);
+                mBindingSourceKontaktperson.DataSource = pKunde ?? typeof(TContact);
                 mBindingSourceKontaktperson.ResetBindings(false);
             }
             mEreignisseUnterdrücken = lUnterdrückt;

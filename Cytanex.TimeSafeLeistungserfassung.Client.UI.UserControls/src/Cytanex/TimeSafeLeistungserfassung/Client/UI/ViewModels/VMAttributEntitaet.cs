@@ -72,7 +72,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels
             {
                 if (pWert)
                 {
-                    AttributWert = (AttributWert)BcAttributWert.Erzeuge(pKontext, mAttribut, Entität);
+                    AttributWert = BcAttributWert.Erzeuge(pKontext, mAttribut, Entität);
                     AttributWert.WertJaNein = true;
                 }
             }
@@ -133,7 +133,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.ViewModels
             {
                 if (pWert)
                 {
-                    AttributWert = (AttributWert)BcAttributWert.Erzeuge(pKontext, mAttribut, Entität);
+                    AttributWert = BcAttributWert.Erzeuge(pKontext, mAttribut, Entität);
                     AttributWert.WertGanzzahl = mNeuerReferenzWert;
                 }
             }
