@@ -12,7 +12,7 @@ namespace Berichte.Tests
     /// Berichte B1051 bis B1107: die Filterdialoge bieten die Schlüssel, die ihre Berichte lesen; Dialoge
     /// von Berichten, die eine Datei schreiben, reichen die Filterkriterien an den Bericht weiter.
     /// </summary>
-    public class FilterschluesselZweiteHaelfteTests
+    public class FilterschluesselB1051BisB1107Tests
     {
         private static FilterControlBasis Control(FilterDialogBasis pDialog, FilterkriteriumArt pArt)
         {

@@ -21,7 +21,7 @@ namespace Berichte.Tests
     /// Plug-ins of 012 brought back into the build (P50xx): each is started as the program starts it, and the
     /// rules they rest on.
     /// </summary>
-    public class BerichtePTests2
+    public class PluginTests
     {
         private static IKontext ErzeugeKontext()
         {
@@ -40,7 +40,7 @@ namespace Berichte.Tests
             string lWurzel = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(lWurzel, "db", "TimeSafe.sql")))
                 lWurzel = Path.GetDirectoryName(lWurzel);
-            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=BerichteP{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=Plugins{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
                 Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
             using (System.Data.SqlClient.SqlConnection lVerbindungDemo = new System.Data.SqlClient.SqlConnection(lVerbindung))
             {

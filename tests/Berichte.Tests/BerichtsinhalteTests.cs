@@ -19,7 +19,7 @@ namespace Berichte.Tests
     /// Reports of 012 brought back into the build (expenses per project B1040_01, project team B1032_02,
     /// the detail analysis B1103 with its round-up rounding): run through their own code on small data lists.
     /// </summary>
-    public class BerichteBTests2
+    public class BerichtsinhalteTests
     {
         /// <summary>
         /// A context whose currency converter keeps the amount and applies the rounding it is handed, as
@@ -140,7 +140,7 @@ namespace Berichte.Tests
             string lWurzel = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(lWurzel, "db", "TimeSafe.sql")))
                 lWurzel = Path.GetDirectoryName(lWurzel);
-            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=BerichteB{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=Berichtsinhalte{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
                 Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
             using (System.Data.SqlClient.SqlConnection lVerbindungDemo = new System.Data.SqlClient.SqlConnection(lVerbindung))
             {
