@@ -600,6 +600,8 @@ namespace Infragistics.Win.UltraWinEditors
         public ItemCheckArea ItemCheckArea { get; set; }
         public string ListSeparator { get; set; } = ", ";
         public CheckState CheckStateMember { get; set; }
+        /// <summary>Where the check box sits in a checked list item (013 ProjektFilter).</summary>
+        public ContentAlignment CheckBoxAlignment { get; set; } = ContentAlignment.MiddleLeft;
     }
 
     /// <summary>

@@ -1,5 +1,5 @@
-// Members 012 (Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte) uses and the stand-in did not have yet.
-// Written by the berichte helper; the stand-in's own files are left as they are.
+// Stand-in for the Infragistics control library (Infragistics.Win.UltraWinEditors): the combo editor's
+// AfterCloseUp event, raised when its drop-down list has closed.
 
 using System;
 

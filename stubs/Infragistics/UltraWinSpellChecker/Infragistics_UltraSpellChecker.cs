@@ -1,14 +1,5 @@
-// Members 013 (Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls) uses and the stand-in did not have yet.
-// Written by the usercontrols helper; the stand-in's own files are left as they are.
-
-namespace Infragistics.Win.UltraWinEditors
-{
-    public partial class CheckedListSettings
-    {
-        /// <summary>Where the check box sits in a checked list item (013 ProjektFilter).</summary>
-        public System.Drawing.ContentAlignment CheckBoxAlignment { get; set; } = System.Drawing.ContentAlignment.MiddleLeft;
-    }
-}
+// Stand-in for the Infragistics control library (Infragistics.Win.UltraWinSpellChecker): the resource
+// strings of the spell checker's dialog.
 
 namespace Infragistics.Win.UltraWinSpellChecker
 {
