@@ -16,7 +16,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Reports of 012 brought back into the build (expenses per project B1040_01, project team B1032_02,
+    /// Reports of 012 (expenses per project B1040_01, project team B1032_02,
     /// the detail analysis B1103 with its round-up rounding): run through their own code on small data lists.
     /// </summary>
     public class BerichtsinhalteTests

@@ -12,8 +12,8 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Berichte, die mit einer Meldung stehen blieben, obwohl im Dialog gewählt war: ihre Dialoge setzen die Schlüssel, die
-    /// die Berichte lesen; die Verrechnungsstati und freien Felder, die B1012 und B1076 lesen, werden behandelt.
+    /// Berichte, die ohne ihren Schlüssel mit einer Meldung stehen bleiben: ihre Dialoge setzen die Schlüssel, die
+    /// die Berichte prüfen; die Verrechnungsstati und freien Felder, die B1012 und B1076 lesen, werden behandelt.
     /// </summary>
     public class DialogschluesselMeldungsberichteTests
     {

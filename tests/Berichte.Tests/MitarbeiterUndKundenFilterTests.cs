@@ -10,8 +10,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// B1054, B1078 und B0011: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen (vorher endete B1054 vor
-    /// dem Dialog, B1078 verlangte nach der Wahl eines Kunden weiter einen Kunden); der Spesenertrag eines
+    /// B1054, B1078 und B0011: ihre Filterdialoge bieten die Schlüssel, die die Berichte lesen; der Spesenertrag eines
     /// Projekts (B1078, P5014) zählt nur dessen Spesen; der Akontoertrag nimmt die Akontoarten, die seine Aufrufer übergeben;
     /// B0011 zeigt im Kopf den gewählten Zeitraum.
     /// </summary>

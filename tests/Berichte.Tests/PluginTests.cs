@@ -18,7 +18,7 @@ using Xunit;
 namespace Berichte.Tests
 {
     /// <summary>
-    /// Plug-ins of 012 brought back into the build (P50xx): each is started as the program starts it, and the
+    /// Plug-ins of 012 (P50xx): each is started as the program starts it, and the
     /// rules they rest on.
     /// </summary>
     public class PluginTests
