@@ -563,8 +563,7 @@ namespace SqlServerStandIn
                         byte[] b = Bytes(n - 1);
                         var lTeile = new int[4];
                         for (int i = 0; i < 4 && i * 4 < b.Length; i++) lTeile[i] = BitConverter.ToInt32(b, i * 4);
-                        decimal d = new decimal(lTeile[0], lTeile[1], lTeile[2], lVorzeichen == 0, (byte)Math.Min(lSkala, 28));
-                        return d;
+                        return new decimal(lTeile[0], lTeile[1], lTeile[2], lVorzeichen == 0, (byte)Math.Min(lSkala, 28));
                     }
                 case 0x28:
                     {
