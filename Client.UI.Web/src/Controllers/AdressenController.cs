@@ -95,7 +95,7 @@ namespace Client.UI.Web.Controllers
                 using (Request?.LogonUserIdentity?.Impersonate())
                 using (IKontext lKontext = Helfer.ErzeugeKontext(Request?.LogonUserIdentity))
                 {
-                    if (!lKontext.AngemeldeterBenutzer.ZugriffAdressen.Lesen)
+                    if (!lKontext.AngemeldeterBenutzer.ZugriffAdressen.Ändern)
                     {
                         return RedirectToAction("KeinZugriff", "Home");
                     }
@@ -231,7 +231,7 @@ namespace Client.UI.Web.Controllers
             using (Request?.LogonUserIdentity?.Impersonate())
             using (IKontext lKontext = Helfer.ErzeugeKontext(Request?.LogonUserIdentity))
             {
-                if (!lKontext.AngemeldeterBenutzer.ZugriffAdressen.Lesen)
+                if (!lKontext.AngemeldeterBenutzer.ZugriffAdressen.Ändern)
                 {
                     return RedirectToAction("KeinZugriff", "Home");
                 }
