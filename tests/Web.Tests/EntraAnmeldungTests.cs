@@ -118,6 +118,7 @@ namespace Web.Tests
             Assert.Equal("Anmelden", lSeite.ViewName);
             Assert.Equal(string.Format(Ress.AnmeldungMitMicrosoftOKKeinLoginInTSL, "gast@muster-ag.example"), ((VMAnmeldung)lSeite.Model).Anmeldefehler);
             Assert.DoesNotContain("TSLAUTH", HttpContext.Current.Response.Cookies.AllKeys);
+            Assert.DoesNotContain(OAuth2.MiddlewareCookieName, HttpContext.Current.Response.Cookies.AllKeys);
             Assert.Null(SessionDaten.MeineSession.AngemeldeterBenutzerID);
         }
 

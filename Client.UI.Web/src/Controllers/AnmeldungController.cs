@@ -266,12 +266,13 @@ namespace Client.UI.Web.Controllers
                     var id = new ClaimsIdentity(claims, "TimeSafeLeistungserfassung.WebAuth");
                     var auth = Request.GetOwinContext().Authentication;
 
-                    auth.SignIn(id);
                     lVMAnmeldung.Login = result.Account?.Username ?? String.Empty;
                     var lBenutzer = lVMAnmeldung.PrüfeTimeSafeLogin(lKontext);
 
                     if (lBenutzer != null)
                     {
+                        auth.SignIn(id);
+
                         if (!string.IsNullOrEmpty(lOAuthStatusInfo.AutomatischAnmelden))
                         {
                             AnmeldeCookieVerwaltung.SpeichereLoginName(lBenutzer.LoginName, this.Response);
