@@ -80,6 +80,12 @@ namespace Client.UI.Web.Models
     public string BerichtName { get; private set; }
 
     public int? KundenID { get; set; }
+    /// <summary>
+    /// The user's number display settings for the labels of this request's lists; kept per
+    /// instance because the static switches of TOrganization and TProject are shared by all users.
+    /// </summary>
+    public bool KundennummerAnzeigen { get; private set; }
+    public bool ProjektnummerAnzeigen { get; private set; }
     public string LiefereKundenName(IKontext pKontext) 
     { 
       var lKunde = BestimmeKunde(pKontext);
@@ -125,6 +131,7 @@ namespace Client.UI.Web.Models
       {
         using (var lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
         {
+          KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
           // Customers come from the already restricted project list, so a customer without any
           // selectable project never appears.
           return BcKunde.Sortiere(LiefereProjekte(null, lKontext).Select(lProjekt => lProjekt.Kunde).Distinct().ToList());  // nicht Kunde, da per Definition nur die bereits beschränkten Kunden angezeigt werden sollen (sonst werden evtl. auch Kunden angezeigt zu denen keine Projekte ausgewählt werden können)
@@ -170,10 +177,11 @@ namespace Client.UI.Web.Models
       {
         using (var lKontext = Helfer.ErzeugeKontext(HttpContext.Current?.Request?.LogonUserIdentity))
         {
-          // These flags are static, so setting them here changes how customer and project names
-          // are displayed for every later use in the process.
-          TOrganization.KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
-          TProject.ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
+          // The static switches are shared by all users, so setting them here changes how customer
+          // and project names are displayed for every later use in the process; the view reads
+          // the instance's flags.
+          TOrganization.KundennummerAnzeigen = KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
+          TProject.ProjektnummerAnzeigen = ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
           var lKunde = BestimmeKunde(lKontext);
           var lProjekte = LiefereProjekte(lKunde, lKontext);
           return BcProjekt.Sortiere(lProjekte);

@@ -84,6 +84,16 @@ namespace Client.UI.Web.Models
 
         public int? KundenID { get; set; }
 
+
+        /// <summary>
+        /// The user's number display settings for sorting and labelling the lists of this request.
+        /// They are kept per instance because the static switches of TOrganization and TProject are
+        /// shared by all users of the web server.
+        /// </summary>
+        public bool KundennummerAnzeigen { get; private set; }
+
+        public bool ProjektnummerAnzeigen { get; private set; }
+
         /// <summary>
         /// Returns an empty string, not null, when no customer is chosen or none is found.
         /// </summary>
@@ -251,8 +261,9 @@ namespace Client.UI.Web.Models
 
 
         /// <summary>
-        /// The two static display flags are set first because KundenComparer reads them while
-        /// sorting. Being static, they are shared by everything else that reads them.
+        /// The display flags are set first because KundenComparer and the view read them. The
+        /// static switches are still set for code that reads them elsewhere; being static, they
+        /// are shared by all users.
         /// </summary>
         public List<IKunde> LiefereKunden()
         {
@@ -260,8 +271,8 @@ namespace Client.UI.Web.Models
             {
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
-                    TOrganization.KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
-                    TProject.ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
+                    TOrganization.KundennummerAnzeigen = KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
+                    TProject.ProjektnummerAnzeigen = ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
 
                     // A customer with several projects appears once; Distinct relies on the
                     // equality that IKunde instances provide.
@@ -270,7 +281,7 @@ namespace Client.UI.Web.Models
                                                 .Distinct()
                                                 .ToList();
 
-                    return BcKunde.Sortiere(lKundenListe, new KundenComparer());
+                    return BcKunde.Sortiere(lKundenListe, new KundenComparer(KundennummerAnzeigen));
                 }
             }
         }
@@ -283,9 +294,9 @@ namespace Client.UI.Web.Models
                 using (IKontext lKontext = Helfer.ErzeugeKontext(System.Web.HttpContext.Current?.Request?.LogonUserIdentity))
                 {
                     // Set before sorting because ProjektComparer reads
-                    // TProject.ProjektnummerAnzeigen.
-                    TOrganization.KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
-                    TProject.ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
+                    // ProjektnummerAnzeigen.
+                    TOrganization.KundennummerAnzeigen = KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
+                    TProject.ProjektnummerAnzeigen = ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
 
                     // Filterkriterien definieren
                     Filterkriterien lFilter = Filterkriterien.LeereListe;
@@ -305,7 +316,7 @@ namespace Client.UI.Web.Models
 
                     List<TProject> lProjekte = BcProjekt.Liefere(lKontext, lFilter, IncludeTabelle.Kunde);
 
-                    return BcProjekt.Sortiere(lProjekte, new ProjektComparer());
+                    return BcProjekt.Sortiere(lProjekte, new ProjektComparer(ProjektnummerAnzeigen));
                 }
             }
         }
@@ -315,16 +326,24 @@ namespace Client.UI.Web.Models
         /// </summary>
         private class KundenComparer : StringNrComparer, IComparer<IKunde>
         {
+            private readonly bool mKundennummerAnzeigen;
+
+            public KundenComparer(bool pKundennummerAnzeigen) { mKundennummerAnzeigen = pKundennummerAnzeigen; }
+
             public int Compare(IKunde x, IKunde y)
             {
                 int lResultat = 0;
-                if (TOrganization.KundennummerAnzeigen) { lResultat = Vergleiche(x.KundenNr, y.KundenNr); }
+                if (mKundennummerAnzeigen) { lResultat = Vergleiche(x.KundenNr, y.KundenNr); }
                 return (lResultat == 0) ? x.KundenName.CompareTo(y.KundenName) : lResultat;
             }
         }
 
         private class ProjektComparer : StringNrComparer, IComparer<TProject>
         {
+            private readonly bool mProjektnummerAnzeigen;
+
+            public ProjektComparer(bool pProjektnummerAnzeigen) { mProjektnummerAnzeigen = pProjektnummerAnzeigen; }
+
             /// <summary>
             /// When project numbers are shown they alone decide the order, with no tie-break.
             /// Otherwise the order is by project name, then by customer name for equal project
@@ -332,7 +351,7 @@ namespace Client.UI.Web.Models
             /// </summary>
             public int Compare(TProject x, TProject y)
             {
-                if (TProject.ProjektnummerAnzeigen) { return Vergleiche(x.StrProjectNo, y.StrProjectNo); }
+                if (mProjektnummerAnzeigen) { return Vergleiche(x.StrProjectNo, y.StrProjectNo); }
 
                 int lResultat = x.Name.CompareTo(y.Name);
                 return (lResultat == 0) ? x.Kunde.KundenName.CompareTo(y.Kunde.KundenName) : lResultat;
@@ -364,7 +383,8 @@ namespace Client.UI.Web.Models
                                            .OrderBy(lEintrag => lEintrag._BezeichnungMitProjektUndGruppe)
                                            .ThenBy(lEintrag => lEintrag._LSortIndex);
 
-                    return lTätigkeitenAuswahl.Select(lTätigkeit => new VMTätigkeit(lTätigkeit, this.LiefereIconName(lTätigkeit, lKontext))).ToList();
+                    ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
+                    return lTätigkeitenAuswahl.Select(lTätigkeit => new VMTätigkeit(lTätigkeit, this.LiefereIconName(lTätigkeit, lKontext), ProjektnummerAnzeigen)).ToList();
                 }
             }
         }
@@ -410,11 +430,11 @@ namespace Client.UI.Web.Models
                 {
                     // Set here so that the activity labels built below follow the user's number
                     // display settings.
-                    TOrganization.KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
-                    TProject.ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
+                    TOrganization.KundennummerAnzeigen = KundennummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowClientNo;
+                    TProject.ProjektnummerAnzeigen = ProjektnummerAnzeigen = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.BShowProjectNo;
 
                     List<TActivity> lTätigkeiten = lKontext.AngemeldeterBenutzer.LiefereLetzteTätigkeitenListe();
-                    return lTätigkeiten.Select(lTätigkeit => new VMTätigkeit(lTätigkeit, this.LiefereIconName(lTätigkeit, lKontext))).ToList();
+                    return lTätigkeiten.Select(lTätigkeit => new VMTätigkeit(lTätigkeit, this.LiefereIconName(lTätigkeit, lKontext), ProjektnummerAnzeigen)).ToList();
                 }
             }
         }

@@ -8,17 +8,18 @@ using System.ComponentModel.DataAnnotations;
 namespace Client.UI.Web.Models
 {
     /// <summary>
-    /// Flat copy of an activity for display; all values are read once in the constructor.
+    /// Flat copy of an activity for display; all values are read once in the constructor. The label
+    /// with the project shows the project number according to the given user setting.
     /// </summary>
     public class VMTätigkeit
     {
-        public VMTätigkeit(TActivity pTätigkeit, String pIconName)
+        public VMTätigkeit(TActivity pTätigkeit, String pIconName, bool pProjektnummerAnzeigen)
         {
             ID = pTätigkeit.ID;
             // Needs the activity's structure and project with customer loaded; a missing link
             // throws here, not later in the view.
             BezeichnungMitGruppen = pTätigkeit.Struktur().BezeichnungMitGruppen;
-            BezeichnungMitGruppenUndProjektMitOptProjektNummer = pTätigkeit.Struktur().BezeichnungMitGruppenUndProjektMitOptProjektNummer;
+            BezeichnungMitGruppenUndProjektMitOptProjektNummer = pProjektnummerAnzeigen ? pTätigkeit.Struktur().BezeichnungMitGruppenUndProjektMitProjektNummer : pTätigkeit.Struktur().BezeichnungMitGruppenUndProjekt;
             KundenName = pTätigkeit.TProject().Kunde.KundenName;
             IconName = pIconName;
         }
