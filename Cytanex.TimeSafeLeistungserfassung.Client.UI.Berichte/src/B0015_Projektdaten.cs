@@ -137,6 +137,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             // setze Nachkalkulationszeitraum
 
             Projektdaten lProjektdaten = (Projektdaten) mDecorator.AktuellerDatensatz;
+            // Without a record these two header texts stay as designed; with no data NoData cancels the run.
+            if (lProjektdaten == null)
+            {
+                return;
+            }
             // The cost review period is taken from the record's own filter, not from the report
             // filter.
             string lZeitraumNachkalkulation = LiefereZeitraumNachkalkulation(lProjektdaten.LiefereFilterkriterienNachkalkulation());

@@ -77,5 +77,21 @@ INSERT INTO tTimeServices (lTimeServiceID, lEmployeeID, lCurrencyID, lIncomeAcco
             // Der Text der Stammdaten (MWSTSchlüsselStammdaten, "MwSt-Schlüssel-Stammdaten"; das RTF schreibt das ü maskiert).
             Assert.Contains("-Stammdaten", DruckeProjektdaten(2));
         }
+
+        [Fact]
+        public void Projektdaten_ohne_Daten_bricht_ab_und_druckt_keine_Seite()
+        {
+            Moq.Mock<IKontext> lKontext = new Moq.Mock<IKontext>();
+            lKontext.SetupProperty(k => k.SystemEinstellungen);
+            lKontext.Object.SystemEinstellungen = new SystemEinstellungen(lKontext.Object, null);
+            B0015_Projektdaten lBericht = new B0015_Projektdaten();
+            lBericht.ErzeugeDecorator(lKontext.Object, null);
+            lBericht.Initialisiere();
+            lBericht.SetzeDatenquelle<Projektdaten>(new System.Collections.Generic.List<Projektdaten>());
+
+            lBericht.Run();
+
+            Assert.Empty(lBericht.Document.Pages);
+        }
     }
 }
