@@ -591,14 +591,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             decimal lTotal = lDaten.Select(lDatensatz => lDatensatz).Sum(lEintrag => lEintrag.Betrag);
             if (lDaten.Count > 0)
             {
-                decimal lMWStBetrag;
-                string lTextLabelMWSt;
-                // The VAT rate of the first row is applied to the whole sheet. The other rows'
-                // rates are not consulted.
-                decimal? lMWStSatz = lDaten[0].MWStSatz;
-                
-                if (lMWStSatz != null)
+                decimal lMWStBetrag = 0M;
+                string lTextLabelMWSt = string.Empty;
+                // Each VAT rate is applied to the net total of the rows that carry it. Rows without a
+                // rate add no VAT.
+                foreach (IGrouping<decimal, BerichtsDaten> lZeilenMitSatz in lDaten.Where(lDatensatz => lDatensatz.MWStSatz != null).GroupBy(lDatensatz => lDatensatz.MWStSatz.Value))
                 {
+                    decimal? lMWStSatz = lZeilenMitSatz.Key;
+                    decimal lNetto = lZeilenMitSatz.Sum(lEintrag => lEintrag.Betrag);
                     string lMWStSatzText;
                     // Checks whether the rate is a whole number, so that the label shows 8.00 as
                     // "8" and 7.70 as "7.70". Convert.ToInt64 rounds, so only a value that
@@ -611,17 +611,16 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     {
                         lMWStSatzText = lMWStSatz.Value.ToString("n2");
                     }
-                    lTextLabelMWSt = String.Format("MWST {0}% von {1}", lMWStSatzText, lTotal.ToString("n2"));
-                    // VAT is computed once on the summed net total, not per row, and rounded with
-                    // the rounding rule of the first row. For example, 2788.50 * 8 / 100 = 223.08.
-                    lMWStBetrag = Rundungsart.Liefere(lDaten[0].Leistung).Runde(lTotal * lMWStSatz.Value / 100M);
+                    lTextLabelMWSt += String.Format("{0}MWST {1}% von {2}", lTextLabelMWSt.Length > 0 ? ", " : string.Empty, lMWStSatzText, lNetto.ToString("n2"));
+                    // VAT is computed once on the summed net total of the rate, not per row, and rounded
+                    // with the rounding rule of its first row. For example, 2788.50 * 8 / 100 = 223.08.
+                    lMWStBetrag += Rundungsart.Liefere(lZeilenMitSatz.First().Leistung).Runde(lNetto * lMWStSatz.Value / 100M);
                 }
-                else
+                if (lTextLabelMWSt.Length == 0)
                 {
-                    // When the first row has no VAT rate, the sheet shows a VAT-free line and adds
+                    // When no row has a VAT rate, the sheet shows a VAT-free line and adds
                     // nothing to the total.
                     lTextLabelMWSt = String.Format("MWST frei: {0}", lTotal.ToString("n2"));
-                    lMWStBetrag = 0M;
                 }
                 // The section and control names are passed as strings, so they must match the Name
                 // values set in InitializeComponent.
