@@ -1329,8 +1329,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxSummeZeitvorgabeProjekt.CanShrink = true;
             resources.ApplyResources(this.mTextBoxSummeZeitvorgabeProjekt, "mTextBoxSummeZeitvorgabeProjekt");
             this.mTextBoxSummeZeitvorgabeProjekt.DataField = "ZeitvorgabeProjektInSekunden";
+            this.mTextBoxSummeZeitvorgabeProjekt.DistinctField = "Projekt.ID";
             this.mTextBoxSummeZeitvorgabeProjekt.Name = "mTextBoxSummeZeitvorgabeProjekt";
             this.mTextBoxSummeZeitvorgabeProjekt.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxSummeZeitvorgabeProjekt.SummaryFunc = GrapeCity.ActiveReports.SectionReportModel.SummaryFunc.DSum;
             this.mTextBoxSummeZeitvorgabeProjekt.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             // 
             // mTextBoxSummeProjektIst
@@ -1338,8 +1340,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxSummeProjektIst.CanShrink = true;
             resources.ApplyResources(this.mTextBoxSummeProjektIst, "mTextBoxSummeProjektIst");
             this.mTextBoxSummeProjektIst.DataField = "DauerInSekundenProjekt";
+            this.mTextBoxSummeProjektIst.DistinctField = "Projekt.ID";
             this.mTextBoxSummeProjektIst.Name = "mTextBoxSummeProjektIst";
             this.mTextBoxSummeProjektIst.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxSummeProjektIst.SummaryFunc = GrapeCity.ActiveReports.SectionReportModel.SummaryFunc.DSum;
             this.mTextBoxSummeProjektIst.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             // 
             // mTextBoxSummeStundenProjektAbweichung
@@ -1347,8 +1351,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             this.mTextBoxSummeStundenProjektAbweichung.CanShrink = true;
             resources.ApplyResources(this.mTextBoxSummeStundenProjektAbweichung, "mTextBoxSummeStundenProjektAbweichung");
             this.mTextBoxSummeStundenProjektAbweichung.DataField = "AbweichungProjektInSekunden";
+            this.mTextBoxSummeStundenProjektAbweichung.DistinctField = "Projekt.ID";
             this.mTextBoxSummeStundenProjektAbweichung.Name = "mTextBoxSummeStundenProjektAbweichung";
             this.mTextBoxSummeStundenProjektAbweichung.SummaryRunning = GrapeCity.ActiveReports.SectionReportModel.SummaryRunning.All;
+            this.mTextBoxSummeStundenProjektAbweichung.SummaryFunc = GrapeCity.ActiveReports.SectionReportModel.SummaryFunc.DSum;
             this.mTextBoxSummeStundenProjektAbweichung.SummaryType = GrapeCity.ActiveReports.SectionReportModel.SummaryType.GrandTotal;
             // 
             // mLineSubtotal1
