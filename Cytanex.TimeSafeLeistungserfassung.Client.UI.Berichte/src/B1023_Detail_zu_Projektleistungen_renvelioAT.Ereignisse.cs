@@ -163,6 +163,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     }
                 }
             }
+            mDecorator.SetzeControlText(SeitenFuss.Name, mLabelKontaktadresse.Name, mLabelKontaktadresse.Text.Replace("CHE-000.000.000", lMWStNr));
         }
 
         public void BerichtEreignis_BerichtKopf_Format()

@@ -181,5 +181,26 @@ INSERT INTO tTimeServices (lEmployeeID, lCurrencyID, lIncomeAccountID, lActivity
                 Assert.Contains(">Total Pikettbereitschaft<", lTexte);
             }
         }
+
+        [Fact]
+        public void Detail_zu_Projektleistungen_nennt_die_MWST_Nr_der_Mandanteinstellung()
+        {
+            using (IKontext lKontext = ErzeugeKontextMitFerientätigkeit())
+            {
+                BcMandanteinstellung.Liefere(lKontext)[0].MWStNrUID = "CHE-123.456.789";
+                Filterkriterien lFilter = März();
+                lFilter.FügeHinzu(FilterkriteriumArt.BerichtGruppierung, new Filterkriterium((int)BerichtGruppierung.Konstanten.KundeProjekt));
+                B1023_Detail_zu_Projektleistungen_renvelioAT lBericht = new B1023_Detail_zu_Projektleistungen_renvelioAT();
+                lBericht.ErzeugeDecorator(lKontext, null);
+                lBericht.Initialisiere();
+                typeof(B1023_Detail_zu_Projektleistungen_renvelioAT).GetField("mKonfiguration", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(lBericht, new B1023_Detail_zu_Projektleistungen_renvelioAT.Konfiguration());
+                lBericht.SetzeDatenquelle(lFilter);
+                lBericht.Run();
+
+                // Die Kontaktadresse im Seitenfuss nennt die MWST-Nr. der einzigen Mandanteinstellung.
+                Assert.Contains("MWST-Nr. CHE-123.456.789 MWST", lBericht.Decorator.LiefereControlText("SeitenFuss", "mLabelKontaktadresse"));
+            }
+        }
     }
 }
