@@ -289,7 +289,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             lFilterkriterienSearch.Entferne(FilterkriteriumArt.AuswertungsJahr);
 
-            var lGlobaleDaten = BcProjekt.Liefere(mDecorator.Kontext, pFilterkriterien, IncludeTabelle.ALLE)
+            var lGlobaleDaten = BcProjekt.Liefere(mDecorator.Kontext, lFilterkriterienSearch, IncludeTabelle.ALLE)
                 .Where(lProjekt => !lProjekt.DtStart.HasValue || (lProjekt.DtStart.Value.Year == lFilterWertJahr))
                 .ToList()
                 .Select(x => new BerichtsDaten(mDecorator.Kontext, x))
