@@ -607,9 +607,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         {
             var lProjekte = BcProjekt.Liefere(pKontext);
 
-            // Closed projects and projects in preparation are excluded. Sorting by customer name
+            // Closed, internal and in-preparation projects are excluded. Sorting by customer name
             // then project name fixes the row order in the file.
-            List<TProject> externProjekte = lProjekte.Where(x => x.TinState != (int)ProjectState.Closed && x.TinState != (int)ProjectState.InPreparation)
+            List<TProject> externProjekte = lProjekte.Where(x => x.TinState != (int)ProjectState.Closed && x.TinState != (int)ProjektStatus.Konstanten.Intern && x.TinState != (int)ProjectState.InPreparation)
                                                      .OrderBy(x => x.Kunde.KundenNameOhneZeilenumbruch)
                                                      .ThenBy(x => x.StrProjectName)
                                                      .ToList();
