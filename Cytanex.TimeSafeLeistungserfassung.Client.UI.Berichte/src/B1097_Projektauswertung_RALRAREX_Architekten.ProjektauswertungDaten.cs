@@ -62,6 +62,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         mZeitleistungenProjekt = pZeitleistungenProjekt;
         mBudgetPhase3Bis5 = pBudgetPhase3Bis5;
         mAnteilZeitbudgetPhase3Bis5 = pAnteilZeitbudgetPhase3Bis5;
+        this.Bezeichnung = pProjektGruppe.StrDesignation;
         // Only entries whose structure lies below the group's structure are kept, so nested
         // structures count toward their parent group.
         this.Zeitleistungen = LiefereZeitleistungen(pProjektGruppe);
