@@ -501,11 +501,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 				var lLeistungen = lZeiteinträge.Where(lZeiteintrag => lZeiteintrag.ProjektID == lProjektID);
 				var lPauschalenProjekt = lPauschalen.Where(lPauschale => lPauschale.ProjektID == lProjektID);
 				var lMitarbeiterProjekt = lLeistungen.Select(lZeiteintrag => lZeiteintrag.MitarbeiterID).Distinct().ToList();
-				// The project's lowest employee ID is passed to every row of the project as
-				// lMandatsleiterID. For example, employees 7, 3 and 12 on a project all get 3. The
-				// list is never empty here, because each project ID comes from at least one time
-				// entry, so Min() does not throw.
-				var lMandatsleiterID = lMitarbeiterProjekt.Min();
+				// The project's leader among these employees is passed to every row of the project
+				// as lMandatsleiterID; without one, the lowest employee ID is. The list is never
+				// empty here, because each project ID comes from at least one time entry, so Min()
+				// does not throw.
+				var lMandatsleiterID = lLeistungen.First().TProject.Leiter().Select(x => x.ID).Intersect(lMitarbeiterProjekt).DefaultIfEmpty(lMitarbeiterProjekt.Min()).Min();
 				foreach (var lMitarbeiterID in lMitarbeiterProjekt)
 				{ 
 					var lMitarbLeistungen = lLeistungen.Where(lZeiteintrag => lZeiteintrag.MitarbeiterID == lMitarbeiterID);

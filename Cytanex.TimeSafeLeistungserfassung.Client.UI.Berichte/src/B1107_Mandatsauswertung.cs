@@ -515,11 +515,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     .Distinct()
                     .ToList();
 
-                // The project lead is taken to be the employee with the lowest MitarbeiterID among
-                // those with time entries for this project in the filtered period. lMitarbeiter is
-                // never empty here, because every project ID comes from at least one time entry,
-                // so Min() cannot throw.
-                var lLeadMaID = lMitarbeiter.Min();
+                // The project lead is taken from the project's leaders among those with time
+                // entries for this project in the filtered period; without one, the lowest
+                // MitarbeiterID is. lMitarbeiter is never empty here, because every project ID
+                // comes from at least one time entry, so Min() cannot throw.
+                var lLeadMaID = lProjektZeiteinträge.First().TProject.Leiter().Select(x => x.ID).Intersect(lMitarbeiter).DefaultIfEmpty(lMitarbeiter.Min()).Min();
 
                 foreach (int lMitarbeiterID in lMitarbeiter)
                 {
