@@ -365,7 +365,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
 
                 // Any one of the three rights is enough to create an entry.
-                if (this.mKontext.AngemeldeterBenutzer.ZugriffStatistik.Lesen
+                if (this.mKontext.AngemeldeterBenutzer.ZugriffStatistik.Ändern
                     || new BcRechnungswesen(this.mKontext, this.mHonorarauftrag.TProject).Ändern
                     || this.mKontext.AngemeldeterBenutzer.LiefereZugriffsController(this.mHonorarauftrag.TProject).Ändern)
                 {

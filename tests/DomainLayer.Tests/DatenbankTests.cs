@@ -118,5 +118,34 @@ namespace DomainLayer.Tests
                 Assert.Equal(Strings.ExGültigkeitAnStichtagBereitsVorhanden, lFehler.Message);
             }
         }
+
+        [Fact]
+        public void Honorar_Neu_wird_vom_Leserecht_der_Statistik_nicht_gewaehrt()
+        {
+            // Ein Mitarbeiter, der nur die Statistik lesen darf (Stelle 26 der Rechte).
+            int lID;
+            using (var lSql = new System.Data.SqlClient.SqlConnection(mVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = @"INSERT INTO tEmployees (lLanguageID, lPersonalNo, strLogin, strPwd, strLastName, strFirstName, dtEntryDate,
+                    decExternallyHourlyRate, bUseHourlyRateAlways, strRights, bConsolidateTime, tinPrefWorkMode, bFastLogin, bUseRounding,
+                    bLoggedIn, lLastActivitiesCount, bLastActivitiesAutoRefresh, bShowProjectNo, bExpandTreeStructure, bShowClientNo,
+                    lAnzahlZeilenInListen, tagesansichtzeit, tagesansichttermine, aktivitaetskontextsichtbar, outlookaufgabenabgleichen,
+                    outlooktermineabgleichen, outlookterminemaxalterintagen, outlookabgleichintervallinminuten, outlookemailaktivitaeten)
+                    VALUES (0, 2, 'statistik', 'geheim', 'Statistik', 'Statistik', '2026-01-01', 0, 0, @Rechte, 0, 0, 0, 0, 0, 10, 0, 0, 0, 0, 100, 0, 0, 0, 0, 0, 30, 15, 0);
+                    SELECT lEmployeeID FROM tEmployees WHERE strLogin = 'statistik'";
+                lBefehl.Parameters.AddWithValue("@Rechte", new string('0', 26) + "1" + new string('0', 73));
+                lID = Convert.ToInt32(lBefehl.ExecuteScalar());
+            }
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+
+            using (IKontext lKontext = KontextFactory.Neu(mVerbindung, lID, false))
+            {
+                BcSystemeinstellungen.HoleStandardwerte(lKontext, true);
+                Assert.True(lKontext.AngemeldeterBenutzer.ZugriffStatistik.Lesen);
+                Assert.False(new BcHonorar(lKontext, new TFeeTask { ProjektDB = new TProject() }).Neu);
+            }
+        }
     }
 }
