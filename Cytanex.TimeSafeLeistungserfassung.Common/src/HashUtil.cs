@@ -26,6 +26,62 @@ namespace Cytanex.TimeSafeLeistungserfassung.Common {
 
 		} // BerechneSha256Hash
 
+		/// <summary>
+		/// Kennung vor gesalzenen Passwort-Hashes; '$' kommt in Base64 nicht vor.
+		/// </summary>
+		private const string PasswortHashKennung = "PBKDF2$";
+
+		private const int PasswortHashIterationen = 100000;
+
+		/// <summary>
+		/// Berechnet den gesalzenen PBKDF2-Hash (HMAC-SHA256) eines Passworts mit zufälligem Salz.
+		/// </summary>
+		/// <returns>
+		/// Kennung, Base64-Salz (12 Byte) und Base64-Hash (18 Byte): 47 Zeichen, passend in tEmployees.strPwd (50).
+		/// </returns>
+		public static string BerechnePasswortHash(string pPasswort) {
+
+			byte[] lSalz = new byte[12];
+			using (var lZufall = RandomNumberGenerator.Create()) {
+				lZufall.GetBytes(lSalz);
+			}
+			return BerechnePasswortHash(pPasswort, lSalz);
+
+		} // BerechnePasswortHash
+
+		/// <summary>
+		/// Liefert, ob der Wert ein mit <see cref="BerechnePasswortHash(string)"/> berechneter Hash ist.
+		/// </summary>
+		public static bool IstGesalzenerPasswortHash(string pWert) {
+
+			return pWert != null && pWert.StartsWith(PasswortHashKennung, StringComparison.Ordinal);
+
+		} // IstGesalzenerPasswortHash
+
+		/// <summary>
+		/// Prüft ein Passwort gegen einen mit <see cref="BerechnePasswortHash(string)"/> berechneten Hash.
+		/// </summary>
+		public static bool StimmtPasswortHash(string pPasswort, string pPasswortHash) {
+
+			if (!IstGesalzenerPasswortHash(pPasswortHash) || pPasswortHash.Length != PasswortHashKennung.Length + 40)
+				return false;
+			try {
+				return BerechnePasswortHash(pPasswort, Convert.FromBase64String(pPasswortHash.Substring(PasswortHashKennung.Length, 16))) == pPasswortHash;
+			}
+			catch (FormatException) {
+				return false;
+			}
+
+		} // StimmtPasswortHash
+
+		private static string BerechnePasswortHash(string pPasswort, byte[] pSalz) {
+
+			using (var lPbkdf2 = new Rfc2898DeriveBytes(Encoding.Unicode.GetBytes(pPasswort), pSalz, PasswortHashIterationen, HashAlgorithmName.SHA256)) {
+				return PasswortHashKennung + Convert.ToBase64String(pSalz) + Convert.ToBase64String(lPbkdf2.GetBytes(18));
+			}
+
+		} // BerechnePasswortHash
+
 	}  // class
 
 }

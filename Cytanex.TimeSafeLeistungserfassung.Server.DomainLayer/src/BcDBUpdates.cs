@@ -1629,9 +1629,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
             foreach (TEmployee lMitarbeiter in BcMitarbeiter.Liefere(pKontext))
             {
-                SHA256Managed lTransformer2 = new SHA256Managed();
-                lStreamByteArray = lTransformer2.ComputeHash(System.Text.Encoding.Unicode.GetBytes(lMitarbeiter.StrPwd));
-                lMitarbeiter.StrPwd = Convert.ToBase64String(lStreamByteArray);
+                lMitarbeiter.StrPwd = HashUtil.BerechnePasswortHash(lMitarbeiter.StrPwd);
                 lMitarbeiter._PwdBestätigung = lMitarbeiter.StrPwd;
             }
 

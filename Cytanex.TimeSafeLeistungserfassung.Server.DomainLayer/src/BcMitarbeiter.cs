@@ -1364,6 +1364,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         public static bool StimmtDasTimeSafePasswort(string pPasswortZuPrüfen, string pPasswortInTimeSafeDB)
         {
+            // Gesalzene Hashes werden nur als solche geprüft, nie direkt verglichen.
+            if (HashUtil.IstGesalzenerPasswortHash(pPasswortInTimeSafeDB))
+                return HashUtil.StimmtPasswortHash(pPasswortZuPrüfen, pPasswortInTimeSafeDB);
             if (HashUtil.BerechneSha256Hash(pPasswortZuPrüfen) == pPasswortInTimeSafeDB)
                 return true;
             // Ein direkter Vergleich ist nur für nicht gehashte (ältere) Passwörter zulässig.
@@ -1374,7 +1377,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         private static bool IstPasswortHash(string pWert)
         {
-            // Gehashte Passwörter sind immer 44 Zeichen lang (32 Byte Hashwert als Base64).
+            // Mit SHA-256 gehashte Passwörter sind immer 44 Zeichen lang (32 Byte Hashwert als Base64).
             if (pWert == null || pWert.Length != 44)
                 return false;
             try

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Windows;
 using Cytanex.TimeSafeLeistungserfassung.Common;
@@ -100,6 +101,51 @@ namespace Start.Tests
                     Assert.Equal(lID, lBenutzer.ID);
                 }
             });
+        }
+
+        [Fact]
+        public void PasswortÄndernDialog_GleichesPasswortZweierBenutzer_MeldetAnUndStehtVerschiedenGespeichert()
+        {
+            string[] lLogins = { "pw1", "pw2" };
+            foreach (string lLogin in lLogins)
+            {
+                mDatenbank.NeuerMitarbeiter(lLogin, false);
+            }
+            mDatenbank.Führe(() =>
+            {
+                foreach (string lLogin in lLogins)
+                {
+                    using (IKontext lKontext = NeuerKontext())
+                    {
+                        Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, lLogin, "geheim"));
+                    }
+                    try
+                    {
+                        using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                        using (PasswortÄndernDialog lDialog = new PasswortÄndernDialog())
+                        using (Timer lBestätige = new Timer { Interval = 200 })
+                        {
+                            lDialog.Aktivieren(lKontext, null);
+                            lDialog.Controls.Find("mTextboxAltesPasswort", true).Single().Text = "geheim";
+                            lDialog.Controls.Find("mTextboxNeuesPasswort", true).Single().Text = "neu";
+                            lDialog.Controls.Find("mTextboxNeuesPasswortWiederholen", true).Single().Text = "neu";
+                            lBestätige.Tick += (s, e) => Application.OpenForms.OfType<Form>().FirstOrDefault(x => x != lDialog)?.Close();
+                            lBestätige.Start();
+                            typeof(PasswortÄndernDialog).GetMethod("mButtonOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lDialog, new object[] { null, EventArgs.Empty });
+                            Assert.Equal(DialogResult.OK, lDialog.DialogResult);
+                        }
+                    }
+                    finally
+                    {
+                        Anmeldung.Abmelden();
+                    }
+                    using (IKontext lKontext = NeuerKontext())
+                    {
+                        Assert.NotNull(new Anmeldung().PrüfeAnmeldung(lKontext, lLogin, "neu"));
+                    }
+                }
+            });
+            Assert.NotEqual(mDatenbank.Wert("SELECT strPwd FROM tEmployees WHERE strLogin = 'pw1'"), mDatenbank.Wert("SELECT strPwd FROM tEmployees WHERE strLogin = 'pw2'"));
         }
     }
 

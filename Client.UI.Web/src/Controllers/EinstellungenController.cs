@@ -86,12 +86,10 @@ namespace Client.UI.Web.Controllers
                             }
                             else
                             {
-                                SHA256Managed lSHAM = new SHA256Managed();
-                                byte[] lBytes = lSHAM.ComputeHash(Encoding.Unicode.GetBytes(pVM.NeuesPasswort1));
-                                lKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd = Convert.ToBase64String(lBytes);
+                                lKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd = Cytanex.TimeSafeLeistungserfassung.Common.HashUtil.BerechnePasswortHash(pVM.NeuesPasswort1);
 
-                                lBytes = lSHAM.ComputeHash(Encoding.Unicode.GetBytes(pVM.NeuesPasswort2));
-                                lKontext.AngemeldeterBenutzer.MitarbeiterDaten._PwdBestätigung = Convert.ToBase64String(lBytes);
+                                // Beide Eingaben sind gleich; ein zweiter gesalzener Hash wäre es nicht.
+                                lKontext.AngemeldeterBenutzer.MitarbeiterDaten._PwdBestätigung = lKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd;
 
                                 Helfer.Speichern(lKontext, false);
                                 return base.RedirectToAction("Index");

@@ -76,12 +76,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls.Dialoge
                 return;
             }
 
-            System.Security.Cryptography.SHA256Managed hash = new System.Security.Cryptography.SHA256Managed();
-            var hashBytes = hash.ComputeHash(System.Text.Encoding.Unicode.GetBytes(mTextboxNeuesPasswort.Text));
-            mKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd = Convert.ToBase64String(hashBytes);
+            mKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd = Cytanex.TimeSafeLeistungserfassung.Common.HashUtil.BerechnePasswortHash(mTextboxNeuesPasswort.Text);
 
-	        hashBytes = hash.ComputeHash(System.Text.Encoding.Unicode.GetBytes(mTextboxNeuesPasswortWiederholen.Text));
-            mKontext.AngemeldeterBenutzer.MitarbeiterDaten._PwdBestätigung = Convert.ToBase64String(hashBytes);
+            // Beide Eingaben sind gleich; ein zweiter gesalzener Hash wäre es nicht.
+            mKontext.AngemeldeterBenutzer.MitarbeiterDaten._PwdBestätigung = mKontext.AngemeldeterBenutzer.MitarbeiterDaten.StrPwd;
 
             mKontext.Speicher.Speichere(false);
 
