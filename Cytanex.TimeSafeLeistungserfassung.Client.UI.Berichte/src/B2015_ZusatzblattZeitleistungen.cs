@@ -271,8 +271,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
         public BerichtTyp Typ
         {
-            // The type constant is returned as shown, although this sheet lists time entries.
-            get { return new BerichtTyp(BerichtTyp.Konstanten.RECHNUNGSBLATT_ZUSATZ_SPESEN); }
+            get { return new BerichtTyp(BerichtTyp.Konstanten.RechnungsberichtZeitleistungen); }
         }
 
         public bool IstIndividuell

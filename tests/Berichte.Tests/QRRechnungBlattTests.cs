@@ -1,4 +1,6 @@
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
+using Cytanex.TimeSafeLeistungserfassung.Daten;
+using Cytanex.TimeSafeLeistungserfassung.Daten.Interfaces;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Xunit;
 
@@ -6,7 +8,8 @@ namespace Berichte.Tests
 {
     /// <summary>
     /// Das QR-Blatt der Rechnung (B2021) hat keine Seitenränder, damit sein Zahlteil das Papier füllt; seine Texte stehen
-    /// trotzdem innerhalb der bedruckbaren Seite wie die des Deckblatts (B2000).
+    /// trotzdem innerhalb der bedruckbaren Seite wie die des Deckblatts (B2000). Das Zusatzblatt Zeitleistungen (B2015)
+    /// ist als Blatt der Zeitleistungen eingeordnet.
     /// </summary>
     public class QRRechnungBlattTests
     {
@@ -23,6 +26,12 @@ namespace Berichte.Tests
                     Assert.True(lBlatt.PageSettings.Margins.Left + lControl.Left >= lDeckblatt.PageSettings.Margins.Left, lControl.Name);
                 }
             }
+        }
+
+        [Fact]
+        public void Zusatzblatt_Zeitleistungen_ist_ein_Blatt_der_Zeitleistungen()
+        {
+            Assert.Equal(Leistungsart.Zeit, BerichtTyp.LiefereLeistungsart(new B2015_ZusatzblattZeitleistungen().Typ.Wert));
         }
     }
 }
