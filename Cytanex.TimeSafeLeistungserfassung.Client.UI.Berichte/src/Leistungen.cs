@@ -219,8 +219,24 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 						lGruppe.Key.ArtDerLeistung
 						));
 					break;
-				// This groups by the entry's Struktur, while ProjektgruppeMitarbeiter groups by
-				// VaterStruktur.
+				case LeistungGruppiert.GruppiertUndSummiertNach.Projektgruppe:
+					gruppen = umgerechneteLeistungen.GroupBy(lDatensatz => new
+					{
+						VaterStruktur = lDatensatz.VaterStruktur,
+						ArtDerLeistung = lDatensatz.ArtDerLeistung
+					}).Select(lGruppe => new LeistungGruppiert(
+						lGruppe.Key.VaterStruktur,
+						lGruppe.Sum(l => l.Menge),
+						lGruppe.Sum(l => l.MengeVerrechenbar),
+						lGruppe.Sum(l => l.InterneKostenProLeistung),
+						lGruppe.Sum(l => l.ExterneKostenProLeistung),
+						lGruppe.Sum(l => l.Aufwand),
+						lGruppe.Sum(l => l.ErtragNetto),
+						lGruppe.Key.ArtDerLeistung
+						));
+					break;
+				// This groups by the entry's Struktur, while Projektgruppe and
+				// ProjektgruppeMitarbeiter group by VaterStruktur.
 				case LeistungGruppiert.GruppiertUndSummiertNach.ProjektgruppeTätigkeit:
 					gruppen = umgerechneteLeistungen.GroupBy(lDatensatz => new
 					{

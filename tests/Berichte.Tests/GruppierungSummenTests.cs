@@ -88,6 +88,31 @@ namespace Berichte.Tests
         }
 
         [Fact]
+        public void Leistungen_nach_Projektgruppe_summieren_die_Zeiten_jeder_Gruppe()
+        {
+            TEmployee lAnna = new TEmployee("Muster", 1) { StrFirstName = "Anna", LEmployeeID = 1, InterneStundensätze = new HashSet<TIntHourlyRate>() };
+            TStructure lProjekt = new TStructure { StrDesignation = "Website" };
+            lProjekt.TStructureParent = lProjekt;
+            TStructure lPlanung = new TStructure { StrDesignation = "Planung", TStructureParent = lProjekt };
+            TStructure lBau = new TStructure { StrDesignation = "Bau", TStructureParent = lProjekt };
+            Func<TStructure, string, int, TTimeService> lEintrag = (pGruppe, pTätigkeit, pSekunden) =>
+            {
+                TActivity lTätigkeit = new TActivity();
+                lTätigkeit.ProjektstrukturEintraege.Add(new TStructure { StrDesignation = pTätigkeit, TStructureParent = pGruppe, TActivity = lTätigkeit });
+                TTimeService lZeit = Zeiteintrag(lAnna, 2, pSekunden);
+                lZeit.Tätigkeit = lTätigkeit;
+                return lZeit;
+            };
+
+            IList<LeistungGruppiert> lGruppen = Leistungen.GruppiereUndSummiere(ErzeugeKontext(), new List<ILeistung>
+            {
+                lEintrag(lPlanung, "Entwurf", 3600), lEintrag(lPlanung, "Skizze", 1800), lEintrag(lBau, "Montage", 7200)
+            }, LeistungGruppiert.GruppiertUndSummiertNach.Projektgruppe, null, ErzeugeKontext().Währungsrechner);
+
+            Assert.Equal(new[] { "Planung: 5400", "Bau: 7200" }, lGruppen.Select(g => g.GruppenBezeichnung + ": " + g.Menge.ToString("0")));
+        }
+
+        [Fact]
         public void Zeitleistungen_nach_Mitarbeiter_zeigen_beim_zweiten_Lauf_dasselbe_Total()
         {
             // Preview, then print: the filter dialog runs the same report instance again.
