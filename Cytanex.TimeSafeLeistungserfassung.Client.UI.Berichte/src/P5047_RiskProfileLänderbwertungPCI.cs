@@ -63,11 +63,13 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
 
             // Moving the active row to another row commits the pending cell edit into the view
             // model before EndEdit; on the last row it wraps to row 0. With a single row the index
-            // stays 0, so the row does not change.
+            // stays 0, so the row does not change and leaving edit mode commits the edit.
             int Index = mGridLandMapping.ActiveRow.ListIndex >= mGridLandMapping.Rows.Count - 1
                 ? 0
                 : mGridLandMapping.ActiveRow.ListIndex + 1;
             mGridLandMapping.ActiveRow = mGridLandMapping.Rows[Index];
+            mGridLandMapping.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
+            mGridLandMapping.UpdateData();
 
             mBindingSourceLandMapping.EndEdit();
         }

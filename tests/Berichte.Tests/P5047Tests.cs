@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte;
@@ -119,6 +120,52 @@ namespace Berichte.Tests
                 var lBefehl = lSql.CreateCommand();
                 lBefehl.CommandText = "SELECT [BlackGreyListStatus] FROM [dbo].[RiskProfileLänderbwertung] WHERE [LandName] = 'Panama'";
                 Assert.Equal(2, Convert.ToInt32(lBefehl.ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void Laenderbewertung_PCI_fragt_beim_Schliessen_nach_der_Aenderung_der_einzigen_Zeile_und_speichert_sie()
+        {
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=P5047{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+                Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "INSERT INTO [dbo].[RiskProfileLänderbwertung] ([ID], [LandName], [BlackGreyListStatus], [PciRisikoFaktor]) VALUES ('" + Guid.NewGuid() + "', 'Panama', NULL, 4)";
+                lBefehl.ExecuteNonQuery();
+            }
+
+            using (Form lHauptfenster = new Form { ShowInTaskbar = false })
+            using (var lKontext = RiskProfileLänderbwertungDB.PciRange.ErzeugeRiskProfileLänderbwertung(lVerbindung))
+            using (var lDialog = new P5047_RiskProfileLänderbwertungPCI())
+            using (var lJa = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                lHauptfenster.Show();
+                // Die Frage, ob gespeichert werden soll, beantwortet der Benutzer mit Ja.
+                lJa.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()
+                    .ForEach(x => x.DialogResult = DialogResult.Yes);
+                lJa.Start();
+                // Der Benutzer ändert den Namen des einzigen Landes und schliesst das Fenster (Schliessfeld).
+                lDialog.Shown += (s, e) =>
+                {
+                    var lGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(P5047_RiskProfileLänderbwertungPCI)
+                        .GetField("mGridLandMapping", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lDialog);
+                    lGrid.ActiveCell = lGrid.Rows[0].Cells["Land"];
+                    lGrid.BeginEdit(true);
+                    lGrid.EditingControl.Text = "Panama City";
+                    lDialog.Close();
+                };
+                if (lDialog.ZeigeAn(lKontext, lHauptfenster, P5047_RiskProfileLänderbwertung.Konfiguration.Lesen(null)) == DialogResult.OK)
+                    lKontext.SaveChanges();
+            }
+
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "SELECT [LandName] FROM [dbo].[RiskProfileLänderbwertung]";
+                Assert.Equal("Panama City", lBefehl.ExecuteScalar());
             }
         }
     }
