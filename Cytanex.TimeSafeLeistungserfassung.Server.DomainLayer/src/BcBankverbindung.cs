@@ -120,8 +120,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
     {
       if (pBankverbindung == null) { return null; }
 
-      // de and de_ch share the German text, and unknown languages fall back to German. Italian
-      // deliberately returns null.
+      // de and de_ch share the German text, and Italian, which has no text of its own, and unknown
+      // languages fall back to German.
       switch (pSprache)
       {
         case TLanguage.SprachenDB.DeutschProjekt:
@@ -131,7 +131,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         case TLanguage.SprachenDB.Francais:
           return pBankverbindung.AusgabeAufBericht_fr;
         case TLanguage.SprachenDB.Italiano:
-          return null;
+          return pBankverbindung.AusgabeAufBericht_de;
         default:
           return pBankverbindung.AusgabeAufBericht_de;
       }

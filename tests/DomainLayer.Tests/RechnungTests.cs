@@ -11,7 +11,7 @@ using Xunit;
 namespace DomainLayer.Tests
 {
     /// <summary>
-    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist; die Swico-Rechnungsinformationen der QR-Rechnung.
+    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist; der Text der Bankverbindung; die Swico-Rechnungsinformationen der QR-Rechnung.
     /// </summary>
     public class RechnungTests
     {
@@ -65,6 +65,13 @@ namespace DomainLayer.Tests
 
             Assert.True(File.Exists(Path.Combine(lSystemordner, "R-1001.delete")));
             Directory.Delete(lSystemordner, true);
+        }
+
+        [Fact]
+        public void Bankverbindung_einer_italienischen_Rechnung_druckt_den_deutschen_Text()
+        {
+            var lBankverbindung = new Bankverbindung { AusgabeAufBericht_de = "Bank Muster, IBAN CH93 0076 2011 6238 5295 7" };
+            Assert.Equal(lBankverbindung.AusgabeAufBericht_de, BcBankverbindung.LiefereRechnungstext(lBankverbindung, TLanguage.SprachenDB.Italiano));
         }
 
         [Fact]
