@@ -110,18 +110,17 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Entferne die Leerzeichen aus dem Inhalt.
             referenzInhalt = referenzInhalt.EntferneLeerzeichen();
 
+            // Falls eine Länge angegeben, die Referenz (mit "RF" und Prüfziffer) mit Nullen bis zur
+            // Länge ergänzen. The zeros are added before the check digit is computed, so it covers
+            // them; a length shorter than the reference leaves it unchanged.
+            referenzInhalt = ("RF00" + referenzInhalt).PadRight(pReferenzLänge ?? 0, '0').Substring(4);
+
             // Berechne die Prüfziffer mit dem Platzhalter "RF00".
             int prüfsumme = ISO11649.BerechnePrüfziffer("RF00" + referenzInhalt);
 
             // Erzeuge die Referenz durch Ergänzung "RF" und der zweistelligen Prüfsumme.
             string result = string.Format("RF{0:D2}{1}", prüfsumme, referenzInhalt);
 
-            // Falls eine Länge angegeben, die Referenz mit Nullen bis zur Länge ergänzen.            
-            result = result.PadRight(pReferenzLänge ?? result.Length, '0');
-
-            // The zero padding is added after the check digit is computed, so a padded reference
-            // is only valid if the trailing zeros do not change the mod 97 result; a length
-            // shorter than the reference leaves it unchanged.
             return result;
         }
 

@@ -11,7 +11,7 @@ using Xunit;
 namespace DomainLayer.Tests
 {
     /// <summary>
-    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist; der Text der Bankverbindung; die Swico-Rechnungsinformationen der QR-Rechnung.
+    /// Mahnungen einer Rechnung (BcRechnung): Mahnstufe und Zahlungsfrist; der Text der Bankverbindung; die Swico-Rechnungsinformationen und die Creditor Reference der QR-Rechnung.
     /// </summary>
     public class RechnungTests
     {
@@ -72,6 +72,14 @@ namespace DomainLayer.Tests
         {
             var lBankverbindung = new Bankverbindung { AusgabeAufBericht_de = "Bank Muster, IBAN CH93 0076 2011 6238 5295 7" };
             Assert.Equal(lBankverbindung.AusgabeAufBericht_de, BcBankverbindung.LiefereRechnungstext(lBankverbindung, TLanguage.SprachenDB.Italiano));
+        }
+
+        [Fact]
+        public void Creditor_Reference_mit_Laenge_ist_mit_den_Nullen_gueltig()
+        {
+            string lReferenz = BcQRRechnungZahlung.ErzeugeCreditorReference("1001", 12);
+            Assert.Equal(12, lReferenz.Length);
+            Assert.True(BcQRRechnungZahlung.IstGültigeCreditorReference(lReferenz));
         }
 
         [Fact]
