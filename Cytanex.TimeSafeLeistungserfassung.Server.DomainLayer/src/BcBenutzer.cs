@@ -136,14 +136,10 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             set { if (mMitarbeiter != null) { mMitarbeiter.LLastActivitiesCount = value; } }
         }
 
-        /// <summary>
-        /// This reads and writes the same field as AutoLoginAktiviert, so changing one always
-        /// changes the other.
-        /// </summary>
         public bool LetzteTätigkeitenAutomatischAktualisieren
         {
-            get { return mMitarbeiter == null ? false : mMitarbeiter.BFastLogin; }
-            set { if (mMitarbeiter != null) { mMitarbeiter.BFastLogin = value; } }
+            get { return mMitarbeiter == null ? false : mMitarbeiter.BLastActivitiesAutoRefresh; }
+            set { if (mMitarbeiter != null) { mMitarbeiter.BLastActivitiesAutoRefresh = value; } }
         }
 
         public int AnzahlZeilenInListen
