@@ -100,9 +100,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
         /// <summary>
         /// Sends through Microsoft Graph. The Graph call runs on a thread-pool task and this method
-        /// blocks until it finishes. Only a Graph ServiceException is wrapped here. Other errors,
-        /// such as a file read failing in BildeMailAnhänge, propagate unchanged, or arrive wrapped
-        /// in the AggregateException from Wait.
+        /// blocks until it finishes. Only a Graph ServiceException is wrapped here. Other errors
+        /// propagate unchanged, such as a file read failing in BildeMailAnhänge, or a failed send
+        /// as the ERechnungException of the task.
         /// </summary>
         public static void VersendeEinEMailViaOAuth20(IBenutzer pAngemeldeterBenutzer, ERechnungKonfigurationEMailMSGraphOAuth pMaileinstellungen,
            string pEmpfängerName, string[] pEmpfängerEMailAdressen, string pMailBetreff, string pMailInhalt, params string[] pAnhänge)
@@ -136,7 +136,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 // sender address rather than as the signed-in user.
                 string[] tGeforderteScopes = LiefereScopesFürMailversand(!pMaileinstellungen.BeiEntraAngemeldeterBenutzerVerwenden);
 
-                Task.Run(async () => await VersendeMailViaOAuth20MitInteraktiverAnmeldung(pAngemeldeterBenutzer, pMaileinstellungen, tMail, tGeforderteScopes)).Wait();
+                Task.Run(async () => await VersendeMailViaOAuth20MitInteraktiverAnmeldung(pAngemeldeterBenutzer, pMaileinstellungen, tMail, tGeforderteScopes)).GetAwaiter().GetResult();
             }
             catch (Microsoft.Graph.ServiceException tEx)
             {

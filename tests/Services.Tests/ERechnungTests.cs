@@ -13,7 +13,7 @@ namespace Services.Tests
 {
 	/// <summary>
 	/// Einliefern von E-Rechnungen: an den PostFinance-Webservice (ERechnungAnbieterPostFinance_ybInvoiceV20WebService)
-	/// und per E-Mail über SMTP (BcMail), je gegen den Stand-in.
+	/// und per E-Mail über SMTP (BcMail), je gegen den Stand-in; per E-Mail über Microsoft Graph, wenn die Anmeldung scheitert.
 	/// </summary>
 	public class ERechnungTests
 	{
@@ -116,6 +116,23 @@ namespace Services.Tests
 				Assert.Throws<Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.ERechnungException>(() =>
 					BcMail.VersendeEinEMailViaSMTP(Maileinstellungen(lDienst.Port, "falsch"), "Kunde AG", new[] { "kunde@example.org" }, "Rechnung 77", "Guten Tag"));
 				Assert.Empty(lDienst.Mails);
+			}
+		}
+
+		[Fact]
+		public void Versand_ueber_Graph_ohne_erreichbaren_Anmeldedienst_meldet_einen_Versandfehler()
+		{
+			string lVorher = Environment.GetEnvironmentVariable(EntraIDAnmeldedienst.Einstellung);
+			Environment.SetEnvironmentVariable(EntraIDAnmeldedienst.Einstellung, "http://127.0.0.1:" + Dienstdaten.FreierPort());
+			try
+			{
+				var lEinstellungen = new ERechnungKonfigurationEMailMSGraphOAuth { AnwendungsID = Guid.NewGuid(), VerzeichnisID = Guid.NewGuid(), AbsenderEMailAdresse = "rechnung@muster.example" };
+				Assert.Throws<Cytanex.TimeSafeLeistungserfassung.Common.Exceptions.ERechnungException>(() =>
+					BcMail.VersendeEinEMailViaOAuth20(null, lEinstellungen, "Kunde AG", new[] { "kunde@example.org" }, "Rechnung 77", "Guten Tag"));
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable(EntraIDAnmeldedienst.Einstellung, lVorher);
 			}
 		}
 	}
