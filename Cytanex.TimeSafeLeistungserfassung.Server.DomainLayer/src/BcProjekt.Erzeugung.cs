@@ -627,10 +627,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     {
                         if (pQuellElement is TStructure && pZielElement is TStructure)
                         {
-                            // Blocks moving a group into one of its own substructures, which would
-                            // make the tree cyclic. Only substructures returned by
-                            // _Unterstrukturen() are checked.
-                            if (((TStructure)pQuellElement)._Unterstrukturen().Contains((TStructure)pZielElement))
+                            // Blocks moving a group into one of its own substructures, at any
+                            // depth, which would make the tree cyclic.
+                            if (IstUnterstruktur((TStructure)pQuellElement, (TStructure)pZielElement))
                             {
                                 return false;
                             }
@@ -662,6 +661,11 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             {
                 throw new ProjektException(ProjektException.ExDetail.Fehlerhafte_Projektstruktur, ex);
             }
+        }
+
+        private static bool IstUnterstruktur(TStructure pStruktur, TStructure pKandidat)
+        {
+            return pStruktur._Unterstrukturen().Any(lKind => lKind.Equals(pKandidat) || IstUnterstruktur(lKind, pKandidat));
         }
 
         public static void Verschiebe(IKontext pKontext, IDatenObjekt pQuellElement, IDatenObjekt pZielElement, bool pNachKopie = false)
