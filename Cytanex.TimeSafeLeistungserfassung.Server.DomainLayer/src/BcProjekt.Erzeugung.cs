@@ -672,8 +672,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             try
             {
-                // If the move is not allowed, the method does nothing and throws no exception.
-                if (IstVerschiebenMöglich(pQuellElement, pZielElement))
+                // If the move is not allowed, or the target is the source itself, the method does
+                // nothing and throws no exception.
+                if (IstVerschiebenMöglich(pQuellElement, pZielElement) && !pQuellElement.Equals(pZielElement))
                 {
                     TStructure quellStruktur;
                     TStructure zielStruktur;

@@ -5,7 +5,7 @@ using Xunit;
 namespace DomainLayer.Tests
 {
     /// <summary>
-    /// Verschieben im Projektbaum (BcProjekt.IstVerschiebenMöglich): eine Gruppe nie unter eine ihrer eigenen Untergruppen.
+    /// Verschieben im Projektbaum (BcProjekt.IstVerschiebenMöglich): eine Gruppe nie unter eine ihrer eigenen Untergruppen oder unter sich selbst.
     /// </summary>
     public class ProjektstrukturTests
     {
@@ -21,6 +21,18 @@ namespace DomainLayer.Tests
 
             Assert.False(BcProjekt.IstVerschiebenMöglich(lGruppe, lEnkel));
             Assert.True(BcProjekt.IstVerschiebenMöglich(lEnkel, lGruppe));
+        }
+
+        [Fact]
+        public void Gruppe_auf_sich_selbst_verschoben_bleibt_an_ihrem_Platz()
+        {
+            var lProjekt = new TProject();
+            var lWurzel = new TStructure { TProject = lProjekt };
+            lWurzel.TStructureParent = lWurzel;
+            var lGruppe = new TStructure { TProject = lProjekt, TStructureParent = lWurzel };
+
+            BcProjekt.Verschiebe(null, lGruppe, lGruppe);
+            Assert.Same(lWurzel, lGruppe.TStructureParent);
         }
     }
 }
