@@ -773,9 +773,14 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                     wTätigkeit.TMasterTaxKey = pProjektOderProjektgruppe.Projekt.TMasterTaxKey;
                 }
 
-                // Stays 1.0 when the project has a default rate or when both currencies are the
-                // same object. In those cases the tier rates below are copied without conversion.
+                // Stays 1.0 when both currencies are the same object. In that case the master rate
+                // and the tier rates below are copied without conversion.
                 decimal wReferenzkurs = 1.0M;
+                if (pStammtätigkeit.TMasterCurrency != pProjektOderProjektgruppe.Projekt.TMasterCurrency)
+                {                        
+                    BcWährungsrechner wWährungsrechner = new BcWährungsrechner(pKontext, pProjektOderProjektgruppe.Projekt.TMasterCurrency);
+                    wReferenzkurs = wWährungsrechner.LiefereUmrechnungsfaktor(pStammtätigkeit.TMasterCurrency);
+                }
                 //Übernehme Stundensatz oder wenn nicht vorhanden aus Stammtätigkeit
                 if (pProjektOderProjektgruppe.Projekt.DecHourlyRateDefault != null)
                 {
@@ -783,12 +788,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
                 }
                 else
                 {
-                    if (pStammtätigkeit.TMasterCurrency != pProjektOderProjektgruppe.Projekt.TMasterCurrency)
-                    {                        
-                        BcWährungsrechner wWährungsrechner = new BcWährungsrechner(pKontext, pProjektOderProjektgruppe.Projekt.TMasterCurrency);
-                        wReferenzkurs = wWährungsrechner.LiefereUmrechnungsfaktor(pStammtätigkeit.TMasterCurrency);
-                    }
-                    
                     // The master rate is converted into the project currency. Example: master rate
                     // 120.00 with factor 0.95 gives 114.00.
                     wTätigkeit.DecHourlyRate = pStammtätigkeit.DecHourlyRate * wReferenzkurs;
