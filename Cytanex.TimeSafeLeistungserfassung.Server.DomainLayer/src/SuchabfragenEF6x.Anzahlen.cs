@@ -298,7 +298,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
         {
             var lQuery = mTSLDB.tLumpSums.AsQueryable();
 
-            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Materialeintrag, (int?)null);
+            int? lID = pFilterkriterien.LiefereWert(FilterkriteriumArt.Pauschale, (int?)null);
             if (lID.HasValue)
             {
                 lQuery = lQuery.Where(o => o.LLumpSumID == lID.Value);

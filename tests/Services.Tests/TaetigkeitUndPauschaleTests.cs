@@ -10,8 +10,8 @@ using Xunit;
 namespace Services.Tests
 {
 	/// <summary>
-	/// Leistungen des Demoprojekts: die Tätigkeit aus einer Stammtätigkeit in fremder Währung (BcTätigkeit.Erzeuge).
-	/// Datenbank: der SQL-Server-Stand-in (Port SQLSTANDIN_PORT, sonst 14330), eine frische mit den Demodaten.
+	/// Leistungen des Demoprojekts: die Tätigkeit aus einer Stammtätigkeit in fremder Währung (BcTätigkeit.Erzeuge) und die Anzahl
+	/// seiner Pauschalen (BcPauschale.LiefereAnzahl). Datenbank: der SQL-Server-Stand-in (Port SQLSTANDIN_PORT, sonst 14330), eine frische mit den Demodaten.
 	/// </summary>
 	public class TaetigkeitUndPauschaleTests
 	{
@@ -49,6 +49,22 @@ INSERT INTO tMasterActivities (lIncomeAccountID, lCurrencyID, strDesignation, de
 				Assert.Equal(150m, lTätigkeit.DecHourlyRate);
 				// 100 EUR zum Kurs 1.1 in die Projektwährung CHF.
 				Assert.Equal(110m, lTätigkeit.Tarifstufen[0].Stundensatz);
+			}
+		}
+
+		[Fact]
+		public void Anzahl_Pauschalen_nach_ihrer_ID()
+		{
+			string lVerbindung = ErzeugeDatenbank(@"
+INSERT INTO tLumpSums (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText, zuabschlag, automatischgeneriert) VALUES (1, 1, 1, 500, '2026-11-15', 'Pauschale November', 0, 0)
+INSERT INTO tLumpSums (lProjectID, lCurrencyID, lIncomeAccountID, decAmount, dtDueDate, strText, zuabschlag, automatischgeneriert) VALUES (1, 1, 1, 300, '2026-12-15', 'Pauschale Dezember', 0, 0)");
+
+			using (IKontext lKontext = KontextFactory.Neu(lVerbindung, 1, false))
+			{
+				Filterkriterien lFilterkriterien = Filterkriterien.LeereListe;
+				lFilterkriterien.FügeHinzu(FilterkriteriumArt.Pauschale, 2);
+
+				Assert.Equal(1, BcPauschale.LiefereAnzahl(lKontext, lFilterkriterien));
 			}
 		}
 	}
