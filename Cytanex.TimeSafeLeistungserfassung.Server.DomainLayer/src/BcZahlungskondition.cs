@@ -186,9 +186,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 		                                                string pBezeichnung,
 		                                                Daten.TLanguage.SprachenDB pSprache)
 		{
-			// A null or empty list yields null, never a new instance.
+			// A null list yields null; an empty one yields a new instance below.
 			if (pAlleZahlungskonditionen == null) return null;
-			if (!pAlleZahlungskonditionen.Any()) return null;
 			
 			// Matching is by number of days first. The name is compared only when several
 			// conditions share that day count, so a single day match is returned even if its name
