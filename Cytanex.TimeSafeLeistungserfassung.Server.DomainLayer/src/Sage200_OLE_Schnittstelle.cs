@@ -338,10 +338,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 			}
 		}
 
-		/// <summary>
-		/// Clearing mMandantIstOffen means every check after this one fails its precondition until
-		/// ÖffneMandant is called again, whatever the result of CheckPeriode.
-		/// </summary>
 		public bool PrüfeMandantPeriode(string pMandantenID, string pPeriode)
 		{
 			this.Initialisiere();
@@ -353,8 +349,6 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
 
 			try
 			{
-				this.mMandantIstOffen = false;
-
 				object[] methodParams = new object[2];
 				methodParams[0] = pMandantenID;
 				methodParams[1] = pPeriode;

@@ -12,7 +12,7 @@ using Xunit;
 namespace Services.Tests
 {
 	/// <summary>
-	/// FIBU-Export an Sage 200 über FIBUExportAnbieterSage200DebiKoreOLE gegen den Stand-in des OLE-Servers
+	/// FIBU-Export an Sage 200 über FIBUExportAnbieterSage200DebiKoreOLE (und seine Sage200_OLE_Schnittstelle) gegen den Stand-in des OLE-Servers
 	/// (stubs/SBSXas, Daten aus SBSXas.json: Datenbank SAGE200, Mandant MU). Der Kontext läuft gegen den
 	/// SQL-Server-Stand-in (Port SQLSTANDIN_PORT, sonst 14330), je Testlauf mit einer frischen Datenbank.
 	/// </summary>
@@ -103,6 +103,20 @@ namespace Services.Tests
 			Assert.Contains(lAnbieter.VerbuchungsProtokoll.Einträge, x => x.Typ == FIBUVerbuchungProtokoll.Eintrag.EintragsArt.Fehler && x.Text == string.Format(Strings.FIBULogKontoExistiertNicht, "3999"));
 			Assert.Throws<BuchhaltungException>(() => lAnbieter.Verbuche(lSätze));
 			Assert.DoesNotContain(Sage200Mandant.Belege, x => x.Referenz == "78");
+		}
+
+		[Fact]
+		public void Periodenprüfung_lässt_den_Mandanten_offen()
+		{
+			Type lTyp = typeof(FIBUExportKonfigurationSage200DebiKoreOLE).Assembly.GetType("Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik.Sage200_OLE_Schnittstelle");
+			object lSage200 = Activator.CreateInstance(lTyp, mKontext);
+			Func<string, object[], object> lRufe = (pName, pArgumente) => lTyp.GetMethod(pName).Invoke(lSage200, pArgumente);
+			lRufe("Verbinde", new object[] { "MSSQLSage200", "SAGE200", "sage200admin", "geheim", Type.Missing });
+			lRufe("ÖffneMandant", new object[] { "MU", "2026" });
+
+			Assert.True((bool)lRufe("PrüfeMandantPeriode", new object[] { "MU", "2026" }));
+			// Die Prüfung liest nur: der Mandant bleibt offen, die Kostenrechnung lässt sich danach abfragen.
+			Assert.True((bool)lRufe("IstKostenrechnungAktiv", new object[] { "MU" }));
 		}
 	}
 }
