@@ -110,9 +110,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Server.DomainLayer.Geschäftslogik
             // Entferne die Leerzeichen aus dem Inhalt.
             referenzInhalt = referenzInhalt.EntferneLeerzeichen();
 
-            // Falls eine Länge angegeben, die Referenz (mit "RF" und Prüfziffer) mit Nullen bis zur
-            // Länge ergänzen. The zeros are added before the check digit is computed, so it covers
-            // them; a length shorter than the reference leaves it unchanged.
+            // Falls eine Länge angegeben, die Referenz (mit "RF" und Prüfziffer) vor der Berechnung
+            // der Prüfziffer mit Nullen bis zur Länge ergänzen.
             referenzInhalt = ("RF00" + referenzInhalt).PadRight(pReferenzLänge ?? 0, '0').Substring(4);
 
             // Berechne die Prüfziffer mit dem Platzhalter "RF00".
