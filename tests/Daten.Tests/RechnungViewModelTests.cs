@@ -21,5 +21,15 @@ namespace Daten.Tests
             Assert.Empty(lRechnung.Materialeinträge);
             Assert.Single(lRechnung.Leistungen);
         }
+
+        [Fact]
+        public void NeueKundennrGiltAuchBeiEigenerKundennrDesKontakts()
+        {
+            var lProjekt = new TProject { TContact = new TContact { LPAccNo = 5, TOrganization = new TOrganization() } };
+
+            lProjekt.DebitorenPersonenkontoNr = 7;
+
+            Assert.Equal(7, lProjekt.DebitorenPersonenkontoNr);
+        }
     }
 }

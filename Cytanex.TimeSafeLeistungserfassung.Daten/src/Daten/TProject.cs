@@ -359,8 +359,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Daten
                 if (this.TContact == null)
                     this.OrganisationKunde.DebitorenPersonenkontoNr = value;
 
-                // wenn keine Organisation vorhanden ist, setze die Kundennr am zugehörigen Kontakt
-                else if (this.TContact.TOrganization == null)
+                // wenn keine Organisation vorhanden ist oder der Kontakt eine eigene Kundennr hat, setze die Kundennr am zugehörigen Kontakt
+                else if (this.TContact.TOrganization == null || this.TContact.DebitorenPersonenkontoNr.HasValue)
                     this.TContact.DebitorenPersonenkontoNr = value;
 
                 // setze die Kundennr an der Organisation des Kontakts
