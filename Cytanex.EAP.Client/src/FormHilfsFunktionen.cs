@@ -7,11 +7,11 @@ namespace Cytanex.EAP.Client
     {
         public static void SetzeDatenBindung(ref BindingSource pBindung, DataSet pDsQuelle, string pTabellenName)
         {
-            // Binding is suspended while DataMember and DataSource change, so bound controls do
-            // not react to an in-between state such as the new member against the old source.
+            // Binding is suspended while DataSource and DataMember change. The source is set first,
+            // so the new member is checked against the new source, never against the old one.
             pBindung.SuspendBinding();
-            pBindung.DataMember = pTabellenName;
             pBindung.DataSource = pDsQuelle;
+            pBindung.DataMember = pTabellenName;
             pBindung.ResumeBinding();
         }
 

@@ -189,6 +189,20 @@ namespace FIBU.Tests
             mDb.Ausführen("UPDATE tMasterCurrencies SET strDebtorAccountNo = @p0 WHERE lMasterCurrencyID = 2", "1101");
         }
 
+        [Fact]
+        public void DatenbindungWechseltZuEinemAnderenDataSet()
+        {
+            var lAlt = new System.Data.DataSet();
+            lAlt.Tables.Add("tAlt");
+            var lBindung = new System.Windows.Forms.BindingSource(lAlt, "tAlt");
+            var lStammdaten = new DsStammdaten();
+
+            Cytanex.EAP.Client.FormHilfsFunktionen.SetzeDatenBindung(lBindung, lStammdaten.tMasterCurrencies);
+
+            Assert.Same(lStammdaten, lBindung.DataSource);
+            Assert.Equal("tMasterCurrencies", lBindung.DataMember);
+        }
+
         /// <summary>
         /// Legt die Exportdatei (und das Journal) des Formats in den Ordner.
         /// </summary>
