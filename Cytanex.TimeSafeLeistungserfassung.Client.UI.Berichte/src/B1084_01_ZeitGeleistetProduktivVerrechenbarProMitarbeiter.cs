@@ -333,9 +333,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// </summary>
         public IList DatenQuelle
         {
-            // The cast to IList of Präsenzzeit throws if DataSource holds any other type.
             // SetzeDatenquelle() assigns a list of BerichtsDaten.
-            get { return (IList)(IList<Präsenzzeit>)DataSource; }
+            get { return (IList)DataSource; }
             set { DataSource = value; }
         }
         /// <summary>

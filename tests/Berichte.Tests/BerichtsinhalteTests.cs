@@ -131,6 +131,19 @@ namespace Berichte.Tests
             Assert.Empty(lBericht.DatenQuelle);
         }
 
+        [Fact]
+        public void Zeit_geleistet_pro_Mitarbeiter_liefert_seine_Zeilen_als_Datenquelle()
+        {
+            B1084_01_ZeitGeleistetProduktivVerrechenbarProMitarbeiter lBericht = new B1084_01_ZeitGeleistetProduktivVerrechenbarProMitarbeiter();
+            lBericht.ErzeugeDecorator(ErzeugeKontext(), null);
+            lBericht.Initialisiere();
+            B1084_01_ZeitGeleistetProduktivVerrechenbarProMitarbeiter.BerichtsDaten lZeile = new B1084_01_ZeitGeleistetProduktivVerrechenbarProMitarbeiter.BerichtsDaten(lBericht.Decorator);
+            // As SetzeDatenquelle(Filterkriterien) hands them: one row per employee.
+            lBericht.SetzeDatenquelle(new List<B1084_01_ZeitGeleistetProduktivVerrechenbarProMitarbeiter.BerichtsDaten> { lZeile });
+
+            Assert.Same(lZeile, lBericht.DatenQuelle[0]);
+        }
+
         /// <summary>
         /// A new database on the SQL Server stand-in (SQLSTANDIN_PORT, default 14330) with the web client's
         /// demo data: admin entered 1.1.2026, employed 100 %, 42 hours a week; project 1 "Website"; no time entries.
