@@ -336,23 +336,26 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                                 // 9 = INDEX
                                 string lIndex = LieferZeichenkettenWert(lDataReader, 9);
 
-                                // Mitarbeiter raussuchen
+                                // Mitarbeiter raussuchen; ohne (bekannten) Zuständigen wird wie bei jeder neuen
+                                // Aktivität der angemeldete Benutzer zuständig
 
                                 TEmployee lZuständigerMitarbeiter = lAlleMitarbeiter.Where(lMitarbeiter =>
-                                lMitarbeiter.LPersonalNo == Convert.ToInt32(lZuständigerPersonalNr)).First();
+                                lMitarbeiter.LPersonalNo == Convert.ToInt32(lZuständigerPersonalNr)).FirstOrDefault()
+                                    ?? this.mDecorator.Kontext.AngemeldeterBenutzer.MitarbeiterDaten;
 
                                 // aktivität erzeugen
 
                                 TTask lTask = BcAktivität.Erzeuge(this.mDecorator.Kontext, lZuständigerMitarbeiter.ID,
                                              lAktivitätsTyp, lGemeldetAmPC, null, null);
 
-                                // Nur falls ein Erstellungsmitarbeiter angegeben wurde, ihn übernehmen, ansonsten
-                                // bleibt der Zuständige auch Erstellungsmitarbeiter
+                                // Nur falls ein bekannter Erstellungsmitarbeiter angegeben wurde, ihn übernehmen, ansonsten
+                                // bleibt der angemeldete Benutzer Erstellungsmitarbeiter
 
                                 if (lErstellerPersonalNr != null)
                                 {
                                     lTask.ErstellerInstanz = lAlleMitarbeiter.Where(lMitarbeiter =>
-                                        lMitarbeiter.LPersonalNo == Convert.ToInt32(lErstellerPersonalNr)).First();
+                                        lMitarbeiter.LPersonalNo == Convert.ToInt32(lErstellerPersonalNr)).FirstOrDefault()
+                                        ?? lTask.ErstellerInstanz;
                                 }
 
                                 AttributWert lIndexWert;
