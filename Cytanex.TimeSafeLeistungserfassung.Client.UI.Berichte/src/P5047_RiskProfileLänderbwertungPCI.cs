@@ -48,7 +48,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             // The ValueList puts the label text in front of the score key; the grid writes the key
-            // back as a string into PciScoreRange.
+            // back into PciScoreRange.
             mGridLandMapping.DisplayLayout.Bands[0].Columns["PciScoreRange"].ValueList = list;
            
 
@@ -163,19 +163,18 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             set => _RiskProfileLänderbwertung.LandName = value;
         }
 
-      public string PciScoreRange
+      public int? PciScoreRange
       {
            get
             {
-                // An unconfigured score gives the default pair, so the cell shows null.
-                return PicSocreBezeichner.FirstOrDefault(o=>o.Key == _RiskProfileLänderbwertung.PciRisikoFaktor).Value;
+                // The score key; the value list of the column shows its label.
+                return _RiskProfileLänderbwertung.PciRisikoFaktor;
             }
             set
             {
 
-             // int.Parse throws on text that is not a number, so only keys from the value list are
-             // valid input.
-             _RiskProfileLänderbwertung.PciRisikoFaktor = int.Parse(value);
+             // A cleared cell gives null, i.e. no score.
+             _RiskProfileLänderbwertung.PciRisikoFaktor = value;
             }
         }
     }

@@ -168,5 +168,56 @@ namespace Berichte.Tests
                 Assert.Equal("Panama City", lBefehl.ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void Laenderbewertung_PCI_zeigt_und_speichert_den_Score_der_Zeile()
+        {
+            string lVerbindung = string.Format("Data Source=127.0.0.1,{0};Initial Catalog=P5047{1:N};User ID=TimeSafe_usr;Password=timesafe;Encrypt=False",
+                Environment.GetEnvironmentVariable("SQLSTANDIN_PORT") ?? "14330", Guid.NewGuid());
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "INSERT INTO [dbo].[RiskProfileLänderbwertung] ([ID], [LandName], [BlackGreyListStatus], [PciRisikoFaktor]) VALUES ('" + Guid.NewGuid() + "', 'Panama', NULL, 4)";
+                lBefehl.ExecuteNonQuery();
+            }
+
+            object lAngezeigt = null;
+            // Wie im Programm besteht der Kontext des Programms schon, wenn der Dialog geöffnet wird.
+            using (Form lHauptfenster = new Form { ShowInTaskbar = false })
+            using (IKontext lProgrammKontext = KontextFactory.Neu(lVerbindung, 1, false))
+            using (var lKontext = RiskProfileLänderbwertungDB.PciRange.ErzeugeRiskProfileLänderbwertung(lProgrammKontext.Parameter.ConnectionString))
+            using (var lDialog = new P5047_RiskProfileLänderbwertungPCI())
+            using (var lJa = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                lHauptfenster.Show();
+                lJa.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()
+                    .ForEach(x => x.DialogResult = DialogResult.Yes);
+                lJa.Start();
+                // Der Benutzer sieht den Score des Landes, wählt "80-90" und schliesst das Fenster (Schliessfeld).
+                lDialog.Shown += (s, e) =>
+                {
+                    var lGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(P5047_RiskProfileLänderbwertungPCI)
+                        .GetField("mGridLandMapping", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lDialog);
+                    lAngezeigt = ((DataGridView)lGrid).Rows[0].Cells["PciScoreRange"].FormattedValue;
+                    lGrid.ActiveCell = lGrid.Rows[0].Cells["PciScoreRange"];
+                    lGrid.BeginEdit(true);
+                    ((ComboBox)lGrid.EditingControl).SelectedIndex = 1;
+                    lDialog.Close();
+                };
+                if (lDialog.ZeigeAn(lKontext, lHauptfenster, P5047_RiskProfileLänderbwertung.Konfiguration.Lesen(null)) == DialogResult.OK)
+                    lKontext.SaveChanges();
+            }
+
+            using (var lSql = new System.Data.SqlClient.SqlConnection(lVerbindung))
+            {
+                lSql.Open();
+                var lBefehl = lSql.CreateCommand();
+                lBefehl.CommandText = "SELECT [PciRisikoFaktor] FROM [dbo].[RiskProfileLänderbwertung]";
+                // Faktor 4 wird als "32-60" angezeigt, gespeichert wird der Faktor 2.
+                Assert.Equal("32-60", lAngezeigt);
+                Assert.Equal(2, Convert.ToInt32(lBefehl.ExecuteScalar()));
+            }
+        }
     }
 }
