@@ -471,13 +471,12 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
         private void mZahlFeldStundensatz_Validating(object sender, CancelEventArgs e)
         {
             // Closing the dialog validates this detail even while it shows no activity (as BeendeBearbeiten checks).
-            if (mEreignisseUnterdrücken || LiefereSelektiertenEintrag<TActivity>() == null)
+            // An empty field (DBNull) leaves the stored rate unchanged, as in BeendeBearbeiten.
+            if (mEreignisseUnterdrücken || LiefereSelektiertenEintrag<TActivity>() == null || mZahlFeldStundensatz.Zahl == System.DBNull.Value)
             {
                 return;
             }
 
-            // An empty field converts to 0 here, unlike in BeendeBearbeiten, which skips empty
-            // values.
             decimal decStundensatz = System.Convert.ToDecimal(mZahlFeldStundensatz.Zahl);
 
             if (LiefereSelektiertenEintrag<TActivity>().DecHourlyRate == decStundensatz)

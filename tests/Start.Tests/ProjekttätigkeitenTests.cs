@@ -29,6 +29,10 @@ namespace Start.Tests
             {
                 mDatenbank.Wert(File.ReadAllText(Path.Combine(Datenbank.Wurzel(), "Client.UI.Web", "host", "Demodaten.sql")));
             }
+            if (Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tMasterActivities WHERE strDesignation = @p0", "Entwurf")) > 0)
+            {
+                return;
+            }
             mDatenbank.Wert("INSERT INTO tMasterAccounts (strAccountNo, strDesignation, tinType, aktiv) VALUES (@p0, @p1, 1, 1)", "3400", "Dienstleistungsertrag");
             mDatenbank.Wert("INSERT INTO tMasterActivities (lIncomeAccountID, lCurrencyID, strDesignation, decHourlyRate, bUseEmpHRate, bActive) VALUES ((SELECT MAX(lMasterAccountID) FROM tMasterAccounts), 1, @p0, 100, 0, 1)", "Entwurf");
         }
@@ -105,6 +109,47 @@ namespace Start.Tests
                 }
             });
             Assert.Equal(1, Convert.ToInt32(mDatenbank.Wert("SELECT COUNT(*) FROM tStructures s JOIN tActivities a ON a.lActivityID = s.aktivitaetid JOIN tMasterActivities m ON m.lMasterActivityID = a.lMasterActivityID WHERE s.projektid = @p0 AND m.strDesignation = @p1", lProjektID, "Entwurf")));
+        }
+
+        [Fact]
+        public void Stundensatz_Geleert_BehältGespeichertenSatz()
+        {
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (IKontext lKontext = KontextFactory.Neu(WinUI.KontextDaten))
+                    using (Form lFenster = new Form())
+                    using (ProjektExplorerDetailTätigkeit lDetail = new ProjektExplorerDetailTätigkeit())
+                    {
+                        TProject lProjekt = BcProjekt.ErzeugeProjekt(lKontext, null);
+                        lProjekt.StrProjectName = "Stundensatz";
+                        lProjekt.Kunde = BcOrganisation.Liefere(lKontext, 1);
+                        TMasterActivity lStammtätigkeit = BcTätigkeitStammdaten.Liefere(lKontext).First(x => x.StrDesignation == "Entwurf");
+                        TActivity lTätigkeit = BcTätigkeit.Erzeuge(lKontext, lStammtätigkeit, lProjekt);
+                        lFenster.Controls.Add(lDetail);
+                        lFenster.Show();
+                        lDetail.Aktivieren(lKontext, null);
+                        lDetail.SetzeDatenquelle(new System.Collections.Generic.List<TActivity> { lTätigkeit });
+
+                        // Das geleerte Feld (DBNull) wird geprüft wie beim Verlassen.
+                        ZahlFeld lStundensatz = lDetail.Controls.Find("mZahlFeldStundensatz", true).OfType<ZahlFeld>().Single();
+                        lStundensatz.Value = null;
+                        lDetail.ValidateChildren();
+
+                        Assert.Equal(100m, lTätigkeit.DecHourlyRate);
+                        lDetail.DeAktivieren();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
         }
     }
 }
