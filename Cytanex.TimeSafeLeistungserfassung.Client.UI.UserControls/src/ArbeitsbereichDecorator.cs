@@ -801,12 +801,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
 			// count, including zero, keeps or shows the dialog.
 			if (lDialog.Suchresultate.Count == 1)
 			{
-				// A visible dialog is not used as owner here; details open only when it was
-				// hidden, meaning freshly created.
-				if (!lDialog.Visible)
-				{
-					ZeigeEigenschaften(lDialog.Suchresultate[0],mQuelle);
-				}
+				// A visible dialog is not used as owner here; details open also when it was
+				// already shown by an earlier search.
+				ZeigeEigenschaften(lDialog.Suchresultate[0],mQuelle);
 				// Unsubscribing before closing keeps the handler from holding the disposed dialog.
 				lDialog.FordertAktionAn -= new ViewAktionAngefordertEventHandler(lSucheDialog_FordertAktionAn);
 				lDialog.DeAktivieren();

@@ -261,6 +261,68 @@ namespace Start.Tests
             Assert.Equal(0, lAlpha);
         }
 
+        /// <summary>
+        /// Eine wiederholte Suche mit einem einzigen Treffer, während der Suchdialog offen ist, zeigt dessen Detail.
+        /// </summary>
+        [Fact]
+        public void Suche_WiederholtMitEinemTreffer_ZeigtDetail()
+        {
+            List<string> lFenster = new List<string>();
+            int lTreffer = -1;
+            mDatenbank.Führe(() =>
+            {
+                using (IKontext lKontext = KontextFactory.Neu(Programm.Global.KontextDaten.ConnectionString, Programm.Global.KontextDaten.IstNET48Client))
+                {
+                    Anmeldung.Anmelden(new Anmeldung().PrüfeAnmeldung(lKontext, "admin", "admin"));
+                }
+                try
+                {
+                    using (Hauptfenster lHauptfenster = new Hauptfenster())
+                    using (Timer lSchliesse = new Timer { Interval = 200 })
+                    {
+                        lHauptfenster.Show();
+                        Application.DoEvents();
+                        SucheTextBox lSuche = lHauptfenster.MainMenuStrip.Items.OfType<ToolStripControlHost>().Select(x => x.Control).OfType<SucheTextBox>().Single();
+                        lSuche.SucheIn = Konstanten.Suchbereich.Alles;
+                        // Jedes weitere Fenster (das Detail) wird notiert und geschlossen.
+                        lSchliesse.Tick += (s, e) =>
+                        {
+                            foreach (Form lDetail in Application.OpenForms.OfType<Form>().Where(x => x != lHauptfenster && !(x is SucheDialog)).ToList())
+                            {
+                                lFenster.Add(lDetail.GetType().Name);
+                                lDetail.Close();
+                            }
+                        };
+                        lSchliesse.Start();
+                        Func<bool> lBedingung = null;
+                        Action<string> lSucheNach = pBegriff =>
+                        {
+                            lSuche.Suchtext = pBegriff;
+                            for (int i = 0; i < 30 && !lBedingung(); i++)
+                            {
+                                Thread.Sleep(100);
+                                Application.DoEvents();
+                            }
+                        };
+                        lBedingung = () => Application.OpenForms.OfType<SucheDialog>().Any(x => x.Visible && x.Suchresultate.Count > 1);
+                        lSucheNach("Muster");
+                        lTreffer = Application.OpenForms.OfType<SucheDialog>().Single().Suchresultate.Count;
+                        lBedingung = () => lFenster.Count > 0;
+                        lSucheNach("Website");
+                        lSchliesse.Stop();
+                        lHauptfenster.Close();
+                    }
+                }
+                finally
+                {
+                    Anmeldung.Abmelden();
+                }
+            });
+
+            Assert.True(lTreffer > 1);
+            Assert.Single(lFenster);
+        }
+
         [Fact]
         public void KontextDaten_GeltenAuchInAnderenThreads()
         {
