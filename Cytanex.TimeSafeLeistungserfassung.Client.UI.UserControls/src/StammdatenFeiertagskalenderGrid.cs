@@ -105,6 +105,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls
             var lDetail = lException.Detail;
             switch (lDetail)
             {
+                case FeiertagskalenderException.ExDetail.EineEigenschaftIstNull:
                 case FeiertagskalenderException.ExDetail.BezeichnungFehlt:
                     SetzeAktiveZelle(MembersOf<Feiertagskalender>.GetName(x => x.Bezeichnung));
                     break;

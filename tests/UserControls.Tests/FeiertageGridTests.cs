@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Cytanex.TimeSafeLeistungserfassung.Client.UI.UserControls;
+using Cytanex.TimeSafeLeistungserfassung.Common.Exceptions;
 using Cytanex.TimeSafeLeistungserfassung.Daten;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -29,6 +30,25 @@ namespace UserControls.Tests
 
                 UltraGridRow lZeile = lGrid.Controls.OfType<UltraGrid>().Single().Rows.Cast<UltraGridRow>().Single();
                 Assert.Equal(new DateTime(2025, 2, 28), lZeile.Cells["ColDatum"].Value);
+            }
+        }
+
+        [Fact]
+        public void Feiertagskalender_OhneBezeichnung_AktiviertBezeichnung()
+        {
+            using (Form lFenster = new Form())
+            using (StammdatenFeiertagskalenderGrid lGrid = new StammdatenFeiertagskalenderGrid())
+            {
+                lFenster.Controls.Add(lGrid);
+                lFenster.Show();
+                lGrid.SetzeDatenquelle(new List<Feiertagskalender> { new Feiertagskalender() });
+                UltraGrid lUltraGrid = lGrid.Controls.OfType<UltraGrid>().Single();
+                lUltraGrid.ActiveRow = lUltraGrid.Rows.Cast<UltraGridRow>().Single();
+
+                // So meldet die Geschäftslogik eine fehlende Bezeichnung.
+                lGrid.SetzeAktiveZelle(new FeiertagskalenderException(FeiertagskalenderException.ExDetail.EineEigenschaftIstNull));
+
+                Assert.Equal("Bezeichnung", lGrid.SpaltenKeyAktiveZelle);
             }
         }
     }
