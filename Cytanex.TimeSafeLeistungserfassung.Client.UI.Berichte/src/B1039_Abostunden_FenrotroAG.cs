@@ -958,9 +958,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     DauerZeitleistungMitOptionalemZuschlag = DauerZeitleistung;
                 }
 
-                // Covers an entry that starts at or before 19:00 and ends at or after 19:00 or on a
+                // Covers an entry that starts at or before 19:00 and ends after 19:00 or on a
                 // later day. The daytime part goes to Beginn/Ende and the rest goes to the 25% columns.
-                if (Von.TimeOfDay <= StartZuschlag && (Bis.TimeOfDay >= StartZuschlag || Bis.Date > Von.Date))
+                if (Von.TimeOfDay <= StartZuschlag && (Bis.TimeOfDay > StartZuschlag || Bis.Date > Von.Date))
                 {
                     var lBeginnZeitzuschlag25 = Von.Date.Add(StartZuschlag);
                     Beginn = Von.ToString(Konstanten.DatumsFormat.StundenMinuten);
@@ -1060,9 +1060,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
             }
 
             /// <summary>
-            /// On weekdays an entry counts as soon as either its start or its end falls at or after
-            /// 19:00, or at or before 06:00. Both boundaries are inclusive, so a start of exactly
-            /// 06:00 or an end of exactly 19:00 is enough.
+            /// On weekdays an entry counts as soon as its start falls at or after 19:00 or before
+            /// 06:00, or its end after 19:00 or at or before 06:00. A start of exactly 06:00 or an
+            /// end of exactly 19:00 alone is not enough.
             /// </summary>
             internal bool ErfordertZuschlag25Prozent
             {
@@ -1081,8 +1081,8 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
                     if (IstWochentag)
                     {
                         if (Von.TimeOfDay >= StartZuschlag ||
-                            Von.TimeOfDay <= EndeZuschlag ||
-                            Bis.TimeOfDay >= StartZuschlag ||
+                            Von.TimeOfDay < EndeZuschlag ||
+                            Bis.TimeOfDay > StartZuschlag ||
                             Bis.TimeOfDay <= EndeZuschlag)
                         {
                             return true;

@@ -123,6 +123,24 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
         }
 
         [Fact]
+        public void Abostunden_zaehlen_einen_Einsatz_ab_genau_6_Uhr_ohne_Zuschlag()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1039_Abostunden_FenrotroAG lBericht = new B1039_Abostunden_FenrotroAG();
+                B1039_Abostunden_FenrotroAG.Zeitleistung.BerichtDecorator = lBericht.ErzeugeDecorator(lKontext, new BerichtsDefinition { LayzLoadFetchGroup = new BerichtsDefinitionLazyLoadFetchGroup() });
+                // Mittwoch 06:00 bis 10:00.
+                TTimeService lEintrag = new TTimeService { LDuration = 14400 };
+                lEintrag.DtFrom = new DateTime(2026, 3, 4, 6, 0, 0);
+                lEintrag.DtTo = new DateTime(2026, 3, 4, 10, 0, 0);
+
+                B1039_Abostunden_FenrotroAG.Zeitleistung lZeitleistung = new B1039_Abostunden_FenrotroAG.Zeitleistung(lEintrag);
+
+                Assert.Null(lZeitleistung.BeginnZuschlag25Prozent);
+            }
+        }
+
+        [Fact]
         public void Projektliste_in_Erstellungsperiode_zeigt_ein_am_Bis_Tag_erstelltes_Projekt()
         {
             using (IKontext lKontext = ErzeugeKontext())
