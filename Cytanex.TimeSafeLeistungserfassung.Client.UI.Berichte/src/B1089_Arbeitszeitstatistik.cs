@@ -111,7 +111,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         lBerichtsDaten.ZeitleistungenProMonatAuftragsbezogen = ZeitenProMonat.ErzeugeBerichtsDaten(lGruppiereteZeiteinträgeAuftragsbezogen, lBerichtsDaten.mSummeDauerInMinutenTotal);
 
         //Gruppieren Zeiteinträge Nicht-Auftragsbezogen
-        var lZeiteinträgeGruppiertNachObersterStrukturEbeneNichtAuftagsbezogen = LiefereZeiteinträgeGruppiertNachObersterStrukturEbene(pZeiteinträge.Where(x => mKonfiguration.ProjektIDsNichtAuftragsbezogen.Contains(x.ProjektID)).ToList());
+        var lZeiteinträgeGruppiertNachObersterStrukturEbeneNichtAuftagsbezogen = LiefereZeiteinträgeGruppiertNachObersterStrukturEbene(pZeiteinträge.Where(x => mKonfiguration.ProjektIDsNichtAuftragsbezogen.Contains(x.ProjektID) && !mKonfiguration.ProjektIDsAbsenzen.Contains(x.ProjektID)).ToList());
         lBerichtsDaten.ZeitleistungenProMonatNichtAuftragsbezogen = ZeitenProMonat.ErzeugeBerichtsDaten(lZeiteinträgeGruppiertNachObersterStrukturEbeneNichtAuftagsbezogen, lBerichtsDaten.mSummeDauerInMinutenTotal);
 
         //Gruppieren Zeiteinträge Absenzen
@@ -1240,10 +1240,9 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
       {
         //Default-Einstellungen für alle Maschinen
         ProjektIDsNichtAuftragsbezogen = new List<int> { 9997, 9998, 9999 };
-        // The default lists are identical for both categories. As long as they stay that way, each
-        // entry on these projects is counted as both non-order-related and absence, and it is
-        // therefore summed twice in ZeitleistungenTotalNichtAuftragsbezogen and
-        // AlleZeitleistungen.
+        // The default lists are identical for both categories. An entry on a project in both
+        // lists counts as absence only, so it is summed once in
+        // ZeitleistungenTotalNichtAuftragsbezogen and AlleZeitleistungen.
         ProjektIDsAbsenzen = new List<int> { 9997, 9998, 9999 };
       }
 
