@@ -344,7 +344,7 @@ namespace Cytanex.TimeSafeLeistungserfassung.Client.UI.Berichte
         /// Writes the accumulated sum and then resets it, so a second run does not add onto the
         /// first.
         /// </summary>
-        public void BerichtEreignis_GruppierungFussZeitleistungen_Format()
+        public void BerichtEreignis_GruppenFussZeitleistungen_Format()
         {
             var lDauerSummiert = KonvertierFunktionen.SekundenToString(mDauerSummiert);
             mDecorator.SetzeControlText(GruppenFussZeitleistungen.Name, mTextBoxDauerSummeTotal.Name, lDauerSummiert);

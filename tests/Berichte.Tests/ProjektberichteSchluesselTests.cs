@@ -141,6 +141,42 @@ INSERT INTO tExpenseServices (lStructureID, lEmployeeID, lMasterExpenseID, lCurr
         }
 
         [Fact]
+        public void Abostunden_summieren_die_Dauer_im_Total_unter_den_Zeitleistungen()
+        {
+            using (IKontext lKontext = ErzeugeKontext())
+            {
+                B1039_Abostunden_FenrotroAG lBericht = new B1039_Abostunden_FenrotroAG();
+                B1039_Abostunden_FenrotroAG.Zeitleistung.BerichtDecorator = lBericht.ErzeugeDecorator(lKontext, new BerichtsDefinition { LayzLoadFetchGroup = new BerichtsDefinitionLazyLoadFetchGroup() });
+                lBericht.Initialisiere();
+                // Zwei Einsätze von je 4 Stunden am Dienstag und Mittwoch.
+                var lZeitleistungen = new System.Collections.Generic.List<B1039_Abostunden_FenrotroAG.Zeitleistung>();
+                foreach (int lTag in new[] { 3, 4 })
+                {
+                    TTimeService lEintrag = new TTimeService { LDuration = 14400 };
+                    lEintrag.DtFrom = new DateTime(2026, 3, lTag, 8, 0, 0);
+                    lEintrag.DtTo = new DateTime(2026, 3, lTag, 12, 0, 0);
+                    lZeitleistungen.Add(new B1039_Abostunden_FenrotroAG.Zeitleistung(lEintrag));
+                }
+                lBericht.SetzeDatenquelle<B1039_Abostunden_FenrotroAG.Zeitleistung>(lZeitleistungen);
+                lBericht.Run();
+
+                string lDatei = lBericht.Decorator.Exportiere(Path.GetTempPath(), "B1039-" + Guid.NewGuid().ToString("N"), BerichtExportFormat.XLSX);
+                try
+                {
+                    using (ZipArchive lMappe = ZipFile.OpenRead(lDatei))
+                    using (StreamReader lLeser = new StreamReader(lMappe.GetEntry("xl/sharedStrings.xml").Open(), Encoding.UTF8))
+                    {
+                        Assert.Contains(">8:00<", lLeser.ReadToEnd());
+                    }
+                }
+                finally
+                {
+                    File.Delete(lDatei);
+                }
+            }
+        }
+
+        [Fact]
         public void Projektliste_in_Erstellungsperiode_zeigt_ein_am_Bis_Tag_erstelltes_Projekt()
         {
             using (IKontext lKontext = ErzeugeKontext())
